@@ -1,0 +1,116 @@
+using System;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2class;
+
+namespace RenmeNia.API.icw2ac
+{
+	/// <summary>
+	/// Argument record for creating an object. It adds the classifier after the shared element
+	/// fields.
+	/// </summary>
+	[Serializable]
+	public class ARG_ANCreateObject : SrvMarshalAble<ARG_ANCreateObject>
+	{
+		// Properties
+		public string Name { get; set; }
+		public K_NAME NameKind { get; set; }
+		public string HistoryValue { get; set; }
+		public string ElementColor { get; set; }
+		public ELContainerAble OhOwner { get; set; }
+		public int ContSortOrder { get; set; }
+		public K_CONTASGN AsgnKind { get; set; }
+		public K_VISIBILITY Visibility { get; set; }
+		public MMStereotype OhStereotype { get; set; }
+		public bool IsRequirementElement { get; set; }
+		public bool IsMapped { get; set; }
+		public bool IsLeaf { get; set; }
+		public CLClassifier OhClassifier { get; set; }
+
+		// Constructors
+		public ARG_ANCreateObject()
+		{
+		}
+
+		public ARG_ANCreateObject(string name, K_NAME nameKind, string historyValue, string elementColor, 
+			ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, K_VISIBILITY visibility, 
+			MMStereotype ohStereotype, bool isRequirementElement, bool isMapped, bool isLeaf,
+			CLClassifier ohClassifier)
+		{
+			this.Name = name;
+			this.NameKind = nameKind;
+			this.HistoryValue = historyValue;
+			this.ElementColor = elementColor;
+			this.OhOwner = ohOwner;
+			this.ContSortOrder = contSortOrder;
+			this.AsgnKind = asgnKind;
+			this.Visibility = visibility;
+			this.OhStereotype = ohStereotype;
+			this.IsRequirementElement = isRequirementElement;
+			this.IsMapped = isMapped;
+			this.IsLeaf = isLeaf;
+			this.OhClassifier = ohClassifier;
+		}
+
+		// Methods
+		public virtual void Marshal(object obj)
+		{
+			SrvMemTelegram tel = obj as SrvMemTelegram;
+			if (tel == null)
+				return;
+			
+			// The tag is written first, and all fields after it are positional.
+			tel.PutARGTag(this, K_ARGTAG.ANCreateObject);
+			tel.PutTString(this.Name);
+			tel.PutEnum<K_NAME>(this.NameKind);
+			tel.PutTString(this.HistoryValue);
+			tel.PutTString(this.ElementColor);
+			tel.PutId<ELContainerAble>(this.OhOwner);
+			tel.PutTInteger(this.ContSortOrder);
+			tel.PutEnum<K_CONTASGN>(this.AsgnKind);
+			tel.PutEnum<K_VISIBILITY>(this.Visibility);
+			tel.PutId<MMStereotype>(this.OhStereotype);
+			tel.PutTBoolean(this.IsRequirementElement);
+			tel.PutTBoolean(this.IsMapped);
+			tel.PutTBoolean(this.IsLeaf);
+			// The classifier is the last field written, after the three flags.
+			tel.PutId<CLClassifier>(this.OhClassifier);
+		}
+
+		/// <summary>
+		/// Mirrors Marshal field for field. OhOwner, OhStereotype and OhClassifier are resolved
+		/// through srvctx.
+		/// </summary>
+		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		{
+			SrvMemTelegram tel = obj as SrvMemTelegram;
+			if (tel == null)
+				return;
+			
+			this.Name = tel.GetTString();
+			this.NameKind = tel.GetEnum<K_NAME>();
+			this.HistoryValue = tel.GetTString();
+			this.ElementColor = tel.GetTString();
+			this.OhOwner = tel.GetId<ELContainerAble>(srvctx);
+			this.ContSortOrder = tel.GetTInteger();
+			this.AsgnKind = tel.GetEnum<K_CONTASGN>();
+			this.Visibility = tel.GetEnum<K_VISIBILITY>();
+			this.OhStereotype = tel.GetId<MMStereotype>(srvctx);
+			this.IsRequirementElement = tel.GetTBoolean();
+			this.IsMapped = tel.GetTBoolean();
+			this.IsLeaf = tel.GetTBoolean();
+			// Must stay the last read to match where Marshal writes the classifier.
+			this.OhClassifier = tel.GetId<CLClassifier>(srvctx);
+		}
+
+		/// <summary>
+		/// Has an empty body, because references are resolved during Unmarshal.
+		/// </summary>
+		public virtual void ResolveReferences(object obj)
+		{
+		}
+	}
+}

@@ -1,0 +1,110 @@
+using System;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+
+namespace RenmeNia.API.icw2ac
+{
+	/// <summary>
+	/// Argument record for destroying a link. Its fields and their order are the same as in the
+	/// create-link record, and only the tag differs.
+	/// </summary>
+	[Serializable]
+	public class ARG_ANDestroyLink : SrvMarshalAble<ARG_ANDestroyLink>
+	{
+		// Properties
+		public string Name { get; set; }
+		public K_NAME NameKind { get; set; }
+		public string HistoryValue { get; set; }
+		public string ElementColor { get; set; }
+		public ELContainerAble OhOwner { get; set; }
+		public int ContSortOrder { get; set; }
+		public K_CONTASGN AsgnKind { get; set; }
+		public K_VISIBILITY Visibility { get; set; }
+		public MMStereotype OhStereotype { get; set; }
+		public bool IsRequirementElement { get; set; }
+		public bool IsMapped { get; set; }
+		public bool IsLeaf { get; set; }
+
+		// Constructors
+		public ARG_ANDestroyLink()
+		{
+		}
+
+		public ARG_ANDestroyLink(string name, K_NAME nameKind, string historyValue, string elementColor, 
+			ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, K_VISIBILITY visibility, 
+			MMStereotype ohStereotype, bool isRequirementElement, bool isMapped, bool isLeaf)
+		{
+			this.Name = name;
+			this.NameKind = nameKind;
+			this.HistoryValue = historyValue;
+			this.ElementColor = elementColor;
+			this.OhOwner = ohOwner;
+			this.ContSortOrder = contSortOrder;
+			this.AsgnKind = asgnKind;
+			this.Visibility = visibility;
+			this.OhStereotype = ohStereotype;
+			this.IsRequirementElement = isRequirementElement;
+			this.IsMapped = isMapped;
+			this.IsLeaf = isLeaf;
+		}
+		
+		// Methods
+		public virtual void Marshal(object obj)
+		{
+			SrvMemTelegram tel = obj as SrvMemTelegram;
+			if (tel == null)
+				return;
+			
+			// Only this tag tells the receiver this is a destroy and not a create, because the
+			// field layout is the same.
+			tel.PutARGTag(this, K_ARGTAG.ANDestroyLink);
+			
+			tel.PutTString(this.Name);
+			tel.PutEnum<K_NAME>(this.NameKind);
+			tel.PutTString(this.HistoryValue);
+			tel.PutTString(this.ElementColor);
+			tel.PutId<ELContainerAble>(this.OhOwner);
+			tel.PutTInteger(this.ContSortOrder);
+			tel.PutEnum<K_CONTASGN>(this.AsgnKind);
+			tel.PutEnum<K_VISIBILITY>(this.Visibility);
+			tel.PutId<MMStereotype>(this.OhStereotype);
+			tel.PutTBoolean(this.IsRequirementElement);
+			tel.PutTBoolean(this.IsMapped);
+			tel.PutTBoolean(this.IsLeaf);
+		}
+
+		/// <summary>
+		/// Reads the fields in the same order Marshal writes them. It leaves the record unchanged
+		/// when obj is not a SrvMemTelegram.
+		/// </summary>
+		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		{
+			SrvMemTelegram tel = obj as SrvMemTelegram;
+			if (tel == null)
+				return;
+			
+			this.Name = tel.GetTString();
+			this.NameKind = tel.GetEnum<K_NAME>();
+			this.HistoryValue = tel.GetTString();
+			this.ElementColor = tel.GetTString();
+			this.OhOwner = tel.GetId<ELContainerAble>(srvctx);
+			this.ContSortOrder = tel.GetTInteger();
+			this.AsgnKind = tel.GetEnum<K_CONTASGN>();
+			this.Visibility = tel.GetEnum<K_VISIBILITY>();
+			this.OhStereotype = tel.GetId<MMStereotype>(srvctx);
+			this.IsRequirementElement = tel.GetTBoolean();
+			this.IsMapped = tel.GetTBoolean();
+			this.IsLeaf = tel.GetTBoolean();
+		}
+
+		/// <summary>
+		/// Has an empty body, because references are resolved during Unmarshal.
+		/// </summary>
+		public virtual void ResolveReferences(object obj)
+		{
+		}
+	}
+}

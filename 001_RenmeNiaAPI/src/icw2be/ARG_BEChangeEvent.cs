@@ -1,0 +1,203 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.srv;
+using System;
+using System.Linq;
+
+namespace RenmeNia.API.icw2be
+{
+  /// <summary>
+  /// Substructure of %BEChangeEvent for execute...
+  /// </summary>
+  [Serializable]
+  public class ARG_BEChangeEvent : SrvMarshalAble<ARG_BEChangeEvent>
+  {
+    #region Properties as transparent access to fields.
+
+    /// <summary>
+    /// Result: office-handle of the container of the trigger expression
+    /// </summary>
+    public ELContainerAble OhOwner{ get; set; }
+
+    /// <summary>
+    /// for sort sequence of combo-box
+    /// </summary>
+    public int ContSortOrder{ get; set; }
+
+    /// <summary>
+    /// the kind of association (like attribute or program)
+    /// </summary>
+    public K_CONTASGN AsgnKind{ get; set; }
+
+    /// <summary>
+    /// the office-handler of the stereotype (the meta-interface of the java-interface belongs to the stereotype)
+    /// </summary>
+    public MMStereotype OhStereotype{ get; set; }
+
+    /// <summary>
+    /// RGB-value for color of comment-symbol For example: 16711680 means red
+    /// </summary>
+    public string ElementColor{ get; set; }
+
+    /// <summary>
+    /// for requirement-analysis
+    /// </summary>
+    public bool IsRequirementElement{ get; set; }
+
+    /// <summary>
+    /// does this element based mapped element
+    /// </summary>
+    public bool IsMapped{ get; set; }
+
+    /// <summary>
+    /// Result: name of the new element
+    /// </summary>
+    public string Name{ get; set; }
+
+    /// <summary>
+    /// name should be automatically generated
+    /// </summary>
+    public K_NAME NameKind{ get; set; }
+
+    /// <summary>
+    /// the visibility of the element (like public or private)
+    /// </summary>
+    public K_VISIBILITY Visibility{ get; set; }
+
+    /// <summary>
+    /// the history string
+    /// </summary>
+    public string HistoryValue{ get; set; }
+
+    /// <summary>
+    /// the output-security-level
+    /// </summary>
+    public int SecurityLevel{ get; set; }
+
+    /// <summary>
+    /// the trigger of the BE
+    /// </summary>
+    public string Body{ get; set; }
+
+    /// <summary>
+    /// the current language of the trigger
+    /// </summary>
+    public string Language{ get; set; }
+    #endregion Properties as transparent access to fields.
+
+    #region Constructors.
+
+    /// <summary>
+    /// Standard ctor.
+    /// </summary>
+    public ARG_BEChangeEvent()
+    {
+    }
+
+    /// <summary>
+    /// Ctor del luxe.
+    /// </summary>
+    public ARG_BEChangeEvent(ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, MMStereotype ohStereotype, string elementColor, bool isRequirementElement, bool isMapped, string name, K_NAME nameKind, K_VISIBILITY visibility, string historyValue, int securityLevel, string body, string language)
+    {
+        this.OhOwner = ohOwner;
+        this.ContSortOrder = contSortOrder;
+        this.AsgnKind = asgnKind;
+        this.OhStereotype = ohStereotype;
+        this.ElementColor = elementColor;
+        this.IsRequirementElement = isRequirementElement;
+        this.IsMapped = isMapped;
+        this.Name = name;
+        this.NameKind = nameKind;
+        this.Visibility = visibility;
+        this.HistoryValue = historyValue;
+        this.SecurityLevel = securityLevel;
+        this.Body = body;
+        this.Language = language;
+    }
+    #endregion Constructors.
+
+    #region Marshalling code.
+
+    /// <summary>
+    /// Put arguments in telegram.
+    /// </summary>
+    /// <param name="obj"></param>
+    public virtual void Marshal(object obj)
+    {
+      SrvMemTelegram memTelegram = obj as SrvMemTelegram;
+      // Any other telegram type is ignored without error, and nothing at all is written.
+      if(memTelegram == null)
+      {
+        return;
+      }
+
+      // The tag comes first and names this record kind. The fields after it are written in a fixed
+      // order that Unmarshal reads back one for one, so adding, removing or reordering a field
+      // must be done in both methods.
+      memTelegram.PutARGTag(this, K_ARGTAG.BEChangeEvent);
+
+      // Ids are written for the handles, not the objects themselves. Unmarshal turns them back
+      // into handles through the server context.
+      memTelegram.PutId<ELContainerAble>(this.OhOwner);
+      memTelegram.PutTInteger(this.ContSortOrder);
+      memTelegram.PutEnum<K_CONTASGN>(this.AsgnKind);
+      memTelegram.PutId<MMStereotype>(this.OhStereotype);
+      memTelegram.PutTString(this.ElementColor);
+      memTelegram.PutTBoolean(this.IsRequirementElement);
+      memTelegram.PutTBoolean(this.IsMapped);
+      memTelegram.PutTString(this.Name);
+      memTelegram.PutEnum<K_NAME>(this.NameKind);
+      memTelegram.PutEnum<K_VISIBILITY>(this.Visibility);
+      memTelegram.PutTString(this.HistoryValue);
+      memTelegram.PutTInteger(this.SecurityLevel);
+      memTelegram.PutTString(this.Body);
+      // Language is the last field. Anything appended after it must also be read after Language in
+      // Unmarshal.
+      memTelegram.PutTString(this.Language);
+    }
+
+    /// <summary>
+    /// Get result values from answer telegram.
+    /// </summary>
+    /// <param name="obj"></param>
+    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    {
+      SrvMemTelegram memTelegram = obj as SrvMemTelegram;
+      // Without a memory telegram nothing is read, and all properties keep their earlier values.
+      if(memTelegram == null)
+      {
+        return;
+      }
+
+      // Reading starts with the owner id and not with a tag, so the telegram position must already
+      // be past the tag that Marshal writes. The order must match Marshal exactly, or every later
+      // field is read from the wrong place.
+      this.OhOwner = memTelegram.GetId<ELContainerAble>(srvctx);
+      this.ContSortOrder = memTelegram.GetTInteger();
+      this.AsgnKind = memTelegram.GetEnum<K_CONTASGN>();
+      this.OhStereotype = memTelegram.GetId<MMStereotype>(srvctx);
+      this.ElementColor = memTelegram.GetTString();
+      this.IsRequirementElement = memTelegram.GetTBoolean();
+      this.IsMapped = memTelegram.GetTBoolean();
+      this.Name = memTelegram.GetTString();
+      this.NameKind = memTelegram.GetEnum<K_NAME>();
+      this.Visibility = memTelegram.GetEnum<K_VISIBILITY>();
+      this.HistoryValue = memTelegram.GetTString();
+      this.SecurityLevel = memTelegram.GetTInteger();
+      // Body is read before Language, in the same order Marshal writes them.
+      this.Body = memTelegram.GetTString();
+      this.Language = memTelegram.GetTString();
+    }
+
+    /// <summary>
+    /// Resolve IMarshalAble references.
+    /// </summary>
+    /// <param name="obj"></param>
+    public virtual void ResolveReferences(object obj)
+    {
+    }
+    #endregion Marshalling code.
+  }
+}

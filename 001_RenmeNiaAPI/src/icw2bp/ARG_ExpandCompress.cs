@@ -1,0 +1,3 @@
+namespace RenmeNia.API.icw2bp
+{
+}

@@ -1,0 +1,102 @@
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.util;
+using RenmeNia.API.icw2.bp;
+using RenmeNia.API.icw2.bp.refgen;
+using RenmeNia.API.icw2.mi;
+using RenmeNia.API.icw2.mi.refgen;
+using RenmeNia.API.icw2.util;
+using RenmeNia.API.icw2.util.refgen;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2meta.icw2util;
+using RenmeNia.API.icw2meta.icw2util.refgen;
+using RenmeNia.API.icw2meta.icw2util.srv;
+using RenmeNia.API.icw2meta.icw2util.srv.lang;
+using RenmeNia.API.icw2meta.icw2util.srv.v2;
+using RenmeNia.API.icw2meta.mi_cm;
+using RenmeNia.API.icw2meta.mi_cm.refgen;
+using RenmeNia.API.icw2meta.mi_core;
+using RenmeNia.API.icw2meta.mi_core.refgen;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta.sdc;
+using RenmeNia.API.icw2meta.sdc.refgen;
+using RenmeNia.API.icw2meta.srv;
+using RenmeNia.API.icw2meta.srv.arg;
+using RenmeNia.API.icw2meta.sys;
+using RenmeNia.API.icw2meta.sys.refgen;
+using RenmeNia.API.icw2meta.js35;
+using RenmeNia.API.icw2meta.js35.refgen;
+using RenmeNia.API.icw2meta.uml.co;
+using RenmeNia.API.icw2meta.uml.co.refgen;
+using RenmeNia.API.icw2meta.uml.cp;
+using RenmeNia.API.icw2meta.uml.cp.refgen;
+using RenmeNia.API.icw2meta.uml.sm;
+using RenmeNia.API.icw2meta.uml.sm.refgen;
+using RenmeNia.API.icw2meta.uml.uc;
+using RenmeNia.API.icw2meta.uml.uc.refgen;
+using RenmeNia.API.icw2meta.sys.micmdoc;
+using RenmeNia.API.icw2meta.sys.micmdoc.refgen;
+using RenmeNia.API.icw2.objmgr;
+using RenmeNia.API.icw2.objmgr.refgen;
+using RenmeNia.API.icw2.personal;
+using RenmeNia.API.icw2.personal.refgen;
+using RenmeNia.API.icw2meta.mi_cmmonsvc;
+using RenmeNia.API.icw2meta.mi_cmmonsvc.refgen;
+
+namespace RenmeNia.API.icw2bp {
+	/// <summary>
+	/// Static helpers that create participants; each call sends one request and waits for the
+	/// reply.
+	/// </summary>
+	public static class BPParticipantHelper  {
+						
+		/// <summary>
+		/// Creates a participant from a stereotype in the given container and returns the
+		/// identifier read from the reply.
+		/// </summary>
+		public static BPParticipant Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer){
+			SrvConnection con = srvCtx.Connection;
+			SrvMemTelegram dataTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ReqTel, SrvDataTelegram.DataTelTab.Exec);
+			// The element kind and command code are written first, then sequence id, sequence name
+			// and login id, in this order.
+			dataTel.PutEnum(K_VOCL.BPParticipant);
+			dataTel.PutEnum(K_CMD.NewBPParticipantByStereotypeAndContainerOclCmd);
+			dataTel.PutTString(srvCtx.CommandSequenceId);
+			dataTel.PutTString(srvCtx.CommandSequenceName);
+			ADLogin loginId = null;
+			// Without a login the id is null but still occupies its slot.
+			if(srvCtx.Login != null)
+				loginId = srvCtx.Login.AsExcellence.LoginId;
+			dataTel.PutId<ADLogin>(loginId);
+			ARG_NewByStereotypeAndContainer arg = new ARG_NewByStereotypeAndContainer();
+			arg.OhStereotype = ohStereotype;
+			arg.OhContainer = ohContainer;
+			// The argument header is written before the argument body.
+			dataTel.PutARGHeader(arg);
+			arg.Marshal(dataTel);
+			return ((SrvMemTelegram)con.SendAndReceive(dataTel)).GetId<BPParticipant>(srvCtx);
+		}
+		/// <summary>
+		/// Template variant; it keeps the same wire layout and changes only the command code and
+		/// argument type.
+		/// </summary>
+		public static BPParticipant Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer){
+			SrvConnection con = srvCtx.Connection;
+			SrvMemTelegram dataTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ReqTel, SrvDataTelegram.DataTelTab.Exec);
+			dataTel.PutEnum(K_VOCL.BPParticipant);
+			dataTel.PutEnum(K_CMD.NewBPParticipantByTemplateAndContainerOclCmd);
+			dataTel.PutTString(srvCtx.CommandSequenceId);
+			dataTel.PutTString(srvCtx.CommandSequenceName);
+			ADLogin loginId = null;
+			if(srvCtx.Login != null)
+				loginId = srvCtx.Login.AsExcellence.LoginId;
+			dataTel.PutId<ADLogin>(loginId);
+			ARG_NewByTemplateAndContainer arg = new ARG_NewByTemplateAndContainer();
+			arg.OhTemplate = ohTemplate;
+			arg.OhContainer = ohContainer;
+			dataTel.PutARGHeader(arg);
+			arg.Marshal(dataTel);
+			return ((SrvMemTelegram)con.SendAndReceive(dataTel)).GetId<BPParticipant>(srvCtx);
+		}
+	}
+}

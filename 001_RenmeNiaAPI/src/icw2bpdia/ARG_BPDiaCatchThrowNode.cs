@@ -1,0 +1,176 @@
+using System;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System.Windows;
+
+namespace RenmeNia.API.icw2bpdia
+{
+	/// <summary>
+	/// Carries one catch/throw event node's layout and display settings. The field list and order
+	/// match the resource node, and only the tag written first tells the two apart on the wire.
+	/// </summary>
+	[Serializable]
+	public class ARG_BPDiaCatchThrowNode : SrvMarshalAble<ARG_BPDiaCatchThrowNode>
+	{
+		public ELContainerAble OhOwner { get; set; }
+		public int ContSortOrder { get; set; }
+		public K_CONTASGN AsgnKind { get; set; }
+		public string PresColor { get; set; }
+		public string HashCode { get; set; }
+		public int Opacity { get; set; }
+		public System.Windows.Point TextPosition { get; set; }
+		public System.Windows.Point TextSize { get; set; }
+		public bool IsPositioned { get; set; }
+		public int PresentationLevel { get; set; }
+		public K_HOR_ALIGN TextHorizontalAlignment { get; set; }
+		public K_VER_ALIGN TextVerticalAlignment { get; set; }
+		public System.Windows.Point Position { get; set; }
+		public System.Windows.Point Size { get; set; }
+		public K_ORIENTATION Orientation { get; set; }
+		public bool IsExpanded { get; set; }
+		public K_PRESSPEC_TEXT_POSITION TextPositionSpecification { get; set; }
+		public K_PRESSPEC_NODE_HEIGHT NodeHeightSpecification { get; set; }
+		public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get; set; }
+		public bool HasEmbeddedContent { get; set; }
+
+		public ARG_BPDiaCatchThrowNode()
+		{
+		}
+
+		public ARG_BPDiaCatchThrowNode(ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, string presColor, string hashCode, int opacity, System.Windows.Point textPosition, System.Windows.Point textSize, bool isPositioned, int presentationLevel, K_HOR_ALIGN textHorizontalAlignment, K_VER_ALIGN textVerticalAlignment, System.Windows.Point position, System.Windows.Point size, K_ORIENTATION orientation, bool isExpanded, K_PRESSPEC_TEXT_POSITION textPositionSpecification, K_PRESSPEC_NODE_HEIGHT nodeHeightSpecification, K_PRESSPEC_ONFRAME_POSITION onFramePositionSpecification, bool hasEmbeddedContent)
+		{
+			this.OhOwner = ohOwner;
+			this.ContSortOrder = contSortOrder;
+			this.AsgnKind = asgnKind;
+			this.PresColor = presColor;
+			this.HashCode = hashCode;
+			this.Opacity = opacity;
+			this.TextPosition = textPosition;
+			this.TextSize = textSize;
+			this.IsPositioned = isPositioned;
+			this.PresentationLevel = presentationLevel;
+			this.TextHorizontalAlignment = textHorizontalAlignment;
+			this.TextVerticalAlignment = textVerticalAlignment;
+			this.Position = position;
+			this.Size = size;
+			this.Orientation = orientation;
+			this.IsExpanded = isExpanded;
+			this.TextPositionSpecification = textPositionSpecification;
+			this.NodeHeightSpecification = nodeHeightSpecification;
+			this.OnFramePositionSpecification = onFramePositionSpecification;
+			this.HasEmbeddedContent = hasEmbeddedContent;
+		}
+
+		/// <summary>
+		/// Does nothing for anything but a SrvMemTelegram. The catch/throw tag comes first, then
+		/// each field in declaration order.
+		/// </summary>
+		public virtual void Marshal(object obj)
+		{
+			if (!(obj is SrvMemTelegram m)) return;
+			m.PutARGTag(this, K_ARGTAG.BPDiaCatchThrowNode);
+			{
+				// The owner is sent as its id, not as a copy of the owner object.
+				m.PutId<ELContainerAble>(this.OhOwner);
+			}
+			{
+				m.PutTInteger(this.ContSortOrder);
+			}
+			{
+				m.PutEnum<K_CONTASGN>(this.AsgnKind);
+			}
+			{
+				m.PutTString(this.PresColor);
+			}
+			{
+				m.PutTString(this.HashCode);
+			}
+			{
+				m.PutTInteger(this.Opacity);
+			}
+			{
+				m.PutTPoint(this.TextPosition);
+			}
+			{
+				m.PutTPoint(this.TextSize);
+			}
+			{
+				m.PutTBoolean(this.IsPositioned);
+			}
+			{
+				m.PutTInteger(this.PresentationLevel);
+			}
+			{
+				m.PutEnum<K_HOR_ALIGN>(this.TextHorizontalAlignment);
+			}
+			{
+				m.PutEnum<K_VER_ALIGN>(this.TextVerticalAlignment);
+			}
+			{
+				m.PutTPoint(this.Position);
+			}
+			{
+				m.PutTPoint(this.Size);
+			}
+			{
+				m.PutEnum<K_ORIENTATION>(this.Orientation);
+			}
+			{
+				m.PutTBoolean(this.IsExpanded);
+			}
+			{
+				m.PutEnum<K_PRESSPEC_TEXT_POSITION>(this.TextPositionSpecification);
+			}
+			{
+				m.PutEnum<K_PRESSPEC_NODE_HEIGHT>(this.NodeHeightSpecification);
+			}
+			{
+				m.PutEnum<K_PRESSPEC_ONFRAME_POSITION>(this.OnFramePositionSpecification);
+			}
+			{
+				// This is the final field. The reader must stop here too, or it will consume data
+				// that belongs to the next item in the message.
+				m.PutTBoolean(this.HasEmbeddedContent);
+			}
+		}
+			
+		/// <summary>
+		/// Must mirror Marshal's order field by field. A wrong order shows up only as wrong values,
+		/// not as an error. When obj is not a telegram, nothing is read or assigned.
+		/// </summary>
+		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		{
+			if (!(obj is SrvMemTelegram m)) return;
+			// The id is turned back into an owner object through srvctx.
+			this.OhOwner =  m.GetId<ELContainerAble>(srvctx);
+			this.ContSortOrder =  m.GetTInteger();
+			this.AsgnKind =  m.GetEnum<K_CONTASGN>();
+			this.PresColor =  m.GetTString();
+			this.HashCode =  m.GetTString();
+			this.Opacity =  m.GetTInteger();
+			this.TextPosition =  m.GetTPoint();
+			this.TextSize =  m.GetTPoint();
+			this.IsPositioned =  m.GetTBoolean();
+			this.PresentationLevel =  m.GetTInteger();
+			this.TextHorizontalAlignment =  m.GetEnum<K_HOR_ALIGN>();
+			this.TextVerticalAlignment =  m.GetEnum<K_VER_ALIGN>();
+			this.Position =  m.GetTPoint();
+			this.Size =  m.GetTPoint();
+			this.Orientation =  m.GetEnum<K_ORIENTATION>();
+			this.IsExpanded =  m.GetTBoolean();
+			this.TextPositionSpecification =  m.GetEnum<K_PRESSPEC_TEXT_POSITION>();
+			this.NodeHeightSpecification =  m.GetEnum<K_PRESSPEC_NODE_HEIGHT>();
+			this.OnFramePositionSpecification =  m.GetEnum<K_PRESSPEC_ONFRAME_POSITION>();
+			this.HasEmbeddedContent =  m.GetTBoolean();
+		}
+		
+		/// <summary>
+		/// Empty, because nothing is left to resolve after reading.
+		/// </summary>
+		public virtual void ResolveReferences(object obj)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+namespace RenmeNia.API.icw2bpdia
+{
+	using RenmeNia.API;
+	using RenmeNia.API.icw2elem;
+	using RenmeNia.API.icw2meta;
+	using RenmeNia.API.icw2model;
+	using RenmeNia.API.icw2pres;
+	using RenmeNia.API.icw2bp;
+	using RenmeNia.API.icw2order;
+	using RenmeNia.API.icw2quest;
+	using RenmeNia.API.icw2lc;
+	using RenmeNia.API.icw2eval;
+	using RenmeNia.API.icw2doc;
+	using RenmeNia.API.icw2mbe;
+	using RenmeNia.API.icw2viz;
+
+	/// <summary>
+	/// Support edge whose owner is a whole diagram rather than a view node.
+	/// </summary>
+	public interface BPDiaSupportEdge : PRDiaEdge
+	{
+		BPDia OwningDia { get; }
+	}
+}

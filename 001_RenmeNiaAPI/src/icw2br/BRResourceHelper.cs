@@ -1,0 +1,164 @@
+using RenmeNia.API.ifc;
+using RenmeNia.API.iif;								// access to the external interface l2
+using RenmeNia.API.impl;							// needed for implementation
+using RenmeNia.API.srv;								// needed for server-functionality
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2elem;								
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2pres;
+
+namespace RenmeNia.API.icw2br
+{
+	/// <summary>
+	/// packageable business resource
+	/// </summary>
+	public static class BRResourceHelper
+	{
+		#region Constructors
+
+		/// <summary>
+		/// constructor of 'BRResource' based on stereotype
+		///
+		///	if ohContainer is null , create the new resource in the default package.
+		///	if ohContainer is not null , create the new resource in the given package.
+		///
+		/// If the current user hasn't privilege for accessing to the default package , the newly resource
+		/// will be introduced in his private space.
+		/// </summary>
+		/// <param name="srvCtx">server context object</param>
+		/// <param name="ohStereotype">stereotype</param>
+		/// <param name="ohContainer">container in which this resource will be created</param>
+		public static BRResource Create(SrvContext srvCtx,MMStereotype ohStereotype, ELContainerAble ohContainer)
+		{
+			// create dialog connection
+
+			SrvConnection connection = srvCtx.Connection;
+	
+			// A new by-value telegram per call; the server reads operation type, command, sequence
+			// id and name, login and argument in the order written below.
+			SrvMemTelegram memTel = new SrvMemTelegram(
+				SrvDataTelegram.DataTelType.BY_VALUE,
+				SrvDataTelegram.DataTelTab.USER);
+	
+			// marshal operationtype
+
+			memTel.PutEnum(K_VOCL.BRResource);
+			
+			// marshal command
+
+			memTel.PutEnum(K_CMD.NewBRResourceByStereotypeAndContainerOclCmd);
+
+			// marshal command sequence parameter
+
+			memTel.PutTString(srvCtx.CommandSequenceId);
+			// Sequence id and name are sent as they are, even when empty.
+			memTel.PutTString(srvCtx.CommandSequenceName);
+
+			// marshal login parameter
+
+			ADLogin login = null;
+
+			// Without a login the id is sent as null and the server decides what happens.
+			if (srvCtx.Login != null)
+				login = srvCtx.Login.AsExcellence.LoginId;
+
+			memTel.PutId(login);
+
+			// marshal arguments
+
+			ARG_NewByStereotypeAndContainer arg = new ARG_NewByStereotypeAndContainer();
+
+			// input attributes
+
+			arg.OhStereotype = ohStereotype;
+			// A null container means the resource goes into the default package, or into the
+			// user's private space when the default package is not accessible.
+			arg.OhContainer = ohContainer;
+
+			// put IDL structure header
+
+			memTel.PutARGHeader(arg);
+
+			// marshal attributes
+
+			arg.Marshal(memTel);
+
+			// send request / receive response 
+
+			SrvMemTelegram memTelRes = (SrvMemTelegram) connection.SendAndReceive(memTel);
+
+			// The reply holds only the id of the new resource, resolved through srvCtx.
+			return memTelRes.GetId<BRResource>(srvCtx);
+		}																	// BRResource(...)
+
+		/// <summary>
+		/// constructor of 'BRResource' based on template
+		/// </summary>
+		/// <param name="srvCtx">server context object</param>
+		/// <param name="ohTemplate">create template</param>
+		/// <param name="ohContainer">container in which this resource will be created</param>
+		public static BRResource Create(SrvContext srvCtx,MMCreateTemplate ohTemplate, ELContainerAble ohContainer)
+		{
+			// create dialog connection
+
+			SrvConnection connection = srvCtx.Connection;
+	
+			// Same request layout as the stereotype variant; only the command and argument type
+			// differ.
+			SrvMemTelegram memTel = new SrvMemTelegram(
+				SrvDataTelegram.DataTelType.BY_VALUE,
+				SrvDataTelegram.DataTelTab.USER);
+	
+			// marshal operationtype
+
+			memTel.PutEnum(K_VOCL.BRResource);
+			
+			// marshal command
+
+			memTel.PutEnum(K_CMD.NewBRResourceByTemplateAndContainerOclCmd);
+
+			// marshal command sequence parameter
+
+			memTel.PutTString(srvCtx.CommandSequenceId);
+			memTel.PutTString(srvCtx.CommandSequenceName);
+
+			// marshal login parameter
+
+			ADLogin login = null;
+
+			// Without a login a null id is sent.
+			if (srvCtx.Login != null)
+				login = srvCtx.Login.AsExcellence.LoginId;
+
+			memTel.PutId(login);
+
+			// marshal arguments
+
+			ARG_NewByTemplateAndContainer arg = new ARG_NewByTemplateAndContainer();
+
+			// input attributes
+
+			arg.OhTemplate = ohTemplate;
+			// Container placement is decided by the server; a null container is passed on as it
+			// is.
+			arg.OhContainer = ohContainer;
+
+			// put IDL structure header
+
+			memTel.PutARGHeader(arg);
+
+			// marshal attributes
+
+			arg.Marshal(memTel);
+
+			// send request / receive response 
+
+			SrvMemTelegram memTelRes = (SrvMemTelegram) connection.SendAndReceive(memTel);
+
+			// The reply holds only the new resource's id, resolved through srvCtx.
+			return memTelRes.GetId<BRResource>(srvCtx);
+		}																	// BRResource(...)
+
+		#endregion
+	}		// public static class BRResourceHelper
+}

@@ -1,0 +1,147 @@
+#pragma warning disable 108
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2bc;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2br;
+using RenmeNia.API.icw2brdia;
+using RenmeNia.API.icw2bs;
+using RenmeNia.API.icw2bsdia;
+using RenmeNia.API.icw2bpdia;
+using RenmeNia.API.icw2brep;
+
+namespace RenmeNia.API.icw2bs
+{
+	public interface BSState : BCRootReuseAbleElement, BSVertex, ELNamespaceAble, METerm, BCPropertyAble,
+							   ELContainerAble, ELDeleteAble, ADVersionAble,
+							   ADOptionAble, ADLockAble, ADHistoryAble,
+							   ADFindAble, ADAccessAble, ADReferenceAble, ADClientAble, ADM2AttrModifyAble,
+							   MMCommentContainerAble, MMLabelTextAttachmentAble, MMTextAble,
+							   MMLabelAble, MEStereotypeAble, MMStereotypeAble, MEConstraintAble,
+							   MMAttachmentAble, MECommentAble, BCTerm,
+							   ELValueContainerAble, METermAble,
+							   ELElement, BCBaseElement, MEModelElement, ELPackageAble,
+							   ELContAsgnAble, ELUUIDAble, ELObject, ELNamedElement, MENamedElement, ELNamespaceAsgnAble,
+							   MENamespaceAsgnAble, MEPackageAble
+	{
+		List<BPItemDefinitionRel> ItemDefinitionRel
+		{
+			get;
+		}
+		/// <summary>
+		/// T must derive from BPItemAwareElement. An empty flag list uses the default behaviour.
+		/// </summary>
+		List<T> GetUsedInItemAwareElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPItemAwareElement;
+	}
+
+	public interface BSTransition : ELContainerAble, ELDeleteAble, ADHistoryAble,
+									ADClientAble, ADM2AttrModifyAble, MMCommentContainerAble, MMLabelTextAttachmentAble, MMTextAble,
+									MMLabelAble, MMStereotypeAble, MMAttachmentAble, MECommentAble,
+									ELContAsgnAble, ELUUIDAble, ELValueContainerAble,
+									ELElement, MEModelElement, METermAble, MEStereotypeAble, ADFindAble, MEConstraintAble,
+									ELObject, ELNamedElement, MENamedElement, ELNamespaceAsgnAble, MENamespaceAsgnAble
+	{
+		/// <summary>
+		/// kSide picks the end, source or target, that is moved to ohNew. The Source and Target
+		/// setters change one end directly.
+		/// </summary>
+		void ReconnectTransition(ELElement ohNew, K_SIDE kSide);
+		/// <summary>
+		/// Source and Target are typed as BSVertex, so a transition may connect any vertex kind,
+		/// not only BSState.
+		/// </summary>
+		BSVertex Source 
+		{
+			get;
+			set;
+		}
+		BSVertex Target
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Guard is kept as free text. Nothing here parses it.
+		/// </summary>
+		string Guard
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// This is the item definition the transition belongs to. It is read-only, so it is fixed
+		/// by where the transition is held.
+		/// </summary>
+		BPItemDefinition OwningDefinition
+		{
+			get;
+		}
+	}
+
+	public interface BSVertex : ELContainerAble, ELDeleteAble,
+							  ADClientAble, ADM2AttrModifyAble, BCBaseNamedStereotypeAble,
+							  MMCommentContainerAble, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble,
+							  MEStereotypeAble, MMStereotypeAble, MEConstraintAble,
+							  MMAttachmentAble, MECommentAble,
+							  ELValueContainerAble, ADHistoryAble, ADFindAble, METermAble,
+							  ELElement, MENamespaceAsgnAble, MEModelElement, BCBaseElement, ELNamespaceAsgnAble,
+							  ELContAsgnAble, ELUUIDAble, ELObject, ELNamedElement, MENamedElement
+	{
+		/// <summary>
+		/// This gives the vertices reachable from this one, filtered to T. Flags may be empty.
+		/// </summary>
+		List<T> GetReachedVertex<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BSVertex ;
+		List<BSTransition> Incoming
+		{
+			get;
+		}
+		List<BSTransition> Outgoing
+		{
+			get;
+		}
+	}
+}
+namespace RenmeNia.API.icw2bsdia
+{
+	public interface BSDia : PRVersionAbleDia, MMMenuAble, MMFormatAble, PRPresContext, PRDia,
+							 ELElement, PRPresElement, ELObject,
+							 ELContainerAble, ELDeleteAble, ELContAsgnAble, ELUUIDAble,
+							 ADFindAble, ELPictureAble, ADVersionAble,
+							 ADOptionAble, ADLockAble, ADHistoryAble,
+							 ADAccessAble, ADReferenceAble, ADClientAble, ADM2AttrModifyAble,
+							 MMCommentContainerAble, MMLabelTextAttachmentAble, MMTextAble,
+							 MMLabelAble, MMStereotypeAble, MMAttachmentAble,
+							 ELValueContainerAble, ELPackageAble, ELNamespaceAsgnAble,
+							 ELNamedElement
+	{
+		/// <summary>
+		/// This hides the AddDiaNodes inherited from PRDia. Its parameters match the resource
+		/// diagram overload.
+		/// </summary>
+		new List<PRDiaNode> AddDiaNodes(Type kVOclModel, Type kVOclPres, IList<ADClientAble> adds, Point position, Point size, Point offset);
+		List<BSDiaStateMachineNode> OwnedStateMachineNode { get; }
+	}
+	public interface BSDiaStateMachineNode : BSDiaNode
+	{
+		/// <summary>
+		/// T narrows the result to one vertex node kind.
+		/// </summary>
+		List<T> GetOwnedVertexNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BSDiaVertexNode;
+		List<BSDiaTransitionEdge> OwnedTransitionEdge { get; }
+		BSDia OwningDiagram { get; }
+		/// <summary>
+		/// This ties the drawn state machine to its owning item definition, the same one a
+		/// BSTransition reports.
+		/// </summary>
+		BPItemDefinition ItemDefinition { get; }
+	}
+	public interface BSDiaTransitionEdge : PRDiaEdge
+	{
+		BSDiaStateMachineNode OwningStateMachineNode { get; }
+	}
+}

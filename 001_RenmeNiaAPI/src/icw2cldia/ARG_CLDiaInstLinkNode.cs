@@ -1,0 +1,165 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+using System.Windows;
+
+namespace RenmeNia.API.icw2cldia
+{
+	/// <summary>
+	/// Carries one instance link node's layout and presentation settings. Unlike the other node
+	/// kinds, it has no IsOpen, so its record ends at HasEmbeddedContent.
+	/// </summary>
+	[Serializable]
+	public class ARG_CLDiaInstLinkNode : SrvMarshalAble<ARG_CLDiaInstLinkNode>
+	{
+		public ELContainerAble OhOwner { get; set; }
+
+		public Int32 ContSortOrder { get; set; }
+
+		public K_CONTASGN AsgnKind { get; set; }
+
+		public String PresColor { get; set; }
+
+		public String HashCode { get; set; }
+
+		public Int32 Opacity { get; set; }
+
+		public Point TextPosition { get; set; }
+
+		public Point TextSize { get; set; }
+
+		public Boolean IsPositioned { get; set; }
+
+		public Int32 PresentationLevel { get; set; }
+
+		public K_HOR_ALIGN TextHorizontalAlignment { get; set; }
+
+		public K_VER_ALIGN TextVerticalAlignment { get; set; }
+
+		public Point Position { get; set; }
+
+		public Point Size { get; set; }
+
+		public K_ORIENTATION Orientation { get; set; }
+
+		public Boolean IsExpanded { get; set; }
+
+		public K_PRESSPEC_TEXT_POSITION TextPositionSpecification { get; set; }
+
+		public K_PRESSPEC_NODE_HEIGHT NodeHeightSpecification { get; set; }
+
+		public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get; set; }
+
+		public Boolean HasEmbeddedContent { get; set; }
+
+		public ARG_CLDiaInstLinkNode()
+		{;}
+
+		/// <summary>
+		/// Takes twenty fields, with no isOpen, in the same order they go on the wire.
+		/// </summary>
+		public ARG_CLDiaInstLinkNode(ELContainerAble ohOwner, Int32 contSortOrder, K_CONTASGN asgnKind, String presColor, String hashCode, Int32 opacity, Point textPosition, Point textSize, Boolean isPositioned, Int32 presentationLevel, K_HOR_ALIGN textHorizontalAlignment, K_VER_ALIGN textVerticalAlignment, Point position, Point size, K_ORIENTATION orientation, Boolean isExpanded, K_PRESSPEC_TEXT_POSITION textPositionSpecification, K_PRESSPEC_NODE_HEIGHT nodeHeightSpecification, K_PRESSPEC_ONFRAME_POSITION onFramePositionSpecification, Boolean hasEmbeddedContent)
+		{
+			OhOwner = ohOwner;
+			ContSortOrder = contSortOrder;
+			AsgnKind = asgnKind;
+			PresColor = presColor;
+			HashCode = hashCode;
+			Opacity = opacity;
+			TextPosition = textPosition;
+			TextSize = textSize;
+			IsPositioned = isPositioned;
+			PresentationLevel = presentationLevel;
+			TextHorizontalAlignment = textHorizontalAlignment;
+			TextVerticalAlignment = textVerticalAlignment;
+			Position = position;
+			Size = size;
+			Orientation = orientation;
+			IsExpanded = isExpanded;
+			TextPositionSpecification = textPositionSpecification;
+			NodeHeightSpecification = nodeHeightSpecification;
+			OnFramePositionSpecification = onFramePositionSpecification;
+			HasEmbeddedContent = hasEmbeddedContent;
+		}
+
+		/// <summary>
+		/// Writes the tag and then twenty fields. If obj is not an SrvMemTelegram, nothing is
+		/// written.
+		/// </summary>
+		public virtual void Marshal(Object obj)
+		{
+			SrvMemTelegram telegram = obj as SrvMemTelegram;
+			if (telegram == null)
+			{
+				return;
+			}
+			// The tag goes first so the record kind is known. Unmarshal starts after it, at the
+			// owner id.
+			telegram.PutARGTag(this, K_ARGTAG.CLDiaInstLinkNode);
+			telegram.PutId<ELContainerAble>(OhOwner);
+			telegram.PutTInteger(ContSortOrder);
+			telegram.PutEnum<K_CONTASGN>(AsgnKind);
+			telegram.PutTString(PresColor);
+			telegram.PutTString(HashCode);
+			telegram.PutTInteger(Opacity);
+			telegram.PutTPoint(TextPosition);
+			telegram.PutTPoint(TextSize);
+			telegram.PutTBoolean(IsPositioned);
+			telegram.PutTInteger(PresentationLevel);
+			telegram.PutEnum<K_HOR_ALIGN>(TextHorizontalAlignment);
+			telegram.PutEnum<K_VER_ALIGN>(TextVerticalAlignment);
+			telegram.PutTPoint(Position);
+			telegram.PutTPoint(Size);
+			telegram.PutEnum<K_ORIENTATION>(Orientation);
+			telegram.PutTBoolean(IsExpanded);
+			telegram.PutEnum<K_PRESSPEC_TEXT_POSITION>(TextPositionSpecification);
+			telegram.PutEnum<K_PRESSPEC_NODE_HEIGHT>(NodeHeightSpecification);
+			telegram.PutEnum<K_PRESSPEC_ONFRAME_POSITION>(OnFramePositionSpecification);
+			// This is the last field. Adding an IsOpen here would make the record one boolean
+			// longer than Unmarshal reads.
+			telegram.PutTBoolean(HasEmbeddedContent);
+		}
+
+		/// <summary>
+		/// Reads the twenty fields in the same order Marshal writes them. Both methods must change
+		/// together.
+		/// </summary>
+		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		{
+			SrvMemTelegram telegram = obj as SrvMemTelegram;
+			if (telegram == null)
+			{
+				return;
+			}
+			// Converts the owner id back into an object through srvctx.
+			OhOwner = telegram.GetId<ELContainerAble>(srvctx);
+			ContSortOrder = telegram.GetTInteger();
+			AsgnKind = telegram.GetEnum<K_CONTASGN>();
+			PresColor = telegram.GetTString();
+			HashCode = telegram.GetTString();
+			Opacity = telegram.GetTInteger();
+			TextPosition = telegram.GetTPoint();
+			TextSize = telegram.GetTPoint();
+			IsPositioned = telegram.GetTBoolean();
+			PresentationLevel = telegram.GetTInteger();
+			TextHorizontalAlignment = telegram.GetEnum<K_HOR_ALIGN>();
+			TextVerticalAlignment = telegram.GetEnum<K_VER_ALIGN>();
+			Position = telegram.GetTPoint();
+			Size = telegram.GetTPoint();
+			Orientation = telegram.GetEnum<K_ORIENTATION>();
+			IsExpanded = telegram.GetTBoolean();
+			TextPositionSpecification = telegram.GetEnum<K_PRESSPEC_TEXT_POSITION>();
+			NodeHeightSpecification = telegram.GetEnum<K_PRESSPEC_NODE_HEIGHT>();
+			OnFramePositionSpecification = telegram.GetEnum<K_PRESSPEC_ONFRAME_POSITION>();
+			HasEmbeddedContent = telegram.GetTBoolean();
+		}
+
+		/// <summary>
+		/// Does nothing, because the owner is already resolved during Unmarshal.
+		/// </summary>
+		public virtual void ResolveReferences(Object obj)
+		{;}
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using RenmeNia.API.icw2im;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2meta;
+
+namespace RenmeNia.API.icw2cldia
+{
+    // interface
+    public interface CLStructureDefinitionDia : CLHierarchyAbleDia, CLDia, PRVersionAbleDia
+    {
+        #region Properties
+
+        /// <summary>
+        /// The hierarchical structure definition nodes placed directly on this diagram.
+        /// </summary>
+        List<CLDiaHierStructDefinitionNode> OwnedHierStructDefinitionNode { get; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,149 @@
+using RenmeNia.API.srv;
+using RenmeNia.API.impl;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+
+namespace RenmeNia.API.icw2db {
+  /// <summary>
+  /// Argument record for a unique key. It has the same field list and wire order as
+  /// ARG_DBOptionIndexedColumn, and marshalToPb and unmarshalFromPb must stay aligned with each
+  /// other.
+  /// </summary>
+  public class ARG_DBOptionUniqueKey :
+      SrvMarshalAble<ARG_DBOptionUniqueKey> {
+    #region Fields
+
+    private string name;
+    private bool isTemplateName;
+    private int pRInfo = 0;
+    private ELContainerAble ohOwner;
+    private int contSortOrder = 0;
+    private K_CONTASGN asgnKind;
+    private MMStereotype ohStereotype;
+    private MMTSOption ohTSOption;
+    private string stringValue;
+
+    #endregion Fields
+
+    #region Properties
+
+    public string Name { get {
+      return name;
+    } set {
+      name = value;
+    }}
+
+    public bool IsTemplateName { get {
+      return isTemplateName;
+    } set {
+      isTemplateName = value;
+    }}
+
+    public int PRInfo { get {
+      return pRInfo;
+    } set {
+      pRInfo = value;
+    }}
+
+    public ELContainerAble OhOwner { get {
+      return ohOwner;
+    } set {
+      ohOwner = value;
+    }}
+
+    public int ContSortOrder { get {
+      return contSortOrder;
+    } set {
+      contSortOrder = value;
+    }}
+
+    public K_CONTASGN AsgnKind { get {
+      return asgnKind;
+    } set {
+      asgnKind = value;
+    }}
+
+    public MMStereotype OhStereotype { get {
+      return ohStereotype;
+    } set {
+      ohStereotype = value;
+    }}
+
+    public MMTSOption OhTSOption { get {
+      return ohTSOption;
+    } set {
+      ohTSOption = value;
+    }}
+
+    public string StringValue { get {
+      return stringValue;
+    } set {
+      stringValue = value;
+    }}
+
+    #endregion Properties
+
+    #region Constructors
+
+    public ARG_DBOptionUniqueKey() {
+    }
+
+    /// <summary>
+    /// Copies every argument as given, with no validation. Null strings and references are passed
+    /// on to marshalToPb unchanged.
+    /// </summary>
+    public ARG_DBOptionUniqueKey(string name, bool isTemplateName, int pRInfo, ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, MMStereotype ohStereotype, MMTSOption ohTSOption, string stringValue) {
+      this.name = name;
+      this.isTemplateName = isTemplateName;
+      this.pRInfo = pRInfo;
+      this.ohOwner = ohOwner;
+      this.contSortOrder = contSortOrder;
+      this.asgnKind = asgnKind;
+      this.ohStereotype = ohStereotype;
+      this.ohTSOption = ohTSOption;
+      this.stringValue = stringValue;
+    }
+
+    #endregion Constructors
+
+    #region Methods
+
+    /// <summary>
+    /// Write order: name, template flag, PRInfo, owner, sort order, assignment kind, stereotype, TS
+    /// option, string value. Reordering this breaks every reader of the block.
+    /// </summary>
+    public override void marshalToPb(SrvParamBlock pb) {
+      pb.PutString(Name);
+      pb.PutBoolean(IsTemplateName);
+      pb.PutLong(PRInfo);
+      pb.PutElement(OhOwner);
+      pb.PutLong(ContSortOrder);
+      // The enum is sent as its integer value, so the numbering of K_CONTASGN members is part of
+      // the wire format.
+      pb.PutLong((int)AsgnKind);
+      pb.PutElement(OhStereotype);
+      pb.PutElement(OhTSOption);
+      pb.PutString(StringValue);
+    }
+
+    /// <summary>
+    /// Must read in the same sequence that marshalToPb writes. Element handles come back through
+    /// GetId, resolved with srvctx.
+    /// </summary>
+    public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx) {
+      Name = pb.GetString();
+      IsTemplateName = pb.GetBoolean();
+      PRInfo = pb.GetLong();
+      OhOwner = pb.GetId<ELContainerAble>(srvctx);
+      ContSortOrder = pb.GetLong();
+      // An undefined integer becomes an unnamed K_CONTASGN value, because the cast does not check
+      // it.
+      AsgnKind = (K_CONTASGN)pb.GetLong();
+      OhStereotype = pb.GetId<MMStereotype>(srvctx);
+      OhTSOption = pb.GetId<MMTSOption>(srvctx);
+      StringValue = pb.GetString();
+    }
+
+    #endregion Methods
+  }
+}

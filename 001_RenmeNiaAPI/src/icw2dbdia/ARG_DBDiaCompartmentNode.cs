@@ -1,0 +1,293 @@
+using System;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+
+namespace RenmeNia.API.icw2dbdia
+{
+    /// <summary>
+    /// The ARG for a PRPresDiaCompartmentNode
+    /// </summary>
+    [Serializable]
+    public class ARG_DBDiaCompartmentNode : SrvMarshalAble<ARG_DBDiaCompartmentNode>
+    {
+        /// <summary>
+        /// This Property has the value of the associated Services ELContainerAble.
+        /// </summary>
+        public ELContainerAble OhOwner { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the ContSortOrder.
+        /// </summary>
+        public int ContSortOrder { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the AsgnKind.
+        /// </summary>
+        public K_CONTASGN AsgnKind { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the PresColor.
+        /// </summary>
+        public string PresColor { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the HashCode.
+        /// </summary>
+        public string HashCode { get; set; }
+
+        /// <summary>
+        /// This Property has value of the Opacity
+        /// </summary>
+        public int Opacity { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the TextPosition.
+        /// </summary>
+        public System.Windows.Point TextPosition { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the TextSize.
+        /// </summary>
+        public System.Windows.Point TextSize { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the IsPositioned.
+        /// </summary>
+        public bool IsPositioned { get; set; }
+
+        /// <summary>
+        /// This Property has value of the PresentationLevel
+        /// </summary>
+        public int PresentationLevel { get; set; }
+
+        /// <summary>
+        /// This Property has value of the TextHorizontalAlignment
+        /// </summary>
+        public K_HOR_ALIGN TextHorizontalAlignment { get; set; }
+
+        /// <summary>
+        /// This Property has value of the TextVerticalAlignment
+        /// </summary>
+        public K_VER_ALIGN TextVerticalAlignment { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the Position.
+        /// </summary>
+        public System.Windows.Point Position { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the Size.
+        /// </summary>
+        public System.Windows.Point Size { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the Orientation.
+        /// </summary>
+        public K_ORIENTATION Orientation { get; set; }
+
+        /// <summary>
+        /// This Property has value of the IsExpanded
+        /// </summary>
+        public bool IsExpanded { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the TextPositionSpecification.
+        /// </summary>
+        public K_PRESSPEC_TEXT_POSITION TextPositionSpecification { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the NodeHeightSpecification.
+        /// </summary>
+        public K_PRESSPEC_NODE_HEIGHT NodeHeightSpecification { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the OnFramePositionSpecification.
+        /// </summary>
+        public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get; set; }
+
+        /// <summary>
+        /// This Property has value of the HasEmbeddedContent
+        /// </summary>
+        public bool HasEmbeddedContent { get; set; }
+
+        /// <summary>
+        /// This Property has the value of the OhCLCompartment.
+        /// </summary>
+        public MM2CLCompartment OhCLCompartment { get; set; }
+
+        /// <summary>
+        /// This Property has value of the IsOpen
+        /// </summary>
+        public bool IsOpen { get; set; }
+
+        /// <summary>
+        /// This Property has value of the IsMaintainedCompartment
+        /// </summary>
+        public bool IsMaintainedCompartment { get; set; }
+
+        /// <summary>
+        /// Empty constructor.
+        /// </summary>
+        public ARG_DBDiaCompartmentNode()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ARG_DBDiaCompartmentNode class with
+        /// the specified values.
+        /// </summary>
+        /// <param name="ohOwner">An instance of <see cref="ELContainerAble"/> to serve as owner. </param>
+        /// <param name="contSortOrder">An instance of Int32. </param>
+        /// <param name="asgnKind">An instance of <see cref="K_CONTASGN"/>. </param>
+        /// <param name="presColor">An instance of String. </param>
+        /// <param name="hashCode">An instance of String. </param>
+        /// <param name="opacity">An instance of Int32. </param>
+        /// <param name="textPosition">An instance of <see cref="System.Windows.Point"/>. </param>
+        /// <param name="textSize">An instance of <see cref="System.Windows.Point"/>. </param>
+        /// <param name="isPositioned">An instance of Boolean. </param>
+        /// <param name="presentationLevel">An instance of Int32. </param>
+        /// <param name="textHorizontalAlignment">An instance of <see cref="K_HOR_ALIGN"/>. </param>
+        /// <param name="textVerticalAlignment">An instance of <see cref="K_VER_ALIGN"/>. </param>
+        /// <param name="position">An instance of <see cref="System.Windows.Point"/>. </param>
+        /// <param name="size">An instance of <see cref="System.Windows.Point"/>. </param>
+        /// <param name="orientation">An instance of <see cref="K_ORIENTATION"/>. </param>
+        /// <param name="isExpanded">An instance of Boolean. </param>
+        /// <param name="textPositionSpecification">An instance of <see cref="K_PRESSPEC_TEXT_POSITION"/>. </param>
+        /// <param name="nodeHeightSpecification">An instance of <see cref="K_PRESSPEC_NODE_HEIGHT"/>. </param>
+        /// <param name="onFramePositionSpecification">An instance of <see cref="K_PRESSPEC_ONFRAME_POSITION"/>. </param>
+        /// <param name="hasEmbeddedContent">An instance of Boolean. </param>
+        /// <param name="ohCLCompartment">An instance of <see cref="MM2CLCompartment"/>. </param>
+        /// <param name="isOpen">An instance of Boolean. </param>
+        /// <param name="isMaintainedCompartment">An instance of Boolean. </param>
+        public ARG_DBDiaCompartmentNode(ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, string presColor, string hashCode, int opacity, System.Windows.Point textPosition, System.Windows.Point textSize, bool isPositioned, int presentationLevel, K_HOR_ALIGN textHorizontalAlignment, K_VER_ALIGN textVerticalAlignment, System.Windows.Point position, System.Windows.Point size, K_ORIENTATION orientation, bool isExpanded, K_PRESSPEC_TEXT_POSITION textPositionSpecification, K_PRESSPEC_NODE_HEIGHT nodeHeightSpecification, K_PRESSPEC_ONFRAME_POSITION onFramePositionSpecification, bool hasEmbeddedContent, MM2CLCompartment ohCLCompartment, bool isOpen, bool isMaintainedCompartment)
+        {
+            this.OhOwner = ohOwner;
+            this.ContSortOrder = contSortOrder;
+            this.AsgnKind = asgnKind;
+            this.PresColor = presColor;
+            this.HashCode = hashCode;
+            this.Opacity = opacity;
+            this.TextPosition = textPosition;
+            this.TextSize = textSize;
+            this.IsPositioned = isPositioned;
+            this.PresentationLevel = presentationLevel;
+            this.TextHorizontalAlignment = textHorizontalAlignment;
+            this.TextVerticalAlignment = textVerticalAlignment;
+            this.Position = position;
+            this.Size = size;
+            this.Orientation = orientation;
+            this.IsExpanded = isExpanded;
+            this.TextPositionSpecification = textPositionSpecification;
+            this.NodeHeightSpecification = nodeHeightSpecification;
+            this.OnFramePositionSpecification = onFramePositionSpecification;
+            this.HasEmbeddedContent = hasEmbeddedContent;
+            this.OhCLCompartment = ohCLCompartment;
+            this.IsOpen = isOpen;
+            this.IsMaintainedCompartment = isMaintainedCompartment;
+        }
+
+        /// <summary>
+        /// Serializes a ARG_DBDiaCompartmentNode instance to the specified obj.
+        /// </summary>
+        /// <param name="obj">An instance of <see cref="SrvMemTelegram"/>.</param>
+        public virtual void Marshal(object obj)
+        {
+            // If the argument is not a SrvMemTelegram, the method returns without writing
+            // anything.
+            SrvMemTelegram target = obj as SrvMemTelegram;
+
+            if (target == null) return;
+
+            // The tag comes first and is not read back in Unmarshal, so the tag must be consumed
+            // before Unmarshal is called.
+            target.PutARGTag(this, K_ARGTAG.DBDiaCompartmentNode);
+            // Fields one through twenty use the same order and types as ARG_DBDiaCnstrNode.
+            // Changes to that layout have to be made in both records, plus the shared prefix in
+            // ARG_DBDiaCnstrLinkEdge.
+            target.PutId(this.OhOwner);
+            target.PutTInteger(this.ContSortOrder);
+            target.PutEnum(this.AsgnKind);
+            target.PutTString(this.PresColor);
+            target.PutTString(this.HashCode);
+            target.PutTInteger(this.Opacity);
+            target.PutTPoint(this.TextPosition);
+            target.PutTPoint(this.TextSize);
+            target.PutTBoolean(this.IsPositioned);
+            target.PutTInteger(this.PresentationLevel);
+            target.PutEnum(this.TextHorizontalAlignment);
+            target.PutEnum(this.TextVerticalAlignment);
+            // The node block starts here: position, size, orientation, expanded flag, the three
+            // PRESSPEC enums and the embedded-content flag.
+            target.PutTPoint(this.Position);
+            target.PutTPoint(this.Size);
+            target.PutEnum(this.Orientation);
+            target.PutTBoolean(this.IsExpanded);
+            target.PutEnum(this.TextPositionSpecification);
+            target.PutEnum(this.NodeHeightSpecification);
+            target.PutEnum(this.OnFramePositionSpecification);
+            target.PutTBoolean(this.HasEmbeddedContent);
+            // The three compartment-only fields are appended after the node layout. The
+            // compartment is sent as an id, and the two flags follow it in a fixed order.
+            target.PutId(this.OhCLCompartment);
+            // IsOpen and IsMaintainedCompartment are both booleans, so swapping them would go
+            // unnoticed on the wire. Keep the same order in Unmarshal.
+            target.PutTBoolean(this.IsOpen);
+            target.PutTBoolean(this.IsMaintainedCompartment);
+        }
+
+        /// <summary>
+        /// Deserializes a ARG_DBDiaCompartmentNode instance from the specified obj.
+        /// </summary>
+        /// <param name="obj">An instance of <see cref="SrvMemTelegram"/>.</param>
+        /// <param name="srvctx">An instance of <see cref="SrvContext"/>.</param>
+        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        {
+            // If the argument is not a SrvMemTelegram, this returns without reading, and every
+            // property keeps its earlier value.
+            SrvMemTelegram source = obj as SrvMemTelegram;
+
+            if (source == null) return;
+
+            // Reading begins at the owner id, just after the tag, and resolves ids through srvctx.
+            // Every Get below must mirror the Put at the same position in Marshal.
+            this.OhOwner = source.GetId<ELContainerAble>(srvctx);
+            this.ContSortOrder = source.GetTInteger();
+            this.AsgnKind = source.GetEnum<K_CONTASGN>();
+            this.PresColor = source.GetTString();
+            this.HashCode = source.GetTString();
+            this.Opacity = source.GetTInteger();
+            // The point values are cast to System.Windows.Point and must come back in the same
+            // type that was written.
+            this.TextPosition = (System.Windows.Point)source.GetTPoint();
+            this.TextSize = (System.Windows.Point)source.GetTPoint();
+            this.IsPositioned = source.GetTBoolean();
+            this.PresentationLevel = source.GetTInteger();
+            this.TextHorizontalAlignment = source.GetEnum<K_HOR_ALIGN>();
+            this.TextVerticalAlignment = source.GetEnum<K_VER_ALIGN>();
+            this.Position = (System.Windows.Point)source.GetTPoint();
+            this.Size = (System.Windows.Point)source.GetTPoint();
+            this.Orientation = source.GetEnum<K_ORIENTATION>();
+            this.IsExpanded = source.GetTBoolean();
+            this.TextPositionSpecification = source.GetEnum<K_PRESSPEC_TEXT_POSITION>();
+            this.NodeHeightSpecification = source.GetEnum<K_PRESSPEC_NODE_HEIGHT>();
+            this.OnFramePositionSpecification = source.GetEnum<K_PRESSPEC_ONFRAME_POSITION>();
+            this.HasEmbeddedContent = source.GetTBoolean();
+            // The compartment id is resolved as MM2CLCompartment through the same srvctx as the
+            // owner. The two flags after it are read in the order Marshal wrote them.
+            this.OhCLCompartment = source.GetId<MM2CLCompartment>(srvctx);
+            this.IsOpen = source.GetTBoolean();
+            this.IsMaintainedCompartment = source.GetTBoolean();
+        }
+
+        /// <summary>
+        /// Resolves references of the ARG_DBDiaCompartmentNode instance; there are none to resolve.
+        /// </summary>
+        /// <param name="obj">An instance of <see cref="SrvMemTelegram"/>.</param>
+        public virtual void ResolveReferences(object obj)
+        {
+        }
+    }
+}

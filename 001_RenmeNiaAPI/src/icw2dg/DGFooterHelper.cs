@@ -1,0 +1,48 @@
+#nullable enable
+
+#region
+
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+
+#endregion
+
+namespace RenmeNia.API.icw2dg;
+
+/// <summary>
+///   Helper methods to handle SOLNONEX Innovator generated documentation generation configuration footers.
+/// </summary>
+public static class DGFooterHelper
+{
+	/// <summary>
+	///   Invokes the create method of the ocl recipe command of the DGFooter-class.
+	/// </summary>
+	/// <param name="srvCtx">The SOLNONEX Innovator server context.</param>
+	/// <param name="item">
+	///   The model on which to execute the ocl recipe command.
+	/// </param>
+	/// <returns>The created DGFooter instance.</returns>
+	public static DGFooter Create(SrvContext srvCtx, ELElement item)
+	{
+		/*derived from Id() */
+		var con = srvCtx.Connection;
+		// Uses the same Call and InsConstruct pairing as the other create helpers.
+		var req = new SrvMemTelegram(
+			SrvDataTelegram.DataTelType.Call,
+			SrvDataTelegram.DataTelTab.InsConstruct);
+		// The class tag picks DGFooter; the command tag is the shared create command.
+		req.PutEnum(K_VOCL.DGFooter);
+		req.PutEnum(K_CMD.CreateOclCmd);
+		// The sequence id and name go before the login field, as every create command expects.
+		req.PutTString(srvCtx.CommandSequenceId);
+		req.PutTString(srvCtx.CommandSequenceName);
+		req.PutId((srvCtx.Login == null) ? null : srvCtx.Login.AsExcellence.LoginId);
+		// The model element is written as a single id after the login id.
+		req.PutId(item);
+		var rsp = (SrvMemTelegram) con.SendAndReceive(req);
+		// The reply holds only the new element's id, resolved against this context.
+		return rsp.GetId<DGFooter>(srvCtx);
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.impl;
+
+namespace RenmeNia.API.icw2elem
+{
+	/// <summary>
+	/// A member's name and its kind, mapped through K_VOCL.
+	/// </summary>
+	[Serializable]
+	public class ARG_MemberSpecification:SrvMarshalAble<ARG_MemberSpecification> {
+		public string Name {
+			get; set;
+		}
+		public Type Vocl {
+			get; set;
+		}
+		public ARG_MemberSpecification() {
+		}
+		public ARG_MemberSpecification(string name, Type vocl) {
+			this.Name = name;
+			this.Vocl = vocl;
+		}
+		public virtual void Marshal(object obj) {
+			SrvMemTelegram tel = obj as SrvMemTelegram;
+			if (tel==null) return;
+ 			tel.PutARGTag(this,K_ARGTAG.MemberSpecification);
+ 			tel.PutTString(Name);
+ 			// Vocl must be non-null and named after a K_VOCL member, or Enum.Parse throws.
+ 			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
+		}
+		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			SrvMemTelegram tel = obj as SrvMemTelegram;
+			if (tel==null) return;
+ 			this.Name = tel.GetTString();
+ 			this.Vocl = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
+		}
+		public virtual void ResolveReferences(object obj) {}
+	}
+}

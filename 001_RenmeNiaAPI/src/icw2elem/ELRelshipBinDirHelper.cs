@@ -1,0 +1,36 @@
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.srv;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.impl;
+using System.Collections.Generic;
+namespace RenmeNia.API.icw2elem {
+    using System.Collections.Generic;
+
+    public static class ELRelshipBinDirHelper {
+
+        /// <summary>
+        /// Uses the same input argument type as ELObjectHelper.GetRestrictOnHasRead but is
+        /// addressed to ELRelshipBinDir, so the reply is read as relationship directions.
+        /// </summary>
+        public static List<ELRelshipBinDir> GetRestrictOnTargetHasRead(SrvContext srvCtx, ELElement ohRef, IList<ELElement> seqRestrict) {
+            SrvConnection conn = srvCtx.Connection;
+            SrvMemTelegram request = new SrvMemTelegram(SrvMemTelegram.DataTelType.Data, SrvMemTelegram.DataTelTab.UserServerOcl);
+            request.PutEnum(K_VOCL.ELRelshipBinDir);
+            request.PutEnum(K_CMD.RestrictOnTargetHasReadOclReq);
+            ADLogin valLogin = null;
+            if ((srvCtx.Login != null)) {
+                valLogin = srvCtx.Login.AsExcellence.LoginId;
+            }
+            request.PutId(valLogin);
+            ARG_RestrictOnHasReadIn refArg = new ARG_RestrictOnHasReadIn();
+            refArg.OhRef = ohRef;
+            if ((seqRestrict != null)) {
+                refArg.SeqRestrict.AddRange(seqRestrict);
+            }
+            request.PutARGHeader(refArg);
+            refArg.Marshal(request);
+            SrvMemTelegram response = ((SrvMemTelegram)(conn.SendAndReceive(request)));
+            return response.GetSequenceId<ELRelshipBinDir>(srvCtx);
+        }
+    }
+}

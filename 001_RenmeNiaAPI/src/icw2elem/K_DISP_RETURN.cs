@@ -1,0 +1,11 @@
+using RenmeNia.API;
+namespace RenmeNia.API.icw2elem {
+	///<summary>K_DISP_RETURN type.</summary>
+	public enum  K_DISP_RETURN: int{
+		/// <summary>
+		/// Nothing is 1, so a default zero is distinct from Nothing.
+		/// </summary>
+		Nothing = 1,
+		Value = 2,
+		NameValue = 3}
+}

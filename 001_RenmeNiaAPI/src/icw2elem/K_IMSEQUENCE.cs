@@ -1,0 +1,11 @@
+namespace RenmeNia.API.icw2elem
+{
+  /// <summary>
+  /// Two options, numbered 1 and 2. A zero value matches neither.
+  /// </summary>
+  public enum K_IMSEQUENCE
+  {
+    ALWAYS = 1,
+    DEFAULT = 2,
+  }
+}

@@ -1,0 +1,252 @@
+using System;
+
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2obs;
+using RenmeNia.API.icw2util;
+using RenmeNia.API.prp;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.Core.dtl;
+namespace RenmeNia.API.icw2er
+{
+    /// <summary>!language=eng
+    /// Argument data for processing a cube dimension hierarchy.
+    /// </summary>
+    [Serializable]
+    public class ARG_BI2CubeDimensionHierarchy : RenmeNia.API.impl.SrvMarshalAble<ARG_BI2CubeDimensionHierarchy>
+    {
+
+        /// <summary>
+        /// !language=eng
+        /// ElementColor attribute (Inherited from ELColored),
+        /// Element color within Browser/Diagram.
+        /// </summary>
+        public string ElementColor { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// OhOwner attribute (Inherited from ELContained),
+        /// Parent container; the containing element.
+        /// </summary>
+        public RenmeNia.API.icw2elem.ELContainerAble OhOwner { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// ContSortOrder attribute (Inherited from ELContained),
+        /// Sorting of containment relations.
+        /// </summary>
+        public int ContSortOrder { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// AsgnKind attribute (Inherited from ELContained),
+        /// Assignment mode within containing element.
+        /// </summary>
+        public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// OhStereotype attribute (Inherited from ELStereotyped),
+        /// Stereotype of the Model.Element.
+        /// </summary>
+        public RenmeNia.API.icw2meta.MMStereotype OhStereotype { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// IsRequirementElement attribute (Inherited from ELRequirementBased),
+        /// Element used as Impact or Requirement in Analysis Relation. (RequirementTracing) 
+        /// </summary>
+        public bool IsRequirementElement { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// IsMapped attribute (Inherited from ELFeasibilityBased),
+        /// Flag for automatic cell reference in OIM. (Product family)
+        /// </summary>
+        public bool IsMapped { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// HistoryValue attribute (Inherited from ELHistoryBased),
+        /// Arbitrary string for administration use.
+        /// </summary>
+        public string HistoryValue { get; set; }
+
+        /// <summary>
+        /// !language=eng
+        /// OhHierarchy attribute,
+        /// Attached hierarchy.
+        /// </summary>
+        public RenmeNia.API.icw2er.BI2Hierarchy OhHierarchy { get; set; }
+
+        /// <summary>
+        /// default constructor
+        /// </summary>
+        public ARG_BI2CubeDimensionHierarchy()
+        {
+        }
+
+        /// <summary>
+        /// !language=eng
+        /// Constructor setting all properties, fields and public attributes.
+        /// Reflecting inherited properties/fields/attributes.
+        /// Note: keyword [readonly] is ignored - arbitrary properties may be set using this constructor.
+        /// </summary>
+        /// <param name="elementColor">
+        /// !language=eng
+        /// ElementColor attribute (Inherited from ELColored),
+        /// Element color within Browser/Diagram.
+        /// </param>
+        /// <param name="ohOwner">
+        /// !language=eng
+        /// OhOwner attribute (Inherited from ELContained),
+        /// Parent container; the containing element.
+        /// </param>
+        /// <param name="contSortOrder">
+        /// !language=eng
+        /// ContSortOrder attribute (Inherited from ELContained),
+        /// Sorting of containment relations.
+        /// </param>
+        /// <param name="asgnKind">
+        /// !language=eng
+        /// AsgnKind attribute (Inherited from ELContained),
+        /// Assignment mode within containing element.
+        /// </param>
+        /// <param name="ohStereotype">
+        /// !language=eng
+        /// OhStereotype attribute (Inherited from ELStereotyped),
+        /// Stereotype of the Model.Element.
+        /// </param>
+        /// <param name="isRequirementElement">
+        /// !language=eng
+        /// IsRequirementElement attribute (Inherited from ELRequirementBased),
+        /// Element used as Impact or Requirement in Analysis Relation. (RequirementTracing) 
+        /// </param>
+        /// <param name="isMapped">
+        /// !language=eng
+        /// IsMapped attribute (Inherited from ELFeasibilityBased),
+        /// Flag for automatic cell reference in OIM. (Product family)
+        /// </param>
+        /// <param name="historyValue">
+        /// !language=eng
+        /// HistoryValue attribute (Inherited from ELHistoryBased),
+        /// Arbitrary string for administration use.
+        /// </param>
+        /// <param name="ohHierarchy">
+        /// !language=eng
+        /// OhHierarchy attribute,
+        /// Attached hierarchy.
+        /// </param>
+        public ARG_BI2CubeDimensionHierarchy(
+            string elementColor, // Inherited from ELColored
+            RenmeNia.API.icw2elem.ELContainerAble ohOwner, // Inherited from ELContained
+            int contSortOrder, // Inherited from ELContained
+            RenmeNia.API.icw2elem.K_CONTASGN asgnKind, // Inherited from ELContained
+            RenmeNia.API.icw2meta.MMStereotype ohStereotype, // Inherited from ELStereotyped
+            bool isRequirementElement, // Inherited from ELRequirementBased
+            bool isMapped, // Inherited from ELFeasibilityBased
+            string historyValue, // Inherited from ELHistoryBased
+            RenmeNia.API.icw2er.BI2Hierarchy ohHierarchy) // Self defined
+        {
+            // All arguments are stored as given; OhHierarchy is the only field of its own, the
+            // rest are element settings shared with the other records.
+            this.ElementColor = elementColor;
+            this.OhOwner = ohOwner;
+            this.ContSortOrder = contSortOrder;
+            this.AsgnKind = asgnKind;
+            this.OhStereotype = ohStereotype;
+            this.IsRequirementElement = isRequirementElement;
+            this.IsMapped = isMapped;
+            this.HistoryValue = historyValue;
+            this.OhHierarchy = ohHierarchy;
+        }
+
+        /// <summary>
+        /// !language=eng
+        /// Performs actual marshalling of an object to a SrvMemTelegram.
+        /// </summary>
+        /// <param name="obj">
+        /// !language=eng
+        /// SrvMemTelegram instance taking this object's marshal image.
+        /// </param>
+        public virtual void Marshal(object obj)
+        {
+            // Code generated by redeveloper for marshalling
+            // Com-Code:C#2406671014,L
+            // COM-Code
+            // ---- Main tool interfaces directly released from COM -----------
+            RenmeNia.API.srv.protocol.SrvMemTelegram memtlg = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
+            // When obj is not a SrvMemTelegram (including null), nothing is written and no error
+            // is raised.
+            if ((memtlg == null))
+            {
+                return;
+            }
+            // The tag first names the record type to the reader; Unmarshal starts directly with
+            // ElementColor.
+            memtlg.PutARGTag(this, RenmeNia.API.icw2elem.K_ARGTAG.BI2CubeDimensionHierarchy);
+            // ElementColor leads the message in this record only; the order is this record's own
+            // format and must match Unmarshal.
+            memtlg.PutTString(this.ElementColor);
+            memtlg.PutId<RenmeNia.API.icw2elem.ELContainerAble>(this.OhOwner);
+            memtlg.PutTInteger(this.ContSortOrder);
+            memtlg.PutEnum<RenmeNia.API.icw2elem.K_CONTASGN>(this.AsgnKind);
+            memtlg.PutId<RenmeNia.API.icw2meta.MMStereotype>(this.OhStereotype);
+            memtlg.PutTBoolean(this.IsRequirementElement);
+            memtlg.PutTBoolean(this.IsMapped);
+            memtlg.PutTString(this.HistoryValue);
+            // The attached hierarchy is written last as an id; Unmarshal reads it last as well.
+            memtlg.PutId<RenmeNia.API.icw2er.BI2Hierarchy>(this.OhHierarchy);
+            // End of COM-Code
+        }
+
+        /// <summary>
+        /// !language=eng
+        /// Performs actual unmarshalling of an object from arbitrary SrvMemTelegram.
+        /// </summary>
+        /// <param name="obj">
+        /// !language=eng
+        /// SrvMemTelegram instance to be taken from.
+        /// </param>
+        /// <param name="srvctx">
+        /// !language=eng
+        /// SrvContext used to resolved marshalled ids.
+        /// </param>
+        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        {
+            // Code generated by redeveloper for unmarshalling
+            // Com-Code:C#2406671014,L
+            // COM-Code
+            // ---- Main tool interfaces directly released from COM -----------
+            RenmeNia.API.srv.protocol.SrvMemTelegram memtlg = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
+            // A wrong or null telegram leaves all properties unchanged, with no error.
+            if ((memtlg == null))
+            {
+                return;
+            }
+            // Reads follow the write order of Marshal exactly; one shifted read corrupts every
+            // later field.
+            this.ElementColor = memtlg.GetTString();
+            this.OhOwner = memtlg.GetId<RenmeNia.API.icw2elem.ELContainerAble>(srvctx);
+            this.ContSortOrder = memtlg.GetTInteger();
+            this.AsgnKind = memtlg.GetEnum<RenmeNia.API.icw2elem.K_CONTASGN>();
+            this.OhStereotype = memtlg.GetId<RenmeNia.API.icw2meta.MMStereotype>(srvctx);
+            this.IsRequirementElement = memtlg.GetTBoolean();
+            this.IsMapped = memtlg.GetTBoolean();
+            this.HistoryValue = memtlg.GetTString();
+            // The hierarchy id is resolved into a BI2Hierarchy through srvctx.
+            this.OhHierarchy = memtlg.GetId<RenmeNia.API.icw2er.BI2Hierarchy>(srvctx);
+            // End of COM-Code
+        }
+
+        /// <summary>
+        /// Second unmarshal step called by SrvUnmarshalAgent; empty because references are resolved
+        /// in Unmarshal.
+        /// </summary>
+        public virtual void ResolveReferences(object obj) // 2.Stufe Unmarshall () von SrvUnmarshalAgent aufgerufen
+        {
+        }
+    }
+}

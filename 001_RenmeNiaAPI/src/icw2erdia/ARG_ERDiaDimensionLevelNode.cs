@@ -1,0 +1,143 @@
+using System;
+using RenmeNia.API.impl; 
+using RenmeNia.API.srv; 
+using RenmeNia.API.srv.protocol; 
+using RenmeNia.API.icw2elem; 
+
+namespace RenmeNia.API.icw2erdia {
+	/// <summary>
+	/// Record for a dimension level node. Its wire body matches the view and cube records (21
+	/// fields after the tag), so the ERDiaDimensionLevelNode tag alone identifies it.
+	/// </summary>
+	[Serializable]
+	public class ARG_ERDiaDimensionLevelNode: SrvMarshalAble<ARG_ERDiaDimensionLevelNode> {
+    /// <summary>
+    /// Transmitted as an id, so it needs a SrvContext that can resolve it on read.
+    /// </summary>
+    public RenmeNia.API.icw2elem.ELContainerAble OhOwner { get; set; }
+    public int ContSortOrder { get; set; }
+    public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind { get; set; }
+    public string PresColor { get; set; }
+    public string HashCode { get; set; }
+    public int Opacity { get; set; }
+    public System.Windows.Point TextPosition { get; set; }
+    public System.Windows.Point TextSize { get; set; }
+    public bool IsPositioned { get; set; }
+    public int PresentationLevel { get; set; }
+    public RenmeNia.API.icw2elem.K_HOR_ALIGN TextHorizontalAlignment { get; set; }
+    public RenmeNia.API.icw2elem.K_VER_ALIGN TextVerticalAlignment { get; set; }
+    public System.Windows.Point Position { get; set; }
+    public System.Windows.Point Size { get; set; }
+    public RenmeNia.API.icw2elem.K_ORIENTATION Orientation { get; set; }
+    public bool IsExpanded { get; set; }
+    public RenmeNia.API.icw2elem.K_PRESSPEC_TEXT_POSITION TextPositionSpecification { get; set; }
+    public RenmeNia.API.icw2elem.K_PRESSPEC_NODE_HEIGHT NodeHeightSpecification { get; set; }
+    public RenmeNia.API.icw2elem.K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get; set; }
+    public bool HasEmbeddedContent { get; set; }
+    public bool IsOpen { get; set; }
+		/// <summary>
+		/// Parameterless constructor used before Unmarshal.
+		/// </summary>
+		public ARG_ERDiaDimensionLevelNode() {}
+	/// <summary>
+	/// Argument order follows the wire order. Same-typed neighbours, such as Position and Size or
+	/// IsExpanded and HasEmbeddedContent, can be swapped and still compile.
+	/// </summary>
+	public ARG_ERDiaDimensionLevelNode(RenmeNia.API.icw2elem.ELContainerAble ohOwner, int contSortOrder, RenmeNia.API.icw2elem.K_CONTASGN asgnKind, string presColor, string hashCode, int opacity, System.Windows.Point textPosition, System.Windows.Point textSize, bool isPositioned, int presentationLevel, RenmeNia.API.icw2elem.K_HOR_ALIGN textHorizontalAlignment, RenmeNia.API.icw2elem.K_VER_ALIGN textVerticalAlignment, System.Windows.Point position, System.Windows.Point size, RenmeNia.API.icw2elem.K_ORIENTATION orientation, bool isExpanded, RenmeNia.API.icw2elem.K_PRESSPEC_TEXT_POSITION textPositionSpecification, RenmeNia.API.icw2elem.K_PRESSPEC_NODE_HEIGHT nodeHeightSpecification, RenmeNia.API.icw2elem.K_PRESSPEC_ONFRAME_POSITION onFramePositionSpecification, bool hasEmbeddedContent, bool isOpen){
+      OhOwner = ohOwner;
+      ContSortOrder = contSortOrder;
+      AsgnKind = asgnKind;
+      PresColor = presColor;
+      HashCode = hashCode;
+      Opacity = opacity;
+      TextPosition = textPosition;
+      TextSize = textSize;
+      IsPositioned = isPositioned;
+      PresentationLevel = presentationLevel;
+      TextHorizontalAlignment = textHorizontalAlignment;
+      TextVerticalAlignment = textVerticalAlignment;
+      Position = position;
+      Size = size;
+      Orientation = orientation;
+      IsExpanded = isExpanded;
+      TextPositionSpecification = textPositionSpecification;
+      NodeHeightSpecification = nodeHeightSpecification;
+      OnFramePositionSpecification = onFramePositionSpecification;
+      HasEmbeddedContent = hasEmbeddedContent;
+      IsOpen = isOpen;
+    }
+		
+    /// <summary>
+    /// Writes the tag and then the 21 fields positionally. Nothing is written unless the argument
+    /// is a SrvMemTelegram.
+    /// </summary>
+    public virtual void Marshal(object obj)
+    {
+      var m = obj as SrvMemTelegram;
+      if (m == null) return;
+
+      // The tag is read by the dispatcher, not by Unmarshal. It must match the record type,
+      // because the bodies of the shared layouts cannot be told apart.
+      m.PutARGTag(this, K_ARGTAG.ERDiaDimensionLevelNode);
+      m.PutId(this.OhOwner);
+      m.PutTInteger(this.ContSortOrder);
+      m.PutEnum(this.AsgnKind);
+      m.PutTString(this.PresColor);
+      m.PutTString(this.HashCode);
+      m.PutTInteger(this.Opacity);
+      m.PutTPoint(this.TextPosition);
+      m.PutTPoint(this.TextSize);
+      m.PutTBoolean(this.IsPositioned);
+      m.PutTInteger(this.PresentationLevel);
+      m.PutEnum(this.TextHorizontalAlignment);
+      m.PutEnum(this.TextVerticalAlignment);
+      m.PutTPoint(this.Position);
+      m.PutTPoint(this.Size);
+      m.PutEnum(this.Orientation);
+      m.PutTBoolean(this.IsExpanded);
+      m.PutEnum(this.TextPositionSpecification);
+      m.PutEnum(this.NodeHeightSpecification);
+      m.PutEnum(this.OnFramePositionSpecification);
+      m.PutTBoolean(this.HasEmbeddedContent);
+      m.PutTBoolean(this.IsOpen);
+    }
+    /// <summary>
+    /// Must read in the exact order Marshal writes. Adding, removing or reordering a field on only
+    /// one side corrupts every field after it.
+    /// </summary>
+    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    {
+      var m = obj as SrvMemTelegram;
+      if (m == null) return;
+
+      this.OhOwner = m.GetId<RenmeNia.API.icw2elem.ELContainerAble>(srvctx);
+      this.ContSortOrder = m.GetTInteger();
+      this.AsgnKind = m.GetEnum<RenmeNia.API.icw2elem.K_CONTASGN>();
+      this.PresColor = m.GetTString();
+      this.HashCode = m.GetTString();
+      this.Opacity = m.GetTInteger();
+      this.TextPosition = m.GetTPoint();
+      this.TextSize = m.GetTPoint();
+      this.IsPositioned = m.GetTBoolean();
+      this.PresentationLevel = m.GetTInteger();
+      this.TextHorizontalAlignment = m.GetEnum<RenmeNia.API.icw2elem.K_HOR_ALIGN>();
+      this.TextVerticalAlignment = m.GetEnum<RenmeNia.API.icw2elem.K_VER_ALIGN>();
+      this.Position = m.GetTPoint();
+      this.Size = m.GetTPoint();
+      this.Orientation = m.GetEnum<RenmeNia.API.icw2elem.K_ORIENTATION>();
+      this.IsExpanded = m.GetTBoolean();
+      this.TextPositionSpecification = m.GetEnum<RenmeNia.API.icw2elem.K_PRESSPEC_TEXT_POSITION>();
+      this.NodeHeightSpecification = m.GetEnum<RenmeNia.API.icw2elem.K_PRESSPEC_NODE_HEIGHT>();
+      this.OnFramePositionSpecification = m.GetEnum<RenmeNia.API.icw2elem.K_PRESSPEC_ONFRAME_POSITION>();
+      this.HasEmbeddedContent = m.GetTBoolean();
+      this.IsOpen = m.GetTBoolean();
+    }    
+    /// <summary>
+    /// Empty, because the single reference is resolved through srvctx during Unmarshal.
+    /// </summary>
+    public virtual void ResolveReferences(object obj)
+    {
+
+    }
+  }
+}

@@ -1,0 +1,60 @@
+using RenmeNia.BaseClasses;
+using RenmeNia.QueryLanguage;
+
+using RenmeNia.API;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2gcdia;
+using RenmeNia.API.icw2gd;
+using RenmeNia.API.icw2gdg;
+using RenmeNia.API.icw2gdli;
+using RenmeNia.API.icw2gdp;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2le;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2meta.MEX;
+using RenmeNia.API.icw2mod;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2prof;
+using RenmeNia.API.icw2ps;
+using RenmeNia.API.icw2rv;
+using RenmeNia.API.icw2uc;
+using RenmeNia.API.icw2wv;
+using RenmeNia.API.icw2reqm;
+using RenmeNia.API.icw2sysm;
+using RenmeNia.API.icw2inpe;
+using RenmeNia.API.icw2erd;
+using RenmeNia.API.icw2prem;
+using RenmeNia.API.icw2alfk;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2be;
+using RenmeNia.BPMMetaModel.GCConcepts;
+using MEXpress = RenmeNia.API.icw2meta.MEX.MEXpress;
+using RenmeNia.BPMMetaModel.BPMXpress.MENavigation;
+
+namespace RenmeNia.API.icw2gcdia {
+    /// <summary>
+    /// Node placed on a concept diagram, adding links back to the concept node and diagram that
+    /// hold it.
+    /// </summary>
+    public interface GCDiaNode:PRDiaNode {
+
+        #region member access
+
+        /// <summary>
+        /// Concept node this node belongs to; read-only here, so the link is set by whoever creates
+        /// the node.
+        /// </summary>
+        GCDiaConceptNode OwningConceptNode { get; }
+        /// <summary>
+        /// Diagram holding this node; read-only, with no setter to move a node to another diagram.
+        /// </summary>
+        GCDia OwningDiagram { get; }
+
+        #endregion member access
+
+    }
+
+}

@@ -1,0 +1,130 @@
+using System;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.impl;
+
+namespace RenmeNia.API.icw2ia
+{
+  /// <summary>
+  /// Argument record for creating a gate; it carries the common element fields only.
+  /// </summary>
+  [Serializable()]
+  public class ARG_IAGate : SrvMarshalAble<ARG_IAGate>
+  {
+
+    public String HistoryValue { get; set; }
+
+    public String Name { get; set; }
+
+    public K_NAME NameKind { get; set; }
+
+    public String ElementColor { get; set; }
+
+    public ELContainerAble OhOwner { get; set; }
+
+    public int ContSortOrder { get; set; }
+
+    public K_CONTASGN AsgnKind { get; set; }
+
+    public K_VISIBILITY Visibility { get; set; }
+
+    public MMStereotype OhStereotype { get; set; }
+
+    public bool IsRequirementElement { get; set; }
+
+    public bool IsMapped { get; set; }
+
+
+
+    public ARG_IAGate() { }
+
+    public ARG_IAGate(
+          String historyValue
+        , String name
+        , K_NAME nameKind
+        , String elementColor
+        , ELContainerAble ohOwner
+        , int contSortOrder
+        , K_CONTASGN asgnKind
+        , K_VISIBILITY visibility
+        , MMStereotype ohStereotype
+        , bool isRequirementElement
+        , bool isMapped
+      ) {
+
+      HistoryValue = historyValue;
+
+      Name = name;
+
+      NameKind = nameKind;
+
+      ElementColor = elementColor;
+
+      OhOwner = ohOwner;
+
+      ContSortOrder = contSortOrder;
+
+      AsgnKind = asgnKind;
+
+      Visibility = visibility;
+
+      OhStereotype = ohStereotype;
+
+      IsRequirementElement = isRequirementElement;
+
+      IsMapped = isMapped;
+    }
+
+    /// <summary>
+    /// The sequence of Put calls defines the telegram layout shared with Unmarshal.
+    /// </summary>
+    public virtual void Marshal(object obj) {
+      SrvMemTelegram tg;
+
+      // A target of any other type is ignored and nothing is written.
+      if((tg = obj as SrvMemTelegram)==null) return;
+      tg.PutARGTag(this,K_ARGTAG.IAGate);
+      tg.PutTString(HistoryValue);
+      tg.PutTString(Name);
+      tg.PutEnum<K_NAME>(NameKind);
+      tg.PutTString(ElementColor);
+      tg.PutId<ELContainerAble>(OhOwner);
+      tg.PutTInteger(ContSortOrder);
+      tg.PutEnum<K_CONTASGN>(AsgnKind);
+      tg.PutEnum<K_VISIBILITY>(Visibility);
+      tg.PutId<MMStereotype>(OhStereotype);
+      tg.PutTBoolean(IsRequirementElement);
+      tg.PutTBoolean(IsMapped);
+    }
+    
+    /// <summary>
+    /// Reads the fields in the same order Marshal writes them; adding a field means changing both
+    /// methods.
+    /// </summary>
+    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+      SrvMemTelegram tg;
+      if((tg = obj as SrvMemTelegram)==null) return;
+
+      HistoryValue = tg.GetTString();
+      Name = tg.GetTString();
+      NameKind = tg.GetEnum<K_NAME>();
+      ElementColor = tg.GetTString();
+      // The owner and stereotype are resolved from their ids via the server context.
+      OhOwner = tg.GetId<ELContainerAble>(srvctx);
+      ContSortOrder = tg.GetTInteger();
+      AsgnKind = tg.GetEnum<K_CONTASGN>();
+      Visibility = tg.GetEnum<K_VISIBILITY>();
+      OhStereotype = tg.GetId<MMStereotype>(srvctx);
+      IsRequirementElement = tg.GetTBoolean();
+      IsMapped = tg.GetTBoolean();
+    }
+
+    /// <summary>
+    /// Nothing to do here, since ids were resolved during unmarshalling.
+    /// </summary>
+    public virtual void ResolveReferences(object obj) { ;
+    }
+  }
+}

@@ -1,0 +1,116 @@
+  using System;
+  
+  using RenmeNia.API.icw2elem;
+  using RenmeNia.API.srv;
+  using RenmeNia.API.srv.protocol;
+  using RenmeNia.API.impl;
+  using RenmeNia.API.basic;
+  using RenmeNia.API.icw2log;
+  using RenmeNia.API.icw2meta;
+  using RenmeNia.API.icw2examination;
+  using RenmeNia.API.icw2notification;
+  using RenmeNia.API.icw2elemmmap;
+  using RenmeNia.API.icw2exportimport;
+  
+  namespace RenmeNia.API.icw2ia {
+    /// <summary>
+    ///  this class stores the parameters for the API-operation IAMessageOccSpec.
+    /// </summary>    
+    [Serializable]
+    public class ARG_IAMessageOccSpec : SrvMarshalAble<ARG_IAMessageOccSpec> {
+      public string HistoryValue { get; set; /* ~property~ */ }
+      public string Name { get; set; /* ~property~ */ }
+      public K_NAME NameKind { get; set; /* ~property~ */ }
+      public string ElementColor { get; set; /* ~property~ */ }
+      public ELContainerAble OhOwner { get; set; /* ~property~ */ }
+      public int ContSortOrder { get; set; /* ~property~ */ }
+      public K_CONTASGN AsgnKind { get; set; /* ~property~ */ }
+      public K_VISIBILITY Visibility { get; set; /* ~property~ */ }
+      public RenmeNia.API.icw2meta.MMStereotype OhStereotype { get; set; /* ~property~ */ }
+      public bool IsRequirementElement { get; set; /* ~property~ */ }
+      public bool IsMapped { get; set; /* ~property~ */ }
+      public IACovered OhCovers { get; set; /* ~property~ */ }        
+     
+      
+      public ARG_IAMessageOccSpec() {
+        
+      }
+      
+      public ARG_IAMessageOccSpec(string historyValue, string name, K_NAME nameKind, string elementColor, ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, K_VISIBILITY visibility, RenmeNia.API.icw2meta.MMStereotype ohStereotype, bool isRequirementElement, bool isMapped, IACovered ohCovers) {
+        this.HistoryValue = historyValue;
+        this.Name = name;
+        this.NameKind = nameKind;
+        this.ElementColor = elementColor;
+        this.OhOwner = ohOwner;
+        this.ContSortOrder = contSortOrder;
+        this.AsgnKind = asgnKind;
+        this.Visibility = visibility;
+        this.OhStereotype = ohStereotype;
+        this.IsRequirementElement = isRequirementElement;
+        this.IsMapped = isMapped;
+        this.OhCovers = ohCovers;
+      }
+    
+      /// <summary>
+      ///  this method writes the argument into the telegram.
+      /// </summary>    
+      public virtual void Marshal(Object obj) {
+        // A telegram of any other type makes this a silent no-op.
+        SrvMemTelegram aSrvMemTelegram = obj as SrvMemTelegram;
+        if (aSrvMemTelegram == null) {
+          return;
+        }                
+        // The tag comes first, and after it each field is identified only by its position.
+        aSrvMemTelegram.PutARGTag(this, K_ARGTAG.IAMessageOccSpec);            
+        // Any change to this sequence must be mirrored in Unmarshal, or all later fields will be
+        // read at the wrong offset.
+        aSrvMemTelegram.PutTString(HistoryValue);
+        aSrvMemTelegram.PutTString(Name);
+        aSrvMemTelegram.PutEnum<K_NAME>(NameKind);
+        aSrvMemTelegram.PutTString(ElementColor);
+        aSrvMemTelegram.PutId<ELContainerAble>(OhOwner);
+        aSrvMemTelegram.PutTInteger(ContSortOrder);
+        aSrvMemTelegram.PutEnum<K_CONTASGN>(AsgnKind);
+        aSrvMemTelegram.PutEnum<K_VISIBILITY>(Visibility);
+        aSrvMemTelegram.PutId<RenmeNia.API.icw2meta.MMStereotype>(OhStereotype);
+        aSrvMemTelegram.PutTBoolean(IsRequirementElement);
+        aSrvMemTelegram.PutTBoolean(IsMapped);
+        // OhCovers is written last, after the fields this argument shares with the other element
+        // arguments; a reader that stops at IsMapped leaves it unread.
+        aSrvMemTelegram.PutId<IACovered>(OhCovers);
+      }
+      
+      /// <summary>
+      ///  this method reads the argument from the telegram.
+      /// </summary>    
+      public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        // A telegram of any other type leaves all properties unchanged.
+        SrvMemTelegram aSrvMemTelegram = obj as SrvMemTelegram;
+        if (aSrvMemTelegram == null) {
+          return;
+        }                
+        // The caller must have consumed the tag before this method starts reading.
+        HistoryValue = aSrvMemTelegram.GetTString();
+        Name = aSrvMemTelegram.GetTString();
+        NameKind = aSrvMemTelegram.GetEnum<K_NAME>();
+        ElementColor = aSrvMemTelegram.GetTString();
+        // References are resolved through srvctx while reading.
+        OhOwner = aSrvMemTelegram.GetId<ELContainerAble>(srvctx);
+        ContSortOrder = aSrvMemTelegram.GetTInteger();
+        AsgnKind = aSrvMemTelegram.GetEnum<K_CONTASGN>();
+        Visibility = aSrvMemTelegram.GetEnum<K_VISIBILITY>();
+        OhStereotype = aSrvMemTelegram.GetId<RenmeNia.API.icw2meta.MMStereotype>(srvctx);
+        IsRequirementElement = aSrvMemTelegram.GetTBoolean();
+        IsMapped = aSrvMemTelegram.GetTBoolean();
+        // This read must stay last, to match its position in Marshal.
+        OhCovers = aSrvMemTelegram.GetId<IACovered>(srvctx);
+      }
+      
+      /// <summary>
+      /// This step does nothing, because references are already resolved in Unmarshal.
+      /// </summary>
+      public virtual void ResolveReferences(object obj) {
+        
+      }
+    }
+  }

@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+
+namespace RenmeNia.API.icw2ia
+{
+	using RenmeNia.API.icw2model;
+	using RenmeNia.API.icw2class;
+	using RenmeNia.API.icw2elem;
+	using RenmeNia.API.icw2meta;
+	
+	using RenmeNia.API.helpers;
+	
+	using System.Windows;
+	
+	/// <summary>
+	/// End of a message that has no partner lifeline, a lost or found message; it inherits the send
+	/// and receive message accessors from IAMessageEnd.
+	/// </summary>
+	public interface IALostAndFound : IAMessageEnd, RenmeNia.API.icw2meta.ADHistoryAble, RenmeNia.API.icw2elem.ELContainerAble, RenmeNia.API.icw2elem.ELDeleteAble, RenmeNia.API.icw2elem.ELElement, RenmeNia.API.icw2elem.ELObject, RenmeNia.API.icw2meta.ADFindAble, RenmeNia.API.icw2elem.ELNamespaceAble, RenmeNia.API.icw2elem.ELNamedElement, RenmeNia.API.icw2model.MEConstraintAble, RenmeNia.API.icw2model.MEModelElement, RenmeNia.API.icw2meta.ADClientAble, RenmeNia.API.icw2meta.ADM2AttrModifyAble, RenmeNia.API.icw2model.MEStereotypeAble, RenmeNia.API.icw2meta.MMCommentContainerAble, RenmeNia.API.icw2meta.MMStereotypeAble, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2elem.ELUUIDAble, RenmeNia.API.icw2elem.ELValueContainerAble, RenmeNia.API.icw2model.METermAble, RenmeNia.API.icw2model.MECommentAble, RenmeNia.API.icw2model.MENamespaceAsgnAble, RenmeNia.API.icw2elem.ELNamespaceAsgnAble, RenmeNia.API.icw2model.MENamedElement
+	{
+		/// <summary>
+		/// Interaction that owns this lost or found end; it is among the results of
+		/// IAInteraction.GetLostAndFound.
+		/// </summary>
+		IAInteraction Interaction { get; }
+	}
+}

@@ -1,0 +1,26 @@
+using RenmeNia.API.icw2as;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2enum;
+using RenmeNia.API.icw2meta.arg;
+
+namespace RenmeNia.API.icw2meta
+{    
+    #region ADAlias        
+    /// <summary>
+    /// Alias in a namespace that is bound to a model.
+    /// </summary>
+    public interface ADAlias : ELNamespaceAsgnAble
+    {
+       #region Model
+        /// <summary>
+        /// Gets the Model.
+        /// </summary>
+        /// <value>The Model.</value>
+        ADModel Model
+        {
+            get;
+        }
+        #endregion
+    }
+    #endregion
+}

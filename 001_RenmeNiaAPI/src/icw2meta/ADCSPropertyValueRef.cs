@@ -1,0 +1,26 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2enum;
+using System.Windows;
+using RenmeNia.API.icw2meta.arg;
+
+namespace RenmeNia.API.icw2meta
+{
+    #region ADCSPropertyValueRef      
+    /// <summary>
+    /// Property value that refers to another change set instance.
+    /// </summary>
+    public interface ADCSPropertyValueRef : ADCSPropertyValue
+    {
+        #region CSInstance
+        /// <summary>
+        /// Gets the CS instance.
+        /// </summary>
+        /// <value>The CS instance.</value>
+        ADCSInstance CSInstance
+        {
+            get;
+        }
+        #endregion      
+    }
+    #endregion
+}

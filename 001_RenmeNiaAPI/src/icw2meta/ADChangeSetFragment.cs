@@ -1,0 +1,50 @@
+using System;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2enum;
+using System.Windows;
+using RenmeNia.API.icw2meta.arg;
+
+namespace RenmeNia.API.icw2meta
+{
+    #region ADChangeSetFragment
+    /// <summary>
+    /// Fragment of a change set with its own time span and login.
+    /// </summary>
+    public interface ADChangeSetFragment : ELContAsgnAble
+    {
+        #region Starttime        
+        /// <summary>
+        /// Unlike on the change set, start and end times can be set here.
+        /// </summary>
+        DateTime Starttime
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        #region Endtime        
+        DateTime Endtime
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        #region LoginAble
+        ADLoginAble LoginAble
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        #region OwningChangeSet
+        ADChangeSet ChangeSet
+        {
+            get;
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,47 @@
+using System;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.impl;
+
+
+namespace RenmeNia.API.icw2meta {
+  /// <summary>
+  /// Hit count for one element type.
+  /// </summary>
+  [Serializable]
+  public class ARG_ElementHits : impl.SrvMarshalAble<ARG_ElementHits> {
+    public Type ElementType { set; get; }
+    public int Hits { set; get; }
+
+    public ARG_ElementHits() {
+    }
+
+    public ARG_ElementHits(Type elementType, int hits) {
+      this.ElementType = elementType;
+      this.Hits = hits;
+    }
+
+    /// <summary>
+    /// ElementType must be non-null, and its Name must be a K_VOCL member name, or Enum.Parse
+    /// throws.
+    /// </summary>
+    public virtual void Marshal(object obj) {
+      SrvMemTelegram tx = obj as SrvMemTelegram;
+      if (null == tx) return;
+      tx.PutARGTag(this, K_ARGTAG.ElementHits);
+      tx.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.ElementType.Name));
+      tx.PutTLong(this.Hits);
+    }
+
+    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+      SrvMemTelegram rx = obj as SrvMemTelegram;
+      if (null == rx) return;
+      this.ElementType = M2TypeHelper.GetTypeOf(rx.GetEnum<K_VOCL>());
+      this.Hits = rx.GetTLong();
+    }
+
+    public virtual void ResolveReferences(object obj) {
+    }
+  }
+}

@@ -1,0 +1,121 @@
+using System;
+
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.util;
+
+namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOBJECT> with reference semantics
+
+    //==   Srv classes ARG_xxx are required for persistence service ,===========
+    //==   each metatypemodel needs a class ARG_xxx ===
+
+        /// <summary>
+        ///     serializable object of datamodel-type:  MM2TypeString
+        /// </summary>
+        [Serializable]
+    public class  ARG_MM2TypeString : SrvMarshalAble<ARG_MM2TypeString>  
+    {
+        // Container-Slots
+        public ELContainerAble  OhOwner             { get; set; }  
+        public int              ContSortOrder       { get; set; }  
+        public K_CONTASGN       AsgnKind            { get; set; }  
+        // Attribute-Slots
+        public string           Name                { get; set; }
+        public K_NAME           NameKind            { get; set; }
+        public K_VISIBILITY     Visibility          { get; set; }
+        public bool             IsLocalizAbleType   { get; set; }
+
+        /// <summary>
+        /// default constructor
+        /// </summary>
+        public ARG_MM2TypeString()
+        {
+        }
+
+        /// <summary>
+        /// Positional constructor; the parameters follow the same order as the marshalled slots.
+        /// </summary>
+        public ARG_MM2TypeString(
+              ELContainerAble ohOwner
+            , int contSortOrder
+            , K_CONTASGN asgnKind
+            , string name
+            , K_NAME nameKind
+            , K_VISIBILITY visibility
+            , bool isLocalizAbleType
+        ) {
+            OhOwner = ohOwner;
+            ContSortOrder = contSortOrder;
+            AsgnKind = asgnKind;
+            Name = name;
+            NameKind = nameKind;
+            Visibility = visibility;
+            IsLocalizAbleType = isLocalizAbleType;
+        }
+        #region ISrvMarshalAble
+        /// <summary>
+        ///     marshal
+        /// </summary>
+        /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
+        public virtual void Marshal(Object obj)   {
+            // Anything other than a SrvMemTelegram is ignored, so nothing is written.
+            SrvMemTelegram  e = obj as SrvMemTelegram;
+            if (e == null)  return; 
+
+            // put tag for this serializable metamodeldatatype
+            e.PutARGTag(this, K_ARGTAG.MM2TypeString);
+            // put slots container or attribute
+            // Container-Slots
+            e.PutId<ELContainerAble>(OhOwner);  
+            // Slot order is the wire layout and must mirror the Get calls in Unmarshal one for
+            // one.
+            e.PutTInteger(ContSortOrder);  
+            e.PutEnum<K_CONTASGN>(AsgnKind);  
+            // Attribute-Slots
+            e.PutTString(Name);  
+            e.PutEnum<K_NAME>(NameKind);  
+            e.PutEnum<K_VISIBILITY>(Visibility);  
+            // The localisable flag is the final slot for the string type.
+            e.PutTBoolean(IsLocalizAbleType);  
+
+        }  // # Marshal
+
+        /// <summary>
+        ///     unmarshal
+        /// </summary>
+        /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
+        /// <param name="srvctx"> context </param>
+        public virtual void Unmarshal(Object obj, SrvContext srvctx)    
+        {
+            // A non-telegram argument returns at once and leaves the object unchanged.
+            SrvMemTelegram  e = obj as SrvMemTelegram;
+            if (e == null)  return;   
+
+            // get slots container or attribute
+            // Container-Slots
+            this.OhOwner  = e.GetId<ELContainerAble>(srvctx);  
+            // The leading ARG tag is not read here; the caller has already consumed it.
+            this.ContSortOrder  = e.GetTInteger();  
+            this.AsgnKind  = e.GetEnum<K_CONTASGN>();  
+            // Attribute-Slots
+            this.Name  = e.GetTString();  
+            this.NameKind  = e.GetEnum<K_NAME>();  
+            this.Visibility  = e.GetEnum<K_VISIBILITY>();  
+            // Must remain the last read so it pairs with the final PutTBoolean.
+            this.IsLocalizAbleType  = e.GetTBoolean();  
+
+        }  // # Unmarshal
+
+        /// <summary>
+        ///     resolve references
+        /// </summary>
+        /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
+        public virtual void ResolveReferences(Object obj) // hook , if datatype ohOwner contains references
+        {
+        }
+        #endregion // ISrvMarshalAble
+    }  // ARG_<metamodel> = Server-Representation of MM2TypeString
+
+}  // # <NAMESPACE>

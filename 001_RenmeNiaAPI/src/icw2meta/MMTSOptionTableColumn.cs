@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+//RCPC_PKGS 
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2db;
+
+namespace RenmeNia.API.icw2meta
+
+{
+	/////////////////////////////////////////////////
+	//   ELEMENT INTERFACE : BEGIN ...	
+	/////////////////////////////////////////////////
+	
+
+    public interface MMTSOptionTableColumn: MMTSOption
+	{			    
+	/// <summary>
+	/// get all opposite instances  for given control logic option TABLECOLUMN
+	/// </summary>
+	/// <typeparam name="T"></typeparam>
+	/// <param name="behaviourFlags"></param>
+	/// <returns>contained DBOptionTableColumn or subtype</returns>		
+		List<T> GetDBOptionTableColumn<T>(params K_CONTROL_OPTION[] behaviourFlags)
+			where T : DBOptionTableColumn;
+	}
+}

@@ -1,0 +1,146 @@
+using System;
+using a = RenmeNia.API.icw2elem;
+using b = RenmeNia.API.srv.icw2elem;
+using c = RenmeNia.API.srv;
+using d = RenmeNia.API.impl;
+using e = RenmeNia.API.icw2meta;
+using f = RenmeNia.API.perst;
+using g = RenmeNia.API.srv.protocol;
+using h = RenmeNia.API.srv.fsp;
+using h0 = RenmeNia.API.srv.wsp;
+using h1 = RenmeNia.API.srv.rep;
+using h2 = System.IO;
+using h3 = RenmeNia.API.impl.kernel.exe;
+
+
+
+namespace RenmeNia.API.icw2model {
+	/// <summary>
+	/// Summary description for the class implementing the ARG_ class family.
+	/// </summary>		
+	[Serializable]
+	public class ARG_MEMappingConfiguration: d.SrvMarshalAble<ARG_MEMappingConfiguration> {
+		
+		/// <summary>
+		/// Every property below is a field of the telegram record; adding, removing or reordering
+		/// one needs the same change in Marshal and Unmarshal.
+		/// </summary>
+		public bool IsComplete { get; set; }
+		public string CpMappingName { get; set; }
+		public bool IsForwardMapping { get; set; }
+		public string CpRepositoryName { get; set; }
+		public string CpModelName { get; set; }
+		public a.K_ADMODEL ModelType { get; set; }
+		public MESystemModel OhSystemModel { get; set; }
+		public MEMappingConfigurationPackage OhConfigurationPackage { get; set; }
+		public MEStubPackage OhStubPackage { get; set; }
+		public MEMappingPackageType OhMappingStubTypePackage { get; set; }
+		public MEStubPackageBase OhMappingStubPackageBase { get; set; }
+		public e.MMCreateTemplate OhTemplateMappingStubPackage { get; set; }
+		public e.MMCreateTemplate OhTemplateMappingPackageType { get; set; }
+		public e.MMCreateTemplate OhTemplateMappingPackageContent { get; set; }
+		public e.MMCreateTemplate OhTemplateMEProxyAssignment { get; set; }
+		public e.MMCreateTemplate OhTemplateMEProxyInnovator { get; set; }
+		public string CpNameConfigurationText { get; set; }
+		public string CpContentConfigurationText { get; set; }
+		public int IClassicMappingKind { get; set; }
+		
+		public ARG_MEMappingConfiguration(): base() {}
+		/// <summary>
+		/// Assigns the arguments one to one, with no checks; null references and strings are kept
+		/// as given.
+		/// </summary>
+		public ARG_MEMappingConfiguration(bool isComplete, string cpMappingName, bool isForwardMapping, string cpRepositoryName, string cpModelName, a.K_ADMODEL modelType, MESystemModel ohSystemModel, MEMappingConfigurationPackage ohConfigurationPackage, MEStubPackage ohStubPackage, MEMappingPackageType ohMappingStubTypePackage, MEStubPackageBase ohMappingStubPackageBase, e.MMCreateTemplate ohTemplateMappingStubPackage, e.MMCreateTemplate ohTemplateMappingPackageType, e.MMCreateTemplate ohTemplateMappingPackageContent, e.MMCreateTemplate ohTemplateMEProxyAssignment, e.MMCreateTemplate ohTemplateMEProxyInnovator, string cpNameConfigurationText, string cpContentConfigurationText, int iClassicMappingKind) {
+			IsComplete = isComplete;
+			CpMappingName = cpMappingName;
+			IsForwardMapping = isForwardMapping;
+			CpRepositoryName = cpRepositoryName;
+			CpModelName = cpModelName;
+			ModelType = modelType;
+			OhSystemModel = ohSystemModel;
+			OhConfigurationPackage = ohConfigurationPackage;
+			OhStubPackage = ohStubPackage;
+			OhMappingStubTypePackage = ohMappingStubTypePackage;
+			OhMappingStubPackageBase = ohMappingStubPackageBase;
+			OhTemplateMappingStubPackage = ohTemplateMappingStubPackage;
+			OhTemplateMappingPackageType = ohTemplateMappingPackageType;
+			OhTemplateMappingPackageContent = ohTemplateMappingPackageContent;
+			OhTemplateMEProxyAssignment = ohTemplateMEProxyAssignment;
+			OhTemplateMEProxyInnovator = ohTemplateMEProxyInnovator;
+			CpNameConfigurationText = cpNameConfigurationText;
+			CpContentConfigurationText = cpContentConfigurationText;
+			IClassicMappingKind = iClassicMappingKind;
+		}
+		/// <summary>
+		/// Writes the tag first, then the fields in a fixed order that Unmarshal reads back
+		/// positionally. Any other object than a SrvMemTelegram is silently ignored.
+		/// </summary>
+		public virtual void Marshal(object obj) {
+			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
+			if (m == null) return;
+			// The tag goes in before any field, and Unmarshal does not read it back, so the tag
+			// must be consumed before Unmarshal is called.
+			m.PutARGTag(this, a.K_ARGTAG.MEMappingConfiguration );
+			m.PutTBoolean(IsComplete );
+			m.PutTString(CpMappingName );
+			m.PutTBoolean(IsForwardMapping );
+			m.PutTString(CpRepositoryName );
+			m.PutTString(CpModelName );
+			m.PutEnum<a.K_ADMODEL>(ModelType );
+			// References go out as ids rather than objects; the receiving side turns them back
+			// into elements through its server context.
+			m.PutId<MESystemModel>(OhSystemModel );
+			m.PutId<MEMappingConfigurationPackage>(OhConfigurationPackage );
+			m.PutId<MEStubPackage>(OhStubPackage );
+			m.PutId<MEMappingPackageType>(OhMappingStubTypePackage );
+			m.PutId<MEStubPackageBase>(OhMappingStubPackageBase );
+			// Five templates of the same type follow one another, so swapping two of them here or
+			// in Unmarshal still reads without error but assigns the wrong template.
+			m.PutId<e.MMCreateTemplate>(OhTemplateMappingStubPackage );
+			m.PutId<e.MMCreateTemplate>(OhTemplateMappingPackageType );
+			m.PutId<e.MMCreateTemplate>(OhTemplateMappingPackageContent );
+			m.PutId<e.MMCreateTemplate>(OhTemplateMEProxyAssignment );
+			m.PutId<e.MMCreateTemplate>(OhTemplateMEProxyInnovator );
+			m.PutTString(CpNameConfigurationText );
+			m.PutTString(CpContentConfigurationText );
+			m.PutTInteger(IClassicMappingKind );
+		}
+		
+		/// <summary>
+		/// Reads the fields in exactly the order Marshal writes them, from the field after the tag;
+		/// an order mismatch shifts every later value. A non-telegram argument leaves the record
+		/// unchanged.
+		/// </summary>
+		public virtual void Unmarshal(object obj, c.SrvContext srvctx) {
+			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
+			if (m == null) return;
+			IsComplete = m.GetTBoolean();
+			CpMappingName = m.GetTString();
+			IsForwardMapping = m.GetTBoolean();
+			CpRepositoryName = m.GetTString();
+			CpModelName = m.GetTString();
+			ModelType = m.GetEnum<a.K_ADMODEL>();
+			// Ids are resolved against srvctx, so the context must belong to the server that holds
+			// these elements.
+			OhSystemModel = m.GetId<MESystemModel>(srvctx);
+			OhConfigurationPackage = m.GetId<MEMappingConfigurationPackage>(srvctx);
+			OhStubPackage = m.GetId<MEStubPackage>(srvctx);
+			OhMappingStubTypePackage = m.GetId<MEMappingPackageType>(srvctx);
+			OhMappingStubPackageBase = m.GetId<MEStubPackageBase>(srvctx);
+			OhTemplateMappingStubPackage = m.GetId<e.MMCreateTemplate>(srvctx);
+			OhTemplateMappingPackageType = m.GetId<e.MMCreateTemplate>(srvctx);
+			OhTemplateMappingPackageContent = m.GetId<e.MMCreateTemplate>(srvctx);
+			OhTemplateMEProxyAssignment = m.GetId<e.MMCreateTemplate>(srvctx);
+			OhTemplateMEProxyInnovator = m.GetId<e.MMCreateTemplate>(srvctx);
+			CpNameConfigurationText = m.GetTString();
+			CpContentConfigurationText = m.GetTString();
+			IClassicMappingKind = m.GetTInteger();
+		}
+		
+		/// <summary>
+		/// Intentionally empty; references are already resolved in Unmarshal.
+		/// </summary>
+		public virtual void ResolveReferences(object obj) {
+		}
+	}
+}

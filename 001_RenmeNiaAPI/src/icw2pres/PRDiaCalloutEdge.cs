@@ -1,0 +1,12 @@
+namespace RenmeNia.API.icw2pres {
+	public interface PRDiaCalloutEdge :
+	
+		PRDiaEdge {
+		//Scenario-Bdia
+
+		PRDiaCalloutNode OwningCalloutNode {
+			get;
+		}
+
+	}
+}

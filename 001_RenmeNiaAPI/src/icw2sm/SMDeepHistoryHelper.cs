@@ -1,0 +1,66 @@
+using System.Xml.Schema;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2ns;
+
+namespace RenmeNia.API.icw2sm
+{
+	/// <summary>
+	/// Sends requests asking the server to create a deep-history state in a container.
+	/// </summary>
+	public static class SMDeepHistoryHelper
+	{
+		/// <summary>
+		/// Request layout: object kind, command, sequence id and name, login id, then the argument
+		/// header and body, all in this fixed order.
+		/// </summary>
+		public static SMDeepHistory Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer)
+		{
+			SrvConnection srvcon = srvCtx.Connection;
+			SrvMemTelegram sts = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_Command);
+			sts.PutEnum<K_VOCL>(K_VOCL.SMDeepHistory);
+			sts.PutEnum<K_CMD>(K_CMD.NewSMDeepHistoryByStereotypeAndContainerOclCmd);
+			sts.PutTString(srvCtx.CommandSequenceId);
+			sts.PutTString(srvCtx.CommandSequenceName);
+			ADLogin login = null;
+			// Without a login in the context, a null login id is sent.
+			if (srvCtx.Login != null) login = srvCtx.Login.AsExcellence.LoginId;
+			sts.PutId<ADLogin>(login);
+			ARG_NewByStereotypeAndContainer arg = new ARG_NewByStereotypeAndContainer();
+			arg.OhStereotype = ohStereotype;
+			arg.OhContainer = ohContainer;
+			sts.PutARGHeader(arg);
+			arg.Marshal(sts);
+			// Blocks until the server replies; the reply is read as the id of the new deep-history
+			// state.
+			SrvMemTelegram rets = (SrvMemTelegram)srvcon.SendAndReceive(sts);
+			return rets.GetId<SMDeepHistory>(srvCtx);
+		}
+
+		/// <summary>
+		/// Same request as the stereotype overload, but with the template command and argument, so
+		/// the state is built from a template.
+		/// </summary>
+		public static SMDeepHistory Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer)
+		{
+			SrvConnection srvcon = srvCtx.Connection;
+			SrvMemTelegram sts = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_Command);
+			sts.PutEnum<K_VOCL>(K_VOCL.SMDeepHistory);
+			sts.PutEnum<K_CMD>(K_CMD.NewSMDeepHistoryByTemplateAndContainerOclCmd);
+			sts.PutTString(srvCtx.CommandSequenceId);
+			sts.PutTString(srvCtx.CommandSequenceName);
+			ADLogin login = null;
+			if (srvCtx.Login != null) login = srvCtx.Login.AsExcellence.LoginId;
+			sts.PutId<ADLogin>(login);
+			ARG_NewByTemplateAndContainer arg = new ARG_NewByTemplateAndContainer();
+			arg.OhTemplate = ohTemplate;
+			arg.OhContainer = ohContainer;
+			sts.PutARGHeader(arg);
+			arg.Marshal(sts);
+			SrvMemTelegram rets = (SrvMemTelegram)srvcon.SendAndReceive(sts);
+			return rets.GetId<SMDeepHistory>(srvCtx);
+		}
+	}
+}

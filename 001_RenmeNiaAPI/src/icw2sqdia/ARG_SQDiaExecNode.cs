@@ -1,0 +1,262 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+
+
+				using System.Windows;
+
+namespace RenmeNia.API.icw2sqdia
+{
+    /// <summary>
+    /// Transfer object for an execution-specification node on a sequence diagram. Its wire layout
+    /// is positional and must match on both sides.
+    /// </summary>
+    [Serializable()]
+	public class ARG_SQDiaExecNode : SrvMarshalAble<ARG_SQDiaExecNode>
+	{
+		#region fields
+
+		public ELContainerAble OhOwner { get; set; }
+
+		public int ContSortOrder { get; set; }
+
+		public K_CONTASGN AsgnKind { get; set; }
+
+		public string PresColor { get; set; }
+		/// <summary>
+///The MEME key
+		/// </summary>
+		public string HashCode { get; set; }
+		/// <summary>
+///from 0=opaque to 100=quite transparent
+		/// </summary>
+		public int Opacity { get; set; }
+		/// <summary>
+///The upper left corner of the text
+		/// </summary>
+		/// <remarks>
+///Use only, if <c>IsPositioned = true</c>
+		/// </remarks>
+		public Point TextPosition { get; set; }
+		/// <summary>
+///The absolute Size of the text block on the SQ diagram
+		/// </summary>
+		/// <remarks>
+///Use only, if <c>IsPositioned = true</c></remarks>
+		public Point TextSize { get; set; }
+
+		/// <summary>
+		/// Position and size data are meaningful only when this flag is true. They are still
+		/// written and read in every case.
+		/// </summary>
+		public bool IsPositioned { get; set; }
+
+		public int PresentationLevel { get; set; }
+
+		public K_HOR_ALIGN TextHorizontalAlignment { get; set; }
+
+		public K_VER_ALIGN TextVerticalAlignment { get; set; }
+		/// <summary>
+///The position of the node's upper left corner
+		/// </summary>
+		/// <remarks>
+///Use only, if <c>IsPositioned = true</c>
+		/// </remarks>
+		public Point Position { get; set; }
+		/// <summary>    
+///The absolute Size of the node
+		/// </summary>
+		/// <remarks> 
+///Use only, if <c>IsPositioned = true</c> 
+		/// </remarks>
+		public Point Size { get; set; }
+		/// <summary>
+///Orientation of the Text print
+		/// </summary>
+		public K_ORIENTATION Orientation { get; set; }
+		/// <summary>    
+///Is the node expanded or fold up?
+		/// </summary>
+		public bool IsExpanded { get; set; }
+
+		public K_PRESSPEC_TEXT_POSITION TextPositionSpecification { get; set; }
+
+		public K_PRESSPEC_NODE_HEIGHT NodeHeightSpecification { get; set; }
+
+		public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get; set; }
+		/// <summary>
+///Is set, if there is embedded contained container
+		/// </summary>
+		public bool HasEmbeddedContent { get; set; }
+
+
+		#endregion
+
+		#region constructors
+
+		/// <summary>
+		/// Every field starts at its type default, so a node built this way is unpositioned and
+		/// collapsed, with zero-valued points.
+		/// </summary>
+		public ARG_SQDiaExecNode()
+		{
+			this.OhOwner = default(ELContainerAble);
+			this.ContSortOrder = default(int);
+			this.AsgnKind = default(K_CONTASGN);
+			this.PresColor = default(string);
+			this.HashCode = default(string);
+			this.Opacity = default(int);
+			this.TextPosition = default(Point);
+			this.TextSize = default(Point);
+			this.IsPositioned = default(bool);
+			this.PresentationLevel = default(int);
+			this.TextHorizontalAlignment = default(K_HOR_ALIGN);
+			this.TextVerticalAlignment = default(K_VER_ALIGN);
+			this.Position = default(Point);
+			this.Size = default(Point);
+			this.Orientation = default(K_ORIENTATION);
+			this.IsExpanded = default(bool);
+			this.TextPositionSpecification = default(K_PRESSPEC_TEXT_POSITION);
+			this.NodeHeightSpecification = default(K_PRESSPEC_NODE_HEIGHT);
+			this.OnFramePositionSpecification = default(K_PRESSPEC_ONFRAME_POSITION);
+			this.HasEmbeddedContent = default(bool);
+		}
+		/// <param name="hashCode">The MEME key</param>
+		/// <param name="opacity">from 0=opaque to 100=quite transparent</param>
+		/// <param name="textPosition">The upper left corner of the text</param>
+		/// <param name="textSize">The absolute Size of the text block on the SQ diagram</param>
+		/// <param name="position">The position of the node's upper left corner</param>
+		/// <param name="size">The absolute Size of the node</param>
+		/// <param name="orientation">Orientation of the Text print</param>
+		/// <param name="isExpanded">Is the node expanded or fold up?</param>
+		/// <param name="hasEmbeddedContent">Is set, if there is embedded contained container</param>
+		public ARG_SQDiaExecNode(
+			ELContainerAble ohOwner, 
+			int contSortOrder, 
+			K_CONTASGN asgnKind, 
+			string presColor, 
+			string hashCode, 
+			int opacity, 
+			Point textPosition, 
+			Point textSize, 
+			bool isPositioned, 
+			int presentationLevel, 
+			K_HOR_ALIGN textHorizontalAlignment, 
+			K_VER_ALIGN textVerticalAlignment, 
+			Point position, Point 
+			size, 
+			K_ORIENTATION orientation, 
+			bool isExpanded, 
+			K_PRESSPEC_TEXT_POSITION textPositionSpecification, 
+			K_PRESSPEC_NODE_HEIGHT nodeHeightSpecification, 
+			K_PRESSPEC_ONFRAME_POSITION onFramePositionSpecification, 
+			bool hasEmbeddedContent
+			)
+		{
+			this.OhOwner = ohOwner;
+			this.ContSortOrder = contSortOrder;
+			this.AsgnKind = asgnKind;
+			this.PresColor = presColor;
+			this.HashCode = hashCode;
+			this.Opacity = opacity;
+			this.TextPosition = textPosition;
+			this.TextSize = textSize;
+			this.IsPositioned = isPositioned;
+			this.PresentationLevel = presentationLevel;
+			this.TextHorizontalAlignment = textHorizontalAlignment;
+			this.TextVerticalAlignment = textVerticalAlignment;
+			this.Position = position;
+			this.Size = size;
+			this.Orientation = orientation;
+			this.IsExpanded = isExpanded;
+			this.TextPositionSpecification = textPositionSpecification;
+			this.NodeHeightSpecification = nodeHeightSpecification;
+			this.OnFramePositionSpecification = onFramePositionSpecification;
+			this.HasEmbeddedContent = hasEmbeddedContent;
+		}
+		#endregion
+
+		#region SrvMarshalAble implementation
+
+		/// <summary>
+		/// The fields must be written in exactly the order Unmarshal reads them, because the
+		/// message stores no field names.
+		/// </summary>
+		public virtual void Marshal(object obj)
+		{
+			SrvMemTelegram srvmt = obj as SrvMemTelegram;
+			// If the argument is not a SrvMemTelegram, nothing is written and no error is raised.
+			if(srvmt==null)
+				return;
+
+			// The execution-node tag comes first and is the only marker of this argument type in
+			// the message.
+			srvmt.PutARGTag(this, K_ARGTAG.SQDiaExecNode);
+			// The owner is sent by its id only.
+			srvmt.PutId<ELContainerAble>(this.OhOwner);
+			srvmt.PutTInteger(this.ContSortOrder);
+			srvmt.PutEnum<K_CONTASGN>(this.AsgnKind);
+			srvmt.PutTString(this.PresColor);
+			srvmt.PutTString(this.HashCode);
+			srvmt.PutTInteger(this.Opacity);
+			srvmt.PutTPoint(this.TextPosition);
+			srvmt.PutTPoint(this.TextSize);
+			srvmt.PutTBoolean(this.IsPositioned);
+			srvmt.PutTInteger(this.PresentationLevel);
+			srvmt.PutEnum<K_HOR_ALIGN>(this.TextHorizontalAlignment);
+			srvmt.PutEnum<K_VER_ALIGN>(this.TextVerticalAlignment);
+			srvmt.PutTPoint(this.Position);
+			srvmt.PutTPoint(this.Size);
+			srvmt.PutEnum<K_ORIENTATION>(this.Orientation);
+			srvmt.PutTBoolean(this.IsExpanded);
+			srvmt.PutEnum<K_PRESSPEC_TEXT_POSITION>(this.TextPositionSpecification);
+			srvmt.PutEnum<K_PRESSPEC_NODE_HEIGHT>(this.NodeHeightSpecification);
+			srvmt.PutEnum<K_PRESSPEC_ONFRAME_POSITION>(this.OnFramePositionSpecification);
+			srvmt.PutTBoolean(this.HasEmbeddedContent);
+		}
+
+		/// <summary>
+		/// Reads no tag and begins at the owner id. The reads mirror the puts in Marshal one for
+		/// one.
+		/// </summary>
+		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		{
+			SrvMemTelegram srvmt = obj as SrvMemTelegram;
+			if(srvmt==null)
+				return;
+
+			// The id is resolved into the owner object through srvctx.
+			this.OhOwner = srvmt.GetId<ELContainerAble>(srvctx);
+			this.ContSortOrder = srvmt.GetTInteger();
+			this.AsgnKind = srvmt.GetEnum<K_CONTASGN>();
+			this.PresColor = srvmt.GetTString();
+			this.HashCode = srvmt.GetTString();
+			this.Opacity = srvmt.GetTInteger();
+			this.TextPosition = srvmt.GetTPoint();
+			this.TextSize = srvmt.GetTPoint();
+			this.IsPositioned = srvmt.GetTBoolean();
+			this.PresentationLevel = srvmt.GetTInteger();
+			this.TextHorizontalAlignment = srvmt.GetEnum<K_HOR_ALIGN>();
+			this.TextVerticalAlignment = srvmt.GetEnum<K_VER_ALIGN>();
+			this.Position = srvmt.GetTPoint();
+			this.Size = srvmt.GetTPoint();
+			this.Orientation = srvmt.GetEnum<K_ORIENTATION>();
+			this.IsExpanded = srvmt.GetTBoolean();
+			this.TextPositionSpecification = srvmt.GetEnum<K_PRESSPEC_TEXT_POSITION>();
+			this.NodeHeightSpecification = srvmt.GetEnum<K_PRESSPEC_NODE_HEIGHT>();
+			this.OnFramePositionSpecification = srvmt.GetEnum<K_PRESSPEC_ONFRAME_POSITION>();
+			this.HasEmbeddedContent = srvmt.GetTBoolean();
+		}
+
+		/// <summary>
+		/// Empty, because the owner has already been resolved while unmarshalling.
+		/// </summary>
+		public virtual void ResolveReferences(object obj)
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Windows;
+
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+
+namespace RenmeNia.API.icw2sqdia
+{
+	/// <summary>
+	/// Node record for the SQDiaInvariantNode tag. Its field layout matches the other two node
+	/// kinds, so a layout change made here has to be mirrored in those classes.
+	/// </summary>
+	[Serializable]
+	public class ARG_SQDiaInvariantNode : impl.SrvMarshalAble<ARG_SQDiaInvariantNode>
+	{
+		public ELContainerAble OhOwner { get; set; }
+		public int ContSortOrder { get; set; }
+		public K_CONTASGN AsgnKind { get; set; }
+		public string PresColor { get; set; }
+		public string HashCode { get; set; }
+		public int Opacity { get; set; }
+		public Point TextPosition { get; set; }
+		public Point TextSize { get; set; }
+		public bool IsPositioned { get; set; }
+		public int PresentationLevel { get; set; }
+		public K_HOR_ALIGN TextHorizontalAlignment { get; set; }
+		public K_VER_ALIGN TextVerticalAlignment { get; set; }
+		public Point Position { get; set; }
+		public Point Size { get; set; }
+		public K_ORIENTATION Orientation { get; set; }
+		public bool IsExpanded { get; set; }
+		public K_PRESSPEC_TEXT_POSITION TextPositionSpecification { get; set; }
+		public K_PRESSPEC_NODE_HEIGHT NodeHeightSpecification { get; set; }
+		public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get; set; }
+		public bool HasEmbeddedContent { get; set; }
+
+		/// <summary>
+		/// Creates an empty record with type defaults: null owner and strings, zero numbers, (0,0)
+		/// points. It is meant to be filled by Unmarshal.
+		/// </summary>
+		public ARG_SQDiaInvariantNode()
+		{
+		}
+		public ARG_SQDiaInvariantNode(ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, string presColor, string hashCode, int opacity, Point textPosition, Point textSize, bool isPositioned, int presentationLevel, K_HOR_ALIGN textHorizontalAlignment, K_VER_ALIGN textVerticalAlignment, Point position, Point size, K_ORIENTATION orientation, bool isExpanded, K_PRESSPEC_TEXT_POSITION textPositionSpecification, K_PRESSPEC_NODE_HEIGHT nodeHeightSpecification, K_PRESSPEC_ONFRAME_POSITION onFramePositionSpecification, bool hasEmbeddedContent)
+		{
+			OhOwner = ohOwner;
+			ContSortOrder = contSortOrder;
+			AsgnKind = asgnKind;
+			PresColor = presColor;
+			HashCode = hashCode;
+			Opacity = opacity;
+			TextPosition = textPosition;
+			TextSize = textSize;
+			IsPositioned = isPositioned;
+			PresentationLevel = presentationLevel;
+			TextHorizontalAlignment = textHorizontalAlignment;
+			TextVerticalAlignment = textVerticalAlignment;
+			Position = position;
+			Size = size;
+			Orientation = orientation;
+			IsExpanded = isExpanded;
+			TextPositionSpecification = textPositionSpecification;
+			NodeHeightSpecification = nodeHeightSpecification;
+			OnFramePositionSpecification = onFramePositionSpecification;
+			HasEmbeddedContent = hasEmbeddedContent;
+		}
+
+		/// <summary>
+		/// The field order here defines the message layout. Unmarshal must read the same sequence,
+		/// and Put and Get calls for the same property must use matching types.
+		/// </summary>
+		public virtual	void Marshal(object obj)
+		{
+			SrvMemTelegram xmlTelegram = obj as SrvMemTelegram;
+			// A null or foreign argument writes nothing and raises no error.
+			if (xmlTelegram == null)
+				return;
+			// Only this tag value tells an invariant node apart from the other node kinds on the
+			// wire.
+			xmlTelegram.PutARGTag(this, K_ARGTAG.SQDiaInvariantNode);
+			// Sends the owner's id rather than the object itself.
+			xmlTelegram.PutId(OhOwner);
+			xmlTelegram.PutTInteger(ContSortOrder);
+			xmlTelegram.PutEnum(AsgnKind);
+			xmlTelegram.PutTString(PresColor);
+			xmlTelegram.PutTString(HashCode);
+			xmlTelegram.PutTInteger(Opacity);
+			xmlTelegram.PutTPoint(TextPosition);
+			xmlTelegram.PutTPoint(TextSize);
+			xmlTelegram.PutTBoolean(IsPositioned);
+			xmlTelegram.PutTInteger(PresentationLevel);
+			xmlTelegram.PutEnum(TextHorizontalAlignment);
+			xmlTelegram.PutEnum(TextVerticalAlignment);
+			xmlTelegram.PutTPoint(Position);
+			xmlTelegram.PutTPoint(Size);
+			xmlTelegram.PutEnum(Orientation);
+			xmlTelegram.PutTBoolean(IsExpanded);
+			xmlTelegram.PutEnum(TextPositionSpecification);
+			xmlTelegram.PutEnum(NodeHeightSpecification);
+			xmlTelegram.PutEnum(OnFramePositionSpecification);
+			xmlTelegram.PutTBoolean(HasEmbeddedContent);
+		}
+
+		/// <summary>
+		/// Mirror of Marshal without the tag. Each Get call must line up with the Put call at the
+		/// same position.
+		/// </summary>
+		public virtual	void Unmarshal(object obj, SrvContext srvctx)
+		{
+			SrvMemTelegram xmlTelegram = obj as SrvMemTelegram;
+			// Leaves all properties unchanged when the argument is not a SrvMemTelegram.
+			if (xmlTelegram == null)
+				return;
+			// The server context maps the received id back to an owner object.
+			OhOwner = xmlTelegram.GetId<ELContainerAble>(srvctx);
+			ContSortOrder = xmlTelegram.GetTInteger();
+			AsgnKind = xmlTelegram.GetEnum<K_CONTASGN>();
+			PresColor = xmlTelegram.GetTString();
+			HashCode = xmlTelegram.GetTString();
+			Opacity = xmlTelegram.GetTInteger();
+			TextPosition = xmlTelegram.GetTPoint();
+			TextSize = xmlTelegram.GetTPoint();
+			IsPositioned = xmlTelegram.GetTBoolean();
+			PresentationLevel = xmlTelegram.GetTInteger();
+			TextHorizontalAlignment = xmlTelegram.GetEnum<K_HOR_ALIGN>();
+			TextVerticalAlignment = xmlTelegram.GetEnum<K_VER_ALIGN>();
+			Position = xmlTelegram.GetTPoint();
+			Size = xmlTelegram.GetTPoint();
+			Orientation = xmlTelegram.GetEnum<K_ORIENTATION>();
+			IsExpanded = xmlTelegram.GetTBoolean();
+			TextPositionSpecification = xmlTelegram.GetEnum<K_PRESSPEC_TEXT_POSITION>();
+			NodeHeightSpecification = xmlTelegram.GetEnum<K_PRESSPEC_NODE_HEIGHT>();
+			OnFramePositionSpecification = xmlTelegram.GetEnum<K_PRESSPEC_ONFRAME_POSITION>();
+			HasEmbeddedContent = xmlTelegram.GetTBoolean();
+		}
+
+		/// <summary>
+		/// Intentionally empty. No reference is left to resolve after Unmarshal.
+		/// </summary>
+		public virtual	void ResolveReferences(object obj)
+		{
+		}
+	}
+}

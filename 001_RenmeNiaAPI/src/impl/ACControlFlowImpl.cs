@@ -1,0 +1,1411 @@
+#define prefetch
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows;
+using RenmeNia.API.srv;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.srv.protocol;
+
+namespace RenmeNia.API.impl {
+  /// <summary>
+  /// Client-side handle for one control-flow edge. It holds only the identity it inherits from
+  /// SrvId. Every interface member passes `this` to the static helper for the interface it belongs
+  /// to, so the behaviour lives in those helpers and is shared by every element type that
+  /// implements the same interface. A new interface member needs the same one-line forwarding added
+  /// here, or the class no longer compiles against its interfaces.
+  /// </summary>
+  internal class ACControlFlowImpl : SrvId
+    , ACControlFlow
+    , ACActivityEdge
+    , ADHistoryAble
+    , ELContainerAble
+    , ELDeleteAble
+    , ELElement
+    , ELObject
+    , ADFindAble
+    , MEConstraintAble
+    , MEModelElement
+    , ADClientAble
+    , ADM2AttrModifyAble
+    , ELRedefAble
+    , ELNamespaceAsgnAble
+    , ELContAsgnAble
+    , ELUUIDAble
+    , ELNamedElement
+    , MEStereotypeAble
+    , MMCommentContainerAble
+    , MMStereotypeAble
+    , ELValueContainerAble
+    , METermAble
+    , MECommentAble
+    , MENamespaceAsgnAble
+    , MENamedElement
+    , MMLabelTextAttachmentAble
+    , MMTextAble
+    , MMLabelAble
+    , MMAttachmentAble {
+
+    #region class ACControlFlow
+
+    /// <summary>
+    /// Fetches this edge's full data record from the server. The result is null when the reply
+    /// carries no argument header.
+    /// </summary>
+    internal ARG_ACControlFlow GetACControlFlow() {
+      return GetACControlFlowImpl(this);
+    }
+
+    /// <summary>
+    /// Static so other code can fetch the record for any ACControlFlow handle, not only this class.
+    /// The request is written in a fixed order: class tag, command, login id, then the edge id. The
+    /// server reads the fields positionally, so this order must not change. The call blocks until
+    /// the reply arrives.
+    /// </summary>
+    internal static ARG_ACControlFlow GetACControlFlowImpl(ACControlFlow id) {
+      SrvConnection con = id.Context.Connection;
+      // The telegram is marked as entity data for the ACControlFlow table. The class tag written
+      // next must name the same class.
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Ent, SrvDataTelegram.DataTelTab.ACControlFlow);
+      telegram.PutEnum<K_VOCL>(K_VOCL.ACControlFlow);
+      telegram.PutEnum<K_CMD>(K_CMD.EntModifyReq);
+      // The login id stays null when the context has no login, and a null id is written in that
+      // case. The request is still sent without a login.
+      ADLogin login = null;
+      if (id.Context.Login != null) login = id.Context.Login.AsExcellence.LoginId;
+      telegram.PutId<ADLogin>(login);
+
+      // The edge id goes last, after the header fields.
+      telegram.PutId<ACControlFlow>((ACControlFlow)id);
+      // The reply is cast to SrvMemTelegram. A connection that answers with another telegram type
+      // throws InvalidCastException here.
+      SrvMemTelegram recv = (SrvMemTelegram)con.SendAndReceive(telegram);
+      ARG_ACControlFlow resOut = null;
+      int refId;
+      K_ARGTAG tag;
+      // A false header result means the reply holds no record. The method then returns null
+      // instead of throwing, so callers must check for null.
+      if (recv.GetARGHeader(out tag, out refId)) {
+        resOut = new ARG_ACControlFlow();
+        // The new object is registered under the reply's reference id before unmarshalling. Nested
+        // data that points back to this reference id can then find the object while it is still
+        // being filled.
+        recv.RegisterArg(refId, resOut);
+        resOut.Unmarshal(recv, id.Context);
+        // References are resolved only after the whole record has been read, because they can
+        // point at arguments that appear later in the telegram.
+        resOut.ResolveReferences(recv);
+      }
+      return resOut;
+    }
+
+
+
+    #endregion
+    #region impl ACActivityEdge
+
+    /// <summary>
+    /// Reading and writing both go through the shared edge helper. A write is a separate call, so a
+    /// read taken just before a set is not refreshed by this object.
+    /// </summary>
+    public string GuardLanguage {
+      get { return ACActivityEdgeImpl.GuardLanguageImpl(this); }
+      set { ACActivityEdgeImpl.SetGuardLanguageImpl(this, value); }
+    }
+
+    public string GuardSpecification {
+      get { return ACActivityEdgeImpl.GuardSpecificationImpl(this); }
+      set { ACActivityEdgeImpl.SetGuardSpecificationImpl(this, value); }
+    }
+
+    /// <summary>
+    /// Read-only here. Whether the edge interrupts follows from Interrupts, which is also read-only
+    /// on this type.
+    /// </summary>
+    public bool IsInterruptingEdge {
+      get { return ACActivityEdgeImpl.IsInterruptingEdgeImpl(this); }
+    }
+
+    /// <summary>
+    /// Read-only, while WeightSpecification below has a setter.
+    /// </summary>
+    public string WeightLanguage {
+      get { return ACActivityEdgeImpl.WeightLanguageImpl(this); }
+    }
+
+    public string WeightSpecification {
+      get { return ACActivityEdgeImpl.WeightSpecificationImpl(this); }
+      set { ACActivityEdgeImpl.SetWeightSpecificationImpl(this, value); }
+    }
+
+    public bool IsMaintainAble {
+      get { return ACActivityEdgeImpl.IsMaintainAbleImpl(this); }
+    }
+
+    /// <summary>
+    /// Group membership comes in three views: GetInGroup, GetInGroupImplicit and
+    /// GetInGroupExplicit. Only the explicit set can be written, through SetInGroupExplicit or
+    /// ReplaceInGroupExplicit.
+    /// </summary>
+    public List<T> GetInGroup<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2ac.ACActivityGroup {
+      return ACActivityEdgeImpl.GetInGroupImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetInGroupImplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2ac.ACActivityGroup {
+      return ACActivityEdgeImpl.GetInGroupImplicitImpl<T>(this, behaviourFlags);
+    }
+
+    public ACInterruptibleRegion Interrupts {
+      get { return ACActivityEdgeImpl.InterruptsImpl(this); }
+    }
+
+    /// <summary>
+    /// Returns an edge, so callers should use the returned edge and not assume this handle still
+    /// describes the same connection.
+    /// </summary>
+    public ACActivityEdge InsertActivityNode(ELElement item) {
+      return ACActivityEdgeImpl.InsertActivityNodeImpl(this, item);
+    }
+
+    /// <summary>
+    /// The side tells which end of the edge moves to ohNew. The point is in WPF coordinates from
+    /// WindowsBase. The returned edge may differ from this one.
+    /// </summary>
+    public ACActivityEdge Reconnect(ADClientAble ohNew, K_SIDE side, Point pos) {
+      return ACActivityEdgeImpl.ReconnectImpl(this, ohNew, side, pos);
+    }
+
+    /// <summary>
+    /// Takes an IList, while SetInGroupExplicit takes a List. Both pass straight to the shared
+    /// helper.
+    /// </summary>
+    public void ReplaceInGroupExplicit(IList<ACActivityGroup> seqGroup) {
+      ACActivityEdgeImpl.ReplaceInGroupExplicitImpl(this, seqGroup);
+    }
+
+    public List<T> GetInGroupExplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2ac.ACActivityGroup {
+      return ACActivityEdgeImpl.GetInGroupExplicitImpl<T>(this, behaviourFlags);
+    }
+
+    public void SetInGroupExplicit(List<ACActivityGroup> newVal) {
+      ACActivityEdgeImpl.SetInGroupExplicitImpl(this, newVal);
+    }
+
+    public MEValSpecOpaqueExpr Guard {
+      get { return ACActivityEdgeImpl.GuardImpl(this); }
+    }
+
+    public MEValSpecOpaqueExpr Weight {
+      get { return ACActivityEdgeImpl.WeightImpl(this); }
+    }
+
+    /// <summary>
+    /// Source and Target are writable, so an edge can be re-pointed without Reconnect. Reconnect
+    /// additionally takes a position.
+    /// </summary>
+    public ACActivityNode Source {
+      get { return ACActivityEdgeImpl.SourceImpl(this); }
+      set { ACActivityEdgeImpl.SetSourceImpl(this, value); }
+    }
+
+    public ACActivityNode Target {
+      get { return ACActivityEdgeImpl.TargetImpl(this); }
+      set { ACActivityEdgeImpl.SetTargetImpl(this, value); }
+    }
+
+    public ACActivity Activity {
+      get { return ACActivityEdgeImpl.ActivityImpl(this); }
+    }
+
+    #endregion
+    #region impl ADHistoryAble
+
+    /// <summary>
+    /// The history fields are read-only one by one. ModifyHistory below writes creator, creation
+    /// time, modifier and modification time in a single call.
+    /// </summary>
+    public DateTime CreateTime {
+      get { return ADHistoryAbleImpl.CreateTimeImpl(this); }
+    }
+
+    public string Creator {
+      get { return ADHistoryAbleImpl.CreatorImpl(this); }
+    }
+
+    public string History {
+      get { return ADHistoryAbleImpl.HistoryImpl(this); }
+      set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
+    }
+
+    public string Modifier {
+      get { return ADHistoryAbleImpl.ModifierImpl(this); }
+    }
+
+    public DateTime ModifyTime {
+      get { return ADHistoryAbleImpl.ModifyTimeImpl(this); }
+    }
+
+    public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime) {
+      ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+    }
+
+    /// <summary>
+    /// Internal access to the stored history value, apart from the public History property.
+    /// </summary>
+    internal string GetHistoryValue() {
+      return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+    }
+
+    #endregion
+    #region impl MEConstraintAble
+
+    public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint {
+      return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraintAssign {
+      return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+    }
+
+    #endregion
+    #region impl ELRedefAble
+
+    /// <summary>
+    /// The getter and the setter call differently named helpers, IsLeafImpl and LeafImpl.
+    /// </summary>
+    public bool IsLeaf {
+      get { return ELRedefAbleImpl.IsLeafImpl(this); }
+      set { ELRedefAbleImpl.LeafImpl(this, value); }
+    }
+
+    public bool IsRedefined {
+      get { return ELRedefAbleImpl.IsRedefinedImpl(this); }
+    }
+
+    public bool IsRedefining {
+      get { return ELRedefAbleImpl.IsRedefiningImpl(this); }
+    }
+
+    public List<T> GetRedefining<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRedefAble {
+      return ELRedefAbleImpl.GetRedefiningImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetRedefined<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRedefAble {
+      return ELRedefAbleImpl.GetRedefinedImpl<T>(this, behaviourFlags);
+    }
+
+    public void SetRedefined(List<ELRedefAble> newVal) {
+      ELRedefAbleImpl.SetRedefinedImpl(this, newVal);
+    }
+
+    #endregion
+    #region impl MEStereotypeAble
+
+    /// <summary>
+    /// The getter and the setter call differently named helpers, IsMappedImpl and MappedImpl.
+    /// </summary>
+    public bool IsMapped {
+      get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
+      set { MEStereotypeAbleImpl.MappedImpl(this, value); }
+    }
+
+    public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement {
+      return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    /// <summary>
+    /// All parameters are passed through unchanged. kModelType is nullable, so null is passed on as
+    /// it is.
+    /// </summary>
+    public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) {
+      return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+    }
+
+    public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact {
+      return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+    }
+
+    public List<MERequirement> RequirementOfStakeholder {
+      get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
+      set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
+    }
+
+    public List<MERequirement> RequirementOfStakeholderOwner {
+      get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+    }
+
+    public List<MEMappingDependency> ClientMappingDependency {
+      get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+    }
+
+    public List<DRKnowledgeSource> KnowledgeSourceOfOwner {
+      get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+    }
+
+    public List<DRDecision> DecisionMade {
+      get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+    }
+
+    public List<DRDecision> DecisionOwned {
+      get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+    }
+
+    public List<PRAnalysisDia> ApplicableAnalysisDia {
+      get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
+    }
+
+    #endregion
+    #region impl MECommentAble
+
+    public List<MEComment> AssignedComment {
+      get { return MECommentAbleImpl.AssignedCommentImpl(this); }
+    }
+
+    public List<MECommentAssign> CommentAssign {
+      get { return MECommentAbleImpl.CommentAssignImpl(this); }
+    }
+
+    #endregion
+    #region impl MENamespaceAsgnAble
+
+    public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage {
+      return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+    }
+
+    public MENamespaceAble MENamespace {
+      get { return MENamespaceAsgnAbleImpl.MENamespaceImpl(this); }
+    }
+
+    #endregion
+    #region impl ELContainerAble
+
+    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+    }
+
+    public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) {
+      return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+    }
+
+    /// <summary>
+    /// The nullable kind is passed on unchanged. Null is left to the helper to interpret.
+    /// </summary>
+    public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+      return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ARG_ElemNameIcon> GetSortedContents(Type item) {
+      return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+    }
+
+    public void SortContents(IList<ELElement> seq) {
+      ELContainerAbleImpl.SortContentsImpl(this, seq);
+    }
+
+    public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+      return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency {
+      return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    #endregion
+    #region impl ADFindAble
+
+    public string FindDlgName {
+      get { return ADFindAbleImpl.FindDlgNameImpl(this); }
+    }
+
+    #endregion
+    #region impl ELDeleteAble
+
+    /// <summary>
+    /// Deletion goes entirely through the shared helper. This handle keeps its identity afterwards,
+    /// so later calls on it go to a deleted element.
+    /// </summary>
+    public void Delete() {
+      ELDeleteAbleImpl.DeleteImpl(this);
+    }
+
+    #endregion
+    #region impl ELElement
+
+    public int ClientId {
+      get { return ELElementImpl.ClientIdImpl(this); }
+    }
+
+    /// <summary>
+    /// The getter and the setter call differently named helpers, IsUnresolvedImpl and
+    /// UnresolvedImpl.
+    /// </summary>
+    public bool IsUnresolved {
+      get { return ELElementImpl.IsUnresolvedImpl(this); }
+      set { ELElementImpl.UnresolvedImpl(this, value); }
+    }
+
+    public string DisplayBitmap {
+      get { return ELElementImpl.DisplayBitmapImpl(this); }
+    }
+
+    public string DisplayColor {
+      get { return ELElementImpl.DisplayColorImpl(this); }
+    }
+
+    public string DisplayFont {
+      get { return ELElementImpl.DisplayFontImpl(this); }
+    }
+
+    public string DisplayNSName {
+      get { return ELElementImpl.DisplayNSNameImpl(this); }
+    }
+
+    public string DisplayName {
+      get { return ELElementImpl.DisplayNameImpl(this); }
+    }
+
+    public string DisplayLine {
+      get { return ELElementImpl.DisplayLineImpl(this); }
+    }
+
+    public bool IsContainedInProfile {
+      get { return ELElementImpl.IsContainedInProfileImpl(this); }
+    }
+
+    public string QualifiedNamespaceName {
+      get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+    }
+
+    public string GetElementMappingInformation(bool mode) {
+      return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+    }
+
+    public string DisplayNameShort {
+      get { return ELElementImpl.DisplayNameShortImpl(this); }
+    }
+
+    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement {
+      return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public MM2Classification MetaClassification {
+      get { return ELElementImpl.MetaClassificationImpl(this); }
+    }
+
+    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject {
+      return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElement {
+      return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+      return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+    }
+
+    public ADLockAble UnitToLock {
+      get { return ELElementImpl.UnitToLockImpl(this); }
+    }
+
+    public ARG_ElementCache GetElementCache() {
+      return ELElementImpl.GetElementCacheImpl(this);
+    }
+
+    public ELElement DuplicateElement() {
+      return ELElementImpl.DuplicateElementImpl(this);
+    }
+
+    /// <summary>
+    /// LockUnit and UnlockUnit act on the unit reported by UnitToLock, which can be larger than
+    /// this edge.
+    /// </summary>
+    public void LockUnit() {
+      ELElementImpl.LockUnitImpl(this);
+    }
+
+    public void UnlockUnit() {
+      ELElementImpl.UnlockUnitImpl(this);
+    }
+
+    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+      return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+    }
+
+    public MMCreateTemplate CreateTemplateOfInstance {
+      get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+    }
+
+    public List<ELValSpecELElement> ValSpecElement {
+      get { return ELElementImpl.ValSpecElementImpl(this); }
+    }
+
+    public List<ADNElement> NotificationElement {
+      get { return ELElementImpl.NotificationElementImpl(this); }
+    }
+
+    /// <summary>
+    /// Internal, low-level query. The integer kind, mode, limit and translation arguments are
+    /// passed on as given.
+    /// </summary>
+    internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
+      return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+    }
+
+    /// <summary>
+    /// Internal, low-level view query. All filter arguments are passed on without checks.
+    /// </summary>
+    internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) {
+      return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+    }
+
+    #endregion
+    #region impl ELObject
+
+    public string MetaName {
+      get { return ELObjectImpl.MetaNameImpl(this); }
+    }
+
+    public string GetSInfoByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public string GetSInfoByVAttr(K_VATTR kind) {
+      return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+    }
+
+    public int GetVLInfoByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public int GetVLInfoByVAttr(K_VATTR kind) {
+      return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+    }
+
+    public bool HasRead(ADUsrRole refObj) {
+      return ELObjectImpl.HasReadImpl(this, refObj);
+    }
+
+    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+    }
+
+    public ELM2Class MetaClass {
+      get { return ELObjectImpl.MetaClassImpl(this); }
+    }
+
+    /// <summary>
+    /// The internal accessors below go past the public ELObject surface and are kept for use inside
+    /// the assembly.
+    /// </summary>
+    internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+    }
+
+    internal int GetVIInfoByVAttr(K_VATTR kind) {
+      return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+    }
+
+    internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+    }
+
+    #endregion
+    #region impl MEModelElement
+
+    public string ElementColor {
+      get { return MEModelElementImpl.ElementColorImpl(this); }
+      set { MEModelElementImpl.SetElementColorImpl(this, value); }
+    }
+
+    public string MEModelName {
+      get { return MEModelElementImpl.MEModelNameImpl(this); }
+    }
+
+    public string DataModelName {
+      get { return MEModelElementImpl.DataModelNameImpl(this); }
+    }
+
+    public List<MMStereotype> GetContentStereotypeByClass(Type kind) {
+      return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+    }
+
+    public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind) {
+      return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+    }
+
+    public MMStereotype GetFirstValidContentStereotype(Type kind) {
+      return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+    }
+
+    public List<MMTypeSystem> KnownTypeSystems {
+      get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
+    }
+
+    public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement {
+      return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext {
+      return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+    }
+
+    public MEPackage DataModel {
+      get { return MEModelElementImpl.DataModelImpl(this); }
+    }
+
+    public string GetPresetMapping(K_ADMODEL item) {
+      return MEModelElementImpl.GetPresetMappingImpl(this, item);
+    }
+
+    public void BuildProxyConnection(string proxyBuildInformation, string mappingName) {
+      MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+    }
+
+    public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent {
+      return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ACPartition> ActivityPartition {
+      get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+    }
+
+    public List<IAConsider> Consider {
+      get { return MEModelElementImpl.ConsiderImpl(this); }
+    }
+
+    public List<IAIgnore> Ignore {
+      get { return MEModelElementImpl.IgnoreImpl(this); }
+    }
+
+    #endregion
+    #region impl ADClientAble
+
+    public int ClientKind {
+      get { return ADClientAbleImpl.ClientKindImpl(this); }
+    }
+
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble {
+      return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+    }
+
+    public PRPresContext PresentationContext {
+      get { return ADClientAbleImpl.PresentationContextImpl(this); }
+    }
+
+    public List<ARG_AnnotationNode> GetAnnotationTree() {
+      return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+    }
+
+    public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) {
+      return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+    }
+
+    public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) {
+      return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+    }
+
+    public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) {
+      return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+    }
+
+    public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
+      return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+    }
+
+    public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) {
+      return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+    }
+
+    public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) {
+      return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+    }
+
+    public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) {
+      return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+    }
+
+    public void ModifyExpressionDlg(string item) {
+      ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+    }
+
+    public List<ADAnnotation> Annotation {
+      get { return ADClientAbleImpl.AnnotationImpl(this); }
+    }
+
+    public List<MESection> Section {
+      get { return ADClientAbleImpl.SectionImpl(this); }
+    }
+
+    public List<PRAnalysisDia> StartAnalysisDia {
+      get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+    }
+
+    public List<PRAnalysisDia> EndAnalysisDia {
+      get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+    }
+
+    internal ARG_DTreeOut GetDTree(ELElement item) {
+      return ADClientAbleImpl.GetDTreeImpl(this, item);
+    }
+
+    internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+      return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    #endregion
+    #region impl ADM2AttrModifyAble
+
+    public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact) {
+      return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+    }
+
+    public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
+      return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+    }
+
+    public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {
+      return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) {
+      return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+    }
+
+    public ARG_TabCell GetTabCell(ELElement item) {
+      return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+    }
+
+    public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+    }
+
+    public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public List<ARG_TabType> GetTabElementRelshipTypeList() {
+      return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+    }
+
+    public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {
+      return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public List<ARG_TabType> GetTabElementRowTypeList() {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+    }
+
+    public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+      return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+      return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType) {
+      return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+    }
+
+    public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq) {
+      ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+    }
+
+    public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {
+      ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) {
+      return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+    }
+
+    public void TabElementModify(IList<ARG_TabCellModify> seqCell) {
+      ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+    }
+
+    #endregion
+    #region impl ELNamespaceAsgnAble
+
+    public K_VISIBILITY Visibility {
+      get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+      set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
+    }
+
+    public string MnClassicTREFName {
+      get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }
+    }
+
+    public string Separator {
+      get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }
+    }
+
+    public string NamespaceName {
+      get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
+    }
+
+    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
+      return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+    }
+
+    /// <summary>
+    /// Returns the name that was actually assigned, which can differ from nameStart.
+    /// </summary>
+    public string SetUniqueName(string nameStart) {
+      return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+    }
+
+    public ELNamespaceAble Namespace {
+      get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }
+    }
+
+    #endregion
+    #region impl ELContAsgnAble
+
+    /// <summary>
+    /// Sort position among the siblings in the owner.
+    /// </summary>
+    public int ContSortOrder {
+      get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+      set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+    }
+
+    public K_CONTASGN AsgnKind {
+      get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+      set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+    }
+
+    public bool IsTransitiveChildOf(ELContainerAble refObj) {
+      return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+    }
+
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble {
+      return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble {
+      return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public ELElement VersionRoot {
+      get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+    }
+
+    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind) {
+      return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+    }
+
+    /// <summary>
+    /// Setting Owner moves the edge to another container through the shared helper.
+    /// </summary>
+    public ELContainerAble Owner {
+      get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+      set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+    }
+
+    #endregion
+    #region impl ELNamedElement
+
+    public string Name {
+      get { return ELNamedElementImpl.NameImpl(this); }
+      set { ELNamedElementImpl.SetNameImpl(this, value); }
+    }
+
+    public K_NAME NameKind {
+      get { return ELNamedElementImpl.NameKindImpl(this); }
+      set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+    }
+
+    public string QualifiedDisplayName {
+      get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }
+    }
+
+    public string GetQualifiedName(ELNamespaceAble refObj) {
+      return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+    }
+
+    public string QualifiedTLName {
+      get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
+    }
+
+    public ARG_Ask GetModifyNameDlgCheck(string item) {
+      return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+    }
+
+    /// <summary>
+    /// ModifyNameDlg and Rename take the same arguments. checkCnstr decides whether constraints are
+    /// checked, and both pass it on unchanged.
+    /// </summary>
+    public void ModifyNameDlg(string name, bool checkCnstr) {
+      ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+    }
+
+    public void Rename(string name, bool checkCnstr) {
+      ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+    }
+
+    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency {
+      return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    #endregion
+    #region impl ELUUIDAble
+
+    public string UUID {
+      get { return ELUUIDAbleImpl.UUIDImpl(this); }
+      set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+    }
+
+    public string InnoRef {
+      get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+    }
+
+    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
+      return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+    }
+
+    public List<ELTranslatedValue> TranslatedValue {
+      get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+    }
+
+    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute {
+      return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+    }
+
+    #endregion
+    #region impl MMCommentContainerAble
+
+    public List<GCConcept> RealizedConcept {
+      get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+      set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
+    }
+
+    public void ReplaceRealizedConcepts(IList<ELElement> seq) {
+      MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+    }
+
+    public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+    }
+
+    public List<GCConceptRealization> OutgoingConceptRealization {
+      get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
+    }
+
+    #endregion
+    #region impl METermAble
+
+    public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : METerm {
+      return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+    }
+
+    public void SetTerm(List<METerm> newVal) {
+      METermAbleImpl.SetTermImpl(this, newVal);
+    }
+
+    #endregion
+    #region impl MMStereotypeAble
+
+    public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern) {
+      return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+    }
+
+    public int GetPropLongValue(MMStereotypeProperty refObj, string pattern) {
+      return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+    }
+
+    public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) {
+      return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> PropValueList {
+      get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
+    }
+
+    public string StereotypeName {
+      get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); }
+    }
+
+    public string StereotypePropertyInfo {
+      get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
+      set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
+    }
+
+    public string GetDisplayType(K_CLIENT_LOCATION? kind) {
+      return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+    }
+
+    public bool IsCloneAbleElement {
+      get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
+    }
+
+    public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern) {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+    }
+
+    public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern) {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+    }
+
+    public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern) {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> StereotypeTSOptionValueList {
+      get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
+    }
+
+    public string StereotypeTSOptionInfo {
+      get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
+      set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
+    }
+
+    public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj) {
+      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+    }
+
+    public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble {
+      return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble {
+      return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal) {
+      MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+    }
+
+    public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble {
+      return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble {
+      return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<ARG_NameValueDefault> GetStereotypePropertyNameValue() {
+      return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+    }
+
+    public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue() {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+    }
+
+    public void AssignStereotypeDlg(ELElement item) {
+      MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+    }
+
+    public MMStereotypeAble CloneElement() {
+      return MMStereotypeAbleImpl.CloneElementImpl(this);
+    }
+
+    public void CompletelySynchronizeOthers() {
+      MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+    }
+
+    public void CompletelySynchronizeThis() {
+      MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+    }
+
+    /// <summary>
+    /// The name, value and default lists are matched by index. The lists are passed on unchanged,
+    /// so any check on their lengths is left to the helper.
+    /// </summary>
+    public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    /// <summary>
+    /// The same index matching applies to the option names, values and default flags.
+    /// </summary>
+    public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec {
+      return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec {
+      return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+    }
+
+    public ADSyncedElement OwnedSyncedElement {
+      get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
+    }
+
+    public ADSyncedElement SyncedElement {
+      get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
+    }
+
+    public MMStereotype Stereotype {
+      get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+      set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
+    }
+
+    public MMCreateTemplate CreateTemplate {
+      get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); }
+    }
+
+    #endregion
+    #region impl ELValueContainerAble
+
+    public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble {
+      return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+    }
+
+    public void SetValueReUseAble(List<ELValueReUseAble> newVal) {
+      ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+    }
+
+    #endregion
+    #region impl MENamedElement
+
+    public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble {
+      return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency {
+      return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    public List<MEMappingDependency> MESupplierMappingDependency {
+      get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }
+    }
+
+    #endregion
+    #region impl MMTextAble
+
+    public string GetTextExpandedValue(MMText refObj, string pattern) {
+      return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+    }
+
+    public string GetTextStringValue(MMText refObj, string pattern) {
+      return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> URIList {
+      get { return MMTextAbleImpl.URIListImpl(this); }
+    }
+
+    public string GetFlowValue(MMText refObj, string pattern) {
+      return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+    }
+
+    public string GetFlowExpandedValue(MMText refObj, string pattern) {
+      return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+    }
+
+    public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+    }
+
+    public List<MMText> Text {
+      get { return MMTextAbleImpl.TextImpl(this); }
+    }
+
+    public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments() {
+      return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+    }
+
+    /// <summary>
+    /// The text, value and default lists are matched by index, as in ModifyTextValuesDlg.
+    /// </summary>
+    public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit() {
+      return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+    }
+
+    public ARG_MMTextValueList GetModifyTextValues() {
+      return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+    }
+
+    /// <summary>
+    /// The rich and plain value lists line up by index with seqText.
+    /// </summary>
+    public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue) {
+      MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+    }
+
+    public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+    }
+
+    internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit() {
+      return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+    }
+
+    internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    /// <summary>
+    /// Internal text access paired with ModifySTG below.
+    /// </summary>
+    internal ARG_TextReq GetSTG() {
+      return MMTextAbleImpl.GetSTGImpl(this);
+    }
+
+    internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    #endregion
+    #region impl MMLabelAble
+
+    public bool HasLabel(string pattern) {
+      return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+    }
+
+    public bool GetLabelBoolValue(MMLabel refObj, string pattern) {
+      return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+    }
+
+    public string GetLabelColor(string pattern) {
+      return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+    }
+
+    public string LabelInfo {
+      get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+      set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
+    }
+
+    public int GetLabelLongValue(MMLabel refObj, string pattern) {
+      return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+    }
+
+    public string GetLabelStringValue(MMLabel refObj, string pattern) {
+      return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> GetLabelValueList(bool mode) {
+      return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+    }
+
+    public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble {
+      return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<ARG_NameValueDefault> GetLabelNameValue() {
+      return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+    }
+
+    /// <summary>
+    /// The label names, values and default flags are matched by index.
+    /// </summary>
+    public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec {
+      return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+    }
+
+    #endregion
+    #region impl MMAttachmentAble
+
+    public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+    }
+
+    public MEAttachment DefaultAttachment {
+      get { return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); }
+      set { MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value); }
+    }
+
+    public List<MEAttachmentAssign> AttachmentAssign {
+      get { return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }
+    }
+
+    public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags) {
+      return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+    }
+
+    #endregion
+
+
+    #region private/internal supporters
+
+    /// <summary>
+    /// Internal, so only code in this assembly wraps an existing server identity as a control-flow
+    /// handle. The constructor builds no state of its own and does not contact the server.
+    /// </summary>
+    internal ACControlFlowImpl(SrvId id) : base(id) {
+    }
+
+    #endregion
+  }
+}

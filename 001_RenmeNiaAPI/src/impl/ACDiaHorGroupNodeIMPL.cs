@@ -1,0 +1,1142 @@
+using RenmeNia.API.icw2acdia;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+using System.Collections.Generic;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+
+namespace RenmeNia.API.impl
+{
+    /// <summary>
+    /// API Implementation: ACDiaHorGroupNodeImpl
+    /// </summary>
+    internal class ACDiaHorGroupNodeImpl : SrvId, ACDiaHorGroupNode
+    {
+        /// <summary>
+        /// Wraps an existing server id. Every public member below passes this instance to a static
+        /// helper of the matching interface, so the behaviour lives in those helpers and this class
+        /// holds only the identity inherited from SrvId.
+        /// </summary>
+        internal ACDiaHorGroupNodeImpl(SrvId id) : base(id)
+        {
+        }
+        /// <summary>
+        /// Instance shortcut for the static loader below. It returns null when the server answer
+        /// carries no argument header.
+        /// </summary>
+        internal ARG_ACDiaHorGroupNode GetACDiaHorGroupNode()
+        {
+            return GetACDiaHorGroupNodeImpl(this);
+        }
+        /// <summary>
+        /// Loads this node's data in one blocking round trip to the server. It works from any
+        /// ACDiaHorGroupNode, not only from this class, because it reads just the context and the
+        /// id.
+        /// </summary>
+        internal static ARG_ACDiaHorGroupNode GetACDiaHorGroupNodeImpl(ACDiaHorGroupNode id)
+        {
+            // The connection comes from the node's own context, so the request goes to the server
+            // that owns this id.
+            SrvConnection srv = id.Context.Connection;
+            // The telegram is tagged as a command request against the ACDiaHorGroupNode table. The
+            // two PutEnum calls that follow write the class and command, in the order the server
+            // reads them.
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CmdRequest, SrvDataTelegram.DataTelTab.ACDiaHorGroupNode);
+            tel.PutEnum(K_VOCL.ACDiaHorGroupNode);
+            tel.PutEnum(K_CMD.EntModifyReq);
+            // When no one is logged in, userId stays null and a null id is written in its slot.
+            // The slot is always present, so the field positions in the message do not shift.
+            ADLogin userId = null;
+            if (id.Context.Login != null)
+            {
+                userId = id.Context.Login.AsExcellence.LoginId;
+            }
+            // The user id is written before the target id. Swapping these two lines would change
+            // the message layout the server parses.
+            tel.PutId(userId);
+            tel.PutId(id);
+            // The cast goes through object, so it is checked only at run time. If SendAndReceive
+            // returns any other telegram type, this line throws InvalidCastException instead of
+            // failing to compile.
+            SrvMemTelegram answer = (SrvMemTelegram)(object)srv.SendAndReceive(tel);
+            K_ARGTAG argTag;
+            int argPos;
+            ARG_ACDiaHorGroupNode arg = null;
+            // Without an argument header the method returns null rather than throwing. Callers
+            // must handle a null result.
+            if (answer.GetARGHeader(out argTag, out argPos))
+            {
+                arg = new ARG_ACDiaHorGroupNode();
+                // The new argument is registered at the position given by the header before any
+                // data is read into it. Unmarshal and ResolveReferences then run against that same
+                // answer.
+                answer.RegisterArg(argPos, arg);
+                // Unmarshal reads the fields and gets the caller's context, so any element
+                // references it builds are tied to that context.
+                arg.Unmarshal(answer, id.Context);
+                // References are resolved only after the whole argument has been unmarshalled.
+                // Moving this call earlier would run it on a half-filled argument.
+                arg.ResolveReferences(answer);
+            }
+            return arg;
+        }
+        /// <summary>
+        /// Forwards every filter argument unchanged to the shared element helper, with this node as
+        /// the subject.
+        /// </summary>
+        internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
+        {
+            return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+        }
+        /// <summary>
+        /// The parameter order must match GetViewImpl exactly. Several neighbouring parameters
+        /// share a type (int, bool, ELElement), so a swap would still compile.
+        /// </summary>
+        internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)
+        {
+            return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+        }
+        /// <summary>
+        /// Returns an int code from the shared object helper. This class does not interpret it.
+        /// </summary>
+        internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+        }
+        internal int GetVIInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+        }
+        internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+        }
+        /// <summary>
+        /// Delegates to the client-able helper with this node as the tree root context.
+        /// </summary>
+        internal ARG_DTreeOut GetDTree(ELElement item)
+        {
+            return ADClientAbleImpl.GetDTreeImpl(this, item);
+        }
+        /// <summary>
+        /// Same four folder parameters as GetModifyDialogFolderDlgInit further down. Here they go
+        /// to the create variant.
+        /// </summary>
+        internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        #region ACDiaGroupNode -------------------------
+        /// <summary>
+        /// Filters the owned group nodes down to T using the given control flags. An empty flag
+        /// array is passed through as is.
+        /// </summary>
+        public List<T> GetOwnedGroupNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACDiaGroupNode
+        {
+            return ACDiaGroupNodeImpl.GetOwnedGroupNodeImpl<T>(this, behaviourFlags);
+        }
+        public List<ACDiaVariableNode> OwnedVariableNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedVariableNodeImpl(this);
+            }
+        }
+        public List<ACDiaActNode> OwnedActNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedActNodeImpl(this);
+            }
+        }
+        public List<ACDiaObjNode> OwnedObjNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedObjNodeImpl(this);
+            }
+        }
+        public List<ACDiaControlNode> OwnedControlNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedControlNodeImpl(this);
+            }
+        }
+        public List<ACDiaFlowEdge> OwnedFlowEdge
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedFlowEdgeImpl(this);
+            }
+        }
+        public List<ACDiaException> OwnedException
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedExceptionImpl(this);
+            }
+        }
+        public List<ACDiaConstraintEdge> OwnedConstraintEdge
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedConstraintEdgeImpl(this);
+            }
+        }
+        public List<ACDiaConstraintNode> OwnedConstraintNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedConstraintNodeImpl(this);
+            }
+        }
+        /// <summary>
+        /// Single-valued, unlike the list-valued owned collections above.
+        /// </summary>
+        public ACDiaPreNode OwnedPreNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedPreNodeImpl(this);
+            }
+        }
+        public ACDiaPostNode OwnedPostNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwnedPostNodeImpl(this);
+            }
+        }
+        /// <summary>
+        /// Owner side of the containment. Together with OwningGroupNode it describes where this
+        /// node sits.
+        /// </summary>
+        public ACDiaACNode OwningACNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwningACNodeImpl(this);
+            }
+        }
+        public ACDiaGroupNode OwningGroupNode
+        {
+            get
+            {
+                return ACDiaGroupNodeImpl.OwningGroupNodeImpl(this);
+            }
+        }
+
+        #endregion
+        #region PRDiaNode -------------------------
+        /// <summary>
+        /// Position, Size and PositionAbsolute are all returned as System.Windows.Point values.
+        /// </summary>
+        public System.Windows.Point Position
+        {
+            get
+            {
+                return PRDiaNodeImpl.PositionImpl(this);
+            }
+        }
+        /// <summary>
+        /// The size is delivered as a Point, the same type SetSize and SetCoord accept.
+        /// </summary>
+        public System.Windows.Point Size
+        {
+            get
+            {
+                return PRDiaNodeImpl.SizeImpl(this);
+            }
+        }
+        public K_ORIENTATION Orientation
+        {
+            get
+            {
+                return PRDiaNodeImpl.OrientationImpl(this);
+            }
+        }
+        public bool IsExpanded
+        {
+            get
+            {
+                return PRDiaNodeImpl.IsExpandedImpl(this);
+            }
+        }
+        public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification
+        {
+            get
+            {
+                return PRDiaNodeImpl.OnFramePositionSpecificationImpl(this);
+            }
+        }
+        /// <summary>
+        /// The getter and setter go to two differently named helpers, HasEmbeddedContentImpl and
+        /// EmbeddedContentImpl.
+        /// </summary>
+        public bool HasEmbeddedContent
+        {
+            get
+            {
+                return PRDiaNodeImpl.HasEmbeddedContentImpl(this);
+            }
+            set
+            {
+                 PRDiaNodeImpl.EmbeddedContentImpl(this,value) ;
+            }
+        }
+        public System.Windows.Point PositionAbsolute
+        {
+            get
+            {
+                return PRDiaNodeImpl.PositionAbsoluteImpl(this);
+            }
+        }
+        public System.Windows.Point TextPositionAbsolute
+        {
+            get
+            {
+                return PRDiaNodeImpl.TextPositionAbsoluteImpl(this);
+            }
+        }
+        public PRDia Diagram
+        {
+            get
+            {
+                return PRDiaNodeImpl.DiagramImpl(this);
+            }
+        }
+        public PRPresContext ExpandedPresContext
+        {
+            get
+            {
+                return PRDiaNodeImpl.ExpandedPresContextImpl(this);
+            }
+        }
+        public PRDiaNode ExpandedNodeRoot
+        {
+            get
+            {
+                return PRDiaNodeImpl.ExpandedNodeRootImpl(this);
+            }
+        }
+        public PRPresElement GetPresContainer(PRPresElement refObj)
+        {
+            return PRDiaNodeImpl.GetPresContainerImpl(this, refObj);
+        }
+        public ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection)
+        {
+            return PRDiaNodeImpl.GetXClientNodeImpl(this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection);
+        }
+        /// <summary>
+        /// Collapse and Expand change state through the helper. IsExpanded reads that state back.
+        /// </summary>
+        public void Collapse()
+        {
+            PRDiaNodeImpl.CollapseImpl(this);
+        }
+        public void Expand()
+        {
+            PRDiaNodeImpl.ExpandImpl(this);
+        }
+        /// <summary>
+        /// Sets position and size in one helper call. SetPosition and SetSize change only one of
+        /// them.
+        /// </summary>
+        public void SetCoord(System.Windows.Point posNode, System.Windows.Point sizNode)
+        {
+            PRDiaNodeImpl.SetCoordImpl(this, posNode, sizNode);
+        }
+        public void SetPosition(System.Windows.Point item)
+        {
+            PRDiaNodeImpl.SetPositionImpl(this, item);
+        }
+        public void SetSize(System.Windows.Point item)
+        {
+            PRDiaNodeImpl.SetSizeImpl(this, item);
+        }
+        public PRDiaFrameNode OwningFrameNode
+        {
+            get
+            {
+                return PRDiaNodeImpl.OwningFrameNodeImpl(this);
+            }
+        }
+        #endregion
+        #region PRPresContent -------------------------
+        public System.Windows.Point TextPosition
+        {
+            get
+            {
+                return PRPresContentImpl.TextPositionImpl(this);
+            }
+        }
+        public System.Windows.Point TextSize
+        {
+            get
+            {
+                return PRPresContentImpl.TextSizeImpl(this);
+            }
+        }
+        /// <summary>
+        /// Both the getter and the setter go through the presentation content helper.
+        /// </summary>
+        public int PresentationLevel
+        {
+            get
+            {
+                return PRPresContentImpl.PresentationLevelImpl(this);
+            }
+            set
+            {
+                PRPresContentImpl.SetPresentationLevelImpl(this,value) ;
+            }
+        }
+        public K_HOR_ALIGN TextHorizontalAlignment
+        {
+            get
+            {
+                return PRPresContentImpl.TextHorizontalAlignmentImpl(this);
+            }
+            set
+            {
+                PRPresContentImpl.SetTextHorizontalAlignmentImpl(this,value) ;
+            }
+        }
+        public K_VER_ALIGN TextVerticalAlignment
+        {
+            get
+            {
+                return PRPresContentImpl.TextVerticalAlignmentImpl(this);
+            }
+            set
+            {
+                PRPresContentImpl.SetTextVerticalAlignmentImpl(this,value) ;
+            }
+        }
+        /// <summary>
+        /// The kind and mode parameters are Type values and are handed on unchanged.
+        /// </summary>
+        public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode)
+        {
+            return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
+        }
+        public void SetTextCoord(System.Windows.Point posNode, System.Windows.Point sizNode)
+        {
+            PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+        }
+        public void SetTextPosition(System.Windows.Point item)
+        {
+            PRPresContentImpl.SetTextPositionImpl(this, item);
+        }
+        public void SetTextSize(System.Windows.Point item)
+        {
+            PRPresContentImpl.SetTextSizeImpl(this, item);
+        }
+        /// <summary>
+        /// Incoming and outgoing edges are filtered to T. The control flags go to the helper
+        /// without change.
+        /// </summary>
+        public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge
+        {
+            return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge
+        {
+            return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+        {
+            return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+        {
+            return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
+        }
+        public PRPresContent OwningPresContent
+        {
+            get
+            {
+                return PRPresContentImpl.OwningPresContentImpl(this);
+            }
+        }
+        public PRPresContext OwningPresContext
+        {
+            get
+            {
+                return PRPresContentImpl.OwningPresContextImpl(this);
+            }
+        }
+        public PRPresElement OwningPresElement
+        {
+            get
+            {
+                return PRPresContentImpl.OwningPresElementImpl(this);
+            }
+        }
+        #endregion
+        #region PRPresElement -------------------------
+        public string PresColor
+        {
+            get
+            {
+                return PRPresElementImpl.PresColorImpl(this);
+            }
+            set
+            {
+                 PRPresElementImpl.SetPresColorImpl(this,value) ;
+            }
+        }
+        public int Opacity
+        {
+            get
+            {
+                return PRPresElementImpl.OpacityImpl(this);
+            }
+            set
+            {
+                 PRPresElementImpl.SetOpacityImpl(this,value) ;
+            }
+        }
+        public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+        {
+            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
+        }
+        /// <summary>
+        /// Reads a diagram tag value by its name. SetDiagramTagValue writes one by name and value.
+        /// </summary>
+        public string GetDiagramTagValue(string item)
+        {
+            return PRPresElementImpl.GetDiagramTagValueImpl(this, item);
+        }
+        public void SetDiagramTagValue(string strName, string strValue)
+        {
+            PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
+        }
+        public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+        {
+            return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
+        }
+        public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
+        }
+        #endregion
+        #region ELContainerAble -------------------------
+        /// <summary>
+        /// The transitive variants walk the containment downward. The AndUnresolved form also
+        /// passes on elements that are marked unresolved.
+        /// </summary>
+        public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        /// <summary>
+        /// A null kind is allowed by the nullable parameter and is passed through unchanged.
+        /// </summary>
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        /// <summary>
+        /// The sequence is handed to the helper as given. Its order is what the helper receives.
+        /// </summary>
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+        public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+        {
+            return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+        }
+        #endregion
+        #region ELContAsgnAble -------------------------
+        public int ContSortOrder
+        {
+            get
+            {
+                return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+            }
+            set
+            {
+                 ELContAsgnAbleImpl.SetContSortOrderImpl(this,value) ;
+            }
+        }
+        /// <summary>
+        /// The assignment kind is read and written through the same helper pair as ContSortOrder.
+        /// </summary>
+        public K_CONTASGN AsgnKind
+        {
+            get
+            {
+                return ELContAsgnAbleImpl.AsgnKindImpl(this);
+            }
+            set
+            {
+                 ELContAsgnAbleImpl.SetAsgnKindImpl(this,value) ;
+            }
+        }
+        public bool IsTransitiveChildOf(ELContainerAble refObj)
+        {
+            return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+        }
+        public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+        {
+            return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+        {
+            return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+        public ELElement VersionRoot
+        {
+            get
+            {
+                return ELContAsgnAbleImpl.VersionRootImpl(this);
+            }
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        /// <summary>
+        /// Setting Owner moves the element through the helper. Reading it returns the current
+        /// container.
+        /// </summary>
+        public ELContainerAble Owner
+        {
+            get
+            {
+                return ELContAsgnAbleImpl.OwnerImpl(this);
+            }
+            set
+            {
+                 ELContAsgnAbleImpl.SetOwnerImpl(this,value) ;
+            }
+        }
+        #endregion
+        #region MMFormatAble -------------------------
+        public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
+        {
+            return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
+        }
+        public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo)
+        {
+            return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
+        }
+        public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport)
+        {
+            return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
+        }
+        public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item)
+        {
+            return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
+        }
+        public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item)
+        {
+            return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
+        }
+        public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport)
+        {
+            return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
+        }
+        public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport)
+        {
+            return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
+        }
+        public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble)
+        {
+            return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
+        }
+        /// <summary>
+        /// The three bool flags must stay in order: useExistingRules, replaceEntries, copyAll.
+        /// </summary>
+        public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules)
+        {
+            MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+        }
+        public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule)
+        {
+            return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
+        }
+        public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
+        {
+            MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
+        }
+        public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
+        {
+            MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
+        }
+        public List<MMFormat> Format
+        {
+            get
+            {
+                return MMFormatAbleImpl.FormatImpl(this);
+            }
+        }
+        #endregion
+        #region ELDeleteAble -------------------------
+        /// <summary>
+        /// Deletion is delegated entirely. This object keeps its id afterwards.
+        /// </summary>
+        public void Delete()
+        {
+            ELDeleteAbleImpl.DeleteImpl(this);
+        }
+        #endregion
+        #region ELElement -------------------------
+        public int ClientId
+        {
+            get
+            {
+                return ELElementImpl.ClientIdImpl(this);
+            }
+        }
+        /// <summary>
+        /// The setter goes to UnresolvedImpl, which is named differently from the getter's helper.
+        /// </summary>
+        public bool IsUnresolved
+        {
+            get
+            {
+                return ELElementImpl.IsUnresolvedImpl(this);
+            }
+            set
+            {
+                 ELElementImpl.UnresolvedImpl(this,value) ;
+            }
+        }
+        public string DisplayBitmap
+        {
+            get
+            {
+                return ELElementImpl.DisplayBitmapImpl(this);
+            }
+        }
+        public string DisplayColor
+        {
+            get
+            {
+                return ELElementImpl.DisplayColorImpl(this);
+            }
+        }
+        public string DisplayFont
+        {
+            get
+            {
+                return ELElementImpl.DisplayFontImpl(this);
+            }
+        }
+        public string DisplayNSName
+        {
+            get
+            {
+                return ELElementImpl.DisplayNSNameImpl(this);
+            }
+        }
+        public string DisplayName
+        {
+            get
+            {
+                return ELElementImpl.DisplayNameImpl(this);
+            }
+        }
+        public string DisplayLine
+        {
+            get
+            {
+                return ELElementImpl.DisplayLineImpl(this);
+            }
+        }
+        public bool IsContainedInProfile
+        {
+            get
+            {
+                return ELElementImpl.IsContainedInProfileImpl(this);
+            }
+        }
+        public string QualifiedNamespaceName
+        {
+            get
+            {
+                return ELElementImpl.QualifiedNamespaceNameImpl(this);
+            }
+        }
+        public string GetElementMappingInformation(bool mode)
+        {
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+        public string DisplayNameShort
+        {
+            get
+            {
+                return ELElementImpl.DisplayNameShortImpl(this);
+            }
+        }
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+        {
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+        public MM2Classification MetaClassification
+        {
+            get
+            {
+                return ELElementImpl.MetaClassificationImpl(this);
+            }
+        }
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+        {
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+        {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+        }
+        public ADLockAble UnitToLock
+        {
+            get
+            {
+                return ELElementImpl.UnitToLockImpl(this);
+            }
+        }
+        public ARG_ElementCache GetElementCache()
+        {
+            return ELElementImpl.GetElementCacheImpl(this);
+        }
+        public ELElement DuplicateElement()
+        {
+            return ELElementImpl.DuplicateElementImpl(this);
+        }
+        /// <summary>
+        /// LockUnit and UnlockUnit act on the unit returned by UnitToLock, through the element
+        /// helper.
+        /// </summary>
+        public void LockUnit()
+        {
+            ELElementImpl.LockUnitImpl(this);
+        }
+        public void UnlockUnit()
+        {
+            ELElementImpl.UnlockUnitImpl(this);
+        }
+        public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+        }
+        public MMCreateTemplate CreateTemplateOfInstance
+        {
+            get
+            {
+                return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+            }
+        }
+        public List<ELValSpecELElement> ValSpecElement
+        {
+            get
+            {
+                return ELElementImpl.ValSpecElementImpl(this);
+            }
+        }
+        public List<ADNElement> NotificationElement
+        {
+            get
+            {
+                return ELElementImpl.NotificationElementImpl(this);
+            }
+        }
+        #endregion
+        #region ELObject -------------------------
+        public string MetaName
+        {
+            get
+            {
+                return ELObjectImpl.MetaNameImpl(this);
+            }
+        }
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+        public int GetVLInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+        public bool HasRead(ADUsrRole refObj)
+        {
+            return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+        public ELM2Class MetaClass
+        {
+            get
+            {
+                return ELObjectImpl.MetaClassImpl(this);
+            }
+        }
+        #endregion
+        #region ELUUIDAble -------------------------
+        /// <summary>
+        /// UUID is readable and writable. InnoRef, right below it, is read-only.
+        /// </summary>
+        public string UUID
+        {
+            get
+            {
+                return ELUUIDAbleImpl.UUIDImpl(this);
+            }
+            set
+            {
+                 ELUUIDAbleImpl.SetUUIDImpl(this,value) ;
+            }
+        }
+        public string InnoRef
+        {
+            get
+            {
+                return ELUUIDAbleImpl.InnoRefImpl(this);
+            }
+        }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public List<ELTranslatedValue> TranslatedValue
+        {
+            get
+            {
+                return ELUUIDAbleImpl.TranslatedValueImpl(this);
+            }
+        }
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+        {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        #endregion
+        #region ADClientAble -------------------------
+        public int ClientKind
+        {
+            get
+            {
+                return ADClientAbleImpl.ClientKindImpl(this);
+            }
+        }
+        public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+        {
+            return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+        }
+        public PRPresContext PresentationContext
+        {
+            get
+            {
+                return ADClientAbleImpl.PresentationContextImpl(this);
+            }
+        }
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {
+            return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+        {
+            return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+        {
+            return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+        public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+        {
+            return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+        public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+        {
+            return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+        public void ModifyExpressionDlg(string item)
+        {
+            ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+        public List<ADAnnotation> Annotation
+        {
+            get
+            {
+                return ADClientAbleImpl.AnnotationImpl(this);
+            }
+        }
+        public List<MESection> Section
+        {
+            get
+            {
+                return ADClientAbleImpl.SectionImpl(this);
+            }
+        }
+        public List<PRAnalysisDia> StartAnalysisDia
+        {
+            get
+            {
+                return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+            }
+        }
+        public List<PRAnalysisDia> EndAnalysisDia
+        {
+            get
+            {
+                return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+            }
+        }
+        #endregion
+        #region ADM2AttrModifyAble -------------------------
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+        }
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+        }
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+        }
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+        }
+        public ARG_TabCell GetTabCell(ELElement item)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+        }
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+        /// <summary>
+        /// GetTabCreateTemplate, GetTabRelshipList and GetTabRowList share this long parameter
+        /// list. Each passes it through in the same order.
+        /// </summary>
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public List<ARG_TabType> GetTabElementRelshipTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+        }
+        public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public List<ARG_TabType> GetTabElementRowTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+        }
+        public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+        {
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+        /// <summary>
+        /// Applies the whole sequence of attribute string values through the modify helper.
+        /// </summary>
+        public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+        {
+            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+        }
+        public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+        }
+        public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+        {
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+        /// <summary>
+        /// Hands the full list of cell changes to the helper in a single call.
+        /// </summary>
+        public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+        {
+            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,1634 @@
+using System;
+using System.Collections.Generic;
+
+using System.Windows;
+
+using RenmeNia.API.icw2;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2qry;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.util;
+using RenmeNia.Core;
+
+
+
+namespace RenmeNia.API.impl
+{
+	/// <summary>
+	/// Server-side proxy for an interruptible region. It carries only the server id inherited from
+	/// SrvId and no data of its own. The two region-specific operations talk to the server
+	/// directly. Every other member forwards this object to a static helper of the interface that
+	/// declares it, so behaviour stays shared across all element kinds.
+	/// </summary>
+	internal class ACInterruptibleRegionImpl : SrvId, RenmeNia.API.icw2ac.ACInterruptibleRegion
+	{
+		/// <summary>
+		/// Wraps an existing server id; nothing is fetched until a member is used.
+		/// </summary>
+		internal ACInterruptibleRegionImpl( SrvId id ) : base( id ) { }
+
+		/// <summary>
+		/// Returns the interrupting edges as T. See GetInterruptingEdgeImpl for which flags are
+		/// accepted and which ones throw.
+		/// </summary>
+		public List<T> GetInterruptingEdge<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T : ACActivityEdge
+		{
+			return GetInterruptingEdgeImpl<T>( this, behaviourFlags );
+		}
+
+		/// <summary>
+		/// Returns null when the server sends no argument record back.
+		/// </summary>
+		internal ARG_ACInterruptibleRegion GetACInterruptibleRegion()
+		{
+			return GetACInterruptibleRegionImpl( this );
+		}
+
+		/// <summary>
+		/// Fetches the region's own argument record from the server in one round trip. Returns null
+		/// when the reply carries no argument header, so callers have to handle null instead of
+		/// expecting an empty record.
+		/// </summary>
+		internal static ARG_ACInterruptibleRegion GetACInterruptibleRegionImpl( ACInterruptibleRegion id )
+		{
+
+			//*** input ***
+			SrvConnection      conn    = id.Context.Connection;
+			// Uses the same telegram type and table as the view request below, but carries the
+			// entity command set on line 53.
+			SrvMemTelegram     trgReq  = new SrvMemTelegram( SrvDataTelegram.DataTelType.AMTeReq,
+				SrvDataTelegram.DataTelTab.ViewReq );
+
+			trgReq.PutEnum<K_VOCL>( K_VOCL.ACInterruptibleRegion );
+			trgReq.PutEnum<K_CMD>( K_CMD.EntModifyReq );
+			ADLogin actHandle = null;
+			// A context without a login is allowed. A null handle is then written in its place, so
+			// the telegram keeps the same field layout either way.
+			if( id.Context.Login != null) {
+				actHandle = id.Context.Login.AsExcellence.LoginId; }
+			// The order of the fields is part of the protocol: vocabulary, command, login handle,
+			// then the target id. The server reads them positionally.
+			trgReq.PutId<ADLogin>( actHandle );
+			trgReq.PutId<ACInterruptibleRegion>( id );
+
+			SrvMemTelegram trgRsp = (SrvMemTelegram)conn.SendAndReceive( trgReq );
+
+			ARG_ACInterruptibleRegion result = null;
+			int argId;
+			K_ARGTAG argTag;
+			// A reply without an argument header leaves result null. Nothing is unmarshalled in
+			// that case.
+			if( trgRsp.GetARGHeader( out argTag, out argId ) )
+			{
+				result = new ARG_ACInterruptibleRegion();
+				// The argument is registered under its id before unmarshalling. That way
+				// references inside the telegram that point back to this id can be matched when
+				// ResolveReferences runs.
+				trgRsp.RegisterArg( argId, result );
+				result.Unmarshal( trgRsp, id.Context );
+				// This runs after Unmarshal, since references can only be resolved once every
+				// argument in the telegram has been read and registered.
+				result.ResolveReferences( trgRsp );
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Builds and sends one synchronous view request for the interrupting edges of the given
+		/// region. It is static so that other implementations of ACInterruptibleRegion can share it
+		/// with this proxy. Each call is a full round trip to the server; nothing is cached here.
+		/// </summary>
+		internal static List<T> GetInterruptingEdgeImpl<T>( ACInterruptibleRegion id, params K_CONTROL_OPTION[] behaviourFlags )
+		  where T : ACActivityEdge
+		{
+
+			//*** input ***
+			SrvConnection      conn    = id.Context.Connection;
+			SrvMemTelegram     trgReq  = new SrvMemTelegram( SrvDataTelegram.DataTelType.AMTeReq,
+				SrvDataTelegram.DataTelTab.ViewReq );
+
+			// The vocabulary class is the generic element class rather than the region class. The
+			// region itself is identified by the id written at line 90, and the view kind by the
+			// argument block.
+			trgReq.PutEnum<K_VOCL>( K_VOCL.ELElement );
+			trgReq.PutEnum<K_CMD>( K_CMD.ViewReq );
+			ADLogin actHandle = null;
+			// Same rule as in the data request: with no login a null handle is still written, so
+			// the id fields stay in their fixed order.
+			if( id.Context.Login != null) {
+				actHandle = id.Context.Login.AsExcellence.LoginId; }
+			trgReq.PutId<ADLogin>( actHandle );
+			trgReq.PutId<ACInterruptibleRegion>( id );
+
+			var vArg = new ARG_View();
+
+			// The server filters the edges by this type. T therefore decides which edges come
+			// back, and GetSequenceId<T> below casts the returned ids to the same T.
+			vArg.VoclTrg = typeof(T);
+			// Selects the interrupting-edge relation of the region. Without it the view request
+			// would not say which association of the element to follow.
+			vArg.VWhat   = K_VW2.InterruptingEdge;
+			// These defaults hold unless a flag below overrides them. IsExact starts false, so
+			// subtypes of T are included. SortIt stays false because the loop below never turns it
+			// on.
+			vArg.IsExact = false;
+			vArg.SortIt  = false;
+			// This is a fixed comparison code sent as-is to the server for this view. Keep it
+			// unchanged unless the server side changes with it.
+			vArg.Cmp     = 10000007;
+
+			foreach( K_CONTROL_OPTION oh in behaviourFlags )
+			{
+				// ExactReturnType is the only flag that changes the request. It switches the
+				// server filter from "T or any subtype of T" to "exactly T". Any flag not named
+				// here passes through without effect.
+				if( oh == K_CONTROL_OPTION.ExactReturnType ) vArg.IsExact = true;
+				// Unsorted is rejected rather than ignored, so a caller asking for it gets an
+				// ArgumentOutOfRangeException with the localized "feature not supported" message
+				// instead of a silently sorted result. The check runs per flag, so the first
+				// unsupported flag in the array decides which message is thrown.
+				if( oh == K_CONTROL_OPTION.Unsorted ) throw new System.ArgumentOutOfRangeException( nameof( behaviourFlags ), InoNls.Msg( Nls.SrvMsgFeatureNotSupported, oh ) );
+				// SimplePattern is rejected the same way. This query takes no pattern, so the
+				// option has nothing to apply to.
+				if( oh == K_CONTROL_OPTION.SimplePattern ) throw new System.ArgumentOutOfRangeException( nameof( behaviourFlags ), InoNls.Msg( Nls.SrvMsgFeatureNotSupported, oh ) );
+			}
+
+			// The header has to go into the telegram before the marshalled body, because the
+			// receiving side reads the header first to learn which argument follows. Swapping
+			// these two calls would corrupt the request.
+			trgReq.PutARGHeader( vArg );
+			vArg.Marshal( trgReq );
+            
+			// The reply is read as a sequence of ids that are turned into proxies of type T in the
+			// caller's context. When the region has no interrupting edges, the result is an empty
+			// list.
+			return ((SrvMemTelegram)conn.SendAndReceive( trgReq ))
+				.GetSequenceId<T>( id.Context );
+		}
+		/// <summary>
+		/// The activity-group members from here on come from the shared group helper, so
+		/// containment behaves the same as in any other activity group.
+		/// </summary>
+		public List<T> GetContainedEdge<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityEdge
+		{
+			return ACActivityGroupImpl.GetContainedEdgeImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetContainedEdgeImplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityEdge
+		{
+			return ACActivityGroupImpl.GetContainedEdgeImplicitImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetContainedNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityNode
+		{
+			return ACActivityGroupImpl.GetContainedNodeImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetContainedNodeImplicitExclusive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityNode
+		{
+			return ACActivityGroupImpl.GetContainedNodeImplicitExclusiveImpl<T>(this, behaviourFlags);
+		}
+		public ARG_CoordElement GetGroupCoord()
+		{
+			return ACActivityGroupImpl.GetGroupCoordImpl(this);
+		}
+		public void AssignContainedNodeExplicit(IList<ACActivityNode> seqNode)
+		{
+			ACActivityGroupImpl.AssignContainedNodeExplicitImpl(this, seqNode);
+		}
+		public void RemoveAllContainedNodeExplicit()
+		{
+			ACActivityGroupImpl.RemoveAllContainedNodeExplicitImpl(this);
+		}
+		public void RemoveContainedNodeExplicit(IList<ACActivityNode> seqNode)
+		{
+			ACActivityGroupImpl.RemoveContainedNodeExplicitImpl(this, seqNode);
+		}
+		public void ReplaceContainedNodeExplicit(IList<ACActivityNode> seqNode)
+		{
+			ACActivityGroupImpl.ReplaceContainedNodeExplicitImpl(this, seqNode);
+		}
+		public void SetGroupCoord(Point posNode, Point sizNode)
+		{
+			ACActivityGroupImpl.SetGroupCoordImpl(this, posNode, sizNode);
+		}
+		public List<T> GetContainedEdgeExplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityEdge
+		{
+			return ACActivityGroupImpl.GetContainedEdgeExplicitImpl<T>(this, behaviourFlags);
+		}
+		public void SetContainedEdgeExplicit(List<ACActivityEdge> newVal)
+		{
+			ACActivityGroupImpl.SetContainedEdgeExplicitImpl(this, newVal);
+		}
+		public List<T> GetContainedNodeExplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityNode
+		{
+			return ACActivityGroupImpl.GetContainedNodeExplicitImpl<T>(this, behaviourFlags);
+		}
+		public void SetContainedNodeExplicit(List<ACActivityNode> newVal)
+		{
+			ACActivityGroupImpl.SetContainedNodeExplicitImpl(this, newVal);
+		}
+		public List<T> GetContainedNodeImplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityNode
+		{
+			return ACActivityGroupImpl.GetContainedNodeImplicitImpl<T>(this, behaviourFlags);
+		}
+		public void SetContainedNodeImplicit(List<ACActivityNode> newVal)
+		{
+			ACActivityGroupImpl.SetContainedNodeImplicitImpl(this, newVal);
+		}
+		public List<T> GetSubgroup<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityGroup
+		{
+			return ACActivityGroupImpl.GetSubgroupImpl<T>(this, behaviourFlags);
+		}
+		public ACActivity InActivity
+		{
+			get
+			{
+				return ACActivityGroupImpl.InActivityImpl(this);
+			}
+		}
+		public ACActivityGroup SuperGroup
+		{
+			get
+			{
+				return ACActivityGroupImpl.SuperGroupImpl(this);
+			}
+		}
+		/// <summary>
+		/// The history members come from the shared history helper. Each getter goes to the server,
+		/// so repeated reads are not cached by this proxy.
+		/// </summary>
+		public DateTime CreateTime
+		{
+			get
+			{
+				return ADHistoryAbleImpl.CreateTimeImpl(this);
+			}
+		}
+		public string Creator
+		{
+			get
+			{
+				return ADHistoryAbleImpl.CreatorImpl(this);
+			}
+		}
+		public string History
+		{
+			get
+			{
+				return ADHistoryAbleImpl.HistoryImpl(this);
+			}
+			set
+			{
+				ADHistoryAbleImpl.SetHistoryImpl(this, value);
+			}
+		}
+		public string Modifier
+		{
+			get
+			{
+				return ADHistoryAbleImpl.ModifierImpl(this);
+			}
+		}
+		public DateTime ModifyTime
+		{
+			get
+			{
+				return ADHistoryAbleImpl.ModifyTimeImpl(this);
+			}
+		}
+		public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+		{
+			ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+		}
+		internal string GetHistoryValue()
+		{
+			return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+		}
+		public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble
+		{
+			return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
+		{
+			return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+		}
+		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
+		{
+			return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageImport
+		{
+			return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELConstraint
+		{
+			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
+		{
+			return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraintAssign
+		{
+			return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+		}
+		public bool IsMapped
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.IsMappedImpl(this);
+			}
+			set
+			{
+				MEStereotypeAbleImpl.MappedImpl(this, value);
+			}
+		}
+		public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement
+		{
+			return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+		{
+			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+		}
+		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
+		{
+			return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+		}
+		public List<MERequirement> RequirementOfStakeholder
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);
+			}
+			set
+			{
+				MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);
+			}
+		}
+		public List<MERequirement> RequirementOfStakeholderOwner
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this);
+			}
+		}
+		public List<MEMappingDependency> ClientMappingDependency
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this);
+			}
+		}
+		public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);
+			}
+		}
+		public List<DRDecision> DecisionMade
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.DecisionMadeImpl(this);
+			}
+		}
+		public List<DRDecision> DecisionOwned
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.DecisionOwnedImpl(this);
+			}
+		}
+		public List<PRAnalysisDia> ApplicableAnalysisDia
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);
+			}
+		}
+		public List<MEComment> AssignedComment
+		{
+			get
+			{
+				return MECommentAbleImpl.AssignedCommentImpl(this);
+			}
+		}
+		public List<MECommentAssign> CommentAssign
+		{
+			get
+			{
+				return MECommentAbleImpl.CommentAssignImpl(this);
+			}
+		}
+		public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage
+		{
+			return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+		}
+		public MENamespaceAble MENamespace
+		{
+			get
+			{
+				return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);
+			}
+		}
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+		public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+		public string FindDlgName
+		{
+			get
+			{
+				return ADFindAbleImpl.FindDlgNameImpl(this);
+			}
+		}
+		/// <summary>
+		/// Deletion goes through the shared helper. This proxy keeps its id afterwards, and later
+		/// calls on it depend on how the server treats an id that no longer exists.
+		/// </summary>
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+		public int ClientId
+		{
+			get
+			{
+				return ELElementImpl.ClientIdImpl(this);
+			}
+		}
+		public bool IsUnresolved
+		{
+			get
+			{
+				return ELElementImpl.IsUnresolvedImpl(this);
+			}
+			set
+			{
+				ELElementImpl.UnresolvedImpl(this, value);
+			}
+		}
+		public string DisplayBitmap
+		{
+			get
+			{
+				return ELElementImpl.DisplayBitmapImpl(this);
+			}
+		}
+		public string DisplayColor
+		{
+			get
+			{
+				return ELElementImpl.DisplayColorImpl(this);
+			}
+		}
+		public string DisplayFont
+		{
+			get
+			{
+				return ELElementImpl.DisplayFontImpl(this);
+			}
+		}
+		public string DisplayNSName
+		{
+			get
+			{
+				return ELElementImpl.DisplayNSNameImpl(this);
+			}
+		}
+		public string DisplayName
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameImpl(this);
+			}
+		}
+		public string DisplayLine
+		{
+			get
+			{
+				return ELElementImpl.DisplayLineImpl(this);
+			}
+		}
+		public bool IsContainedInProfile
+		{
+			get
+			{
+				return ELElementImpl.IsContainedInProfileImpl(this);
+			}
+		}
+		public string QualifiedNamespaceName
+		{
+			get
+			{
+				return ELElementImpl.QualifiedNamespaceNameImpl(this);
+			}
+		}
+		public string GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+		public string DisplayNameShort
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameShortImpl(this);
+			}
+		}
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+		public MM2Classification MetaClassification
+		{
+			get
+			{
+				return ELElementImpl.MetaClassificationImpl(this);
+			}
+		}
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+		public ADLockAble UnitToLock
+		{
+			get
+			{
+				return ELElementImpl.UnitToLockImpl(this);
+			}
+		}
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+		public void LockUnit()
+		{
+			ELElementImpl.LockUnitImpl(this);
+		}
+		public void UnlockUnit()
+		{
+			ELElementImpl.UnlockUnitImpl(this);
+		}
+		public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+		public MMCreateTemplate CreateTemplateOfInstance
+		{
+			get
+			{
+				return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+			}
+		}
+		public List<ELValSpecELElement> ValSpecElement
+		{
+			get
+			{
+				return ELElementImpl.ValSpecElementImpl(this);
+			}
+		}
+		public List<ADNElement> NotificationElement
+		{
+			get
+			{
+				return ELElementImpl.NotificationElementImpl(this);
+			}
+		}
+		/// <summary>
+		/// Kept internal so that these raw query entry points stay within the assembly. The public
+		/// typed getters are the intended way in.
+		/// </summary>
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
+		{
+			return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+		}
+		/// <summary>
+		/// This is the general view query. GetInterruptingEdgeImpl builds the same kind of request
+		/// by hand with fixed settings.
+		/// </summary>
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)
+		{
+			return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+		}
+		public string MetaName
+		{
+			get
+			{
+				return ELObjectImpl.MetaNameImpl(this);
+			}
+		}
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+		public string GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+		internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+		}
+		internal int GetVIInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+		}
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
+		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+		}
+		public ELM2Class MetaClass
+		{
+			get
+			{
+				return ELObjectImpl.MetaClassImpl(this);
+			}
+		}
+		public string Name
+		{
+			get
+			{
+				return ELNamedElementImpl.NameImpl(this);
+			}
+			set
+			{
+				ELNamedElementImpl.SetNameImpl(this, value);
+			}
+		}
+		public K_NAME NameKind
+		{
+			get
+			{
+				return ELNamedElementImpl.NameKindImpl(this);
+			}
+			set
+			{
+				ELNamedElementImpl.SetNameKindImpl(this, value);
+			}
+		}
+		public string QualifiedDisplayName
+		{
+			get
+			{
+				return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+			}
+		}
+		public string GetQualifiedName(ELNamespaceAble refObj)
+		{
+			return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+		}
+		public string QualifiedTLName
+		{
+			get
+			{
+				return ELNamedElementImpl.QualifiedTLNameImpl(this);
+			}
+		}
+		public ARG_Ask GetModifyNameDlgCheck(string item)
+		{
+			return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+		}
+		public void ModifyNameDlg(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+		}
+		public void Rename(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+		}
+		public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+		public string ElementColor
+		{
+			get
+			{
+				return MEModelElementImpl.ElementColorImpl(this);
+			}
+			set
+			{
+				MEModelElementImpl.SetElementColorImpl(this, value);
+			}
+		}
+		public string MEModelName
+		{
+			get
+			{
+				return MEModelElementImpl.MEModelNameImpl(this);
+			}
+		}
+		public string DataModelName
+		{
+			get
+			{
+				return MEModelElementImpl.DataModelNameImpl(this);
+			}
+		}
+		public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+		{
+			return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+		}
+		public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+		{
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+		}
+		public MMStereotype GetFirstValidContentStereotype(Type kind)
+		{
+			return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+		}
+		public List<MMTypeSystem> KnownTypeSystems
+		{
+			get
+			{
+				return MEModelElementImpl.KnownTypeSystemsImpl(this);
+			}
+		}
+		public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+		{
+			return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext
+		{
+			return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+		}
+		public MEPackage DataModel
+		{
+			get
+			{
+				return MEModelElementImpl.DataModelImpl(this);
+			}
+		}
+		public string GetPresetMapping(K_ADMODEL item)
+		{
+			return MEModelElementImpl.GetPresetMappingImpl(this, item);
+		}
+		public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+		{
+			MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+		}
+		public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+		}
+		public List<ACPartition> ActivityPartition
+		{
+			get
+			{
+				return MEModelElementImpl.ActivityPartitionImpl(this);
+			}
+		}
+		public List<IAConsider> Consider
+		{
+			get
+			{
+				return MEModelElementImpl.ConsiderImpl(this);
+			}
+		}
+		public List<IAIgnore> Ignore
+		{
+			get
+			{
+				return MEModelElementImpl.IgnoreImpl(this);
+			}
+		}
+		public int ClientKind
+		{
+			get
+			{
+				return ADClientAbleImpl.ClientKindImpl(this);
+			}
+		}
+		public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+		public PRPresContext PresentationContext
+		{
+			get
+			{
+				return ADClientAbleImpl.PresentationContextImpl(this);
+			}
+		}
+		public List<ARG_AnnotationNode> GetAnnotationTree()
+		{
+			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+		}
+		public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+		{
+			return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+		}
+		public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+		{
+			return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+		}
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+		{
+			return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+		}
+		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+		{
+			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+		}
+		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+		{
+			return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+		}
+		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+		}
+		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+		}
+		public void ModifyExpressionDlg(string item)
+		{
+			ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+		}
+		public List<ADAnnotation> Annotation
+		{
+			get
+			{
+				return ADClientAbleImpl.AnnotationImpl(this);
+			}
+		}
+		public List<MESection> Section
+		{
+			get
+			{
+				return ADClientAbleImpl.SectionImpl(this);
+			}
+		}
+		public List<PRAnalysisDia> StartAnalysisDia
+		{
+			get
+			{
+				return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+			}
+		}
+		public List<PRAnalysisDia> EndAnalysisDia
+		{
+			get
+			{
+				return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+			}
+		}
+		internal ARG_DTreeOut GetDTree(ELElement item)
+		{
+			return ADClientAbleImpl.GetDTreeImpl(this, item);
+		}
+		internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+		}
+		public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+		}
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+		}
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+		}
+		public ARG_TabCell GetTabCell(ELElement item)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+		}
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+		}
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public List<ARG_TabType> GetTabElementRelshipTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+		}
+		public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+		public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+		public List<ARG_TabType> GetTabElementRowTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+		}
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+		{
+			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+		}
+		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+		{
+			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+		}
+		public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+		}
+		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+		{
+			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+		}
+		public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+		{
+			ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+		}
+
+		/// <summary>
+		/// These text helpers are internal. The public text operations further below use the same
+		/// helper class.
+		/// </summary>
+		internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		internal ARG_TextReq GetSTG()
+		{
+			return MMTextAbleImpl.GetSTGImpl(this);
+		}
+		internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+		}
+		public List<GCConcept> RealizedConcept
+		{
+			get
+			{
+				return MMCommentContainerAbleImpl.RealizedConceptImpl(this);
+			}
+			set
+			{
+				MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);
+			}
+		}
+		public void ReplaceRealizedConcepts(IList<ELElement> seq)
+		{
+			MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+		}
+		public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+		}
+		public List<GCConceptRealization> OutgoingConceptRealization
+		{
+			get
+			{
+				return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this);
+			}
+		}
+		public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : METerm
+		{
+			return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+		}
+		public void SetTerm(List<METerm> newVal)
+		{
+			METermAbleImpl.SetTermImpl(this, newVal);
+		}
+		public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+		}
+		public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+		}
+		public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+		}
+		public List<string> PropValueList
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.PropValueListImpl(this);
+			}
+		}
+		public string StereotypeName
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeNameImpl(this);
+			}
+		}
+		public string StereotypePropertyInfo
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);
+			}
+			set
+			{
+				MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);
+			}
+		}
+		public string GetDisplayType(K_CLIENT_LOCATION? kind)
+		{
+			return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+		}
+		public bool IsCloneAbleElement
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);
+			}
+		}
+		public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+		}
+		public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+		}
+		public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+		}
+		public List<string> StereotypeTSOptionValueList
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);
+			}
+		}
+		public string StereotypeTSOptionInfo
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);
+			}
+			set
+			{
+				MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);
+			}
+		}
+		public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+		{
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+		}
+		public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+		}
+		public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+		}
+		public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+		}
+		public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+		{
+			MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+		}
+		public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+		}
+		public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+		}
+		public void AssignStereotypeDlg(ELElement item)
+		{
+			MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+		}
+		public MMStereotypeAble CloneElement()
+		{
+			return MMStereotypeAbleImpl.CloneElementImpl(this);
+		}
+		public void CompletelySynchronizeOthers()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+		}
+		public void CompletelySynchronizeThis()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+		}
+		public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+		}
+		public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+		}
+		public ADSyncedElement OwnedSyncedElement
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);
+			}
+		}
+		public ADSyncedElement SyncedElement
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.SyncedElementImpl(this);
+			}
+		}
+		public MMStereotype Stereotype
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeImpl(this);
+			}
+			set
+			{
+				MMStereotypeAbleImpl.SetStereotypeImpl(this, value);
+			}
+		}
+		public MMCreateTemplate CreateTemplate
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.CreateTemplateImpl(this);
+			}
+		}
+		public int ContSortOrder
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+			}
+			set
+			{
+				ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+			}
+		}
+		public K_CONTASGN AsgnKind
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.AsgnKindImpl(this);
+			}
+			set
+			{
+				ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+			}
+		}
+		public bool IsTransitiveChildOf(ELContainerAble refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+		public ELElement VersionRoot
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.VersionRootImpl(this);
+			}
+		}
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+		{
+			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+		}
+		/// <summary>
+		/// The setter moves the element to another owner on the server. The shared helper decides
+		/// what is valid.
+		/// </summary>
+		public ELContainerAble Owner
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.OwnerImpl(this);
+			}
+			set
+			{
+				ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+			}
+		}
+		public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+		}
+		public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+		{
+			ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+		}
+		/// <summary>
+		/// The setter changes the element's identity on the server. The helper decides whether the
+		/// value is checked.
+		/// </summary>
+		public string UUID
+		{
+			get
+			{
+				return ELUUIDAbleImpl.UUIDImpl(this);
+			}
+			set
+			{
+				ELUUIDAbleImpl.SetUUIDImpl(this, value);
+			}
+		}
+		public string InnoRef
+		{
+			get
+			{
+				return ELUUIDAbleImpl.InnoRefImpl(this);
+			}
+		}
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+		{
+			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+		}
+		public List<ELTranslatedValue> TranslatedValue
+		{
+			get
+			{
+				return ELUUIDAbleImpl.TranslatedValueImpl(this);
+			}
+		}
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+		{
+			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+		}
+		public K_VISIBILITY Visibility
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+			}
+			set
+			{
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
+			}
+		}
+		public string MnClassicTREFName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+			}
+		}
+		public string Separator
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+			}
+		}
+		public string NamespaceName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+			}
+		}
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+		{
+			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+		}
+		public string SetUniqueName(string nameStart)
+		{
+			return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+		}
+		public ELNamespaceAble Namespace
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+			}
+		}
+		public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble
+		{
+			return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency
+		{
+			return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+		public List<MEMappingDependency> MESupplierMappingDependency
+		{
+			get
+			{
+				return MENamedElementImpl.MESupplierMappingDependencyImpl(this);
+			}
+		}
+		public string GetTextExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+		}
+		public string GetTextStringValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+		}
+		public List<string> URIList
+		{
+			get
+			{
+				return MMTextAbleImpl.URIListImpl(this);
+			}
+		}
+		public string GetFlowValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+		}
+		public string GetFlowExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+		}
+		public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+		}
+		public List<MMText> Text
+		{
+			get
+			{
+				return MMTextAbleImpl.TextImpl(this);
+			}
+		}
+		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+		{
+			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+		}
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+		}
+		public ARG_MMTextValueList GetModifyTextValues()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
+		public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+		{
+			MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+		}
+		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+		}
+		public bool HasLabel(string pattern)
+		{
+			return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+		}
+		public bool GetLabelBoolValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+		}
+		public string GetLabelColor(string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+		}
+		public string LabelInfo
+		{
+			get
+			{
+				return MMLabelAbleImpl.LabelInfoImpl(this);
+			}
+			set
+			{
+				MMLabelAbleImpl.SetLabelInfoImpl(this, value);
+			}
+		}
+		public int GetLabelLongValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+		}
+		public string GetLabelStringValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+		}
+		public List<string> GetLabelValueList(bool mode)
+		{
+			return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+		}
+		public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+		}
+		public List<T> GetLabelValueByPattern<T> (string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<ARG_NameValueDefault> GetLabelNameValue()
+		{
+			return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+		}
+		public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+		}
+		public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+		}
+		public MEAttachment DefaultAttachment
+		{
+			get
+			{
+				return MMAttachmentAbleImpl.DefaultAttachmentImpl(this);
+			}
+			set
+			{
+				MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value);
+			}
+		}
+		public List<MEAttachmentAssign> AttachmentAssign
+		{
+			get
+			{
+				return MMAttachmentAbleImpl.AttachmentAssignImpl(this);
+			}
+		}
+		public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+		}
+	}
+}

@@ -1,0 +1,1001 @@
+namespace RenmeNia.API.impl
+{
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Windows;
+using RenmeNia.Core;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.util;
+
+/// <summary>
+/// Client-side handle for a broadcast-signal action. Only the accepted-by query, the signal
+/// attribute, the maintain command and the full-argument fetch build their own telegrams here.
+/// Every other member forwards to the shared static helper of the interface that declares it. The
+/// static Impl methods take the interface rather than this class, so any other ANBroadcastSignal
+/// implementation can call them too.
+/// </summary>
+internal class ANBroadcastSignalImpl : SrvId ,ANBroadcastSignal 
+{
+        /// <summary>
+        /// Instance entry point. It passes this handle on so the static helper does the work.
+        /// </summary>
+        public List<T> GetAcceptedBy< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ANAcceptEvent{return GetAcceptedByImpl< T >( this,behaviourFlags);}
+        /// <summary>
+        /// Asks the server for the accept events that receive this signal, filtered to type T.
+        /// Passing no flags gives a non-exact type match with SortIt off. Repeating ExactReturnType
+        /// has the same effect as giving it once.
+        /// </summary>
+        internal static List<T> GetAcceptedByImpl< T >(ANBroadcastSignal id, params K_CONTROL_OPTION[] behaviourFlags) where T: ANAcceptEvent {
+
+
+                                // Every request goes over the connection owned by this element's
+                                // context, so a handle cannot be used without its context.
+                                SrvConnection conn = id.Context.Connection;
+                                SrvMemTelegram req = new SrvMemTelegram(
+                                        SrvDataTelegram.DataTelType.ViewReq
+                                        , SrvDataTelegram.DataTelTab.DataCommand);
+                                // The vocabulary is the generic ELElement, not ANBroadcastSignal.
+                                // This view request goes through the element-level view command,
+                                // and the target is chosen by VWhat below.
+                                req.PutEnum< K_VOCL >(K_VOCL.ELElement);
+                                req.PutEnum< K_CMD >(K_CMD.ViewReq);
+                                // Without a login, a null id is written in the login slot, so the
+                                // slot is always present in the telegram.
+                                ADLogin userRef = null ;
+                                if (id.Context.Login != null) {
+                                    userRef = id.Context.Login.AsExcellence.LoginId;
+                                }
+                                // The login id is written before the element id. Changing the
+                                // order of the Put calls changes the telegram layout.
+                                req.PutId< ADLogin >(userRef);
+                                req.PutId< ANBroadcastSignal >( id);
+                                ARG_View arg0 = new ARG_View();
+                                // The server filters the result by T. IsExact decides whether
+                                // subtypes of T are also returned.
+                                arg0.VoclTrg = typeof( T);
+                                arg0.VWhat = K_VW2.AcceptedBy;
+                                arg0.IsExact = false;
+                                // SortIt stays false whatever flags are passed. The Unsorted flag
+                                // is refused below rather than honoured.
+                                arg0.SortIt = false;
+                                arg0.Cmp = 10000007;
+                                {
+                                    // Flags are checked in the order given. Once an unsupported
+                                    // flag is met, nothing is sent, even if an earlier flag was
+                                    // valid.
+                                    foreach (K_CONTROL_OPTION item in behaviourFlags){
+                                        if (item ==  K_CONTROL_OPTION.ExactReturnType){
+                                            // ExactReturnType is the only flag that changes the
+                                            // request. Any flag not named in this loop is ignored
+                                            // without error.
+                                            arg0.IsExact = true;
+                                        }
+                                        if (item ==  K_CONTROL_OPTION.Unsorted){
+                                            // Unsorted is rejected. The exception names the
+                                            // parameter and carries a localized message that
+                                            // includes the flag.
+                                            throw new ArgumentOutOfRangeException( "behaviourFlags", InoNls.Msg( Nls.SrvMsgFeatureNotSupported, item));
+                                        }
+                                        if (item ==  K_CONTROL_OPTION.SimplePattern){
+                                            // SimplePattern is rejected in the same way as
+                                            // Unsorted.
+                                            throw new ArgumentOutOfRangeException( "behaviourFlags", InoNls.Msg( Nls.SrvMsgFeatureNotSupported, item));
+                                        }
+                                }
+
+                                }
+                                // The argument header must be written before the marshalled body,
+                                // and both follow the ids written above.
+                                req.PutARGHeader( arg0);
+                                arg0.Marshal( req);
+                                // The cast throws InvalidCastException if the connection returns a
+                                // different telegram type.
+                                SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive( req);
+                                // The ids in the response are turned into typed handles bound to
+                                // this context. When nothing matches, the list is empty.
+                                return response.GetSequenceId<T>(id.Context);
+}
+
+        public void Maintain(){MaintainImpl( this);}
+        /// <summary>
+        /// Sends the maintain command for this element and discards the reply.
+        /// </summary>
+        internal static void MaintainImpl(ANBroadcastSignal id) {
+
+
+                                SrvConnection conn = id.Context.Connection;
+                                // This command is sent as a ConnectReq telegram, not a ViewReq.
+                                // Its vocabulary is ANBroadcastSignal itself.
+                                SrvMemTelegram request = new SrvMemTelegram(
+                                        SrvDataTelegram.DataTelType.ConnectReq
+                                        , SrvDataTelegram.DataTelTab.DataCommand);
+                                request.PutEnum< K_VOCL >(K_VOCL.ANBroadcastSignal);
+                                request.PutEnum< K_CMD >(K_CMD.MaintainCmd);
+                                // The context's command sequence id and name are written ahead of
+                                // the login and element ids. They tie this change to the current
+                                // command sequence.
+                                request.PutTString( id.Context.CommandSequenceId);
+                                request.PutTString( id.Context.CommandSequenceName);
+                                ADLogin userRef = null ;
+                                if (id.Context.Login != null) {
+                                    userRef = id.Context.Login.AsExcellence.LoginId;
+                                }
+                                request.PutId< ADLogin >(userRef);
+                                request.PutId< ANBroadcastSignal >( id);
+                                // The reply carries nothing that is read here. Whether failures
+                                // surface depends on SendAndReceive.
+                                conn.SendAndReceive( request);
+}
+
+        /// <summary>
+        /// The getter and setter each make a separate server round trip, and nothing is cached.
+        /// </summary>
+        public CLSignal  Signal { 
+get {return SignalImpl( this);}
+set {SetSignalImpl( this, value);}
+}
+        /// <summary>
+        /// Reads the single signal referenced by this action through the generic element view.
+        /// </summary>
+        internal static CLSignal  SignalImpl(ANBroadcastSignal id) {
+
+
+                                SrvConnection conn = id.Context.Connection;
+                                SrvMemTelegram req = new SrvMemTelegram(
+                                        SrvDataTelegram.DataTelType.ViewReq
+                                        , SrvDataTelegram.DataTelTab.DataCommand);
+                                req.PutEnum< K_VOCL >(K_VOCL.ELElement);
+                                req.PutEnum< K_CMD >(K_CMD.ViewReq);
+                                ADLogin userRef = null ;
+                                if (id.Context.Login != null) {
+                                    userRef = id.Context.Login.AsExcellence.LoginId;
+                                }
+                                req.PutId< ADLogin >(userRef);
+                                req.PutId< ANBroadcastSignal >( id);
+                                ARG_View arg0 = new ARG_View();
+                                arg0.VoclTrg = typeof( CLSignal);
+                                arg0.VWhat = K_VW2.Signal;
+                                // Unlike the accepted-by query, IsExact and SortIt are left at
+                                // ARG_View's own defaults here.
+                                arg0.Cmp = 10000007;
+                                req.PutARGHeader( arg0);
+                                arg0.Marshal( req);
+                                SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive( req);
+                                // When no signal is set, the getter returns null, not an empty
+                                // list.
+                                CLSignal result = null ;
+                                List<CLSignal> foundList = 
+                                        response.GetSequenceId<CLSignal>(id.Context);
+                                // Only the first entry is used. If the server returned more than
+                                // one, the rest are dropped.
+                                if ( 0 <  foundList.Count){
+                                    result = foundList[0];
+                                }
+                                return result;
+}
+
+        /// <summary>
+        /// Replaces the signal through the generic modify-by-attribute path, which handles a single
+        /// element and a single attribute.
+        /// </summary>
+        internal static void SetSignalImpl(ANBroadcastSignal id, CLSignal  val) {
+
+                        // The helper takes parallel lists of elements and modifications. Here each
+                        // list holds exactly one entry.
+                        List<ELElement> seqOfElement = new List<ELElement>();
+                        List<ARG_ModifyByM2Attr> seqOfModifyByM2Attribute = new List<ARG_ModifyByM2Attr>();
+                        ARG_ModifyByM2Attr arg0 = new ARG_ModifyByM2Attr();
+                        // This cast assumes that every ANBroadcastSignal handle is also an
+                        // ELElement.
+                        seqOfElement.Add( (ELElement)id);
+                        arg0.Vattr = K_VATTR.ANBroadcastSignal_Signal;
+                        // IsMaintaining is false, so this is an ordinary modification and not a
+                        // maintain run.
+                        arg0.IsMaintaining = false;
+                        // A null value leaves SeqOhVal empty. The attribute is then sent with no
+                        // value, which clears the signal.
+                        if (val != null) {
+                        arg0.SeqOhVal.Add( (ELElement)val);
+                        }
+                        seqOfModifyByM2Attribute.Add( arg0);
+                        ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg( 
+                                id.Context
+                                , seqOfElement
+                                , seqOfModifyByM2Attribute
+                        );
+
+}
+
+        /// <summary>
+        /// The members from here on only forward to helpers of the inherited interfaces, and they
+        /// add no logic of their own.
+        /// </summary>
+        public List<T> GetArgument< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ANInputPin{return ANInvocationImpl.GetArgumentImpl< T >( this,behaviourFlags);}
+        public CLPort  Port { 
+get {return ANInvocationImpl.PortImpl( this);}
+}
+        public bool IsMaintainAble { 
+get {return ANActionImpl.IsMaintainAbleImpl( this);}
+}
+        public List<T> GetControlPin< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ANPin{return ANActionImpl.GetControlPinImpl< T >( this,behaviourFlags);}
+        public List<T> GetObjectPin< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ANPin{return ANActionImpl.GetObjectPinImpl< T >( this,behaviourFlags);}
+        public List<IAActionExecSpec>  Execution { 
+get {return ANActionImpl.ExecutionImpl( this);}
+}
+        public List<T> GetInput< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ANInputPin{return ANActionImpl.GetInputImpl< T >( this,behaviourFlags);}
+        public List<ANOutputPin> GetOutput(params K_CONTROL_OPTION[] behaviourFlags){return ANActionImpl.GetOutputImpl( this,behaviourFlags);}
+        public MESimpleConstraint  LocalPrecondition { 
+get {return ANActionImpl.LocalPreconditionImpl( this);}
+}
+        public MESimpleConstraint  LocalPostcondition { 
+get {return ANActionImpl.LocalPostconditionImpl( this);}
+}
+        public IAInteraction  Interaction { 
+get {return ANActionImpl.InteractionImpl( this);}
+}
+        public ANActionInputPin OwnerPin { 
+get {return ANActionImpl.OwnerPinImpl( this);}
+}
+        public List<T> GetImportedElement< T >( K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELPackageAble{return ELNamespaceAbleImpl.GetImportedElementImpl< T >( this, kind,behaviourFlags);}
+        public List<T> GetImportedPackage< T >( K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELPackage{return ELNamespaceAbleImpl.GetImportedPackageImpl< T >( this, kind,behaviourFlags);}
+        public List<T> GetMember< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble{return ELNamespaceAbleImpl.GetMemberImpl< T >( this,behaviourFlags);}
+        public List<T> GetMemberByPattern< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetMemberByPatternImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<T> GetOwnedMemberByPattern< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<T> GetOwnedMemberTransitiveByPattern< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<ELNamespaceAsgnAble> GetOwnedMemberByPath( IList<ARG_MemberSpecification> seqSpecification) {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl( this, seqSpecification);
+        }
+        public List<T> GetOwnedMember< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble{return ELNamespaceAbleImpl.GetOwnedMemberImpl< T >( this,behaviourFlags);}
+        public List<T> GetElementImport< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELElementImport{return ELNamespaceAbleImpl.GetElementImportImpl< T >( this,behaviourFlags);}
+        public List<T> GetPackageImport< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELPackageImport{return ELNamespaceAbleImpl.GetPackageImportImpl< T >( this,behaviourFlags);}
+        public List<T> GetOwnedConstraint< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELConstraint{return ELNamespaceAbleImpl.GetOwnedConstraintImpl< T >( this,behaviourFlags);}
+        public ACObjectNode ExceptionInput { 
+get {return ACExecutableNodeImpl.ExceptionInputImpl( this);}
+}
+        public List<T> GetHandlerBody< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ACExecutableNode{return ACExecutableNodeImpl.GetHandlerBodyImpl< T >( this,behaviourFlags);}
+        public ACExecutableNode ProtectedNode { 
+get {return ACExecutableNodeImpl.ProtectedNodeImpl( this);}
+}
+        public ARG_TreeArgNameAbleSelectDlgNode GetAssignPartition() {
+            return ACExecutableNodeImpl.GetAssignPartitionImpl( this);
+        }
+        public List<ACExceptionHandler>  ExceptionHandler { 
+get {return ACExecutableNodeImpl.ExceptionHandlerImpl( this);}
+}
+        public List<ACExceptionHandler> GetHandler(params K_CONTROL_OPTION[] behaviourFlags){return ACExecutableNodeImpl.GetHandlerImpl( this,behaviourFlags);}
+        public List<T> GetOwnedElementTransitiveDown< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble{return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl< T >( this,behaviourFlags);}
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble{return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl< T >( this,behaviourFlags);}
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl( this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement< T >( K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl< T >( this, kind,behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble{return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl< T >( this,behaviourFlags);}
+        public List<T> GetOwnedRelshipBinDirWithTarget< T >(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir {
+            return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble{return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl< T >( this,behaviourFlags);}
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item) {
+            return ELContainerAbleImpl.GetSortedContentsImpl( this, item);
+        }
+        public void SortContents(IList<ELElement> seq){ELContainerAbleImpl.SortContentsImpl( this, seq);}
+        public List<T> GetOwnedElement< T >( K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetOwnedElementImpl< T >( this, kind,behaviourFlags);
+        }
+        public List<T> GetRelshipBinDirSource< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir{return ELContainerAbleImpl.GetRelshipBinDirSourceImpl< T >( this,behaviourFlags);}
+        public List<T> GetClientDependency< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELDependency{return ELContainerAbleImpl.GetClientDependencyImpl< T >( this,behaviourFlags);}
+        public string  Name { 
+get {return ELNamedElementImpl.NameImpl( this);}
+set {ELNamedElementImpl.SetNameImpl( this, value);}
+}
+        public K_NAME NameKind { 
+get {return ELNamedElementImpl.NameKindImpl( this);}
+set {ELNamedElementImpl.SetNameKindImpl( this, value);}
+}
+        public string  QualifiedDisplayName { 
+get {return ELNamedElementImpl.QualifiedDisplayNameImpl( this);}
+}
+        public string GetQualifiedName(ELNamespaceAble refObj) {
+            return ELNamedElementImpl.GetQualifiedNameImpl( this, refObj);
+        }
+        public string  QualifiedTLName { 
+get {return ELNamedElementImpl.QualifiedTLNameImpl( this);}
+}
+        public ARG_Ask GetModifyNameDlgCheck(string item) {
+            return ELNamedElementImpl.GetModifyNameDlgCheckImpl( this, item);
+        }
+        public void ModifyNameDlg(string name, bool checkCnstr){ELNamedElementImpl.ModifyNameDlgImpl( this, name, checkCnstr);}
+        public void Rename(string name, bool checkCnstr){ELNamedElementImpl.RenameImpl( this, name, checkCnstr);}
+        public List<T> GetSupplierDependency< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELDependency{return ELNamedElementImpl.GetSupplierDependencyImpl< T >( this,behaviourFlags);}
+        public void Delete(){ELDeleteAbleImpl.DeleteImpl( this);}
+        public int ClientId { 
+get {return ELElementImpl.ClientIdImpl( this);}
+}
+        public bool IsUnresolved { 
+get {return ELElementImpl.IsUnresolvedImpl( this);}
+set {ELElementImpl.UnresolvedImpl( this, value);}
+}
+        public string  DisplayBitmap { 
+get {return ELElementImpl.DisplayBitmapImpl( this);}
+}
+        public string DisplayColor { 
+get {return ELElementImpl.DisplayColorImpl( this);}
+}
+        public string DisplayFont { 
+get {return ELElementImpl.DisplayFontImpl( this);}
+}
+        public string DisplayNSName { 
+get {return ELElementImpl.DisplayNSNameImpl( this);}
+}
+        public string DisplayName { 
+get {return ELElementImpl.DisplayNameImpl( this);}
+}
+        public string DisplayLine { 
+get {return ELElementImpl.DisplayLineImpl( this);}
+}
+        public bool IsContainedInProfile { 
+get {return ELElementImpl.IsContainedInProfileImpl( this);}
+}
+        public string QualifiedNamespaceName { 
+get {return ELElementImpl.QualifiedNamespaceNameImpl( this);}
+}
+        public string GetElementMappingInformation(bool  mode) {
+            return ELElementImpl.GetElementMappingInformationImpl( this, mode);
+        }
+        public string DisplayNameShort { 
+get {return ELElementImpl.DisplayNameShortImpl( this);}
+}
+        public List<T> GetAssignAbleToVattr< T >( K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELElement {
+            return ELElementImpl.GetAssignAbleToVattrImpl< T >( this, kind,behaviourFlags);
+        }
+        public MM2Classification MetaClassification { 
+get {return ELElementImpl.MetaClassificationImpl( this);}
+}
+        public List<T> GetOutViewByM2Attribute< T >( ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELObject {
+            return ELElementImpl.GetOutViewByM2AttributeImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<T> GetOutViewByM2AttributeFollowRType< T >( ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELElement {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<T> GetRelshipBinDir< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir{return ELElementImpl.GetRelshipBinDirImpl< T >( this,behaviourFlags);}
+        public ADLockAble UnitToLock { 
+get {return ELElementImpl.UnitToLockImpl( this);}
+}
+        public ARG_ElementCache GetElementCache() {
+            return ELElementImpl.GetElementCacheImpl( this);
+        }
+        public ELElement DuplicateElement() {
+            return ELElementImpl.DuplicateElementImpl( this);
+        }
+        public void LockUnit(){ELElementImpl.LockUnitImpl( this);}
+        public void UnlockUnit(){ELElementImpl.UnlockUnitImpl( this);}
+        public List<T> GetRelshipBinDirTarget< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir{return ELElementImpl.GetRelshipBinDirTargetImpl< T >( this,behaviourFlags);}
+        public MMCreateTemplate  CreateTemplateOfInstance { 
+get {return ELElementImpl.CreateTemplateOfInstanceImpl( this);}
+}
+        public List<ELValSpecELElement>  ValSpecElement { 
+get {return ELElementImpl.ValSpecElementImpl( this);}
+}
+        public List<ADNElement>  NotificationElement { 
+get {return ELElementImpl.NotificationElementImpl( this);}
+}
+        public string  MetaName { 
+get {return ELObjectImpl.MetaNameImpl( this);}
+}
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl( this, refObj);
+        }
+        public string GetSInfoByVAttr( K_VATTR kind) {
+            return ELObjectImpl.GetSInfoByVAttrImpl( this, kind);
+        }
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl( this, refObj);
+        }
+        public int GetVLInfoByVAttr( K_VATTR kind) {
+            return ELObjectImpl.GetVLInfoByVAttrImpl( this, kind);
+        }
+        public bool HasRead(ADUsrRole refObj) {
+            return ELObjectImpl.HasReadImpl( this, refObj);
+        }
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetInViewByM2AttributeImpl( this, refObj);
+        }
+        public ELM2Class  MetaClass { 
+get {return ELObjectImpl.MetaClassImpl( this);}
+}
+        public bool IsInInterruptibleRegion(ACInterruptibleRegion refObj) {
+            return ACActivityNodeImpl.IsInInterruptibleRegionImpl( this, refObj);
+        }
+        public List<T> GetInGroup< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ACActivityGroup{return ACActivityNodeImpl.GetInGroupImpl< T >( this,behaviourFlags);}
+        public ARG_CoordElement GetNodeCoord() {
+            return ACActivityNodeImpl.GetNodeCoordImpl( this);
+        }
+        public void ReplaceInGroupExplicit(IList<ACActivityGroup> seqGroup){ACActivityNodeImpl.ReplaceInGroupExplicitImpl( this, seqGroup);}
+        public void SetNodeCoord(Point posNode, Point sizNode){ACActivityNodeImpl.SetNodeCoordImpl( this, posNode, sizNode);}
+        public List<T> GetIncoming< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ACActivityEdge{return ACActivityNodeImpl.GetIncomingImpl< T >( this,behaviourFlags);}
+        public List<T> GetOutgoing< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ACActivityEdge{return ACActivityNodeImpl.GetOutgoingImpl< T >( this,behaviourFlags);}
+        public List<T> GetInGroupExplicit< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ACActivityGroup{return ACActivityNodeImpl.GetInGroupExplicitImpl< T >( this,behaviourFlags);}
+        public void SetInGroupExplicit(List<ACActivityGroup> newVal){ACActivityNodeImpl.SetInGroupExplicitImpl( this, newVal);}
+        public List<T> GetInGroupImplicit< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ACActivityGroup{return ACActivityNodeImpl.GetInGroupImplicitImpl< T >( this,behaviourFlags);}
+        public void SetInGroupImplicit(List<ACActivityGroup> newVal){ACActivityNodeImpl.SetInGroupImplicitImpl( this, newVal);}
+        public ACActivity Activity { 
+get {return ACActivityNodeImpl.ActivityImpl( this);}
+}
+        public DateTime CreateTime { 
+get {return ADHistoryAbleImpl.CreateTimeImpl( this);}
+}
+        public string Creator { 
+get {return ADHistoryAbleImpl.CreatorImpl( this);}
+}
+        public string  History { 
+get {return ADHistoryAbleImpl.HistoryImpl( this);}
+set {ADHistoryAbleImpl.SetHistoryImpl( this, value);}
+}
+        public string Modifier { 
+get {return ADHistoryAbleImpl.ModifierImpl( this);}
+}
+        public DateTime ModifyTime { 
+get {return ADHistoryAbleImpl.ModifyTimeImpl( this);}
+}
+        public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime){ADHistoryAbleImpl.ModifyHistoryImpl( this, crtName, crtTime, mfyName, mfyTime);}
+        public List<T> GetAssignedConstraint< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: MEConstraint{return MEConstraintAbleImpl.GetAssignedConstraintImpl< T >( this,behaviourFlags);}
+        public List<T> GetConstraintAssign< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: MEConstraintAssign{return MEConstraintAbleImpl.GetConstraintAssignImpl< T >( this,behaviourFlags);}
+        public bool IsLeaf { 
+get {return ELRedefAbleImpl.IsLeafImpl( this);}
+set {ELRedefAbleImpl.LeafImpl( this, value);}
+}
+        public bool IsRedefined { 
+get {return ELRedefAbleImpl.IsRedefinedImpl( this);}
+}
+        public bool IsRedefining { 
+get {return ELRedefAbleImpl.IsRedefiningImpl( this);}
+}
+        public List<T> GetRedefining< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRedefAble{return ELRedefAbleImpl.GetRedefiningImpl< T >( this,behaviourFlags);}
+        public List<T> GetRedefined< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRedefAble{return ELRedefAbleImpl.GetRedefinedImpl< T >( this,behaviourFlags);}
+        public void SetRedefined(List<ELRedefAble> newVal){ELRedefAbleImpl.SetRedefinedImpl( this, newVal);}
+        public bool IsMapped { 
+get {return MEStereotypeAbleImpl.IsMappedImpl( this);}
+set {MEStereotypeAbleImpl.MappedImpl( this, value);}
+}
+        public List<T> GetMappingTargetElement< T >(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MENamedElement {
+            return MEStereotypeAbleImpl.GetMappingTargetElementImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) {
+            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl( this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+        }
+        public List<T> GetRepresentingArtifact< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: BPArtifact{return MEStereotypeAbleImpl.GetRepresentingArtifactImpl< T >( this,behaviourFlags);}
+        public List<MERequirement>  RequirementOfStakeholder { 
+get {return MEStereotypeAbleImpl.RequirementOfStakeholderImpl( this);}
+set {MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl( this, value);}
+}
+        public List<MERequirement>  RequirementOfStakeholderOwner { 
+get {return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl( this);}
+}
+        public List<MEMappingDependency>  ClientMappingDependency { 
+get {return MEStereotypeAbleImpl.ClientMappingDependencyImpl( this);}
+}
+        public List<DRKnowledgeSource>  KnowledgeSourceOfOwner { 
+get {return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl( this);}
+}
+        public List<DRDecision>  DecisionMade { 
+get {return MEStereotypeAbleImpl.DecisionMadeImpl( this);}
+}
+        public List<DRDecision>  DecisionOwned { 
+get {return MEStereotypeAbleImpl.DecisionOwnedImpl( this);}
+}
+        public List<PRAnalysisDia>  ApplicableAnalysisDia { 
+get {return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl( this);}
+}
+        public List<MEComment>  AssignedComment { 
+get {return MECommentAbleImpl.AssignedCommentImpl( this);}
+}
+        public List<MECommentAssign>  CommentAssign { 
+get {return MECommentAbleImpl.CommentAssignImpl( this);}
+}
+        public List<T> GetSignatureMessage< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: IAMessage{return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl< T >( this,behaviourFlags);}
+        public MENamespaceAble MENamespace { 
+get {return MENamespaceAsgnAbleImpl.MENamespaceImpl( this);}
+}
+        public string FindDlgName { 
+get {return ADFindAbleImpl.FindDlgNameImpl( this);}
+}
+        public string  ElementColor { 
+get {return MEModelElementImpl.ElementColorImpl( this);}
+set {MEModelElementImpl.SetElementColorImpl( this, value);}
+}
+        public string MEModelName { 
+get {return MEModelElementImpl.MEModelNameImpl( this);}
+}
+        public string DataModelName { 
+get {return MEModelElementImpl.DataModelNameImpl( this);}
+}
+        public List<MMStereotype> GetContentStereotypeByClass(Type kind) {
+            return MEModelElementImpl.GetContentStereotypeByClassImpl( this, kind);
+        }
+        public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind) {
+            return MEModelElementImpl.GetCreateTemplateByClassImpl( this, kind);
+        }
+        public MMStereotype GetFirstValidContentStereotype(Type kind) {
+            return MEModelElementImpl.GetFirstValidContentStereotypeImpl( this, kind);
+        }
+        public List<MMTypeSystem>  KnownTypeSystems { 
+get {return MEModelElementImpl.KnownTypeSystemsImpl( this);}
+}
+        public List<T> GetModelElement< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: MEModelElement{return MEModelElementImpl.GetModelElementImpl< T >( this,behaviourFlags);}
+        public List<T> GetPresContext< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: PRPresContext{return MEModelElementImpl.GetPresContextImpl< T >( this,behaviourFlags);}
+        public MEPackage DataModel { 
+get {return MEModelElementImpl.DataModelImpl( this);}
+}
+        public string GetPresetMapping(K_ADMODEL item) {
+            return MEModelElementImpl.GetPresetMappingImpl( this, item);
+		}
+        public void BuildProxyConnection(string proxyBuildInformation, string mappingName){MEModelElementImpl.BuildProxyConnectionImpl( this, proxyBuildInformation, mappingName);}
+        public List<T> GetPRPresContent< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: PRPresContent{return MEModelElementImpl.GetPRPresContentImpl< T >( this,behaviourFlags);}
+        public List<ACPartition>  ActivityPartition { 
+get {return MEModelElementImpl.ActivityPartitionImpl( this);}
+}
+        public List<IAConsider>  Consider { 
+get {return MEModelElementImpl.ConsiderImpl( this);}
+}
+        public List<IAIgnore>  Ignore { 
+get {return MEModelElementImpl.IgnoreImpl( this);}
+}
+        public int ClientKind { 
+get {return ADClientAbleImpl.ClientKindImpl( this);}
+}
+        public List<T> GetLogic< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ADClientAble{return ADClientAbleImpl.GetLogicImpl< T >( this,behaviourFlags);}
+        public PRPresContext PresentationContext { 
+get {return ADClientAbleImpl.PresentationContextImpl( this);}
+}
+        public List<ARG_AnnotationNode> GetAnnotationTree() {
+            return ADClientAbleImpl.GetAnnotationTreeImpl( this);
+        }
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool  isReverse) {
+            return ADClientAbleImpl.GetConfigClientJumpImpl( this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList( K_CTREE kCTree) {
+            return ADClientAbleImpl.GetConfigClientProfileListImpl( this, kCTree);
+        }
+        public List<ARG_FindProfileContentOut> GetFindProfileContent( K_CTREE kCTree, string  strPattern, bool  isCaseSensitive, MM2Class ohM2Class) {
+            return ADClientAbleImpl.GetFindProfileContentImpl( this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl( this);
+        }
+        public ARG_ADStatusInfoOut GetStatusInfo(IList< K_STATUSLINE> seqMode) {
+            return ADClientAbleImpl.GetStatusInfoImpl( this, seqMode);
+        }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) {
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl( this, kLocation, ohContext);
+        }
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) {
+            return ADClientAbleImpl.GetXBrowserJumpImpl( this, kLocation);
+        }
+        public void ModifyExpressionDlg(string item){ADClientAbleImpl.ModifyExpressionDlgImpl( this, item);}
+        public List<ADAnnotation>  Annotation { 
+get {return ADClientAbleImpl.AnnotationImpl( this);}
+}
+        public List<MESection>  Section { 
+get {return ADClientAbleImpl.SectionImpl( this);}
+}
+        public List<PRAnalysisDia>  StartAnalysisDia { 
+get {return ADClientAbleImpl.StartAnalysisDiaImpl( this);}
+}
+        public List<PRAnalysisDia>  EndAnalysisDia { 
+get {return ADClientAbleImpl.EndAnalysisDiaImpl( this);}
+}
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList( K_VATTR kVAttr, Type kVOcl, bool  isExact) {
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl( this, kVAttr, kVOcl, isExact);
+        }
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl( this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl( this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl( this);
+        }
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string  strValue, IList< ADClientAble> seqValue) {
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl( this, ohCell, strValue, seqValue);
+        }
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string  strPattern, bool  withName) {
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl( this, ohCell, strPattern, withName);
+        }
+        public ARG_TabCell GetTabCell(ELElement item) {
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl( this, item);
+        }
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string  strPattern, bool  withName) {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl( this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool  isExact, K_VATTR kVAttr, string  strType, string  strAttr, ADClientAble ohElem, bool  hasVAttrSecond, bool  wantColor, string  strColorLabel, bool  wantText) {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl( this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public List<ARG_TabType> GetTabElementRelshipTypeList() {
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl( this);
+        }
+        public ARG_TabElement GetTabElement(bool  wantColor, string  strColorLabel, bool  wantText, IList< MM2TypedElement> seqPropHidden) {
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl( this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public ARG_TabElementRowList GetTabElementRowList(bool  wantColor, string  strColorLabel, bool  wantText, IList< MM2TypedElement> seqPropHidden) {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl( this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public List<ARG_TabType> GetTabElementRowTypeList() {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl( this);
+        }
+        public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool  isExact, K_VATTR kVAttr, string  strType, string  strAttr, ADClientAble ohElem, bool  hasVAttrSecond, bool  wantColor, string  strColorLabel, bool  wantText) {
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl( this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_TabRowList GetTabRowList(Type kVOcl, bool  isExact, K_VATTR kVAttr, string  strType, string  strAttr, ADClientAble ohElem, bool  hasVAttrSecond, bool  wantColor, string  strColorLabel, bool  wantText) {
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl( this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_XTabElementContentOut GetXTabElementContent(bool  wantColor, string  strColorLabel, bool  wantTemplate, IList< Type> seqType) {
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl( this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+        public void F2ModifyByM2Attr(IList< ARG_VAttrStringValue> seq){ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl( this, seq);}
+        public void TabCellModify(MM2TypedElement ohCell, string  strValue, IList< ADClientAble> seqValue){ADM2AttrModifyAbleImpl.TabCellModifyImpl( this, ohCell, strValue, seqValue);}
+        public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList< ADClientAble> seqElem) {
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl( this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+        public void TabElementModify(IList< ARG_TabCellModify> seqCell){ADM2AttrModifyAbleImpl.TabElementModifyImpl( this, seqCell);}
+        public K_VISIBILITY Visibility { 
+get {return ELNamespaceAsgnAbleImpl.VisibilityImpl( this);}
+set {ELNamespaceAsgnAbleImpl.SetVisibilityImpl( this, value);}
+}
+        public string MnClassicTREFName { 
+get {return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl( this);}
+}
+        public string Separator { 
+get {return ELNamespaceAsgnAbleImpl.SeparatorImpl( this);}
+}
+        public string NamespaceName { 
+get {return ELNamespaceAsgnAbleImpl.NamespaceNameImpl( this);}
+}
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
+            return ELNamespaceAsgnAbleImpl.GetPathImpl( this, item);
+        }
+        public string SetUniqueName(string nameStart) {
+            return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl( this, nameStart);
+        }
+        public ELNamespaceAble  Namespace { 
+get {return ELNamespaceAsgnAbleImpl.NamespaceImpl( this);}
+}
+        public int ContSortOrder { 
+get {return ELContAsgnAbleImpl.ContSortOrderImpl( this);}
+set {ELContAsgnAbleImpl.SetContSortOrderImpl( this, value);}
+}
+        public K_CONTASGN AsgnKind { 
+get {return ELContAsgnAbleImpl.AsgnKindImpl( this);}
+set {ELContAsgnAbleImpl.SetAsgnKindImpl( this, value);}
+}
+        public bool IsTransitiveChildOf(ELContainerAble refObj) {
+            return ELContAsgnAbleImpl.IsTransitiveChildOfImpl( this, refObj);
+        }
+        public List<T> GetOwnerTransitive< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContainerAble{return ELContAsgnAbleImpl.GetOwnerTransitiveImpl< T >( this,behaviourFlags);}
+        public List<T> GetSelfAndOwnerTransitive< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContainerAble{return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl< T >( this,behaviourFlags);}
+        public ELElement VersionRoot { 
+get {return ELContAsgnAbleImpl.VersionRootImpl( this);}
+}
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind) {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl( this, kind);
+        }
+        public ELContainerAble  Owner { 
+get {return ELContAsgnAbleImpl.OwnerImpl( this);}
+set {ELContAsgnAbleImpl.SetOwnerImpl( this, value);}
+}
+        public string UUID { 
+get {return ELUUIDAbleImpl.UUIDImpl( this);}
+set {ELUUIDAbleImpl.SetUUIDImpl( this, value);}
+}
+        public string InnoRef { 
+get {return ELUUIDAbleImpl.InnoRefImpl( this);}
+}
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl( this);
+        }
+        public List<ELTranslatedValue> TranslatedValue { 
+get {return ELUUIDAbleImpl.TranslatedValueImpl( this);}
+}
+        public List<T> GetNotToTranslateAttribute< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELM2Attribute{return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl< T >( this,behaviourFlags);}
+        public List<GCConcept>  RealizedConcept { 
+get {return MMCommentContainerAbleImpl.RealizedConceptImpl( this);}
+set {MMCommentContainerAbleImpl.SetRealizedConceptImpl( this, value);}
+}
+        public void ReplaceRealizedConcepts(IList< ELElement> seq){MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl( this, seq);}
+        public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags){return MMCommentContainerAbleImpl.GetOwnedCommentImpl( this,behaviourFlags);}
+        public List<GCConceptRealization>  OutgoingConceptRealization { 
+get {return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl( this);}
+}
+        public List<T> GetTerm< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: METerm{return METermAbleImpl.GetTermImpl< T >( this,behaviourFlags);}
+        public void SetTerm(List<METerm> newVal){METermAbleImpl.SetTermImpl( this, newVal);}
+        public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetPropBoolValueImpl( this, refObj, pattern);
+        }
+        public int GetPropLongValue(MMStereotypeProperty refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetPropLongValueImpl( this, refObj, pattern);
+        }
+        public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetPropStringValueImpl( this, refObj, pattern);
+        }
+        public List<string>  PropValueList { 
+get {return MMStereotypeAbleImpl.PropValueListImpl( this);}
+}
+        public string  StereotypeName { 
+get {return MMStereotypeAbleImpl.StereotypeNameImpl( this);}
+}
+        public string StereotypePropertyInfo { 
+get {return MMStereotypeAbleImpl.StereotypePropertyInfoImpl( this);}
+set {MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl( this, value);}
+}
+        public string GetDisplayType( K_CLIENT_LOCATION? kind) {
+            return MMStereotypeAbleImpl.GetDisplayTypeImpl( this, kind);
+        }
+        public bool IsCloneAbleElement { 
+get {return MMStereotypeAbleImpl.IsCloneAbleElementImpl( this);}
+}
+        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl( this, refObj, pattern);
+        }
+        public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl( this, refObj, pattern);
+        }
+        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl( this, refObj, pattern);
+        }
+        public List<string>  StereotypeTSOptionValueList { 
+get {return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl( this);}
+}
+        public string StereotypeTSOptionInfo { 
+get {return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl( this);}
+set {MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl( this, value);}
+}
+        public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj) {
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl( this, refObj);
+        }
+        public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags){return MMStereotypeAbleImpl.GetStereotypePropertyImpl( this,behaviourFlags);}
+        public List<T> GetStereoPropValueByPattern< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags){return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl( this,behaviourFlags);}
+        public List<T> GetStereotypeTSOptionValueByPattern< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<T> GetSyncedStereotypeAble< T >(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MMStereotypeAble {
+            return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl< T >( this, refObj,behaviourFlags);
+        }
+        public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal){MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl( this, newVal);}
+        public List<T> GetOutgoingRelatedElementByStereotype< T >(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MMStereotypeAble {
+            return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<T> GetIncomingRelatedElementByStereotype< T >(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MMStereotypeAble {
+            return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<ARG_NameValueDefault> GetStereotypePropertyNameValue() {
+            return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl( this);
+        }
+        public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue() {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl( this);
+        }
+        public void AssignStereotypeDlg(ELElement item){MMStereotypeAbleImpl.AssignStereotypeDlgImpl( this, item);}
+        public MMStereotypeAble CloneElement() {
+            return MMStereotypeAbleImpl.CloneElementImpl( this);
+        }
+        public void CompletelySynchronizeOthers(){MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl( this);}
+        public void CompletelySynchronizeThis(){MMStereotypeAbleImpl.CompletelySynchronizeThisImpl( this);}
+        public void ModifyStereotypePropertyValuesByName(IList< string> seqName, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr){MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl( this, seqName, seqValue, seqDefault, checkCnstr);}
+        public void ModifyStereotypeTSOptionValuesByName(IList< string> seqName, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr){MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl( this, seqName, seqValue, seqDefault, checkCnstr);}
+        public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags){return MMStereotypeAbleImpl.GetOwnedFormatImpl( this,behaviourFlags);}
+        public List<T> GetOwnedStereotypePropertyValSpec< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValSpec{return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl< T >( this,behaviourFlags);}
+        public List<T> GetOwnedStereotypeTSOptionValSpec< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValSpec{return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl< T >( this,behaviourFlags);}
+        public ADSyncedElement  OwnedSyncedElement { 
+get {return MMStereotypeAbleImpl.OwnedSyncedElementImpl( this);}
+}
+        public ADSyncedElement  SyncedElement { 
+get {return MMStereotypeAbleImpl.SyncedElementImpl( this);}
+}
+        public MMStereotype  Stereotype { 
+get {return MMStereotypeAbleImpl.StereotypeImpl( this);}
+set {MMStereotypeAbleImpl.SetStereotypeImpl( this, value);}
+}
+        public MMCreateTemplate CreateTemplate { 
+get {return MMStereotypeAbleImpl.CreateTemplateImpl( this);}
+}
+        public List<T> GetValueReUseAble< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble{return ELValueContainerAbleImpl.GetValueReUseAbleImpl< T >( this,behaviourFlags);}
+        public void SetValueReUseAble(List<ELValueReUseAble> newVal){ELValueContainerAbleImpl.SetValueReUseAbleImpl( this, newVal);}
+        public List<T> GetMappingSourceElement< T >(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MEStereotypeAble {
+            return MENamedElementImpl.GetMappingSourceElementImpl< T >( this, refObj,behaviourFlags);
+        }
+        public List<T> GetMESupplierDependency< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: MEDependency{return MENamedElementImpl.GetMESupplierDependencyImpl< T >( this,behaviourFlags);}
+        public List<MEMappingDependency>  MESupplierMappingDependency { 
+get {return MENamedElementImpl.MESupplierMappingDependencyImpl( this);}
+}
+        public string GetTextExpandedValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetTextExpandedValueImpl( this, refObj, pattern);
+        }
+        public string GetTextStringValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetTextStringValueImpl( this, refObj, pattern);
+        }
+        public List<string>  URIList { 
+get {return MMTextAbleImpl.URIListImpl( this);}
+}
+        public string GetFlowValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetFlowValueImpl( this, refObj, pattern);
+        }
+        public string GetFlowExpandedValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetFlowExpandedValueImpl( this, refObj, pattern);
+        }
+        public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags){return MMTextAbleImpl.GetOwnedTextValueByPatternImpl( this,pattern,behaviourFlags);}
+        public List<MMText>  Text { 
+get {return MMTextAbleImpl.TextImpl( this);}
+}
+        public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments() {
+            return MMTextAbleImpl.GetModifyFlowDocumentsImpl( this);
+        }
+        public ARG_Ask GetModifyTextValuesDlgCheck(IList< MMText> seqText, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr) {
+            return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl( this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit() {
+            return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl( this);
+        }
+        public ARG_MMTextValueList GetModifyTextValues() {
+            return MMTextAbleImpl.GetModifyTextValuesImpl( this);
+        }
+        public void ModifyFlowDocuments(IList< MMText> seqText, IList< string> seqRichValue, IList< string> seqPlainValue){MMTextAbleImpl.ModifyFlowDocumentsImpl( this, seqText, seqRichValue, seqPlainValue);}
+        public void ModifyTextValuesDlg(IList< MMText> seqText, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr){MMTextAbleImpl.ModifyTextValuesDlgImpl( this, seqText, seqValue, seqDefault, checkCnstr);}
+        public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags){return MMTextAbleImpl.GetOwnedTextValueImpl( this,behaviourFlags);}
+        public bool HasLabel(string pattern) {
+            return MMLabelAbleImpl.HasLabelImpl( this, pattern);
+        }
+        public bool GetLabelBoolValue(MMLabel refObj, string pattern) {
+            return MMLabelAbleImpl.GetLabelBoolValueImpl( this, refObj, pattern);
+        }
+        public string GetLabelColor(string pattern) {
+            return MMLabelAbleImpl.GetLabelColorImpl( this, pattern);
+        }
+        public string  LabelInfo { 
+get {return MMLabelAbleImpl.LabelInfoImpl( this);}
+set {MMLabelAbleImpl.SetLabelInfoImpl( this, value);}
+}
+        public int GetLabelLongValue(MMLabel refObj, string pattern) {
+            return MMLabelAbleImpl.GetLabelLongValueImpl( this, refObj, pattern);
+        }
+        public string GetLabelStringValue(MMLabel refObj, string pattern) {
+            return MMLabelAbleImpl.GetLabelStringValueImpl( this, refObj, pattern);
+        }
+        public List<string> GetLabelValueList(bool  mode) {
+            return MMLabelAbleImpl.GetLabelValueListImpl( this, mode);
+        }
+        public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags){return MMLabelAbleImpl.GetLabelImpl( this,pattern,behaviourFlags);}
+        public List<T> GetLabelValueByPattern< T >( string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return MMLabelAbleImpl.GetLabelValueByPatternImpl< T >( this, pattern,behaviourFlags);
+        }
+        public List<ARG_NameValueDefault> GetLabelNameValue() {
+            return MMLabelAbleImpl.GetLabelNameValueImpl( this);
+        }
+        public void ModifyLabelValuesByName(IList< string> seqName, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr){MMLabelAbleImpl.ModifyLabelValuesByNameImpl( this, seqName, seqValue, seqDefault, checkCnstr);}
+        public List<T> GetOwnedLabelValSpec< T >(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValSpec{return MMLabelAbleImpl.GetOwnedLabelValSpecImpl< T >( this,behaviourFlags);}
+        public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags){return MMAttachmentAbleImpl.GetAssignedAttachmentImpl( this,pattern,behaviourFlags);}
+        public MEAttachment DefaultAttachment { 
+get {return MMAttachmentAbleImpl.DefaultAttachmentImpl( this);}
+set {MMAttachmentAbleImpl.SetDefaultAttachmentImpl( this, value);}
+}
+        public List<MEAttachmentAssign>  AttachmentAssign { 
+get {return MMAttachmentAbleImpl.AttachmentAssignImpl( this);}
+}
+        public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags){return MMAttachmentAbleImpl.GetOwnedAttachmentImpl( this,behaviourFlags);}
+        /// <summary>
+        /// Internal fetch of the complete argument record for this broadcast signal.
+        /// </summary>
+        internal ARG_ANBroadcastSignal GetANBroadcastSignal() {
+            return GetANBroadcastSignalImpl( this);
+        }
+        /// <summary>
+        /// Returns null when the response carries no argument header. Callers must handle that
+        /// case.
+        /// </summary>
+        internal static ARG_ANBroadcastSignal GetANBroadcastSignalImpl(ANBroadcastSignal id) {
+
+
+                                SrvConnection conn = id.Context.Connection;
+                                // A ViewReq telegram carries the EntModifyReq command. The reply
+                                // is the element's full argument record and not a list of ids.
+                                SrvMemTelegram req = new SrvMemTelegram(
+                                        SrvDataTelegram.DataTelType.ViewReq
+                                        , SrvDataTelegram.DataTelTab.DataCommand);
+                                req.PutEnum< K_VOCL >(K_VOCL.ANBroadcastSignal);
+                                req.PutEnum< K_CMD >(K_CMD.EntModifyReq);
+                                ADLogin userRef = null ;
+                                if (id.Context.Login != null) {
+                                    userRef = id.Context.Login.AsExcellence.LoginId;
+                                }
+                                req.PutId< ADLogin >(userRef);
+                                req.PutId< ANBroadcastSignal >( id);
+                                SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive( req);
+                                ARG_ANBroadcastSignal rArg = null ;
+                                int fromArgRefID;
+                                K_ARGTAG argType;
+                                // GetARGHeader returns the argument's tag and its reference id
+                                // within the response.
+                                if (response.GetARGHeader(out argType, out fromArgRefID)) {
+                                    rArg = new ARG_ANBroadcastSignal();
+                                    // The argument is registered under its reference id before it
+                                    // is unmarshalled. That way references inside the response can
+                                    // point back to it.
+                                    response.RegisterArg( fromArgRefID, rArg);
+                                    rArg.Unmarshal( response, id.Context);
+                                    // References are resolved only after Unmarshal has filled the
+                                    // argument, because they rely on the args registered in this
+                                    // response.
+                                    rArg.ResolveReferences( response);
+                                }
+                                return rArg;
+}
+
+        /// <summary>
+        /// The internal members below only forward to the shared helpers, like the public ones
+        /// above.
+        /// </summary>
+        internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string  pattern, int  kind, int  mode, int  selLimit, int  useTranslation) {
+            return ELElementImpl.GetInfoImpl( this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+        }
+        internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string  pattern, int  kind, int  mode, int  selLimit, bool  isExact, bool  sortIt, int  cmp, ELElement ohStereo, bool  isExactStereotype) {
+            return ELElementImpl.GetViewImpl( this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+        }
+        internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetVIInfoByM2AttributeImpl( this, refObj);
+        }
+        internal int GetVIInfoByVAttr( K_VATTR kind) {
+            return ELObjectImpl.GetVIInfoByVAttrImpl( this, kind);
+        }
+        internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetViewByM2AttributeImpl( this, refObj);
+        }
+        internal string GetHistoryValue() {
+            return ADHistoryAbleImpl.GetHistoryValueImpl( this);
+        }
+        internal ARG_DTreeOut GetDTree(ELElement item) {
+            return ADClientAbleImpl.GetDTreeImpl( this, item);
+        }
+        internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+            return ADClientAbleImpl.GetDialogFolderCreateImpl( this, ohFolder, role, kVOcl, kVAttr);
+        }
+        internal ARG_Ask GetModifyFlowValuesDlgCheck(IList< MMText> seqText, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr) {
+            return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl( this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit() {
+            return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl( this);
+        }
+        internal ARG_TextReq GetSTG() {
+            return MMTextAbleImpl.GetSTGImpl( this);
+        }
+        internal void ModifyFlowValuesDlg(IList< MMText> seqText, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr){MMTextAbleImpl.ModifyFlowValuesDlgImpl( this, seqText, seqValue, seqDefault, checkCnstr);}
+        internal void ModifySTG(IList< string> seqName, IList< string> seqValue, IList< bool> seqDefault, bool  checkCnstr){MMTextAbleImpl.ModifySTGImpl( this, seqName, seqValue, seqDefault, checkCnstr);}
+        /// <summary>
+        /// Wraps an existing server id. The base SrvId is what gives the handle its Context and its
+        /// identity in telegrams.
+        /// </summary>
+        internal ANBroadcastSignalImpl(SrvId id):base(id){}
+}
+}

@@ -1,0 +1,1719 @@
+using System;
+using System.Drawing;
+
+using System.Collections.Generic;
+
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+
+using RenmeNia.API.icw2ac;
+
+using RenmeNia.API.icw2be;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2pres;
+
+using RenmeNia.API.srv;
+using RenmeNia.API.util;
+
+namespace RenmeNia.API.impl
+{
+  /// <summary>
+  /// Client-side proxy for one interaction-use element. It holds only the server id. Nearly every
+  /// member delegates to the static implementation of the interface it belongs to, passing this
+  /// object as the id, so behavior is shared with other element kinds. The members below are
+  /// grouped by those interfaces.
+  /// </summary>
+  internal class ANInteractionUseImpl : SrvId, 
+             ANInteractionUse, ANCallBehavior, ANCall, ANInvocation, ANAction, ELNamespaceAble, ACExecutableNode, ACActivityNode, MMTextAble, MMLabelAble, MEConstraintAble, ELRedefAble, MEStereotypeAble, MMStereotypeAble, ELContainerAble, ADFindAble, MECommentAble, MENamespaceAsgnAble, MEModelElement, ELDeleteAble, ADClientAble, ADM2AttrModifyAble, ELNamespaceAsgnAble, ELContAsgnAble, ELNamedElement, ELElement, ELObject
+  {
+      
+    /// <summary>
+    /// Returns the value specifications owned as arguments by this interaction use, filtered to
+    /// type T. This is a thin forwarder, so that the static implementation can also be called with
+    /// any SrvId.
+    /// </summary>
+    public  List<T> GetOwnedArgument<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELValSpec
+    {
+      return GetOwnedArgumentImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    /// <summary>
+    /// Builds one server request and decodes the returned list of element ids into a new list. The
+    /// parameter block is positional, so every Put call must stay in this exact order and count.
+    /// Removing, adding or reordering a field shifts everything after it on the server side.
+    /// </summary>
+    internal static List<T> GetOwnedArgumentImpl<T>(SrvId id, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELValSpec
+    {
+      List<T> l = new List<T>();
+      SrvParamBlock pb = new SrvParamBlock();
+
+      ADLogin login = null;
+      if (id.Context.Login != null)
+        login = id.Context.Login.AsExcellence.LoginId;
+      // The boolean flag says whether a login element follows, and the element is written in both
+      // cases. When the context has no login, the flag is false and a null element is still sent,
+      // so the field count stays fixed.
+      pb.PutBoolean((login != null));
+      pb.PutElement(login);
+
+      ELElement @namespace = null;
+      String name = null;
+      int skipRows = 0;
+      int maxRows = 0;
+      int dateInvers = 0;
+      bool paramsOfOperation = false;
+      bool ignoreCase = false;
+      int restriction = 10000007;
+      // The target id comes first, followed by the four request numbers. These values select the
+      // server-side operation and must match what the server expects. They are not computed here.
+      pb.PutSrv2Id(id);
+      pb.PutLong(2021);
+      pb.PutLong(1077);
+      // The element type is resolved by looking up T's simple type name in K_VOCL. Enum.Parse
+      // throws ArgumentException when no member has exactly that name, so every type used as T
+      // needs an identically named K_VOCL member. The request has not been sent at that point.
+      pb.PutLong((int) Enum.Parse(typeof(K_VOCL), typeof(T).Name));
+      pb.PutLong(1649);
+      // The flags are checked before anything is sent. Unsorted and SimplePattern are rejected
+      // with ArgumentOutOfRangeException, so no request goes out for them. ExactReturnType only
+      // switches the paramsOfOperation field to true. Any other flag is accepted and has no effect
+      // on the request. An empty flags array leaves every default in place.
+      for (int i = 0; i < behaviourFlags.Length; i++)
+      {
+        if (behaviourFlags[i] == K_CONTROL_OPTION.Unsorted)
+          throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeatureSorted","GetOwnedArgument"));
+        if (behaviourFlags[i] == K_CONTROL_OPTION.ExactReturnType)
+          paramsOfOperation = true;
+        if (behaviourFlags[i] == K_CONTROL_OPTION.SimplePattern)
+          throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeaturePattern","GetOwnedArgument"));
+      }
+
+      // An optional element is encoded as a presence boolean, followed by the element only when it
+      // is present. This differs from the login field above, which always writes the element.
+      if (@namespace != null)
+      {
+        pb.PutBoolean(true);
+        pb.PutElement(@namespace);
+      } else
+        pb.PutBoolean(false);
+
+
+      // These fields are written in this fixed order: name, skipRows, maxRows, dateInvers, then
+      // the two booleans, then restriction. Each value is the default set at the top of the
+      // method, except where a flag changed paramsOfOperation.
+      pb.PutString(name);
+      pb.PutLong(skipRows);
+      pb.PutLong(maxRows);
+      pb.PutLong(dateInvers);
+      pb.PutBoolean(paramsOfOperation);
+      pb.PutBoolean(ignoreCase);
+      pb.PutLong(restriction);
+      // Two null strings and a false boolean close the block. They fill trailing positions that
+      // the server still reads, so they cannot be dropped.
+      pb.PutString(null);
+      pb.PutString(null);
+      pb.PutBoolean(false);
+
+      // This is a request telegram, and the call blocks until the reply block is returned. The
+      // reply is then read in the same positional way as the request was written.
+      SrvParamBlock ret = id.Context.Connection.Srv2SendAndReceive(id.Context
+                   , SrvDataTelegram.DataTelType.T_REQ
+                   , SrvDataTelegram.DataTelTab.SRV2_1NOH
+                   , true
+                   , pb
+                    );
+      // The reply starts with an element count, followed by exactly that many ids. A count of zero
+      // yields an empty list, not null.
+      int size = ret.GetLong();
+      for (int i = 0; i < size; i++)
+      {
+        // Each id is materialized as T in this object's server context. The order of the list is
+        // the order the server sent.
+        T ohValSpec = ret.GetId<T>(id.srvCtx);
+        l.Add(ohValSpec);
+      }
+      return l;
+    }
+
+
+      
+    // ANCallBehaviorImpl
+
+    public void Maintain()
+    {
+      // Delegates to the shared call-behavior implementation. Whether the action can be maintained
+      // is reported separately by IsMaintainAble.
+      ANCallBehaviorImpl.MaintainImpl(this);
+    }
+
+
+    public void MaintainReverse()
+    {
+      ANCallBehaviorImpl.MaintainReverseImpl(this);
+    }
+
+
+
+
+    public BEBehavior Behavior
+    {
+      get
+      {
+        return ANCallBehaviorImpl.BehaviorImpl(this);
+      }
+    }
+
+
+      
+    // ANCallImpl
+
+    public bool IsSynchronous
+    {
+      get
+      {
+        return ANCallImpl.IsSynchronousImpl(this);
+      }
+      set
+      {
+        // The setter sends the new value through the same static method, using its two-argument
+        // overload.
+        ANCallImpl.IsSynchronousImpl(this, value);
+      }
+    }
+
+
+
+
+    public List<T> GetResult<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ANOutputPin
+    {
+      return ANCallImpl.GetResultImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public RenmeNia.API.icw2class.CLParameterSet SelectedParameterSet
+    {
+      get
+      {
+        return ANCallImpl.SelectedParameterSetImpl(this);
+      }
+      set
+      {
+        ANCallImpl.SelectedParameterSetImpl(this, value);
+      }
+    }
+
+
+      
+    // ANInvocationImpl
+
+    public List<T> GetArgument<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ANInputPin
+    {
+      return ANInvocationImpl.GetArgumentImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public RenmeNia.API.icw2class.CLPort Port
+    {
+      get
+      {
+        return ANInvocationImpl.PortImpl(this);
+      }
+    }
+
+
+      
+    // ANActionImpl
+
+    public bool IsMaintainAble
+    {
+      get
+      {
+        return ANActionImpl.IsMaintainAbleImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetControlPin<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ANPin
+    {
+      return ANActionImpl.GetControlPinImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetFinishEvent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : BEExecutionEvent
+    {
+      return ANActionImpl.GetFinishEventImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetObjectPin<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ANPin
+    {
+      return ANActionImpl.GetObjectPinImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetStartEvent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : BEExecutionEvent
+    {
+      return ANActionImpl.GetStartEventImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetExecution<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : IAActionExecSpec
+    {
+      return ANActionImpl.GetExecutionImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetInput<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ANInputPin
+    {
+      return ANActionImpl.GetInputImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetOutput<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ANOutputPin
+    {
+      return ANActionImpl.GetOutputImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public MESimpleConstraint LocalPrecondition
+    {
+      get
+      {
+        return ANActionImpl.LocalPreconditionImpl(this);
+      }
+    }
+
+
+
+
+    public MESimpleConstraint LocalPostcondition
+    {
+      get
+      {
+        return ANActionImpl.LocalPostconditionImpl(this);
+      }
+    }
+
+
+
+
+    public IAInteraction Interaction
+    {
+      get
+      {
+        return ANActionImpl.InteractionImpl(this);
+      }
+    }
+
+
+
+
+    public RenmeNia.API.icw2ac.ANActionInputPin OwnerPin
+    {
+      get
+      {
+        return ANActionImpl.OwnerPinImpl(this);
+      }
+    }
+
+
+      
+    // ELNamespaceAbleImpl
+
+    public  List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELPackageAble
+    {
+      return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELPackage
+    {
+      return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetOwnedMemberByPath<T>(List<ARG_MemberSpecification> seqSpecification) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+    }
+
+
+
+
+    public  List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELElementImport
+    {
+      return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELPackageImport
+    {
+      return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : ELConstraint
+    {
+      return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // ACExecutableNodeImpl
+
+    public ACObjectNode ExceptionInput
+    {
+      get
+      {
+        return ACExecutableNodeImpl.ExceptionInputImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetHandlerBody<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ACExecutableNode
+    {
+      return ACExecutableNodeImpl.GetHandlerBodyImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public ACExecutableNode ProtectedNode
+    {
+      get
+      {
+        return ACExecutableNodeImpl.ProtectedNodeImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetExceptionHandler<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ACExceptionHandler
+    {
+      return ACExecutableNodeImpl.GetExceptionHandlerImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetHandler<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ACExceptionHandler
+    {
+      return ACExecutableNodeImpl.GetHandlerImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // ELContainerAbleImpl
+
+    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj)
+    {
+      return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+    }
+
+
+
+
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+    }
+
+
+
+
+    public void SortContents(List<ELElement> seq)
+    {
+      ELContainerAbleImpl.SortContentsImpl(this, seq);
+    }
+
+
+
+
+    public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELDependency
+    {
+      return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // ELNamedElementImpl
+
+    public string Name
+    {
+      get
+      {
+        return ELNamedElementImpl.NameImpl(this);
+      }
+    }
+
+
+
+
+    public string QualifiedDisplayName
+    {
+      get
+      {
+        return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+      }
+    }
+
+    // ELDeleteAbleImpl
+
+    public void Delete()
+    {
+      ELDeleteAbleImpl.DeleteImpl(this);
+    }
+
+
+
+    // ELElementImpl
+
+    public int ClientId
+    {
+      get
+      {
+        return ELElementImpl.ClientIdImpl(this);
+      }
+    }
+
+
+
+
+    public string DisplayBitmap
+    {
+      get
+      {
+        return ELElementImpl.DisplayBitmapImpl(this);
+      }
+    }
+
+
+
+
+    public string DisplayColor
+    {
+      get
+      {
+        return ELElementImpl.DisplayColorImpl(this);
+      }
+    }
+
+
+
+
+    public string DisplayFont
+    {
+      get
+      {
+        return ELElementImpl.DisplayFontImpl(this);
+      }
+    }
+
+
+
+
+    public string DisplayNSName
+    {
+      get
+      {
+        return ELElementImpl.DisplayNSNameImpl(this);
+      }
+    }
+
+
+
+
+    public string DisplayName
+    {
+      get
+      {
+        return ELElementImpl.DisplayNameImpl(this);
+      }
+    }
+
+
+
+
+    public bool IsContainedInProfile
+    {
+      get
+      {
+        return ELElementImpl.IsContainedInProfileImpl(this);
+      }
+    }
+
+
+
+
+    public string QualifiedNamespaceName
+    {
+      get
+      {
+        return ELElementImpl.QualifiedNamespaceNameImpl(this);
+      }
+    }
+
+
+
+
+    public string ElementMappingInformation
+    {
+      get
+      {
+        return ELElementImpl.ElementMappingInformationImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public MMCreateTemplate CreateTemplateOfInstance
+    {
+      get
+      {
+        return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetValSpecElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValSpecELElement
+    {
+      return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // ELObjectImpl
+
+    public string MetaName
+    {
+      get
+      {
+        return ELObjectImpl.MetaNameImpl(this);
+      }
+    }
+
+
+
+
+    public ELM2Class MetaClass
+    {
+      get
+      {
+        return ELObjectImpl.MetaClassImpl(this);
+      }
+    }
+
+
+      
+    // ACActivityNodeImpl
+
+    public bool IsInInterruptibleRegion(ACInterruptibleRegion refObj)
+    {
+      return ACActivityNodeImpl.IsInInterruptibleRegionImpl(this, refObj);
+    }
+
+
+
+
+    public List<T> GetInGroup<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ACActivityGroup
+    {
+      return ACActivityNodeImpl.GetInGroupImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public ARG_CoordElement GetNodeCoord
+    {
+      get
+      {
+        return ACActivityNodeImpl.GetNodeCoordImpl(this);
+      }
+    }
+
+
+
+
+    public void ReplaceInGroupExplicit(List<ACActivityGroup> seqGroup)
+    {
+      ACActivityNodeImpl.ReplaceInGroupExplicitImpl(this, seqGroup);
+    }
+
+
+
+
+    /// <summary>
+    /// Position and size are passed as two Point values. The size is carried in a Point, not a
+    /// Size.
+    /// </summary>
+    public void SetNodeCoord(Point posNode, Point sizNode)
+    {
+      ACActivityNodeImpl.SetNodeCoordImpl(this, posNode, sizNode);
+    }
+
+
+
+
+    public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ACActivityEdge
+    {
+      return ACActivityNodeImpl.GetIncomingImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ACActivityEdge
+    {
+      return ACActivityNodeImpl.GetOutgoingImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetInGroupExplicit<T>()
+      where T : ACActivityGroup
+    {
+      return ACActivityNodeImpl.GetInGroupExplicitImpl<T>(this);
+    }
+
+
+
+
+    public List<T> GetInGroupImplicit<T>()
+      where T : ACActivityGroup
+    {
+      return ACActivityNodeImpl.GetInGroupImplicitImpl<T>(this);
+    }
+
+
+
+
+    public ACActivity Activity
+    {
+      get
+      {
+        return ACActivityNodeImpl.ActivityImpl(this);
+      }
+    }
+
+
+      
+    // MMTextAbleImpl
+
+    public string GetTextExpandedValue(MMText refObj, string pattern)
+    {
+      return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+    }
+
+
+
+
+    public string GetTextStringValue(MMText refObj, string pattern)
+    {
+      return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+    }
+
+
+
+
+    public List<string> URIList
+    {
+      get
+      {
+        return MMTextAbleImpl.URIListImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMTextValue
+    {
+      return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public ARG_MMTextValueList GetModifyTextValues
+    {
+      get
+      {
+        return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+      }
+    }
+
+
+
+
+    public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
+    {
+      MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
+    }
+
+
+
+
+    public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMTextValue
+    {
+      return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // MMLabelAbleImpl
+
+    public bool HasLabel(string pattern)
+    {
+      return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+    }
+
+
+
+
+    public bool GetLabelBoolValue(MMLabel refObj)
+    {
+      return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj);
+    }
+
+
+
+
+    public string GetLabelColor(string pattern)
+    {
+      return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+    }
+
+
+
+
+    public string LabelInfo
+    {
+      get
+      {
+        return MMLabelAbleImpl.LabelInfoImpl(this);
+      }
+    }
+
+
+
+
+    public int GetLabelLongValue(MMLabel refObj)
+    {
+      return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj);
+    }
+
+
+
+
+    public string GetLabelStringValue(MMLabel refObj, string pattern)
+    {
+      return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+    }
+
+
+
+
+    public List<string> GetLabelValueList(bool mode)
+    {
+      return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+    }
+
+
+
+
+    public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMLabel
+    {
+      return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetOwnedLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMLabelValue
+    {
+      return MMLabelAbleImpl.GetOwnedLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public void ModifyLabelValuesByName(List<string> seqName, List<string> seqValue)
+    {
+      MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue);
+    }
+
+
+
+
+    public List<T> GetOwnedLabelValue<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMLabelValue
+    {
+      return MMLabelAbleImpl.GetOwnedLabelValueImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // MEConstraintAbleImpl
+
+    public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEConstraint
+    {
+      return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEConstraintAssign
+    {
+      return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    // ELRedefAbleImpl
+
+    public bool IsLeaf
+    {
+      get
+      {
+        return ELRedefAbleImpl.IsLeafImpl(this);
+      }
+      set
+      {
+        ELRedefAbleImpl.IsLeafImpl(this, value);
+      }
+    }
+
+
+
+
+    public bool IsRedefined
+    {
+      get
+      {
+        return ELRedefAbleImpl.IsRedefinedImpl(this);
+      }
+    }
+
+
+
+
+    public bool IsRedefining
+    {
+      get
+      {
+        return ELRedefAbleImpl.IsRedefiningImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetRedefining<T>()
+      where T : ELRedefAble
+    {
+      return ELRedefAbleImpl.GetRedefiningImpl<T>(this);
+    }
+
+
+
+
+    public List<T> GetRedefined<T>()
+      where T : ELRedefAble
+    {
+      return ELRedefAbleImpl.GetRedefinedImpl<T>(this);
+    }
+
+
+      
+    // MEStereotypeAbleImpl
+
+    public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+    {
+      return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
+    }
+
+
+
+
+    public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEComment
+    {
+      return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // MECommentAbleImpl
+
+    public  List<T> GetAssignedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : MEComment
+    {
+      return MECommentAbleImpl.GetAssignedCommentImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public  List<T> GetCommentAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : MECommentAssign
+    {
+      return MECommentAbleImpl.GetCommentAssignImpl<T>(this, behaviourFlags);
+    }
+
+
+      
+    // MENamespaceAsgnAbleImpl
+
+    public  List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : MEDependency
+    {
+      return MENamespaceAsgnAbleImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public MENamespaceAble MENamespace
+    {
+      get
+      {
+        return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);
+      }
+    }
+
+
+      
+    // MEModelElementImpl
+
+    public string MEModelName
+    {
+      get
+      {
+        return MEModelElementImpl.MEModelNameImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetCreateTemplateByClass<T>(Type kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMCreateTemplate
+    {
+      return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMTypeSystem
+    {
+      return MEModelElementImpl.GetKnownTypeSystemsImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEModelElement
+    {
+      return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRPresContext
+    {
+      return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public string GetPresetMapping(K_ADMODEL item)
+    {
+      return MEModelElementImpl.GetPresetMappingImpl(this, item);
+    }
+
+
+
+
+    public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+    {
+      MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+    }
+
+
+
+
+    public List<T> GetPRPresContent<T>()
+      where T : RenmeNia.API.icw2pres.PRPresContent
+    {
+      return MEModelElementImpl.GetPRPresContentImpl<T>(this);
+    }
+
+
+
+
+    public List<T> GetActivityPartition<T>()
+      where T : ACPartition
+    {
+      return MEModelElementImpl.GetActivityPartitionImpl<T>(this);
+    }
+
+
+
+
+    public List<T> GetConsider<T>()
+      where T : IAConsider
+    {
+      return MEModelElementImpl.GetConsiderImpl<T>(this);
+    }
+
+
+
+
+    public List<T> GetIgnore<T>()
+      where T : IAIgnore
+    {
+      return MEModelElementImpl.GetIgnoreImpl<T>(this);
+    }
+
+
+      
+    // ADClientAbleImpl
+
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ADClientAble
+    {
+      return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    /// <summary>
+    /// Locking and unlocking are separate calls. Nothing here pairs them, so every LockUnit needs a
+    /// matching UnlockUnit by the caller.
+    /// </summary>
+    public void LockUnit()
+    {
+      ADClientAbleImpl.LockUnitImpl(this);
+    }
+
+
+
+
+    public void UnlockUnit()
+    {
+      ADClientAbleImpl.UnlockUnitImpl(this);
+    }
+
+
+
+    // ELNamespaceAsgnAbleImpl
+
+    public K_VISIBILITY Visibility
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+      }
+      set
+      {
+        ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+      }
+    }
+
+
+
+
+    public string MnClassicTREFName
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+      }
+    }
+
+
+
+
+    public string GetQualifiedName(ELNamespaceAble refObj)
+    {
+      return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl(this, refObj);
+    }
+
+
+
+
+    public string QualifiedTLName
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this);
+      }
+    }
+
+
+
+
+    public string Separator
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+      }
+    }
+
+
+
+
+    public string NamespaceName
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+      }
+    }
+
+
+
+
+    public List<ARG_MemberSpecification> GetPath(ELElement item)
+    {
+      return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+    }
+
+
+
+
+    /// <summary>
+    /// Unlike SetName, this takes a flag that is forwarded as checkCnstr.
+    /// </summary>
+    public void Rename(string name, bool checkCnstr)
+    {
+      ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr);
+    }
+
+
+
+
+    public void SetName(string item)
+    {
+      ELNamespaceAsgnAbleImpl.SetNameImpl(this, item);
+    }
+
+
+
+
+    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELDependency
+    {
+      return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public ELNamespaceAble Namespace
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+      }
+    }
+
+
+      
+    // ELContAsgnAbleImpl
+
+    public int ContSortOrder
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+      }
+    }
+
+
+
+
+    public K_CONTASGN AsgnKind
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.AsgnKindImpl(this);
+      }
+    }
+
+
+
+
+    public bool IsTransitiveChildOf(ELContainerAble refObj)
+    {
+      return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+    }
+
+
+
+
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public ELElement VersionRoot
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.VersionRootImpl(this);
+      }
+    }
+
+
+
+
+    public ELContainerAble Owner
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.OwnerImpl(this);
+      }
+    }
+
+
+      
+    // MMStereotypeAbleImpl
+
+    public bool GetPropBoolValue(MMStereotypeProperty refObj)
+    {
+      return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj);
+    }
+
+
+
+
+    public int GetPropLongValue(MMStereotypeProperty refObj)
+    {
+      return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj);
+    }
+
+
+
+
+    public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+    }
+
+
+
+
+    public string StereotypeName
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypeNameImpl(this);
+      }
+    }
+
+
+
+
+    public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELM2AttrCnstr
+    {
+      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMStereotypeProperty
+    {
+      return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMStereoPropVal
+    {
+      return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>(this, pattern, behaviourFlags);
+    }
+
+
+
+
+    public void AssignStereotypeDlg(ELElement item)
+    {
+      MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+    }
+
+
+
+
+    public void ModifyStereotypeAblePropertiesDlg(List<ARG_MMTypedElementValue> seq, Type kVOcl)
+    {
+      MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl(this, seq, kVOcl);
+    }
+
+
+
+
+    public void ModifyStereotypePropertyValuesByName(List<string> seqName, List<string> seqValue)
+    {
+      MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue);
+    }
+
+
+
+
+    public List<T> GetOwnedPropertyValue<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMStereoPropVal
+    {
+      return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMFormat
+    {
+      return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+    }
+
+
+
+
+    public MMStereotype Stereotype
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypeImpl(this);
+      }
+    }
+
+
+
+
+    public MMCreateTemplate CreateTemplate
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.CreateTemplateImpl(this);
+      }
+    }
+
+
+
+
+    /// <summary>
+    /// Fetches the server's description of this interaction use as an ARG_ANInteractionUse. Unlike
+    /// GetOwnedArgumentImpl, the login is written without a presence flag, so a null element stands
+    /// for "no login".
+    /// </summary>
+    internal static ARG_ANInteractionUse GetANInteractionUse(SrvId id)
+    {
+      ARG_ANInteractionUse __result = null;
+      SrvParamBlock pb = new SrvParamBlock();
+
+      ADLogin login = null;
+      if( id.Context.Login != null)
+        login = id.Context.Login.AsExcellence.LoginId;
+      pb.PutElement(login);
+      pb.PutSrv2Id(id);
+      // The two request numbers select the server operation, and their order is fixed. The rest of
+      // the reply is decoded by the ARG object, not here.
+      pb.PutLong(2815);
+      pb.PutLong(29);
+      SrvParamBlock ret = id.Context.Connection.Srv2SendAndReceive(id.Context
+                                                             , SrvDataTelegram.DataTelType.T_REQ
+                                                             , SrvDataTelegram.DataTelTab.SRV2_1NOH
+                                                             , true
+                                                             , pb
+                                                              );
+      // A fresh result object is always created and filled from the reply, so this method returns
+      // a non-null value whenever the request itself succeeds.
+      __result = new ARG_ANInteractionUse();
+      __result.unmarshalFromPb(ret, id.srvCtx);
+      return __result;
+    }
+
+
+
+
+    /// <summary>
+    /// Fetches the initial data for the parameter modification dialog. The request layout is the
+    /// same as in GetANInteractionUse, and only the second request number differs.
+    /// </summary>
+    internal static ARG_ModifyParameterDlgInit GetModifyParameterDlgInit(SrvId id)
+    {
+      ARG_ModifyParameterDlgInit __result = null;
+      SrvParamBlock pb = new SrvParamBlock();
+
+      ADLogin login = null;
+      if( id.Context.Login != null)
+        login = id.Context.Login.AsExcellence.LoginId;
+      pb.PutElement(login);
+      pb.PutSrv2Id(id);
+      pb.PutLong(2815);
+      pb.PutLong(561);
+      SrvParamBlock ret = id.Context.Connection.Srv2SendAndReceive(id.Context
+                                                             , SrvDataTelegram.DataTelType.T_REQ
+                                                             , SrvDataTelegram.DataTelTab.SRV2_1NOH
+                                                             , true
+                                                             , pb
+                                                              );
+      // A new result object is always returned when the call succeeds. Decoding is left entirely
+      // to the ARG type.
+      __result = new ARG_ModifyParameterDlgInit();
+      __result.unmarshalFromPb(ret, id.srvCtx);
+      return __result;
+    }
+
+
+    /// <summary>
+    /// Sends the edited parameter values back to the server. This is a command telegram, and any
+    /// reply block is ignored.
+    /// </summary>
+    internal static void ModifyParameterDlg(SrvId id, string retVal, List<string> seqParVal)
+    {
+      SrvParamBlock pb = new SrvParamBlock();
+
+      ADLogin login = null;
+      if( id.Context.Login != null)
+        login = id.Context.Login.AsExcellence.LoginId;
+      pb.PutElement(login);
+      pb.PutSrv2Id(id);
+      pb.PutLong(2815);
+      pb.PutLong(560);
+      // The return value string goes first, then a count, then exactly that many strings in list
+      // order.
+      pb.PutString(retVal);
+      // A null list is encoded as a count of zero with no items, which is the same encoding as an
+      // empty list. The server cannot tell the two apart.
+      if (seqParVal != null) {
+        pb.PutLong(seqParVal.Count);
+        foreach (String __item in seqParVal)
+          pb.PutString(__item);
+      } else
+        pb.PutLong(0);
+      id.Context.Connection.Srv2SendAndReceive(id.Context
+                                        , SrvDataTelegram.DataTelType.T_CMD
+                                        , SrvDataTelegram.DataTelTab.SRV2_1NOH
+                                        , true
+                                        , pb
+                                         );
+    }
+
+
+
+
+    /// <summary>
+    /// Wraps an existing server id. All state lives on the server, and every member here reads or
+    /// writes through that id.
+    /// </summary>
+    internal ANInteractionUseImpl(SrvId id) : base(id) {}
+    
+  }
+}

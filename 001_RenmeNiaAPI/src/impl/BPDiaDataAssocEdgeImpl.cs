@@ -1,0 +1,998 @@
+using System.Collections.Generic;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2bpdia;
+using RenmeNia.API.icw2pres;
+using System.Windows;
+
+namespace RenmeNia.API.impl {
+
+   internal class BPDiaDataAssocEdgeImpl : SrvId, BPDiaDataAssocEdge, PRDiaEdge , PRPresContent , PRPresElement , ELContainerAble , ELDeleteAble , ELElement , ELObject , ELContAsgnAble , ELUUIDAble , MMFormatAble , ADClientAble , ADM2AttrModifyAble {
+
+      public BPDiaGroupNode OwningGroupNode { 
+         get { 
+            return OwningGroupNodeImpl(this); 
+         } 
+      }
+      /// <summary>
+      /// Asks the server for the group node that owns this edge. Returns the first id in the reply,
+      /// or null when the reply sequence is empty; any further ids are ignored. Takes the interface
+      /// rather than this class, so any BPDiaDataAssocEdge can be passed, and nothing is cached, so
+      /// each call makes a new round trip.
+      /// </summary>
+      internal static BPDiaGroupNode OwningGroupNodeImpl( BPDiaDataAssocEdge id )  {
+         
+         // id and id.Context must be non-null; the connection is read before any telegram is
+         // built.
+         SrvConnection srvConnection = id.Context.Connection;
+         
+         SrvMemTelegram sendTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.SnRpc,SrvDataTelegram.DataTelTab.Artefacts);
+            
+         // The header order is vocabulary, command, login id, target id, then the ARG header and
+         // its body. All three Owning*Impl methods use this same sequence.
+         sendTelegram.PutEnum(K_VOCL.ELElement);
+         // The vocabulary is the generic element class, not BPDiaDataAssocEdge, so the request
+         // goes through the general view path. The wanted relation is picked by VWhat below.
+         sendTelegram.PutEnum(K_CMD.ViewReq) ;
+         
+         // With no login on the context a null login id is still written, so the slot is always
+         // present in the telegram.
+         ADLogin loginId = null;
+         if( id.Context.Login != null ) { 
+            loginId = id.Context.Login.AsExcellence.LoginId;
+         }
+
+         sendTelegram.PutId(loginId);
+         sendTelegram.PutId(id);
+
+         // args
+         ARG_View arg = new ARG_View();
+         
+         // VoclTrg is the type the reply ids are read as. It must match the generic argument of
+         // GetSequenceId below.
+         arg.VoclTrg = typeof(BPDiaGroupNode);
+         arg.VWhat = K_VW2.OwningGroupNode;
+         
+         
+         // component related packets
+         arg.Cmp = 10000007;
+         
+         
+         // The ARG header goes before the marshalled body. Swapping these two lines changes the
+         // telegram layout.
+         sendTelegram.PutARGHeader(arg);
+         
+            arg.Marshal(sendTelegram);
+         
+         // This call is synchronous and blocks until the reply arrives. The cast throws
+         // InvalidCastException if the connection returns a telegram of another type.
+         SrvMemTelegram receiveTelegram = (SrvMemTelegram) srvConnection.SendAndReceive(sendTelegram);
+
+         
+         BPDiaGroupNode returnId = null;
+         // The reply is always read as a sequence, even though a single owner is expected.
+         List<BPDiaGroupNode> returnIdSeq = receiveTelegram.GetSequenceId<BPDiaGroupNode>(id.Context);
+         // An empty sequence means no owning group node, and the method then returns null.
+         if(returnIdSeq.Count > 0) { 
+            returnId = returnIdSeq[0];
+         }
+         return returnId;
+      }      
+
+      public BPDiaLaneNode OwningLaneNode { 
+         get { 
+            return OwningLaneNodeImpl(this); 
+         } 
+      }
+      /// <summary>
+      /// Same request as OwningGroupNodeImpl, but it asks for the owning lane node. It returns the
+      /// first id, or null when the reply is empty.
+      /// </summary>
+      internal static BPDiaLaneNode OwningLaneNodeImpl( BPDiaDataAssocEdge id )  {
+         
+         SrvConnection srvConnection = id.Context.Connection;
+         
+         SrvMemTelegram sendTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.SnRpc,SrvDataTelegram.DataTelTab.Artefacts);
+            
+         sendTelegram.PutEnum(K_VOCL.ELElement);
+         sendTelegram.PutEnum(K_CMD.ViewReq) ;
+         
+         ADLogin loginId = null;
+         // A null login yields a null login id, which is still written.
+         if( id.Context.Login != null ) { 
+            loginId = id.Context.Login.AsExcellence.LoginId;
+         }
+
+         sendTelegram.PutId(loginId);
+         sendTelegram.PutId(id);
+
+         // args
+         ARG_View arg = new ARG_View();
+         
+         // Must stay in step with the GetSequenceId<BPDiaLaneNode> call below.
+         arg.VoclTrg = typeof(BPDiaLaneNode);
+         arg.VWhat = K_VW2.OwningLaneNode;
+         
+         
+         // component related packets
+         arg.Cmp = 10000007;
+         
+         
+         // Header first, then body, as in the other view requests.
+         sendTelegram.PutARGHeader(arg);
+         
+            arg.Marshal(sendTelegram);
+         
+         SrvMemTelegram receiveTelegram = (SrvMemTelegram) srvConnection.SendAndReceive(sendTelegram);
+
+         
+         BPDiaLaneNode returnId = null;
+         List<BPDiaLaneNode> returnIdSeq = receiveTelegram.GetSequenceId<BPDiaLaneNode>(id.Context);
+         // Only the first id is used; an empty reply gives null.
+         if(returnIdSeq.Count > 0) { 
+            returnId = returnIdSeq[0];
+         }
+         return returnId;
+      }      
+
+      public BPDiaProcessViewNode OwningProcessViewNode { 
+         get { 
+            return OwningProcessViewNodeImpl(this); 
+         } 
+      }
+      /// <summary>
+      /// Same request as OwningGroupNodeImpl, but it asks for the owning process view node. It
+      /// returns the first id, or null when the reply is empty.
+      /// </summary>
+      internal static BPDiaProcessViewNode OwningProcessViewNodeImpl( BPDiaDataAssocEdge id )  {
+         
+         SrvConnection srvConnection = id.Context.Connection;
+         
+         SrvMemTelegram sendTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.SnRpc,SrvDataTelegram.DataTelTab.Artefacts);
+            
+         sendTelegram.PutEnum(K_VOCL.ELElement);
+         sendTelegram.PutEnum(K_CMD.ViewReq) ;
+         
+         ADLogin loginId = null;
+         // A null login yields a null login id, which is still written.
+         if( id.Context.Login != null ) { 
+            loginId = id.Context.Login.AsExcellence.LoginId;
+         }
+
+         sendTelegram.PutId(loginId);
+         sendTelegram.PutId(id);
+
+         // args
+         ARG_View arg = new ARG_View();
+         
+         // Must stay in step with the GetSequenceId<BPDiaProcessViewNode> call below.
+         arg.VoclTrg = typeof(BPDiaProcessViewNode);
+         arg.VWhat = K_VW2.OwningProcessViewNode;
+         
+         
+         // component related packets
+         arg.Cmp = 10000007;
+         
+         
+         // Header first, then body, as in the other view requests.
+         sendTelegram.PutARGHeader(arg);
+         
+            arg.Marshal(sendTelegram);
+         
+         SrvMemTelegram receiveTelegram = (SrvMemTelegram) srvConnection.SendAndReceive(sendTelegram);
+
+         
+         BPDiaProcessViewNode returnId = null;
+         List<BPDiaProcessViewNode> returnIdSeq = receiveTelegram.GetSequenceId<BPDiaProcessViewNode>(id.Context);
+         // Only the first id is used; an empty reply gives null.
+         if(returnIdSeq.Count > 0) { 
+            returnId = returnIdSeq[0];
+         }
+         return returnId;
+      }            
+
+                                           
+      /// <summary>
+      /// From here the members only forward to the shared helper classes and hold no state. Each
+      /// access calls the helper again, with no caching in this class.
+      /// </summary>
+      public K_PREDGETYPE EdgeType { 
+         get { 
+            return PRDiaEdgeImpl.EdgeTypeImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetEdgeTypeImpl(this, value);
+         } 
+      }
+      public K_PREDGETYPE UserEdgeType { 
+         get { 
+            return PRDiaEdgeImpl.UserEdgeTypeImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetUserEdgeTypeImpl(this, value);
+         } 
+      }
+      public Point SourceTextPosition {
+         get {
+            return PRDiaEdgeImpl.SourceTextPositionImpl(this);            
+         }
+      }
+      public Point SourceTextSize {
+         get {
+            return PRDiaEdgeImpl.SourceTextSizeImpl(this);            
+         }
+      }
+      public Point TargetTextPosition {
+         get {
+            return PRDiaEdgeImpl.TargetTextPositionImpl(this);            
+         }
+      }
+      public Point TargetTextSize {
+         get {
+            return PRDiaEdgeImpl.TargetTextSizeImpl(this);            
+         }
+      }
+      public int SourceTextPresentationLevel { 
+         get { 
+            return PRDiaEdgeImpl.SourceTextPresentationLevelImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetSourceTextPresentationLevelImpl(this, value);
+         } 
+      }
+      public int TargetTextPresentationLevel { 
+         get { 
+            return PRDiaEdgeImpl.TargetTextPresentationLevelImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetTargetTextPresentationLevelImpl(this, value);
+         } 
+      }
+      public K_HOR_ALIGN SourceTextHorizontalAlignment { 
+         get { 
+            return PRDiaEdgeImpl.SourceTextHorizontalAlignmentImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetSourceTextHorizontalAlignmentImpl(this, value);
+         } 
+      }
+      public K_VER_ALIGN SourceTextVerticalAlignment { 
+         get { 
+            return PRDiaEdgeImpl.SourceTextVerticalAlignmentImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetSourceTextVerticalAlignmentImpl(this, value);
+         } 
+      }
+      public K_HOR_ALIGN TargetTextHorizontalAlignment { 
+         get { 
+            return PRDiaEdgeImpl.TargetTextHorizontalAlignmentImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetTargetTextHorizontalAlignmentImpl(this, value);
+         } 
+      }
+      public K_VER_ALIGN TargetTextVerticalAlignment { 
+         get { 
+            return PRDiaEdgeImpl.TargetTextVerticalAlignmentImpl(this);
+         } 
+         set { 
+            PRDiaEdgeImpl.SetTargetTextVerticalAlignmentImpl(this, value);
+         } 
+      }
+      public PRPresElement GetPresContainer(PRPresElement refObj) {
+         return PRDiaEdgeImpl.GetPresContainerImpl(this, refObj) ;
+      }
+      /// <summary>
+      /// Builds a new list on each read, through the helper.
+      /// </summary>
+      public List<Point> GetAbsoluteEdgePositions {
+         get {
+            return PRDiaEdgeImpl.GetAbsoluteEdgePositionsImpl(this);            
+         }
+      }
+      public List<Point> GetEdgePositions {
+         get {
+            return PRDiaEdgeImpl.GetEdgePositionsImpl(this);            
+         }
+      }
+      public List<PRDiaSegEdge> CreateEdgeSegs() {
+         return PRDiaEdgeImpl.CreateEdgeSegsImpl(this) ;
+      }
+      public void SetEdgePositions(IList<Point> seq) {
+         PRDiaEdgeImpl.SetEdgePositionsImpl(this, seq) ;
+      }
+      public void SetSourceTextCoord(Point posNode, Point sizNode) {
+         PRDiaEdgeImpl.SetSourceTextCoordImpl(this, posNode, sizNode) ;
+      }
+      public void SetSourceTextPosition(Point item) {
+         PRDiaEdgeImpl.SetSourceTextPositionImpl(this, item) ;
+      }
+      public void SetSourceTextSize(Point item) {
+         PRDiaEdgeImpl.SetSourceTextSizeImpl(this, item) ;
+      }
+      public void SetTargetTextCoord(Point posNode, Point sizNode) {
+         PRDiaEdgeImpl.SetTargetTextCoordImpl(this, posNode, sizNode) ;
+      }
+      public void SetTargetTextPosition(Point item) {
+         PRDiaEdgeImpl.SetTargetTextPositionImpl(this, item) ;
+      }
+      public void SetTargetTextSize(Point item) {
+         PRDiaEdgeImpl.SetTargetTextSizeImpl(this, item) ;
+      }
+      public List<PRDiaEdgeSeg> SourceEdgeSeg {
+         get {
+            return PRDiaEdgeImpl.SourceEdgeSegImpl(this);            
+         }
+      }
+      public List<PRDiaEdgeSeg> TargetEdgeSeg {
+         get {
+            return PRDiaEdgeImpl.TargetEdgeSegImpl(this);            
+         }
+      }
+      public List<PRDiaEdgePoint> GetOwnedEdgePoint(params K_CONTROL_OPTION[] behaviourFlags) {
+         return PRDiaEdgeImpl.GetOwnedEdgePointImpl(this, behaviourFlags) ;
+      }
+      /// <summary>
+      /// Source and Target are typed as PRPresContent, so the edge may end on any presentation
+      /// content.
+      /// </summary>
+      public PRPresContent Source {
+         get {
+            return PRDiaEdgeImpl.SourceImpl(this);            
+         }
+      }
+      public PRPresContent Target {
+         get {
+            return PRDiaEdgeImpl.TargetImpl(this);            
+         }
+      }
+      public Point TextPosition {
+         get {
+            return PRPresContentImpl.TextPositionImpl(this);            
+         }
+      }
+      public Point TextSize {
+         get {
+            return PRPresContentImpl.TextSizeImpl(this);            
+         }
+      }
+      public int PresentationLevel { 
+         get { 
+            return PRPresContentImpl.PresentationLevelImpl(this);
+         } 
+         set { 
+            PRPresContentImpl.SetPresentationLevelImpl(this, value);
+         } 
+      }
+      public K_HOR_ALIGN TextHorizontalAlignment { 
+         get { 
+            return PRPresContentImpl.TextHorizontalAlignmentImpl(this);
+         } 
+         set { 
+            PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value);
+         } 
+      }
+      public K_VER_ALIGN TextVerticalAlignment { 
+         get { 
+            return PRPresContentImpl.TextVerticalAlignmentImpl(this);
+         } 
+         set { 
+            PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value);
+         } 
+      }
+      /// <summary>
+      /// kind and mode are passed through unchanged; their checks are left to the helper.
+      /// </summary>
+      public ELContainerAble GetModelContainer(ADClientAble refObj, System.Type kind, System.Type mode) {
+         return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode) ;
+      }
+      public void SetTextCoord(Point posNode, Point sizNode) {
+         PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode) ;
+      }
+      public void SetTextPosition(Point item) {
+         PRPresContentImpl.SetTextPositionImpl(this, item) ;
+      }
+      public void SetTextSize(Point item) {
+         PRPresContentImpl.SetTextSizeImpl(this, item) ;
+      }
+      public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge {
+         return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge {
+         return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement {
+         return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent {
+         return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags) ;
+      }
+      public PRPresContent OwningPresContent {
+         get {
+            return PRPresContentImpl.OwningPresContentImpl(this);            
+         }
+      }
+      public PRPresContext OwningPresContext {
+         get {
+            return PRPresContentImpl.OwningPresContextImpl(this);            
+         }
+      }
+      public PRPresElement OwningPresElement {
+         get {
+            return PRPresContentImpl.OwningPresElementImpl(this);            
+         }
+      }
+      public string PresColor { 
+         get { 
+            return PRPresElementImpl.PresColorImpl(this);
+         } 
+         set { 
+            PRPresElementImpl.SetPresColorImpl(this, value);
+         } 
+      }
+      
+      
+      /// <summary>
+      /// The range of Opacity is not enforced here; the value goes to the helper as given.
+      /// </summary>
+      public int Opacity { 
+         get { 
+            return PRPresElementImpl.OpacityImpl(this);
+         } 
+         set { 
+            PRPresElementImpl.SetOpacityImpl(this, value);
+         } 
+      }
+      public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent {
+         return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags) ;
+      }
+      public string GetDiagramTagValue(string item) {
+         return PRPresElementImpl.GetDiagramTagValueImpl(this, item) ;
+      }
+      public void SetDiagramTagValue(string strName, string strValue) {
+         PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue) ;
+      }
+      public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent {
+         return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags) ;
+      }
+      public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags) {
+         return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags) ;
+      }
+      public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+         return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+         return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags) ;
+      }
+      public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) {
+         return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj) ;
+      }
+      /// <summary>
+      /// A null kind is allowed by the nullable type and is forwarded as null.
+      /// </summary>
+      public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+         return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags) ;
+      }
+      public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+         return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+         return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags) ;
+      }
+      public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+         return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags) ;
+      }
+      public List<ARG_ElemNameIcon> GetSortedContents(System.Type item) {
+         return ELContainerAbleImpl.GetSortedContentsImpl(this, item) ;
+      }
+      public void SortContents(IList<ELElement> seq) {
+         ELContainerAbleImpl.SortContentsImpl(this, seq) ;
+      }
+      /// <summary>
+      /// A null kind is forwarded as null, as in GetSelfAndOwnedElement.
+      /// </summary>
+      public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
+         return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags) ;
+      }
+      public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+         return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency {
+         return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags) ;
+      }
+      public int ContSortOrder { 
+         get { 
+            return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+         } 
+         set { 
+            ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+         } 
+      }
+      public K_CONTASGN AsgnKind { 
+         get { 
+            return ELContAsgnAbleImpl.AsgnKindImpl(this);
+         } 
+         set { 
+            ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+         } 
+      }
+      public bool IsTransitiveChildOf(ELContainerAble refObj) {
+         return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj) ;
+      }
+      
+      
+      public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble {
+         return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags) ;
+      }
+      public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble {
+         return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags) ;
+      }
+      public ELElement VersionRoot {
+         get {
+            return ELContAsgnAbleImpl.VersionRootImpl(this);            
+         }
+      }
+      public ELContainerAble GetFirstOwnerWhichIsConformTo(System.Type kind) {
+         return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind) ;
+      }
+      /// <summary>
+      /// Setting Owner forwards at once; no local copy of the owner is kept.
+      /// </summary>
+      public ELContainerAble Owner { 
+         get { 
+            return ELContAsgnAbleImpl.OwnerImpl(this);
+         } 
+         set { 
+            ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+         } 
+      }
+      public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {
+         return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile) ;
+      }
+      public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo) {
+         return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo) ;
+      }
+      public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport) {
+         return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport) ;
+      }
+      public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item) {
+         return MMFormatAbleImpl.GetFormatVerifyImpl(this, item) ;
+      }
+      public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item) {
+         return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item) ;
+      }
+      public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport) {
+         return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport) ;
+      }
+      public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport) {
+         return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport) ;
+      }
+      public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble) {
+         return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble) ;
+      }
+      public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules) {
+         MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules) ;
+      }
+      public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule) {
+         return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule) ;
+      }
+      public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry) {
+         MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry) ;
+      }
+      public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem) {
+         MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem) ;
+      }
+      public List<MMFormat> Format {
+         get {
+            return MMFormatAbleImpl.FormatImpl(this);            
+         }
+      }
+      /// <summary>
+      /// After Delete, this object still holds its id. Any later calls go through the same
+      /// connection with that id.
+      /// </summary>
+      public void Delete() {
+         ELDeleteAbleImpl.DeleteImpl(this) ;
+      }
+      public int ClientId {
+         get {
+            return ELElementImpl.ClientIdImpl(this);            
+         }
+      }
+      /// <summary>
+      /// The setter forwards to UnresolvedImpl; note that it has no Set prefix, unlike the other
+      /// setters.
+      /// </summary>
+      public bool IsUnresolved { 
+         get { 
+            return ELElementImpl.IsUnresolvedImpl(this);
+         } 
+         set { 
+            ELElementImpl.UnresolvedImpl(this, value);
+         } 
+      }
+      public string DisplayBitmap {
+         get {
+            return ELElementImpl.DisplayBitmapImpl(this);            
+         }
+      }
+      public string DisplayColor {
+         get {
+            return ELElementImpl.DisplayColorImpl(this);            
+         }
+      }
+      public string DisplayFont {
+         get {
+            return ELElementImpl.DisplayFontImpl(this);            
+         }
+      }
+      public string DisplayNSName {
+         get {
+            return ELElementImpl.DisplayNSNameImpl(this);            
+         }
+      }
+      public string DisplayName {
+         get {
+            return ELElementImpl.DisplayNameImpl(this);            
+         }
+      }
+      public string DisplayLine {
+         get {
+            return ELElementImpl.DisplayLineImpl(this);            
+         }
+      }
+      public bool IsContainedInProfile {
+         get {
+            return ELElementImpl.IsContainedInProfileImpl(this);            
+         }
+      }
+      public string QualifiedNamespaceName {
+         get {
+            return ELElementImpl.QualifiedNamespaceNameImpl(this);            
+         }
+      }
+      public string GetElementMappingInformation(bool mode) {
+         return ELElementImpl.GetElementMappingInformationImpl(this, mode) ;
+      }
+      public string DisplayNameShort {
+         get {
+            return ELElementImpl.DisplayNameShortImpl(this);            
+         }
+      }
+      public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement {
+         return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags) ;
+      }
+      public MM2Classification MetaClassification {
+         get {
+            return ELElementImpl.MetaClassificationImpl(this);            
+         }
+      }
+      public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject {
+         return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags) ;
+      }
+      public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement {
+         return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags) ;
+      }
+      public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+         return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags) ;
+      }
+      public ADLockAble UnitToLock {
+         get {
+            return ELElementImpl.UnitToLockImpl(this);            
+         }
+      }
+      public ARG_ElementCache GetElementCache() {
+         return ELElementImpl.GetElementCacheImpl(this) ;
+      }
+      public ELElement DuplicateElement() {
+         return ELElementImpl.DuplicateElementImpl(this) ;
+      }
+      public void LockUnit() {
+         ELElementImpl.LockUnitImpl(this) ;
+      }
+      public void UnlockUnit() {
+         ELElementImpl.UnlockUnitImpl(this) ;
+      }
+      public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir {
+         return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags) ;
+      }
+      public MMCreateTemplate CreateTemplateOfInstance {
+         get {
+            return ELElementImpl.CreateTemplateOfInstanceImpl(this);            
+         }
+      }
+      public List<ELValSpecELElement> ValSpecElement {
+         get {
+            return ELElementImpl.ValSpecElementImpl(this);            
+         }
+      }
+      public List<ADNElement> NotificationElement {
+         get {
+            return ELElementImpl.NotificationElementImpl(this);            
+         }
+      }
+      public string MetaName {
+         get {
+            return ELObjectImpl.MetaNameImpl(this);            
+         }
+      }
+      public string GetSInfoByM2Attribute(ELM2Attribute refObj) {
+         return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj) ;
+      }
+      public string GetSInfoByVAttr(K_VATTR kind) {
+         return ELObjectImpl.GetSInfoByVAttrImpl(this, kind) ;
+      }
+      public int GetVLInfoByM2Attribute(ELM2Attribute refObj) {
+         return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj) ;
+      }
+      public int GetVLInfoByVAttr(K_VATTR kind) {
+         return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind) ;
+      }
+      public bool HasRead(ADUsrRole refObj) {
+         return ELObjectImpl.HasReadImpl(this, refObj) ;
+      }
+      public ELObject GetInViewByM2Attribute(ELM2Attribute refObj) {
+         return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj) ;
+      }
+      public ELM2Class MetaClass {
+         get {
+            return ELObjectImpl.MetaClassImpl(this);            
+         }
+      }
+      
+      
+      /// <summary>
+      /// The UUID setter forwards the string as given; its format is not checked here.
+      /// </summary>
+      public string UUID { 
+         get { 
+            return ELUUIDAbleImpl.UUIDImpl(this);
+         } 
+         set { 
+            ELUUIDAbleImpl.SetUUIDImpl(this, value);
+         } 
+      }
+      public string InnoRef {
+         get {
+            return ELUUIDAbleImpl.InnoRefImpl(this);            
+         }
+      }
+      public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
+         return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this) ;
+      }
+      public List<ELTranslatedValue> TranslatedValue {
+         get {
+            return ELUUIDAbleImpl.TranslatedValueImpl(this);            
+         }
+      }
+      public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute {
+         return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags) ;
+      }
+      public int ClientKind {
+         get {
+            return ADClientAbleImpl.ClientKindImpl(this);            
+         }
+      }
+      public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble {
+         return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags) ;
+      }
+      public PRPresContext PresentationContext {
+         get {
+            return ADClientAbleImpl.PresentationContextImpl(this);            
+         }
+      }
+      public List<ARG_AnnotationNode> GetAnnotationTree() {
+         return ADClientAbleImpl.GetAnnotationTreeImpl(this) ;
+      }
+      public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) {
+         return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse) ;
+      }
+      public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) {
+         return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree) ;
+      }
+      public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) {
+         return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class) ;
+      }
+      public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
+         return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this) ;
+      }
+      public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) {
+         return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode) ;
+      }
+      public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) {
+         return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext) ;
+      }
+      public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) {
+         return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation) ;
+      }
+      public void ModifyExpressionDlg(string item) {
+         ADClientAbleImpl.ModifyExpressionDlgImpl(this, item) ;
+      }
+      public List<ADAnnotation> Annotation {
+         get {
+            return ADClientAbleImpl.AnnotationImpl(this);            
+         }
+      }
+      public List<MESection> Section {
+         get {
+            return ADClientAbleImpl.SectionImpl(this);            
+         }
+      }
+      public List<PRAnalysisDia> StartAnalysisDia {
+         get {
+            return ADClientAbleImpl.StartAnalysisDiaImpl(this);            
+         }
+      }
+      public List<PRAnalysisDia> EndAnalysisDia {
+         get {
+            return ADClientAbleImpl.EndAnalysisDiaImpl(this);            
+         }
+      }
+      public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, System.Type kVOcl, bool isExact) {
+         return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact) ;
+      }
+      public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) {
+         return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr) ;
+      }
+      public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) {
+         return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr) ;
+      }
+      public ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
+         return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this) ;
+      }
+      public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {
+         return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue) ;
+      }
+      public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) {
+         return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName) ;
+      }
+      public ARG_TabCell GetTabCell(ELElement item) {
+         return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item) ;
+      }
+      public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) {
+         return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName) ;
+      }
+      public List<ARG_TabCreateTemplate> GetTabCreateTemplate(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+         return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText) ;
+      }
+      public List<ARG_TabType> GetTabElementRelshipTypeList() {
+         return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this) ;
+      }
+      public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {
+         return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden) ;
+      }
+      public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {
+         return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden) ;
+      }
+      public List<ARG_TabType> GetTabElementRowTypeList() {
+         return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this) ;
+      }
+      public ARG_TabRowList GetTabRelshipList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+         return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText) ;
+      }
+      public ARG_TabRowList GetTabRowList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+         return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText) ;
+      }
+      public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<System.Type> seqType) {
+         return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType) ;
+      }
+      public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq) {
+         ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq) ;
+      }
+      public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {
+         ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue) ;
+      }
+      public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) {
+         return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem) ;
+      }
+      public void TabElementModify(IList<ARG_TabCellModify> seqCell) {
+         ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell) ;
+      }
+    
+      
+      /// <summary>
+      /// Fetches the full ARG record for this edge in one request. It returns null when the reply
+      /// has no ARG header.
+      /// </summary>
+      internal ARG_BPDiaDataAssocEdge GetBPDiaDataAssocEdge()  {
+         return  GetBPDiaDataAssocEdgeImpl( this );
+      }
+      /// <summary>
+      /// Unlike the Owning*Impl methods, this one uses the edge's own vocabulary and sends no ARG
+      /// body, only the login id and target id.
+      /// </summary>
+      internal static ARG_BPDiaDataAssocEdge GetBPDiaDataAssocEdgeImpl( BPDiaDataAssocEdge id )  {
+         
+         SrvConnection srvConnection = id.Context.Connection;
+         
+         SrvMemTelegram sendTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.SnRpc,SrvDataTelegram.DataTelTab.Artefacts);
+
+         // The vocabulary and command pair picks the server handler, so these two lines must stay
+         // together and in this order.
+         sendTelegram.PutEnum(K_VOCL.BPDiaDataAssocEdge);
+         sendTelegram.PutEnum(K_CMD.EntModifyReq) ;
+         
+         // A null login yields a null login id, which is still written so the layout stays fixed.
+         ADLogin loginId = null;
+         if( id.Context.Login != null ) { 
+            loginId = id.Context.Login.AsExcellence.LoginId;
+         }
+
+         sendTelegram.PutId(loginId);
+         sendTelegram.PutId(id);
+
+         // This call blocks until the reply arrives. The cast throws if another telegram type is
+         // returned.
+         SrvMemTelegram receiveTelegram = (SrvMemTelegram) srvConnection.SendAndReceive(sendTelegram);
+
+         
+         ARG_BPDiaDataAssocEdge returnArg = null;
+         int argPosition;
+         K_ARGTAG argValue;
+
+         // GetARGHeader reports whether the reply carries an ARG. If it does not, the method
+         // returns null and no object is created.
+         if(receiveTelegram.GetARGHeader(out argValue, out argPosition)) {
+            returnArg = new ARG_BPDiaDataAssocEdge();
+            // The new object is registered at its telegram position before Unmarshal, so
+            // references to that position can find it.
+            receiveTelegram.RegisterArg(argPosition,returnArg);
+            returnArg.Unmarshal(receiveTelegram, id.Context);
+            // ResolveReferences runs after Unmarshal, on the filled object. Calling it earlier
+            // would leave nothing to resolve.
+            returnArg.ResolveReferences(receiveTelegram);
+         }
+         return returnArg;
+      }
+     
+      /// <summary>
+      /// Every argument is passed through to the helper unchanged; limits such as selLimit are not
+      /// checked here.
+      /// </summary>
+      internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)  {
+         return  ELElementImpl.GetInfoImpl( this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation );
+      }
+      
+      /// <summary>
+      /// This is a generic view request. The Owning*Impl methods above build the same kind of
+      /// request with fixed VoclTrg, VWhat and cmp values.
+      /// </summary>
+      internal List<ELElement> GetView(ELElement ohRef, System.Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)  {
+         return  ELElementImpl.GetViewImpl( this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype );
+      }
+      
+      internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)  {
+         return  ELObjectImpl.GetVIInfoByM2AttributeImpl( this, refObj );
+      }
+      
+      internal int GetVIInfoByVAttr(K_VATTR kind)  {
+         return  ELObjectImpl.GetVIInfoByVAttrImpl( this, kind );
+      }
+      
+      internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)  {
+         return  ELObjectImpl.GetViewByM2AttributeImpl( this, refObj );
+      }
+      
+      internal ARG_DTreeOut GetDTree(ELElement item)  {
+         return  ADClientAbleImpl.GetDTreeImpl( this, item );
+      }
+      
+      internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr)  {
+         return  ADClientAbleImpl.GetDialogFolderCreateImpl( this, ohFolder, role, kVOcl, kVAttr );
+      }
+      
+
+      /// <summary>
+      /// Wraps an existing server id; it makes no server call. All behaviour then rests on the id
+      /// and on the Context supplied through SrvId.
+      /// </summary>
+      internal BPDiaDataAssocEdgeImpl(SrvId id) : base(id) { }
+   
+   }
+   
+
+}

@@ -1,0 +1,2399 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.util;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2bc;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2ua;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2dep;
+using RenmeNia.API.icw2checksum;
+using RenmeNia.API.icw2cert;
+using RenmeNia.API.impl;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2services;
+using RenmeNia.API.icw2model;
+using RenmeNia.Core;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2sm;
+using RenmeNia.API.icw2ccl;
+using Microsoft.Extensions.Configuration;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2geo;
+using RenmeNia.API.icw2dm;
+using System.Security.Authentication;
+
+namespace RenmeNia.API.impl
+{
+  /// <summary>
+  /// Client-side proxy for one message element in the repository. It carries only the server
+  /// identity from SrvId. Every member here asks the server on each call and keeps no state of its
+  /// own, so two reads in a row can return different results if the repository changes in between.
+  /// </summary>
+  class BPMessageImpl : SrvId, BPMessage
+  {
+    /// <summary>
+    /// The item definition this message carries. It is read from and written to the server on every
+    /// access and is never cached here.
+    /// </summary>
+    public BPItemDefinition ItemRef
+    {
+      get
+      {
+        return ItemRefImpl(this);
+      }
+
+      set
+      {
+        SetItemRefImpl(this, value);
+      }
+    }
+
+    /// <summary>
+    /// Fetches the item definition referenced by the message through a ViewReq telegram. The steps
+    /// must be written in the order the protocol reads them: vocabulary class, command, login id,
+    /// element id, ARG header, then the marshalled argument. Changing that order would make the
+    /// request unreadable to the server.
+    /// </summary>
+    internal static BPItemDefinition ItemRefImpl(BPMessage id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      // The request is addressed at the generic element class. What is being asked for is chosen
+      // by the VWhat field further down.
+      tel.PutEnum(K_VOCL.ELElement);
+      tel.PutEnum(K_CMD.ViewReq);
+      // A context without a login sends a null login id. The id slot is still written so that the
+      // positions of later fields stay the same.
+      ADLogin loginId = null;
+      if (id.Context.Login != null)
+      {
+        loginId = id.Context.Login.AsExcellence.LoginId;
+      }
+      tel.PutId(loginId);
+      tel.PutId(id);
+      ARG_View argClass = new ARG_View();
+      argClass.VoclTrg = typeof(BPItemDefinition);
+      argClass.VWhat = K_VW2.ItemRef;
+      // The same Cmp value is sent by every view request in this class. Keep it the same as the
+      // sibling requests when adding new ones.
+      argClass.Cmp = 10000007;
+      tel.PutARGHeader(argClass);
+      argClass.Marshal(tel);
+      SrvMemTelegram repTel;
+      repTel = (SrvMemTelegram)con.SendAndReceive(tel);
+      // The server answers with a sequence even for this single-valued reference. An empty reply
+      // becomes null, and if more than one element comes back, every one after the first is
+      // ignored.
+      BPItemDefinition result = null;
+      List<BPItemDefinition> seq = repTel.GetSequenceId<BPItemDefinition>(id.Context);
+      if (seq.Count > 0)
+      {
+        result = seq[0];
+      }
+      return result;
+    }
+
+    /// <summary>
+    /// Writes the item reference through the generic modify-by-attribute dialog path, as one target
+    /// element with one attribute argument. The two lists are paired by index, so they must stay
+    /// the same length.
+    /// </summary>
+    internal static void SetItemRefImpl(BPMessage id, BPItemDefinition val)
+    {
+      List<ELElement> seqReference = new List<ELElement>();
+      List<ARG_ModifyByM2Attr> seqArgument = new List<ARG_ModifyByM2Attr>();
+
+      ARG_ModifyByM2Attr argIn21;
+      seqReference.Add(id);
+      argIn21 = new ARG_ModifyByM2Attr();
+      argIn21.Vattr = K_VATTR.BPMessage_ItemRef;
+      // This is a plain replace rather than a maintaining update of existing links.
+      argIn21.IsMaintaining = false;
+      // A null value leaves SeqOhVal empty. The attribute is then sent with no values, which is
+      // how the reference gets cleared.
+      if (val != null)
+      {
+        argIn21.SeqOhVal.Add(val);
+      }
+      seqArgument.Add(argIn21);
+      ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seqReference, seqArgument);
+    }
+
+    /// <summary>
+    /// Lists the elements that refer to this message, filtered to type T. The flags are checked
+    /// before anything is sent.
+    /// </summary>
+    public List<T> GetMessageReferencingElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : BPMessageReferencingElement
+    {
+      return GetMessageReferencingElementImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Only ExactReturnType changes the request. Unsorted and SimplePattern throw
+    /// ArgumentOutOfRangeException before the telegram is sent, so no partial request goes out. Any
+    /// other flag is ignored without an error. An empty flag array sends a non-exact, unsorted
+    /// query.
+    /// </summary>
+    internal static List<T> GetMessageReferencingElementImpl<T>(BPMessage id, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : BPMessageReferencingElement
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      tel.PutEnum(K_VOCL.ELElement);
+      tel.PutEnum(K_CMD.ViewReq);
+      ADLogin loginId = null;
+      if (id.Context.Login != null)
+      {
+        loginId = id.Context.Login.AsExcellence.LoginId;
+      }
+      tel.PutId(loginId);
+      tel.PutId(id);
+      ARG_View argClass = new ARG_View();
+      // The result type is sent to the server as a filter. Without the exact flag, subtypes of T
+      // also match.
+      argClass.VoclTrg = typeof(T);
+      argClass.VWhat = K_VW2.MessageReferencingElement;
+      // These are the defaults before the flags are checked. IsExact can only be switched on,
+      // never switched off again, and a repeated ExactReturnType flag has no further effect.
+      argClass.IsExact = false;
+      argClass.SortIt = false;
+      argClass.Cmp = 10000007;
+      foreach (K_CONTROL_OPTION singleFlag in behaviourFlags)
+      {
+        // This loop does not stop at the first match. A rejected flag therefore throws even if it
+        // comes after a valid one.
+        if (singleFlag == K_CONTROL_OPTION.ExactReturnType)
+        {
+          argClass.IsExact = true;
+        }
+        if (singleFlag == K_CONTROL_OPTION.Unsorted)
+        {
+          throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, singleFlag));
+        }
+        if (singleFlag == K_CONTROL_OPTION.SimplePattern)
+        {
+          throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, singleFlag));
+        }
+      }
+      tel.PutARGHeader(argClass);
+      argClass.Marshal(tel);
+
+      SrvMemTelegram repTel = (SrvMemTelegram)con.SendAndReceive(tel);
+      // The reply sequence is returned as it is. It may be empty, and this code never returns null
+      // for it.
+      return repTel.GetSequenceId<T>(id.Context);
+    }
+
+    /// <summary>
+    /// The operations that use this message as their incoming message. This is a live server query
+    /// on every read.
+    /// </summary>
+    public List<BPOperation> OperationOfInMessageRef
+    {
+      get
+      {
+        return OperationOfInMessageRefImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Same request layout as the referencing-element query, but with a fixed target type and no
+    /// flags. SortIt false leaves the order to the server.
+    /// </summary>
+    internal static List<BPOperation> OperationOfInMessageRefImpl(BPMessage id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      tel.PutEnum(K_VOCL.ELElement);
+      tel.PutEnum(K_CMD.ViewReq);
+      ADLogin loginId = null;
+      if (id.Context.Login != null)
+      {
+        loginId = id.Context.Login.AsExcellence.LoginId;
+      }
+      tel.PutId(loginId);
+      tel.PutId(id);
+      ARG_View argClass = new ARG_View();
+      argClass.VoclTrg = typeof(BPOperation);
+      argClass.VWhat = K_VW2.OperationOfInMessageRef;
+      argClass.IsExact = false;
+      argClass.SortIt = false;
+      argClass.Cmp = 10000007;
+      tel.PutARGHeader(argClass);
+      argClass.Marshal(tel);
+      SrvMemTelegram repTel;
+      repTel = (SrvMemTelegram)con.SendAndReceive(tel);
+      return repTel.GetSequenceId<BPOperation>(id.Context);
+    }
+
+    /// <summary>
+    /// The operations that use this message as their outgoing message. This is a live server query
+    /// on every read.
+    /// </summary>
+    public List<BPOperation> OperationOfOutMessageRef
+    {
+      get
+      {
+        return OperationOfOutMessageRefImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Mirror of the incoming-operation query. Only VWhat differs, so changes to one of the two
+    /// usually belong in both.
+    /// </summary>
+    internal static List<BPOperation> OperationOfOutMessageRefImpl(BPMessage id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      tel.PutEnum(K_VOCL.ELElement);
+      tel.PutEnum(K_CMD.ViewReq);
+      ADLogin loginId = null;
+      if (id.Context.Login != null)
+      {
+        loginId = id.Context.Login.AsExcellence.LoginId;
+      }
+      tel.PutId(loginId);
+      tel.PutId(id);
+      ARG_View argClass = new ARG_View();
+      argClass.VoclTrg = typeof(BPOperation);
+      argClass.VWhat = K_VW2.OperationOfOutMessageRef;
+      argClass.IsExact = false;
+      argClass.SortIt = false;
+      argClass.Cmp = 10000007;
+      tel.PutARGHeader(argClass);
+      argClass.Marshal(tel);
+      SrvMemTelegram repTel;
+      repTel = (SrvMemTelegram)con.SendAndReceive(tel);
+      return repTel.GetSequenceId<BPOperation>(id.Context);
+    }
+
+    /// <summary>
+    /// The outgoing item-definition relationship of this message. It is null when the server
+    /// reports none.
+    /// </summary>
+    public BPItemDefinitionRel OutgoingItemDefinitionRel
+    {
+      get
+      {
+        return OutgoingItemDefinitionRelImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Single-valued view, like ItemRef. It takes the first element of the reply sequence, and an
+    /// empty sequence gives null.
+    /// </summary>
+    internal static BPItemDefinitionRel OutgoingItemDefinitionRelImpl(BPMessage id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      tel.PutEnum(K_VOCL.ELElement);
+      tel.PutEnum(K_CMD.ViewReq);
+      ADLogin loginId = null;
+      if (id.Context.Login != null)
+      {
+        loginId = id.Context.Login.AsExcellence.LoginId;
+      }
+      tel.PutId(loginId);
+      tel.PutId(id);
+      ARG_View argClass = new ARG_View();
+      argClass.VoclTrg = typeof(BPItemDefinitionRel);
+      argClass.VWhat = K_VW2.OutgoingItemDefinitionRel;
+      argClass.Cmp = 10000007;
+      tel.PutARGHeader(argClass);
+      argClass.Marshal(tel);
+      SrvMemTelegram repTel;
+      repTel = (SrvMemTelegram)con.SendAndReceive(tel);
+      BPItemDefinitionRel result = null;
+      List<BPItemDefinitionRel> seq = repTel.GetSequenceId<BPItemDefinitionRel>(id.Context);
+      if (seq.Count > 0)
+      {
+        result = seq[0];
+      }
+      return result;
+    }
+
+    /// <summary>
+    /// The members from here on hand the call on to the shared helper for each interface, passing
+    /// this element as the target. Behaviour, checks and server traffic live in those helpers.
+    /// </summary>
+    public BPCollaboration OwningCollaboration
+    {
+      get
+      {
+        return BCRootReuseAbleElementImpl.OwningCollaborationImpl(this);
+      }
+    }
+
+    public BPProcess OwningProcess
+    {
+      get
+      {
+        return BCRootReuseAbleElementImpl.OwningProcessImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Security level is read and written through the versioning helper, not through a request
+    /// built here.
+    /// </summary>
+    public int SecurityLevel
+    {
+      get
+      {
+        return ADVersionAbleImpl.SecurityLevelImpl(this);
+      }
+
+      set
+      {
+        ADVersionAbleImpl.SetSecurityLevelImpl(this, value);
+      }
+    }
+
+    public string DiffName
+    {
+      get
+      {
+        return ADVersionAbleImpl.DiffNameImpl(this);
+      }
+    }
+
+    public bool IsVersionRoot
+    {
+      get
+      {
+        return ADVersionAbleImpl.IsVersionRootImpl(this);
+      }
+    }
+
+    public bool IsCopyRoot
+    {
+      get
+      {
+        return ADVersionAbleImpl.IsCopyRootImpl(this);
+      }
+    }
+
+    public List<string> VersionList
+    {
+      get
+      {
+        return ADVersionAbleImpl.VersionListImpl(this);
+      }
+    }
+
+    public List<string> VersionListWithoutOpenInfo
+    {
+      get
+      {
+        return ADVersionAbleImpl.VersionListWithoutOpenInfoImpl(this);
+      }
+    }
+
+    public List<T> GetTransitiveVersionAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ADVersionAble
+    {
+      return ADVersionAbleImpl.GetTransitiveVersionAbleImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// The caller receives a Stream from the helper. Disposing it is the caller's job, since
+    /// nothing here keeps a reference to it.
+    /// </summary>
+    public Stream GetVersionFile(K_INSTPURPOSE purpose, bool complete)
+    {
+      return ADVersionAbleImpl.GetVersionFileImpl(this, purpose, complete);
+    }
+
+    public List<CLManifestation> Manifest
+    {
+      get
+      {
+        return MEPackageAbleImpl.ManifestImpl(this);
+      }
+    }
+
+    public CLComponent Component
+    {
+      get
+      {
+        return MEPackageAbleImpl.ComponentImpl(this);
+      }
+    }
+
+    public List<T> GetReferenceContainer<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEReferenceContainerAble
+    {
+      return ADReferenceAbleImpl.GetReferenceContainerImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Replaces the whole reference-container assignment with the given list, through the helper.
+    /// </summary>
+    public void SetReferenceContainer(List<MEReferenceContainerAble> newVal)
+    {
+      ADReferenceAbleImpl.SetReferenceContainerImpl(this, newVal);
+    }
+
+    public List<BCPropertySet> PropertySetsAssigned
+    {
+      get
+      {
+        return BCPropertyAbleImpl.PropertySetsAssignedImpl(this);
+      }
+
+      set
+      {
+        BCPropertyAbleImpl.SetPropertySetsAssignedImpl(this, value);
+      }
+    }
+
+    public List<BCProperty> GetOwnedAdHocProperty(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return BCPropertyAbleImpl.GetOwnedAdHocPropertyImpl(this, behaviourFlags);
+    }
+
+    public List<BCPropertySetRefElem> GetAssignedPropertySet(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return BCPropertyAbleImpl.GetAssignedPropertySetImpl(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Option reads and writes pass each scope (user-host, user, general) with its own set flag. A
+    /// value is only applied where its flag is true, as decided by the helper.
+    /// </summary>
+    public ARG_ModifyOptionDlgInitReq GetModifyOptionDlgInit(K_OPTION kOption)
+    {
+      return ADOptionAbleImpl.GetModifyOptionDlgInitImpl(this, kOption);
+    }
+
+    public void ModifyOptionDlg(K_OPTION kOption, bool setUserHost, string sValUserHost, int lValUserHost, bool setUser, string sValUser, int lValUser, bool setGeneral, string sValGeneral, int lValGeneral)
+    {
+      ADOptionAbleImpl.ModifyOptionDlgImpl(this, kOption, setUserHost, sValUserHost, lValUserHost, setUser, sValUser, lValUser, setGeneral, sValGeneral, lValGeneral);
+    }
+
+    public List<T> GetOwnedOption<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ADOption
+    {
+      return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// The lock queries take the login to test against. HasLock and HasNoLock ask without a login.
+    /// </summary>
+    public bool HasClutch(ADLogin refObj)
+    {
+      return ADLockAbleImpl.HasClutchImpl(this, refObj);
+    }
+
+    public bool HasLock
+    {
+      get
+      {
+        return ADLockAbleImpl.HasLockImpl(this);
+      }
+    }
+
+    public bool HasNoLock
+    {
+      get
+      {
+        return ADLockAbleImpl.HasNoLockImpl(this);
+      }
+    }
+
+    public bool HasOthLock(ADLogin refObj)
+    {
+      return ADLockAbleImpl.HasOthLockImpl(this, refObj);
+    }
+
+    public bool HasOwnLock(ADLogin refObj)
+    {
+      return ADLockAbleImpl.HasOwnLockImpl(this, refObj);
+    }
+
+    public bool IsLockable(ADLogin refObj)
+    {
+      return ADLockAbleImpl.IsLockableImpl(this, refObj);
+    }
+
+    public string LockName
+    {
+      get
+      {
+        return ADLockAbleImpl.LockNameImpl(this);
+      }
+    }
+
+    public ADLogin LockLogin
+    {
+      get
+      {
+        return ADLockAbleImpl.LockLoginImpl(this);
+      }
+    }
+
+    public ARG_LockableCache GetLockableCache()
+    {
+      return ADLockAbleImpl.GetLockableCacheImpl(this);
+    }
+
+    /// <summary>
+    /// LockCmd and UnlockCmd lock this element itself. LockUnit and UnlockUnit further down work on
+    /// UnitToLock, which may be a different element.
+    /// </summary>
+    public void LockCmd()
+    {
+      ADLockAbleImpl.LockCmdImpl(this);
+    }
+
+    public void UnlockCmd()
+    {
+      ADLockAbleImpl.UnlockCmdImpl(this);
+    }
+
+    public ADLock LockElement
+    {
+      get
+      {
+        return ADLockAbleImpl.LockElementImpl(this);
+      }
+    }
+
+    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+    }
+
+    public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+    {
+      return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+    }
+
+    /// <summary>
+    /// A null kind is passed on as it is. How null is read is decided by the container helper.
+    /// </summary>
+    public List<T> GetSelfAndOwnedElement<T>(Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+    {
+      return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+    }
+
+    public void SortContents(IList<ELElement> seq)
+    {
+      ELContainerAbleImpl.SortContentsImpl(this, seq);
+    }
+
+    public List<T> GetOwnedElement<T>(Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELDependency
+    {
+      return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Deletes this element on the server. The proxy object is still there afterwards, but its id
+    /// no longer refers to a live element.
+    /// </summary>
+    public void Delete()
+    {
+      ELDeleteAbleImpl.DeleteImpl(this);
+    }
+
+    public int ClientId
+    {
+      get
+      {
+        return ELElementImpl.ClientIdImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The setter calls UnresolvedImpl, whose name does not follow the Set prefix used by the other
+    /// setters.
+    /// </summary>
+    public bool IsUnresolved
+    {
+      get
+      {
+        return ELElementImpl.IsUnresolvedImpl(this);
+      }
+
+      set
+      {
+        ELElementImpl.UnresolvedImpl(this, value);
+      }
+    }
+
+    public string DisplayBitmap
+    {
+      get
+      {
+        return ELElementImpl.DisplayBitmapImpl(this);
+      }
+    }
+
+    public string DisplayColor
+    {
+      get
+      {
+        return ELElementImpl.DisplayColorImpl(this);
+      }
+    }
+
+    public string DisplayFont
+    {
+      get
+      {
+        return ELElementImpl.DisplayFontImpl(this);
+      }
+    }
+
+    public string DisplayNSName
+    {
+      get
+      {
+        return ELElementImpl.DisplayNSNameImpl(this);
+      }
+    }
+
+    public string DisplayName
+    {
+      get
+      {
+        return ELElementImpl.DisplayNameImpl(this);
+      }
+    }
+
+    public string DisplayLine
+    {
+      get
+      {
+        return ELElementImpl.DisplayLineImpl(this);
+      }
+    }
+
+    public bool IsContainedInProfile
+    {
+      get
+      {
+        return ELElementImpl.IsContainedInProfileImpl(this);
+      }
+    }
+
+    public string QualifiedNamespaceName
+    {
+      get
+      {
+        return ELElementImpl.QualifiedNamespaceNameImpl(this);
+      }
+    }
+
+    public string GetElementMappingInformation(bool mode)
+    {
+      return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+    }
+
+    public string DisplayNameShort
+    {
+      get
+      {
+        return ELElementImpl.DisplayNameShortImpl(this);
+      }
+    }
+
+    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELElement
+    {
+      return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public MM2Classification MetaClassification
+    {
+      get
+      {
+        return ELElementImpl.MetaClassificationImpl(this);
+      }
+    }
+
+    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELObject
+    {
+      return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELElement
+    {
+      return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+    }
+
+    public ADLockAble UnitToLock
+    {
+      get
+      {
+        return ELElementImpl.UnitToLockImpl(this);
+      }
+    }
+
+    public ARG_ElementCache GetElementCache()
+    {
+      return ELElementImpl.GetElementCacheImpl(this);
+    }
+
+    /// <summary>
+    /// Returns a new element proxy. DuplicateElement and CloneElement go through different helpers
+    /// and should not be treated as the same.
+    /// </summary>
+    public ELElement DuplicateElement()
+    {
+      return ELElementImpl.DuplicateElementImpl(this);
+    }
+
+    public void LockUnit()
+    {
+      ELElementImpl.LockUnitImpl(this);
+    }
+
+    public void UnlockUnit()
+    {
+      ELElementImpl.UnlockUnitImpl(this);
+    }
+
+    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+    }
+
+    public MMCreateTemplate CreateTemplateOfInstance
+    {
+      get
+      {
+        return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+      }
+    }
+
+    public List<ELValSpecELElement> ValSpecElement
+    {
+      get
+      {
+        return ELElementImpl.ValSpecElementImpl(this);
+      }
+    }
+
+    public List<ADNElement> NotificationElement
+    {
+      get
+      {
+        return ELElementImpl.NotificationElementImpl(this);
+      }
+    }
+
+    public string MetaName
+    {
+      get
+      {
+        return ELObjectImpl.MetaNameImpl(this);
+      }
+    }
+
+    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public string GetSInfoByVAttr(K_VATTR kind)
+    {
+      return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+    }
+
+    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public int GetVLInfoByVAttr(K_VATTR kind)
+    {
+      return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+    }
+
+    public bool HasRead(ADUsrRole refObj)
+    {
+      return ELObjectImpl.HasReadImpl(this, refObj);
+    }
+
+    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+    }
+
+    public ELM2Class MetaClass
+    {
+      get
+      {
+        return ELObjectImpl.MetaClassImpl(this);
+      }
+    }
+
+    public DateTime CreateTime
+    {
+      get
+      {
+        return ADHistoryAbleImpl.CreateTimeImpl(this);
+      }
+    }
+
+    public string Creator
+    {
+      get
+      {
+        return ADHistoryAbleImpl.CreatorImpl(this);
+      }
+    }
+
+    public string History
+    {
+      get
+      {
+        return ADHistoryAbleImpl.HistoryImpl(this);
+      }
+
+      set
+      {
+        ADHistoryAbleImpl.SetHistoryImpl(this, value);
+      }
+    }
+
+    public string Modifier
+    {
+      get
+      {
+        return ADHistoryAbleImpl.ModifierImpl(this);
+      }
+    }
+
+    public DateTime ModifyTime
+    {
+      get
+      {
+        return ADHistoryAbleImpl.ModifyTimeImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Writes creator and modifier names and times directly, rather than having them recorded as a
+    /// side effect of an edit.
+    /// </summary>
+    public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+    {
+      ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+    }
+
+    public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAble
+    {
+      return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetImportedPackageAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELElementImport
+    {
+      return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>(this, behaviourFlags);
+    }
+
+    public ELPackage OwningPackage
+    {
+      get
+      {
+        return ELPackageAbleImpl.OwningPackageImpl(this);
+      }
+    }
+
+    public bool HasAccess(ADUsrRole refObj)
+    {
+      return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+    }
+
+    public List<ADUsrRole> AccessRole
+    {
+      get
+      {
+        return ADAccessAbleImpl.AccessRoleImpl(this);
+      }
+
+      set
+      {
+        ADAccessAbleImpl.SetAccessRoleImpl(this, value);
+      }
+    }
+
+    public List<ADUsrRole> ReadRole
+    {
+      get
+      {
+        return ADAccessAbleImpl.ReadRoleImpl(this);
+      }
+
+      set
+      {
+        ADAccessAbleImpl.SetReadRoleImpl(this, value);
+      }
+    }
+
+    public string FindDlgName
+    {
+      get
+      {
+        return ADFindAbleImpl.FindDlgNameImpl(this);
+      }
+    }
+
+    public K_VISIBILITY Visibility
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+      }
+
+      set
+      {
+        ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
+      }
+    }
+
+    public string MnClassicTREFName
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+      }
+    }
+
+    public string Separator
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+      }
+    }
+
+    public string NamespaceName
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+      }
+    }
+
+    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+    {
+      return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+    }
+
+    /// <summary>
+    /// Returns the name that was actually assigned. It may differ from nameStart.
+    /// </summary>
+    public string SetUniqueName(string nameStart)
+    {
+      return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+    }
+
+    public ELNamespaceAble Namespace
+    {
+      get
+      {
+        return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+      }
+    }
+
+    public int ContSortOrder
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+      }
+
+      set
+      {
+        ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+      }
+    }
+
+    public K_CONTASGN AsgnKind
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.AsgnKindImpl(this);
+      }
+
+      set
+      {
+        ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+      }
+    }
+
+    public bool IsTransitiveChildOf(ELContainerAble refObj)
+    {
+      return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+    }
+
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public ELElement VersionRoot
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.VersionRootImpl(this);
+      }
+    }
+
+    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+    {
+      return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+    }
+
+    /// <summary>
+    /// Setting Owner moves the element to another container on the server.
+    /// </summary>
+    public ELContainerAble Owner
+    {
+      get
+      {
+        return ELContAsgnAbleImpl.OwnerImpl(this);
+      }
+
+      set
+      {
+        ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+      }
+    }
+
+    public string Name
+    {
+      get
+      {
+        return ELNamedElementImpl.NameImpl(this);
+      }
+
+      set
+      {
+        ELNamedElementImpl.SetNameImpl(this, value);
+      }
+    }
+
+    public K_NAME NameKind
+    {
+      get
+      {
+        return ELNamedElementImpl.NameKindImpl(this);
+      }
+
+      set
+      {
+        ELNamedElementImpl.SetNameKindImpl(this, value);
+      }
+    }
+
+    public string QualifiedDisplayName
+    {
+      get
+      {
+        return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+      }
+    }
+
+    public string GetQualifiedName(ELNamespaceAble refObj)
+    {
+      return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+    }
+
+    public string QualifiedTLName
+    {
+      get
+      {
+        return ELNamedElementImpl.QualifiedTLNameImpl(this);
+      }
+    }
+
+    public ARG_Ask GetModifyNameDlgCheck(string item)
+    {
+      return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+    }
+
+    /// <summary>
+    /// ModifyNameDlg and Rename both take checkCnstr. Whether the constraint check runs is decided
+    /// by the named-element helper.
+    /// </summary>
+    public void ModifyNameDlg(string name, bool checkCnstr)
+    {
+      ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+    }
+
+    public void Rename(string name, bool checkCnstr)
+    {
+      ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+    }
+
+    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELDependency
+    {
+      return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// The UUID can be written from here. The helper decides what happens when an id clashes.
+    /// </summary>
+    public string UUID
+    {
+      get
+      {
+        return ELUUIDAbleImpl.UUIDImpl(this);
+      }
+
+      set
+      {
+        ELUUIDAbleImpl.SetUUIDImpl(this, value);
+      }
+    }
+
+    public string InnoRef
+    {
+      get
+      {
+        return ELUUIDAbleImpl.InnoRefImpl(this);
+      }
+    }
+
+    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+    {
+      return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+    }
+
+    public List<ELTranslatedValue> TranslatedValue
+    {
+      get
+      {
+        return ELUUIDAbleImpl.TranslatedValueImpl(this);
+      }
+    }
+
+    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELM2Attribute
+    {
+      return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : IAMessage
+    {
+      return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+    }
+
+    public MENamespaceAble MENamespace
+    {
+      get
+      {
+        return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);
+      }
+    }
+
+    public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEStereotypeAble
+    {
+      return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEDependency
+    {
+      return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    public List<MEMappingDependency> MESupplierMappingDependency
+    {
+      get
+      {
+        return MENamedElementImpl.MESupplierMappingDependencyImpl(this);
+      }
+    }
+
+    public string ElementColor
+    {
+      get
+      {
+        return MEModelElementImpl.ElementColorImpl(this);
+      }
+
+      set
+      {
+        MEModelElementImpl.SetElementColorImpl(this, value);
+      }
+    }
+
+    public string MEModelName
+    {
+      get
+      {
+        return MEModelElementImpl.MEModelNameImpl(this);
+      }
+    }
+
+    public string DataModelName
+    {
+      get
+      {
+        return MEModelElementImpl.DataModelNameImpl(this);
+      }
+    }
+
+    public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+    {
+      return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+    }
+
+    public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+    {
+      return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+    }
+
+    public MMStereotype GetFirstValidContentStereotype(Type kind)
+    {
+      return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+    }
+
+    public List<MMTypeSystem> KnownTypeSystems
+    {
+      get
+      {
+        return MEModelElementImpl.KnownTypeSystemsImpl(this);
+      }
+    }
+
+    public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEModelElement
+    {
+      return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRPresContext
+    {
+      return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+    }
+
+    public MEPackage DataModel
+    {
+      get
+      {
+        return MEModelElementImpl.DataModelImpl(this);
+      }
+    }
+
+    public string GetPresetMapping(K_ADMODEL item)
+    {
+      return MEModelElementImpl.GetPresetMappingImpl(this, item);
+    }
+
+    public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+    {
+      MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+    }
+
+    public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRPresContent
+    {
+      return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ACPartition> ActivityPartition
+    {
+      get
+      {
+        return MEModelElementImpl.ActivityPartitionImpl(this);
+      }
+    }
+
+    public List<IAConsider> Consider
+    {
+      get
+      {
+        return MEModelElementImpl.ConsiderImpl(this);
+      }
+    }
+
+    public List<IAIgnore> Ignore
+    {
+      get
+      {
+        return MEModelElementImpl.IgnoreImpl(this);
+      }
+    }
+
+    public int ClientKind
+    {
+      get
+      {
+        return ADClientAbleImpl.ClientKindImpl(this);
+      }
+    }
+
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ADClientAble
+    {
+      return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+    }
+
+    public PRPresContext PresentationContext
+    {
+      get
+      {
+        return ADClientAbleImpl.PresentationContextImpl(this);
+      }
+    }
+
+    public List<ARG_AnnotationNode> GetAnnotationTree()
+    {
+      return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+    }
+
+    public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+    {
+      return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+    }
+
+    public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+    {
+      return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+    }
+
+    public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+    {
+      return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+    }
+
+    public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+    {
+      return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+    }
+
+    public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+    {
+      return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+    }
+
+    public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+    {
+      return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+    }
+
+    public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+    {
+      return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+    }
+
+    public void ModifyExpressionDlg(string item)
+    {
+      ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+    }
+
+    public List<ADAnnotation> Annotation
+    {
+      get
+      {
+        return ADClientAbleImpl.AnnotationImpl(this);
+      }
+    }
+
+    public List<MESection> Section
+    {
+      get
+      {
+        return ADClientAbleImpl.SectionImpl(this);
+      }
+    }
+
+    public List<PRAnalysisDia> StartAnalysisDia
+    {
+      get
+      {
+        return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+      }
+    }
+
+    public List<PRAnalysisDia> EndAnalysisDia
+    {
+      get
+      {
+        return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+      }
+    }
+
+    public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+    }
+
+    public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+    }
+
+    public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+    }
+
+    public ARG_TabCell GetTabCell(ELElement item)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+    }
+
+    public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+    }
+
+    public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public List<ARG_TabType> GetTabElementRelshipTypeList()
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+    }
+
+    public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public List<ARG_TabType> GetTabElementRowTypeList()
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+    }
+
+    public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+    {
+      return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+    }
+
+    /// <summary>
+    /// F2ModifyByM2Attr, TabCellModify and TabElementModify all write attribute values through the
+    /// same modify helper as SetItemRefImpl.
+    /// </summary>
+    public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+    {
+      ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+    }
+
+    public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+    {
+      ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+    {
+      return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+    }
+
+    public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+    {
+      ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+    }
+
+    /// <summary>
+    /// The setter calls MappedImpl, which follows the same naming pattern as UnresolvedImpl.
+    /// </summary>
+    public bool IsMapped
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.IsMappedImpl(this);
+      }
+
+      set
+      {
+        MEStereotypeAbleImpl.MappedImpl(this, value);
+      }
+    }
+
+    public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MENamedElement
+    {
+      return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, Nullable<K_ADMODEL> kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+    {
+      return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+    }
+
+    public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : BPArtifact
+    {
+      return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+    }
+
+    public List<MERequirement> RequirementOfStakeholder
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);
+      }
+
+      set
+      {
+        MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);
+      }
+    }
+
+    public List<MERequirement> RequirementOfStakeholderOwner
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this);
+      }
+    }
+
+    public List<MEMappingDependency> ClientMappingDependency
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this);
+      }
+    }
+
+    public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);
+      }
+    }
+
+    public List<DRDecision> DecisionMade
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.DecisionMadeImpl(this);
+      }
+    }
+
+    public List<DRDecision> DecisionOwned
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.DecisionOwnedImpl(this);
+      }
+    }
+
+    public List<PRAnalysisDia> ApplicableAnalysisDia
+    {
+      get
+      {
+        return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);
+      }
+    }
+
+    public string BusinessIdentifier
+    {
+      get
+      {
+        return BCBaseElementImpl.BusinessIdentifierImpl(this);
+      }
+
+      set
+      {
+        BCBaseElementImpl.SetBusinessIdentifierImpl(this, value);
+      }
+    }
+
+    public List<GCConcept> RealizedConcept
+    {
+      get
+      {
+        return MMCommentContainerAbleImpl.RealizedConceptImpl(this);
+      }
+
+      set
+      {
+        MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);
+      }
+    }
+
+    public void ReplaceRealizedConcepts(IList<ELElement> seq)
+    {
+      MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+    }
+
+    public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+    }
+
+    public List<GCConceptRealization> OutgoingConceptRealization
+    {
+      get
+      {
+        return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this);
+      }
+    }
+
+    public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : METerm
+    {
+      return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+    }
+
+    public void SetTerm(List<METerm> newVal)
+    {
+      METermAbleImpl.SetTermImpl(this, newVal);
+    }
+
+    public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+    }
+
+    public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+    }
+
+    public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> PropValueList
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.PropValueListImpl(this);
+      }
+    }
+
+    public string StereotypeName
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypeNameImpl(this);
+      }
+    }
+
+    public string StereotypePropertyInfo
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);
+      }
+
+      set
+      {
+        MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);
+      }
+    }
+
+    public string GetDisplayType(Nullable<K_CLIENT_LOCATION> kind)
+    {
+      return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+    }
+
+    public bool IsCloneAbleElement
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);
+      }
+    }
+
+    public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+    }
+
+    public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+    }
+
+    public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+    {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> StereotypeTSOptionValueList
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);
+      }
+    }
+
+    public string StereotypeTSOptionInfo
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);
+      }
+
+      set
+      {
+        MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);
+      }
+    }
+
+    public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+    {
+      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+    }
+
+    public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValueReUseAble
+    {
+      return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValueReUseAble
+    {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMStereotypeAble
+    {
+      return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+    {
+      MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+    }
+
+    public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMStereotypeAble
+    {
+      return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MMStereotypeAble
+    {
+      return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+    {
+      return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+    }
+
+    public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+    {
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+    }
+
+    public void AssignStereotypeDlg(ELElement item)
+    {
+      MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+    }
+
+    public MMStereotypeAble CloneElement()
+    {
+      return MMStereotypeAbleImpl.CloneElementImpl(this);
+    }
+
+    public void CompletelySynchronizeOthers()
+    {
+      MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+    }
+
+    public void CompletelySynchronizeThis()
+    {
+      MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+    }
+
+    /// <summary>
+    /// The name, value and default lists are paired by index. Keep all three the same length, and
+    /// likewise for the TS-option and label variants below.
+    /// </summary>
+    public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValSpec
+    {
+      return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValSpec
+    {
+      return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+    }
+
+    public ADSyncedElement OwnedSyncedElement
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);
+      }
+    }
+
+    public ADSyncedElement SyncedElement
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.SyncedElementImpl(this);
+      }
+    }
+
+    public MMStereotype Stereotype
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.StereotypeImpl(this);
+      }
+
+      set
+      {
+        MMStereotypeAbleImpl.SetStereotypeImpl(this, value);
+      }
+    }
+
+    public MMCreateTemplate CreateTemplate
+    {
+      get
+      {
+        return MMStereotypeAbleImpl.CreateTemplateImpl(this);
+      }
+    }
+
+    public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValueReUseAble
+    {
+      return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+    }
+
+    public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+    {
+      ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+    }
+
+    public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEConstraint
+    {
+      return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEConstraintAssign
+    {
+      return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+    }
+
+    public List<MEComment> AssignedComment
+    {
+      get
+      {
+        return MECommentAbleImpl.AssignedCommentImpl(this);
+      }
+    }
+
+    public List<MECommentAssign> CommentAssign
+    {
+      get
+      {
+        return MECommentAbleImpl.CommentAssignImpl(this);
+      }
+    }
+
+    public string GetTextExpandedValue(MMText refObj, string pattern)
+    {
+      return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+    }
+
+    public string GetTextStringValue(MMText refObj, string pattern)
+    {
+      return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> URIList
+    {
+      get
+      {
+        return MMTextAbleImpl.URIListImpl(this);
+      }
+    }
+
+    public string GetFlowValue(MMText refObj, string pattern)
+    {
+      return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+    }
+
+    public string GetFlowExpandedValue(MMText refObj, string pattern)
+    {
+      return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+    }
+
+    public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+    }
+
+    public List<MMText> Text
+    {
+      get
+      {
+        return MMTextAbleImpl.TextImpl(this);
+      }
+    }
+
+    public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+    {
+      return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+    }
+
+    public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+    {
+      return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+    }
+
+    public ARG_MMTextValueList GetModifyTextValues()
+    {
+      return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+    }
+
+    /// <summary>
+    /// The rich and plain text lists are paired with seqText by index.
+    /// </summary>
+    public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+    {
+      MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+    }
+
+    public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+    }
+
+    public bool HasLabel(string pattern)
+    {
+      return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+    }
+
+    public bool GetLabelBoolValue(MMLabel refObj, string pattern)
+    {
+      return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+    }
+
+    public string GetLabelColor(string pattern)
+    {
+      return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+    }
+
+    public string LabelInfo
+    {
+      get
+      {
+        return MMLabelAbleImpl.LabelInfoImpl(this);
+      }
+
+      set
+      {
+        MMLabelAbleImpl.SetLabelInfoImpl(this, value);
+      }
+    }
+
+    public int GetLabelLongValue(MMLabel refObj, string pattern)
+    {
+      return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+    }
+
+    public string GetLabelStringValue(MMLabel refObj, string pattern)
+    {
+      return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+    }
+
+    public List<string> GetLabelValueList(bool mode)
+    {
+      return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+    }
+
+    public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValueReUseAble
+    {
+      return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<ARG_NameValueDefault> GetLabelNameValue()
+    {
+      return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+    }
+
+    public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELValSpec
+    {
+      return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+    }
+
+    public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+    }
+
+    public MEAttachment DefaultAttachment
+    {
+      get
+      {
+        return MMAttachmentAbleImpl.DefaultAttachmentImpl(this);
+      }
+
+      set
+      {
+        MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value);
+      }
+    }
+
+    public List<MEAttachmentAssign> AttachmentAssign
+    {
+      get
+      {
+        return MMAttachmentAbleImpl.AttachmentAssignImpl(this);
+      }
+    }
+
+    public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetImportedElement<T>(Nullable<K_VISIBILITY> kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELPackageAble
+    {
+      return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetImportedPackage<T>(Nullable<K_VISIBILITY> kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELPackage
+    {
+      return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+    }
+
+    public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+    }
+
+    public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELNamespaceAsgnAble
+    {
+      return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELElementImport
+    {
+      return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELPackageImport
+    {
+      return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELConstraint
+    {
+      return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Internal helper that fetches the full message argument used by the entity-modify path.
+    /// </summary>
+    internal ARG_BPMessage GetBPMessage()
+    {
+      return GetBPMessageImpl(this);
+    }
+
+    /// <summary>
+    /// Unlike the view requests, this one is addressed at the BPMessage class with EntModifyReq and
+    /// carries no ARG payload, only the login id and element id.
+    /// </summary>
+    internal static ARG_BPMessage GetBPMessageImpl(BPMessage id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      tel.PutEnum(K_VOCL.BPMessage);
+      tel.PutEnum(K_CMD.EntModifyReq);
+      ADLogin loginId = null;
+      if (id.Context.Login != null)
+      {
+        loginId = id.Context.Login.AsExcellence.LoginId;
+      }
+      tel.PutId(loginId);
+      tel.PutId(id);
+      SrvMemTelegram repTel;
+      repTel = (SrvMemTelegram)con.SendAndReceive(tel);
+      ARG_BPMessage result = null;
+      int regObjId;
+      K_ARGTAG argTag;
+      // The reply may carry no argument header. In that case the method returns null instead of an
+      // empty object.
+      if (repTel.GetARGHeader(out argTag, out regObjId))
+      {
+        result = new ARG_BPMessage();
+        // The argument has to be registered under its reply id before unmarshalling, and
+        // references are resolved only after unmarshalling. Objects inside the reply that refer to
+        // each other by id can only be linked up once both steps have run.
+        repTel.RegisterArg(regObjId, result);
+        result.Unmarshal(repTel, id.Context);
+        result.ResolveReferences(repTel);
+      }
+      return result;
+    }
+
+    internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
+    {
+      return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+    }
+
+    internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)
+    {
+      return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+    }
+
+    internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+    }
+
+    internal int GetVIInfoByVAttr(K_VATTR kind)
+    {
+      return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+    }
+
+    internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+    }
+
+    internal string GetHistoryValue()
+    {
+      return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+    }
+
+    internal ARG_DTreeOut GetDTree(ELElement item)
+    {
+      return ADClientAbleImpl.GetDTreeImpl(this, item);
+    }
+
+    internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    {
+      return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+    {
+      return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+    }
+
+    internal ARG_TextReq GetSTG()
+    {
+      return MMTextAbleImpl.GetSTGImpl(this);
+    }
+
+    internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+    }
+
+    internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+    {
+      MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+    }
+
+    /// <summary>
+    /// Wraps an existing server identity. No server call is made while the proxy is being built.
+    /// </summary>
+    internal BPMessageImpl(SrvId id) : base(id)
+    {
+    }
+  }
+}

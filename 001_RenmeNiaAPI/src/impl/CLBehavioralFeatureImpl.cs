@@ -1,0 +1,1688 @@
+using System;
+using System.Collections.Generic;
+
+using RenmeNia.API.srv.trace;
+using RenmeNia.API.srv;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.util;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2bp; 
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2be; 
+using RenmeNia.Core;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2ac;
+
+namespace RenmeNia.API.impl
+{
+    internal class CLBehavioralFeatureImpl : SrvId, CLBehavioralFeature
+    {
+        /// <summary>
+        /// Each read and each write is a separate round trip to the server. Nothing is cached on
+        /// this object, so two reads in a row can return different values if the model changes
+        /// between them.
+        /// </summary>
+        public K_CONCURRENCY Concurrency
+        {
+            get { return ConcurrencyImpl(this); }
+            set { SetConcurrencyImpl(this, value); }
+        }
+        /// <summary>
+        /// Reads the concurrency kind with an InfoReq telegram. The request is written in a fixed
+        /// order: element vocabulary, command, login id, element id, ARG header, then the
+        /// marshalled arguments. The server reads the fields by position, so this order must not
+        /// change.
+        /// </summary>
+        internal static K_CONCURRENCY ConcurrencyImpl(CLBehavioralFeature id)
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.InfoReq);
+            // Without a login in the context, a null login id is still written so that the element
+            // id stays in the same position.
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+
+            ARG_InfoIn argInfoIn = new ARG_InfoIn();
+            argInfoIn.CWhat = K_CW2.Concurrency;
+            telIn.PutARGHeader(argInfoIn);
+            argInfoIn.Marshal(telIn);
+            // The cast assumes the connection answers with a memory telegram. Any other reply type
+            // makes the cast throw InvalidCastException.
+            SrvMemTelegram telOut = (SrvMemTelegram)srvConn.SendAndReceive(telIn);
+            Int32 siz;
+            K_ARGTAG argTag;
+            // The answer's ARG header has to be consumed before Unmarshal reads the body. A
+            // missing header is reported as SystemException, and nothing is returned.
+            if (!telOut.GetARGHeader(out argTag, out siz)) { throw new System.SystemException(); }
+            ARG_Info argInfo = new ARG_Info();
+            argInfo.Unmarshal(telOut, id.Context);
+            // An answer with no long value is treated as a failure rather than being read as a
+            // default. This keeps a short reply from turning into a silent zero.
+            if (argInfo.SeqLong.Count < 1) { throw new System.SystemException(); }
+            // The server sends the enum as its Int32 value. A number outside the defined members
+            // still casts without error and becomes an unnamed K_CONCURRENCY value.
+            return (K_CONCURRENCY)argInfo.SeqLong[0];
+        }
+        /// <summary>
+        /// Writes the concurrency through the generic modify-by-attribute call. The element list
+        /// and the attribute list each hold exactly one entry, and the helper receives them as a
+        /// pair.
+        /// </summary>
+        internal static void SetConcurrencyImpl
+            (CLBehavioralFeature id, K_CONCURRENCY val)
+        {
+            List<ELElement> refVals = new List<ELElement>();
+
+            List<ARG_ModifyByM2Attr> argVals =
+                new List<ARG_ModifyByM2Attr>();
+
+            ARG_ModifyByM2Attr argVal_0 = new ARG_ModifyByM2Attr();
+
+            refVals.Add(id);
+
+            argVal_0.Vattr = K_VATTR.CLBehavioralFeature_Concurrency;
+            // IsMaintaining is sent as false here, as in every setter of this class.
+            argVal_0.IsMaintaining = false;
+            // The enum travels as its Int32 value in the enum slot of the argument.
+            argVal_0.SeqEnumVal.Add((Int32)val);
+
+            argVals.Add(argVal_0);
+
+            ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, refVals, argVals);
+
+        }
+        public bool IsAbstract
+        {
+            get { return IsAbstractImpl(this); }
+            set { AbstractImpl(this, value); }
+        }
+        /// <summary>
+        /// Same InfoReq exchange as ConcurrencyImpl, but it asks for IsAbstract and reads the
+        /// boolean sequence. An empty answer throws SystemException instead of returning false.
+        /// </summary>
+        internal static bool IsAbstractImpl(CLBehavioralFeature id)
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.InfoReq);
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+
+            ARG_InfoIn argInfoIn = new ARG_InfoIn();
+            argInfoIn.CWhat = K_CW2.IsAbstract;
+            telIn.PutARGHeader(argInfoIn);
+            argInfoIn.Marshal(telIn);
+            SrvMemTelegram telOut = (SrvMemTelegram)srvConn.SendAndReceive(telIn);
+            Int32 siz;
+            K_ARGTAG argTag;
+            if (!telOut.GetARGHeader(out argTag, out siz)) { throw new System.SystemException(); }
+            ARG_Info argInfo = new ARG_Info();
+            argInfo.Unmarshal(telOut, id.Context);
+            if (argInfo.SeqBoolean.Count < 1) { throw new System.SystemException(); }
+            return argInfo.SeqBoolean[0];
+        }
+        /// <summary>
+        /// Writes IsAbstract as a single boolean value for this one element.
+        /// </summary>
+        internal static void AbstractImpl
+(CLBehavioralFeature id, bool val)
+        {
+            List<ELElement> refVals = new List<ELElement>();
+
+            List<ARG_ModifyByM2Attr> argVals =
+                new List<ARG_ModifyByM2Attr>();
+
+            ARG_ModifyByM2Attr argVal_0 = new ARG_ModifyByM2Attr();
+
+            refVals.Add(id);
+
+            argVal_0.Vattr = K_VATTR.CLBehavioralFeature_IsAbstract;
+            argVal_0.IsMaintaining = false;
+            argVal_0.SeqBoolVal.Add(val);
+
+            argVals.Add(argVal_0);
+
+            ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, refVals, argVals);
+
+        }
+        public List<T> GetMethod<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : BEBehavior
+        {
+            return GetMethodImpl<T>(this, behaviourFlags);
+        }
+        public void SetMethod(List<BEBehavior> newVal)
+        {
+            SetMethodImpl(this, newVal);
+        }
+        /// <summary>
+        /// Lists the behaviours set as methods of this feature, filtered to the requested type T.
+        /// With no flags the view is unsorted and not exact. ExactReturnType asks for exact type
+        /// matching. Unsorted and SimplePattern are rejected here.
+        /// </summary>
+        internal static List<T> GetMethodImpl<T>(CLBehavioralFeature id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : BEBehavior
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.ViewReq);
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+            ARG_View argView = new ARG_View();
+            // The requested element type is sent to the server, so the filtering to T happens on
+            // the server side.
+            argView.VoclTrg = typeof(T);
+            argView.VWhat = K_VW2.Method;
+            argView.IsExact = false;
+            argView.SortIt = false;
+            // This comparison value is the same in every view request of this class. It is sent
+            // unchanged and is not affected by any flag.
+            argView.Cmp = 10000007;
+            // Flags are checked in the order given. The first unsupported flag throws
+            // ArgumentOutOfRangeException before anything is sent, so a rejected call never
+            // reaches the server. A repeated ExactReturnType has no further effect.
+            foreach (K_CONTROL_OPTION op in behaviourFlags)
+            {
+                // Unsorted is refused for this view even though the view is already unsorted by
+                // default.
+                if (op == K_CONTROL_OPTION.ExactReturnType) { argView.IsExact = true; }
+                else
+                    if (op == K_CONTROL_OPTION.Unsorted) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+                    else
+                        if (op == K_CONTROL_OPTION.SimplePattern) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+            }
+            telIn.PutARGHeader(argView);
+            argView.Marshal(telIn);
+            // The reply is read directly as a sequence of element ids of type T.
+            return ((SrvMemTelegram)srvConn.SendAndReceive(telIn)).GetSequenceId<T>(id.Context);
+
+        }
+        /// <summary>
+        /// Replaces the whole list of methods. A null list sends an empty sequence, the same as an
+        /// empty list. Elements are sent in list order, and duplicates are passed on without being
+        /// removed.
+        /// </summary>
+        internal static void SetMethodImpl
+(CLBehavioralFeature id, List<BEBehavior> vals)
+        {
+            List<ELElement> refVals = new List<ELElement>();
+
+            List<ARG_ModifyByM2Attr> argVals =
+                new List<ARG_ModifyByM2Attr>();
+
+            ARG_ModifyByM2Attr argVal_0 = new ARG_ModifyByM2Attr();
+
+            refVals.Add(id);
+
+            argVal_0.Vattr = K_VATTR.CLBehavioralFeature_Method;
+            argVal_0.IsMaintaining = false;
+            if (vals != null)
+            {
+                for (int i = 0; i < vals.Count; i = i + 1)
+                {
+                    argVal_0.SeqOhVal.Add(vals[i]);
+                }
+            }
+
+            argVals.Add(argVal_0);
+
+            ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, refVals, argVals);
+
+        }
+        public List<T> GetRaisedException<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELType
+        {
+            return GetRaisedExceptionImpl<T>(this, behaviourFlags);
+        }
+        public void SetRaisedException(List<ELType> newVal)
+        {
+            SetRaisedExceptionImpl(this, newVal);
+        }
+        /// <summary>
+        /// Lists the raised exception types. Unlike the method view, this view is sorted by
+        /// default, and the Unsorted flag switches sorting off. ExactReturnType is accepted, and
+        /// SimplePattern is rejected.
+        /// </summary>
+        internal static List<T> GetRaisedExceptionImpl<T>(CLBehavioralFeature id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELType
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.ViewReq);
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+            ARG_View argView = new ARG_View();
+            argView.VoclTrg = typeof(T);
+            argView.VWhat = K_VW2.RaisedException;
+            argView.IsExact = false;
+            argView.SortIt = true;
+            argView.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION op in behaviourFlags)
+            {
+                if (op == K_CONTROL_OPTION.Unsorted) { argView.SortIt = false; }
+                else
+                    if (op == K_CONTROL_OPTION.ExactReturnType) { argView.IsExact = true; }
+                    else
+                        if (op == K_CONTROL_OPTION.SimplePattern) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+            }
+            telIn.PutARGHeader(argView);
+            argView.Marshal(telIn);
+            return ((SrvMemTelegram)srvConn.SendAndReceive(telIn)).GetSequenceId<T>(id.Context);
+
+        }
+        /// <summary>
+        /// Replaces all raised exceptions in list order. A null list sends an empty sequence.
+        /// </summary>
+        internal static void SetRaisedExceptionImpl
+(CLBehavioralFeature id, List<ELType> vals)
+        {
+            List<ELElement> refVals = new List<ELElement>();
+
+            List<ARG_ModifyByM2Attr> argVals =
+                new List<ARG_ModifyByM2Attr>();
+
+            ARG_ModifyByM2Attr argVal_0 = new ARG_ModifyByM2Attr();
+
+            refVals.Add(id);
+
+            argVal_0.Vattr = K_VATTR.CLBehavioralFeature_RaisedException;
+            argVal_0.IsMaintaining = false;
+            if (vals != null)
+            {
+                for (int i = 0; i < vals.Count; i = i + 1)
+                {
+                    argVal_0.SeqOhVal.Add(vals[i]);
+                }
+            }
+
+            argVals.Add(argVal_0);
+
+            ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, refVals, argVals);
+
+        }
+        public List<T> GetImplemented<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : CLBehavioralFeature
+        {
+            return GetImplementedImpl<T>(this, behaviourFlags);
+        }
+        public void SetImplemented(List<CLBehavioralFeature> newVal)
+        {
+            SetImplementedImpl(this, newVal);
+        }
+        /// <summary>
+        /// Lists the features this one implements. The flag rules are the same as for
+        /// GetMethodImpl: unsorted by default, only ExactReturnType accepted.
+        /// </summary>
+        internal static List<T> GetImplementedImpl<T>(CLBehavioralFeature id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : CLBehavioralFeature
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.ViewReq);
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+            ARG_View argView = new ARG_View();
+            argView.VoclTrg = typeof(T);
+            argView.VWhat = K_VW2.Implemented;
+            argView.IsExact = false;
+            argView.SortIt = false;
+            argView.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION op in behaviourFlags)
+            {
+                if (op == K_CONTROL_OPTION.ExactReturnType) { argView.IsExact = true; }
+                else
+                    if (op == K_CONTROL_OPTION.Unsorted) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+                    else
+                        if (op == K_CONTROL_OPTION.SimplePattern) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+            }
+            telIn.PutARGHeader(argView);
+            argView.Marshal(telIn);
+            return ((SrvMemTelegram)srvConn.SendAndReceive(telIn)).GetSequenceId<T>(id.Context);
+
+        }
+        /// <summary>
+        /// Replaces the list of implemented features. A null list sends an empty sequence.
+        /// </summary>
+        internal static void SetImplementedImpl
+(CLBehavioralFeature id, List<CLBehavioralFeature> vals)
+        {
+            List<ELElement> refVals = new List<ELElement>();
+
+            List<ARG_ModifyByM2Attr> argVals =
+                new List<ARG_ModifyByM2Attr>();
+
+            ARG_ModifyByM2Attr argVal_0 = new ARG_ModifyByM2Attr();
+
+            refVals.Add(id);
+
+            argVal_0.Vattr = K_VATTR.CLBehavioralFeature_Implemented;
+            argVal_0.IsMaintaining = false;
+            if (vals != null)
+            {
+                for (int i = 0; i < vals.Count; i = i + 1)
+                {
+                    argVal_0.SeqOhVal.Add(vals[i]);
+                }
+            }
+
+            argVals.Add(argVal_0);
+
+            ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, refVals, argVals);
+
+        }
+        /// <summary>
+        /// Only a getter is offered for the implementing side. It is changed through SetImplemented
+        /// on the other features.
+        /// </summary>
+        public List<T> GetImplementing<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : CLBehavioralFeature
+        {
+            return GetImplementingImpl<T>(this, behaviourFlags);
+        }
+        /// <summary>
+        /// Reverse view of Implemented. The flag rules are the same as for GetMethodImpl.
+        /// </summary>
+        internal static List<T> GetImplementingImpl<T>(CLBehavioralFeature id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : CLBehavioralFeature
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.ViewReq);
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+            ARG_View argView = new ARG_View();
+            argView.VoclTrg = typeof(T);
+            argView.VWhat = K_VW2.Implementing;
+            argView.IsExact = false;
+            argView.SortIt = false;
+            argView.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION op in behaviourFlags)
+            {
+                if (op == K_CONTROL_OPTION.ExactReturnType) { argView.IsExact = true; }
+                else
+                    if (op == K_CONTROL_OPTION.Unsorted) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+                    else
+                        if (op == K_CONTROL_OPTION.SimplePattern) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+            }
+            telIn.PutARGHeader(argView);
+            argView.Marshal(telIn);
+            return ((SrvMemTelegram)srvConn.SendAndReceive(telIn)).GetSequenceId<T>(id.Context);
+
+        }
+        public List<CLParameter> GetOwnedParameter(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return GetOwnedParameterImpl(this, behaviourFlags);
+        }
+        /// <summary>
+        /// Lists the owned parameters. The target type is always CLParameter, so ExactReturnType
+        /// has no meaning here and is rejected along with SimplePattern. The view is sorted unless
+        /// the Unsorted flag is given.
+        /// </summary>
+        internal static List<CLParameter> GetOwnedParameterImpl(CLBehavioralFeature id, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            SrvConnection srvConn = id.Context.Connection;
+            SrvMemTelegram telIn = new SrvMemTelegram
+                (SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelTab.TabUsr);
+            telIn.PutEnum(K_VOCL.ELElement);
+            telIn.PutEnum(K_CMD.ViewReq);
+            ADLogin loginId = null;
+            if (id.Context.Login != null)
+            {
+                loginId = id.Context.Login.AsExcellence.LoginId;
+            }
+            telIn.PutId<ADLogin>(loginId);
+            telIn.PutId<CLBehavioralFeature>(id);
+            ARG_View argView = new ARG_View();
+            argView.VoclTrg = typeof(CLParameter);
+            argView.VWhat = K_VW2.OwnedParameter;
+            argView.IsExact = false;
+            argView.SortIt = true;
+            argView.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION op in behaviourFlags)
+            {
+                if (op == K_CONTROL_OPTION.Unsorted) { argView.SortIt = false; }
+                else
+                    if (op == K_CONTROL_OPTION.ExactReturnType) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+                    else
+                        if (op == K_CONTROL_OPTION.SimplePattern) { throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, op)); }
+            }
+            telIn.PutARGHeader(argView);
+            argView.Marshal(telIn);
+            return ((SrvMemTelegram)srvConn.SendAndReceive(telIn)).GetSequenceId<CLParameter>(id.Context);
+
+        }
+        /// <summary>
+        /// These parameter members go through CLParameterAbleImpl, not the view request above.
+        /// Their flag rules are set there.
+        /// </summary>
+        public List<CLParameter> GetFormalParameter(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return CLParameterAbleImpl.GetFormalParameterImpl(this, behaviourFlags);
+        }
+        public CLParameter GetReturnResult(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return CLParameterAbleImpl.GetReturnResultImpl(this, behaviourFlags);
+        }
+        public List<CLParameter> GetOwnedParam(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return CLParameterAbleImpl.GetOwnedParamImpl(this, behaviourFlags);
+        }
+        public List<CLParameterSet> GetOwnedParameterSet(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return CLParameterAbleImpl.GetOwnedParameterSetImpl(this, behaviourFlags);
+        }
+        public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : IAMessage
+        {
+            return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+        }
+        public MENamespaceAble MENamespace
+        {
+            get { return MENamespaceAsgnAbleImpl.MENamespaceImpl(this); }
+        }
+        public DateTime CreateTime
+        {
+            get { return ADHistoryAbleImpl.CreateTimeImpl(this); }
+        }
+        public string Creator
+        {
+            get { return ADHistoryAbleImpl.CreatorImpl(this); }
+        }
+        public string History
+        {
+            get { return ADHistoryAbleImpl.HistoryImpl(this); }
+            set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
+        }
+        public string Modifier
+        {
+            get { return ADHistoryAbleImpl.ModifierImpl(this); }
+        }
+        public DateTime ModifyTime
+        {
+            get { return ADHistoryAbleImpl.ModifyTimeImpl(this); }
+        }
+        public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+        {
+            ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+        }
+        public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MEConstraint
+        {
+            return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MEConstraintAssign
+        {
+            return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+        }
+        public bool IsStatic
+        {
+            get { return ELFeatureImpl.IsStaticImpl(this); }
+            set { ELFeatureImpl.StaticImpl(this, value); }
+        }
+        public List<T> GetEntryInGroupAble<T>(ELViewGroupAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELViewEntry
+        {
+            return ELFeatureImpl.GetEntryInGroupAbleImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetUsingViewElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELViewElement
+        {
+            return ELFeatureImpl.GetUsingViewElementImpl<T>(this, behaviourFlags);
+        }
+        public bool IsMapped
+        {
+            get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
+            set { MEStereotypeAbleImpl.MappedImpl(this, value); }
+        }
+        public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MENamedElement
+        {
+            return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+        {
+            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+        }
+        public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : BPArtifact
+        {
+            return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+        }
+        public List<MERequirement> RequirementOfStakeholder
+        {
+            get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
+            set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
+        }
+        public List<MERequirement> RequirementOfStakeholderOwner
+        {
+            get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+        }
+        public List<MEMappingDependency> ClientMappingDependency
+        {
+            get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+        }
+        public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+        {
+            get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+        }
+        public List<DRDecision> DecisionMade
+        {
+            get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+        }
+        public List<DRDecision> DecisionOwned
+        {
+            get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+        }
+        public List<PRAnalysisDia> ApplicableAnalysisDia
+        {
+            get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
+        }
+        public List<MEComment> AssignedComment
+        {
+            get { return MECommentAbleImpl.AssignedCommentImpl(this); }
+        }
+        public List<MECommentAssign> CommentAssign
+        {
+            get { return MECommentAbleImpl.CommentAssignImpl(this); }
+        }
+        public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELRelshipBinDir
+        {
+            return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+        public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELRelshipBinDir
+        {
+            return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELDependency
+        {
+            return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+        }
+        public string FindDlgName
+        {
+            get { return ADFindAbleImpl.FindDlgNameImpl(this); }
+        }
+        public void Delete()
+        {
+            ELDeleteAbleImpl.DeleteImpl(this);
+        }
+        public Int32 ClientId
+        {
+            get { return ELElementImpl.ClientIdImpl(this); }
+        }
+        public Boolean IsUnresolved
+        {
+            get { return ELElementImpl.IsUnresolvedImpl(this); }
+            set { ELElementImpl.UnresolvedImpl(this, value); }
+        }
+        public String DisplayBitmap
+        {
+            get { return ELElementImpl.DisplayBitmapImpl(this); }
+        }
+        public String DisplayColor
+        {
+            get { return ELElementImpl.DisplayColorImpl(this); }
+        }
+        public String DisplayFont
+        {
+            get { return ELElementImpl.DisplayFontImpl(this); }
+        }
+        public String DisplayNSName
+        {
+            get { return ELElementImpl.DisplayNSNameImpl(this); }
+        }
+        public String DisplayName
+        {
+            get { return ELElementImpl.DisplayNameImpl(this); }
+        }
+        public String DisplayLine
+        {
+            get { return ELElementImpl.DisplayLineImpl(this); }
+        }
+        public Boolean IsContainedInProfile
+        {
+            get { return ELElementImpl.IsContainedInProfileImpl(this); }
+        }
+        public String QualifiedNamespaceName
+        {
+            get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+        }
+        public string GetElementMappingInformation(Boolean mode)
+        {
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+        public string DisplayNameShort
+        {
+            get { return ELElementImpl.DisplayNameShortImpl(this); }
+        }
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElement
+        {
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+        public MM2Classification MetaClassification
+        {
+            get { return ELElementImpl.MetaClassificationImpl(this); }
+        }
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELObject
+        {
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElement
+        {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELRelshipBinDir
+        {
+            return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+        }
+        public ADLockAble UnitToLock
+        {
+            get { return ELElementImpl.UnitToLockImpl(this); }
+        }
+        public ARG_ElementCache GetElementCache()
+        {
+            return ELElementImpl.GetElementCacheImpl(this);
+        }
+        public ELElement DuplicateElement()
+        {
+            return ELElementImpl.DuplicateElementImpl(this);
+        }
+        public void LockUnit()
+        {
+            ELElementImpl.LockUnitImpl(this);
+        }
+        public void UnlockUnit()
+        {
+            ELElementImpl.UnlockUnitImpl(this);
+        }
+        public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELRelshipBinDir
+        {
+            return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+        }
+        public MMCreateTemplate CreateTemplateOfInstance
+        {
+            get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+        }
+        public List<ELValSpecELElement> ValSpecElement
+        {
+            get { return ELElementImpl.ValSpecElementImpl(this); }
+        }
+        public List<ADNElement> NotificationElement
+        {
+            get { return ELElementImpl.NotificationElementImpl(this); }
+        }
+        public string MetaName
+        {
+            get { return ELObjectImpl.MetaNameImpl(this); }
+        }
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+        public Int32 GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+        public Int32 GetVLInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+        public Boolean HasRead(ADUsrRole refObj)
+        {
+            return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+        public ELM2Class MetaClass
+        {
+            get { return ELObjectImpl.MetaClassImpl(this); }
+        }
+        public string ElementColor
+        {
+            get { return MEModelElementImpl.ElementColorImpl(this); }
+            set { MEModelElementImpl.SetElementColorImpl(this, value); }
+        }
+        public string MEModelName
+        {
+            get { return MEModelElementImpl.MEModelNameImpl(this); }
+        }
+        public string DataModelName
+        {
+            get { return MEModelElementImpl.DataModelNameImpl(this); }
+        }
+        public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+        {
+            return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+        }
+        public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+        {
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+        }
+        public MMStereotype GetFirstValidContentStereotype(Type kind)
+        {
+            return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+        }
+        public List<MMTypeSystem> KnownTypeSystems
+        {
+            get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
+        }
+        public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MEModelElement
+        {
+            return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : PRPresContext
+        {
+            return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+        }
+        public MEPackage DataModel
+        {
+            get { return MEModelElementImpl.DataModelImpl(this); }
+        }
+        public string GetPresetMapping(K_ADMODEL item)
+        {
+            return MEModelElementImpl.GetPresetMappingImpl(this, item);
+        }
+        public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+        {
+            MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+        }
+        public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : PRPresContent
+        {
+            return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+        }
+        public List<ACPartition> ActivityPartition
+        {
+            get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+        }
+        public List<IAConsider> Consider
+        {
+            get { return MEModelElementImpl.ConsiderImpl(this); }
+        }
+        public List<IAIgnore> Ignore
+        {
+            get { return MEModelElementImpl.IgnoreImpl(this); }
+        }
+        public int ClientKind
+        {
+            get { return ADClientAbleImpl.ClientKindImpl(this); }
+        }
+        public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ADClientAble
+        {
+            return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+        }
+        public PRPresContext PresentationContext
+        {
+            get { return ADClientAbleImpl.PresentationContextImpl(this); }
+        }
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {
+            return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+        {
+            return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+        {
+            return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+        public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+        {
+            return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+        public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+        {
+            return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+        public void ModifyExpressionDlg(string item)
+        {
+            ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+        public List<ADAnnotation> Annotation
+        {
+            get { return ADClientAbleImpl.AnnotationImpl(this); }
+        }
+        public List<MESection> Section
+        {
+            get { return ADClientAbleImpl.SectionImpl(this); }
+        }
+        public List<PRAnalysisDia> StartAnalysisDia
+        {
+            get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+        }
+        public List<PRAnalysisDia> EndAnalysisDia
+        {
+            get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+        }
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+        }
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+        }
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+        }
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+        }
+        public ARG_TabCell GetTabCell(ELElement item)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+        }
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public List<ARG_TabType> GetTabElementRelshipTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+        }
+        public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public List<ARG_TabType> GetTabElementRowTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+        }
+        public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+        {
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+        public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+        {
+            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+        }
+        public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+        }
+        public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+        {
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+        public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+        {
+            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+        public Boolean IsLeaf
+        {
+            get { return ELRedefAbleImpl.IsLeafImpl(this); }
+            set { ELRedefAbleImpl.LeafImpl(this, value); }
+        }
+        public Boolean IsRedefined
+        {
+            get { return ELRedefAbleImpl.IsRedefinedImpl(this); }
+        }
+        public Boolean IsRedefining
+        {
+            get { return ELRedefAbleImpl.IsRedefiningImpl(this); }
+        }
+        public List<T> GetRedefining<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELRedefAble
+        {
+            return ELRedefAbleImpl.GetRedefiningImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetRedefined<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELRedefAble
+        {
+            return ELRedefAbleImpl.GetRedefinedImpl<T>(this, behaviourFlags);
+        }
+        public void SetRedefined(List<ELRedefAble> newVal)
+        {
+            ELRedefAbleImpl.SetRedefinedImpl(this, newVal);
+        }
+        public K_VISIBILITY Visibility
+        {
+            get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+            set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
+        }
+        public string MnClassicTREFName
+        {
+            get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }
+        }
+        public string Separator
+        {
+            get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }
+        }
+        public string NamespaceName
+        {
+            get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
+        }
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+        {
+            return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+        }
+        public string SetUniqueName(string nameStart)
+        {
+            return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+        }
+        public ELNamespaceAble Namespace
+        {
+            get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }
+        }
+        public Int32 ContSortOrder
+        {
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+        }
+        public K_CONTASGN AsgnKind
+        {
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+        }
+        public bool IsTransitiveChildOf(ELContainerAble refObj)
+        {
+            return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+        }
+        public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContainerAble
+        {
+            return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContainerAble
+        {
+            return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+        public ELElement VersionRoot
+        {
+            get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        public ELContainerAble Owner
+        {
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+        }
+        public string Name
+        {
+            get { return ELNamedElementImpl.NameImpl(this); }
+            set { ELNamedElementImpl.SetNameImpl(this, value); }
+        }
+        public K_NAME NameKind
+        {
+            get { return ELNamedElementImpl.NameKindImpl(this); }
+            set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+        }
+        public string QualifiedDisplayName
+        {
+            get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }
+        }
+        public string GetQualifiedName(ELNamespaceAble refObj)
+        {
+            return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+        }
+        public string QualifiedTLName
+        {
+            get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
+        }
+        public ARG_Ask GetModifyNameDlgCheck(string item)
+        {
+            return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+        }
+        public void ModifyNameDlg(string name, bool checkCnstr)
+        {
+            ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+        }
+        public void Rename(string name, bool checkCnstr)
+        {
+            ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+        }
+        public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELDependency
+        {
+            return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+        public string UUID
+        {
+            get { return ELUUIDAbleImpl.UUIDImpl(this); }
+            set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+        }
+        public string InnoRef
+        {
+            get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+        }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public List<ELTranslatedValue> TranslatedValue
+        {
+            get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+        }
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELM2Attribute
+        {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        public List<GCConcept> RealizedConcept
+        {
+            get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+            set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
+        }
+        public void ReplaceRealizedConcepts(IList<ELElement> seq)
+        {
+            MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+        }
+        public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+        }
+        public List<GCConceptRealization> OutgoingConceptRealization
+        {
+            get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
+        }
+        public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : METerm
+        {
+            return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+        }
+        public void SetTerm(List<METerm> newVal)
+        {
+            METermAbleImpl.SetTermImpl(this, newVal);
+        }
+        public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+        }
+        public Int32 GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+        }
+        public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+        }
+        public List<string> PropValueList
+        {
+            get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
+        }
+        public string StereotypeName
+        {
+            get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); }
+        }
+        public string StereotypePropertyInfo
+        {
+            get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
+            set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
+        }
+        public string GetDisplayType(K_CLIENT_LOCATION? kind)
+        {
+            return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+        }
+        public bool IsCloneAbleElement
+        {
+            get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
+        }
+        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+        }
+        public Int32 GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+        }
+        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+        }
+        public List<string> StereotypeTSOptionValueList
+        {
+            get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
+        }
+        public string StereotypeTSOptionInfo
+        {
+            get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
+            set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
+        }
+        public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+        {
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+        }
+        public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+        }
+        public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+        }
+        public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MMStereotypeAble
+        {
+            return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+        }
+        public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+        {
+            MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+        }
+        public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MMStereotypeAble
+        {
+            return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MMStereotypeAble
+        {
+            return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+        {
+            return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+        }
+        public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+        }
+        public void AssignStereotypeDlg(ELElement item)
+        {
+            MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+        }
+        public MMStereotypeAble CloneElement()
+        {
+            return MMStereotypeAbleImpl.CloneElementImpl(this);
+        }
+        public void CompletelySynchronizeOthers()
+        {
+            MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+        }
+        public void CompletelySynchronizeThis()
+        {
+            MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+        }
+        public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+        }
+        public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValSpec
+        {
+            return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValSpec
+        {
+            return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+        }
+        public ADSyncedElement OwnedSyncedElement
+        {
+            get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
+        }
+        public ADSyncedElement SyncedElement
+        {
+            get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
+        }
+        public MMStereotype Stereotype
+        {
+            get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+            set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
+        }
+        public MMCreateTemplate CreateTemplate
+        {
+            get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); }
+        }
+        public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+        }
+        public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+        {
+            ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+        }
+        public string GetTextExpandedValue(MMText refObj, string pattern)
+        {
+            return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+        }
+        public string GetTextStringValue(MMText refObj, string pattern)
+        {
+            return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+        }
+        public List<string> URIList
+        {
+            get { return MMTextAbleImpl.URIListImpl(this); }
+        }
+        public string GetFlowValue(MMText refObj, string pattern)
+        {
+            return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+        }
+        public string GetFlowExpandedValue(MMText refObj, string pattern)
+        {
+            return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+        }
+        public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+        }
+        public List<MMText> Text
+        {
+            get { return MMTextAbleImpl.TextImpl(this); }
+        }
+        public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+        {
+            return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+        }
+        public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+        {
+            return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+        }
+        public ARG_MMTextValueList GetModifyTextValues()
+        {
+            return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+        }
+        public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+        {
+            MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+        }
+        public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+        }
+        public bool HasLabel(string pattern)
+        {
+            return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+        }
+        public bool GetLabelBoolValue(MMLabel refObj, string pattern)
+        {
+            return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+        }
+        public string GetLabelColor(string pattern)
+        {
+            return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+        }
+        public string LabelInfo
+        {
+            get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+            set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
+        }
+        public Int32 GetLabelLongValue(MMLabel refObj, string pattern)
+        {
+            return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+        }
+        public string GetLabelStringValue(MMLabel refObj, string pattern)
+        {
+            return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+        }
+        public List<string> GetLabelValueList(bool mode)
+        {
+            return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+        }
+        public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+        }
+        public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<ARG_NameValueDefault> GetLabelNameValue()
+        {
+            return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+        }
+        public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValSpec
+        {
+            return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+        }
+        public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+        }
+        public MEAttachment DefaultAttachment
+        {
+            get { return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); }
+            set { MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value); }
+        }
+        public List<MEAttachmentAssign> AttachmentAssign
+        {
+            get { return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }
+        }
+        public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+        }
+        public List<MEPackageImport> MEPackageImport
+        {
+            get { return MENamespaceAbleImpl.MEPackageImportImpl(this); }
+        }
+        public List<T> GetMEOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MENamespaceAsgnAble
+        {
+            return MENamespaceAbleImpl.GetMEOwnedMemberImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELPackageAble
+        {
+            return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELPackage
+        {
+            return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+        }
+        public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+        }
+        public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElementImport
+        {
+            return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELPackageImport
+        {
+            return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELConstraint
+        {
+            return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MEStereotypeAble
+        {
+            return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MEDependency
+        {
+            return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+        public List<MEMappingDependency> MESupplierMappingDependency
+        {
+            get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }
+        }
+        internal string GetHistoryValue()
+        {
+            return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+        }
+        /// <summary>
+        /// Generic info request for any attribute, passed on to the element helper.
+        /// </summary>
+        internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, Int32 kind, Int32 mode, Int32 selLimit, Int32 useTranslation)
+        {
+            return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+        }
+        /// <summary>
+        /// Generic view request exposing every field that the typed getters above set on their own.
+        /// </summary>
+        internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, Int32 kind, Int32 mode, Int32 selLimit, bool isExact, bool sortIt, Int32 cmp, ELElement ohStereo, bool isExactStereotype)
+        {
+            return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+        }
+        internal Int32 GetVIInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+        }
+        internal Int32 GetVIInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+        }
+        internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+        }
+        internal ARG_DTreeOut GetDTree(ELElement item)
+        {
+            return ADClientAbleImpl.GetDTreeImpl(this, item);
+        }
+        internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        internal ARG_ELNamespaceAsgnAble GetELNamespaceAsgnAble()
+        {
+            return ELNamespaceAsgnAbleImpl.GetELNamespaceAsgnAbleImpl(this);
+        }
+        internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+        {
+            return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+        }
+        internal ARG_TextReq GetSTG()
+        {
+            return MMTextAbleImpl.GetSTGImpl(this);
+        }
+        internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+
+        /// <summary>
+        /// Wraps an existing server id. No server call is made here.
+        /// </summary>
+        internal CLBehavioralFeatureImpl(SrvId id)
+        : base(id)
+        {
+        }
+    }
+}

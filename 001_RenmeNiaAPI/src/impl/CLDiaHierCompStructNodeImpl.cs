@@ -1,0 +1,1308 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using RenmeNia.API.service;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2cldia;
+
+namespace RenmeNia.API.impl
+{
+   /// <summary>
+   /// Client-side proxy for one diagram node. It holds only a server id from SrvId. Port,
+   /// port-behaviour and owning-diagram queries are built here as view requests. Every other member
+   /// passes this node to the shared helper of the interface it comes from.
+   /// </summary>
+   internal class CLDiaHierCompStructNodeImpl : SrvId, CLDiaHierCompStructNode
+   {
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Port nodes owned by this node, fetched from the server on each access.
+      /// </summary>
+      public List<CLDiaPortNode> OwnedPortNode
+      {
+         get { return OwnedPortNodeImpl(this); }
+      }
+
+      /// <summary>
+      /// Static and typed on the interface, so any CLDiaHierCompStructNode implementation can issue
+      /// the same request. Only the target type and the view kind differ from the other owned-node
+      /// queries.
+      /// </summary>
+      internal static List<CLDiaPortNode> OwnedPortNodeImpl(CLDiaHierCompStructNode id)
+      {
+         SrvConnection srv = id.Context.Connection;
+         // Write order is the wire layout: target vocabulary, command, login id, node id, then the
+         // ARG header and body. The reader on the other side takes the fields in this sequence, so
+         // reordering any Put call breaks the request.
+         SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.TabView);
+         tel.PutEnum(K_VOCL.ELElement);
+         tel.PutEnum(K_CMD.ViewReq);
+         // With no login on the context, a null id is written in the login slot. The slot is
+         // always present, so later fields keep their positions.
+         ADLogin login = null;
+         if (id.Context.Login != null)
+            login = id.Context.Login.AsExcellence.LoginId;
+         tel.PutId(login);
+         tel.PutId(id);
+         ARG_View arg = new ARG_View();
+         arg.VoclTrg = typeof(CLDiaPortNode);
+         arg.VWhat = K_VW2.OwnedPortNode;
+         arg.IsExact = false;
+         arg.SortIt = false;
+         // The same comparison value is used by all four view requests in this class. Keep them
+         // identical unless the server is meant to treat one query differently.
+         arg.Cmp = 10000007;
+         // The header has to precede the marshalled body so the receiver knows which argument type
+         // follows.
+         tel.PutARGHeader(arg);
+         arg.Marshal(tel);
+         // Every read is a full server round trip and returns a newly built list. Callers that
+         // need the list more than once should keep the result instead of reading the property
+         // again.
+         return ((SrvMemTelegram)srv.SendAndReceive(tel)).GetSequenceId<CLDiaPortNode>(id.Context);
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Port behaviour nodes owned by this node, fetched from the server on each access.
+      /// </summary>
+      public List<CLDiaPortBehaviorNode> OwnedPortBehaviorNode
+      {
+         get { return OwnedPortBehaviorNodeImpl(this); }
+      }
+
+      /// <summary>
+      /// Same request layout as OwnedPortNodeImpl. Only the target type and view kind change.
+      /// </summary>
+      internal static List<CLDiaPortBehaviorNode> OwnedPortBehaviorNodeImpl(CLDiaHierCompStructNode id)
+      {
+         SrvConnection srv = id.Context.Connection;
+         SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.TabView);
+         tel.PutEnum(K_VOCL.ELElement);
+         tel.PutEnum(K_CMD.ViewReq);
+         ADLogin login = null;
+         if (id.Context.Login != null)
+            login = id.Context.Login.AsExcellence.LoginId;
+         tel.PutId(login);
+         tel.PutId(id);
+         ARG_View arg = new ARG_View();
+         arg.VoclTrg = typeof(CLDiaPortBehaviorNode);
+         arg.VWhat = K_VW2.OwnedPortBehaviorNode;
+         arg.IsExact = false;
+         arg.SortIt = false;
+         arg.Cmp = 10000007;
+         tel.PutARGHeader(arg);
+         arg.Marshal(tel);
+         return ((SrvMemTelegram)srv.SendAndReceive(tel)).GetSequenceId<CLDiaPortBehaviorNode>(id.Context);
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Port behaviour edges owned by this node, fetched from the server on each access.
+      /// </summary>
+      public List<CLDiaPortBehaviorEdge> OwnedPortBehaviorEdge
+      {
+         get { return OwnedPortBehaviorEdgeImpl(this); }
+      }
+
+      /// <summary>
+      /// Same request layout as OwnedPortNodeImpl. Only the target type and view kind change.
+      /// </summary>
+      internal static List<CLDiaPortBehaviorEdge> OwnedPortBehaviorEdgeImpl(CLDiaHierCompStructNode id)
+      {
+         SrvConnection srv = id.Context.Connection;
+         SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.TabView);
+         tel.PutEnum(K_VOCL.ELElement);
+         tel.PutEnum(K_CMD.ViewReq);
+         ADLogin login = null;
+         if (id.Context.Login != null)
+            login = id.Context.Login.AsExcellence.LoginId;
+         tel.PutId(login);
+         tel.PutId(id);
+         ARG_View arg = new ARG_View();
+         arg.VoclTrg = typeof(CLDiaPortBehaviorEdge);
+         arg.VWhat = K_VW2.OwnedPortBehaviorEdge;
+         arg.IsExact = false;
+         arg.SortIt = false;
+         arg.Cmp = 10000007;
+         tel.PutARGHeader(arg);
+         arg.Marshal(tel);
+         return ((SrvMemTelegram)srv.SendAndReceive(tel)).GetSequenceId<CLDiaPortBehaviorEdge>(id.Context);
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Composite structure diagram that owns this node, or null when the server returns none.
+      /// </summary>
+      public CLCompositeStructureDia OwningCompositeStructureDia
+      {
+         get { return OwningCompositeStructureDiaImpl(this); }
+      }
+
+      internal static CLCompositeStructureDia OwningCompositeStructureDiaImpl(CLDiaHierCompStructNode id)
+      {
+         SrvConnection srv = id.Context.Connection;
+         SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.TabView);
+         tel.PutEnum(K_VOCL.ELElement);
+         tel.PutEnum(K_CMD.ViewReq);
+         ADLogin login = null;
+         if (id.Context.Login != null)
+            login = id.Context.Login.AsExcellence.LoginId;
+         tel.PutId(login);
+         tel.PutId(id);
+         // IsExact and SortIt are not set here, unlike the list queries, so they keep whatever
+         // ARG_View defaults to.
+         ARG_View arg = new ARG_View();
+         arg.VoclTrg = typeof(CLCompositeStructureDia);
+         arg.VWhat = K_VW2.OwningCompositeStructureDia;
+         arg.Cmp = 10000007;
+         tel.PutARGHeader(arg);
+         arg.Marshal(tel);
+         SrvMemTelegram ret = (SrvMemTelegram)srv.SendAndReceive(tel);
+         CLCompositeStructureDia res = null;
+         // The reply is a sequence even for a single owner. An empty reply gives null, and any
+         // entries after the first are ignored.
+         List<CLCompositeStructureDia> tmp = ret.GetSequenceId<CLCompositeStructureDia>(id.Context);
+         if (tmp.Count > 0)
+            res = tmp[0];
+         return res;
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// The members below come from the hierarchical component node interface and are passed to
+      /// its shared helper.
+      /// </summary>
+      public ARG_TreeArgNameAbleSelectDlgNode GetAddHierCompNode(Type item)
+      {
+         return CLDiaHierCompNodeImpl.GetAddHierCompNodeImpl(this, item);
+      }
+
+      public ARG_ADClientAbleTreeOut GetAddPortNode()
+      {
+         return CLDiaHierCompNodeImpl.GetAddPortNodeImpl(this);
+      }
+
+      public List<CLDiaHierCompNode> AddHierCompNode(
+      Type kVOclModel,
+      Type kVOclPres,
+      IList<ADClientAble> adds,
+      Point position,
+      Point size,
+      Point offset)
+      {
+         return CLDiaHierCompNodeImpl.AddHierCompNodeImpl(this, kVOclModel, kVOclPres, adds, position, size, offset);
+      }
+
+      public List<CLDiaPortNode> AddPortNode(IList<ELElement> seq)
+      {
+         return CLDiaHierCompNodeImpl.AddPortNodeImpl(this, seq);
+      }
+
+      public List<CLDiaSocketBallNode> OwnedSocketBallNode
+      {
+         get { return CLDiaHierCompNodeImpl.OwnedSocketBallNodeImpl(this); }
+      }
+
+      public List<CLDiaCLNode> OwnedClassifierNode
+      {
+         get { return CLDiaHierCompNodeImpl.OwnedClassifierNodeImpl(this); }
+      }
+
+      public List<CLDiaPkgNode> OwnedPackageNode
+      {
+         get { return CLDiaHierCompNodeImpl.OwnedPackageNodeImpl(this); }
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+
+      /// <summary>
+      /// Members from the hierarchical node interface, handled by its shared helper.
+      /// </summary>
+      public CLDiaElemNode AddContentNode(Type kVOcl, MEModelElement ohElem, Point ptPos)
+      {
+         return CLDiaHierNodeImpl.AddContentNodeImpl(this, kVOcl, ohElem, ptPos);
+      }
+
+      public CLDiaHierNode AddNestedHierNode(MEModelElement ohElem, Point ptPos, Point ptSize)
+      {
+         return CLDiaHierNodeImpl.AddNestedHierNodeImpl(this, ohElem, ptPos, ptSize);
+      }
+
+      public CLDiaCompartmentAbleNode ReplaceByCompartmentAbleNode()
+      {
+         return CLDiaHierNodeImpl.ReplaceByCompartmentAbleNodeImpl(this);
+      }
+
+      public List<T> GetOwnedHierarchicalNode<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2cldia.CLDiaHierNode
+      {
+         return CLDiaHierNodeImpl.GetOwnedHierarchicalNodeImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<PRDiaNote> OwnedDiaNote
+      {
+         get { return CLDiaHierNodeImpl.OwnedDiaNoteImpl(this); }
+      }
+
+      public List<PRDiaCalloutNode> OwnedCalloutNode
+      {
+         get { return CLDiaHierNodeImpl.OwnedCalloutNodeImpl(this); }
+      }
+
+      public CLDiaHierNode OwningHierarchicalNode
+      {
+         get { return CLDiaHierNodeImpl.OwningHierarchicalNodeImpl(this); }
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Members from the compartment-able node interface, handled by its shared helper.
+      /// </summary>
+      public List<MM2CLCompartment> AllowedCompartment
+      {
+         get { return CLDiaCompartmentAbleNodeImpl.AllowedCompartmentImpl(this); }
+      }
+
+      public List<CLDiaCompartmentContentNode> AddCompartmentContent(K_COMPARTMENT kComp, IList<MEModelElement> seqElem)
+      {
+         return CLDiaCompartmentAbleNodeImpl.AddCompartmentContentImpl(this, kComp, seqElem);
+      }
+
+      public CLDiaHierNode ReplaceByHierNode()
+      {
+         return CLDiaCompartmentAbleNodeImpl.ReplaceByHierNodeImpl(this);
+      }
+
+      public List<T> GetOwnedCompartmentNode<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2cldia.CLDiaCompartmentNode
+      {
+         return CLDiaCompartmentAbleNodeImpl.GetOwnedCompartmentNodeImpl<T>(
+             this,
+           behaviourFlags);
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Merge-able node and edge queries, handled by the element node helper.
+      /// </summary>
+      public List<T> GetOwnedMergeAbleNode<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2cldia.CLDiaMergeAbleNode
+      {
+         return CLDiaElemNodeImpl.GetOwnedMergeAbleNodeImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetOwnedMergeAbleEdge<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2cldia.CLDiaMergeAbleEdge
+      {
+         return CLDiaElemNodeImpl.GetOwnedMergeAbleEdgeImpl<T>(
+             this,
+           behaviourFlags);
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Geometry, expansion and frame members of a diagram node, handled by the diagram node
+      /// helper.
+      /// </summary>
+      public Point Position
+      {
+         get { return PRDiaNodeImpl.PositionImpl(this); }
+      }
+
+      public Point Size
+      {
+         get { return PRDiaNodeImpl.SizeImpl(this); }
+      }
+
+      public K_ORIENTATION Orientation
+      {
+         get { return PRDiaNodeImpl.OrientationImpl(this); }
+      }
+
+      public bool IsExpanded
+      {
+         get { return PRDiaNodeImpl.IsExpandedImpl(this); }
+      }
+
+      public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification
+      {
+         get { return PRDiaNodeImpl.OnFramePositionSpecificationImpl(this); }
+      }
+
+      /// <summary>
+      /// The getter and setter go to two different helper methods.
+      /// </summary>
+      public bool HasEmbeddedContent
+      {
+         get { return PRDiaNodeImpl.HasEmbeddedContentImpl(this); }
+         set { PRDiaNodeImpl.EmbeddedContentImpl(this, value); }
+      }
+
+      public Point PositionAbsolute
+      {
+         get { return PRDiaNodeImpl.PositionAbsoluteImpl(this); }
+      }
+
+      public Point TextPositionAbsolute
+      {
+         get { return PRDiaNodeImpl.TextPositionAbsoluteImpl(this); }
+      }
+
+      public PRDia Diagram
+      {
+         get { return PRDiaNodeImpl.DiagramImpl(this); }
+      }
+
+      public PRPresContext ExpandedPresContext
+      {
+         get { return PRDiaNodeImpl.ExpandedPresContextImpl(this); }
+      }
+
+      public PRDiaNode ExpandedNodeRoot
+      {
+         get { return PRDiaNodeImpl.ExpandedNodeRootImpl(this); }
+      }
+
+      public PRPresElement GetPresContainer(PRPresElement refObj)
+      {
+         return PRDiaNodeImpl.GetPresContainerImpl(this, refObj);
+      }
+
+      public ARG_XClientOut GetXClientNode(
+      string nameLabel,
+      bool dispCompleteness,
+      bool withAddAbleEdge,
+      bool withAddAbleCompartments,
+      MESection ohSection)
+      {
+         return PRDiaNodeImpl.GetXClientNodeImpl(
+         this,
+         nameLabel,
+         dispCompleteness,
+         withAddAbleEdge,
+         withAddAbleCompartments,
+         ohSection);
+      }
+
+      public void Collapse()
+      {
+         PRDiaNodeImpl.CollapseImpl(this);
+      }
+
+      public void Expand()
+      {
+         PRDiaNodeImpl.ExpandImpl(this);
+      }
+
+      public void SetCoord(Point posNode, Point sizNode)
+      {
+         PRDiaNodeImpl.SetCoordImpl(this, posNode, sizNode);
+      }
+
+      public void SetPosition(Point item)
+      {
+         PRDiaNodeImpl.SetPositionImpl(this, item);
+      }
+
+      public void SetSize(Point item)
+      {
+         PRDiaNodeImpl.SetSizeImpl(this, item);
+      }
+
+      public PRDiaFrameNode OwningFrameNode
+      {
+         get { return PRDiaNodeImpl.OwningFrameNodeImpl(this); }
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Text layout, presentation level and edge navigation, handled by the presentation content
+      /// helper.
+      /// </summary>
+      public Point TextPosition
+      {
+         get { return PRPresContentImpl.TextPositionImpl(this); }
+      }
+
+      public Point TextSize
+      {
+         get { return PRPresContentImpl.TextSizeImpl(this); }
+      }
+
+      public int PresentationLevel
+      {
+         get { return PRPresContentImpl.PresentationLevelImpl(this); }
+         set { PRPresContentImpl.SetPresentationLevelImpl(this, value); }
+      }
+
+      public K_HOR_ALIGN TextHorizontalAlignment
+      {
+         get { return PRPresContentImpl.TextHorizontalAlignmentImpl(this); }
+         set { PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value); }
+      }
+
+      public K_VER_ALIGN TextVerticalAlignment
+      {
+         get { return PRPresContentImpl.TextVerticalAlignmentImpl(this); }
+         set { PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value); }
+      }
+
+      public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode)
+      {
+         return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
+      }
+
+      public void SetTextCoord(Point posNode, Point sizNode)
+      {
+         PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+      }
+
+      public void SetTextPosition(Point item)
+      {
+         PRPresContentImpl.SetTextPositionImpl(this, item);
+      }
+
+      public void SetTextSize(Point item)
+      {
+         PRPresContentImpl.SetTextSizeImpl(this, item);
+      }
+
+      public List<T> GetIncoming<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2pres.PRDiaEdge
+      {
+         return PRPresContentImpl.GetIncomingImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetOutgoing<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2pres.PRDiaEdge
+      {
+         return PRPresContentImpl.GetOutgoingImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetMEModelElement<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2model.MEModelElement
+      {
+         return PRPresContentImpl.GetMEModelElementImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetOwnedPresContent<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2pres.PRPresContent
+      {
+         return PRPresContentImpl.GetOwnedPresContentImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public PRPresContent OwningPresContent
+      {
+         get { return PRPresContentImpl.OwningPresContentImpl(this); }
+      }
+
+      public PRPresContext OwningPresContext
+      {
+         get { return PRPresContentImpl.OwningPresContextImpl(this); }
+      }
+
+      public PRPresElement OwningPresElement
+      {
+         get { return PRPresContentImpl.OwningPresElementImpl(this); }
+      }
+      #endregion
+      #region CLDiaHierCompStructNode Members
+
+      /// <summary>
+      /// Colour, opacity and diagram tag members, handled by the presentation element helper.
+      /// </summary>
+      public string PresColor
+      {
+         get { return PRPresElementImpl.PresColorImpl(this); }
+         set { PRPresElementImpl.SetPresColorImpl(this, value); }
+      }
+
+      public int Opacity
+      {
+         get { return PRPresElementImpl.OpacityImpl(this); }
+         set { PRPresElementImpl.SetOpacityImpl(this, value); }
+      }
+
+      public List<T> GetPresentationOfLogic<T>(
+        MEModelElement refObj,
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2pres.PRPresContent
+      {
+         return PRPresElementImpl.GetPresentationOfLogicImpl<T>(
+         this,
+         refObj,
+         behaviourFlags);
+      }
+
+      public string GetDiagramTagValue(string item)
+      {
+         return PRPresElementImpl.GetDiagramTagValueImpl(this, item);
+      }
+
+      public void SetDiagramTagValue(string strName, string strValue)
+      {
+         PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
+      }
+
+      public List<T> GetOwnedPresContentElement<T>(
+          params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2pres.PRPresContent
+      {
+         return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(
+         this,
+         behaviourFlags);
+      }
+
+      public List<ELValSpecString> GetOwnedDiagramTags(
+      params K_CONTROL_OPTION[] behaviourFlags)
+      {
+         return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
+      }
+      #endregion
+      #region ELContainerAble Members
+
+      public List<T> GetOwnedElementTransitiveDown<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELContAsgnAble
+      {
+         return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELContAsgnAble
+      {
+         return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+      {
+         return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+      }
+
+      public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind,
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELContAsgnAble
+      {
+         return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(
+         this,
+         kind,
+         behaviourFlags);
+      }
+
+      public List<T> GetSelfAndOwnedElementTransitiveDown<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELContAsgnAble
+      {
+         return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetOwnedRelshipBinDirWithTarget<T>(
+          ELElement refObj,
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+      {
+         return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(
+             this,
+         refObj,
+           behaviourFlags);
+      }
+
+      public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELContAsgnAble
+      {
+         return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+      {
+         return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+      }
+
+      public void SortContents(IList<ELElement> seq)
+      {
+         ELContainerAbleImpl.SortContentsImpl(this, seq);
+      }
+
+      public List<T> GetOwnedElement<T>(
+        K_CONTASGN? kind,
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELContAsgnAble
+      {
+         return ELContainerAbleImpl.GetOwnedElementImpl<T>(
+             this,
+           kind,
+           behaviourFlags);
+      }
+
+      public List<T> GetRelshipBinDirSource<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+      {
+         return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(
+             this,
+           behaviourFlags);
+      }
+
+      public List<T> GetClientDependency<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELDependency
+      {
+         return ELContainerAbleImpl.GetClientDependencyImpl<T>(
+             this,
+           behaviourFlags);
+      }
+      #endregion
+      #region ELContAsgnAble Members
+
+      public int ContSortOrder
+      {
+         get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+         set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+      }
+
+      public K_CONTASGN AsgnKind
+      {
+         get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+         set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+      }
+
+      public bool IsTransitiveChildOf(ELContainerAble refObj)
+      {
+         return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+      }
+
+      public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContainerAble
+      {
+         return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+      }
+
+      public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContainerAble
+      {
+         return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+      }
+
+      public ELElement VersionRoot
+      {
+         get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+      }
+
+      public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+      {
+         return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+      }
+
+      public ELContainerAble Owner
+      {
+         get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+         set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+      }
+      #endregion
+      #region MMFormatAble Members
+
+      public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
+      {
+         return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
+      }
+
+      public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo)
+      {
+         return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
+      }
+
+      public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport)
+      {
+         return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
+      }
+
+      public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item)
+      {
+         return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
+      }
+
+      public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item)
+      {
+         return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
+      }
+
+      public
+         ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport)
+      {
+         return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
+      }
+
+      public
+         ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport)
+      {
+         return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
+      }
+
+      public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble)
+      {
+         return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
+      }
+
+      public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules)
+      {
+         MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+      }
+
+      public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule)
+      {
+         return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
+      }
+
+      public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
+      {
+         MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
+      }
+
+      public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
+      {
+         MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
+      }
+
+      public List<MMFormat> Format
+      {
+         get { return MMFormatAbleImpl.FormatImpl(this); }
+      }
+      #endregion
+      #region ELDeleteAble Members
+
+      public void Delete()
+      {
+         ELDeleteAbleImpl.DeleteImpl(this);
+      }
+      #endregion
+      #region ELElement Members
+
+      public int ClientId
+      {
+         get { return ELElementImpl.ClientIdImpl(this); }
+      }
+
+      public bool IsUnresolved
+      {
+         get { return ELElementImpl.IsUnresolvedImpl(this); }
+         set { ELElementImpl.UnresolvedImpl(this, value); }
+      }
+
+      public string DisplayBitmap
+      {
+         get { return ELElementImpl.DisplayBitmapImpl(this); }
+      }
+
+      public string DisplayColor
+      {
+         get { return ELElementImpl.DisplayColorImpl(this); }
+      }
+
+      public string DisplayFont
+      {
+         get { return ELElementImpl.DisplayFontImpl(this); }
+      }
+
+      public string DisplayNSName
+      {
+         get { return ELElementImpl.DisplayNSNameImpl(this); }
+      }
+
+      public string DisplayName
+      {
+         get { return ELElementImpl.DisplayNameImpl(this); }
+      }
+
+      public string DisplayLine
+      {
+         get { return ELElementImpl.DisplayLineImpl(this); }
+      }
+
+      public bool IsContainedInProfile
+      {
+         get { return ELElementImpl.IsContainedInProfileImpl(this); }
+      }
+
+      public string QualifiedNamespaceName
+      {
+         get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+      }
+
+      public string GetElementMappingInformation(bool mode)
+      {
+         return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+      }
+
+      public string DisplayNameShort
+      {
+         get { return ELElementImpl.DisplayNameShortImpl(this); }
+      }
+
+      public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELElement
+      {
+         return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+      }
+
+      public MM2Classification MetaClassification
+      {
+         get { return ELElementImpl.MetaClassificationImpl(this); }
+      }
+
+      public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELObject
+      {
+         return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+      }
+
+      public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELElement
+      {
+         return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+      }
+
+      public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+      {
+         return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+      }
+      #endregion
+      #region ELElement Members
+
+      public ADLockAble UnitToLock
+      {
+         get { return ELElementImpl.UnitToLockImpl(this); }
+      }
+
+      public ARG_ElementCache GetElementCache()
+      {
+         return ELElementImpl.GetElementCacheImpl(this);
+      }
+
+      public ELElement DuplicateElement()
+      {
+         return ELElementImpl.DuplicateElementImpl(this);
+      }
+
+      public void LockUnit()
+      {
+         ELElementImpl.LockUnitImpl(this);
+      }
+
+      public void UnlockUnit()
+      {
+         ELElementImpl.UnlockUnitImpl(this);
+      }
+
+      public List<T> GetRelshipBinDirTarget<T>(
+          params K_CONTROL_OPTION[] behaviourFlags)
+          where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+      {
+         return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+      }
+
+      public MMCreateTemplate CreateTemplateOfInstance
+      {
+         get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+      }
+
+      public List<ELValSpecELElement> ValSpecElement
+      {
+         get { return ELElementImpl.ValSpecElementImpl(this); }
+      }
+
+      public List<ADNElement> NotificationElement
+      {
+         get { return ELElementImpl.NotificationElementImpl(this); }
+      }
+      #endregion
+      #region ELObject Members
+
+      public string MetaName
+      {
+         get { return ELObjectImpl.MetaNameImpl(this); }
+      }
+
+      public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+      {
+         return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+      }
+
+      public string GetSInfoByVAttr(K_VATTR kind)
+      {
+         return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+      }
+
+      public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+      {
+         return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+      }
+
+      public int GetVLInfoByVAttr(K_VATTR kind)
+      {
+         return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+      }
+
+      public bool HasRead(ADUsrRole refObj)
+      {
+         return ELObjectImpl.HasReadImpl(this, refObj);
+      }
+
+      public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+      {
+         return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+      }
+
+      public ELM2Class MetaClass
+      {
+         get { return ELObjectImpl.MetaClassImpl(this); }
+      }
+      #endregion
+      #region ELUUIDAble Members
+
+      public string UUID
+      {
+         get { return ELUUIDAbleImpl.UUIDImpl(this); }
+         set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+      }
+
+      public string InnoRef
+      {
+         get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+      }
+
+      public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+      {
+         return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+      }
+
+      public List<ELTranslatedValue> TranslatedValue
+      {
+         get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+      }
+
+      public List<T> GetNotToTranslateAttribute<T>(
+        params K_CONTROL_OPTION[] behaviourFlags)
+         where T : RenmeNia.API.icw2elem.ELM2Attribute
+      {
+         return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(
+             this,
+           behaviourFlags);
+      }
+      #endregion
+      #region ADClientAble Members
+
+      public int ClientKind
+      {
+         get { return ADClientAbleImpl.ClientKindImpl(this); }
+      }
+
+      public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.ADClientAble
+      {
+         return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+      }
+
+      public PRPresContext PresentationContext
+      {
+         get { return ADClientAbleImpl.PresentationContextImpl(this); }
+      }
+
+      public List<ARG_AnnotationNode> GetAnnotationTree()
+      {
+         return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+      }
+
+      public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+      {
+         return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+      }
+
+      public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+      {
+         return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+      }
+
+      public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+      {
+         return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+      }
+
+      public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+      {
+         return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+      }
+
+      public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+      {
+         return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+      }
+
+      public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+      {
+         return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+      }
+
+      public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+      {
+         return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+      }
+
+      public void ModifyExpressionDlg(string item)
+      {
+         ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+      }
+
+      public List<ADAnnotation> Annotation
+      {
+         get { return ADClientAbleImpl.AnnotationImpl(this); }
+      }
+
+      public List<MESection> Section
+      {
+         get { return ADClientAbleImpl.SectionImpl(this); }
+      }
+
+      public List<PRAnalysisDia> StartAnalysisDia
+      {
+         get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+      }
+
+      public List<PRAnalysisDia> EndAnalysisDia
+      {
+         get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+      }
+      #endregion
+      #region ADM2AttrModifyAble Members
+
+      public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+      {
+         return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+      }
+
+      public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+      {
+         return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+      }
+
+      public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+      {
+         return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+      }
+
+      public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+      {
+         return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+      }
+
+      public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+      }
+
+      public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+      }
+
+      public ARG_TabCell GetTabCell(ELElement item)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+      }
+
+      public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+      }
+
+      public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+      }
+
+      public List<ARG_TabType> GetTabElementRelshipTypeList()
+      {
+         return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+      }
+
+      public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+      }
+
+      public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+      }
+
+      public List<ARG_TabType> GetTabElementRowTypeList()
+      {
+         return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+      }
+
+      public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+      }
+
+      public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+      {
+         return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+      }
+
+      public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+      {
+         return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+      }
+
+      public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+      {
+         ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+      }
+
+      public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+      {
+         ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+      }
+
+      public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+      {
+         return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+      }
+
+      public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+      {
+         ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+      }
+      #endregion
+
+      /// <summary>
+      /// Fetches the full argument record for this node in a single request.
+      /// </summary>
+      internal ARG_CLDiaHierCompStructNode GetCLDiaHierCompStructNode()
+      {
+         return GetCLDiaHierCompStructNodeImpl(this);
+      }
+
+      /// <summary>
+      /// Unlike the view queries, this request names the node's own vocabulary and the entity
+      /// modify command, and it sends no ARG body. Only the login and node id follow the command.
+      /// </summary>
+      internal static ARG_CLDiaHierCompStructNode GetCLDiaHierCompStructNodeImpl(CLDiaHierCompStructNode id)
+      {
+         SrvConnection srv = id.Context.Connection;
+         SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.TabView);
+         tel.PutEnum(K_VOCL.CLDiaHierCompStructNode);
+         tel.PutEnum(K_CMD.EntModifyReq);
+         ADLogin login = null;
+         if (id.Context.Login != null)
+            login = id.Context.Login.AsExcellence.LoginId;
+         tel.PutId(login);
+         tel.PutId(id);
+         SrvMemTelegram ret = (SrvMemTelegram)srv.SendAndReceive(tel);
+         ARG_CLDiaHierCompStructNode res = null;
+         int index;
+         K_ARGTAG tag;
+         // If the reply carries no ARG header, nothing is built and null is returned. Callers must
+         // handle null.
+         if (ret.GetARGHeader(out tag, out index))
+         {
+            res = new ARG_CLDiaHierCompStructNode();
+            // The record is registered under its index before unmarshalling, so references inside
+            // the reply that point to that index can be matched to it.
+            ret.RegisterArg(index, res);
+            res.Unmarshal(ret, id.Context);
+            // References are resolved only after Unmarshal has read the whole record, because they
+            // can point to parts that are read later.
+            res.ResolveReferences(ret);
+         }
+         return res;
+      }
+
+      /// <summary>
+      /// Internal pass-throughs to the element, object and client helpers. They have no interface
+      /// contract and are used inside this assembly.
+      /// </summary>
+      internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
+      {
+         return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+      }
+
+      internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)
+      {
+         return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+      }
+
+      internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+      {
+         return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+      }
+
+      internal int GetVIInfoByVAttr(K_VATTR kind)
+      {
+         return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+      }
+
+      internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+      {
+         return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+      }
+
+      internal ARG_DTreeOut GetDTree(ELElement item)
+      {
+         return ADClientAbleImpl.GetDTreeImpl(this, item);
+      }
+
+      internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+      {
+         return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+      }
+
+      /// <summary>
+      /// Wraps an existing server id. No server call is made until a member is read.
+      /// </summary>
+      internal CLDiaHierCompStructNodeImpl(SrvId id)
+          : base(id)
+      {
+      }
+   }
+}

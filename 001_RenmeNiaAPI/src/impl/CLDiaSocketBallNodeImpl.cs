@@ -1,0 +1,593 @@
+namespace RenmeNia.API.impl {
+    using System;
+    using System.Linq;
+    using System.Linq.Expressions;
+	using System.Collections;
+	using System.Collections.Generic;
+	using System.Windows;
+	
+	using RenmeNia.API;
+    using RenmeNia.API.srv;
+    using RenmeNia.API.srv.protocol;
+    
+    using RenmeNia.API.icw2cldia;
+    using RenmeNia.API.icw2pres;
+    using RenmeNia.API.icw2elem;
+    using RenmeNia.API.icw2meta;
+    using RenmeNia.API.icw2model;
+    
+    
+    ///<summary>
+    /// Provides access to instances related to CL Dia Socket Ball Node
+    ///</summary>
+    internal class CLDiaSocketBallNodeImpl : SrvId, CLDiaSocketBallNode, PRDiaNode, PRPresContent, PRPresElement, ELContainerAble, ELDeleteAble, ELElement, ELObject, ELContAsgnAble, ELUUIDAble, MMFormatAble, ADClientAble, ADM2AttrModifyAble {
+            /// <summary>
+            /// Each of the four owner queries sends the same request layout and differs only in
+            /// target type and view kind. Each call asks the server again, so nothing here is
+            /// cached on the client.
+            /// </summary>
+            public CLClassDia OwningClassDiagram { get {return OwningClassDiagramImpl(this);}} 
+            /// <summary>
+            /// Static and typed on the interface, so it can run for any CLDiaSocketBallNode, not
+            /// only this class. Returns null when the server reports no owning class diagram.
+            /// </summary>
+            internal static CLClassDia OwningClassDiagramImpl(CLDiaSocketBallNode id) {
+                // The connection comes from the node's own context, so the request goes to the
+                // server that the node belongs to.
+                SrvConnection conn = id.Context.Connection;
+                // Fields are appended in sequence: metaclass, command, login id, node id, then the
+                // view header and arguments. Keep this order identical across all requests in this
+                // file.
+                SrvMemTelegram args = new SrvMemTelegram(SrvDataTelegram.DataTelType.CmdPVReq, SrvDataTelegram.DataTelTab.Cl2);
+                // The metaclass sent is the generic element, not this node's own class, because
+                // the view request is a general element operation.
+                args.PutEnum<K_VOCL>(K_VOCL.ELElement);
+                args.PutEnum<K_CMD>(K_CMD.ViewReq);
+                // With no login on the context, a null id is still written. This keeps the node id
+                // in the same position in the request.
+                ADLogin i = null;
+                // Reading LoginId goes through AsExcellence, so it only runs when a login is
+                // present.
+                if(id.Context.Login != null) { i = id.Context.Login.AsExcellence.LoginId; }
+                args.PutId(i);
+                args.PutId(id);
+                ARG_View arg = new ARG_View();
+                // The target type tells the server which kind of owner to return. It must match
+                // the type argument of GetSequenceId below.
+                arg.VoclTrg = typeof(CLClassDia);
+                // Cmp is passed as the same fixed value in every owner query here. Change it in
+                // all four places or in none.
+                arg.VWhat = K_VW2.OwningClassDiagram; arg.Cmp = 10000007;
+                // The header is written before the argument body. Marshal then appends the fields
+                // after it.
+                args.PutARGHeader(arg);
+                arg.Marshal(args);
+                // Blocks until the reply arrives. The cast throws InvalidCastException if the
+                // connection returns any other telegram type.
+                SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(args);
+                CLClassDia result = null;
+                // Ids in the reply are turned into client objects bound to this node's context.
+                var rvalue = answer.GetSequenceId<CLClassDia>(id.Context);
+                // Only the first entry is used. An empty reply gives null, and any further entries
+                // are ignored.
+                if (0 < rvalue.Count) { result = rvalue[0]; }
+                return result;
+            }
+        
+            public CLComponentDia OwningComponentDiagram { get {return OwningComponentDiagramImpl(this);}} 
+            /// <summary>
+            /// Same request as the class-diagram owner, but with the component-diagram target and
+            /// view kind. Returns null when none is reported.
+            /// </summary>
+            internal static CLComponentDia OwningComponentDiagramImpl(CLDiaSocketBallNode id) {
+                SrvConnection conn = id.Context.Connection;
+                SrvMemTelegram args = new SrvMemTelegram(SrvDataTelegram.DataTelType.CmdPVReq, SrvDataTelegram.DataTelTab.Cl2);
+                args.PutEnum<K_VOCL>(K_VOCL.ELElement);
+                args.PutEnum<K_CMD>(K_CMD.ViewReq);
+                ADLogin i = null;
+                // A missing login sends a null id rather than skipping the field.
+                if(id.Context.Login != null) { i = id.Context.Login.AsExcellence.LoginId; }
+                args.PutId(i);
+                args.PutId(id);
+                ARG_View arg = new ARG_View();
+                // Must agree with the type argument of GetSequenceId below.
+                arg.VoclTrg = typeof(CLComponentDia);
+                // Same fixed Cmp value as the other owner queries.
+                arg.VWhat = K_VW2.OwningComponentDiagram; arg.Cmp = 10000007;
+                args.PutARGHeader(arg);
+                arg.Marshal(args);
+                SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(args);
+                CLComponentDia result = null;
+                var rvalue = answer.GetSequenceId<CLComponentDia>(id.Context);
+                // First entry or null. Extra entries are dropped.
+                if (0 < rvalue.Count) { result = rvalue[0]; }
+                return result;
+            }
+        
+            public CLCompositeStructureDia OwningCompositeStructureDiagram { get {return OwningCompositeStructureDiagramImpl(this);}} 
+            /// <summary>
+            /// Same request with the composite-structure target and view kind. Returns null when
+            /// the node has no such owner.
+            /// </summary>
+            internal static CLCompositeStructureDia OwningCompositeStructureDiagramImpl(CLDiaSocketBallNode id) {
+                SrvConnection conn = id.Context.Connection;
+                SrvMemTelegram args = new SrvMemTelegram(SrvDataTelegram.DataTelType.CmdPVReq, SrvDataTelegram.DataTelTab.Cl2);
+                args.PutEnum<K_VOCL>(K_VOCL.ELElement);
+                args.PutEnum<K_CMD>(K_CMD.ViewReq);
+                ADLogin i = null;
+                // A missing login sends a null id rather than skipping the field.
+                if(id.Context.Login != null) { i = id.Context.Login.AsExcellence.LoginId; }
+                args.PutId(i);
+                args.PutId(id);
+                ARG_View arg = new ARG_View();
+                // Must agree with the type argument of GetSequenceId below.
+                arg.VoclTrg = typeof(CLCompositeStructureDia);
+                // Same fixed Cmp value as the other owner queries.
+                arg.VWhat = K_VW2.OwningCompositeStructureDiagram; arg.Cmp = 10000007;
+                args.PutARGHeader(arg);
+                arg.Marshal(args);
+                SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(args);
+                CLCompositeStructureDia result = null;
+                var rvalue = answer.GetSequenceId<CLCompositeStructureDia>(id.Context);
+                // First entry or null. Extra entries are dropped.
+                if (0 < rvalue.Count) { result = rvalue[0]; }
+                return result;
+            }
+        
+            public CLDiaHierCompNode OwningHierarchicalNode { get {return OwningHierarchicalNodeImpl(this);}} 
+            /// <summary>
+            /// Same request with the hierarchical-node target and view kind. A node can be reported
+            /// with no owner here, and then null is returned.
+            /// </summary>
+            internal static CLDiaHierCompNode OwningHierarchicalNodeImpl(CLDiaSocketBallNode id) {
+                SrvConnection conn = id.Context.Connection;
+                SrvMemTelegram args = new SrvMemTelegram(SrvDataTelegram.DataTelType.CmdPVReq, SrvDataTelegram.DataTelTab.Cl2);
+                args.PutEnum<K_VOCL>(K_VOCL.ELElement);
+                args.PutEnum<K_CMD>(K_CMD.ViewReq);
+                ADLogin i = null;
+                // A missing login sends a null id rather than skipping the field.
+                if(id.Context.Login != null) { i = id.Context.Login.AsExcellence.LoginId; }
+                args.PutId(i);
+                args.PutId(id);
+                ARG_View arg = new ARG_View();
+                // Must agree with the type argument of GetSequenceId below.
+                arg.VoclTrg = typeof(CLDiaHierCompNode);
+                // Same fixed Cmp value as the other owner queries.
+                arg.VWhat = K_VW2.OwningHierarchicalNode; arg.Cmp = 10000007;
+                args.PutARGHeader(arg);
+                arg.Marshal(args);
+                SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(args);
+                CLDiaHierCompNode result = null;
+                var rvalue = answer.GetSequenceId<CLDiaHierCompNode>(id.Context);
+                // First entry or null. Extra entries are dropped.
+                if (0 < rvalue.Count) { result = rvalue[0]; }
+                return result;
+            }
+        
+            /// <summary>
+            /// Loads this node's data record from the server on every call. The result may be null.
+            /// </summary>
+            internal ARG_CLDiaSocketBallNode GetCLDiaSocketBallNode() {return GetCLDiaSocketBallNodeImpl(this);}
+            
+            /// <summary>
+            /// Unlike the owner queries, this sends this node's own metaclass and the EntModifyReq
+            /// command. It appends no ARG header or argument body after the node id.
+            /// </summary>
+            internal static ARG_CLDiaSocketBallNode GetCLDiaSocketBallNodeImpl(CLDiaSocketBallNode id) {
+                SrvConnection conn = id.Context.Connection;
+                SrvMemTelegram args = new SrvMemTelegram(SrvDataTelegram.DataTelType.CmdPVReq, SrvDataTelegram.DataTelTab.Cl2);
+                args.PutEnum<K_VOCL>(K_VOCL.CLDiaSocketBallNode);
+                args.PutEnum<K_CMD>(K_CMD.EntModifyReq);
+                ADLogin i = null;
+                // A missing login sends a null id so that the node id stays in the same position.
+                if(id.Context.Login != null) { i = id.Context.Login.AsExcellence.LoginId; }
+                args.PutId(i);
+                args.PutId(id);
+                // The cast throws if the reply is not a SrvMemTelegram.
+                SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(args);
+                // Stays null when the reply carries no ARG header. Callers must handle a missing
+                // record.
+                ARG_CLDiaSocketBallNode rvalue = null;
+                int h; K_ARGTAG tag;
+                // The header yields a handle h, which identifies this record within the reply.
+                if(answer.GetARGHeader(out tag, out h)) {
+                    rvalue = new ARG_CLDiaSocketBallNode();
+                    // The record is registered under its handle before unmarshalling, so that
+                    // references inside the reply can find it.
+                    answer.RegisterArg(h, rvalue);
+                    // Unmarshal reads the fields in order and binds any ids to this node's
+                    // context.
+                    rvalue.Unmarshal(answer, id.Context); 
+                    // References are resolved only after the whole record has been read. Calling
+                    // this before Unmarshal would leave them unresolved.
+                    rvalue.ResolveReferences(answer);
+                }
+                return rvalue;
+            }
+        
+		/// <summary>
+		/// The members below pass this node to the shared static helpers of each implemented
+		/// interface. Behaviour and server traffic live in those helpers, not here.
+		/// </summary>
+		public Point Position {get {return PRDiaNodeImpl.PositionImpl(this);}} 
+		
+		/// <summary>
+		/// Size is returned as a Point, like Position.
+		/// </summary>
+		public Point Size {get {return PRDiaNodeImpl.SizeImpl(this);}} 
+		
+		public K_ORIENTATION Orientation {get {return PRDiaNodeImpl.OrientationImpl(this);}} 
+		
+		public bool IsExpanded {get {return PRDiaNodeImpl.IsExpandedImpl(this);}} 
+		
+		public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification {get {return PRDiaNodeImpl.OnFramePositionSpecificationImpl(this);}} 
+		
+		/// <summary>
+		/// The setter calls EmbeddedContentImpl, not a Set-prefixed helper like the other
+		/// properties.
+		/// </summary>
+		public bool HasEmbeddedContent {get {return PRDiaNodeImpl.HasEmbeddedContentImpl(this);} set { PRDiaNodeImpl.EmbeddedContentImpl(this, value); }} 
+		
+		public Point PositionAbsolute {get {return PRDiaNodeImpl.PositionAbsoluteImpl(this);}} 
+		
+		public Point TextPositionAbsolute {get {return PRDiaNodeImpl.TextPositionAbsoluteImpl(this);}} 
+		
+		public PRDia Diagram {get {return PRDiaNodeImpl.DiagramImpl(this);}} 
+		
+		public PRPresContext ExpandedPresContext {get {return PRDiaNodeImpl.ExpandedPresContextImpl(this);}} 
+		
+		public PRDiaNode ExpandedNodeRoot {get {return PRDiaNodeImpl.ExpandedNodeRootImpl(this);}} 
+		
+		public PRPresElement GetPresContainer(PRPresElement refObj) {return PRDiaNodeImpl.GetPresContainerImpl(this, refObj);}
+		
+		public ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection) {return PRDiaNodeImpl.GetXClientNodeImpl(this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection);}
+		
+		public void Collapse() {PRDiaNodeImpl.CollapseImpl(this);}
+		
+		public void Expand() {PRDiaNodeImpl.ExpandImpl(this);}
+		
+		/// <summary>
+		/// Sets position and size in one call instead of through two separate setters.
+		/// </summary>
+		public void SetCoord(Point posNode, Point sizNode) {PRDiaNodeImpl.SetCoordImpl(this, posNode, sizNode);}
+		
+		public void SetPosition(Point item) {PRDiaNodeImpl.SetPositionImpl(this, item);}
+		
+		public void SetSize(Point item) {PRDiaNodeImpl.SetSizeImpl(this, item);}
+		
+		public PRDiaFrameNode OwningFrameNode {get {return PRDiaNodeImpl.OwningFrameNodeImpl(this);}} 
+		
+		public Point TextPosition {get {return PRPresContentImpl.TextPositionImpl(this);}} 
+		
+		public Point TextSize {get {return PRPresContentImpl.TextSizeImpl(this);}} 
+		
+		public int PresentationLevel {get {return PRPresContentImpl.PresentationLevelImpl(this);} set { PRPresContentImpl.SetPresentationLevelImpl(this, value); }} 
+		
+		public K_HOR_ALIGN TextHorizontalAlignment {get {return PRPresContentImpl.TextHorizontalAlignmentImpl(this);} set { PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value); }} 
+		
+		public K_VER_ALIGN TextVerticalAlignment {get {return PRPresContentImpl.TextVerticalAlignmentImpl(this);} set { PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value); }} 
+		
+		public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode) {return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);}
+		
+		public void SetTextCoord(Point posNode, Point sizNode) {PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);}
+		
+		public void SetTextPosition(Point item) {PRPresContentImpl.SetTextPositionImpl(this, item);}
+		
+		public void SetTextSize(Point item) {PRPresContentImpl.SetTextSizeImpl(this, item);}
+		
+		/// <summary>
+		/// The generic list queries filter by T and pass the option flags through unchanged. An
+		/// empty params array is allowed.
+		/// </summary>
+		public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: PRDiaEdge {return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: PRDiaEdge {return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: MEModelElement {return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: PRPresContent {return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);}
+		
+		public PRPresContent OwningPresContent {get {return PRPresContentImpl.OwningPresContentImpl(this);}} 
+		
+		public PRPresContext OwningPresContext {get {return PRPresContentImpl.OwningPresContextImpl(this);}} 
+		
+		public PRPresElement OwningPresElement {get {return PRPresContentImpl.OwningPresElementImpl(this);}} 
+		
+		public string PresColor {get {return PRPresElementImpl.PresColorImpl(this);} set { PRPresElementImpl.SetPresColorImpl(this, value); }} 
+		
+		public int Opacity {get {return PRPresElementImpl.OpacityImpl(this);} set { PRPresElementImpl.SetOpacityImpl(this, value); }} 
+		
+		public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: PRPresContent {return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);}
+		
+		public string GetDiagramTagValue(string item) {return PRPresElementImpl.GetDiagramTagValueImpl(this, item);}
+		
+		public void SetDiagramTagValue(string strName, string strValue) {PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);}
+		
+		public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: PRPresContent {return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);}
+		
+		public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags) {return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);}
+		
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContAsgnAble {return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContAsgnAble {return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);}
+		
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) {return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);}
+		
+		/// <summary>
+		/// A null kind is passed on as is, and the helper decides what null selects.
+		/// </summary>
+		public List<T> GetSelfAndOwnedElement<T>(Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContAsgnAble {return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);}
+		
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContAsgnAble {return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELRelshipBinDir {return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);}
+		
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContAsgnAble {return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);}
+		
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item) {return ELContainerAbleImpl.GetSortedContentsImpl(this, item);}
+		
+		public void SortContents(IList<ELElement> seq) {ELContainerAbleImpl.SortContentsImpl(this, seq);}
+		
+		/// <summary>
+		/// A null kind is passed on to the helper unchanged.
+		/// </summary>
+		public List<T> GetOwnedElement<T>(Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContAsgnAble {return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);}
+		
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELRelshipBinDir {return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELDependency {return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);}
+		
+		public int ContSortOrder {get {return ELContAsgnAbleImpl.ContSortOrderImpl(this);} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }} 
+		
+		public K_CONTASGN AsgnKind {get {return ELContAsgnAbleImpl.AsgnKindImpl(this);} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }} 
+		
+		public bool IsTransitiveChildOf(ELContainerAble refObj) {return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);}
+		
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContainerAble {return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);}
+		
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELContainerAble {return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);}
+		
+		public ELElement VersionRoot {get {return ELContAsgnAbleImpl.VersionRootImpl(this);}} 
+		
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind) {return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);}
+		
+		public ELContainerAble Owner {get {return ELContAsgnAbleImpl.OwnerImpl(this);} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }} 
+		
+		public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);}
+		
+		public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo) {return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);}
+		
+		public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport) {return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);}
+		
+		public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item) {return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);}
+		
+		public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item) {return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);}
+		
+		public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport) {return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);}
+		
+		public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport) {return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);}
+		
+		public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble) {return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);}
+		
+		public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules) {MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);}
+		
+		public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule) {return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);}
+		
+		public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry) {MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);}
+		
+		public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem) {MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);}
+		
+		public List<MMFormat> Format {get {return MMFormatAbleImpl.FormatImpl(this);}} 
+		
+		/// <summary>
+		/// Deletion is handled entirely by the shared element helper. This object keeps its id
+		/// after the call.
+		/// </summary>
+		public void Delete() {ELDeleteAbleImpl.DeleteImpl(this);}
+		
+		public int ClientId {get {return ELElementImpl.ClientIdImpl(this);}} 
+		
+		/// <summary>
+		/// The setter calls UnresolvedImpl, not a Set-prefixed helper.
+		/// </summary>
+		public bool IsUnresolved {get {return ELElementImpl.IsUnresolvedImpl(this);} set { ELElementImpl.UnresolvedImpl(this, value); }} 
+		
+		public string DisplayBitmap {get {return ELElementImpl.DisplayBitmapImpl(this);}} 
+		
+		public string DisplayColor {get {return ELElementImpl.DisplayColorImpl(this);}} 
+		
+		public string DisplayFont {get {return ELElementImpl.DisplayFontImpl(this);}} 
+		
+		public string DisplayNSName {get {return ELElementImpl.DisplayNSNameImpl(this);}} 
+		
+		public string DisplayName {get {return ELElementImpl.DisplayNameImpl(this);}} 
+		
+		public string DisplayLine {get {return ELElementImpl.DisplayLineImpl(this);}} 
+		
+		public bool IsContainedInProfile {get {return ELElementImpl.IsContainedInProfileImpl(this);}} 
+		
+		public string QualifiedNamespaceName {get {return ELElementImpl.QualifiedNamespaceNameImpl(this);}} 
+		
+		public string GetElementMappingInformation(bool mode) {return ELElementImpl.GetElementMappingInformationImpl(this, mode);}
+		
+		public string DisplayNameShort {get {return ELElementImpl.DisplayNameShortImpl(this);}} 
+		
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELElement {return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);}
+		
+		public MM2Classification MetaClassification {get {return ELElementImpl.MetaClassificationImpl(this);}} 
+		
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELObject {return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);}
+		
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELElement {return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);}
+		
+		public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELRelshipBinDir {return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);}
+		
+		public ADLockAble UnitToLock {get {return ELElementImpl.UnitToLockImpl(this);}} 
+		
+		public ARG_ElementCache GetElementCache() {return ELElementImpl.GetElementCacheImpl(this);}
+		
+		public ELElement DuplicateElement() {return ELElementImpl.DuplicateElementImpl(this);}
+		
+		public void LockUnit() {ELElementImpl.LockUnitImpl(this);}
+		
+		public void UnlockUnit() {ELElementImpl.UnlockUnitImpl(this);}
+		
+		public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELRelshipBinDir {return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);}
+		
+		public MMCreateTemplate CreateTemplateOfInstance {get {return ELElementImpl.CreateTemplateOfInstanceImpl(this);}} 
+		
+		public List<ELValSpecELElement> ValSpecElement {get {return ELElementImpl.ValSpecElementImpl(this);}} 
+		
+		public List<ADNElement> NotificationElement {get {return ELElementImpl.NotificationElementImpl(this);}} 
+		
+		public string MetaName {get {return ELObjectImpl.MetaNameImpl(this);}} 
+		
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj) {return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);}
+		
+		public string GetSInfoByVAttr(K_VATTR kind) {return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);}
+		
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj) {return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);}
+		
+		public int GetVLInfoByVAttr(K_VATTR kind) {return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);}
+		
+		public bool HasRead(ADUsrRole refObj) {return ELObjectImpl.HasReadImpl(this, refObj);}
+		
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj) {return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);}
+		
+		public ELM2Class MetaClass {get {return ELObjectImpl.MetaClassImpl(this);}} 
+		
+		public string UUID {get {return ELUUIDAbleImpl.UUIDImpl(this);} set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }} 
+		
+		public string InnoRef {get {return ELUUIDAbleImpl.InnoRefImpl(this);}} 
+		
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);}
+		
+		public List<ELTranslatedValue> TranslatedValue {get {return ELUUIDAbleImpl.TranslatedValueImpl(this);}} 
+		
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ELM2Attribute {return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);}
+		
+		public int ClientKind {get {return ADClientAbleImpl.ClientKindImpl(this);}} 
+		
+		public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) 
+		        where T: ADClientAble {return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);}
+		
+		public PRPresContext PresentationContext {get {return ADClientAbleImpl.PresentationContextImpl(this);}} 
+		
+		public List<ARG_AnnotationNode> GetAnnotationTree() {return ADClientAbleImpl.GetAnnotationTreeImpl(this);}
+		
+		public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) {return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);}
+		
+		public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) {return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);}
+		
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) {return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);}
+		
+		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);}
+		
+		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) {return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);}
+		
+		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) {return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);}
+		
+		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) {return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);}
+		
+		public void ModifyExpressionDlg(string item) {ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);}
+		
+		public List<ADAnnotation> Annotation {get {return ADClientAbleImpl.AnnotationImpl(this);}} 
+		
+		public List<MESection> Section {get {return ADClientAbleImpl.SectionImpl(this);}} 
+		
+		public List<PRAnalysisDia> StartAnalysisDia {get {return ADClientAbleImpl.StartAnalysisDiaImpl(this);}} 
+		
+		public List<PRAnalysisDia> EndAnalysisDia {get {return ADClientAbleImpl.EndAnalysisDiaImpl(this);}} 
+		
+		public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact) {return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);}
+		
+		public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);}
+		
+		public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);}
+		
+		public ARG_ModifyNameDlgInit GetModifyNameDlgInit() {return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);}
+		
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);}
+		
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) {return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);}
+		
+		public ARG_TabCell GetTabCell(ELElement item) {return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);}
+		
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) {return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);}
+		
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);}
+		
+		public List<ARG_TabType> GetTabElementRelshipTypeList() {return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);}
+		
+		public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);}
+		
+		public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);}
+		
+		public List<ARG_TabType> GetTabElementRowTypeList() {return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);}
+		
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);}
+		
+		public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);}
+		
+		public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType) {return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);}
+		
+		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq) {ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);}
+		
+		public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);}
+		
+		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) {return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);}
+		
+		public void TabElementModify(IList<ARG_TabCellModify> seqCell) {ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);}
+		
+		/// <summary>
+		/// The internal members below are not part of the public interfaces. They give code in this
+		/// assembly direct access to lower-level info, view and tree queries.
+		/// </summary>
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);}
+		
+		/// <summary>
+		/// Gives generic access to the same kind of view request that the owner queries above build
+		/// by hand.
+		/// </summary>
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) {return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);}		
+		
+		internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) {return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);}
+		
+		internal int GetVIInfoByVAttr(K_VATTR kind) {return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);}
+		
+		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) {return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);}
+		
+		internal ARG_DTreeOut GetDTree(ELElement item) {return ADClientAbleImpl.GetDTreeImpl(this, item);}
+		
+		internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);}
+		
+		/// <summary>
+		/// Wraps an existing server id. No server call is made until a member is used.
+		/// </summary>
+		internal CLDiaSocketBallNodeImpl(SrvId id) : base(id) {}
+		
+	}
+}

@@ -1,0 +1,1905 @@
+namespace RenmeNia.API.impl
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using RenmeNia.Core;
+    using RenmeNia.API.srv;
+    using RenmeNia.API.srv.protocol;
+    using RenmeNia.API.icw2ac;
+    using RenmeNia.API.icw2bc;
+    using RenmeNia.API.icw2bp;
+    using RenmeNia.API.icw2class;
+    using RenmeNia.API.icw2dm;
+    using RenmeNia.API.icw2elem;
+    using RenmeNia.API.icw2gc;
+    using RenmeNia.API.icw2ia;
+    using RenmeNia.API.icw2meta;
+    using RenmeNia.API.icw2model;
+    using RenmeNia.API.icw2pres;
+    using RenmeNia.API.util;
+
+	/// <summary>
+	/// Client-side proxy for one enumeration element in the repository. It holds only the element's
+	/// server identity from SrvId. Every member either builds a request telegram here or forwards
+	/// to a shared static helper, always passing this object as the element to act on. The class
+	/// keeps no state of its own, so each call asks the server again.
+	/// </summary>
+	internal class CLEnumerationImpl : SrvId, CLEnumeration, CLDataType, MEPackageAble, ELPackageAble, ELNamespaceAsgnAble, ELContAsgnAble, ELUUIDAble, ELElement, ELObject, ELNamedElement, MENamespaceAsgnAble, MENamedElement, MEModelElement, ELContainerAble, ELDeleteAble, ADClientAble, ADM2AttrModifyAble, CLDeclarationAbleClassifier, CLClassifier, MEConstraintAble, ELClassifier, ELNamespaceAble, ELRedefAble, ELType, ADVersionAble, ADOptionAble, ADLockAble, ADHistoryAble, ADFindAble, ADAccessAble, MENamespaceAble, MEStereotypeAble, MMCommentContainerAble, MMStereotypeAble, ELValueContainerAble, METermAble, MECommentAble, ADReferenceAble, CLTemplateAbleElement, CLTemplateParameterAbleElement, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble, CLDeclarationAble
+	{
+    /// <summary>Ein Interface kann
+	/// <UL>
+	///   <LI><B>Ocl</B>: CLEnumeration</LI>
+	///   <LI><B>Act</B>: GetOwnedLiteral</LI>
+	///   <LI><B>Pkt</B>: ( padding := 12/14/18 )</LI>
+	///   <LI><B>Inf</B>: liefert die Liste aller Geschwisterelemente von Enumeration, die vom Typ EnumerationLiteral sind.</LI>
+	///   <LI><B>Res</B>: Liste der CLEnumerationLiteral</LI>
+	/// </UL>
+	/// </summary>
+	/// <param name="behaviourFlags"></param>
+	/// <returns></returns>
+		public List<CLEnumLiteral> GetOwnedLiteral(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			// The static Impl form takes the element as a parameter so other classes typed as
+			// CLEnumeration can use the same request code without an instance of this class.
+			return GetOwnedLiteralImpl(this,behaviourFlags);
+		}
+		/// <summary>
+		/// Asks the server for the literals owned by the enumeration and returns them as
+		/// CLEnumLiteral proxies bound to the same context. With no flags the list comes back
+		/// sorted. Unsorted turns sorting off. ExactReturnType and SimplePattern are rejected. Any
+		/// other flag is ignored.
+		/// </summary>
+		static internal List<CLEnumLiteral> GetOwnedLiteralImpl(CLEnumeration id, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			// The connection comes from the element's own context, so the query goes to the server
+			// this element was loaded from.
+			SrvConnection sc = id.Context.Connection;
+			// The header fields below are written in sequence: meta class, command, login, element
+			// id. The ARG block follows them. Changing this order changes the telegram layout.
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.D_ARG, SrvDataTelegram.DataTelTab.T_ELEMREQ);
+		// The request is sent as a generic element view request, not as an enumeration-specific
+		// command. The enumeration is identified only by the id written below.
+		request.PutEnum(K_VOCL.ELElement);
+		request.PutEnum(K_CMD.ViewReq);
+				// Without a login in the context a null login id is written, so the request still
+				// goes out without a login.
+				ADLogin ohLogin = null;
+				if (id.Context.Login != null) ohLogin = id.Context.Login.AsExcellence.LoginId;
+		request.PutId<ADLogin>(ohLogin);
+		request.PutId<CLEnumeration>(id);
+			// The view arguments select what the server returns. The target type is CLEnumLiteral,
+			// the relation is OwnedLiteral, subtypes are allowed (IsExact false), and sorting is
+			// on unless a flag turns it off.
+			ARG_View args = new ARG_View();
+			args.VoclTrg = typeof(CLEnumLiteral);
+			args.VWhat = K_VW2.OwnedLiteral;
+			args.IsExact = false;
+			args.SortIt = true;
+			// This Cmp value is passed to the server unchanged, and the same value is used by the
+			// other view request in this class.
+			args.Cmp = 10000007;
+			// The flags are checked before anything is sent. A rejected flag therefore throws
+			// without any server round trip. An empty flag array keeps the defaults set above.
+			foreach(K_CONTROL_OPTION bf in behaviourFlags)
+			{
+				// Unsorted only clears SortIt. Passing it more than once has the same effect as
+				// passing it once.
+				if (bf == K_CONTROL_OPTION.Unsorted)
+				{
+					args.SortIt = false;
+				}
+				// An exact return type cannot be requested for this relation. IsExact stays false,
+				// and the caller gets an ArgumentOutOfRangeException naming the flag.
+				if (bf == K_CONTROL_OPTION.ExactReturnType)
+				{
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg( Nls.SrvMsgFeatureNotSupported,bf));
+				}
+				// Pattern matching is not offered for this query either. The whole call fails,
+				// rather than the flag being silently dropped.
+				if (bf == K_CONTROL_OPTION.SimplePattern)
+				{
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg( Nls.SrvMsgFeatureNotSupported,bf));
+				}
+			}
+			// The ARG header must be written before the marshalled arguments. Both use the
+			// flag-adjusted args, so they must come after the loop.
+			request.PutARGHeader(args);
+			args.Marshal(request);
+			// The call blocks until the server answers. The result is read as a sequence of ids
+			// and turned into proxies in the caller's context.
+			SrvMemTelegram response = sc.SendAndReceive(request) as SrvMemTelegram;
+			return response.GetSequenceId<CLEnumLiteral>(id.Context);
+		}
+
+
+		/// <summary>
+		/// Read-only view of the enumeration's instance literals. Each read makes a new server
+		/// request and returns a fresh list.
+		/// </summary>
+		public List<CLEnumLiteral> EnumerationInstance
+		{ 
+			get
+			{
+				return EnumerationInstanceImpl(this);
+			}
+		}
+
+		/// <summary>
+		/// Builds the same kind of view request as GetOwnedLiteralImpl, but for the
+		/// EnumerationInstance relation. It takes no flags, so the result is never sorted and no
+		/// flag can be rejected.
+		/// </summary>
+		static internal List<CLEnumLiteral> EnumerationInstanceImpl(CLEnumeration id)
+		{
+			SrvConnection sc = id.Context.Connection;
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.D_ARG, SrvDataTelegram.DataTelTab.T_ELEMREQ);
+		// The header order and contents match GetOwnedLiteralImpl: meta class, command, login,
+		// element id. Only the ARG block differs.
+		request.PutEnum(K_VOCL.ELElement);
+		request.PutEnum(K_CMD.ViewReq);
+				// A null login is sent when the context has none, as in the other requests.
+				ADLogin ohLogin = null;
+				if (id.Context.Login != null) ohLogin = id.Context.Login.AsExcellence.LoginId;
+		request.PutId<ADLogin>(ohLogin);
+		request.PutId<CLEnumeration>(id);
+			ARG_View args = new ARG_View();
+			args.VoclTrg = typeof(CLEnumLiteral);
+			args.VWhat = K_VW2.EnumerationInstance;
+			args.IsExact = false;
+			// Sorting is fixed off here. A caller needing a sorted result has to sort the returned
+			// list itself.
+			args.SortIt = false;
+			args.Cmp = 10000007;
+			// The header is written before the marshalled arguments, in the same order as the
+			// other view request.
+			request.PutARGHeader(args);
+			args.Marshal(request);
+			SrvMemTelegram response = sc.SendAndReceive(request) as SrvMemTelegram;
+			return response.GetSequenceId<CLEnumLiteral>(id.Context);
+		}
+
+
+	/// <summary>
+	/// Attribute and operation queries are shared with data types, because an enumeration is
+	/// handled as a data type here.
+	/// </summary>
+	public List<T> GetOwnedAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLProperty
+		{
+			return CLDataTypeImpl.GetOwnedAttributeImpl<T>(this, behaviourFlags);
+		}
+
+	public List<CLOperation> GetOwnedOperation(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLDataTypeImpl.GetOwnedOperationImpl(this, behaviourFlags);
+		}
+
+	 /// <summary>
+	 /// Package-level relations are answered by the shared packageable-element helper.
+	 /// </summary>
+	 public List<CLManifestation> Manifest { get{return MEPackageAbleImpl.ManifestImpl(this);} }
+
+	 public CLComponent Component { get{return MEPackageAbleImpl.ComponentImpl(this);} }
+
+	public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble
+		{
+			return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags);
+		}
+
+	public List<T> GetImportedPackageAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
+		{
+			return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>(this, behaviourFlags);
+		}
+
+	 public ELPackage OwningPackage { get{return ELPackageAbleImpl.OwningPackageImpl(this);} }
+
+		public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage
+		{
+			return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Namespace membership members, including visibility and naming within the owning
+		/// namespace, are forwarded to the namespace-assignment helpers.
+		/// </summary>
+		public MENamespaceAble MENamespace { get{return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);} }
+
+		public K_VISIBILITY Visibility { get{return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);} set{ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);} }
+
+		public string MnClassicTREFName { get{return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);} }
+
+		public string Separator { get{return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);} }
+
+		public string NamespaceName { get{return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);} }
+
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+		{
+			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+		}
+
+		/// <summary>
+		/// Returns the name the helper assigns, which is built from nameStart. The returned value
+		/// can differ from the argument.
+		/// </summary>
+		public string SetUniqueName(string nameStart)
+		{
+			return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+		}
+
+		public ELNamespaceAble Namespace { get{return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);} }
+
+		/// <summary>
+		/// Containment members such as sort order, assignment kind, owner and transitive owners
+		/// come from the containment helper. Setting Owner moves the element.
+		/// </summary>
+		public int ContSortOrder { get{return ELContAsgnAbleImpl.ContSortOrderImpl(this);} set{ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);} }
+
+		public K_CONTASGN AsgnKind { get{return ELContAsgnAbleImpl.AsgnKindImpl(this);} set{ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);} }
+
+		public bool IsTransitiveChildOf(ELContainerAble refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public ELElement VersionRoot { get{return ELContAsgnAbleImpl.VersionRootImpl(this);} }
+
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+		{
+			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+		}
+
+		public ELContainerAble Owner { get{return ELContAsgnAbleImpl.OwnerImpl(this);} set{ELContAsgnAbleImpl.SetOwnerImpl(this, value);} }
+
+		/// <summary>
+		/// Name and its related members are forwarded to the named-element helper. Rename and
+		/// ModifyNameDlg accept a flag saying whether constraints are checked.
+		/// </summary>
+		public string Name { get{return ELNamedElementImpl.NameImpl(this);} set{ELNamedElementImpl.SetNameImpl(this, value);} }
+
+		public K_NAME NameKind { get{return ELNamedElementImpl.NameKindImpl(this);} set{ELNamedElementImpl.SetNameKindImpl(this, value);} }
+
+		public string QualifiedDisplayName { get{return ELNamedElementImpl.QualifiedDisplayNameImpl(this);} }
+
+		public string GetQualifiedName(ELNamespaceAble refObj)
+		{
+			return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+		}
+
+		public string QualifiedTLName { get{return ELNamedElementImpl.QualifiedTLNameImpl(this);} }
+
+		public ARG_Ask GetModifyNameDlgCheck(string item)
+		{
+			return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+		}
+
+		public void ModifyNameDlg(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+		}
+
+		public void Rename(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+		}
+
+		public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// The UUID and translation members are forwarded to the UUID helper. UUID has a setter, so
+		/// it can be changed through this proxy.
+		/// </summary>
+		public string UUID { get{return ELUUIDAbleImpl.UUIDImpl(this);} set{ELUUIDAbleImpl.SetUUIDImpl(this, value);} }
+
+		public string InnoRef { get{return ELUUIDAbleImpl.InnoRefImpl(this);} }
+
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+		{
+			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+		}
+
+		public List<ELTranslatedValue> TranslatedValue { get{return ELUUIDAbleImpl.TranslatedValueImpl(this);} }
+
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+		{
+			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// General element members for display, mapping, locking units and duplication are handled
+		/// by the element helper. Each read goes through the helper and is not cached here.
+		/// </summary>
+		public int ClientId { get{return ELElementImpl.ClientIdImpl(this);} }
+
+		public bool IsUnresolved { get{return ELElementImpl.IsUnresolvedImpl(this);} set{ELElementImpl.UnresolvedImpl(this, value);} }
+
+		public string DisplayBitmap { get{return ELElementImpl.DisplayBitmapImpl(this);} }
+
+		public string DisplayColor { get{return ELElementImpl.DisplayColorImpl(this);} }
+
+		public string DisplayFont { get{return ELElementImpl.DisplayFontImpl(this);} }
+
+		public string DisplayNSName { get{return ELElementImpl.DisplayNSNameImpl(this);} }
+
+		public string DisplayName { get{return ELElementImpl.DisplayNameImpl(this);} }
+
+		public string DisplayLine { get{return ELElementImpl.DisplayLineImpl(this);} }
+
+		public bool IsContainedInProfile { get{return ELElementImpl.IsContainedInProfileImpl(this);} }
+
+		public string QualifiedNamespaceName { get{return ELElementImpl.QualifiedNamespaceNameImpl(this);} }
+
+		public string GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+
+		public string DisplayNameShort { get{return ELElementImpl.DisplayNameShortImpl(this);} }
+
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public MM2Classification MetaClassification { get{return ELElementImpl.MetaClassificationImpl(this);} }
+
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+
+		public ADLockAble UnitToLock { get{return ELElementImpl.UnitToLockImpl(this);} }
+
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+
+		public void LockUnit()
+		{
+			ELElementImpl.LockUnitImpl(this);
+		}
+
+		public void UnlockUnit()
+		{
+			ELElementImpl.UnlockUnitImpl(this);
+		}
+
+		public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+
+		public MMCreateTemplate CreateTemplateOfInstance { get{return ELElementImpl.CreateTemplateOfInstanceImpl(this);} }
+
+		public List<ELValSpecELElement> ValSpecElement { get{return ELElementImpl.ValSpecElementImpl(this);} }
+
+		public List<ADNElement> NotificationElement { get{return ELElementImpl.NotificationElementImpl(this);} }
+
+		/// <summary>
+		/// Meta-level reads keyed by M2 attribute or virtual attribute are forwarded to the object
+		/// helper.
+		/// </summary>
+		public string MetaName { get{return ELObjectImpl.MetaNameImpl(this);} }
+
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public string GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
+
+		public ELM2Class MetaClass { get{return ELObjectImpl.MetaClassImpl(this);} }
+
+		public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble
+		{
+			return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency
+		{
+			return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+ 
+		public List<MEMappingDependency> MESupplierMappingDependency { get{return MENamedElementImpl.MESupplierMappingDependencyImpl(this);} }
+
+		/// <summary>
+		/// Model-element members follow, handled by the model-element helper: colour, data model,
+		/// stereotypes, templates and presentation.
+		/// </summary>
+		public string ElementColor { get{return MEModelElementImpl.ElementColorImpl(this);} set{MEModelElementImpl.SetElementColorImpl(this, value);} }
+
+		public string MEModelName { get{return MEModelElementImpl.MEModelNameImpl(this);} }
+
+		public string DataModelName { get{return MEModelElementImpl.DataModelNameImpl(this);} }
+
+		public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+		{
+			return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+		}
+
+		public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+		{
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+		}
+
+		public MMStereotype GetFirstValidContentStereotype(Type kind)
+		{
+			return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+		}
+
+		public List<MMTypeSystem> KnownTypeSystems { get{return MEModelElementImpl.KnownTypeSystemsImpl(this);} }
+
+		public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+		{
+			return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext
+		{
+			return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+		}
+
+		public MEPackage DataModel { get{return MEModelElementImpl.DataModelImpl(this);} }
+
+		public string GetPresetMapping(K_ADMODEL item)
+		{
+			return MEModelElementImpl.GetPresetMappingImpl(this, item);
+		}
+
+		public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+		{
+			MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+		}
+
+		public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ACPartition> ActivityPartition { get{return MEModelElementImpl.ActivityPartitionImpl(this);} }
+
+		public List<IAConsider> Consider { get{return MEModelElementImpl.ConsiderImpl(this);} }
+
+		public List<IAIgnore> Ignore { get{return MEModelElementImpl.IgnoreImpl(this);} }
+
+		/// <summary>
+		/// Containment queries in the downward direction are forwarded to the container helper. The
+		/// kind parameter is nullable, and it is passed on exactly as given.
+		/// </summary>
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+
+	public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+
+		public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Client-side dialog, annotation and navigation support is forwarded to the client helper.
+		/// </summary>
+		public int ClientKind { get{return ADClientAbleImpl.ClientKindImpl(this);} }
+
+		public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+
+		public PRPresContext PresentationContext { get{return ADClientAbleImpl.PresentationContextImpl(this);} }
+
+		public List<ARG_AnnotationNode> GetAnnotationTree()
+		{
+			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+		}
+
+		public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+		{
+			return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+		}
+
+		public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+		{
+			return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+		}
+
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+		{
+			return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+		}
+
+		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+		{
+			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+		}
+
+		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+		{
+			return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+		}
+
+		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+		}
+
+		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+		}
+
+		public void ModifyExpressionDlg(string item)
+		{
+			ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+		}
+
+		public List<ADAnnotation> Annotation { get{return ADClientAbleImpl.AnnotationImpl(this);} }
+
+		public List<MESection> Section { get{return ADClientAbleImpl.SectionImpl(this);} }
+
+		public List<PRAnalysisDia> StartAnalysisDia { get{return ADClientAbleImpl.StartAnalysisDiaImpl(this);} }
+
+		public List<PRAnalysisDia> EndAnalysisDia { get{return ADClientAbleImpl.EndAnalysisDiaImpl(this);} }
+
+		/// <summary>
+		/// Deletion is carried out by the shared delete helper. The proxy object itself stays in
+		/// existence after the call.
+		/// </summary>
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+
+		/// <summary>
+		/// Table and dialog editing through M2 attributes is forwarded to the attribute-modify
+		/// helper.
+		/// </summary>
+		public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+		}
+
+		public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+
+		public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+
+		public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+		}
+
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+		}
+
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+		}
+
+		public ARG_TabCell GetTabCell(ELElement item)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+		}
+
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+		}
+
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+
+		public List<ARG_TabType> GetTabElementRelshipTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+		}
+
+		public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+
+		public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+
+		public List<ARG_TabType> GetTabElementRowTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+		}
+
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+
+		public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+
+		public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+		{
+			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+		}
+
+		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+		{
+			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+		}
+
+		public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+		}
+
+		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+		{
+			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+		}
+
+		public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+		{
+			ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+		}
+
+		/// <summary>
+		/// Classifier relations, such as interfaces, aggregation and composition, use case,
+		/// instance and template parameters, are forwarded to the classifier helper.
+		/// </summary>
+		public List<CLInterface> Contract { get{return CLClassifierImpl.ContractImpl(this);} }
+
+		public List<CLInterface> ProvidedInterface { get{return CLClassifierImpl.ProvidedInterfaceImpl(this);} }
+
+		public List<CLInterface> GetProvidedInterfaceDirect(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLClassifierImpl.GetProvidedInterfaceDirectImpl(this, behaviourFlags);
+		}
+
+		public List<CLInterface> RequiredInterface { get{return CLClassifierImpl.RequiredInterfaceImpl(this);} }
+
+		public List<CLInterface> GetRequiredInterfaceDirect(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLClassifierImpl.GetRequiredInterfaceDirectImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetComposedClassifier<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLClassifier
+		{
+			return CLClassifierImpl.GetComposedClassifierImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAggregatedClassifier<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLClassifier
+		{
+			return CLClassifierImpl.GetAggregatedClassifierImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetComposingClassifier<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLClassifier
+		{
+			return CLClassifierImpl.GetComposingClassifierImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAggregatingClassifier<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLClassifier
+		{
+			return CLClassifierImpl.GetAggregatingClassifierImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAggregatedOrComposedClassifier<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLClassifier
+		{
+			return CLClassifierImpl.GetAggregatedOrComposedClassifierImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAggregatingOrComposingClassifier<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLClassifier
+		{
+			return CLClassifierImpl.GetAggregatingOrComposingClassifierImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetTypedVariableDRGElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DRGElement
+		{
+			return CLClassifierImpl.GetTypedVariableDRGElementImpl<T>(this, behaviourFlags);
+		}
+
+		public ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderRedefine(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return CLClassifierImpl.GetDialogFolderRedefineImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+
+		public List<ELRedefAble> DialogFolderRedefine(IList<ELElement> seq)
+		{
+			return CLClassifierImpl.DialogFolderRedefineImpl(this, seq);
+		}
+
+		public List<T> GetTypedPropertyNotAssocEnd<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLProperty
+		{
+			return CLClassifierImpl.GetTypedPropertyNotAssocEndImpl<T>(this, behaviourFlags);
+		}
+
+		public List<CLUseCase> UseCase { get{return CLClassifierImpl.UseCaseImpl(this);} }
+
+		public List<T> GetInstSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLInstSpec
+		{
+			return CLClassifierImpl.GetInstSpecImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ANCreateObject> CreateObjectAction { get{return CLClassifierImpl.CreateObjectActionImpl(this);} }
+
+		public List<ACExceptionHandler> ExceptionHandler { get{return CLClassifierImpl.ExceptionHandlerImpl(this);} }
+
+		public List<CLSubstitution> GetSubstitution(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLClassifierImpl.GetSubstitutionImpl(this, behaviourFlags);
+		}
+
+		public List<CLSubstitution> ContractSubstitution { get{return CLClassifierImpl.ContractSubstitutionImpl(this);} }
+
+		public List<CLComponentRealization> RealizingClassifierRealization { get{return CLClassifierImpl.RealizingClassifierRealizationImpl(this);} }
+
+		public List<CLUseCase> GetOwnedUseCase(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLClassifierImpl.GetOwnedUseCaseImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedRule<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
+		{
+			return CLClassifierImpl.GetOwnedRuleImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetTypedProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLProperty
+		{
+			return CLClassifierImpl.GetTypedPropertyImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ACVariable> TypedVariable { get{return CLClassifierImpl.TypedVariableImpl(this);} }
+
+		public List<ANUnmarshall> UnmarshallAction { get{return CLClassifierImpl.UnmarshallActionImpl(this);} }
+
+		public List<BCProperty> TypedBCProperty { get{return CLClassifierImpl.TypedBCPropertyImpl(this);} }
+
+		public List<CLParameter> TypedParameter { get{return CLClassifierImpl.TypedParameterImpl(this);} }
+
+		public List<T> GetTypedObjectNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACObjectNode
+		{
+			return CLClassifierImpl.GetTypedObjectNodeImpl<T>(this, behaviourFlags);
+		}
+
+		public List<CLInstanceSpecification> ClassifierInstance { get{return CLClassifierImpl.ClassifierInstanceImpl(this);} }
+
+		public List<CLClassifierTemplateParameter> GetOwnedTemplateParameter(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLClassifierImpl.GetOwnedTemplateParameterImpl(this, behaviourFlags);
+		}
+
+		public List<CLClassifierTemplateParameter> ClassifierTemplateParameter { get{return CLClassifierImpl.ClassifierTemplateParameterImpl(this);} }
+
+		public CLClass Class { get{return CLClassifierImpl.ClassImpl(this);} }
+
+		public CLInterface Interface { get{return CLClassifierImpl.InterfaceImpl(this);} }
+
+		/// <summary>
+		/// Constraint assignment queries are forwarded to the constraint helper.
+		/// </summary>
+		public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
+		{
+			return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraintAssign
+		{
+			return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Generalization, association and redefinition queries for classifiers are forwarded to
+		/// the classifier element helper. IsAbstract can be set through this proxy.
+		/// </summary>
+		public bool IsAbstract { get{return ELClassifierImpl.IsAbstractImpl(this);} set{ELClassifierImpl.AbstractImpl(this, value);} }
+
+		public bool IsRoot { get{return ELClassifierImpl.IsRootImpl(this);} }
+
+		public bool IsSpecificTransitive(ELClassifier refObj)
+		{
+			return ELClassifierImpl.IsSpecificTransitiveImpl(this, refObj);
+		}
+
+		public List<T> GetAssociation<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELAssociation
+		{
+			return ELClassifierImpl.GetAssociationImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationEndNavigableTypedBySelf<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetAssociationEndNavigableTypedBySelfImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationEndNavigableTypedBySelfOrGeneralTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetAssociationEndNavigableTypedBySelfOrGeneralTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationEndTypedBySelf<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetAssociationEndTypedBySelfImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationEndTypedBySelfOrGeneralTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetAssociationEndTypedBySelfOrGeneralTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationNavigableFrom<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELAssociation
+		{
+			return ELClassifierImpl.GetAssociationNavigableFromImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationOfSelfOrGeneralTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELAssociation
+		{
+			return ELClassifierImpl.GetAssociationOfSelfOrGeneralTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssociationTypedBySelf<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELAssociation
+		{
+			return ELClassifierImpl.GetAssociationTypedBySelfImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetEffectiveRedefinerOfAssocEnd<T>(ELProperty refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetEffectiveRedefinerOfAssocEndImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetEffectiveSubsetterOfAssocEnd<T>(ELProperty refObj, bool kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetEffectiveSubsetterOfAssocEndImpl<T>(this, refObj, kind, behaviourFlags);
+		}
+
+		public List<T> GetGeneralDirect<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetGeneralDirectImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetGeneralGeneralizationSet<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELGeneralizationSet
+		{
+			return ELClassifierImpl.GetGeneralGeneralizationSetImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetGeneralTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetGeneralTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedAndInheritedMember<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELClassifierImpl.GetOwnedAndInheritedMemberImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetPropertyNavigableFrom<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetPropertyNavigableFromImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPropertyNavigableFromSelfOrGeneralTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetPropertyNavigableFromSelfOrGeneralTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndGeneralTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetSelfAndGeneralTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndSpecificTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetSelfAndSpecificTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndSpecificTransitiveNotAbstract<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetSelfAndSpecificTransitiveNotAbstractImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecificDirect<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetSpecificDirectImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecificGeneralization<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELGeneralization
+		{
+			return ELClassifierImpl.GetSpecificGeneralizationImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecificGeneralizationSet<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELGeneralizationSet
+		{
+			return ELClassifierImpl.GetSpecificGeneralizationSetImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecificTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetSpecificTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecificTransitiveNotAbstract<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELClassifier
+		{
+			return ELClassifierImpl.GetSpecificTransitiveNotAbstractImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecificTransitiveNotAbstractTypesOfEffectiveSubsetterOfAssocEnd<T>(ELProperty refObj, bool kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELType
+		{
+			return ELClassifierImpl.GetSpecificTransitiveNotAbstractTypesOfEffectiveSubsetterOfAssocEndImpl<T>(this, refObj, kind, behaviourFlags);
+		}
+
+		public List<T> GetSpecificTransitiveNotAbstractTypesOfEffectiveSubsetterOfAssocEndIntersectedByInverseAssocEnd<T>(ELProperty refObj, bool kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELType
+		{
+			return ELClassifierImpl.GetSpecificTransitiveNotAbstractTypesOfEffectiveSubsetterOfAssocEndIntersectedByInverseAssocEndImpl<T>(this, refObj, kind, behaviourFlags);
+		}
+
+		public List<T> GetTypesOfEffectiveSubsetterOfAssocEnd<T>(ELProperty refObj, bool kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELType
+		{
+			return ELClassifierImpl.GetTypesOfEffectiveSubsetterOfAssocEndImpl<T>(this, refObj, kind, behaviourFlags);
+		}
+
+		public List<T> GetSpecificTransitiveNotAbstractRange<T>(ELProperty refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELType
+		{
+			return ELClassifierImpl.GetSpecificTransitiveNotAbstractRangeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetAssociationEndFirstTypedBySelf<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELProperty
+		{
+			return ELClassifierImpl.GetAssociationEndFirstTypedBySelfImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetViewTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELView
+		{
+			return ELClassifierImpl.GetViewTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSpecialization<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELGeneralization
+		{
+			return ELClassifierImpl.GetSpecializationImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetGeneralization<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELGeneralization
+		{
+			return ELClassifierImpl.GetGeneralizationImpl<T>(this, behaviourFlags);
+		}
+
+		public List<BPMaskField> TypedMaskField { get{return ELClassifierImpl.TypedMaskFieldImpl(this);} }
+
+		public List<T> GetClassifierViewGroup<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELViewGroupAble
+		{
+			return ELClassifierImpl.GetClassifierViewGroupImpl<T>(this, behaviourFlags);
+		}
+
+		public List<BPItemDefinition> ItemDefinition { get{return ELClassifierImpl.ItemDefinitionImpl(this);} }
+
+		public List<CLStructureEntry> TypedCLStructureEntry { get{return ELClassifierImpl.TypedCLStructureEntryImpl(this);} }
+
+		/// <summary>
+		/// Versioning members are forwarded to the version helper. GetVersionFile returns a Stream
+		/// that the caller receives.
+		/// </summary>
+		public int SecurityLevel { get{return ADVersionAbleImpl.SecurityLevelImpl(this);} set{ADVersionAbleImpl.SetSecurityLevelImpl(this, value);} }
+
+		public string DiffName { get{return ADVersionAbleImpl.DiffNameImpl(this);} }
+
+		public bool IsVersionRoot { get{return ADVersionAbleImpl.IsVersionRootImpl(this);} }
+
+		public bool IsCopyRoot { get{return ADVersionAbleImpl.IsCopyRootImpl(this);} }
+
+		public List<string> VersionList { get{return ADVersionAbleImpl.VersionListImpl(this);} }
+
+		public List<string> VersionListWithoutOpenInfo { get{return ADVersionAbleImpl.VersionListWithoutOpenInfoImpl(this);} }
+
+		public List<T> GetTransitiveVersionAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADVersionAble
+		{
+			return ADVersionAbleImpl.GetTransitiveVersionAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public System.IO.Stream GetVersionFile(K_INSTPURPOSE purpose, bool complete)
+		{
+			return ADVersionAbleImpl.GetVersionFileImpl(this, purpose, complete);
+		}
+
+		public List<MEPackageImport> MEPackageImport { get{return MENamespaceAbleImpl.MEPackageImportImpl(this);} }
+
+		public List<T> GetMEOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MENamespaceAsgnAble
+		{
+			return MENamespaceAbleImpl.GetMEOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Stereotype mapping and requirement relations are forwarded to the stereotype-able
+		/// helper.
+		/// </summary>
+		public bool IsMapped { get{return MEStereotypeAbleImpl.IsMappedImpl(this);} set{MEStereotypeAbleImpl.MappedImpl(this, value);} }
+
+		public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement
+		{
+			return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+		{
+			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+		}
+
+		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
+		{
+			return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+		}
+
+		public List<MERequirement> RequirementOfStakeholder { get{return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);} set{MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);} }
+
+		public List<MERequirement> RequirementOfStakeholderOwner { get{return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this);} }
+
+		public List<MEMappingDependency> ClientMappingDependency { get{return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this);} }
+
+		public List<DRKnowledgeSource> KnowledgeSourceOfOwner { get{return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);} }
+
+		public List<DRDecision> DecisionMade { get{return MEStereotypeAbleImpl.DecisionMadeImpl(this);} }
+
+		public List<DRDecision> DecisionOwned { get{return MEStereotypeAbleImpl.DecisionOwnedImpl(this);} }
+
+		public List<PRAnalysisDia> ApplicableAnalysisDia { get{return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);} }
+
+		public List<MEComment> AssignedComment { get{return MECommentAbleImpl.AssignedCommentImpl(this);} }
+
+		public List<MECommentAssign> CommentAssign { get{return MECommentAbleImpl.CommentAssignImpl(this);} }
+
+		public List<T> GetReferenceContainer<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEReferenceContainerAble
+		{
+			return ADReferenceAbleImpl.GetReferenceContainerImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetReferenceContainer(List<MEReferenceContainerAble> newVal)
+		{
+			ADReferenceAbleImpl.SetReferenceContainerImpl(this, newVal);
+		}
+
+		/// <summary>
+		/// Template binding and template parameter members are forwarded to the two template
+		/// helpers.
+		/// </summary>
+		public List<T> GetActualTemplateParameter<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLTemplateParameterAbleElement
+		{
+			return CLTemplateAbleElementImpl.GetActualTemplateParameterImpl<T>(this, behaviourFlags);
+		}
+
+		public ARG_TemplateParameterList GetTemplateParameter()
+		{
+			return CLTemplateAbleElementImpl.GetTemplateParameterImpl(this);
+		}
+
+		public List<T> GetOwnedTemplateParameter<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLTemplateParameter
+		{
+			return CLTemplateAbleElementImpl.GetOwnedTemplateParameterImpl<T>(this, behaviourFlags);
+		}
+
+		public List<CLTemplateBinding> GetTemplateBindingSource(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return CLTemplateAbleElementImpl.GetTemplateBindingSourceImpl(this, behaviourFlags);
+		}
+
+		public List<CLTemplateBinding> TemplateBindingTarget { get{return CLTemplateAbleElementImpl.TemplateBindingTargetImpl(this);} }
+
+		public List<CLTemplateParameterSubstitution> ActualParameterSubstitution { get{return CLTemplateParameterAbleElementImpl.ActualParameterSubstitutionImpl(this);} }
+
+		/// <summary>
+		/// This generic overload of GetTemplateParameter is a separate member from the
+		/// parameterless GetTemplateParameter above, which returns an ARG list. Callers select
+		/// between them by the type argument.
+		/// </summary>
+		public List<T> GetTemplateParameter<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLTemplateParameter
+		{
+			return CLTemplateParameterAbleElementImpl.GetTemplateParameterImpl<T>(this, behaviourFlags);
+		}
+
+		public CLTemplateParameter OwningTemplateParameter { get{return CLTemplateParameterAbleElementImpl.OwningTemplateParameterImpl(this);} }
+
+		/// <summary>
+		/// Import and member lookup within this element acting as a namespace is forwarded to the
+		/// namespace helper. A null visibility kind is passed on unchanged.
+		/// </summary>
+		public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble
+		{
+			return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
+		{
+			return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+		}
+
+	public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+		}
+
+		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
+		{
+			return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageImport
+		{
+			return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELConstraint
+		{
+			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Redefinition flags and lists are forwarded to the redefinable-element helper.
+		/// </summary>
+		public bool IsLeaf { get{return ELRedefAbleImpl.IsLeafImpl(this);} set{ELRedefAbleImpl.LeafImpl(this, value);} }
+
+		public bool IsRedefined { get{return ELRedefAbleImpl.IsRedefinedImpl(this);} }
+
+		public bool IsRedefining { get{return ELRedefAbleImpl.IsRedefiningImpl(this);} }
+
+		public List<T> GetRedefining<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRedefAble
+		{
+			return ELRedefAbleImpl.GetRedefiningImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetRedefined<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRedefAble
+		{
+			return ELRedefAbleImpl.GetRedefinedImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetRedefined(List<ELRedefAble> newVal)
+		{
+			ELRedefAbleImpl.SetRedefinedImpl(this, newVal);
+		}
+
+		public bool IsTypeReuseable { get{return ELTypeImpl.IsTypeReuseableImpl(this);} }
+
+		public List<T> GetTypedElementNotAssocEnd<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELTypedElement
+		{
+			return ELTypeImpl.GetTypedElementNotAssocEndImpl<T>(this, behaviourFlags);
+		}
+
+	public List<T> GetTypedElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELTypedElement
+		{
+			return ELTypeImpl.GetTypedElementImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetRaisingAsException<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLBehavioralFeature
+		{
+			return ELTypeImpl.GetRaisingAsExceptionImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Option dialogs are forwarded to the option helper. ModifyOptionDlg carries three scopes,
+		/// each with its own set flag and its own string and int values.
+		/// </summary>
+		public ARG_ModifyOptionDlgInitReq GetModifyOptionDlgInit(K_OPTION kOption)
+		{
+			return ADOptionAbleImpl.GetModifyOptionDlgInitImpl(this, kOption);
+		}
+
+		public void ModifyOptionDlg(K_OPTION kOption, bool setUserHost, string sValUserHost, int lValUserHost, bool setUser, string sValUser, int lValUser, bool setGeneral, string sValGeneral, int lValGeneral)
+		{
+			ADOptionAbleImpl.ModifyOptionDlgImpl(this, kOption, setUserHost, sValUserHost, lValUserHost, setUser, sValUser, lValUser, setGeneral, sValGeneral, lValGeneral);
+		}
+
+		public List<T> GetOwnedOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADOption
+		{
+			return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Lock queries and commands are forwarded to the lock helper. Several checks take the
+		/// login to test against as an argument.
+		/// </summary>
+		public bool HasClutch(ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasClutchImpl(this, refObj);
+		}
+
+		public bool HasLock { get{return ADLockAbleImpl.HasLockImpl(this);} }
+
+		public bool HasNoLock { get{return ADLockAbleImpl.HasNoLockImpl(this);} }
+
+		public bool HasOthLock(ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasOthLockImpl(this, refObj);
+		}
+
+		public bool HasOwnLock(ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasOwnLockImpl(this, refObj);
+		}
+
+		public bool IsLockable(ADLogin refObj)
+		{
+			return ADLockAbleImpl.IsLockableImpl(this, refObj);
+		}
+
+		public string LockName { get{return ADLockAbleImpl.LockNameImpl(this);} }
+
+		public ADLogin LockLogin { get{return ADLockAbleImpl.LockLoginImpl(this);} }
+
+		public ARG_LockableCache GetLockableCache()
+		{
+			return ADLockAbleImpl.GetLockableCacheImpl(this);
+		}
+
+		public void LockCmd()
+		{
+			ADLockAbleImpl.LockCmdImpl(this);
+		}
+
+		public void UnlockCmd()
+		{
+			ADLockAbleImpl.UnlockCmdImpl(this);
+		}
+
+		public ADLock LockElement { get{return ADLockAbleImpl.LockElementImpl(this);} }
+
+		/// <summary>
+		/// Creation and modification history is forwarded to the history helper.
+		/// </summary>
+		public DateTime CreateTime { get{return ADHistoryAbleImpl.CreateTimeImpl(this);} }
+
+		public string Creator { get{return ADHistoryAbleImpl.CreatorImpl(this);} }
+
+		public string History { get{return ADHistoryAbleImpl.HistoryImpl(this);} set{ADHistoryAbleImpl.SetHistoryImpl(this, value);} }
+
+		public string Modifier { get{return ADHistoryAbleImpl.ModifierImpl(this);} }
+
+		public DateTime ModifyTime { get{return ADHistoryAbleImpl.ModifyTimeImpl(this);} }
+
+		public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+		{
+			ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+		}
+
+		/// <summary>
+		/// Access and read roles are forwarded to the access helper.
+		/// </summary>
+		public bool HasAccess(ADUsrRole refObj)
+		{
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+		}
+
+		public List<ADUsrRole> AccessRole { get{return ADAccessAbleImpl.AccessRoleImpl(this);} set{ADAccessAbleImpl.SetAccessRoleImpl(this, value);} }
+
+		public List<ADUsrRole> ReadRole { get{return ADAccessAbleImpl.ReadRoleImpl(this);} set{ADAccessAbleImpl.SetReadRoleImpl(this, value);} }
+
+		public string FindDlgName { get{return ADFindAbleImpl.FindDlgNameImpl(this);} }
+
+		public List<GCConcept> RealizedConcept { get{return MMCommentContainerAbleImpl.RealizedConceptImpl(this);} set{MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);} }
+
+		public void ReplaceRealizedConcepts(IList<ELElement> seq)
+		{
+			MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+		}
+
+		/// <summary>Ein Interface kann
+		/// <UL>
+		///   <LI><B>Ocl</B>: MMCommentContainerAble</LI>
+		///   <LI><B>Act</B>: GetOwnedComment</LI>
+		///   <LI><B>Pkt</B>: ( padding := 22 )</LI>
+		///   <LI><B>Inf</B>: Liefert die Kommentare, die die Klasse enthält.</LI>
+		///   <LI><B>Res</B>: Liste der MEComments</LI>
+		/// </UL>
+		/// </summary>
+		/// <param name="behaviourFlags"></param>
+		/// <returns></returns>
+		public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			// Comments are delegated to the comment container helper, and the behaviour flags are
+			// passed through unchanged.
+			return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this,behaviourFlags);
+		}
+
+		public List<GCConceptRealization> OutgoingConceptRealization { get{return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this);} }
+
+		public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : METerm
+		{
+			return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetTerm(List<METerm> newVal)
+		{
+			METermAbleImpl.SetTermImpl(this, newVal);
+		}
+
+		/// <summary>
+		/// Stereotype property and type-system option values are looked up by pattern through the
+		/// stereotype helper. The name, value and default lists passed to the Modify methods are
+		/// handed over together.
+		/// </summary>
+		public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+		}
+
+		public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+		}
+
+		public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> PropValueList { get{return MMStereotypeAbleImpl.PropValueListImpl(this);} }
+
+		public string StereotypeName { get{return MMStereotypeAbleImpl.StereotypeNameImpl(this);} }
+
+		public string StereotypePropertyInfo { get{return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);} set{MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);} }
+
+		public string GetDisplayType(K_CLIENT_LOCATION? kind)
+		{
+			return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+		}
+
+		public bool IsCloneAbleElement { get{return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);} }
+
+		public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+		}
+
+		public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+		}
+
+		public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> StereotypeTSOptionValueList { get{return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);} }
+
+		public string StereotypeTSOptionInfo { get{return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);} set{MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);} }
+
+		public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+		{
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+		}
+
+		public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+		{
+			MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+		}
+
+		public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+		}
+
+		public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+		}
+
+		public void AssignStereotypeDlg(ELElement item)
+		{
+			MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+		}
+
+		public MMStereotypeAble CloneElement()
+		{
+			return MMStereotypeAbleImpl.CloneElementImpl(this);
+		}
+
+		public void CompletelySynchronizeOthers()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+		}
+
+		public void CompletelySynchronizeThis()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+		}
+
+		public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+		}
+
+		public ADSyncedElement OwnedSyncedElement { get{return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);} }
+
+		public ADSyncedElement SyncedElement { get{return MMStereotypeAbleImpl.SyncedElementImpl(this);} }
+
+		public MMStereotype Stereotype { get{return MMStereotypeAbleImpl.StereotypeImpl(this);} set{MMStereotypeAbleImpl.SetStereotypeImpl(this, value);} }
+
+		public MMCreateTemplate CreateTemplate { get{return MMStereotypeAbleImpl.CreateTemplateImpl(this);} }
+
+		/// <summary>
+		/// Reusable values are forwarded to the value container helper.
+		/// </summary>
+		public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+		{
+			ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+		}
+
+		/// <summary>
+		/// Text and flow document members are forwarded to the text helper.
+		/// </summary>
+		public string GetTextExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+		}
+
+		public string GetTextStringValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> URIList { get{return MMTextAbleImpl.URIListImpl(this);} }
+
+		public string GetFlowValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+		}
+
+		public string GetFlowExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+		}
+
+		public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+		}
+
+		public List<MMText> Text { get{return MMTextAbleImpl.TextImpl(this);} }
+
+		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+		{
+			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+		}
+
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+
+		public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+		}
+
+		public ARG_MMTextValueList GetModifyTextValues()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
+
+		public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+		{
+			MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+		}
+
+		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+
+		public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Label members are forwarded to the label helper.
+		/// </summary>
+		public bool HasLabel(string pattern)
+		{
+			return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+		}
+
+		public bool GetLabelBoolValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+		}
+
+		public string GetLabelColor(string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+		}
+
+		public string LabelInfo { get{return MMLabelAbleImpl.LabelInfoImpl(this);} set{MMLabelAbleImpl.SetLabelInfoImpl(this, value);} }
+
+		public int GetLabelLongValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+		}
+
+		public string GetLabelStringValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> GetLabelValueList(bool mode)
+		{
+			return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+		}
+
+		public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<ARG_NameValueDefault> GetLabelNameValue()
+		{
+			return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+		}
+
+		public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Attachment members are forwarded to the attachment helper.
+		/// </summary>
+		public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+		}
+
+		public MEAttachment DefaultAttachment { get{return MMAttachmentAbleImpl.DefaultAttachmentImpl(this);} set{MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value);} }
+
+		public List<MEAttachmentAssign> AttachmentAssign { get{return MMAttachmentAbleImpl.AttachmentAssignImpl(this);} }
+
+		public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Internal entry point that loads the full enumeration argument block from the server.
+		/// </summary>
+		internal ARG_CLEnumeration GetCLEnumeration()
+		{
+			return GetCLEnumerationImpl(this);
+		}
+
+		/// <summary>
+		/// Sends a request with the enumeration meta class and the EntModifyReq command, then
+		/// unmarshals the reply into an ARG_CLEnumeration. Returns null when the reply carries no
+		/// ARG header.
+		/// </summary>
+		static internal ARG_CLEnumeration GetCLEnumerationImpl(CLEnumeration id)
+		{
+			SrvConnection sc = id.Context.Connection;
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.D_ARG, SrvDataTelegram.DataTelTab.T_ELEMREQ);
+		// Unlike the view requests, this header names CLEnumeration itself as the meta class.
+		request.PutEnum(K_VOCL.CLEnumeration);
+		request.PutEnum(K_CMD.EntModifyReq);
+				// As in the other requests, a missing login is sent as a null login id.
+				ADLogin ohLogin = null;
+				if (id.Context.Login != null) ohLogin = id.Context.Login.AsExcellence.LoginId;
+		request.PutId<ADLogin>(ohLogin);
+		request.PutId<CLEnumeration>(id);
+			SrvMemTelegram response = sc.SendAndReceive(request) as SrvMemTelegram;
+			ARG_CLEnumeration args = null;
+			int xMemId;
+			K_ARGTAG argTag;
+			// The out values are used only when the header is present. Otherwise args stays null
+			// and is returned as null.
+			if (response.GetARGHeader(out argTag, out xMemId))
+			{
+				args = new ARG_CLEnumeration();
+				// The argument is registered under its memory id before unmarshalling. This lets
+				// references inside the reply that point to that id find the object.
+				response.RegisterArg(xMemId, args);
+				args.Unmarshal(response,id.Context);
+				// References are resolved only after Unmarshal has read the whole argument block,
+				// so targets that appear later in the reply are already registered.
+				args.ResolveReferences(response);
+			}
+			return args;
+		}
+
+
+		/// <summary>
+		/// The internal Info and View requests carry the full set of filter parameters and are
+		/// forwarded to the element helper.
+		/// </summary>
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
+		{
+			return ELElementImpl.GetInfoImpl(this,ohRef,cWhat,pattern,kind,mode,selLimit,useTranslation);
+		}
+
+
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)
+		{
+			return ELElementImpl.GetViewImpl(this,ohRef,voclTrg,vWhat,pattern,kind,mode,selLimit,isExact,sortIt,cmp,ohStereo,isExactStereotype);
+		}
+
+
+		/// <summary>
+		/// Internal reads by M2 attribute or virtual attribute are forwarded to the object helper.
+		/// </summary>
+		internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVIInfoByM2AttributeImpl(this,refObj);
+		}
+		
+		internal int GetVIInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVIInfoByVAttrImpl(this,kind);
+		}
+		
+		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetViewByM2AttributeImpl(this,refObj);
+		}
+
+
+		/// <summary>
+		/// Internal dialog tree requests are forwarded to the client helper.
+		/// </summary>
+		internal ARG_DTreeOut GetDTree(ELElement item)
+		{
+			return ADClientAbleImpl.GetDTreeImpl(this,item);
+		}
+		
+		internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADClientAbleImpl.GetDialogFolderCreateImpl(this,ohFolder,role,kVOcl,kVAttr);
+		}
+
+
+		/// <summary>
+		/// Internal history read, forwarded to the history helper.
+		/// </summary>
+		internal string GetHistoryValue()
+		{
+			return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+		}
+
+
+		/// <summary>
+		/// Internal flow-value and STG text members are forwarded to the text helper.
+		/// </summary>
+		internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this,seqText,seqValue,seqDefault,checkCnstr);
+		}
+		
+		internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+		}
+		
+		internal ARG_TextReq GetSTG()
+		{
+			return MMTextAbleImpl.GetSTGImpl(this);
+		}
+		
+		internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyFlowValuesDlgImpl(this,seqText,seqValue,seqDefault,checkCnstr);
+		}
+		
+		internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifySTGImpl(this,seqName,seqValue,seqDefault,checkCnstr);
+		}
+		/// <summary>
+		/// Wraps an existing server identity. The base SrvId constructor takes over the id, and
+		/// nothing else is set up here.
+		/// </summary>
+		internal CLEnumerationImpl(SrvId id) : base(id)
+		{}
+	}
+}

@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using RenmeNia.API.fnd;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2cldia;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.refl;
+using RenmeNia.API.srv;
+using RenmeNia.API.ojm;
+using RenmeNia.API.util;
+
+namespace RenmeNia.API.impl
+{
+    partial class CLInstanceDiaImpl
+    {
+        /// <summary>
+        /// VersionList - get a list of generations
+        /// </summary>
+        public List<string> VersionList
+        {
+            // Generations are returned as strings.
+            get { return ADVersionAbleImpl.VersionListImpl(this); }
+        }
+
+        /// <summary>
+        /// GetInstSerial - get genealogy information
+        /// </summary>
+        public List<ARG_InstSerial> GetInstSerial
+        {
+            // Structured genealogy entries, unlike the string list of VersionList.
+            get { return ADVersionAbleImpl.GetInstSerialImpl(this); }
+        }
+
+        /// <summary>
+        /// CreateGeneration - create version
+        /// </summary>
+        /// <param name="item">Name of the Excellence element or the version identifier</param>
+        /// <returns>Requested element</returns>
+        public ADGeneration CreateGeneration(string item)
+        {
+            // item may be an element name or a version identifier; the helper decides which.
+            return ADVersionAbleImpl.CreateGenerationImpl(this, item);
+        }
+
+        /// <summary>
+        /// GetOwnedGeneration - get owned generations
+        /// </summary>
+        /// <typeparam name="T">Any higher level generation element type</typeparam>
+        /// <param name="behaviourFlags">Behaviour flags</param>
+        /// <returns>List of elements</returns>
+        public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration
+        {
+            // T narrows the generation type.
+            return ADVersionAbleImpl.GetOwnedGenerationImpl<T>(this, behaviourFlags);
+        }
+
+    }
+}

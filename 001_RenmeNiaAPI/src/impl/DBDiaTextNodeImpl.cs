@@ -1,0 +1,633 @@
+using System;
+using System.Drawing;
+using System.Collections.Generic;
+using System.Resources;
+using System.Security.Cryptography;
+
+using RenmeNia.API;
+
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2imdia;
+using RenmeNia.API.icw2cldia;
+using RenmeNia.API.icw2dbdia;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2boot;
+using RenmeNia.API.icw2pres;
+
+using RenmeNia.API.srv;
+using RenmeNia.API.util;
+
+namespace RenmeNia.API.impl
+{
+	/// <summary>
+	/// Client-side handle for a database diagram text node. Only OwningReferenceEdge and
+	/// GetDBDiaTextNode build requests themselves; every other member forwards this id to the
+	/// shared helper for its interface.
+	/// </summary>
+	internal class DBDiaTextNodeImpl : SrvId, DBDiaTextNode
+	{
+		#region DBDiaTextNode members
+
+		#region OwningReferenceEdge
+
+		public DBDiaReferenceEdge OwningReferenceEdge
+		{
+			get { return OwningReferenceEdgeImpl(this); }
+		}
+
+		/// <summary>
+		/// Asks the server for the reference edge that owns this text node. The result is null when
+		/// the server reports no owner.
+		/// </summary>
+		internal static DBDiaReferenceEdge OwningReferenceEdgeImpl(SrvId id)
+		{
+			DBDiaReferenceEdge oh = null;
+
+			// declare some default values for parameters
+			SrvParamBlock pb1 = new SrvParamBlock();
+			#region " --- call params for ExecuteSrv2Sct() ---"
+
+			ADLogin curLogin = null;
+			if (id.Context.Login != null) curLogin = id.Context.Login.AsExcellence.LoginId;
+			pb1.PutBoolean(curLogin != null);
+			// The login element is written even when null, after the presence flag, so the
+			// positions of later fields do not depend on whether a login exists.
+			pb1.PutElement(curLogin);
+
+			ELElement refObj = null;
+			string strVocl = null;
+			int nDirection = 0;
+			int nTravel = 0;
+			// Same buffer size as the other option queries in this library.
+			int nBufferSize = 10000007;
+
+			pb1.PutSrv2Id(id);
+			pb1.PutLong((int)K_SRV2.MMT_OwnedOption);
+			pb1.PutLong((int)K_ASCET_TYPE.AT_ELELEMENTREF);
+			// The vocabulary is fixed to PRDiaEdge, while the extension selects
+			// DBDiaReferenceEdge. The reply is read as DBDiaReferenceEdge, so these two codes have
+			// to stay consistent with that type.
+			pb1.PutLong((int)K_VOCL.PRDiaEdge);
+			pb1.PutLong((int)K_EXTENSION.DBDiaReferenceEdge);
+
+			// refObj is always null here, but the branch keeps the same field layout as the list
+			// queries.
+			if (refObj != null)
+			{
+				pb1.PutBoolean(true); // refObj is set
+				pb1.PutElement(refObj);
+			}
+			else pb1.PutBoolean(false);				// refObj is not set
+			pb1.PutString(strVocl);
+			pb1.PutLong(nDirection);
+			pb1.PutLong(nTravel);
+			pb1.PutLong(0);							// (currently not used) sorted: 1 for sorted, 0 for unsorted
+			// No behaviour flags are accepted here, so "force element type" and "simple pattern"
+			// are always sent as false.
+			pb1.PutBoolean(false);					// force element type
+			pb1.PutBoolean(false);					// use simple pattern instead of the full one
+			pb1.PutLong(nBufferSize);
+			pb1.PutString(null);
+			pb1.PutString(null);
+			pb1.PutBoolean(false);	// realtime attribute
+
+			#endregion " --- call params for ExecuteSrv2Sct() ---"
+
+			SrvParamBlock anw1 = id.Context.Connection.Srv2SendAndReceive(
+				id.Context
+				, SrvDataTelegram.DataTelType.T_REQ
+				, SrvDataTelegram.DataTelTab.SRV2_1NOH
+				, true
+				, pb1);
+
+			// Only the first id is read, even if the count is greater than one. A count of zero or
+			// less leaves the result null.
+			int nLength = anw1.GetLong();
+			if (nLength > 0) oh = anw1.GetId<DBDiaReferenceEdge>(id.srvCtx);
+
+			return oh;
+		}
+
+		#endregion OwningReferenceEdge
+
+		#endregion DBDiaTextNode members
+
+		#region CLDiaTextNode members
+
+		#region OwningAssocEndEdge
+
+		public CLDiaAssocEndEdge OwningAssocEndEdge
+		{
+			// Inherited from CLDiaTextNode. The lookup is done by the class-diagram helper.
+			get { return CLDiaTextNodeImpl.OwningAssocEndEdgeImpl(this); }
+		}
+
+		#endregion OwningAssocEndEdge
+
+		#region OwningRelshipLinkEdge
+
+		/// <summary>
+		/// Inherited from CLDiaTextNode. The lookup is done by the class-diagram helper.
+		/// </summary>
+		public CLDiaRelshipLinkEdge OwningRelshipLinkEdge
+		{
+			get { return CLDiaTextNodeImpl.OwningRelshipLinkEdgeImpl(this); }
+		}
+
+		#endregion OwningRelshipLinkEdge
+
+		#endregion CLDiaTextNode members
+
+		#region PRDiaNode members
+
+		#region Position
+
+		public Point Position
+		{
+			get { return PRDiaNodeImpl.PositionImpl(this); }
+		}
+
+		#endregion Position
+
+		#region Size
+
+		/// <summary>
+		/// The size is returned as a Point, which holds width and height, following the PRDiaNode
+		/// interface.
+		/// </summary>
+		public Point Size
+		{
+			get { return PRDiaNodeImpl.SizeImpl(this); }
+		}
+
+		#endregion Size
+
+		#region Orientation
+
+		public K_ORIENTATION Orientation
+		{
+			get { return PRDiaNodeImpl.OrientationImpl(this); }
+		}
+
+		#endregion Orientation
+
+		#region Diagram
+
+		public PRDia Diagram
+		{
+			get { return PRDiaNodeImpl.DiagramImpl(this); }
+		}
+
+		#endregion Diagram
+
+		#region PresContainer
+
+		public PRPresElement PresContainer
+		{
+			get { return PRDiaNodeImpl.PresContainerImpl(this); }
+		}
+
+		#endregion PresContainer
+
+		#region SetCoord
+
+		/// <summary>
+		/// Sets position and size in one helper call. SetPosition and SetSize each set a single
+		/// value.
+		/// </summary>
+		public void SetCoord(Point posNode, Point sizNode)
+		{
+			PRDiaNodeImpl.SetCoordImpl(this, posNode, sizNode);
+		}
+
+		#endregion SetCoord
+
+		#region SetPosition
+
+		public void SetPosition(Point item)
+		{
+			PRDiaNodeImpl.SetPositionImpl(this, item);
+		}
+
+		#endregion SetPosition
+
+		#region SetSize
+
+		public void SetSize(Point item)
+		{
+			PRDiaNodeImpl.SetSizeImpl(this, item);
+		}
+
+		#endregion SetSize
+
+		#endregion PRDiaNode members
+
+		#region PRPresContent members
+
+		#region TextPosition
+
+		public Point TextPosition
+		{
+			get { return PRPresContentImpl.TextPositionImpl(this); }
+		}
+
+		#endregion TextPosition
+
+		#region TextSize
+
+		public Point TextSize
+		{
+			get { return PRPresContentImpl.TextSizeImpl(this); }
+		}
+
+		#endregion TextSize
+
+		#region GetModelContainer
+
+		/// <summary>
+		/// Both kind and mode are Type arguments, handed to the presentation-content helper without
+		/// change.
+		/// </summary>
+		public ELContainerAble GetModelContainer(Type kind, Type mode)
+		{
+			return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
+		}
+
+		#endregion GetModelContainer
+
+		#region SetTextCoord
+
+		/// <summary>
+		/// Sets text position and size together. SetTextPosition and SetTextSize each set a single
+		/// value.
+		/// </summary>
+		public void SetTextCoord(Point posNode, Point sizNode)
+		{
+			PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+		}
+
+		#endregion SetTextCoord
+
+		#region SetTextPosition
+
+		public void SetTextPosition(Point item)
+		{
+			PRPresContentImpl.SetTextPositionImpl(this, item);
+		}
+
+		#endregion SetTextPosition
+
+		#region SetTextSize
+
+		public void SetTextSize(Point item)
+		{
+			PRPresContentImpl.SetTextSizeImpl(this, item);
+		}
+
+		#endregion SetTextSize
+
+		#region GetIncoming
+
+		public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge
+		{
+			return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
+		}
+
+		#endregion GetIncoming
+
+		#region GetOutgoing
+
+		public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge
+		{
+			return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
+		}
+
+		#endregion GetOutgoing
+
+		#region GetMEModelElement
+
+		public List<T> GetMEModelElement<T>() where T : MEModelElement
+		{
+			return PRPresContentImpl.GetMEModelElementImpl<T>(this);
+		}
+
+		#endregion GetMEModelElement
+
+		#region GetOwnedPresContent
+
+		public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
+		}
+
+		#endregion GetOwnedPresContent
+
+		#region OwningPresContent
+
+		public PRPresContent OwningPresContent
+		{
+			get { return PRPresContentImpl.OwningPresContentImpl(this); }
+		}
+
+
+		#endregion OwningPresContent
+
+		#region OwningPresContext
+
+		public PRPresContext OwningPresContext
+		{
+			get { return PRPresContentImpl.OwningPresContextImpl(this); }
+		}
+
+		#endregion OwningPresContext
+
+		#region OwningPresElement
+
+		public PRPresElement OwningPresElement
+		{
+			get { return PRPresContentImpl.OwningPresElementImpl(this); }
+		}
+
+		#endregion OwningPresElement
+
+		#endregion PRPresContent members
+
+		#region PRPresElement members
+
+		#region GetPresentationOfLogic
+
+		public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+		}
+
+		#endregion GetPresentationOfLogic
+
+		#region GetOwnedPresContentElement
+
+		public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
+		}
+
+		#endregion GetOwnedPresContentElement
+
+		#endregion PRPresElement members
+
+		#region overridden ELContainerAble members
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+		}
+
+
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public void SortContents(List<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+
+		public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+		#endregion
+
+		#region overridden ELContAsgnAble members
+		public int ContSortOrder
+		{
+			get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+		}
+
+		public K_CONTASGN AsgnKind
+		{
+			get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+		}
+
+		public bool IsTransitiveChildOf(ELContainerAble refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public ELElement VersionRoot
+		{
+			get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+		}
+
+		public ELContainerAble Owner
+		{
+			get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+		}
+		#endregion
+
+		#region overridden MMFormatAble members
+		public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
+		{
+			return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
+		}
+
+		public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, List<MMFormatAble> seqRules)
+		{
+			MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+		}
+
+		public List<T> GetFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
+		{
+			return MMFormatAbleImpl.GetFormatImpl<T>(this, behaviourFlags);
+		}
+		#endregion
+
+		#region overridden ELDeleteAble members
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+		#endregion
+
+		#region overridden ELElement members
+		public int ClientId
+		{
+			get { return ELElementImpl.ClientIdImpl(this); }
+		}
+
+		public string DisplayBitmap
+		{
+			get { return ELElementImpl.DisplayBitmapImpl(this); }
+		}
+
+		public string DisplayColor
+		{
+			get { return ELElementImpl.DisplayColorImpl(this); }
+		}
+
+		public string DisplayFont
+		{
+			get { return ELElementImpl.DisplayFontImpl(this); }
+		}
+
+		public string DisplayNSName
+		{
+			get { return ELElementImpl.DisplayNSNameImpl(this); }
+		}
+
+		public string DisplayName
+		{
+			get { return ELElementImpl.DisplayNameImpl(this); }
+		}
+
+		public bool IsContainedInProfile
+		{
+			get { return ELElementImpl.IsContainedInProfileImpl(this); }
+		}
+
+		public string QualifiedNamespaceName
+		{
+			get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+		}
+
+		public string ElementMappingInformation
+		{
+			get { return ELElementImpl.ElementMappingInformationImpl(this); }
+		}
+
+		public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+
+		public MMCreateTemplate CreateTemplateOfInstance
+		{
+			get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+		}
+
+		public List<T> GetValSpecElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpecELElement
+		{
+			return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+		}
+		#endregion
+
+		#region overridden ELObject members
+		public string MetaName
+		{
+			get { return ELObjectImpl.MetaNameImpl(this); }
+		}
+
+		public ELM2Class MetaClass
+		{
+			get { return ELObjectImpl.MetaClassImpl(this); }
+		}
+		#endregion
+
+		#region overridden ADClientAble members
+		public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Lock and unlock go through the client-able helper. Calls should be paired by the caller,
+		/// as nothing here tracks the lock state.
+		/// </summary>
+		public void LockUnit()
+		{
+			ADClientAbleImpl.LockUnitImpl(this);
+		}
+		public void UnlockUnit()
+		{
+			ADClientAbleImpl.UnlockUnitImpl(this);
+		}
+		#endregion
+
+		#region DBDiaTextNode Create
+
+		/// <summary>
+		/// Fetches this node's full data record. Unlike the option queries, it sends no
+		/// login-presence flag: only the login element, the id, the function code and AT_ASCET.
+		/// </summary>
+		internal static ARG_DBDiaTextNode GetDBDiaTextNode(SrvId id)
+		{
+			ARG_DBDiaTextNode andef = null;
+
+			// declare some default values for parameters
+			SrvParamBlock pb1 = new SrvParamBlock();
+			#region " --- call params for ExecuteSrv2Sct() ---"
+
+			ADLogin curLogin = null;
+			if (id.Context.Login != null) curLogin = id.Context.Login.AsExcellence.LoginId;
+			// There is no presence flag before the login here, so the server must read this
+			// request with its own shorter layout.
+			pb1.PutElement(curLogin);
+
+			pb1.PutSrv2Id(id);
+			pb1.PutLong((int)K_SRV2.DF_GET_DBDiaTextNode);
+			pb1.PutLong((int)K_ASCET_TYPE.AT_ASCET);
+
+			#endregion " --- call params for ExecuteSrv2Sct() ---"
+
+			SrvParamBlock anw1 = id.Context.Connection.Srv2SendAndReceive(
+				id.Context
+				, SrvDataTelegram.DataTelType.T_REQ
+				, SrvDataTelegram.DataTelTab.SRV2_1NOH
+				, true
+				, pb1);
+
+			// A record is always returned, filled from the reply by unmarshalFromPb. Any fields
+			// the server leaves out depend on that method.
+			andef = new ARG_DBDiaTextNode();
+			andef.unmarshalFromPb(anw1, id.srvCtx);
+
+			return andef;
+		}
+
+		#endregion DBDiaTextNode Create
+
+		#region constructor
+
+		/// <summary>
+		/// Wraps an existing server id. No server call is made here.
+		/// </summary>
+		internal DBDiaTextNodeImpl(SrvId id) : base(id) { }
+
+		#endregion constructor
+	}
+}

@@ -1,0 +1,450 @@
+using System;
+using System.Collections.Generic;
+
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2db;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+
+using RenmeNia.API.srv;
+
+namespace RenmeNia.API.impl
+{
+   internal partial class DBOptionIndexImpl : SrvId
+         , DBOptionIndex
+         , DBOption
+         , ELNamedElement
+         , MEStereotypeAble
+         , MEModelElement
+         , ADClientAble
+         , ADM2AttrModifyAble
+         , MMStereotypeAble
+         , ELContainerAble
+         , ELDeleteAble
+         , ELContAsgnAble
+         , ADFindAble
+         , ELElement
+         , ELObject
+   {
+       /// <summary>
+       /// Every read sends a request to the server. Cache the result when it is used repeatedly.
+       /// </summary>
+       public RenmeNia.API.icw2db.DBIndex OwningIndex
+            { get { return OwningIndexImpl(this); }  }
+       public RenmeNia.API.icw2meta.MMTSOptionIndex TSOptionIndex
+            { get { return TSOptionIndexImpl(this); }  }
+       public string StringValue
+            { 
+                // The value and type-system accessors forward to the shared option implementation,
+                // so behaviour matches other option kinds.
+                get { return DBOptionImpl.StringValueImpl(this); }
+                // Writing the value goes through the server. Any validation or failure comes from
+                // the remote call.
+                set { DBOptionImpl.StringValueImpl(this, value); }
+            }
+       public string TypeSystemName
+            { 
+                get { return DBOptionImpl.TypeSystemNameImpl(this); }
+                set { DBOptionImpl.TypeSystemNameImpl(this, value); }
+            }
+       public string OptionName
+            { get { return DBOptionImpl.OptionNameImpl(this); }  }
+       public RenmeNia.API.icw2meta.MMTypeSystem MMTypeSystem
+            { get { return DBOptionImpl.MMTypeSystemImpl(this); }  }
+       public RenmeNia.API.icw2meta.MMTSOption TSOption
+            { get { return DBOptionImpl.TSOptionImpl(this); }  }
+       public RenmeNia.API.icw2db.DBOptionAble OwningOptionAble
+            { get { return DBOptionImpl.OwningOptionAbleImpl(this); }  }
+       public string Name
+            { get { return ELNamedElementImpl.NameImpl(this); }  }
+       public string QualifiedDisplayName
+            { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }  }
+       public List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty (RenmeNia.API.icw2model.MEStubPackage ohMappingStubPackage, int iRestriction, RenmeNia.API.icw2elem.K_PROXY_DETAILLEVEL iDetailLevel)
+       {
+            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
+       }
+       public List<T> GetOwnedComment<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
+       {
+            return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
+       }
+       public int ClientId
+            { get { return ELElementImpl.ClientIdImpl(this); }  }
+       public string DisplayBitmap
+            { get { return ELElementImpl.DisplayBitmapImpl(this); }  }
+       public string DisplayColor
+            { get { return ELElementImpl.DisplayColorImpl(this); }  }
+       public string DisplayFont
+            { get { return ELElementImpl.DisplayFontImpl(this); }  }
+       public string DisplayNSName
+            { get { return ELElementImpl.DisplayNSNameImpl(this); }  }
+       public string DisplayName
+            { get { return ELElementImpl.DisplayNameImpl(this); }  }
+       public bool IsContainedInProfile
+            { get { return ELElementImpl.IsContainedInProfileImpl(this); }  }
+       public string QualifiedNamespaceName
+            { get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }  }
+       public string ElementMappingInformation
+            { get { return ELElementImpl.ElementMappingInformationImpl(this); }  }
+       public List<T> GetRelshipBinDir<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+       {
+            return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetRelshipBinDirTarget<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+       {
+            return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+       }
+       public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplateOfInstance
+            { get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }  }
+       public List<T> GetValSpecElement<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValSpecELElement
+       {
+            return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+       }
+       public string MetaName
+            { get { return ELObjectImpl.MetaNameImpl(this); }  }
+       public RenmeNia.API.icw2elem.ELM2Class MetaClass
+            { get { return ELObjectImpl.MetaClassImpl(this); }  }
+       public string MEModelName
+            { get { return MEModelElementImpl.MEModelNameImpl(this); }  }
+       public List<T> GetCreateTemplateByClass<T>(System.Type kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
+       {
+            return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+       }
+       public List<T> GetKnownTypeSystems<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
+       {
+            return MEModelElementImpl.GetKnownTypeSystemsImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetModelElement<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEModelElement
+       {
+            return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetPresContext<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContext
+       {
+            return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+       }
+       public string GetPresetMapping(RenmeNia.API.icw2elem.K_ADMODEL item)
+       {
+            return MEModelElementImpl.GetPresetMappingImpl(this, item);
+       }
+       public void BuildProxyConnection (string proxyBuildInformation, string mappingName)
+       {
+           MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+       }
+       public List<T> GetPRPresContent<T>() where T : RenmeNia.API.icw2pres.PRPresContent
+       {
+            return MEModelElementImpl.GetPRPresContentImpl<T>(this);
+       }
+       public List<T> GetActivityPartition<T>() where T : RenmeNia.API.icw2ac.ACPartition
+       {
+            return MEModelElementImpl.GetActivityPartitionImpl<T>(this);
+       }
+       public List<T> GetConsider<T>() where T : RenmeNia.API.icw2ia.IAConsider
+       {
+            return MEModelElementImpl.GetConsiderImpl<T>(this);
+       }
+       public List<T> GetIgnore<T>() where T : RenmeNia.API.icw2ia.IAIgnore
+       {
+            return MEModelElementImpl.GetIgnoreImpl<T>(this);
+       }
+       public bool GetPropBoolValue(RenmeNia.API.icw2meta.MMStereotypeProperty refObj)
+       {
+            return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj);
+       }
+       public int GetPropLongValue(RenmeNia.API.icw2meta.MMStereotypeProperty refObj)
+       {
+            return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj);
+       }
+       public string GetPropStringValue(RenmeNia.API.icw2meta.MMStereotypeProperty refObj, string pattern)
+       {
+            return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+       }
+       public string StereotypeName
+            { get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); }  }
+       public List<T> GetAttrCnstrEffective<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
+       {
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+       }
+       public List<T> GetStereotypeProperty<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
+       {
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetOwnedStPropValPat<T> (string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
+       {
+            return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>(this, pattern, behaviourFlags);
+       }
+       public void AssignStereotypeDlg(RenmeNia.API.icw2elem.ELElement item)
+       {
+           MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+       }
+       public void ModifyStereotypeAblePropertiesDlg (List<RenmeNia.API.icw2meta.ARG_MMTypedElementValue> seq, Type kVOcl)
+       {
+           MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl(this, seq, kVOcl);
+       }
+       public void ModifyStereotypePropertyValuesByName (List<string> seqName, List<string> seqValue)
+       {
+           MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue);
+       }
+       public List<T> GetOwnedPropertyValue<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
+       {
+            return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetOwnedFormat<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMFormat
+       {
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+       }
+       public RenmeNia.API.icw2meta.MMStereotype Stereotype
+            { get { return MMStereotypeAbleImpl.StereotypeImpl(this); }  }
+       public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplate
+            { get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); }  }
+       /// <summary>
+       /// Deletion is forwarded to the server. The wrapper keeps its id afterwards, and further
+       /// calls will target an element that no longer exists.
+       /// </summary>
+       public void Delete()
+       {
+           ELDeleteAbleImpl.DeleteImpl(this);
+       }
+       public List<T> GetLogic<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.ADClientAble
+       {
+            return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+       }
+       /// <summary>
+       /// LockUnit and UnlockUnit are separate remote calls. Callers should pair them, because
+       /// nothing here releases a lock automatically.
+       /// </summary>
+       public void LockUnit()
+       {
+           ADClientAbleImpl.LockUnitImpl(this);
+       }
+       public void UnlockUnit()
+       {
+           ADClientAbleImpl.UnlockUnitImpl(this);
+       }
+       public List<T> GetOwnedElementTransitiveDown<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
+       {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+       }
+       public RenmeNia.API.icw2elem.ELContainerAble GetRedirectedModelContainer (RenmeNia.API.icw2meta.MMStereotype refObj)
+       {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+       }
+       /// <summary>
+       /// A null kind is passed through unchanged, so the server decides what an unrestricted kind
+       /// means.
+       /// </summary>
+       public List<T> GetSelfAndOwnedElementTransitiveDown<T>(RenmeNia.API.icw2elem.K_CONTASGN? kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
+       {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+       }
+       public List<T> GetOwnedRelshipBinDirWithTarget<T>(RenmeNia.API.icw2elem.ELElement refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+       {
+            return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+       }
+       /// <summary>
+       /// The list order given here is the order sent to the server.
+       /// </summary>
+       public void SortContents (List<RenmeNia.API.icw2elem.ELElement> seq)
+       {
+           ELContainerAbleImpl.SortContentsImpl(this, seq);
+       }
+       public List<T> GetOwnedElement<T>(RenmeNia.API.icw2elem.K_CONTASGN? kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
+       {
+            return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+       }
+       public List<T> GetRelshipBinDirSource<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+       {
+            return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetClientDependency<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELDependency
+       {
+            return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+       }
+       public int ContSortOrder
+            { get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }  }
+       public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind
+            { get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }  }
+       public bool IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble refObj)
+       {
+            return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+       }
+       public List<T> GetOwnerTransitive<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContainerAble
+       {
+            return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+       }
+       public List<T> GetSelfAndOwnerTransitive<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContainerAble
+       {
+            return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+       }
+       public RenmeNia.API.icw2elem.ELElement VersionRoot
+            { get { return ELContAsgnAbleImpl.VersionRootImpl(this); }  }
+       public RenmeNia.API.icw2elem.ELContainerAble Owner
+            { get { return ELContAsgnAbleImpl.OwnerImpl(this); }  }
+   }
+    internal partial class DBOptionIndexImpl : SrvId
+         , DBOptionIndex
+    {
+
+       /// <summary>
+       /// Fetches the single index that owns this option by sending one navigation request and
+       /// reading at most one id back. Returns null when the reply reports zero objects.
+       /// </summary>
+       internal static RenmeNia.API.icw2db.DBIndex OwningIndexImpl (SrvId id)
+       {
+            RenmeNia.API.icw2db.DBIndex res =  null;
+            RenmeNia.API.icw2meta.ADLogin loginProxy = null;
+            // The login proxy stays null when the context has no login. The flag written next
+            // tells the server whether a login element follows, so the two writes must stay
+            // paired.
+            if ( id.Context.Login != null ) loginProxy = id.Context.Login.AsExcellence.LoginId;
+            SrvParamBlock pb = new SrvParamBlock();
+            pb.PutBoolean(loginProxy != null);
+            pb.PutElement(loginProxy);
+            RenmeNia.API.icw2elem.ELElement itemPattern = null;
+            string pattern = null;
+            int depthSpec = 0;
+            int getMode = 0;
+            // The request always carries this transaction value, so every call made through this
+            // method sends the same number in that field.
+            int tx = 10000007;
+            // The server reads the parameter block strictly in order: login flag and login, target
+            // id, four numeric selectors, pattern block, then the trailing options. Inserting,
+            // dropping or reordering any write shifts every later field.
+            pb.PutSrv2Id(id);
+            // These four numbers select which relation the server navigates. OwningIndexImpl and
+            // TSOptionIndexImpl share the first two and differ only in the last two, so the
+            // trailing pair picks the relation.
+            pb.PutLong(2021);
+            pb.PutLong(1077);
+            pb.PutLong(2955);
+            pb.PutLong(1980);
+            // itemPattern is always null here, so only the false flag is ever written. The branch
+            // keeps the wire layout of a flag optionally followed by an element.
+            if (itemPattern != null) {
+              pb.PutBoolean(true);
+              pb.PutElement(itemPattern);
+            } else {
+              pb.PutBoolean(false);
+            }
+            // pattern, depthSpec and getMode are always null, 0 and 0 in this method, so the
+            // server receives an unfiltered, default-mode query.
+            pb.PutString(pattern);
+            pb.PutLong(depthSpec);
+            pb.PutLong(getMode);
+            // The trailing fields are fixed for this query. They still have to be sent, because
+            // the server expects the complete block.
+            pb.PutLong(0);
+            pb.PutBoolean(false);
+            pb.PutBoolean(false);
+            pb.PutLong(tx);
+            pb.PutString(null);
+            pb.PutString(null);
+            pb.PutBoolean(false);
+            // The call blocks until the reply arrives. The reply's first field is the object
+            // count, and it must be read before any id.
+            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
+            int numObjects = retBlk.GetLong();
+            // Only the first returned id is read, and the rest of the reply is ignored. A count of
+            // zero or less leaves res null, so callers must handle a missing owner.
+            if (numObjects > 0) res = retBlk.GetId<RenmeNia.API.icw2db.DBIndex>(id.srvCtx);
+            return res;
+        }
+       /// <summary>
+       /// Fetches the type-system option index for this option. It uses the same request layout as
+       /// OwningIndexImpl with a different trailing selector pair, and returns null when nothing is
+       /// found.
+       /// </summary>
+       internal static RenmeNia.API.icw2meta.MMTSOptionIndex TSOptionIndexImpl (SrvId id)
+       {
+            RenmeNia.API.icw2meta.MMTSOptionIndex res =  null;
+            RenmeNia.API.icw2meta.ADLogin loginProxy = null;
+            // A missing login produces a null proxy and a false presence flag. The flag and the
+            // element must be written together and in this order.
+            if ( id.Context.Login != null ) loginProxy = id.Context.Login.AsExcellence.LoginId;
+            SrvParamBlock pb = new SrvParamBlock();
+            pb.PutBoolean(loginProxy != null);
+            pb.PutElement(loginProxy);
+            RenmeNia.API.icw2elem.ELElement itemPattern = null;
+            string pattern = null;
+            int depthSpec = 0;
+            int getMode = 0;
+            int tx = 10000007;
+            pb.PutSrv2Id(id);
+            pb.PutLong(2021);
+            pb.PutLong(1077);
+            // Only this selector pair differs from the owning-index query. It must stay consistent
+            // with the type the reply is decoded as.
+            pb.PutLong(2933);
+            pb.PutLong(2141);
+            // itemPattern is always null, so the false flag is the only branch taken. The
+            // flag-then-optional-element layout must still match the server side.
+            if (itemPattern != null) {
+              pb.PutBoolean(true);
+              pb.PutElement(itemPattern);
+            } else {
+              pb.PutBoolean(false);
+            }
+            // Defaults are sent for the pattern, depth and mode, so the result is not filtered.
+            pb.PutString(pattern);
+            pb.PutLong(depthSpec);
+            pb.PutLong(getMode);
+            pb.PutLong(0);
+            pb.PutBoolean(false);
+            pb.PutBoolean(false);
+            pb.PutLong(tx);
+            pb.PutString(null);
+            pb.PutString(null);
+            pb.PutBoolean(false);
+            // This is a synchronous round trip. Reading the reply must start with the object
+            // count.
+            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
+            int numObjects = retBlk.GetLong();
+            // The reply is decoded as an MMTSOptionIndex id. If the server returns another type
+            // for this selector pair, the generic read is where it surfaces.
+            if (numObjects > 0) res = retBlk.GetId<RenmeNia.API.icw2meta.MMTSOptionIndex>(id.srvCtx);
+            return res;
+        }
+    }
+    internal partial class DBOptionIndexImpl : SrvId
+         , DBOptionIndex
+    {
+
+       /// <summary>
+       /// Reads the full argument record for this option in one request, rather than one request
+       /// per attribute.
+       /// </summary>
+       internal static RenmeNia.API.icw2db.ARG_DBOptionIndex GetDBOptionIndex (SrvId id)
+       {
+            RenmeNia.API.icw2db.ARG_DBOptionIndex res =  null;
+            RenmeNia.API.icw2meta.ADLogin loginProxy = null;
+            if ( id.Context.Login != null ) loginProxy = id.Context.Login.AsExcellence.LoginId;
+            SrvParamBlock pb = new SrvParamBlock();
+                    // Unlike the navigation queries, no presence flag comes before the login here.
+                    // The element is written even when the proxy is null, so this layout must not
+                    // be aligned with the other methods.
+                    pb.PutElement(loginProxy);
+            pb.PutSrv2Id(id);
+                // The two numbers select the record-fetch operation and must match what the server
+                // expects for this request.
+                pb.PutLong(2962);
+                pb.PutLong(29);
+            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
+            // A new record is always created and filled from the reply, so this method never
+            // returns null. How much it fills depends on what the server sent.
+            res = new RenmeNia.API.icw2db.ARG_DBOptionIndex();
+            // Decoding consumes the reply in the server's field order. A mismatch there misreads
+            // every following field.
+            res.unmarshalFromPb(retBlk, id.srvCtx);
+            return res;
+        }
+    }
+    partial class DBOptionIndexImpl
+    {
+        /// <summary>
+        /// Wraps an existing server id. Construction sends no request, and each later property
+        /// access makes its own round trip.
+        /// </summary>
+        internal DBOptionIndexImpl (SrvId id) : base (id) {}
+    }
+}

@@ -1,0 +1,652 @@
+namespace RenmeNia.API.impl
+{
+	using System.Collections.Generic;
+
+	using RenmeNia.API.icw2meta;
+	using RenmeNia.API.icw2elem;
+	using RenmeNia.API.icw2attr;
+
+	using RenmeNia.API.icw2ac;
+	using RenmeNia.API.icw2db;
+	using RenmeNia.API.icw2ia;
+	using RenmeNia.API.icw2model;
+	using RenmeNia.API.icw2pres;
+	using RenmeNia.API.icw2meta;
+	using RenmeNia.API.icw2pl;
+	using RenmeNia.API.icw2bizwf;
+	using RenmeNia.API.icw2cm;
+	using RenmeNia.API.icw2wcm;
+	using RenmeNia.API.icw2repos;
+	using RenmeNia.API.icw2grid;
+	using RenmeNia.API.icw2qry;
+	using RenmeNia.API.icw2tdc;
+	using RenmeNia.API.icw2ua;
+	using RenmeNia.API.icw2documents;
+	using RenmeNia.API.icw2uif;
+
+	using RenmeNia.API.srv;
+	using RenmeNia.API.store.dbClassic;
+
+	/// <summary>
+	/// Client-side proxy for a server-held option on a table column; it holds only the server id,
+	/// so every member either sends a request or hands off to a shared helper, and results are not
+	/// cached here.
+	/// </summary>
+	internal class DBOptionTableColumnImpl
+		: SrvId
+		, RenmeNia.API.icw2db.DBOptionTableColumn
+	{
+
+		public RenmeNia.API.icw2db.DBTableColumn OwningTableColumn
+		{
+			get 
+			{
+				return OwningTableColumnImpl(this);
+			}
+		}
+		/// <summary>
+		/// Builds one positional request, sends it, and returns the first id in the reply, or null
+		/// when the server reports no entries. The server reads the fields in this exact order, so
+		/// no Put call may be moved, added or dropped without a matching server change.
+		/// </summary>
+		internal static RenmeNia.API.icw2db.DBTableColumn OwningTableColumnImpl(SrvId id)
+		{
+			RenmeNia.API.icw2db.DBTableColumn result = null;
+
+			SrvParamBlock pbRequest = new SrvParamBlock();
+			RenmeNia.API.icw2meta.ADLogin suLogin = null;
+			// Without a login the flag written next is false, and a null element still follows it,
+			// so the field count stays the same whether or not a user is logged in.
+			if( id.Context.Login != null )
+			  suLogin = id.Context.Login.AsExcellence.LoginId;
+
+			// The presence flag goes before the element so the server knows whether the element
+			// that follows holds a login.
+			pbRequest.PutBoolean( !( suLogin == null ) );
+			pbRequest.PutElement( suLogin );
+			RenmeNia.API.icw2elem.ELElement srvFilter = null;
+			string sName = null;
+			int iDetailLevel = 0;
+			int iRestriction = 0;
+			// Sent as the restriction check depth in the field written after the two false flags.
+			int iRestrictionCheckDepth = 10000007;
+			pbRequest.PutSrv2Id(id);
+			// These four numbers select what the server returns; only the last two differ from the
+			// type-system query below, so they are what picks the owning column.
+			pbRequest.PutLong( 2021 );
+			pbRequest.PutLong( 1077 );
+			pbRequest.PutLong( 2952 );
+			pbRequest.PutLong( 1978 );
+			// srvFilter is always null here, so only the false flag is written; the branch keeps
+			// the layout that a filtered query would use.
+			if( srvFilter != null )
+			{
+			  pbRequest.PutBoolean( true );
+			  pbRequest.PutElement( srvFilter );
+			}
+			else
+			  pbRequest.PutBoolean( false );
+			// sName, iDetailLevel and iRestriction keep their defaults here (null, 0, 0), so this
+			// request carries no name filter, detail level or restriction.
+			pbRequest.PutString( sName );
+			pbRequest.PutLong( iDetailLevel );
+			pbRequest.PutLong( iRestriction );
+			// The trailing zero, flags and null strings fill fixed slots in the request; they must
+			// stay in place even though this call does not use them.
+			pbRequest.PutLong( 0 );
+			pbRequest.PutBoolean( false );
+			pbRequest.PutBoolean( false );
+			pbRequest.PutLong( iRestrictionCheckDepth );
+			pbRequest.PutString( (string)null );
+			pbRequest.PutString( (string)null );
+			pbRequest.PutBoolean( false ); 
+
+			// The call waits for the reply and throws or returns as the connection decides; no
+			// retry or error handling is done here.
+			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
+			// The reply begins with a count. Only when it is positive is an id read, so a count of
+			// zero or less gives null and leaves the rest of the block unread.
+			int count = pbResponse.GetLong();
+
+			if( count > 0 )
+			{
+			  // Only the first id is read even if the count is above one, because an option has
+			  // one owning column.
+			  result = pbResponse.GetId<RenmeNia.API.icw2db.DBTableColumn>( id.srvCtx );
+			}
+
+			return result;
+		}
+
+
+		public RenmeNia.API.icw2meta.MMTSOptionTableColumn TSOptionTableColumn
+		{
+			get 
+			{
+				return TSOptionTableColumnImpl(this);
+			}
+		}
+		/// <summary>
+		/// Same request layout as OwningTableColumnImpl. Only the third and fourth numbers change,
+		/// from 2952/1978 to 2930/2138, so the reply is the type-system definition instead of the
+		/// column, and null when the count is not positive.
+		/// </summary>
+		internal static RenmeNia.API.icw2meta.MMTSOptionTableColumn TSOptionTableColumnImpl(SrvId id)
+		{
+			RenmeNia.API.icw2meta.MMTSOptionTableColumn result = null;
+
+			SrvParamBlock pbRequest = new SrvParamBlock();
+			RenmeNia.API.icw2meta.ADLogin suLogin = null;
+			if( id.Context.Login != null )
+			  suLogin = id.Context.Login.AsExcellence.LoginId;
+
+			pbRequest.PutBoolean( !( suLogin == null ) );
+			pbRequest.PutElement( suLogin );
+			RenmeNia.API.icw2elem.ELElement srvFilter = null;
+			string sName = null;
+			int iDetailLevel = 0;
+			int iRestriction = 0;
+			int iRestrictionCheckDepth = 10000007;
+			pbRequest.PutSrv2Id(id);
+			pbRequest.PutLong( 2021 );
+			pbRequest.PutLong( 1077 );
+			// These two numbers are the only difference from the owning-column query; changing
+			// them changes which relation the server follows.
+			pbRequest.PutLong( 2930 );
+			pbRequest.PutLong( 2138 );
+			if( srvFilter != null )
+			{
+			  pbRequest.PutBoolean( true );
+			  pbRequest.PutElement( srvFilter );
+			}
+			else
+			  pbRequest.PutBoolean( false );
+			pbRequest.PutString( sName );
+			pbRequest.PutLong( iDetailLevel );
+			pbRequest.PutLong( iRestriction );
+			pbRequest.PutLong( 0 );
+			pbRequest.PutBoolean( false );
+			pbRequest.PutBoolean( false );
+			pbRequest.PutLong( iRestrictionCheckDepth );
+			pbRequest.PutString( (string)null );
+			pbRequest.PutString( (string)null );
+			pbRequest.PutBoolean( false ); 
+
+			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
+			int count = pbResponse.GetLong();
+
+			if( count > 0 )
+			{
+			  result = pbResponse.GetId<RenmeNia.API.icw2meta.MMTSOptionTableColumn>( id.srvCtx );
+			}
+
+			return result;
+		}
+
+		/// <summary>
+		/// Both get and set go to the shared option helper, so a table-column option stores its
+		/// string value the same way as any other option.
+		/// </summary>
+		public string StringValue 
+		{
+			get{ return RenmeNia.API.impl.DBOptionImpl.StringValueImpl((SrvId)this); }
+			set{ RenmeNia.API.impl.DBOptionImpl.StringValueImpl((SrvId)this, value); }
+		}
+
+		/// <summary>
+		/// Like StringValue, this passes the id through the shared helper and adds no behaviour of
+		/// its own.
+		/// </summary>
+		public string TypeSystemName 
+		{
+			get{ return RenmeNia.API.impl.DBOptionImpl.TypeSystemNameImpl((SrvId)this); }
+			set{ RenmeNia.API.impl.DBOptionImpl.TypeSystemNameImpl((SrvId)this, value); }
+		}
+
+		public string OptionName
+		{
+			get 
+			{
+				return DBOptionImpl.OptionNameImpl( this );
+			}
+		}
+
+		public RenmeNia.API.icw2meta.MMTypeSystem MMTypeSystem
+		{
+			get 
+			{
+				return DBOptionImpl.MMTypeSystemImpl( this );
+			}
+		}
+
+		public RenmeNia.API.icw2meta.MMTSOption TSOption
+		{
+			get 
+			{
+				return DBOptionImpl.TSOptionImpl( this );
+			}
+		}
+
+		public RenmeNia.API.icw2db.DBOptionAble OwningOptionAble
+		{
+			get 
+			{
+				return DBOptionImpl.OwningOptionAbleImpl( this );
+			}
+		}
+
+		public string Name
+		{
+			get 
+			{
+				return ELNamedElementImpl.NameImpl( this );
+			}
+		}
+
+		public string QualifiedDisplayName
+		{
+			get 
+			{
+				return ELNamedElementImpl.QualifiedDisplayNameImpl( this );
+			}
+		}
+
+		/// <summary>
+		/// This member and the ones below it only pass this proxy to the shared helper for the
+		/// interface it comes from; any behaviour lives in that helper.
+		/// </summary>
+		public List<ARG_MEProxyProperty> GetProxyAsgProperty( MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel )
+		{
+			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
+		}
+		public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
+		{
+			return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
+		}
+
+		public int ClientId
+		{
+			get 
+			{
+				return ELElementImpl.ClientIdImpl( this );
+			}
+		}
+
+		public string DisplayBitmap
+		{
+			get 
+			{
+				return ELElementImpl.DisplayBitmapImpl( this );
+			}
+		}
+
+		public string DisplayColor
+		{
+			get 
+			{
+				return ELElementImpl.DisplayColorImpl( this );
+			}
+		}
+
+		public string DisplayFont
+		{
+			get 
+			{
+				return ELElementImpl.DisplayFontImpl( this );
+			}
+		}
+
+		public string DisplayNSName
+		{
+			get 
+			{
+				return ELElementImpl.DisplayNSNameImpl( this );
+			}
+		}
+
+		public string DisplayName
+		{
+			get 
+			{
+				return ELElementImpl.DisplayNameImpl( this );
+			}
+		}
+
+		public bool IsContainedInProfile
+		{
+			get 
+			{
+				return ELElementImpl.IsContainedInProfileImpl( this );
+			}
+		}
+
+		public string QualifiedNamespaceName
+		{
+			get 
+			{
+				return ELElementImpl.QualifiedNamespaceNameImpl( this );
+			}
+		}
+
+		public string ElementMappingInformation
+		{
+			get 
+			{
+				return ELElementImpl.ElementMappingInformationImpl( this );
+			}
+		}
+		public List<T> GetRelshipBinDir<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirTarget<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+
+		public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplateOfInstance
+		{
+			get 
+			{
+				return ELElementImpl.CreateTemplateOfInstanceImpl( this );
+			}
+		}
+		public List<T> GetValSpecElement<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValSpecELElement
+		{
+			return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+		}
+
+		public string MetaName
+		{
+			get 
+			{
+				return ELObjectImpl.MetaNameImpl( this );
+			}
+		}
+
+		public RenmeNia.API.icw2elem.ELM2Class MetaClass
+		{
+			get 
+			{
+				return ELObjectImpl.MetaClassImpl( this );
+			}
+		}
+
+		public string MEModelName
+		{
+			get 
+			{
+				return MEModelElementImpl.MEModelNameImpl( this );
+			}
+		}
+		public List<T> GetCreateTemplateByClass<T>(System.Type kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
+		{
+			return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetKnownTypeSystems<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : MMTypeSystem 
+		{
+			return MEModelElementImpl.GetKnownTypeSystemsImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetModelElement<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEModelElement
+		{
+			return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPresContext<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext 
+		{
+			return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+		}
+
+		public string GetPresetMapping(K_ADMODEL item )
+		{
+			return MEModelElementImpl.GetPresetMappingImpl(this, item );
+		}
+
+		public void BuildProxyConnection( string proxyBuildInformation, string mappingName )
+		{
+			MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName );
+		}
+		public List<T> GetPRPresContent<T>() where T : PRPresContent 
+		{
+			return MEModelElementImpl.GetPRPresContentImpl<T>(this);
+		}
+		public List<T> GetActivityPartition<T>() where T : ACPartition 
+		{
+			return MEModelElementImpl.GetActivityPartitionImpl<T>(this);
+		}
+		public List<T> GetConsider<T>() where T : IAConsider 
+		{
+			return MEModelElementImpl.GetConsiderImpl<T>(this);
+		}
+		public List<T> GetIgnore<T>() where T : IAIgnore 
+		{
+			return MEModelElementImpl.GetIgnoreImpl<T>(this);
+		}
+
+		public bool GetPropBoolValue( MMStereotypeProperty refObj ) 
+		{
+			return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj );
+		}
+
+		public int GetPropLongValue( MMStereotypeProperty refObj ) 
+		{
+			return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj );
+		}
+
+		public string GetPropStringValue( MMStereotypeProperty refObj, string pattern ) 
+		{
+			return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern );
+		}
+
+		public string StereotypeName
+		{
+			get 
+			{
+				return MMStereotypeAbleImpl.StereotypeNameImpl( this );
+			}
+		}
+		public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
+		{
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetStereotypeProperty<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedStPropValPat<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
+		{
+			return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public void AssignStereotypeDlg( ELElement item )
+		{
+			MMStereotypeAbleImpl.AssignStereotypeDlgImpl( this, item );
+		}
+		public void ModifyStereotypeAblePropertiesDlg( List<ARG_MMTypedElementValue> seq, System.Type kVOcl )
+		{
+			MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl(this, seq, kVOcl );
+		}
+		public void ModifyStereotypePropertyValuesByName( List<string> seqName, List<string> seqValue )
+		{
+			MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue );
+		}
+		public List<T> GetOwnedPropertyValue<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal
+		{
+			return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedFormat<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMFormat
+		{
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+		}
+		public RenmeNia.API.icw2meta.MMStereotype Stereotype
+		{
+			get 
+			{
+				return MMStereotypeAbleImpl.StereotypeImpl( this );
+			}
+		}
+		public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplate
+		{
+			get 
+			{
+				return MMStereotypeAbleImpl.CreateTemplateImpl( this );
+			}
+		}
+
+		/// <summary>
+		/// The deletion is done by the shared helper; after it this proxy still holds the old id,
+		/// and later calls go to the server with that id.
+		/// </summary>
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl( this );
+		}
+		public List<T> GetLogic<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Locking and unlocking are handed off separately, so each LockUnit needs its own matching
+		/// UnlockUnit call.
+		/// </summary>
+		public void LockUnit()
+		{
+			ADClientAbleImpl.LockUnitImpl( this );
+		}
+
+		public void UnlockUnit()
+		{
+			ADClientAbleImpl.UnlockUnitImpl( this );
+		}
+
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public ELContainerAble GetRedirectedModelContainer( MMStereotype refObj )
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj );
+		}
+
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN ? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>( ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public void SortContents( List<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq );
+		}
+
+		public List<T> GetOwnedElement<T>(K_CONTASGN ? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		public int ContSortOrder
+		{
+			get 
+			{
+				return ELContAsgnAbleImpl.ContSortOrderImpl( this );
+			}
+		}
+
+		public K_CONTASGN AsgnKind
+		{
+			get 
+			{
+				return ELContAsgnAbleImpl.AsgnKindImpl( this );
+			}
+		}
+
+		public bool IsTransitiveChildOf( ELContainerAble refObj )
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj );
+		}
+
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public ELElement VersionRoot
+		{
+			get 
+			{
+				return ELContAsgnAbleImpl.VersionRootImpl( this );
+			}
+		}
+
+		public ELContainerAble Owner
+		{
+			get 
+			{
+				return ELContAsgnAbleImpl.OwnerImpl( this );
+			}
+		}
+
+		/// <summary>
+		/// Loads all of the option's data in one round trip instead of one request per property.
+		/// Unlike the queries above, there is no login-presence flag before the login element, so
+		/// the server reads a different field layout for this request.
+		/// </summary>
+		internal static ARG_DBOptionTableColumn GetDBOptionTableColumn(SrvId id)
+		{
+            ARG_DBOptionTableColumn result = null;
+
+			SrvParamBlock pbRequest = new SrvParamBlock();
+		    RenmeNia.API.icw2meta.ADLogin suLogin = null;
+		    if( id.Context.Login != null )
+			    suLogin = id.Context.Login.AsExcellence.LoginId;
+
+			pbRequest.PutElement( suLogin );
+			pbRequest.PutSrv2Id( id );
+			// These two numbers select the bulk load; the reply is read completely by
+			// ARG_DBOptionTableColumn, so its read order has to match what the server writes.
+			pbRequest.PutLong( 2959 );
+			pbRequest.PutLong( 29 );
+
+			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
+
+			// The result is never null; an empty or failed reply shows up as an exception or as
+			// default field values from unmarshalFromPb, not as a null return.
+			result = new ARG_DBOptionTableColumn();
+			result.unmarshalFromPb( pbResponse, id.srvCtx );
+
+			return result;
+		}
+
+		/// <summary>
+		/// The id is passed to SrvId unchanged; this proxy adds no state of its own.
+		/// </summary>
+		internal DBOptionTableColumnImpl( RenmeNia.API.SrvId id)
+			: base(id)
+		{
+		}
+
+
+	}
+}

@@ -1,0 +1,1044 @@
+namespace RenmeNia.API.impl {
+
+  using System;
+  using System.Collections.Generic;
+  using RenmeNia.API.icw2cldia;
+  using RenmeNia.API.icw2dm;
+  using RenmeNia.API.icw2drdia;
+  using RenmeNia.API.icw2elem;
+  using RenmeNia.API.icw2meta;
+  using RenmeNia.API.icw2model;
+  using RenmeNia.API.icw2pres;
+  using RenmeNia.API.srv;
+  using RenmeNia.API.srv.protocol;
+  using System.Windows;
+
+  /// <summary>
+  /// Server-backed knowledge-source node of a decision-requirement diagram. Nearly every member
+  /// passes this instance to a shared static helper for its interface family (node, compartment,
+  /// presentation, container, element, format, table editing), so behaviour is kept in one place
+  /// for all node types. Only the data-record fetch below builds its own request.
+  /// </summary>
+  internal class DRDiaKnowledgeSourceNodeImpl : SrvId, DRDiaKnowledgeSourceNode {
+
+    /// <summary>
+    /// Fetches the full data record of the given node from the server in one round trip. Returns
+    /// null when the reply carries no argument header, so callers must check for null before using
+    /// the record.
+    /// </summary>
+    internal static ARG_DRDiaKnowledgeSourceNode GetDRDiaKnowledgeSourceNodeImpl(DRDiaKnowledgeSourceNode id) {
+      // The connection comes from the node's own context, so the request goes to the same server
+      // session that produced the node.
+      SrvConnection connection = id.Context.Connection;
+      // The telegram type and table select the knowledge-source node record on the server side.
+      // Changing either would route the request to a different handler.
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQIF, SrvDataTelegram.DataTelTab.DRDIAKNOWLEDGESOURCENODE);
+      // The write order is the wire format: class, command, login, then node id. The server reads
+      // the fields positionally, so reordering or dropping any Put call corrupts the request.
+      telegram.PutEnum(K_VOCL.DRDiaKnowledgeSourceNode);
+      telegram.PutEnum(K_CMD.EntModifyReq);
+      // Stays null when the context has no login, and the null id is still written so the field
+      // count and order stay fixed.
+      ADLogin login = null;
+      if (id.Context.Login != null) {
+        // Only the login id is sent, taken through its AsExcellence view.
+        login = id.Context.Login.AsExcellence.LoginId;
+      }
+      // Written before the node id, matching the field order the server expects.
+      telegram.PutId(login);
+      telegram.PutId(id);
+      // Blocks until the server replies. The cast assumes the connection answers a memory telegram
+      // with a memory telegram and throws if it does not.
+      SrvMemTelegram output = (SrvMemTelegram)connection.SendAndReceive(telegram);
+      ARG_DRDiaKnowledgeSourceNode result = null;
+      K_ARGTAG tag;
+      int argId;
+      // A false header result means the reply holds no argument, and the method returns null
+      // without reading any further.
+      if (output.GetARGHeader(out tag, out argId)) {
+        result = new ARG_DRDiaKnowledgeSourceNode();
+        // The argument is registered under its id before it is unmarshalled, so references inside
+        // the reply that point back to this id can be matched to it.
+        output.RegisterArg(argId, result);
+        // Unmarshalling uses the node's context, so the objects it reads belong to the same
+        // session as the node.
+        result.Unmarshal(output, id.Context);
+        // References are resolved only after the whole argument has been read, because they may
+        // point to entries that appear later in the reply.
+        result.ResolveReferences(output);
+      }
+      return result;
+    }
+
+    /// <summary>
+    /// The decision-requirement element this node presents, taken from the shared diagram-node
+    /// helper.
+    /// </summary>
+    public DRDGElement DRGElement {
+      get {
+        return DRDiaNodeImpl.DRGElementImpl(this);
+      }
+    }
+
+    public List<DRDiaGroupNode> NodeGroup {
+      get {
+        return DRDiaNodeImpl.NodeGroupImpl(this);
+      }
+    }
+
+    public DRDecisionRequirementDia OwningDecisionRequirementDiagram {
+      get {
+        return DRDiaNodeImpl.OwningDecisionRequirementDiagramImpl(this);
+      }
+    }
+
+    public List<MM2CLCompartment> AllowedCompartment {
+      get {
+        return CLDiaCompartmentAbleNodeImpl.AllowedCompartmentImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Adds compartment content for the given elements to the compartment of the given kind. The
+    /// returned nodes are the ones the helper created.
+    /// </summary>
+    public List<CLDiaCompartmentContentNode> AddCompartmentContent(K_COMPARTMENT kComp, IList<MEModelElement> seqElem) {
+      return CLDiaCompartmentAbleNodeImpl.AddCompartmentContentImpl(this, kComp, seqElem);
+    }
+
+    /// <summary>
+    /// Swaps this node for a hierarchical node and returns the replacement. After the call, this
+    /// instance may no longer stand for a live diagram node.
+    /// </summary>
+    public CLDiaHierNode ReplaceByHierNode() {
+      return CLDiaCompartmentAbleNodeImpl.ReplaceByHierNodeImpl(this);
+    }
+
+    /// <summary>
+    /// The behaviour flags are passed through to the helper unchanged, and an empty array means
+    /// default behaviour. The same holds for every other query below that takes behaviour flags.
+    /// </summary>
+    public List<T> GetOwnedCompartmentNode<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : CLDiaCompartmentNode {
+      return CLDiaCompartmentAbleNodeImpl.GetOwnedCompartmentNodeImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedMergeAbleNode<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : CLDiaMergeAbleNode {
+      return CLDiaElemNodeImpl.GetOwnedMergeAbleNodeImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedMergeAbleEdge<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : CLDiaMergeAbleEdge {
+      return CLDiaElemNodeImpl.GetOwnedMergeAbleEdgeImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Points here come from WindowsBase. Position is relative to the node's owner, while
+    /// PositionAbsolute gives diagram coordinates.
+    /// </summary>
+    public Point Position {
+      get {
+        return PRDiaNodeImpl.PositionImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The size is carried in a Point, with X as the width and Y as the height.
+    /// </summary>
+    public Point Size {
+      get {
+        return PRDiaNodeImpl.SizeImpl(this);
+      }
+    }
+
+    public K_ORIENTATION Orientation {
+      get {
+        return PRDiaNodeImpl.OrientationImpl(this);
+      }
+    }
+
+    public bool IsExpanded {
+      get {
+        return PRDiaNodeImpl.IsExpandedImpl(this);
+      }
+    }
+
+    public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification {
+      get {
+        return PRDiaNodeImpl.OnFramePositionSpecificationImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The getter and the setter go to differently named helpers, HasEmbeddedContentImpl and
+    /// EmbeddedContentImpl.
+    /// </summary>
+    public bool HasEmbeddedContent {
+      get {
+        return PRDiaNodeImpl.HasEmbeddedContentImpl(this);
+      }
+      set {
+        PRDiaNodeImpl.EmbeddedContentImpl(this, value);
+      }
+    }
+
+    public Point PositionAbsolute {
+      get {
+        return PRDiaNodeImpl.PositionAbsoluteImpl(this);
+      }
+    }
+
+    public Point TextPositionAbsolute {
+      get {
+        return PRDiaNodeImpl.TextPositionAbsoluteImpl(this);
+      }
+    }
+
+    public PRDia Diagram {
+      get {
+        return PRDiaNodeImpl.DiagramImpl(this);
+      }
+    }
+
+    public PRPresContext ExpandedPresContext {
+      get {
+        return PRDiaNodeImpl.ExpandedPresContextImpl(this);
+      }
+    }
+
+    public PRDiaNode ExpandedNodeRoot {
+      get {
+        return PRDiaNodeImpl.ExpandedNodeRootImpl(this);
+      }
+    }
+
+    public PRPresElement GetPresContainer(PRPresElement refObj) {
+      return PRDiaNodeImpl.GetPresContainerImpl(this, refObj);
+    }
+
+    /// <summary>
+    /// Builds the client-side view of this node: the name label, plus completeness display, addable
+    /// edges and addable compartments when their flags are set, for the given section.
+    /// </summary>
+    public ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection) {
+      return PRDiaNodeImpl.GetXClientNodeImpl(this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection);
+    }
+
+    /// <summary>
+    /// Collapse and Expand change the state that IsExpanded, ExpandedPresContext and
+    /// ExpandedNodeRoot report.
+    /// </summary>
+    public void Collapse() {
+      PRDiaNodeImpl.CollapseImpl(this);
+    }
+
+    public void Expand() {
+      PRDiaNodeImpl.ExpandImpl(this);
+    }
+
+    /// <summary>
+    /// Sets the position and the size in a single call, rather than through SetPosition followed by
+    /// SetSize.
+    /// </summary>
+    public void SetCoord(Point posNode, Point sizNode) {
+      PRDiaNodeImpl.SetCoordImpl(this, posNode, sizNode);
+    }
+
+    public void SetPosition(Point item) {
+      PRDiaNodeImpl.SetPositionImpl(this, item);
+    }
+
+    public void SetSize(Point item) {
+      PRDiaNodeImpl.SetSizeImpl(this, item);
+    }
+
+    public PRDiaFrameNode OwningFrameNode {
+      get {
+        return PRDiaNodeImpl.OwningFrameNodeImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The text position and text size come from the presentation-content helper, separately from
+    /// the node's own geometry.
+    /// </summary>
+    public Point TextPosition {
+      get {
+        return PRPresContentImpl.TextPositionImpl(this);
+      }
+    }
+
+    public Point TextSize {
+      get {
+        return PRPresContentImpl.TextSizeImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Getters and setters here go to separate get and set helpers. A value written is read back
+    /// only as the server stores it.
+    /// </summary>
+    public int PresentationLevel {
+      get {
+        return PRPresContentImpl.PresentationLevelImpl(this);
+      }
+      set {
+        PRPresContentImpl.SetPresentationLevelImpl(this, value);
+      }
+    }
+
+    public K_HOR_ALIGN TextHorizontalAlignment {
+      get {
+        return PRPresContentImpl.TextHorizontalAlignmentImpl(this);
+      }
+      set {
+        PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value);
+      }
+    }
+
+    public K_VER_ALIGN TextVerticalAlignment {
+      get {
+        return PRPresContentImpl.TextVerticalAlignmentImpl(this);
+      }
+      set {
+        PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value);
+      }
+    }
+
+    /// <summary>
+    /// Both kind and mode are passed as runtime types to the helper.
+    /// </summary>
+    public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode) {
+      return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
+    }
+
+    /// <summary>
+    /// Sets the text position and the text size in a single call.
+    /// </summary>
+    public void SetTextCoord(Point posNode, Point sizNode) {
+      PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+    }
+
+    public void SetTextPosition(Point item) {
+      PRPresContentImpl.SetTextPositionImpl(this, item);
+    }
+
+    public void SetTextSize(Point item) {
+      PRPresContentImpl.SetTextSizeImpl(this, item);
+    }
+
+    public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : PRDiaEdge {
+      return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : PRDiaEdge {
+      return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : MEModelElement {
+      return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : PRPresContent {
+      return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
+    }
+
+    public PRPresContent OwningPresContent {
+      get {
+        return PRPresContentImpl.OwningPresContentImpl(this);
+      }
+    }
+
+    public PRPresContext OwningPresContext {
+      get {
+        return PRPresContentImpl.OwningPresContextImpl(this);
+      }
+    }
+
+    public PRPresElement OwningPresElement {
+      get {
+        return PRPresContentImpl.OwningPresElementImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The color is carried as a string and passed to the helper as given.
+    /// </summary>
+    public string PresColor {
+      get {
+        return PRPresElementImpl.PresColorImpl(this);
+      }
+      set {
+        PRPresElementImpl.SetPresColorImpl(this, value);
+      }
+    }
+
+    public int Opacity {
+      get {
+        return PRPresElementImpl.OpacityImpl(this);
+      }
+      set {
+        PRPresElementImpl.SetOpacityImpl(this, value);
+      }
+    }
+
+    public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : PRPresContent {
+      return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    /// <summary>
+    /// Reads one diagram tag value by its name, and SetDiagramTagValue writes it by name.
+    /// </summary>
+    public string GetDiagramTagValue(string item) {
+      return PRPresElementImpl.GetDiagramTagValueImpl(this, item);
+    }
+
+    public void SetDiagramTagValue(string strName, string strValue) {
+      PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
+    }
+
+    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : PRPresContent {
+      return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags) {
+      return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+    }
+
+    public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) {
+      return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+    }
+
+    /// <summary>
+    /// A null kind is passed through, which the nullable parameter permits, so the helper can apply
+    /// no assignment-kind filter.
+    /// </summary>
+    public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELRelshipBinDir {
+      return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ARG_ElemNameIcon> GetSortedContents(Type item) {
+      return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+    }
+
+    /// <summary>
+    /// Passes the given element sequence on as the new order of this container's contents.
+    /// </summary>
+    public void SortContents(IList<ELElement> seq) {
+      ELContainerAbleImpl.SortContentsImpl(this, seq);
+    }
+
+    /// <summary>
+    /// A null kind is passed through to the helper, as in GetSelfAndOwnedElement.
+    /// </summary>
+    public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContAsgnAble {
+      return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELRelshipBinDir {
+      return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELDependency {
+      return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    /// <summary>
+    /// The sort position of this element within its owner.
+    /// </summary>
+    public int ContSortOrder {
+      get {
+        return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+      }
+      set {
+        ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+      }
+    }
+
+    public K_CONTASGN AsgnKind {
+      get {
+        return ELContAsgnAbleImpl.AsgnKindImpl(this);
+      }
+      set {
+        ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+      }
+    }
+
+    public bool IsTransitiveChildOf(ELContainerAble refObj) {
+      return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+    }
+
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContainerAble {
+      return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELContainerAble {
+      return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public ELElement VersionRoot {
+      get {
+        return ELContAsgnAbleImpl.VersionRootImpl(this);
+      }
+    }
+
+    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind) {
+      return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+    }
+
+    /// <summary>
+    /// Setting Owner moves the element to another container through the shared helper.
+    /// </summary>
+    public ELContainerAble Owner {
+      get {
+        return ELContAsgnAbleImpl.OwnerImpl(this);
+      }
+      set {
+        ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+      }
+    }
+
+    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {
+      return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
+    }
+
+    public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo) {
+      return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
+    }
+
+    public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport) {
+      return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
+    }
+
+    public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item) {
+      return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
+    }
+
+    public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item) {
+      return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
+    }
+
+    public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport) {
+      return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
+    }
+
+    public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport) {
+      return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
+    }
+
+    public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble) {
+      return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
+    }
+
+    /// <summary>
+    /// The three flags decide whether existing rules are used, whether entries are replaced, and
+    /// whether everything is copied. When copyAll is false, seqRules names the rules to copy.
+    /// </summary>
+    public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules) {
+      MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+    }
+
+    public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule) {
+      return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
+    }
+
+    public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry) {
+      MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
+    }
+
+    public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem) {
+      MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
+    }
+
+    public List<MMFormat> Format {
+      get {
+        return MMFormatAbleImpl.FormatImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// Deletes the node through the shared delete helper. The instance should not be used after
+    /// this call.
+    /// </summary>
+    public void Delete() {
+      ELDeleteAbleImpl.DeleteImpl(this);
+    }
+
+    public int ClientId {
+      get {
+        return ELElementImpl.ClientIdImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The setter goes to UnresolvedImpl, a name that does not match the getter's IsUnresolvedImpl.
+    /// </summary>
+    public bool IsUnresolved {
+      get {
+        return ELElementImpl.IsUnresolvedImpl(this);
+      }
+      set {
+        ELElementImpl.UnresolvedImpl(this, value);
+      }
+    }
+
+    /// <summary>
+    /// The Display members return presentation strings prepared for client display.
+    /// </summary>
+    public string DisplayBitmap {
+      get {
+        return ELElementImpl.DisplayBitmapImpl(this);
+      }
+    }
+
+    public string DisplayColor {
+      get {
+        return ELElementImpl.DisplayColorImpl(this);
+      }
+    }
+
+    public string DisplayFont {
+      get {
+        return ELElementImpl.DisplayFontImpl(this);
+      }
+    }
+
+    public string DisplayNSName {
+      get {
+        return ELElementImpl.DisplayNSNameImpl(this);
+      }
+    }
+
+    public string DisplayName {
+      get {
+        return ELElementImpl.DisplayNameImpl(this);
+      }
+    }
+
+    public string DisplayLine {
+      get {
+        return ELElementImpl.DisplayLineImpl(this);
+      }
+    }
+
+    public bool IsContainedInProfile {
+      get {
+        return ELElementImpl.IsContainedInProfileImpl(this);
+      }
+    }
+
+    public string QualifiedNamespaceName {
+      get {
+        return ELElementImpl.QualifiedNamespaceNameImpl(this);
+      }
+    }
+
+    public string GetElementMappingInformation(bool mode) {
+      return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+    }
+
+    public string DisplayNameShort {
+      get {
+        return ELElementImpl.DisplayNameShortImpl(this);
+      }
+    }
+
+    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELElement {
+      return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public MM2Classification MetaClassification {
+      get {
+        return ELElementImpl.MetaClassificationImpl(this);
+      }
+    }
+
+    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELObject {
+      return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELElement {
+      return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELRelshipBinDir {
+      return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+    }
+
+    public ADLockAble UnitToLock {
+      get {
+        return ELElementImpl.UnitToLockImpl(this);
+      }
+    }
+
+    public ARG_ElementCache GetElementCache() {
+      return ELElementImpl.GetElementCacheImpl(this);
+    }
+
+    /// <summary>
+    /// Returns the duplicate as a new element. This instance stays as it was.
+    /// </summary>
+    public ELElement DuplicateElement() {
+      return ELElementImpl.DuplicateElementImpl(this);
+    }
+
+    /// <summary>
+    /// LockUnit and UnlockUnit act on the unit given by UnitToLock, which is not necessarily this
+    /// node alone.
+    /// </summary>
+    public void LockUnit() {
+      ELElementImpl.LockUnitImpl(this);
+    }
+
+    public void UnlockUnit() {
+      ELElementImpl.UnlockUnitImpl(this);
+    }
+
+    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELRelshipBinDir {
+      return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+    }
+
+    public MMCreateTemplate CreateTemplateOfInstance {
+      get {
+        return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+      }
+    }
+
+    public List<ELValSpecELElement> ValSpecElement {
+      get {
+        return ELElementImpl.ValSpecElementImpl(this);
+      }
+    }
+
+    public List<ADNElement> NotificationElement {
+      get {
+        return ELElementImpl.NotificationElementImpl(this);
+      }
+    }
+
+    public string MetaName {
+      get {
+        return ELObjectImpl.MetaNameImpl(this);
+      }
+    }
+
+    public string GetSInfoByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public string GetSInfoByVAttr(K_VATTR kind) {
+      return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+    }
+
+    public int GetVLInfoByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public int GetVLInfoByVAttr(K_VATTR kind) {
+      return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+    }
+
+    public bool HasRead(ADUsrRole refObj) {
+      return ELObjectImpl.HasReadImpl(this, refObj);
+    }
+
+    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+    }
+
+    public ELM2Class MetaClass {
+      get {
+        return ELObjectImpl.MetaClassImpl(this);
+      }
+    }
+
+    /// <summary>
+    /// The UUID can be set as well as read, while InnoRef is read-only.
+    /// </summary>
+    public string UUID {
+      get {
+        return ELUUIDAbleImpl.UUIDImpl(this);
+      }
+      set {
+        ELUUIDAbleImpl.SetUUIDImpl(this, value);
+      }
+    }
+
+    public string InnoRef {
+      get {
+        return ELUUIDAbleImpl.InnoRefImpl(this);
+      }
+    }
+
+    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
+      return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+    }
+
+    public List<ELTranslatedValue> TranslatedValue {
+      get {
+        return ELUUIDAbleImpl.TranslatedValueImpl(this);
+      }
+    }
+
+    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ELM2Attribute {
+      return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+    }
+
+    public int ClientKind {
+      get {
+        return ADClientAbleImpl.ClientKindImpl(this);
+      }
+    }
+
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
+    where T : ADClientAble {
+      return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+    }
+
+    public PRPresContext PresentationContext {
+      get {
+        return ADClientAbleImpl.PresentationContextImpl(this);
+      }
+    }
+
+    public List<ARG_AnnotationNode> GetAnnotationTree() {
+      return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+    }
+
+    public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) {
+      return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+    }
+
+    public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) {
+      return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+    }
+
+    public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) {
+      return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+    }
+
+    public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
+      return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+    }
+
+    public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) {
+      return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+    }
+
+    public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) {
+      return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+    }
+
+    public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) {
+      return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+    }
+
+    public void ModifyExpressionDlg(string item) {
+      ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+    }
+
+    public List<ADAnnotation> Annotation {
+      get {
+        return ADClientAbleImpl.AnnotationImpl(this);
+      }
+    }
+
+    public List<MESection> Section {
+      get {
+        return ADClientAbleImpl.SectionImpl(this);
+      }
+    }
+
+    public List<PRAnalysisDia> StartAnalysisDia {
+      get {
+        return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+      }
+    }
+
+    public List<PRAnalysisDia> EndAnalysisDia {
+      get {
+        return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+      }
+    }
+
+    public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact) {
+      return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+    }
+
+    public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
+      return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+    }
+
+    /// <summary>
+    /// Returns the delete request a cell change would cause. TabCellModify applies the change
+    /// itself.
+    /// </summary>
+    public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {
+      return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) {
+      return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+    }
+
+    public ARG_TabCell GetTabCell(ELElement item) {
+      return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+    }
+
+    public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+    }
+
+    public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public List<ARG_TabType> GetTabElementRelshipTypeList() {
+      return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+    }
+
+    public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {
+      return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public List<ARG_TabType> GetTabElementRowTypeList() {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+    }
+
+    public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+      return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+      return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType) {
+      return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+    }
+
+    /// <summary>
+    /// Applies the given attribute and value pairs to this element as one batch.
+    /// </summary>
+    public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq) {
+      ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+    }
+
+    public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) {
+      ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) {
+      return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+    }
+
+    public void TabElementModify(IList<ARG_TabCellModify> seqCell) {
+      ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+    }
+
+    /// <summary>
+    /// Instance shortcut that fetches this node's own data record from the server.
+    /// </summary>
+    internal ARG_DRDiaKnowledgeSourceNode GetDRDiaKnowledgeSourceNode() {
+      return GetDRDiaKnowledgeSourceNodeImpl(this);
+    }
+
+    /// <summary>
+    /// Raw info query. The int parameters are passed through unchanged, and their meaning is set by
+    /// the shared element helper.
+    /// </summary>
+    internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
+      return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+    }
+
+    /// <summary>
+    /// Raw view query. Its filter and sort parameters go unchanged to the shared element helper.
+    /// </summary>
+    internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) {
+      return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+    }
+
+    internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+    }
+
+    internal int GetVIInfoByVAttr(K_VATTR kind) {
+      return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+    }
+
+    internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) {
+      return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+    }
+
+    internal ARG_DTreeOut GetDTree(ELElement item) {
+      return ADClientAbleImpl.GetDTreeImpl(this, item);
+    }
+
+    internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
+      return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    /// <summary>
+    /// Wraps an existing server id. No server call is made here.
+    /// </summary>
+    internal DRDiaKnowledgeSourceNodeImpl(SrvId id)
+      : base(id) {
+    }
+  }
+}

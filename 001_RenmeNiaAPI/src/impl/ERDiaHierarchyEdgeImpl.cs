@@ -1,0 +1,1050 @@
+using RenmeNia.API.icw2cldia;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2erdia;
+using RenmeNia.API.icw2imdia;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+using System.Collections.Generic;
+using System.Windows;
+
+namespace RenmeNia.API.impl
+{
+  /// <summary>
+  /// Client-side proxy for one hierarchy connector. It holds no state beyond the server identity
+  /// inherited from SrvId. Every interface member passes `this` to the static helper of the
+  /// interface that declares it (CLDiaMergeAbleEdge, PRDiaEdge, PRPresContent, PRPresElement,
+  /// ELContainerAble, ELContAsgnAble, MMFormatAble, ELElement, ELObject, ELUUIDAble, ADClientAble,
+  /// ADM2AttrModifyAble). Behaviour therefore lives in those helpers, and a change to one of them
+  /// affects every proxy that delegates to it.
+  /// </summary>
+  internal class ERDiaHierarchyEdgeImpl : SrvId,
+    ERDiaHierarchyEdge
+  {
+    /// <summary>
+    /// Wraps an existing server identity and performs no server call; data is fetched only when a
+    /// member is used.
+    /// </summary>
+    internal ERDiaHierarchyEdgeImpl(SrvId id) : base(id) { }
+
+    /// <summary>
+    /// Reconnection is shared with the mergeable-edge implementation; kSide selects which end of
+    /// the connector is moved to ohNew.
+    /// </summary>
+    public void ReconnectEdge(ELElement ohNew, K_SIDE kSide)
+    {
+      CLDiaMergeAbleEdgeImpl.ReconnectEdgeImpl(this, ohNew, kSide);
+    }
+
+    public CLDia OwningDiagram
+    {
+      get { return CLDiaMergeAbleEdgeImpl.OwningDiagramImpl(this); }
+    }
+
+    public CLDiaElemNode OwningElemNode
+    {
+      get { return CLDiaMergeAbleEdgeImpl.OwningElemNodeImpl(this); }
+    }
+
+    public CLDiaMergeAbleNode OwningMergeAbleNode
+    {
+      get { return CLDiaMergeAbleEdgeImpl.OwningMergeAbleNodeImpl(this); }
+    }
+
+    /// <summary>
+    /// EdgeType and UserEdgeType are read and written through separate helpers, so setting one does
+    /// not assign the other in this class.
+    /// </summary>
+    public K_PREDGETYPE EdgeType
+    {
+      get { return PRDiaEdgeImpl.EdgeTypeImpl(this); }
+      set { PRDiaEdgeImpl.SetEdgeTypeImpl(this, value); }
+    }
+
+    public K_PREDGETYPE UserEdgeType
+    {
+      get { return PRDiaEdgeImpl.UserEdgeTypeImpl(this); }
+      set { PRDiaEdgeImpl.SetUserEdgeTypeImpl(this, value); }
+    }
+
+    /// <summary>
+    /// Text position and size are exposed separately for the source end, the target end and the
+    /// connector itself, each with its own setter below.
+    /// </summary>
+    public Point SourceTextPosition
+    {
+      get { return PRDiaEdgeImpl.SourceTextPositionImpl(this); }
+    }
+
+    public Point SourceTextSize
+    {
+      get { return PRDiaEdgeImpl.SourceTextSizeImpl(this); }
+    }
+
+    public Point TargetTextPosition
+    {
+      get { return PRDiaEdgeImpl.TargetTextPositionImpl(this); }
+    }
+
+    public Point TargetTextSize
+    {
+      get { return PRDiaEdgeImpl.TargetTextSizeImpl(this); }
+    }
+
+    public int SourceTextPresentationLevel
+    {
+      get { return PRDiaEdgeImpl.SourceTextPresentationLevelImpl(this); }
+      set { PRDiaEdgeImpl.SetSourceTextPresentationLevelImpl(this, value); }
+    }
+
+    public int TargetTextPresentationLevel
+    {
+      get { return PRDiaEdgeImpl.TargetTextPresentationLevelImpl(this); }
+      set { PRDiaEdgeImpl.SetTargetTextPresentationLevelImpl(this, value); }
+    }
+
+    public K_HOR_ALIGN SourceTextHorizontalAlignment
+    {
+      get { return PRDiaEdgeImpl.SourceTextHorizontalAlignmentImpl(this); }
+      set { PRDiaEdgeImpl.SetSourceTextHorizontalAlignmentImpl(this, value); }
+    }
+
+    public K_VER_ALIGN SourceTextVerticalAlignment
+    {
+      get { return PRDiaEdgeImpl.SourceTextVerticalAlignmentImpl(this); }
+      set { PRDiaEdgeImpl.SetSourceTextVerticalAlignmentImpl(this, value); }
+    }
+
+    public K_HOR_ALIGN TargetTextHorizontalAlignment
+    {
+      get { return PRDiaEdgeImpl.TargetTextHorizontalAlignmentImpl(this); }
+      set { PRDiaEdgeImpl.SetTargetTextHorizontalAlignmentImpl(this, value); }
+    }
+
+    public K_VER_ALIGN TargetTextVerticalAlignment
+    {
+      get { return PRDiaEdgeImpl.TargetTextVerticalAlignmentImpl(this); }
+      set { PRDiaEdgeImpl.SetTargetTextVerticalAlignmentImpl(this, value); }
+    }
+
+    public PRPresElement GetPresContainer(PRPresElement refObj)
+    {
+      return PRDiaEdgeImpl.GetPresContainerImpl(this, refObj);
+    }
+
+    /// <summary>
+    /// GetAbsoluteEdgePositions and GetEdgePositions go through different helpers; the name
+    /// suggests absolute and relative coordinates, and the two lists are not interchangeable when
+    /// passed to SetEdgePositions.
+    /// </summary>
+    public List<Point> GetAbsoluteEdgePositions
+    {
+      get { return PRDiaEdgeImpl.GetAbsoluteEdgePositionsImpl(this); }
+    }
+
+    public List<Point> GetEdgePositions
+    {
+      get { return PRDiaEdgeImpl.GetEdgePositionsImpl(this); }
+    }
+
+    public List<PRDiaSegEdge> CreateEdgeSegs()
+    {
+      return PRDiaEdgeImpl.CreateEdgeSegsImpl(this);
+    }
+
+    public void SetEdgePositions(IList<Point> seq)
+    {
+      PRDiaEdgeImpl.SetEdgePositionsImpl(this, seq);
+    }
+
+    /// <summary>
+    /// Sets the source text position and size in one call, as an alternative to calling
+    /// SetSourceTextPosition and SetSourceTextSize separately.
+    /// </summary>
+    public void SetSourceTextCoord(Point posNode, Point sizNode)
+    {
+      PRDiaEdgeImpl.SetSourceTextCoordImpl(this, posNode, sizNode);
+    }
+
+    public void SetSourceTextPosition(Point item)
+    {
+      PRDiaEdgeImpl.SetSourceTextPositionImpl(this, item);
+    }
+
+    public void SetSourceTextSize(Point item)
+    {
+      PRDiaEdgeImpl.SetSourceTextSizeImpl(this, item);
+    }
+
+    public void SetTargetTextCoord(Point posNode, Point sizNode)
+    {
+      PRDiaEdgeImpl.SetTargetTextCoordImpl(this, posNode, sizNode);
+    }
+
+    public void SetTargetTextPosition(Point item)
+    {
+      PRDiaEdgeImpl.SetTargetTextPositionImpl(this, item);
+    }
+
+    public void SetTargetTextSize(Point item)
+    {
+      PRDiaEdgeImpl.SetTargetTextSizeImpl(this, item);
+    }
+
+    public List<PRDiaEdgeSeg> SourceEdgeSeg
+    {
+      get { return PRDiaEdgeImpl.SourceEdgeSegImpl(this); }
+    }
+
+    public List<PRDiaEdgeSeg> TargetEdgeSeg
+    {
+      get { return PRDiaEdgeImpl.TargetEdgeSegImpl(this); }
+    }
+
+    public List<PRDiaEdgePoint> GetOwnedEdgePoint(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return PRDiaEdgeImpl.GetOwnedEdgePointImpl(this, behaviourFlags);
+    }
+
+    public PRPresContent Source
+    {
+      get { return PRDiaEdgeImpl.SourceImpl(this); }
+    }
+
+    public PRPresContent Target
+    {
+      get { return PRDiaEdgeImpl.TargetImpl(this); }
+    }
+
+    /// <summary>
+    /// These members come from the presentation-content level and describe the connector's own
+    /// text, not the source or target text above.
+    /// </summary>
+    public Point TextPosition
+    {
+      get { return PRPresContentImpl.TextPositionImpl(this); }
+    }
+
+    public Point TextSize
+    {
+      get { return PRPresContentImpl.TextSizeImpl(this); }
+    }
+
+    public int PresentationLevel
+    {
+      get { return PRPresContentImpl.PresentationLevelImpl(this); }
+      set { PRPresContentImpl.SetPresentationLevelImpl(this, value); }
+    }
+
+    public K_HOR_ALIGN TextHorizontalAlignment
+    {
+      get { return PRPresContentImpl.TextHorizontalAlignmentImpl(this); }
+      set { PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value); }
+    }
+
+    public K_VER_ALIGN TextVerticalAlignment
+    {
+      get { return PRPresContentImpl.TextVerticalAlignmentImpl(this); }
+      set { PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value); }
+    }
+
+    public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode)
+    {
+      return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
+    }
+
+    public void SetTextCoord(Point posNode, Point sizNode)
+    {
+      PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+    }
+
+    public void SetTextPosition(Point item)
+    {
+      PRPresContentImpl.SetTextPositionImpl(this, item);
+    }
+
+    public void SetTextSize(Point item)
+    {
+      PRPresContentImpl.SetTextSizeImpl(this, item);
+    }
+
+    /// <summary>
+    /// The incoming and outgoing queries are typed by T; the constraint limits T to edge types, and
+    /// behaviourFlags is passed through unchanged.
+    /// </summary>
+    public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRDiaEdge
+    {
+      return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRDiaEdge
+    {
+      return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : MEModelElement
+    {
+      return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRPresContent
+    {
+      return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
+    }
+
+    public PRPresContent OwningPresContent
+    {
+      get { return PRPresContentImpl.OwningPresContentImpl(this); }
+    }
+
+    public PRPresContext OwningPresContext
+    {
+      get { return PRPresContentImpl.OwningPresContextImpl(this); }
+    }
+
+    public PRPresElement OwningPresElement
+    {
+      get { return PRPresContentImpl.OwningPresElementImpl(this); }
+    }
+
+    public string PresColor
+    {
+      get { return PRPresElementImpl.PresColorImpl(this); }
+      set { PRPresElementImpl.SetPresColorImpl(this, value); }
+    }
+
+    public int Opacity
+    {
+      get { return PRPresElementImpl.OpacityImpl(this); }
+      set { PRPresElementImpl.SetOpacityImpl(this, value); }
+    }
+
+    public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : PRPresContent
+    {
+      return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public string GetDiagramTagValue(string item)
+    {
+      return PRPresElementImpl.GetDiagramTagValueImpl(this, item);
+    }
+
+    public void SetDiagramTagValue(string strName, string strValue)
+    {
+      PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
+    }
+
+    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+     where T : PRPresContent
+    {
+      return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+    }
+
+    public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+    {
+      return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+    }
+
+    /// <summary>
+    /// A null kind is passed through to the helper as is; this class does not filter it.
+    /// </summary>
+    public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+    }
+
+    public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+    {
+      return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+    }
+
+    public void SortContents(IList<ELElement> seq)
+    {
+      ELContainerAbleImpl.SortContentsImpl(this, seq);
+    }
+
+    public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContAsgnAble
+    {
+      return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELDependency
+    {
+      return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+    }
+
+    public int ContSortOrder
+    {
+      get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+      set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+    }
+
+    public K_CONTASGN AsgnKind
+    {
+      get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+      set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+    }
+
+    public bool IsTransitiveChildOf(ELContainerAble refObj)
+    {
+      return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+    }
+
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public ELElement VersionRoot
+    {
+      get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+    }
+
+    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+    {
+      return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+    }
+
+    /// <summary>
+    /// Owner is writable; assignment is delegated, so this class performs no checks on containment.
+    /// </summary>
+    public ELContainerAble Owner
+    {
+      get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+      set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+    }
+
+    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
+    {
+      return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
+    }
+
+    public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo)
+    {
+      return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
+    }
+
+    public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport)
+    {
+      return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
+    }
+
+    public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item)
+    {
+      return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
+    }
+
+    public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item)
+    {
+      return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
+    }
+
+    public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport)
+    {
+      return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
+    }
+
+    public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport)
+    {
+      return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
+    }
+
+    public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble)
+    {
+      return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
+    }
+
+    public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules)
+    {
+      MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+    }
+
+    public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule)
+    {
+      return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
+    }
+
+    public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
+    {
+      MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
+    }
+
+    public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
+    {
+      MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
+    }
+
+    public List<MMFormat> Format
+    {
+      get { return MMFormatAbleImpl.FormatImpl(this); }
+    }
+
+    /// <summary>
+    /// Delete is delegated directly; the proxy object stays usable as a reference afterwards
+    /// because this class clears nothing.
+    /// </summary>
+    public void Delete()
+    {
+      ELDeleteAbleImpl.DeleteImpl(this);
+    }
+
+    public int ClientId
+    {
+      get { return ELElementImpl.ClientIdImpl(this); }
+    }
+
+    /// <summary>
+    /// The getter and setter use differently named helpers (IsUnresolvedImpl and UnresolvedImpl)
+    /// for the same flag.
+    /// </summary>
+    public bool IsUnresolved
+    {
+      get { return ELElementImpl.IsUnresolvedImpl(this); }
+      set { ELElementImpl.UnresolvedImpl(this, value); }
+    }
+
+    public string DisplayBitmap
+    {
+      get { return ELElementImpl.DisplayBitmapImpl(this); }
+    }
+
+    public string DisplayColor
+    {
+      get { return ELElementImpl.DisplayColorImpl(this); }
+    }
+
+    public string DisplayFont
+    {
+      get { return ELElementImpl.DisplayFontImpl(this); }
+    }
+
+    public string DisplayNSName
+    {
+      get { return ELElementImpl.DisplayNSNameImpl(this); }
+    }
+
+    public string DisplayName
+    {
+      get { return ELElementImpl.DisplayNameImpl(this); }
+    }
+
+    public string DisplayLine
+    {
+      get { return ELElementImpl.DisplayLineImpl(this); }
+    }
+
+    public bool IsContainedInProfile
+    {
+      get { return ELElementImpl.IsContainedInProfileImpl(this); }
+    }
+
+    public string QualifiedNamespaceName
+    {
+      get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+    }
+
+    public string GetElementMappingInformation(bool mode)
+    {
+      return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+    }
+
+    public string DisplayNameShort
+    {
+      get { return ELElementImpl.DisplayNameShortImpl(this); }
+    }
+
+    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELElement
+    {
+      return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+    }
+
+    public MM2Classification MetaClassification
+    {
+      get { return ELElementImpl.MetaClassificationImpl(this); }
+    }
+
+    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELObject
+    {
+      return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELElement
+    {
+      return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+    }
+
+    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+    }
+
+    public ADLockAble UnitToLock
+    {
+      get { return ELElementImpl.UnitToLockImpl(this); }
+    }
+
+    public ARG_ElementCache GetElementCache()
+    {
+      return ELElementImpl.GetElementCacheImpl(this);
+    }
+
+    public ELElement DuplicateElement()
+    {
+      return ELElementImpl.DuplicateElementImpl(this);
+    }
+
+    /// <summary>
+    /// LockUnit and UnlockUnit act on the unit returned by UnitToLock, which is not necessarily
+    /// this connector itself.
+    /// </summary>
+    public void LockUnit()
+    {
+      ELElementImpl.LockUnitImpl(this);
+    }
+
+    public void UnlockUnit()
+    {
+      ELElementImpl.UnlockUnitImpl(this);
+    }
+
+    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELRelshipBinDir
+    {
+      return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+    }
+
+    public MMCreateTemplate CreateTemplateOfInstance
+    {
+      get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+    }
+
+    public List<ELValSpecELElement> ValSpecElement
+    {
+      get { return ELElementImpl.ValSpecElementImpl(this); }
+    }
+
+    public List<ADNElement> NotificationElement
+    {
+      get { return ELElementImpl.NotificationElementImpl(this); }
+    }
+
+    public string MetaName
+    {
+      get { return ELObjectImpl.MetaNameImpl(this); }
+    }
+
+    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public string GetSInfoByVAttr(K_VATTR kind)
+    {
+      return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+    }
+
+    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+    }
+
+    public int GetVLInfoByVAttr(K_VATTR kind)
+    {
+      return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+    }
+
+    public bool HasRead(ADUsrRole refObj)
+    {
+      return ELObjectImpl.HasReadImpl(this, refObj);
+    }
+
+    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+    }
+
+    public ELM2Class MetaClass
+    {
+      get { return ELObjectImpl.MetaClassImpl(this); }
+    }
+
+    /// <summary>
+    /// UUID is settable, while InnoRef below is read-only.
+    /// </summary>
+    public string UUID
+    {
+      get { return ELUUIDAbleImpl.UUIDImpl(this); }
+      set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+    }
+
+    public string InnoRef
+    {
+      get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+    }
+
+    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+    {
+      return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+    }
+
+    public List<ELTranslatedValue> TranslatedValue
+    {
+      get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+    }
+
+    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELM2Attribute
+    {
+      return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+    }
+
+    public int ClientKind
+    {
+      get { return ADClientAbleImpl.ClientKindImpl(this); }
+    }
+
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ADClientAble
+    {
+      return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+    }
+
+    public PRPresContext PresentationContext
+    {
+      get { return ADClientAbleImpl.PresentationContextImpl(this); }
+    }
+
+    public List<ARG_AnnotationNode> GetAnnotationTree()
+    {
+      return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+    }
+
+    public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+    {
+      return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+    }
+
+    public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+    {
+      return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+    }
+
+    public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+    {
+      return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+    }
+
+    public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+    {
+      return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+    }
+
+    public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+    {
+      return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+    }
+
+    public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+    {
+      return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+    }
+
+    public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+    {
+      return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+    }
+
+    public void ModifyExpressionDlg(string item)
+    {
+      ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+    }
+
+    public List<ADAnnotation> Annotation
+    {
+      get { return ADClientAbleImpl.AnnotationImpl(this); }
+    }
+
+    public List<MESection> Section
+    {
+      get { return ADClientAbleImpl.SectionImpl(this); }
+    }
+
+    public List<PRAnalysisDia> StartAnalysisDia
+    {
+      get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+    }
+
+    public List<PRAnalysisDia> EndAnalysisDia
+    {
+      get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+    }
+
+    public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+    }
+
+    public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+
+    public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+    {
+      return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+    }
+
+    public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+    }
+
+    public ARG_TabCell GetTabCell(ELElement item)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+    }
+
+    public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+    }
+
+    public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public List<ARG_TabType> GetTabElementRelshipTypeList()
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+    }
+
+    public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+    }
+
+    public List<ARG_TabType> GetTabElementRowTypeList()
+    {
+      return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+    }
+
+    public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+    {
+      return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+    }
+
+    public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+    {
+      return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+    }
+
+    public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+    {
+      ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+    }
+
+    public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+    {
+      ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+    }
+
+    public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+    {
+      return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+    }
+
+    public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+    {
+      ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+    }
+
+    /// <summary>
+    /// Instance entry point for the static fetch below, which also accepts any ERDiaHierarchyEdge
+    /// and not only this class.
+    /// </summary>
+    internal ARG_ERDiaHierarchyEdge GetERDiaHierarchyEdge()
+    {
+      return GetERDiaHierarchyEdgeImpl(this);
+    }
+
+    /// <summary>
+    /// Fetches the connector's full argument record from the server in one request/response round
+    /// trip. The method returns null when the reply carries no argument header, so callers must
+    /// handle a null result.
+    /// </summary>
+    internal static ARG_ERDiaHierarchyEdge GetERDiaHierarchyEdgeImpl(ERDiaHierarchyEdge id)
+    {
+      // The connection and login both come from the id's context, so the request is sent over that
+      // context's connection.
+      SrvConnection connection = id.Context.Connection;
+      // The request telegram is filled field by field in sequence. The order class tag, command,
+      // login, element id is the layout that gets sent, so reordering or inserting puts values in
+      // different positions.
+      SrvMemTelegram telIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.T70);
+      // The class tag names the hierarchy-edge class so the request is routed for that kind of
+      // element.
+      telIn.PutEnum<K_VOCL>(K_VOCL.ERDiaHierarchyEdge);
+      telIn.PutEnum<K_CMD>(K_CMD.EntModifyReq);
+      // Without a login on the context, a null login id is written in its slot, so the field count
+      // and order stay the same.
+      ADLogin login = (id.Context.Login != null) ? id.Context.Login.AsExcellence.LoginId : null;
+      telIn.PutId<ADLogin>(login);
+      telIn.PutId<ERDiaHierarchyEdge>(id);
+      // This call blocks until the reply telegram is returned. The result is cast to
+      // SrvMemTelegram, so a reply of any other telegram type throws InvalidCastException.
+      SrvMemTelegram telOut = (SrvMemTelegram)connection.SendAndReceive(telIn);
+      ARG_ERDiaHierarchyEdge arg = null;
+      int argRef;
+      K_ARGTAG kArgTag;
+      // The header yields the argument tag and a reference number. Only when it is present is a
+      // record built; otherwise arg stays null.
+      if (telOut.GetARGHeader(out kArgTag, out argRef))
+      {
+        arg = new ARG_ERDiaHierarchyEdge();
+        // The new record is registered under its reference before unmarshalling, so the telegram
+        // knows it by argRef while its fields are read.
+        telOut.RegisterArg(argRef, arg);
+        arg.Unmarshal(telOut, id.Context);
+        // References are resolved only after Unmarshal has read all fields, because they may point
+        // to objects that appear later in the telegram.
+        arg.ResolveReferences(telOut);
+      }
+      return arg;
+    }
+
+    /// <summary>
+    /// The internal query helpers below are also delegated to the shared implementations; their
+    /// many parameters are passed through unchanged in the same order.
+    /// </summary>
+    internal ARG_Info GetInfo(ELElement ohRef, K_CW2	cWhat, string	pattern, int kind, int mode, int selLimit, int	useTranslation)
+    {
+      return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+    }
+
+    /// <summary>
+    /// voclTrg, vWhat and the pattern and limit arguments go to the helper untouched; this wrapper
+    /// applies no defaults.
+    /// </summary>
+    internal List<ELElement> GetView(ELElement ohRef, Type	voclTrg, K_VW2 vWhat, string	pattern, int kind, int mode, int selLimit, bool isExact, bool	sortIt, int cmp, ELElement ohStereo, bool	isExactStereotype)
+    {
+      return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+    }
+
+    /// <summary>
+    /// Note the VI prefix here, as opposed to the VL prefix on the public GetVLInfoByM2Attribute;
+    /// these are different helpers.
+    /// </summary>
+    internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+    }
+
+    internal int GetVIInfoByVAttr(K_VATTR kind)
+    {
+      return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+    }
+
+    internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+    {
+      return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+    }
+
+    internal ARG_DTreeOut GetDTree(ELElement item)
+    {
+      return ADClientAbleImpl.GetDTreeImpl(this, item);
+    }
+
+    /// <summary>
+    /// Builds the folder-creation dialog tree for the given folder class and containment role; the
+    /// arguments mirror those of GetModifyDialogFolderDlgInit.
+    /// </summary>
+    internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    {
+      return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+    }
+  }
+}

@@ -1,0 +1,333 @@
+using System;
+using System.Collections.Generic;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2cldia;
+using RenmeNia.API.icw2erdia;
+using RenmeNia.API.icw2imdia;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2drc;
+
+namespace RenmeNia.API.impl
+{
+/// <summary>
+/// Client-side proxy for one ER diagram hierarchy node, identified by the SrvId it wraps. Only
+/// OwnedCompartmentNode, OwningERDiagram and GetERDiaHierarchyNode build their own server requests
+/// here; every other member forwards to the static helper of the interface that declares it,
+/// passing this as the target.
+/// </summary>
+internal class ERDiaHierarchyNodeImpl : SrvId, ERDiaHierarchyNode, IMDiaHierNode, CLDiaHierNode, CLDiaCompartmentAbleNode, CLDiaElemNode, PRDiaNode, PRPresContent, PRPresElement, ELContainerAble, ELDeleteAble, ELElement, ELObject, ELContAsgnAble, ELUUIDAble, MMFormatAble, ADClientAble, ADM2AttrModifyAble
+{
+public List<ERDiaCompartmentNode> OwnedCompartmentNode { get { return OwnedCompartmentNodeImpl(this); } }
+/// <summary>
+/// Sends one synchronous view request and returns the compartment nodes the server reports as owned
+/// by the node. Static and taking the interface, so other implementations of ERDiaHierarchyNode can
+/// reuse it. An empty list is returned as it comes, not turned into null.
+/// </summary>
+internal static List<ERDiaCompartmentNode> OwnedCompartmentNodeImpl( ERDiaHierarchyNode id )
+{
+SrvConnection con = id.Context.Connection;
+// The request header must be written in this order: vocabulary class, command, login id, target
+// id, then the ARG header and its body. The server reads the fields by position, so reordering or
+// dropping one breaks decoding on the other side.
+SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.eSrvReqTel, SrvDataTelegram.DataTelTab.eICW2Excellence );
+// The view request is addressed through the ELElement vocabulary, not ERDiaHierarchyNode, because
+// views are handled generically by the element class.
+tel.PutEnum( K_VOCL.ELElement );
+tel.PutEnum( K_CMD.ViewReq );
+ADLogin val = null;
+// Without a login the id is written as null rather than skipped, so the field positions after it
+// stay the same either way.
+if ( id.Context.Login != null ) { val = id.Context.Login.AsExcellence.LoginId; }
+tel.PutId( val );
+tel.PutId( id );
+ARG_View arg = new ARG_View();
+// VoclTrg limits the result to ERDiaCompartmentNode and is also the element type GetSequenceId is
+// asked to build below. The two must stay the same type.
+arg.VoclTrg = typeof(ERDiaCompartmentNode);
+arg.VWhat = K_VW2.OwnedCompartmentNode;
+// IsExact is false, so the server may also return subtypes of the target class. SortIt is false,
+// so the order of the result is whatever the server sends.
+arg.IsExact = false;
+arg.SortIt = false;
+// Cmp is sent as this fixed value in both view requests of this class. Keep it identical to the
+// value the server expects for this view.
+arg.Cmp = 10000007;
+tel.PutARGHeader( arg );
+// The ARG header goes in before the argument body, and the server reads the body only after it.
+arg.Marshal( tel );
+// SendAndReceive blocks until the reply arrives. The cast assumes the connection always answers a
+// memory telegram with a memory telegram, and throws InvalidCastException if it does not.
+return ((SrvMemTelegram)con.SendAndReceive( tel )).GetSequenceId<ERDiaCompartmentNode>( id.Context );
+}
+public ERDia OwningERDiagram { get { return OwningERDiagramImpl(this); } }
+/// <summary>
+/// Returns the ER diagram that owns this node, or null when the server's reply has no entry.
+/// </summary>
+internal static ERDia OwningERDiagramImpl( ERDiaHierarchyNode id )
+{
+SrvConnection con = id.Context.Connection;
+SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.eSrvReqTel, SrvDataTelegram.DataTelTab.eICW2Excellence );
+tel.PutEnum( K_VOCL.ELElement );
+tel.PutEnum( K_CMD.ViewReq );
+ADLogin val = null;
+if ( id.Context.Login != null ) { val = id.Context.Login.AsExcellence.LoginId; }
+tel.PutId( val );
+tel.PutId( id );
+ARG_View arg = new ARG_View();
+// IsExact and SortIt are not set here, unlike the compartment view, so ARG_View's defaults are
+// sent. Only the first element is used anyway.
+arg.VoclTrg = typeof(ERDia);
+arg.VWhat = K_VW2.OwningERDiagram;
+arg.Cmp = 10000007;
+tel.PutARGHeader( arg );
+arg.Marshal( tel );
+SrvMemTelegram antw = (SrvMemTelegram)con.SendAndReceive( tel );
+ERDia val2 = null;
+// The view answer is always a sequence, even for a single owner. It is read as a list and narrowed
+// to one value.
+List<ERDia> result = antw.GetSequenceId<ERDia>( id.Context );
+// Any entries after the first are ignored. An empty reply gives null rather than an exception.
+if ( result.Count > 0 ) { val2 = result[0]; }
+return val2;
+}
+public List<IMDiaHierNode> AddHierNode( Type kVOclModel, Type kVOclPres, IList<ADClientAble> adds, System.Windows.Point position, System.Windows.Point size, System.Windows.Point offset ) { return IMDiaHierNodeImpl.AddHierNodeImpl(this, kVOclModel, kVOclPres, adds, position, size, offset); }
+public CLDiaElemNode AddContentNode( Type kVOcl, MEModelElement ohElem, System.Windows.Point ptPos ) { return CLDiaHierNodeImpl.AddContentNodeImpl(this, kVOcl, ohElem, ptPos); }
+public CLDiaHierNode AddNestedHierNode( MEModelElement ohElem, System.Windows.Point ptPos, System.Windows.Point ptSize ) { return CLDiaHierNodeImpl.AddNestedHierNodeImpl(this, ohElem, ptPos, ptSize); }
+public CLDiaCompartmentAbleNode ReplaceByCompartmentAbleNode() { return CLDiaHierNodeImpl.ReplaceByCompartmentAbleNodeImpl(this); }
+public List<T> GetOwnedHierarchicalNode<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: CLDiaHierNode { return CLDiaHierNodeImpl.GetOwnedHierarchicalNodeImpl<T>(this, behaviourFlags); }
+public List<PRDiaNote> OwnedDiaNote { get { return CLDiaHierNodeImpl.OwnedDiaNoteImpl(this); } }
+public List<PRDiaCalloutNode> OwnedCalloutNode { get { return CLDiaHierNodeImpl.OwnedCalloutNodeImpl(this); } }
+public CLDiaHierNode OwningHierarchicalNode { get { return CLDiaHierNodeImpl.OwningHierarchicalNodeImpl(this); } }
+public List<MM2CLCompartment> AllowedCompartment { get { return CLDiaCompartmentAbleNodeImpl.AllowedCompartmentImpl(this); } }
+public List<CLDiaCompartmentContentNode> AddCompartmentContent( K_COMPARTMENT kComp, IList<MEModelElement> seqElem ) { return CLDiaCompartmentAbleNodeImpl.AddCompartmentContentImpl(this, kComp, seqElem); }
+public CLDiaHierNode ReplaceByHierNode() { return CLDiaCompartmentAbleNodeImpl.ReplaceByHierNodeImpl(this); }
+public List<T> GetOwnedCompartmentNode<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: CLDiaCompartmentNode { return CLDiaCompartmentAbleNodeImpl.GetOwnedCompartmentNodeImpl<T>(this, behaviourFlags); }
+public List<T> GetOwnedMergeAbleNode<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: CLDiaMergeAbleNode { return CLDiaElemNodeImpl.GetOwnedMergeAbleNodeImpl<T>(this, behaviourFlags); }
+public List<T> GetOwnedMergeAbleEdge<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: CLDiaMergeAbleEdge { return CLDiaElemNodeImpl.GetOwnedMergeAbleEdgeImpl<T>(this, behaviourFlags); }
+public System.Windows.Point Position { get { return PRDiaNodeImpl.PositionImpl(this); } }
+public System.Windows.Point Size { get { return PRDiaNodeImpl.SizeImpl(this); } }
+public K_ORIENTATION Orientation { get { return PRDiaNodeImpl.OrientationImpl(this); } }
+public bool IsExpanded { get { return PRDiaNodeImpl.IsExpandedImpl(this); } }
+public K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get { return PRDiaNodeImpl.OnFramePositionSpecificationImpl(this); } }
+/// <summary>
+/// The getter and setter go to differently named helpers, HasEmbeddedContentImpl and
+/// EmbeddedContentImpl. Each call is a separate server round trip, so a value read back may differ
+/// from the one just set.
+/// </summary>
+public bool HasEmbeddedContent { get { return PRDiaNodeImpl.HasEmbeddedContentImpl(this); } set { PRDiaNodeImpl.EmbeddedContentImpl(this, value); } }
+public System.Windows.Point PositionAbsolute { get { return PRDiaNodeImpl.PositionAbsoluteImpl(this); } }
+public System.Windows.Point TextPositionAbsolute { get { return PRDiaNodeImpl.TextPositionAbsoluteImpl(this); } }
+public PRDia Diagram { get { return PRDiaNodeImpl.DiagramImpl(this); } }
+public PRPresContext ExpandedPresContext { get { return PRDiaNodeImpl.ExpandedPresContextImpl(this); } }
+public PRDiaNode ExpandedNodeRoot { get { return PRDiaNodeImpl.ExpandedNodeRootImpl(this); } }
+public PRPresElement GetPresContainer( PRPresElement refObj ) { return PRDiaNodeImpl.GetPresContainerImpl(this, refObj); }
+public ARG_XClientOut GetXClientNode( string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection ) { return PRDiaNodeImpl.GetXClientNodeImpl(this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection); }
+public void Collapse() { PRDiaNodeImpl.CollapseImpl(this); }
+public void Expand() { PRDiaNodeImpl.ExpandImpl(this); }
+public void SetCoord( System.Windows.Point posNode, System.Windows.Point sizNode ) { PRDiaNodeImpl.SetCoordImpl(this, posNode, sizNode); }
+public void SetPosition( System.Windows.Point item ) { PRDiaNodeImpl.SetPositionImpl(this, item); }
+public void SetSize( System.Windows.Point item ) { PRDiaNodeImpl.SetSizeImpl(this, item); }
+public PRDiaFrameNode OwningFrameNode { get { return PRDiaNodeImpl.OwningFrameNodeImpl(this); } }
+public System.Windows.Point TextPosition { get { return PRPresContentImpl.TextPositionImpl(this); } }
+public System.Windows.Point TextSize { get { return PRPresContentImpl.TextSizeImpl(this); } }
+/// <summary>
+/// This getter/setter pair and the other property pairs below map to separate Impl and SetImpl
+/// helpers. Nothing is cached on the client, so every read asks the helper again.
+/// </summary>
+public int PresentationLevel { get { return PRPresContentImpl.PresentationLevelImpl(this); } set { PRPresContentImpl.SetPresentationLevelImpl(this, value); } }
+public K_HOR_ALIGN TextHorizontalAlignment { get { return PRPresContentImpl.TextHorizontalAlignmentImpl(this); } set { PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value); } }
+public K_VER_ALIGN TextVerticalAlignment { get { return PRPresContentImpl.TextVerticalAlignmentImpl(this); } set { PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value); } }
+public ELContainerAble GetModelContainer( ADClientAble refObj, Type kind, Type mode ) { return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode); }
+public void SetTextCoord( System.Windows.Point posNode, System.Windows.Point sizNode ) { PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode); }
+public void SetTextPosition( System.Windows.Point item ) { PRPresContentImpl.SetTextPositionImpl(this, item); }
+public void SetTextSize( System.Windows.Point item ) { PRPresContentImpl.SetTextSizeImpl(this, item); }
+public List<T> GetIncoming<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: PRDiaEdge { return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags); }
+public List<T> GetOutgoing<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: PRDiaEdge { return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags); }
+public List<T> GetMEModelElement<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: MEModelElement { return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags); }
+public List<T> GetOwnedPresContent<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: PRPresContent { return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags); }
+public PRPresContent OwningPresContent { get { return PRPresContentImpl.OwningPresContentImpl(this); } }
+public PRPresContext OwningPresContext { get { return PRPresContentImpl.OwningPresContextImpl(this); } }
+public PRPresElement OwningPresElement { get { return PRPresContentImpl.OwningPresElementImpl(this); } }
+public string PresColor { get { return PRPresElementImpl.PresColorImpl(this); } set { PRPresElementImpl.SetPresColorImpl(this, value); } }
+public int Opacity { get { return PRPresElementImpl.OpacityImpl(this); } set { PRPresElementImpl.SetOpacityImpl(this, value); } }
+public List<T> GetPresentationOfLogic<T>( MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags ) where T: PRPresContent { return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags); }
+public string GetDiagramTagValue( string item ) { return PRPresElementImpl.GetDiagramTagValueImpl(this, item); }
+public void SetDiagramTagValue( string strName, string strValue ) { PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue); }
+public List<T> GetOwnedPresContentElement<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: PRPresContent { return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags); }
+public List<ELValSpecString> GetOwnedDiagramTags( params K_CONTROL_OPTION[] behaviourFlags ) { return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags); }
+public List<T> GetOwnedElementTransitiveDown<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags); }
+public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags); }
+public ELContainerAble GetRedirectedModelContainer( MM2Classification refObj ) { return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj); }
+public List<T> GetSelfAndOwnedElement<T>( K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags); }
+public List<T> GetSelfAndOwnedElementTransitiveDown<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags); }
+public List<T> GetOwnedRelshipBinDirWithTarget<T>( ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags ) where T: ELRelshipBinDir { return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags); }
+public List<T> GetOwnedOrReferencedElementTransitiveDown<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContAsgnAble { return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags); }
+public List<ARG_ElemNameIcon> GetSortedContents( Type item ) { return ELContainerAbleImpl.GetSortedContentsImpl(this, item); }
+public void SortContents( IList<ELElement> seq ) { ELContainerAbleImpl.SortContentsImpl(this, seq); }
+public List<T> GetOwnedElement<T>( K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags); }
+public List<T> GetRelshipBinDirSource<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELRelshipBinDir { return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags); }
+public List<T> GetClientDependency<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELDependency { return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags); }
+public int ContSortOrder { get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); } }
+public K_CONTASGN AsgnKind { get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); } }
+public bool IsTransitiveChildOf( ELContainerAble refObj ) { return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj); }
+public List<T> GetOwnerTransitive<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContainerAble { return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags); }
+public List<T> GetSelfAndOwnerTransitive<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELContainerAble { return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags); }
+public ELElement VersionRoot { get { return ELContAsgnAbleImpl.VersionRootImpl(this); } }
+public ELContainerAble GetFirstOwnerWhichIsConformTo( Type kind ) { return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind); }
+/// <summary>
+/// Assigning Owner re-parents the element through the helper. It is not a local field assignment.
+/// </summary>
+public ELContainerAble Owner { get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); } }
+public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit( MMProfile ohProfile ) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile); }
+public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree( MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo ) { return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo); }
+public ARG_DTreeOut GetFormatTree( MMProfile ohProfile, bool withImport ) { return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport); }
+public List<ARG_MMFormatVerifyEntry> GetFormatVerify( ELElement item ) { return MMFormatAbleImpl.GetFormatVerifyImpl(this, item); }
+public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation( ELElement item ) { return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item); }
+public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit( ADClientAble ohContext, bool withImport ) { return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport); }
+public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit( ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport ) { return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport); }
+public ARG_XDiaFormatTreeOut GetXDiaFormatTree( ADClientAble ohSel, bool onlyModifyAble ) { return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble); }
+public void CopyFormatDlg( MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules ) { MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules); }
+public MMFormatRule CopyFormatRule( MMProfile ohProfile, MMFormatRule ohRule ) { return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule); }
+public void ModifyFormatRulePresentationDlg( ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry ) { MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry); }
+public void SortFormatContents( MMProfile ohProfile, IList<ELContAsgnAble> seqElem ) { MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem); }
+public List<MMFormat> Format { get { return MMFormatAbleImpl.FormatImpl(this); } }
+/// <summary>
+/// After Delete the SrvId still exists on the client. Further calls on this object go to the server
+/// with the id of the deleted element.
+/// </summary>
+public void Delete() { ELDeleteAbleImpl.DeleteImpl(this); }
+public int ClientId { get { return ELElementImpl.ClientIdImpl(this); } }
+public bool IsUnresolved { get { return ELElementImpl.IsUnresolvedImpl(this); } set { ELElementImpl.UnresolvedImpl(this, value); } }
+public string DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl(this); } }
+public string DisplayColor { get { return ELElementImpl.DisplayColorImpl(this); } }
+public string DisplayFont { get { return ELElementImpl.DisplayFontImpl(this); } }
+public string DisplayNSName { get { return ELElementImpl.DisplayNSNameImpl(this); } }
+public string DisplayName { get { return ELElementImpl.DisplayNameImpl(this); } }
+public string DisplayLine { get { return ELElementImpl.DisplayLineImpl(this); } }
+public bool IsContainedInProfile { get { return ELElementImpl.IsContainedInProfileImpl(this); } }
+public string QualifiedNamespaceName { get { return ELElementImpl.QualifiedNamespaceNameImpl(this); } }
+public string GetElementMappingInformation( bool mode ) { return ELElementImpl.GetElementMappingInformationImpl(this, mode); }
+public string DisplayNameShort { get { return ELElementImpl.DisplayNameShortImpl(this); } }
+public List<T> GetAssignAbleToVattr<T>( K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags ) where T: ELElement { return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags); }
+public MM2Classification MetaClassification { get { return ELElementImpl.MetaClassificationImpl(this); } }
+public List<T> GetOutViewByM2Attribute<T>( ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags ) where T: ELObject { return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags); }
+public List<T> GetOutViewByM2AttributeFollowRType<T>( ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags ) where T: ELElement { return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags); }
+public List<T> GetRelshipBinDir<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags); }
+public ADLockAble UnitToLock { get { return ELElementImpl.UnitToLockImpl(this); } }
+public ARG_ElementCache GetElementCache() { return ELElementImpl.GetElementCacheImpl(this); }
+public ELElement DuplicateElement() { return ELElementImpl.DuplicateElementImpl(this); }
+public void LockUnit() { ELElementImpl.LockUnitImpl(this); }
+public void UnlockUnit() { ELElementImpl.UnlockUnitImpl(this); }
+public List<T> GetRelshipBinDirTarget<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags); }
+public MMCreateTemplate CreateTemplateOfInstance { get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); } }
+public List<ELValSpecELElement> ValSpecElement { get { return ELElementImpl.ValSpecElementImpl(this); } }
+public List<ADNElement> NotificationElement { get { return ELElementImpl.NotificationElementImpl(this); } }
+public string MetaName { get { return ELObjectImpl.MetaNameImpl(this); } }
+public string GetSInfoByM2Attribute( ELM2Attribute refObj ) { return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj); }
+public string GetSInfoByVAttr( K_VATTR kind ) { return ELObjectImpl.GetSInfoByVAttrImpl(this, kind); }
+public int GetVLInfoByM2Attribute( ELM2Attribute refObj ) { return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj); }
+public int GetVLInfoByVAttr( K_VATTR kind ) { return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind); }
+public bool HasRead( ADUsrRole refObj ) { return ELObjectImpl.HasReadImpl(this, refObj); }
+public ELObject GetInViewByM2Attribute( ELM2Attribute refObj ) { return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj); }
+public ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl(this); } }
+public string UUID { get { return ELUUIDAbleImpl.UUIDImpl(this); } set { ELUUIDAbleImpl.SetUUIDImpl(this, value); } }
+public string InnoRef { get { return ELUUIDAbleImpl.InnoRefImpl(this); } }
+public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() { return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this); }
+public List<ELTranslatedValue> TranslatedValue { get { return ELUUIDAbleImpl.TranslatedValueImpl(this); } }
+public List<T> GetNotToTranslateAttribute<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELM2Attribute { return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags); }
+public int ClientKind { get { return ADClientAbleImpl.ClientKindImpl(this); } }
+public List<T> GetLogic<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ADClientAble { return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags); }
+public PRPresContext PresentationContext { get { return ADClientAbleImpl.PresentationContextImpl(this); } }
+public List<ARG_AnnotationNode> GetAnnotationTree() { return ADClientAbleImpl.GetAnnotationTreeImpl(this); }
+public ARG_ConfigClientJumpOut GetConfigClientJump( MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse ) { return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse); }
+public ARG_ConfigClientProfileListOut GetConfigClientProfileList( K_CTREE kCTree ) { return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree); }
+public List<ARG_FindProfileContentOut> GetFindProfileContent( K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class ) { return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class); }
+public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() { return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this); }
+public ARG_ADStatusInfoOut GetStatusInfo( IList<K_STATUSLINE> seqMode ) { return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode); }
+public ARG_XBrowserJumpContextOut GetXBrowserJumpContext( K_CLIENT_LOCATION kLocation, ADClientAble ohContext ) { return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext); }
+public ARG_XBrowserJumpOut GetXBrowserJump( K_CLIENT_LOCATION kLocation ) { return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation); }
+public void ModifyExpressionDlg( string item ) { ADClientAbleImpl.ModifyExpressionDlgImpl(this, item); }
+public List<ADAnnotation> Annotation { get { return ADClientAbleImpl.AnnotationImpl(this); } }
+public List<MESection> Section { get { return ADClientAbleImpl.SectionImpl(this); } }
+public List<PRAnalysisDia> StartAnalysisDia { get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); } }
+public List<PRAnalysisDia> EndAnalysisDia { get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); } }
+public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList( K_VATTR kVAttr, Type kVOcl, bool isExact ) { return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact); }
+public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit( ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr ) { return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr); }
+public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit( ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr ) { return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr); }
+public ARG_ModifyNameDlgInit GetModifyNameDlgInit() { return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this); }
+public ARG_DeleteReq GetTabCellModifyDelete( MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue ) { return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue); }
+public ARG_TabCellObjectList GetTabCellObjectList( MM2TypedElement ohCell, string strPattern, bool withName ) { return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName); }
+public ARG_TabCell GetTabCell( ELElement item ) { return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item); }
+public ARG_TabCellObjectList GetTabCreateTemplateObjectList( MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName ) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName); }
+public List<ARG_TabCreateTemplate> GetTabCreateTemplate( Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText ) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+public List<ARG_TabType> GetTabElementRelshipTypeList() { return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this); }
+public ARG_TabElement GetTabElement( bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden ) { return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden); }
+public ARG_TabElementRowList GetTabElementRowList( bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden ) { return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden); }
+public List<ARG_TabType> GetTabElementRowTypeList() { return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this); }
+public ARG_TabRowList GetTabRelshipList( Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText ) { return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+public ARG_TabRowList GetTabRowList( Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText ) { return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+public ARG_XTabElementContentOut GetXTabElementContent( bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType ) { return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType); }
+public void F2ModifyByM2Attr( IList<ARG_VAttrStringValue> seq ) { ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq); }
+public void TabCellModify( MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue ) { ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue); }
+public List<ADClientAble> TabCreateTemplate( MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem ) { return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem); }
+public void TabElementModify( IList<ARG_TabCellModify> seqCell ) { ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell); }
+/// <summary>
+/// Fetches the node's editable data in one request. Internal, so only code in this assembly uses it
+/// to fill edit dialogs.
+/// </summary>
+internal ARG_ERDiaHierarchyNode GetERDiaHierarchyNode() { return GetERDiaHierarchyNodeImpl(this); }
+/// <summary>
+/// Returns null when the reply carries no ARG header. Callers must handle null, not an empty
+/// object.
+/// </summary>
+internal static ARG_ERDiaHierarchyNode GetERDiaHierarchyNodeImpl( ERDiaHierarchyNode id )
+{
+SrvConnection con = id.Context.Connection;
+SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.eSrvReqTel, SrvDataTelegram.DataTelTab.eICW2Excellence );
+// Unlike the view requests, this one is addressed to the ERDiaHierarchyNode vocabulary class with
+// EntModifyReq, and sends no ARG of its own.
+tel.PutEnum( K_VOCL.ERDiaHierarchyNode );
+tel.PutEnum( K_CMD.EntModifyReq );
+ADLogin val = null;
+if ( id.Context.Login != null ) { val = id.Context.Login.AsExcellence.LoginId; }
+tel.PutId( val );
+tel.PutId( id );
+SrvMemTelegram antw = (SrvMemTelegram)con.SendAndReceive( tel );
+ARG_ERDiaHierarchyNode arg = null;
+int id2;
+// The first header value is discarded. Only the registration id id2 is kept and used to register
+// the new argument.
+if ( antw.GetARGHeader( out var _, out id2 ) )
+{
+arg = new ARG_ERDiaHierarchyNode();
+// The argument must be registered under its id before Unmarshal runs, so references inside the
+// telegram can resolve back to it.
+antw.RegisterArg( id2, arg );
+arg.Unmarshal( antw, id.Context );
+// References are resolved only after the whole argument is unmarshalled, because an entry may
+// refer to an object that appears later in the telegram.
+arg.ResolveReferences( antw );
+}
+return arg;
+}
+internal ARG_Info GetInfo( ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation ) { return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation); }
+internal List<ELElement> GetView( ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype ) { return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype); }
+internal int GetVIInfoByM2Attribute( ELM2Attribute refObj ) { return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj); }
+internal int GetVIInfoByVAttr( K_VATTR kind ) { return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind); }
+internal ELObject GetViewByM2Attribute( ELM2Attribute refObj ) { return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj); }
+internal ARG_DTreeOut GetDTree( ELElement item ) { return ADClientAbleImpl.GetDTreeImpl(this, item); }
+internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate( ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr ) { return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr); }
+/// <summary>
+/// Takes over the identity of an existing server id. No request is sent when the object is
+/// constructed.
+/// </summary>
+internal ERDiaHierarchyNodeImpl(SrvId id) : base ( id ) {}
+
+
+}
+}

@@ -1,0 +1,789 @@
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+using System.Collections.Generic;
+namespace RenmeNia.API.impl
+{
+    /// <summary>
+    /// Each member forwards to a static helper of the facet that declares it and passes this
+    /// element as the first argument. The class keeps no state of its own beyond what SrvId
+    /// carries, so behaviour changes belong in those helpers.
+    /// </summary>
+    internal class IAAssertImpl: SrvId, IAAssert
+    {
+        //interface methods
+        public K_IA_OPERATOR Operator
+        {  get {  return IACombinedImpl.OperatorImpl(this); }  }
+        /// <summary>
+        /// The flags array is handed on unchanged. Calling with no flags passes an empty array, not
+        /// null.
+        /// </summary>
+        public List<IAOperand> GetOperand( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return IACombinedImpl.GetOperandImpl(this,behaviourFlags);  }
+        public List<MESimpleConstraint> OwnedRule
+        {  get {  return IACombinedImpl.OwnedRuleImpl(this); }  }
+        /// <summary>
+        /// Orderings and the enclosing interaction or operand come from the fragment helpers.
+        /// </summary>
+        public List<IAOrdering> GetGeneralOrdering( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return IAFragmentImpl.GetGeneralOrderingImpl(this,behaviourFlags);  }
+        public IAInteraction EnclosingInteraction
+        {  get {  return IAFragmentImpl.EnclosingInteractionImpl(this); }  }
+        public IAOperand EnclosingOperand
+        {  get {  return IAFragmentImpl.EnclosingOperandImpl(this); }  }
+        /// <summary>
+        /// The history facet starts here: creation and modification data of the element.
+        /// </summary>
+        public DateTime CreateTime
+        {  get {  return ADHistoryAbleImpl.CreateTimeImpl(this); }  }
+        public string Creator
+        {  get {  return ADHistoryAbleImpl.CreatorImpl(this); }  }
+        /// <summary>
+        /// The setter forwards the value with no check at this level.
+        /// </summary>
+        public string History
+        {  get {  return ADHistoryAbleImpl.HistoryImpl(this); } 
+              set {  ADHistoryAbleImpl.SetHistoryImpl(this,value); } }
+        public string Modifier
+        {  get {  return ADHistoryAbleImpl.ModifierImpl(this); }  }
+        public DateTime ModifyTime
+        {  get {  return ADHistoryAbleImpl.ModifyTimeImpl(this); }  }
+        /// <summary>
+        /// The arguments go in the order creator name, creation time, modifier name, modification
+        /// time. There are two strings and two DateTimes, so swapping a pair still compiles but
+        /// records the wrong history.
+        /// </summary>
+        public void ModifyHistory(string crtName,DateTime crtTime,string mfyName,DateTime mfyTime)
+        {  ADHistoryAbleImpl.ModifyHistoryImpl(this,crtName,crtTime,mfyName,mfyTime);  }
+        /// <summary>
+        /// A null kind is passed on as null. Any meaning of "no visibility given" is decided by the
+        /// helper.
+        /// </summary>
+        public List<T> GetImportedElement<T>( K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELPackageAble
+        {  return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this,kind,behaviourFlags);  }
+        public List<T> GetImportedPackage<T>( K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELPackage
+        {  return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this,kind,behaviourFlags);  }
+        public List<T> GetMember<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELNamespaceAsgnAble
+        {  return ELNamespaceAbleImpl.GetMemberImpl<T>(this,behaviourFlags);  }
+        public List<T> GetMemberByPattern<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELNamespaceAsgnAble
+        {  return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this,pattern,behaviourFlags);  }
+        public List<T> GetOwnedMemberByPattern<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELNamespaceAsgnAble
+        {  return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this,pattern,behaviourFlags);  }
+        public List<T> GetOwnedMemberTransitiveByPattern<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELNamespaceAsgnAble
+        {  return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this,pattern,behaviourFlags);  }
+        public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELNamespaceAsgnAble
+        {  return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this,pattern,behaviourFlags);  }
+        public List<ELNamespaceAsgnAble> GetOwnedMemberByPath( IList<ARG_MemberSpecification> seqSpecification )
+        {  return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this,seqSpecification);  }
+        public List<T> GetOwnedMember<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELNamespaceAsgnAble
+        {  return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this,behaviourFlags);  }
+        public List<T> GetElementImport<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELElementImport
+        {  return ELNamespaceAbleImpl.GetElementImportImpl<T>(this,behaviourFlags);  }
+        public List<T> GetPackageImport<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELPackageImport
+        {  return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this,behaviourFlags);  }
+        public List<T> GetOwnedConstraint<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELConstraint
+        {  return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this,behaviourFlags);  }
+        public List<T> GetAssignedConstraint<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MEConstraint
+        {  return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this,behaviourFlags);  }
+        public List<T> GetConstraintAssign<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MEConstraintAssign
+        {  return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this,behaviourFlags);  }
+        /// <summary>
+        /// The getter and setter go to two different helper methods of the stereotype facet.
+        /// </summary>
+        public bool IsMapped
+        {  get {  return MEStereotypeAbleImpl.IsMappedImpl(this); } 
+              set {  MEStereotypeAbleImpl.MappedImpl(this,value); } }
+        public List<T> GetMappingTargetElement<T>( ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MENamedElement
+        {  return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this,refObj,behaviourFlags);  }
+        /// <summary>
+        /// Eight positional arguments are passed in declared order. Several share a type (four
+        /// strings, two ints), so a swap compiles without error.
+        /// </summary>
+        public List<ARG_MEProxyProperty> GetProxyAsgProperty( MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel )
+        {  return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this,ohMappingPackageType,sRepositoryName,sModelName,kModelType,sMappingName,bIsForwardMapping,iRestriction,iDetailLevel);  }
+        public List<T> GetRepresentingArtifact<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: BPArtifact
+        {  return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this,behaviourFlags);  }
+        /// <summary>
+        /// This list can be replaced through the setter, while the owner variant below is
+        /// read-only.
+        /// </summary>
+        public List<MERequirement> RequirementOfStakeholder
+        {  get {  return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); } 
+              set {  MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this,value); } }
+        public List<MERequirement> RequirementOfStakeholderOwner
+        {  get {  return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }  }
+        public List<MEMappingDependency> ClientMappingDependency
+        {  get {  return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }  }
+        public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+        {  get {  return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }  }
+        public List<DRDecision> DecisionMade
+        {  get {  return MEStereotypeAbleImpl.DecisionMadeImpl(this); }  }
+        public List<DRDecision> DecisionOwned
+        {  get {  return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }  }
+        public List<PRAnalysisDia> ApplicableAnalysisDia
+        {  get {  return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }  }
+        public List<MEComment> AssignedComment
+        {  get {  return MECommentAbleImpl.AssignedCommentImpl(this); }  }
+        public List<MECommentAssign> CommentAssign
+        {  get {  return MECommentAbleImpl.CommentAssignImpl(this); }  }
+        public List<T> GetSignatureMessage<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: IAMessage
+        {  return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this,behaviourFlags);  }
+        public MENamespaceAble MENamespace
+        {  get {  return MENamespaceAsgnAbleImpl.MENamespaceImpl(this); }  }
+        public List<T> GetOwnedElementTransitiveDown<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContAsgnAble
+        {  return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this,behaviourFlags);  }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContAsgnAble
+        {  return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this,behaviourFlags);  }
+        public ELContainerAble GetRedirectedModelContainer( MM2Classification refObj )
+        {  return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this,refObj);  }
+        /// <summary>
+        /// A null kind is passed through unchanged to the container helper.
+        /// </summary>
+        public List<T> GetSelfAndOwnedElement<T>( K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContAsgnAble
+        {  return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this,kind,behaviourFlags);  }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContAsgnAble
+        {  return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this,behaviourFlags);  }
+        public List<T> GetOwnedRelshipBinDirWithTarget<T>( ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELRelshipBinDir
+        {  return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this,refObj,behaviourFlags);  }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContAsgnAble
+        {  return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this,behaviourFlags);  }
+        public List<ARG_ElemNameIcon> GetSortedContents( Type item )
+        {  return ELContainerAbleImpl.GetSortedContentsImpl(this,item);  }
+        public void SortContents( IList<ELElement> seq )
+        {  ELContainerAbleImpl.SortContentsImpl(this,seq);  }
+        /// <summary>
+        /// A null kind is handed on as is. The generic filter T is applied by the helper, not here.
+        /// </summary>
+        public List<T> GetOwnedElement<T>( K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContAsgnAble
+        {  return ELContainerAbleImpl.GetOwnedElementImpl<T>(this,kind,behaviourFlags);  }
+        public List<T> GetRelshipBinDirSource<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELRelshipBinDir
+        {  return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this,behaviourFlags);  }
+        public List<T> GetClientDependency<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELDependency
+        {  return ELContainerAbleImpl.GetClientDependencyImpl<T>(this,behaviourFlags);  }
+        public string FindDlgName
+        {  get {  return ADFindAbleImpl.FindDlgNameImpl(this); }  }
+        public void Delete()
+        {  ELDeleteAbleImpl.DeleteImpl(this);  }
+        public int ClientId
+        {  get {  return ELElementImpl.ClientIdImpl(this); }  }
+        /// <summary>
+        /// The setter forwards the flag directly to the element helper.
+        /// </summary>
+        public bool IsUnresolved
+        {  get {  return ELElementImpl.IsUnresolvedImpl(this); } 
+              set {  ELElementImpl.UnresolvedImpl(this,value); } }
+        public string DisplayBitmap
+        {  get {  return ELElementImpl.DisplayBitmapImpl(this); }  }
+        public string DisplayColor
+        {  get {  return ELElementImpl.DisplayColorImpl(this); }  }
+        public string DisplayFont
+        {  get {  return ELElementImpl.DisplayFontImpl(this); }  }
+        public string DisplayNSName
+        {  get {  return ELElementImpl.DisplayNSNameImpl(this); }  }
+        public string DisplayName
+        {  get {  return ELElementImpl.DisplayNameImpl(this); }  }
+        public string DisplayLine
+        {  get {  return ELElementImpl.DisplayLineImpl(this); }  }
+        public bool IsContainedInProfile
+        {  get {  return ELElementImpl.IsContainedInProfileImpl(this); }  }
+        public string QualifiedNamespaceName
+        {  get {  return ELElementImpl.QualifiedNamespaceNameImpl(this); }  }
+        public string GetElementMappingInformation( bool mode )
+        {  return ELElementImpl.GetElementMappingInformationImpl(this,mode);  }
+        public string DisplayNameShort
+        {  get {  return ELElementImpl.DisplayNameShortImpl(this); }  }
+        public List<T> GetAssignAbleToVattr<T>( K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELElement
+        {  return ELElementImpl.GetAssignAbleToVattrImpl<T>(this,kind,behaviourFlags);  }
+        public MM2Classification MetaClassification
+        {  get {  return ELElementImpl.MetaClassificationImpl(this); }  }
+        public List<T> GetOutViewByM2Attribute<T>( ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELObject
+        {  return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this,refObj,behaviourFlags);  }
+        public List<T> GetOutViewByM2AttributeFollowRType<T>( ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELElement
+        {  return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this,refObj,behaviourFlags);  }
+        public List<T> GetRelshipBinDir<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELRelshipBinDir
+        {  return ELElementImpl.GetRelshipBinDirImpl<T>(this,behaviourFlags);  }
+        public ADLockAble UnitToLock
+        {  get {  return ELElementImpl.UnitToLockImpl(this); }  }
+        public ARG_ElementCache GetElementCache()
+        {  return ELElementImpl.GetElementCacheImpl(this);  }
+        public ELElement DuplicateElement()
+        {  return ELElementImpl.DuplicateElementImpl(this);  }
+        /// <summary>
+        /// Locking and unlocking are separate calls and nothing here pairs them. A caller that
+        /// locks has to unlock itself.
+        /// </summary>
+        public void LockUnit()
+        {  ELElementImpl.LockUnitImpl(this);  }
+        public void UnlockUnit()
+        {  ELElementImpl.UnlockUnitImpl(this);  }
+        public List<T> GetRelshipBinDirTarget<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELRelshipBinDir
+        {  return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this,behaviourFlags);  }
+        public MMCreateTemplate CreateTemplateOfInstance
+        {  get {  return ELElementImpl.CreateTemplateOfInstanceImpl(this); }  }
+        public List<ELValSpecELElement> ValSpecElement
+        {  get {  return ELElementImpl.ValSpecElementImpl(this); }  }
+        public List<ADNElement> NotificationElement
+        {  get {  return ELElementImpl.NotificationElementImpl(this); }  }
+        public string MetaName
+        {  get {  return ELObjectImpl.MetaNameImpl(this); }  }
+        public string GetSInfoByM2Attribute( ELM2Attribute refObj )
+        {  return ELObjectImpl.GetSInfoByM2AttributeImpl(this,refObj);  }
+        public string GetSInfoByVAttr( K_VATTR kind )
+        {  return ELObjectImpl.GetSInfoByVAttrImpl(this,kind);  }
+        public int GetVLInfoByM2Attribute( ELM2Attribute refObj )
+        {  return ELObjectImpl.GetVLInfoByM2AttributeImpl(this,refObj);  }
+        public int GetVLInfoByVAttr( K_VATTR kind )
+        {  return ELObjectImpl.GetVLInfoByVAttrImpl(this,kind);  }
+        public bool HasRead( ADUsrRole refObj )
+        {  return ELObjectImpl.HasReadImpl(this,refObj);  }
+        public ELObject GetInViewByM2Attribute( ELM2Attribute refObj )
+        {  return ELObjectImpl.GetInViewByM2AttributeImpl(this,refObj);  }
+        public ELM2Class MetaClass
+        {  get {  return ELObjectImpl.MetaClassImpl(this); }  }
+        /// <summary>
+        /// Assigning Name forwards the value without the constraint switch. Rename and
+        /// ModifyNameDlg take an explicit checkCnstr flag.
+        /// </summary>
+        public string Name
+        {  get {  return ELNamedElementImpl.NameImpl(this); } 
+              set {  ELNamedElementImpl.SetNameImpl(this,value); } }
+        public K_NAME NameKind
+        {  get {  return ELNamedElementImpl.NameKindImpl(this); } 
+              set {  ELNamedElementImpl.SetNameKindImpl(this,value); } }
+        public string QualifiedDisplayName
+        {  get {  return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }  }
+        public string GetQualifiedName( ELNamespaceAble refObj )
+        {  return ELNamedElementImpl.GetQualifiedNameImpl(this,refObj);  }
+        public string QualifiedTLName
+        {  get {  return ELNamedElementImpl.QualifiedTLNameImpl(this); }  }
+        public ARG_Ask GetModifyNameDlgCheck( string item )
+        {  return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this,item);  }
+        public void ModifyNameDlg( string name, bool checkCnstr )
+        {  ELNamedElementImpl.ModifyNameDlgImpl(this,name,checkCnstr);  }
+        /// <summary>
+        /// The checkCnstr flag is forwarded unchanged, so whether constraints are checked is the
+        /// caller's choice.
+        /// </summary>
+        public void Rename( string name, bool checkCnstr )
+        {  ELNamedElementImpl.RenameImpl(this,name,checkCnstr);  }
+        public List<T> GetSupplierDependency<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELDependency
+        {  return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this,behaviourFlags);  }
+        public string ElementColor
+        {  get {  return MEModelElementImpl.ElementColorImpl(this); } 
+              set {  MEModelElementImpl.SetElementColorImpl(this,value); } }
+        public string MEModelName
+        {  get {  return MEModelElementImpl.MEModelNameImpl(this); }  }
+        public string DataModelName
+        {  get {  return MEModelElementImpl.DataModelNameImpl(this); }  }
+        public List<MMStereotype> GetContentStereotypeByClass( Type kind )
+        {  return MEModelElementImpl.GetContentStereotypeByClassImpl(this,kind);  }
+        public List<MMCreateTemplate> GetCreateTemplateByClass( Type kind )
+        { return MEModelElementImpl.GetCreateTemplateByClassImpl(this,kind); }
+        public MMStereotype GetFirstValidContentStereotype( Type kind )
+        {  return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this,kind);  }
+        public List<MMTypeSystem> KnownTypeSystems
+        {  get {  return MEModelElementImpl.KnownTypeSystemsImpl(this); }  }
+        public List<T> GetModelElement<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MEModelElement
+        {  return MEModelElementImpl.GetModelElementImpl<T>(this,behaviourFlags);  }
+        public List<T> GetPresContext<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: PRPresContext
+        {  return MEModelElementImpl.GetPresContextImpl<T>(this,behaviourFlags);  }
+        public MEPackage DataModel
+        {  get {  return MEModelElementImpl.DataModelImpl(this); }  }
+        public string GetPresetMapping( K_ADMODEL item )
+        {  return MEModelElementImpl.GetPresetMappingImpl(this,item);  }
+        public void BuildProxyConnection( string proxyBuildInformation, string mappingName )
+        {  MEModelElementImpl.BuildProxyConnectionImpl(this,proxyBuildInformation,mappingName);  }
+        public List<T> GetPRPresContent<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: PRPresContent
+        {  return MEModelElementImpl.GetPRPresContentImpl<T>(this,behaviourFlags);  }
+        public List<ACPartition> ActivityPartition
+        {  get {  return MEModelElementImpl.ActivityPartitionImpl(this); }  }
+        public List<IAConsider> Consider
+        {  get {  return MEModelElementImpl.ConsiderImpl(this); }  }
+        public List<IAIgnore> Ignore
+        {  get {  return MEModelElementImpl.IgnoreImpl(this); }  }
+        public int ClientKind
+        {  get {  return ADClientAbleImpl.ClientKindImpl(this); }  }
+        public List<T> GetLogic<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ADClientAble
+        {  return ADClientAbleImpl.GetLogicImpl<T>(this,behaviourFlags);  }
+        public PRPresContext PresentationContext
+        {  get {  return ADClientAbleImpl.PresentationContextImpl(this); }  }
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {  return ADClientAbleImpl.GetAnnotationTreeImpl(this);  }
+        public ARG_ConfigClientJumpOut GetConfigClientJump( MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse )
+        {  return ADClientAbleImpl.GetConfigClientJumpImpl(this,ohProfile,ohMeta,kCTree,isReverse);  }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList( K_CTREE kCTree )
+        {  return ADClientAbleImpl.GetConfigClientProfileListImpl(this,kCTree);  }
+        public List<ARG_FindProfileContentOut> GetFindProfileContent( K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class )
+        {  return ADClientAbleImpl.GetFindProfileContentImpl(this,kCTree,strPattern,isCaseSensitive,ohM2Class);  }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {  return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);  }
+        public ARG_ADStatusInfoOut GetStatusInfo( IList<K_STATUSLINE> seqMode )
+        {  return ADClientAbleImpl.GetStatusInfoImpl(this,seqMode);  }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext( K_CLIENT_LOCATION kLocation, ADClientAble ohContext )
+        {  return ADClientAbleImpl.GetXBrowserJumpContextImpl(this,kLocation,ohContext);  }
+        public ARG_XBrowserJumpOut GetXBrowserJump( K_CLIENT_LOCATION kLocation )
+        {  return ADClientAbleImpl.GetXBrowserJumpImpl(this,kLocation);  }
+        public void ModifyExpressionDlg( string item )
+        {  ADClientAbleImpl.ModifyExpressionDlgImpl(this,item);  }
+        public List<ADAnnotation> Annotation
+        {  get {  return ADClientAbleImpl.AnnotationImpl(this); }  }
+        public List<MESection> Section
+        {  get {  return ADClientAbleImpl.SectionImpl(this); }  }
+        public List<PRAnalysisDia> StartAnalysisDia
+        {  get {  return ADClientAbleImpl.StartAnalysisDiaImpl(this); }  }
+        public List<PRAnalysisDia> EndAnalysisDia
+        {  get {  return ADClientAbleImpl.EndAnalysisDiaImpl(this); }  }
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList( K_VATTR kVAttr, Type kVOcl, bool isExact )
+        {  return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this,kVAttr,kVOcl,isExact);  }
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit( ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr )
+        {  return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this,ohFolder,role,kVOcl,kVAttr);  }
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit( ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr )
+        {  return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this,ohFolder,role,kVOcl,kVAttr);  }
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+        {  return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);  }
+        public ARG_DeleteReq GetTabCellModifyDelete( MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue )
+        {  return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this,ohCell,strValue,seqValue);  }
+        public ARG_TabCellObjectList GetTabCellObjectList( MM2TypedElement ohCell, string strPattern, bool withName )
+        {  return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this,ohCell,strPattern,withName);  }
+        public ARG_TabCell GetTabCell( ELElement item )
+        {  return ADM2AttrModifyAbleImpl.GetTabCellImpl(this,item);  }
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList( MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName )
+        {  return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this,ohTmpl,kVOcl,kVAttr,strPattern,withName);  }
+        /// <summary>
+        /// Ten positional arguments are passed in declared order, including three strings and three
+        /// bools. The compiler cannot catch a mix-up between same-typed ones.
+        /// </summary>
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate( Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText )
+        {  return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this,kVOcl,isExact,kVAttr,strType,strAttr,ohElem,hasVAttrSecond,wantColor,strColorLabel,wantText);  }
+        public List<ARG_TabType> GetTabElementRelshipTypeList()
+        {  return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);  }
+        public ARG_TabElement GetTabElement( bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden )
+        {  return ADM2AttrModifyAbleImpl.GetTabElementImpl(this,wantColor,strColorLabel,wantText,seqPropHidden);  }
+        public ARG_TabElementRowList GetTabElementRowList( bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden )
+        {  return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this,wantColor,strColorLabel,wantText,seqPropHidden);  }
+        public List<ARG_TabType> GetTabElementRowTypeList()
+        {  return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);  }
+        /// <summary>
+        /// Takes the same ten-argument list as GetTabCreateTemplate and GetTabRowList, in the same
+        /// order, and passes it on unchanged.
+        /// </summary>
+        public ARG_TabRowList GetTabRelshipList( Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText )
+        {  return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this,kVOcl,isExact,kVAttr,strType,strAttr,ohElem,hasVAttrSecond,wantColor,strColorLabel,wantText);  }
+        public ARG_TabRowList GetTabRowList( Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText )
+        {  return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this,kVOcl,isExact,kVAttr,strType,strAttr,ohElem,hasVAttrSecond,wantColor,strColorLabel,wantText);  }
+        public ARG_XTabElementContentOut GetXTabElementContent( bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType )
+        {  return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this,wantColor,strColorLabel,wantTemplate,seqType);  }
+        public void F2ModifyByM2Attr( IList<ARG_VAttrStringValue> seq )
+        {  ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this,seq);  }
+        public void TabCellModify( MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue )
+        {  ADM2AttrModifyAbleImpl.TabCellModifyImpl(this,ohCell,strValue,seqValue);  }
+        public List<ADClientAble> TabCreateTemplate( MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem )
+        {  return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this,ohTmpl,kVOcl,kVAttr,seqElem);  }
+        public void TabElementModify( IList<ARG_TabCellModify> seqCell )
+        {  ADM2AttrModifyAbleImpl.TabElementModifyImpl(this,seqCell);  }
+        /// <summary>
+        /// The setter replaces the list through the helper. ReplaceRealizedConcepts takes a general
+        /// element list instead.
+        /// </summary>
+        public List<GCConcept> RealizedConcept
+        {  get {  return MMCommentContainerAbleImpl.RealizedConceptImpl(this); } 
+              set {  MMCommentContainerAbleImpl.SetRealizedConceptImpl(this,value); } }
+        public void ReplaceRealizedConcepts( IList<ELElement> seq )
+        {  MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this,seq);  }
+        public List<MEComment> GetOwnedComment( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this,behaviourFlags);  }
+        public List<GCConceptRealization> OutgoingConceptRealization
+        {  get {  return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }  }
+        public List<T> GetTerm<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: METerm
+        {  return METermAbleImpl.GetTermImpl<T>(this,behaviourFlags);  }
+        /// <summary>
+        /// The new list is passed as is, and an empty list is forwarded like any other.
+        /// </summary>
+        public void SetTerm( List<METerm> newVal )
+        {  METermAbleImpl.SetTermImpl(this,newVal);  }
+        public bool GetPropBoolValue( MMStereotypeProperty refObj, string pattern )
+        {  return MMStereotypeAbleImpl.GetPropBoolValueImpl(this,refObj,pattern);  }
+        public int GetPropLongValue( MMStereotypeProperty refObj, string pattern )
+        {  return MMStereotypeAbleImpl.GetPropLongValueImpl(this,refObj,pattern);  }
+        public string GetPropStringValue( MMStereotypeProperty refObj, string pattern )
+        {  return MMStereotypeAbleImpl.GetPropStringValueImpl(this,refObj,pattern);  }
+        public List<string> PropValueList
+        {  get {  return MMStereotypeAbleImpl.PropValueListImpl(this); }  }
+        public string StereotypeName
+        {  get {  return MMStereotypeAbleImpl.StereotypeNameImpl(this); }  }
+        public string StereotypePropertyInfo
+        {  get {  return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); } 
+              set {  MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this,value); } }
+        public string GetDisplayType( K_CLIENT_LOCATION? kind )
+        {  return MMStereotypeAbleImpl.GetDisplayTypeImpl(this,kind);  }
+        public bool IsCloneAbleElement
+        {  get {  return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }  }
+        public bool GetStereotypeTSOptionBoolValue( MMStereotypeTSOption refObj, string pattern )
+        {  return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this,refObj,pattern);  }
+        public int GetStereotypeTSOptionLongValue( MMStereotypeTSOption refObj, string pattern )
+        {  return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this,refObj,pattern);  }
+        public string GetStereotypeTSOptionStringValue( MMStereotypeTSOption refObj, string pattern )
+        {  return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this,refObj,pattern);  }
+        public List<string> StereotypeTSOptionValueList
+        {  get {  return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }  }
+        public string StereotypeTSOptionInfo
+        {  get {  return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); } 
+              set {  MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this,value); } }
+        public List<ELM2TypedElementCnstr> GetAttrCnstrEffective( ELM2Attribute refObj )
+        {  return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this,refObj);  }
+        public List<MMStereotypeProperty> GetStereotypeProperty( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this,behaviourFlags);  }
+        public List<T> GetStereoPropValueByPattern<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELValueReUseAble
+        {  return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this,pattern,behaviourFlags);  }
+        public List<MMStereotypeTSOption> GetStereotypeTSOption( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this,behaviourFlags);  }
+        public List<T> GetStereotypeTSOptionValueByPattern<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELValueReUseAble
+        {  return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this,pattern,behaviourFlags);  }
+        public List<T> GetSyncedStereotypeAble<T>( MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MMStereotypeAble
+        {  return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this,refObj,behaviourFlags);  }
+        /// <summary>
+        /// The list is forwarded unchanged to the stereotype helper.
+        /// </summary>
+        public void SetSyncedStereotypeAble( List<MMStereotypeAble> newVal )
+        {  MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this,newVal);  }
+        public List<T> GetOutgoingRelatedElementByStereotype<T>( MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MMStereotypeAble
+        {  return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this,refObj,behaviourFlags);  }
+        public List<T> GetIncomingRelatedElementByStereotype<T>( MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MMStereotypeAble
+        {  return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this,refObj,behaviourFlags);  }
+        public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+        {  return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);  }
+        public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+        {  return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);  }
+        public void AssignStereotypeDlg( ELElement item )
+        {  MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this,item);  }
+        public MMStereotypeAble CloneElement()
+        {  return MMStereotypeAbleImpl.CloneElementImpl(this);  }
+        public void CompletelySynchronizeOthers()
+        {  MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);  }
+        public void CompletelySynchronizeThis()
+        {  MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);  }
+        /// <summary>
+        /// The name, value and default lists are passed through as given, and no length check
+        /// happens at this level.
+        /// </summary>
+        public void ModifyStereotypePropertyValuesByName( IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this,seqName,seqValue,seqDefault,checkCnstr);  }
+        public void ModifyStereotypeTSOptionValuesByName( IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this,seqName,seqValue,seqDefault,checkCnstr);  }
+        public List<MMFormat> GetOwnedFormat( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMStereotypeAbleImpl.GetOwnedFormatImpl(this,behaviourFlags);  }
+        public List<T> GetOwnedStereotypePropertyValSpec<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELValSpec
+        {  return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this,behaviourFlags);  }
+        public List<T> GetOwnedStereotypeTSOptionValSpec<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELValSpec
+        {  return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this,behaviourFlags);  }
+        public ADSyncedElement OwnedSyncedElement
+        {  get {  return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }  }
+        public ADSyncedElement SyncedElement
+        {  get {  return MMStereotypeAbleImpl.SyncedElementImpl(this); }  }
+        /// <summary>
+        /// The setter forwards the stereotype directly, with no check at this level.
+        /// </summary>
+        public MMStereotype Stereotype
+        {  get {  return MMStereotypeAbleImpl.StereotypeImpl(this); } 
+              set {  MMStereotypeAbleImpl.SetStereotypeImpl(this,value); } }
+        public MMCreateTemplate CreateTemplate
+        {  get {  return MMStereotypeAbleImpl.CreateTemplateImpl(this); }  }
+        /// <summary>
+        /// The sort order is an int forwarded unchanged, and any range rule lies in the helper.
+        /// </summary>
+        public int ContSortOrder
+        {  get {  return ELContAsgnAbleImpl.ContSortOrderImpl(this); } 
+              set {  ELContAsgnAbleImpl.SetContSortOrderImpl(this,value); } }
+        public K_CONTASGN AsgnKind
+        {  get {  return ELContAsgnAbleImpl.AsgnKindImpl(this); } 
+              set {  ELContAsgnAbleImpl.SetAsgnKindImpl(this,value); } }
+        public bool IsTransitiveChildOf( ELContainerAble refObj )
+        {  return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this,refObj);  }
+        public List<T> GetOwnerTransitive<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContainerAble
+        {  return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this,behaviourFlags);  }
+        public List<T> GetSelfAndOwnerTransitive<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELContainerAble
+        {  return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this,behaviourFlags);  }
+        public ELElement VersionRoot
+        {  get {  return ELContAsgnAbleImpl.VersionRootImpl(this); }  }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo( Type kind )
+        {  return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this,kind);  }
+        /// <summary>
+        /// Setting Owner forwards to the containment helper, and no cycle check happens at this
+        /// level.
+        /// </summary>
+        public ELContainerAble Owner
+        {  get {  return ELContAsgnAbleImpl.OwnerImpl(this); } 
+              set {  ELContAsgnAbleImpl.SetOwnerImpl(this,value); } }
+        public List<T> GetValueReUseAble<T>( params K_CONTROL_OPTION[] behaviourFlags ) where T: ELValueReUseAble
+        {  return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this,behaviourFlags);  }
+        /// <summary>
+        /// The list is handed to the value-container helper unchanged.
+        /// </summary>
+        public void SetValueReUseAble( List<ELValueReUseAble> newVal )
+        {  ELValueContainerAbleImpl.SetValueReUseAbleImpl(this,newVal);  }
+        /// <summary>
+        /// The UUID setter forwards the string with no format check here.
+        /// </summary>
+        public string UUID
+        {  get {  return ELUUIDAbleImpl.UUIDImpl(this); } 
+              set {  ELUUIDAbleImpl.SetUUIDImpl(this,value); } }
+        public string InnoRef
+        {  get {  return ELUUIDAbleImpl.InnoRefImpl(this); }  }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {  return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);  }
+        public List<ELTranslatedValue> TranslatedValue
+        {  get {  return ELUUIDAbleImpl.TranslatedValueImpl(this); }  }
+        public List<T> GetNotToTranslateAttribute<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELM2Attribute
+        {  return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this,behaviourFlags);  }
+        public K_VISIBILITY Visibility
+        {  get {  return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } 
+              set {  ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this,value); } }
+        public string MnClassicTREFName
+        {  get {  return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }  }
+        public string Separator
+        {  get {  return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }  }
+        public string NamespaceName
+        {  get {  return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }  }
+        public List<ARG_MemberSpecificationInstance> GetPath( ELElement item )
+        {  return ELNamespaceAsgnAbleImpl.GetPathImpl(this,item);  }
+        /// <summary>
+        /// Returns the name the helper produced, which may differ from nameStart.
+        /// </summary>
+        public string SetUniqueName( string nameStart )
+        {  return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this,nameStart);  }
+        public ELNamespaceAble Namespace
+        {  get {  return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }  }
+        public List<T> GetMappingSourceElement<T>( ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MEStereotypeAble
+        {  return MENamedElementImpl.GetMappingSourceElementImpl<T>(this,refObj,behaviourFlags);  }
+        public List<T> GetMESupplierDependency<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: MEDependency
+        {  return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this,behaviourFlags);  }
+        public List<MEMappingDependency> MESupplierMappingDependency
+        {  get {  return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }  }
+        public string GetTextExpandedValue( MMText refObj, string pattern )
+        {  return MMTextAbleImpl.GetTextExpandedValueImpl(this,refObj,pattern);  }
+        public string GetTextStringValue( MMText refObj, string pattern )
+        {  return MMTextAbleImpl.GetTextStringValueImpl(this,refObj,pattern);  }
+        public List<string> URIList
+        {  get {  return MMTextAbleImpl.URIListImpl(this); }  }
+        public string GetFlowValue( MMText refObj, string pattern )
+        {  return MMTextAbleImpl.GetFlowValueImpl(this,refObj,pattern);  }
+        public string GetFlowExpandedValue( MMText refObj, string pattern )
+        {  return MMTextAbleImpl.GetFlowExpandedValueImpl(this,refObj,pattern);  }
+        public List<MMTextValue> GetOwnedTextValueByPattern( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this,pattern,behaviourFlags);  }
+        public List<MMText> Text
+        {  get {  return MMTextAbleImpl.TextImpl(this); }  }
+        public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+        {  return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);  }
+        public ARG_Ask GetModifyTextValuesDlgCheck( IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this,seqText,seqValue,seqDefault,checkCnstr);  }
+        public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+        {  return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);  }
+        public ARG_MMTextValueList GetModifyTextValues()
+        {  return MMTextAbleImpl.GetModifyTextValuesImpl(this);  }
+        /// <summary>
+        /// The three lists go through as given, with no length or null check here.
+        /// </summary>
+        public void ModifyFlowDocuments( IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue )
+        {  MMTextAbleImpl.ModifyFlowDocumentsImpl(this,seqText,seqRichValue,seqPlainValue);  }
+        /// <summary>
+        /// The text, value and default lists are forwarded as given, together with the
+        /// constraint-check switch.
+        /// </summary>
+        public void ModifyTextValuesDlg( IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  MMTextAbleImpl.ModifyTextValuesDlgImpl(this,seqText,seqValue,seqDefault,checkCnstr);  }
+        public List<MMTextValue> GetOwnedTextValue( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMTextAbleImpl.GetOwnedTextValueImpl(this,behaviourFlags);  }
+        public bool HasLabel( string pattern )
+        {  return MMLabelAbleImpl.HasLabelImpl(this,pattern);  }
+        public bool GetLabelBoolValue( MMLabel refObj, string pattern )
+        {  return MMLabelAbleImpl.GetLabelBoolValueImpl(this,refObj,pattern);  }
+        public string GetLabelColor( string pattern )
+        {  return MMLabelAbleImpl.GetLabelColorImpl(this,pattern);  }
+        public string LabelInfo
+        {  get {  return MMLabelAbleImpl.LabelInfoImpl(this); } 
+              set {  MMLabelAbleImpl.SetLabelInfoImpl(this,value); } }
+        public int GetLabelLongValue( MMLabel refObj, string pattern )
+        {  return MMLabelAbleImpl.GetLabelLongValueImpl(this,refObj,pattern);  }
+        public string GetLabelStringValue( MMLabel refObj, string pattern )
+        {  return MMLabelAbleImpl.GetLabelStringValueImpl(this,refObj,pattern);  }
+        public List<string> GetLabelValueList( bool mode )
+        {  return MMLabelAbleImpl.GetLabelValueListImpl(this,mode);  }
+        public List<MMLabel> GetLabel( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMLabelAbleImpl.GetLabelImpl(this,pattern,behaviourFlags);  }
+        public List<T> GetLabelValueByPattern<T>( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELValueReUseAble
+        {  return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this,pattern,behaviourFlags);  }
+        public List<ARG_NameValueDefault> GetLabelNameValue()
+        {  return MMLabelAbleImpl.GetLabelNameValueImpl(this);  }
+        /// <summary>
+        /// The name, value and default lists are passed through unchecked at this level.
+        /// </summary>
+        public void ModifyLabelValuesByName( IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this,seqName,seqValue,seqDefault,checkCnstr);  }
+        public List<T> GetOwnedLabelValSpec<T>( params K_CONTROL_OPTION[] behaviourFlags )
+           where T: ELValSpec
+        {  return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this,behaviourFlags);  }
+        public List<MEAttachment> GetAssignedAttachment( string pattern, params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this,pattern,behaviourFlags);  }
+        public MEAttachment DefaultAttachment
+        {  get {  return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); } 
+              set {  MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this,value); } }
+        public List<MEAttachmentAssign> AttachmentAssign
+        {  get {  return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }  }
+        public List<MEAttachment> GetOwnedAttachment( params K_CONTROL_OPTION[] behaviourFlags )
+        {  return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this,behaviourFlags);  }
+        //internal interface methods
+        internal ARG_IAAssert GetIAAssert()
+        {  return GetIAAssertImpl(this);  }
+        /// <summary>
+        /// Fetches the full argument record of this assert fragment from the server in one request
+        /// and reply. The result is null when the answer carries no argument header, so callers
+        /// must handle null. A null id, Context or Connection throws NullReferenceException here,
+        /// because none of them is checked.
+        /// </summary>
+        internal static ARG_IAAssert GetIAAssertImpl( IAAssert id )
+        {
+            // The request uses the connection of the context this element belongs to, not a
+            // connection passed in by the caller.
+            var connection = id.Context.Connection;
+            // The Put calls below append to the telegram in order: class tag, command, login id,
+            // element id. That sequence is the request layout, so inserting, dropping or
+            // reordering a Put changes what the server reads.
+            var telegram = new SrvMemTelegram(
+                               srv.protocol.SrvDataTelegram.DataTelType.MetaBrowseReq,srv.protocol.SrvDataTelegram.DataTelTab._Header
+                           );
+            // The class tag names the element kind of the request and has to agree with the
+            // IAAssert id written last.
+            telegram.PutEnum<K_VOCL>(K_VOCL.IAAssert);
+            telegram.PutEnum<K_CMD>(K_CMD.EntModifyReq);
+            // Login starts as null so that a context without a login still produces a request.
+            // PutId runs in both cases, which keeps the login slot present and the layout
+            // unchanged.
+            ADLogin login = null;
+            if (id.Context.Login != null)
+               login = id.Context.Login.AsExcellence.LoginId;
+            telegram.PutId<ADLogin>(login);
+            // The element's own id is written last, after the login slot.
+            telegram.PutId<IAAssert>(id);
+            // The reply is cast directly to SrvMemTelegram. Any other telegram type throws
+            // InvalidCastException here instead of returning null.
+            var answer = (SrvMemTelegram) connection.SendAndReceive(telegram);
+            ARG_IAAssert result = null;
+            int argId;
+            K_ARGTAG tag;
+            // A record is built only when the answer starts with an argument header. Otherwise
+            // result stays null and is returned as it is.
+            if (answer.GetARGHeader(out tag, out argId)) {
+               result = new ARG_IAAssert();
+               // The new record is registered under the argId read from the header before it is
+               // unmarshalled. The answer therefore knows this instance by that id while the
+               // record is being read.
+               answer.RegisterArg(argId,result);
+               result.Unmarshal(answer,id.Context);
+               // Reference resolution runs only after Unmarshal has read the whole record from the
+               // same answer, so every field it works on is already filled.
+               result.ResolveReferences(answer);
+            }
+            return result;
+        }
+        /// <summary>
+        /// Members from here on are internal. They can be reached only inside this assembly, not
+        /// through the IAAssert interface.
+        /// </summary>
+        internal string GetHistoryValue()
+        {  return ADHistoryAbleImpl.GetHistoryValueImpl(this);  }
+        /// <summary>
+        /// Kind, mode, selLimit and useTranslation are all ints and are passed positionally.
+        /// Changing their order compiles silently.
+        /// </summary>
+        internal ARG_Info GetInfo( ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation )
+        {  return ELElementImpl.GetInfoImpl(this,ohRef,cWhat,pattern,kind,mode,selLimit,useTranslation);  }
+        /// <summary>
+        /// Thirteen positional arguments go through in declared order. Kind, mode, selLimit and cmp
+        /// are all ints, so their positions must match exactly.
+        /// </summary>
+        internal List<ELElement> GetView( ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype )
+        {  return ELElementImpl.GetViewImpl(this,ohRef,voclTrg,vWhat,pattern,kind,mode,selLimit,isExact,sortIt,cmp,ohStereo,isExactStereotype);  }
+        internal int GetVIInfoByM2Attribute( ELM2Attribute refObj )
+        {  return ELObjectImpl.GetVIInfoByM2AttributeImpl(this,refObj);  }
+        internal int GetVIInfoByVAttr( K_VATTR kind )
+        {  return ELObjectImpl.GetVIInfoByVAttrImpl(this,kind);  }
+        internal ELObject GetViewByM2Attribute( ELM2Attribute refObj )
+        {  return ELObjectImpl.GetViewByM2AttributeImpl(this,refObj);  }
+        internal ARG_DTreeOut GetDTree( ELElement item )
+        {  return ADClientAbleImpl.GetDTreeImpl(this,item);  }
+        internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate( ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr )
+        {  return ADClientAbleImpl.GetDialogFolderCreateImpl(this,ohFolder,role,kVOcl,kVAttr);  }
+        /// <summary>
+        /// The three lists and the switch are passed through in declared order.
+        /// </summary>
+        internal ARG_Ask GetModifyFlowValuesDlgCheck( IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this,seqText,seqValue,seqDefault,checkCnstr);  }
+        internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+        {  return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);  }
+        internal ARG_TextReq GetSTG()
+        {  return MMTextAbleImpl.GetSTGImpl(this);  }
+        internal void ModifyFlowValuesDlg( IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  MMTextAbleImpl.ModifyFlowValuesDlgImpl(this,seqText,seqValue,seqDefault,checkCnstr);  }
+        /// <summary>
+        /// The name, value and default lists are forwarded with no length check at this level.
+        /// </summary>
+        internal void ModifySTG( IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr )
+        {  MMTextAbleImpl.ModifySTGImpl(this,seqName,seqValue,seqDefault,checkCnstr);  }
+        //constructor
+        internal IAAssertImpl( SrvId id ):
+            base(id)
+        {}
+    }
+}

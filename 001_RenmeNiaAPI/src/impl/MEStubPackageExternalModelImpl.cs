@@ -1,0 +1,2368 @@
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2bpdia;
+using RenmeNia.API.icw2bsdia;
+using RenmeNia.API.icw2brdia;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2cldia;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2gcdia;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2im;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2var;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+using System.Collections.Generic;
+
+namespace RenmeNia.API.impl
+{
+	/// <summary>
+	/// Client-side handle for a stub package that points to a model kept outside this repository.
+	/// Only ExternalModelIdentifier, ExternalModelType and HREF are implemented here, by exchanging
+	/// telegrams with the server. Every other member forwards `this` to the shared static helper of
+	/// the interface that declares it, so those members behave the same as on any other package.
+	/// </summary>
+	internal class MEStubPackageExternalModelImpl : SrvId, MEStubPackageExternalModel, MEStubPackage, MEPackage, ELPackage, ELPackageAble, ELNamespaceAsgnAble, ELContAsgnAble, ELUUIDAble, ELElement, ELObject, ELNamedElement, ELNamespaceAble, ELContainerAble, ELDeleteAble, MEConstraintAble, MEModelElement, ADClientAble, ADM2AttrModifyAble, MEHierarchyAble, ADVersionAble, ADOptionAble, ADLockAble, ADHistoryAble, ADFindAble, ADAccessAble, MEPackageAble, MENamespaceAsgnAble, MENamedElement, MENamespaceAble, ADReferenceAble, MEReferenceContainerAble, MEStereotypeAble, MMCommentContainerAble, MMStereotypeAble, ELValueContainerAble, METermAble, MECommentAble, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble
+	{
+		public string ExternalModelIdentifier
+		{
+			get
+			{
+				return MEStubPackageExternalModelImpl.ExternalModelIdentifierImpl(this);
+			}
+			set
+			{
+				MEStubPackageExternalModelImpl.SetExternalModelIdentifierImpl(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Reads the outside model's identifier. A logged-in Model context fetches the whole entity
+		/// record and takes the field from it. Any other context sends a single InfoReq for just
+		/// this attribute.
+		/// </summary>
+		internal static string ExternalModelIdentifierImpl(MEStubPackageExternalModel id)
+		{
+			SrvConnection connection = id.Context.Connection;
+			// Both conditions must hold to take the entity-record path. A Model context with no
+			// login falls through to the InfoReq path below.
+			if (id.Context is Model && id.Context.Login != null)
+			{
+				// This path uses an entity fetch that returns null when the reply carries no
+				// argument header. In that case this line throws a NullReferenceException, not the
+				// SystemException thrown on the InfoReq path.
+				return MEStubPackageExternalModelImpl.GetMEStubPackageExternalModelImpl(id).ExternalModelIdentifier;
+			}
+			// The request telegram is written in a fixed order: object class, command, login id,
+			// element id, argument header, then the marshalled argument. The server reads the
+			// fields in that order, so don't reorder these Put calls.
+			SrvMemTelegram srvMemTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ENTITY_INSTANCED, SrvDataTelegram.DataTelTab.TAB_API);
+			// The class is sent as the generic ELElement here, not the concrete stub class. The
+			// attribute is selected by CWhat further down.
+			srvMemTelegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			srvMemTelegram.PutEnum<K_CMD>(K_CMD.InfoReq);
+			// Without a login, a null login id is still written so that the element id stays in
+			// the same position.
+			ADLogin aDLogin = null;
+			if (id.Context.Login != null)
+			{
+				aDLogin = id.Context.Login.AsExcellence.LoginId;
+			}
+			srvMemTelegram.PutId<ADLogin>(aDLogin);
+			srvMemTelegram.PutId<MEStubPackageExternalModel>(id);
+			ARG_InfoIn aRG_InfoIn = new ARG_InfoIn();
+			aRG_InfoIn.CWhat = K_CW2.ExternalModelIdentifier;
+			srvMemTelegram.PutARGHeader(aRG_InfoIn);
+			aRG_InfoIn.Marshal(srvMemTelegram);
+			// This call blocks until the server replies. The cast assumes the reply is an
+			// in-memory telegram, as the request is; any other reply type makes the cast throw
+			// InvalidCastException.
+			SrvMemTelegram srvMemTelegram2 = (SrvMemTelegram)connection.SendAndReceive(srvMemTelegram);
+			int arg_TID;
+			K_ARGTAG k_ARGTAG;
+			// A reply without an argument header means the server returned nothing usable. This is
+			// reported as a bare SystemException with no message.
+			if (!srvMemTelegram2.GetARGHeader(out k_ARGTAG, out arg_TID))
+			{
+				throw new SystemException();
+			}
+			ARG_Info aRG_Info = new ARG_Info();
+			aRG_Info.Unmarshal(srvMemTelegram2, id.Context);
+			// An empty result list is treated as an error rather than returned as null or "". Only
+			// the first string is returned; any further strings are ignored.
+			if (aRG_Info.SeqString.Count == 0)
+			{
+				throw new SystemException();
+			}
+			return aRG_Info.SeqString[0];
+		}
+
+		/// <summary>
+		/// Writes the identifier through the generic modify-by-attribute dialog call. The call
+		/// takes parallel lists, so here it is one element paired with one attribute change.
+		/// </summary>
+		internal static void SetExternalModelIdentifierImpl(MEStubPackageExternalModel id, string val)
+		{
+			List<ELElement> list = new List<ELElement>();
+			List<ARG_ModifyByM2Attr> list2 = new List<ARG_ModifyByM2Attr>();
+			ARG_ModifyByM2Attr aRG_ModifyByM2Attr = new ARG_ModifyByM2Attr();
+			list.Add(id);
+			aRG_ModifyByM2Attr.Vattr = K_VATTR.MEStubPackageExternalModel_ExternalModelIdentifier;
+			// The flag is always false on this path; its meaning is defined by the server.
+			aRG_ModifyByM2Attr.IsMaintaining = false;
+			// The value is added as given, so a null or empty string is passed straight to the
+			// server. Any validation happens there.
+			aRG_ModifyByM2Attr.SeqStrVal.Add(val);
+			list2.Add(aRG_ModifyByM2Attr);
+			// The change is made in the element's own context, so it uses that context's
+			// connection and login.
+			ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, list, list2);
+		}
+
+		public string ExternalModelType
+		{
+			get
+			{
+				return MEStubPackageExternalModelImpl.ExternalModelTypeImpl(this);
+			}
+			set
+			{
+				MEStubPackageExternalModelImpl.SetExternalModelTypeImpl(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Same flow as ExternalModelIdentifierImpl, except that CWhat selects the external model
+		/// type. Keep the two methods in step when changing either one.
+		/// </summary>
+		internal static string ExternalModelTypeImpl(MEStubPackageExternalModel id)
+		{
+			SrvConnection connection = id.Context.Connection;
+			// A logged-in Model context reads the cached entity record, so it needs one full fetch
+			// per access.
+			if (id.Context is Model && id.Context.Login != null)
+			{
+				return MEStubPackageExternalModelImpl.GetMEStubPackageExternalModelImpl(id).ExternalModelType;
+			}
+			SrvMemTelegram srvMemTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ENTITY_INSTANCED, SrvDataTelegram.DataTelTab.TAB_API);
+			srvMemTelegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			srvMemTelegram.PutEnum<K_CMD>(K_CMD.InfoReq);
+			ADLogin aDLogin = null;
+			if (id.Context.Login != null)
+			{
+				aDLogin = id.Context.Login.AsExcellence.LoginId;
+			}
+			srvMemTelegram.PutId<ADLogin>(aDLogin);
+			srvMemTelegram.PutId<MEStubPackageExternalModel>(id);
+			ARG_InfoIn aRG_InfoIn = new ARG_InfoIn();
+			// The CWhat selector is the only line that differs from the identifier request.
+			aRG_InfoIn.CWhat = K_CW2.ExternalModelType;
+			srvMemTelegram.PutARGHeader(aRG_InfoIn);
+			aRG_InfoIn.Marshal(srvMemTelegram);
+			SrvMemTelegram srvMemTelegram2 = (SrvMemTelegram)connection.SendAndReceive(srvMemTelegram);
+			int arg_TID;
+			K_ARGTAG k_ARGTAG;
+			if (!srvMemTelegram2.GetARGHeader(out k_ARGTAG, out arg_TID))
+			{
+				throw new SystemException();
+			}
+			ARG_Info aRG_Info = new ARG_Info();
+			aRG_Info.Unmarshal(srvMemTelegram2, id.Context);
+			// An empty reply throws, so a model type that is unset on the server surfaces as a
+			// SystemException rather than an empty string.
+			if (aRG_Info.SeqString.Count == 0)
+			{
+				throw new SystemException();
+			}
+			return aRG_Info.SeqString[0];
+		}
+
+		/// <summary>
+		/// Same shape as SetExternalModelIdentifierImpl. Only the attribute key differs.
+		/// </summary>
+		internal static void SetExternalModelTypeImpl(MEStubPackageExternalModel id, string val)
+		{
+			List<ELElement> list = new List<ELElement>();
+			List<ARG_ModifyByM2Attr> list2 = new List<ARG_ModifyByM2Attr>();
+			ARG_ModifyByM2Attr aRG_ModifyByM2Attr = new ARG_ModifyByM2Attr();
+			list.Add(id);
+			aRG_ModifyByM2Attr.Vattr = K_VATTR.MEStubPackageExternalModel_ExternalModelType;
+			aRG_ModifyByM2Attr.IsMaintaining = false;
+			aRG_ModifyByM2Attr.SeqStrVal.Add(val);
+			list2.Add(aRG_ModifyByM2Attr);
+			ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, list, list2);
+		}
+
+		public string HREF
+		{
+			get
+			{
+				return MEStubPackageExternalModelImpl.HREFImpl(this);
+			}
+			set
+			{
+				MEStubPackageExternalModelImpl.SetHREFImpl(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Same flow as the other two getters, with CWhat set to HREF. The branch conditions and
+		/// the error rules are the same.
+		/// </summary>
+		internal static string HREFImpl(MEStubPackageExternalModel id)
+		{
+			SrvConnection connection = id.Context.Connection;
+			if (id.Context is Model && id.Context.Login != null)
+			{
+				// This fetches the full record, and the getter reads HREF from it.
+				return MEStubPackageExternalModelImpl.GetMEStubPackageExternalModelImpl(id).HREF;
+			}
+			SrvMemTelegram srvMemTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ENTITY_INSTANCED, SrvDataTelegram.DataTelTab.TAB_API);
+			srvMemTelegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			srvMemTelegram.PutEnum<K_CMD>(K_CMD.InfoReq);
+			ADLogin aDLogin = null;
+			if (id.Context.Login != null)
+			{
+				aDLogin = id.Context.Login.AsExcellence.LoginId;
+			}
+			srvMemTelegram.PutId<ADLogin>(aDLogin);
+			srvMemTelegram.PutId<MEStubPackageExternalModel>(id);
+			ARG_InfoIn aRG_InfoIn = new ARG_InfoIn();
+			// This selects the link attribute. The server answers in the first entry of SeqString.
+			aRG_InfoIn.CWhat = K_CW2.HREF;
+			srvMemTelegram.PutARGHeader(aRG_InfoIn);
+			aRG_InfoIn.Marshal(srvMemTelegram);
+			SrvMemTelegram srvMemTelegram2 = (SrvMemTelegram)connection.SendAndReceive(srvMemTelegram);
+			int arg_TID;
+			K_ARGTAG k_ARGTAG;
+			if (!srvMemTelegram2.GetARGHeader(out k_ARGTAG, out arg_TID))
+			{
+				throw new SystemException();
+			}
+			ARG_Info aRG_Info = new ARG_Info();
+			aRG_Info.Unmarshal(srvMemTelegram2, id.Context);
+			if (aRG_Info.SeqString.Count == 0)
+			{
+				// A missing link throws here instead of returning null.
+				throw new SystemException();
+			}
+			return aRG_Info.SeqString[0];
+		}
+
+		/// <summary>
+		/// Same single-element, single-attribute modify as the other setters, keyed by the HREF
+		/// attribute.
+		/// </summary>
+		internal static void SetHREFImpl(MEStubPackageExternalModel id, string val)
+		{
+			List<ELElement> list = new List<ELElement>();
+			List<ARG_ModifyByM2Attr> list2 = new List<ARG_ModifyByM2Attr>();
+			ARG_ModifyByM2Attr aRG_ModifyByM2Attr = new ARG_ModifyByM2Attr();
+			list.Add(id);
+			aRG_ModifyByM2Attr.Vattr = K_VATTR.MEStubPackageExternalModel_HREF;
+			aRG_ModifyByM2Attr.IsMaintaining = false;
+			aRG_ModifyByM2Attr.SeqStrVal.Add(val);
+			list2.Add(aRG_ModifyByM2Attr);
+			ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, list, list2);
+		}
+
+		/// <summary>
+		/// The model name is handled by the stub-package helper, not by the external-model code
+		/// above.
+		/// </summary>
+		public string ModelName
+		{
+			get
+			{
+				return MEStubPackageImpl.ModelNameImpl(this);
+			}
+			set
+			{
+				MEStubPackageImpl.SetModelNameImpl(this, value);
+			}
+		}
+
+		public List<T> GetOwnedMappingPackageType<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEMappingPackageType
+		{
+			return MEStubPackageImpl.GetOwnedMappingPackageTypeImpl<T>(this, behaviourFlags);
+		}
+
+		public bool IsProtected
+		{
+			get
+			{
+				return MEPackageImpl.IsProtectedImpl(this);
+			}
+			set
+			{
+				MEPackageImpl.ProtectedImpl(this, value);
+			}
+		}
+
+		public ARG_ELPackageProperty GetPackageProperty()
+		{
+			return MEPackageImpl.GetPackagePropertyImpl(this);
+		}
+
+		public List<T> GetOwnedDiagram<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDia
+		{
+			return MEPackageImpl.GetOwnedDiagramImpl<T>(this, behaviourFlags);
+		}
+
+		public List<MECreateRedirect> GetRedirectSource(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MEPackageImpl.GetRedirectSourceImpl(this, behaviourFlags);
+		}
+
+		public List<MECreateRedirect> RedirectTarget
+		{
+			get
+			{
+				return MEPackageImpl.RedirectTargetImpl(this);
+			}
+		}
+
+		public List<T> GetNestedPackage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEPackage
+		{
+			return MEPackageImpl.GetNestedPackageImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedRule<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
+		{
+			return MEPackageImpl.GetOwnedRuleImpl<T>(this, behaviourFlags);
+		}
+
+		public List<BRDia> GetOwnedBRDiagram(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MEPackageImpl.GetOwnedBRDiagramImpl(this, behaviourFlags);
+		}
+
+		public List<BPDia> GetOwnedBPDia(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MEPackageImpl.GetOwnedBPDiaImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedIMConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IMConstraint
+		{
+			return MEPackageImpl.GetOwnedIMConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		public List<BSDia> GetOwnedStateDiagram(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MEPackageImpl.GetOwnedStateDiagramImpl(this, behaviourFlags);
+		}
+
+		public List<MMTypeSystem> TypeSystem
+		{
+			get
+			{
+				return MEPackageImpl.TypeSystemImpl(this);
+			}
+			set
+			{
+				MEPackageImpl.SetTypeSystemImpl(this, value);
+			}
+		}
+
+		public MEPackage NestingPackage
+		{
+			get
+			{
+				return MEPackageImpl.NestingPackageImpl(this);
+			}
+		}
+
+		public List<T> GetAppliedProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
+		{
+			return ELPackageImpl.GetAppliedProfileImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetAppliedProfile(List<MMProfile> newVal)
+		{
+			ELPackageImpl.SetAppliedProfileImpl(this, newVal);
+		}
+
+		public List<T> GetAppliedProfileTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
+		{
+			return ELPackageImpl.GetAppliedProfileTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble
+		{
+			return ELPackageImpl.GetImportingNamespaceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetImportingNamespaceTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble
+		{
+			return ELPackageImpl.GetImportingNamespaceTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPublicImportedPackage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
+		{
+			return ELPackageImpl.GetPublicImportedPackageImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPublicImportedPackageTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
+		{
+			return ELPackageImpl.GetPublicImportedPackageTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackageImported<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageImport
+		{
+			return ELPackageImpl.GetPackageImportedImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackagedElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble
+		{
+			return ELPackageImpl.GetPackagedElementImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
+		{
+			return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraintAssign
+		{
+			return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+		}
+
+		public string WorkingDirectory
+		{
+			get
+			{
+				return MEHierarchyAbleImpl.WorkingDirectoryImpl(this);
+			}
+		}
+
+		public List<PRDiaWhiteboard> GetOwnedDiaWhiteboard(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MEHierarchyAbleImpl.GetOwnedDiaWhiteboardImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedGCDia<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : GCDia
+		{
+			return MEHierarchyAbleImpl.GetOwnedGCDiaImpl<T>(this, behaviourFlags);
+		}
+
+		public List<PRAnalysisDia> GetOwnedAnalysisDia(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MEHierarchyAbleImpl.GetOwnedAnalysisDiaImpl(this, behaviourFlags);
+		}
+
+		public bool IsMapped
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.IsMappedImpl(this);
+			}
+			set
+			{
+				MEStereotypeAbleImpl.MappedImpl(this, value);
+			}
+		}
+
+		public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement
+		{
+			return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+		{
+			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+		}
+
+		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
+		{
+			return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+		}
+
+		public List<MERequirement> RequirementOfStakeholder
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);
+			}
+			set
+			{
+				MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);
+			}
+		}
+
+		public List<MERequirement> RequirementOfStakeholderOwner
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this);
+			}
+		}
+
+		public List<MEMappingDependency> ClientMappingDependency
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this);
+			}
+		}
+
+		public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);
+			}
+		}
+
+		public List<DRDecision> DecisionMade
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.DecisionMadeImpl(this);
+			}
+		}
+
+		public List<DRDecision> DecisionOwned
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.DecisionOwnedImpl(this);
+			}
+		}
+
+		public List<PRAnalysisDia> ApplicableAnalysisDia
+		{
+			get
+			{
+				return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);
+			}
+		}
+
+		public List<MEComment> AssignedComment
+		{
+			get
+			{
+				return MECommentAbleImpl.AssignedCommentImpl(this);
+			}
+		}
+
+		public List<MECommentAssign> CommentAssign
+		{
+			get
+			{
+				return MECommentAbleImpl.CommentAssignImpl(this);
+			}
+		}
+
+		public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble
+		{
+			return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetImportedPackageAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
+		{
+			return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public ELPackage OwningPackage
+		{
+			get
+			{
+				return ELPackageAbleImpl.OwningPackageImpl(this);
+			}
+		}
+
+		public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble
+		{
+			return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
+		{
+			return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+		}
+
+		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
+		{
+			return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageImport
+		{
+			return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELConstraint
+		{
+			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		public K_VISIBILITY Visibility
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+			}
+			set
+			{
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
+			}
+		}
+
+		public string MnClassicTREFName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+			}
+		}
+
+		public string Separator
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+			}
+		}
+
+		public string NamespaceName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+			}
+		}
+
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+		{
+			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+		}
+
+		public string SetUniqueName(string nameStart)
+		{
+			return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+		}
+
+		public ELNamespaceAble Namespace
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+			}
+		}
+
+		public int ContSortOrder
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+			}
+			set
+			{
+				ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+			}
+		}
+
+		public K_CONTASGN AsgnKind
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.AsgnKindImpl(this);
+			}
+			set
+			{
+				ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+			}
+		}
+
+		public bool IsTransitiveChildOf(ELContainerAble refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public ELElement VersionRoot
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.VersionRootImpl(this);
+			}
+		}
+
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+		{
+			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+		}
+
+		public ELContainerAble Owner
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.OwnerImpl(this);
+			}
+			set
+			{
+				ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+			}
+		}
+
+		public string Name
+		{
+			get
+			{
+				return ELNamedElementImpl.NameImpl(this);
+			}
+			set
+			{
+				ELNamedElementImpl.SetNameImpl(this, value);
+			}
+		}
+
+		public K_NAME NameKind
+		{
+			get
+			{
+				return ELNamedElementImpl.NameKindImpl(this);
+			}
+			set
+			{
+				ELNamedElementImpl.SetNameKindImpl(this, value);
+			}
+		}
+
+		public string QualifiedDisplayName
+		{
+			get
+			{
+				return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+			}
+		}
+
+		public string GetQualifiedName(ELNamespaceAble refObj)
+		{
+			return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+		}
+
+		public string QualifiedTLName
+		{
+			get
+			{
+				return ELNamedElementImpl.QualifiedTLNameImpl(this);
+			}
+		}
+
+		public ARG_Ask GetModifyNameDlgCheck(string item)
+		{
+			return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+		}
+
+		public void ModifyNameDlg(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+		}
+
+		public void Rename(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+		}
+
+		public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		public string UUID
+		{
+			get
+			{
+				return ELUUIDAbleImpl.UUIDImpl(this);
+			}
+			set
+			{
+				ELUUIDAbleImpl.SetUUIDImpl(this, value);
+			}
+		}
+
+		public string InnoRef
+		{
+			get
+			{
+				return ELUUIDAbleImpl.InnoRefImpl(this);
+			}
+		}
+
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+		{
+			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+		}
+
+		public List<ELTranslatedValue> TranslatedValue
+		{
+			get
+			{
+				return ELUUIDAbleImpl.TranslatedValueImpl(this);
+			}
+		}
+
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+		{
+			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+		}
+
+		public int ClientId
+		{
+			get
+			{
+				return ELElementImpl.ClientIdImpl(this);
+			}
+		}
+
+		public bool IsUnresolved
+		{
+			get
+			{
+				return ELElementImpl.IsUnresolvedImpl(this);
+			}
+			set
+			{
+				ELElementImpl.UnresolvedImpl(this, value);
+			}
+		}
+
+		public string DisplayBitmap
+		{
+			get
+			{
+				return ELElementImpl.DisplayBitmapImpl(this);
+			}
+		}
+
+		public string DisplayColor
+		{
+			get
+			{
+				return ELElementImpl.DisplayColorImpl(this);
+			}
+		}
+
+		public string DisplayFont
+		{
+			get
+			{
+				return ELElementImpl.DisplayFontImpl(this);
+			}
+		}
+
+		public string DisplayNSName
+		{
+			get
+			{
+				return ELElementImpl.DisplayNSNameImpl(this);
+			}
+		}
+
+		public string DisplayName
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameImpl(this);
+			}
+		}
+
+		public string DisplayLine
+		{
+			get
+			{
+				return ELElementImpl.DisplayLineImpl(this);
+			}
+		}
+
+		public bool IsContainedInProfile
+		{
+			get
+			{
+				return ELElementImpl.IsContainedInProfileImpl(this);
+			}
+		}
+
+		public string QualifiedNamespaceName
+		{
+			get
+			{
+				return ELElementImpl.QualifiedNamespaceNameImpl(this);
+			}
+		}
+
+		public string GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+
+		public string DisplayNameShort
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameShortImpl(this);
+			}
+		}
+
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public MM2Classification MetaClassification
+		{
+			get
+			{
+				return ELElementImpl.MetaClassificationImpl(this);
+			}
+		}
+
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+
+		public ADLockAble UnitToLock
+		{
+			get
+			{
+				return ELElementImpl.UnitToLockImpl(this);
+			}
+		}
+
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+
+		public void LockUnit()
+		{
+			ELElementImpl.LockUnitImpl(this);
+		}
+
+		public void UnlockUnit()
+		{
+			ELElementImpl.UnlockUnitImpl(this);
+		}
+
+		public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+
+		public MMCreateTemplate CreateTemplateOfInstance
+		{
+			get
+			{
+				return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+			}
+		}
+
+		public List<ELValSpecELElement> ValSpecElement
+		{
+			get
+			{
+				return ELElementImpl.ValSpecElementImpl(this);
+			}
+		}
+
+		public List<ADNElement> NotificationElement
+		{
+			get
+			{
+				return ELElementImpl.NotificationElementImpl(this);
+			}
+		}
+
+		public string MetaName
+		{
+			get
+			{
+				return ELObjectImpl.MetaNameImpl(this);
+			}
+		}
+
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public string GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
+
+		public ELM2Class MetaClass
+		{
+			get
+			{
+				return ELObjectImpl.MetaClassImpl(this);
+			}
+		}
+
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+
+		public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+
+		public string ElementColor
+		{
+			get
+			{
+				return MEModelElementImpl.ElementColorImpl(this);
+			}
+			set
+			{
+				MEModelElementImpl.SetElementColorImpl(this, value);
+			}
+		}
+
+		public string MEModelName
+		{
+			get
+			{
+				return MEModelElementImpl.MEModelNameImpl(this);
+			}
+		}
+
+		public string DataModelName
+		{
+			get
+			{
+				return MEModelElementImpl.DataModelNameImpl(this);
+			}
+		}
+
+		public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+		{
+			return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+		}
+
+		public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+		{
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+		}
+
+		public MMStereotype GetFirstValidContentStereotype(Type kind)
+		{
+			return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+		}
+
+		public List<MMTypeSystem> KnownTypeSystems
+		{
+			get
+			{
+				return MEModelElementImpl.KnownTypeSystemsImpl(this);
+			}
+		}
+
+		public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+		{
+			return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext
+		{
+			return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+		}
+
+		public MEPackage DataModel
+		{
+			get
+			{
+				return MEModelElementImpl.DataModelImpl(this);
+			}
+		}
+
+		public string GetPresetMapping(K_ADMODEL item)
+		{
+			return MEModelElementImpl.GetPresetMappingImpl(this, item);
+		}
+
+		public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+		{
+			MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+		}
+
+		public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ACPartition> ActivityPartition
+		{
+			get
+			{
+				return MEModelElementImpl.ActivityPartitionImpl(this);
+			}
+		}
+
+		public List<IAConsider> Consider
+		{
+			get
+			{
+				return MEModelElementImpl.ConsiderImpl(this);
+			}
+		}
+
+		public List<IAIgnore> Ignore
+		{
+			get
+			{
+				return MEModelElementImpl.IgnoreImpl(this);
+			}
+		}
+
+		public int ClientKind
+		{
+			get
+			{
+				return ADClientAbleImpl.ClientKindImpl(this);
+			}
+		}
+
+		public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+
+		public PRPresContext PresentationContext
+		{
+			get
+			{
+				return ADClientAbleImpl.PresentationContextImpl(this);
+			}
+		}
+
+		public List<ARG_AnnotationNode> GetAnnotationTree()
+		{
+			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+		}
+
+		public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+		{
+			return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+		}
+
+		public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+		{
+			return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+		}
+
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+		{
+			return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+		}
+
+		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+		{
+			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+		}
+
+		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+		{
+			return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+		}
+
+		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+		}
+
+		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+		}
+
+		public void ModifyExpressionDlg(string item)
+		{
+			ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+		}
+
+		public List<ADAnnotation> Annotation
+		{
+			get
+			{
+				return ADClientAbleImpl.AnnotationImpl(this);
+			}
+		}
+
+		public List<MESection> Section
+		{
+			get
+			{
+				return ADClientAbleImpl.SectionImpl(this);
+			}
+		}
+
+		public List<PRAnalysisDia> StartAnalysisDia
+		{
+			get
+			{
+				return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+			}
+		}
+
+		public List<PRAnalysisDia> EndAnalysisDia
+		{
+			get
+			{
+				return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+			}
+		}
+
+		public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+		}
+
+		public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+
+		public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+
+		public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+		}
+
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+		}
+
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+		}
+
+		public ARG_TabCell GetTabCell(ELElement item)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+		}
+
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+		}
+
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+
+		public List<ARG_TabType> GetTabElementRelshipTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+		}
+
+		public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+
+		public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+
+		public List<ARG_TabType> GetTabElementRowTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+		}
+
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+
+		public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+
+		public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+		{
+			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+		}
+
+		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+		{
+			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+		}
+
+		public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+		}
+
+		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+		{
+			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+		}
+
+		public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+		{
+			ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+		}
+
+		public int SecurityLevel
+		{
+			get
+			{
+				return ADVersionAbleImpl.SecurityLevelImpl(this);
+			}
+			set
+			{
+				ADVersionAbleImpl.SetSecurityLevelImpl(this, value);
+			}
+		}
+
+		public string DiffName
+		{
+			get
+			{
+				return ADVersionAbleImpl.DiffNameImpl(this);
+			}
+		}
+
+		public bool IsVersionRoot
+		{
+			get
+			{
+				return ADVersionAbleImpl.IsVersionRootImpl(this);
+			}
+		}
+
+		public bool IsCopyRoot
+		{
+			get
+			{
+				return ADVersionAbleImpl.IsCopyRootImpl(this);
+			}
+		}
+
+		public List<string> VersionList
+		{
+			get
+			{
+				return ADVersionAbleImpl.VersionListImpl(this);
+			}
+		}
+
+		public List<string> VersionListWithoutOpenInfo
+		{
+			get
+			{
+				return ADVersionAbleImpl.VersionListWithoutOpenInfoImpl(this);
+			}
+		}
+
+		public List<T> GetTransitiveVersionAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADVersionAble
+		{
+			return ADVersionAbleImpl.GetTransitiveVersionAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public System.IO.Stream GetVersionFile(K_INSTPURPOSE purpose, bool complete)
+		{
+			return ADVersionAbleImpl.GetVersionFileImpl(this, purpose, complete);
+		}
+
+		public List<CLManifestation> Manifest
+		{
+			get
+			{
+				return MEPackageAbleImpl.ManifestImpl(this);
+			}
+		}
+
+		public CLComponent Component
+		{
+			get
+			{
+				return MEPackageAbleImpl.ComponentImpl(this);
+			}
+		}
+
+		public List<MEPackageImport> MEPackageImport
+		{
+			get
+			{
+				return MENamespaceAbleImpl.MEPackageImportImpl(this);
+			}
+		}
+
+		public List<T> GetMEOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MENamespaceAsgnAble
+		{
+			return MENamespaceAbleImpl.GetMEOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetReferenceContainer<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEReferenceContainerAble
+		{
+			return ADReferenceAbleImpl.GetReferenceContainerImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetReferenceContainer(List<MEReferenceContainerAble> newVal)
+		{
+			ADReferenceAbleImpl.SetReferenceContainerImpl(this, newVal);
+		}
+
+		public List<ARG_DeleteOclReqOut> GetSubtractReferences(IList<ELElement> seq)
+		{
+			return MEReferenceContainerAbleImpl.GetSubtractReferencesImpl(this, seq);
+		}
+
+		public void AddReferences(IList<ELElement> seq)
+		{
+			MEReferenceContainerAbleImpl.AddReferencesImpl(this, seq);
+		}
+
+		public void MoveReferences(IList<ARG_RefContainerElementList> seq)
+		{
+			MEReferenceContainerAbleImpl.MoveReferencesImpl(this, seq);
+		}
+
+		public void SubtractReferences(IList<ELElement> seq)
+		{
+			MEReferenceContainerAbleImpl.SubtractReferencesImpl(this, seq);
+		}
+
+		public List<T> GetReferenceAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADReferenceAble
+		{
+			return MEReferenceContainerAbleImpl.GetReferenceAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetReferenceAble(List<ADReferenceAble> newVal)
+		{
+			MEReferenceContainerAbleImpl.SetReferenceAbleImpl(this, newVal);
+		}
+
+		public ARG_ModifyOptionDlgInitReq GetModifyOptionDlgInit(K_OPTION kOption)
+		{
+			return ADOptionAbleImpl.GetModifyOptionDlgInitImpl(this, kOption);
+		}
+
+		public void ModifyOptionDlg(K_OPTION kOption, bool setUserHost, string sValUserHost, int lValUserHost, bool setUser, string sValUser, int lValUser, bool setGeneral, string sValGeneral, int lValGeneral)
+		{
+			ADOptionAbleImpl.ModifyOptionDlgImpl(this, kOption, setUserHost, sValUserHost, lValUserHost, setUser, sValUser, lValUser, setGeneral, sValGeneral, lValGeneral);
+		}
+
+		public List<T> GetOwnedOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADOption
+		{
+			return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this, behaviourFlags);
+		}
+
+		public bool HasClutch(ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasClutchImpl(this, refObj);
+		}
+
+		public bool HasLock
+		{
+			get
+			{
+				return ADLockAbleImpl.HasLockImpl(this);
+			}
+		}
+
+		public bool HasNoLock
+		{
+			get
+			{
+				return ADLockAbleImpl.HasNoLockImpl(this);
+			}
+		}
+
+		public bool HasOthLock(ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasOthLockImpl(this, refObj);
+		}
+
+		public bool HasOwnLock(ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasOwnLockImpl(this, refObj);
+		}
+
+		public bool IsLockable(ADLogin refObj)
+		{
+			return ADLockAbleImpl.IsLockableImpl(this, refObj);
+		}
+
+		public string LockName
+		{
+			get
+			{
+				return ADLockAbleImpl.LockNameImpl(this);
+			}
+		}
+
+		public ADLogin LockLogin
+		{
+			get
+			{
+				return ADLockAbleImpl.LockLoginImpl(this);
+			}
+		}
+
+		public ARG_LockableCache GetLockableCache()
+		{
+			return ADLockAbleImpl.GetLockableCacheImpl(this);
+		}
+
+		public void LockCmd()
+		{
+			ADLockAbleImpl.LockCmdImpl(this);
+		}
+
+		public void UnlockCmd()
+		{
+			ADLockAbleImpl.UnlockCmdImpl(this);
+		}
+
+		public ADLock LockElement
+		{
+			get
+			{
+				return ADLockAbleImpl.LockElementImpl(this);
+			}
+		}
+
+		public DateTime CreateTime
+		{
+			get
+			{
+				return ADHistoryAbleImpl.CreateTimeImpl(this);
+			}
+		}
+
+		public string Creator
+		{
+			get
+			{
+				return ADHistoryAbleImpl.CreatorImpl(this);
+			}
+		}
+
+		public string History
+		{
+			get
+			{
+				return ADHistoryAbleImpl.HistoryImpl(this);
+			}
+			set
+			{
+				ADHistoryAbleImpl.SetHistoryImpl(this, value);
+			}
+		}
+
+		public string Modifier
+		{
+			get
+			{
+				return ADHistoryAbleImpl.ModifierImpl(this);
+			}
+		}
+
+		public DateTime ModifyTime
+		{
+			get
+			{
+				return ADHistoryAbleImpl.ModifyTimeImpl(this);
+			}
+		}
+
+		public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+		{
+			ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+		}
+
+		public bool HasAccess(ADUsrRole refObj)
+		{
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+		}
+
+		public List<ADUsrRole> AccessRole
+		{
+			get
+			{
+				return ADAccessAbleImpl.AccessRoleImpl(this);
+			}
+			set
+			{
+				ADAccessAbleImpl.SetAccessRoleImpl(this, value);
+			}
+		}
+
+		public List<ADUsrRole> ReadRole
+		{
+			get
+			{
+				return ADAccessAbleImpl.ReadRoleImpl(this);
+			}
+			set
+			{
+				ADAccessAbleImpl.SetReadRoleImpl(this, value);
+			}
+		}
+
+		public string FindDlgName
+		{
+			get
+			{
+				return ADFindAbleImpl.FindDlgNameImpl(this);
+			}
+		}
+
+		public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage
+		{
+			return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+		}
+
+		public MENamespaceAble MENamespace
+		{
+			get
+			{
+				return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);
+			}
+		}
+
+		public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble
+		{
+			return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency
+		{
+			return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		public List<MEMappingDependency> MESupplierMappingDependency
+		{
+			get
+			{
+				return MENamedElementImpl.MESupplierMappingDependencyImpl(this);
+			}
+		}
+
+		public List<GCConcept> RealizedConcept
+		{
+			get
+			{
+				return MMCommentContainerAbleImpl.RealizedConceptImpl(this);
+			}
+			set
+			{
+				MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);
+			}
+		}
+
+		public void ReplaceRealizedConcepts(IList<ELElement> seq)
+		{
+			MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+		}
+
+		public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+		}
+
+		public List<GCConceptRealization> OutgoingConceptRealization
+		{
+			get
+			{
+				return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this);
+			}
+		}
+
+		public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : METerm
+		{
+			return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetTerm(List<METerm> newVal)
+		{
+			METermAbleImpl.SetTermImpl(this, newVal);
+		}
+
+		public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+		}
+
+		public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+		}
+
+		public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> PropValueList
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.PropValueListImpl(this);
+			}
+		}
+
+		public string StereotypeName
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeNameImpl(this);
+			}
+		}
+
+		public string StereotypePropertyInfo
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);
+			}
+			set
+			{
+				MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);
+			}
+		}
+
+		public string GetDisplayType(K_CLIENT_LOCATION? kind)
+		{
+			return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+		}
+
+		public bool IsCloneAbleElement
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);
+			}
+		}
+
+		public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+		}
+
+		public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+		}
+
+		public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> StereotypeTSOptionValueList
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);
+			}
+		}
+
+		public string StereotypeTSOptionInfo
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);
+			}
+			set
+			{
+				MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);
+			}
+		}
+
+		public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+		{
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+		}
+
+		public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+		{
+			MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+		}
+
+		public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+		}
+
+		public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+		}
+
+		public void AssignStereotypeDlg(ELElement item)
+		{
+			MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+		}
+
+		public MMStereotypeAble CloneElement()
+		{
+			return MMStereotypeAbleImpl.CloneElementImpl(this);
+		}
+
+		public void CompletelySynchronizeOthers()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+		}
+
+		public void CompletelySynchronizeThis()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+		}
+
+		public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+		}
+
+		public ADSyncedElement OwnedSyncedElement
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);
+			}
+		}
+
+		public ADSyncedElement SyncedElement
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.SyncedElementImpl(this);
+			}
+		}
+
+		public MMStereotype Stereotype
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.StereotypeImpl(this);
+			}
+			set
+			{
+				MMStereotypeAbleImpl.SetStereotypeImpl(this, value);
+			}
+		}
+
+		public MMCreateTemplate CreateTemplate
+		{
+			get
+			{
+				return MMStereotypeAbleImpl.CreateTemplateImpl(this);
+			}
+		}
+
+		public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+		{
+			ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+		}
+
+		public string GetTextExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+		}
+
+		public string GetTextStringValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> URIList
+		{
+			get
+			{
+				return MMTextAbleImpl.URIListImpl(this);
+			}
+		}
+
+		public string GetFlowValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+		}
+
+		public string GetFlowExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+		}
+
+		public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+		}
+
+		public List<MMText> Text
+		{
+			get
+			{
+				return MMTextAbleImpl.TextImpl(this);
+			}
+		}
+
+		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+		{
+			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+		}
+
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+
+		public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+		}
+
+		public ARG_MMTextValueList GetModifyTextValues()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
+
+		public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+		{
+			MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+		}
+
+		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+
+		public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+		}
+
+		public bool HasLabel(string pattern)
+		{
+			return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+		}
+
+		public bool GetLabelBoolValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+		}
+
+		public string GetLabelColor(string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+		}
+
+		public string LabelInfo
+		{
+			get
+			{
+				return MMLabelAbleImpl.LabelInfoImpl(this);
+			}
+			set
+			{
+				MMLabelAbleImpl.SetLabelInfoImpl(this, value);
+			}
+		}
+
+		public int GetLabelLongValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+		}
+
+		public string GetLabelStringValue(MMLabel refObj, string pattern)
+		{
+			return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> GetLabelValueList(bool mode)
+		{
+			return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+		}
+
+		public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<ARG_NameValueDefault> GetLabelNameValue()
+		{
+			return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+		}
+
+		public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+		}
+
+		public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+		}
+
+		public MEAttachment DefaultAttachment
+		{
+			get
+			{
+				return MMAttachmentAbleImpl.DefaultAttachmentImpl(this);
+			}
+			set
+			{
+				MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value);
+			}
+		}
+
+		public List<MEAttachmentAssign> AttachmentAssign
+		{
+			get
+			{
+				return MMAttachmentAbleImpl.AttachmentAssignImpl(this);
+			}
+		}
+
+		public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Instance wrapper so callers inside the assembly can get the full server record for this
+		/// stub.
+		/// </summary>
+		internal ARG_MEStubPackageExternalModel GetMEStubPackageExternalModel()
+		{
+			return MEStubPackageExternalModelImpl.GetMEStubPackageExternalModelImpl(this);
+		}
+
+		/// <summary>
+		/// Fetches the entity record of the stub package. Returns null when the reply has no
+		/// argument header, and callers must allow for that.
+		/// </summary>
+		internal static ARG_MEStubPackageExternalModel GetMEStubPackageExternalModelImpl(MEStubPackageExternalModel id)
+		{
+			SrvConnection connection = id.Context.Connection;
+			SrvMemTelegram srvMemTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ENTITY_INSTANCED, SrvDataTelegram.DataTelTab.TAB_API);
+			// Unlike the InfoReq path, the concrete stub class is sent here together with the
+			// EntModifyReq command. Together they ask the server for the full record.
+			srvMemTelegram.PutEnum<K_VOCL>(K_VOCL.MEStubPackageExternalModel);
+			srvMemTelegram.PutEnum<K_CMD>(K_CMD.EntModifyReq);
+			ADLogin aDLogin = null;
+			if (id.Context.Login != null)
+			{
+				aDLogin = id.Context.Login.AsExcellence.LoginId;
+			}
+			srvMemTelegram.PutId<ADLogin>(aDLogin);
+			srvMemTelegram.PutId<MEStubPackageExternalModel>(id);
+			// No argument header is written to this request. Only the class, command, login and
+			// element id are sent.
+			SrvMemTelegram srvMemTelegram2 = (SrvMemTelegram)connection.SendAndReceive(srvMemTelegram);
+			ARG_MEStubPackageExternalModel aRG_MEStubPackageExternalModel = null;
+			int arg_TID;
+			K_ARGTAG k_ARGTAG;
+			if (srvMemTelegram2.GetARGHeader(out k_ARGTAG, out arg_TID))
+			{
+				aRG_MEStubPackageExternalModel = new ARG_MEStubPackageExternalModel();
+				// The argument is registered under its transfer id before it is unmarshalled. This
+				// lets other arguments in the same reply refer to it.
+				srvMemTelegram2.RegisterArg(arg_TID, aRG_MEStubPackageExternalModel);
+				aRG_MEStubPackageExternalModel.Unmarshal(srvMemTelegram2, id.Context);
+				// References can only be resolved after Unmarshal has filled in the whole argument
+				// and all arguments are registered, which is why this call comes last.
+				aRG_MEStubPackageExternalModel.ResolveReferences(srvMemTelegram2);
+			}
+			return aRG_MEStubPackageExternalModel;
+		}
+
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
+		{
+			return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+		}
+
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype)
+		{
+			return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+		}
+
+		internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+		}
+
+		internal int GetVIInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+		}
+
+		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+		}
+
+		internal ARG_DTreeOut GetDTree(ELElement item)
+		{
+			return ADClientAbleImpl.GetDTreeImpl(this, item);
+		}
+
+		internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+
+		internal string GetHistoryValue()
+		{
+			return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+		}
+
+		internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+
+		internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+		}
+
+		internal ARG_TextReq GetSTG()
+		{
+			return MMTextAbleImpl.GetSTGImpl(this);
+		}
+
+		internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+
+		internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		/// <summary>
+		/// Wraps an existing server id; the constructor sends no telegram to the server.
+		/// </summary>
+		internal MEStubPackageExternalModelImpl(SrvId id) : base(id)
+		{
+		}
+	}
+}

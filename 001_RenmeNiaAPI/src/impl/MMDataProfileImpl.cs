@@ -1,0 +1,1314 @@
+namespace RenmeNia.API.impl
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+	
+	using RenmeNia.API.icw2elem;
+	using RenmeNia.API.icw2meta;
+	using RenmeNia.API.icw2dg;
+	using RenmeNia.API.srv;
+	using RenmeNia.API.util;
+	
+	/// <summary>
+	/// Client-side view of a data profile. Only the type-system calls and the data projection build
+	/// their own server requests; every other member forwards this instance to a shared static
+	/// helper, so its behaviour is defined there and not here.
+	/// </summary>
+	internal class MMDataProfileImpl : SrvId, MMDataProfile
+	{
+		#region Misc methods
+		public List<string> GetReadTypeSystemIni(
+			string item)
+		{
+			return GetReadTypeSystemIniImpl(this, item);
+		}
+
+		/// <summary>
+		/// Requests a list of strings for item. This is sent as a request (T_REQ) and returns
+		/// whatever string list the answer holds.
+		/// </summary>
+		internal static List<string> GetReadTypeSystemIniImpl(
+				SrvId						id,
+				string						item)
+		{
+			List<string>					result = new List<string>();
+			SrvParamBlock					pb = new SrvParamBlock();
+			ADLogin							loginId = null;
+			SrvParamBlock					answer;
+			
+			// With no login on the context, a null login element is sent. This same check comes
+			// before every request this class builds.
+			if(id.Context.Login != null)
+				loginId = id.Context.Login.AsExcellence.LoginId;
+			
+			pb.PutElement(loginId);
+			
+			// The id goes first, then two numeric codes that select the server operation, then the
+			// arguments. The server reads them by position, so the order must stay as written.
+			pb.PutSrv2Id(id);
+			pb.PutLong(2928);
+			pb.PutLong(1565);
+			pb.PutString( item);
+			
+			answer = id.Context.Connection.Srv2SendAndReceive(
+								id.Context, 
+								SrvDataTelegram.DataTelType.T_REQ, 
+								SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+								true,
+								pb);
+
+
+			result = answer.GetStringList();
+			
+			return result;
+		}
+
+		public string ReadTypeSystemIni(
+			string 						filename,
+			List<string>				namesTS)
+		{
+			return ReadTypeSystemIniImpl(this, filename, namesTS);
+		}
+		
+		/// <summary>
+		/// Sends filename and the type-system names as a command (T_CMD) and returns the single
+		/// string in the answer.
+		/// </summary>
+		internal static string ReadTypeSystemIniImpl(
+				SrvId						id,
+				string						filename,
+				List<string>				namesTS)
+		{
+			string							result = null;
+			SrvParamBlock					pb = new SrvParamBlock();
+			ADLogin							loginId = null;
+			SrvParamBlock					answer;
+			
+			if(id.Context.Login != null)
+				loginId = id.Context.Login.AsExcellence.LoginId;
+			
+			pb.PutElement(loginId);
+			
+			pb.PutSrv2Id(id);
+			pb.PutLong( 2928);
+			pb.PutLong( 1350);
+			pb.PutString(filename);
+			// The names go out as a count followed by that many strings. A null list is sent as a
+			// count of 0, the same as an empty list, so the server cannot tell the two apart.
+			if(namesTS != null)
+			{
+				pb.PutLong(namesTS.Count);
+				foreach(string oneName in namesTS)
+				{
+					pb.PutString(oneName);
+				}
+			}
+			else
+			{
+				pb.PutLong(0);
+			}
+			
+			answer = id.Context.Connection.Srv2SendAndReceive(
+								id.Context, 
+								SrvDataTelegram.DataTelType.T_CMD, 
+								SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+								true,
+								pb);
+
+
+			result = answer.GetString();
+			
+			return result;
+		}
+		
+		public void WriteTypeSystemIni(
+				string						item)
+		{
+			WriteTypeSystemIniImpl(this, item);
+		}
+
+		/// <summary>
+		/// Sends item to the server as a command. The answer is read into a local but never used,
+		/// so this method returns no data to the caller.
+		/// </summary>
+		internal static void WriteTypeSystemIniImpl(
+				SrvId						id,
+				string						item)
+		{
+			SrvParamBlock					pb = new SrvParamBlock();
+			ADLogin							loginId = null;
+			SrvParamBlock					answer;
+			
+			if(id.Context.Login != null)
+				loginId = id.Context.Login.AsExcellence.LoginId;
+			
+			pb.PutElement(loginId);
+			
+			pb.PutSrv2Id(id);
+			pb.PutLong(2928);
+			pb.PutLong(1351);
+			pb.PutString( item);
+			
+			answer = id.Context.Connection.Srv2SendAndReceive(
+								id.Context, 
+								SrvDataTelegram.DataTelType.T_CMD, 
+								SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+								true,
+								pb);
+		}
+		#endregion Misc methods
+		
+		#region Implementation of MMDataProfile
+
+		#region Access
+
+		public List<T> GetOwnedTypeSystem<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMTypeSystem
+		{
+			return GetOwnedTypeSystemImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Lists the type systems owned by the profile. The request layout here differs from the
+		/// other calls in this class: a boolean saying whether a login element follows comes first,
+		/// and a fixed run of filter values follows the type code. The server reads these values by
+		/// position, so their order and count must not change.
+		/// </summary>
+		internal static List<T> GetOwnedTypeSystemImpl<T>(
+				SrvId						id,
+				params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMTypeSystem
+		{
+			List<T>							result = new List<T>();
+			SrvParamBlock					pb = new SrvParamBlock();
+			ADLogin							loginId = null;
+			SrvParamBlock					answer;
+			ELElement						pattern = null;
+			string							memberPattern = null;
+			int								colWhat = 0;
+			int								colAggregation = 0;
+			bool							exactReturnType = false;
+			bool							simplePattern = false;
+			int								kind = 10000007;
+			
+			if(id.Context.Login != null)
+				loginId = id.Context.Login.AsExcellence.LoginId;
+			
+			// This presence flag must come before the login element. The other requests in this
+			// class send the element without it, so the two layouts cannot be swapped.
+			pb.PutBoolean( (loginId == null) ? false : true);
+			pb.PutElement(loginId);
+			
+			pb.PutSrv2Id(id);
+			pb.PutLong(2021);
+			pb.PutLong(1077);
+			// The wire code for the requested type is looked up in K_VOCL by the exact simple name
+			// of T. Enum.Parse is called with case sensitivity on, so a T with no K_VOCL member of
+			// exactly the same name throws ArgumentException before anything is sent.
+			pb.PutLong((int)Enum.Parse(typeof(K_VOCL), typeof(T).Name, false));
+			pb.PutLong(1905);
+			
+			// Only ExactReturnType changes the request. Unsorted and SimplePattern make the call
+			// throw before the request is sent, and any other flag is ignored. An empty flag array
+			// leaves exactReturnType false.
+			foreach(K_CONTROL_OPTION oneFlag in behaviourFlags)
+			{
+				if(oneFlag == K_CONTROL_OPTION.Unsorted)
+				{
+					throw new System.ArgumentOutOfRangeException(
+						"behaviourFlags", 
+						InoNls.Msg(
+							"RenmeNia.API.impl.unsupportedFeatureSorted", 
+							"GetOwnedTypeSystem"));
+				}
+				else if(oneFlag == K_CONTROL_OPTION.ExactReturnType)
+				{
+					exactReturnType = true;
+				}
+				else if(oneFlag == K_CONTROL_OPTION.SimplePattern)
+				{
+					throw new System.ArgumentOutOfRangeException(
+						"behaviourFlags", 
+						InoNls.Msg(
+							"RenmeNia.API.impl.unsupportedFeaturePattern", 
+							"GetOwnedTypeSystem"));
+				}
+			}
+			// pattern is never assigned in this method, so the false branch is always taken. The
+			// flag still has to be written, because the server expects a boolean at this position,
+			// followed by an element only when the boolean is true.
+			if(pattern != null)
+			{
+				pb.PutBoolean(true);
+				pb.PutElement(pattern);
+			}
+			else
+			{
+				pb.PutBoolean(false);
+			}
+			
+			// From here on the server takes the values by position: member pattern, two column
+			// values, a zero, the two flags, the kind, then the sort attribute, the sort order and
+			// the free-list flag. Adding, removing or reordering any of them shifts every value
+			// after it.
+			pb.PutString( memberPattern);
+			pb.PutLong(colWhat);
+			pb.PutLong(colAggregation);
+			pb.PutLong( 0);
+			pb.PutBoolean( exactReturnType);
+			pb.PutBoolean( simplePattern);
+			pb.PutLong(kind);
+			pb.PutString( null);// sortAttr
+			pb.PutString( null);// sortOrder
+			pb.PutBoolean( false);// GetFreeListFlag
+			
+			
+			answer = id.Context.Connection.Srv2SendAndReceive(
+								id.Context, 
+								SrvDataTelegram.DataTelType.T_REQ, 
+								SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+								true,
+								pb);
+			
+			int							count;
+			
+			// The answer is a count followed by exactly that many ids. Each id is read as T in the
+			// same order, so the list keeps the server's order. A count of zero or less gives an
+			// empty list.
+			count = answer.GetLong();
+			
+			for(int icx=0; icx<count; icx++)
+			{				
+				T					member;
+				
+				member = answer.GetId<T>(id.srvCtx);
+				result.Add(member);
+			}
+			
+			return result;
+		}
+
+		public bool HasValidLicense(string pattern)
+		{
+			return MMProfileImpl.HasValidLicenseImpl(this, pattern);
+		}
+
+		public bool IsRoot 
+		{
+			get
+			{
+				return MMProfileImpl.IsRootImpl(this);
+			}
+		}
+
+		public List<T> GetAvailableProfile<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMProfile
+		{
+			return MMProfileImpl.GetAvailableProfileImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetRootStereotype<T>(
+			MM2Class					refObj,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMStereotype
+		{
+			return MMProfileImpl.GetRootStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetStereotypeByMetaClass<T>(
+			MM2Class					refObj,
+			string						pattern,
+			System.Type					kind,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMStereotype
+		{
+			return MMProfileImpl.GetStereotypeByMetaClassImpl<T>(this, refObj, pattern, kind, behaviourFlags);
+		}
+
+		public List<T> GetStereotypeByMetaClassTransitive<T>(
+			MM2Class					refObj,
+			string						pattern,
+			System.Type					kind,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMStereotype
+		{
+			return MMProfileImpl.GetStereotypeByMetaClassTransitiveImpl<T>(this, refObj, pattern, kind, behaviourFlags);
+		}
+
+		public List<string> GetCopy(
+			K_INSTPURPOSE			purpose,
+			List<ELElement> 		seqSel)
+		{
+			return MMProfileImpl.GetCopyImpl(this, purpose, seqSel);
+		}
+
+		public void GeneratePossibleEntries(
+			K_CTREE 					value)
+		{
+			MMProfileImpl.GeneratePossibleEntriesImpl(this, value);
+		}
+
+		public List<T> Paste<T>(
+			List<ELElement> 			seqSel,
+			List<string> 				seqVList,
+			bool 						checkConstraint)
+			where T : ELElement
+		{
+			return MMProfileImpl.PasteImpl<T>(this, seqSel, seqVList, checkConstraint);
+		}
+
+		public List<T> GetOwnedStereotype<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMStereotype
+		{
+			return MMProfileImpl.GetOwnedStereotypeImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedCreateTemplate<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMCreateTemplate
+		{
+			return MMProfileImpl.GetOwnedCreateTemplateImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetProfileImported<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMProfileApplication
+		{
+			return MMProfileImpl.GetProfileImportedImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedClassificationConstraint<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MM2ClassificationConstraint
+		{
+			return MMProfileImpl.GetOwnedClassificationConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedVerify<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMVerify
+		{
+			return MMProfileImpl.GetOwnedVerifyImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedEngineeringSequence<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMEngineeringSequence
+		{
+			return MMProfileImpl.GetOwnedEngineeringSequenceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMenu<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMMenu
+		{
+			return MMProfileImpl.GetOwnedMenuImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedLabel<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMLabel
+		{
+			return MMProfileImpl.GetOwnedLabelImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedText<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMText
+		{
+			return MMProfileImpl.GetOwnedTextImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedStandardDecl<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMStandardDecl
+		{
+			return MMProfileImpl.GetOwnedStandardDeclImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetProfileApplication<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMProfileApplication
+		{
+			return MMProfileImpl.GetProfileApplicationImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedFormat<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMFormat
+		{
+			return MMProfileImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedFontColor<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMFontColor
+		{
+			return MMProfileImpl.GetOwnedFontColorImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedTitle<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGTitle
+		{
+			return MMProfileImpl.GetOwnedTitleImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedHeader<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGHeader
+		{
+			return MMProfileImpl.GetOwnedHeaderImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedFooter<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGFooter
+		{
+			return MMProfileImpl.GetOwnedFooterImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedSpecialContent<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGSpecialContent
+		{
+			return MMProfileImpl.GetOwnedSpecialContentImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedConfig<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGConfig
+		{
+			return MMProfileImpl.GetOwnedConfigImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetDGCommand<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGCommand
+		{
+			return MMProfileImpl.GetDGCommandImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedDocuStructureRoot<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : DGDocuStructureRoot
+		{
+			return MMProfileImpl.GetOwnedDocuStructureRootImpl<T>(this, behaviourFlags);
+		}
+
+		public ADModel OwningModel 
+		{
+			get
+			{
+				return MMProfileImpl.OwningModelImpl(this);
+			}
+		}
+
+		public string GetTextExpandedValue(
+			MMText						refObj,
+			string						pattern)
+		{
+			return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+		}
+
+		public string GetTextStringValue(
+			MMText						refObj,
+			string						pattern)
+		{
+			return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+		}
+
+		public List<string> URIList 
+		{
+			get
+			{
+				return MMTextAbleImpl.URIListImpl(this);
+			}
+		}
+
+		public List<T> GetOwnedTextValueByPattern<T>(
+			string						pattern,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMTextValue
+		{
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public ARG_MMTextValueList GetModifyTextValues 
+		{
+			get
+			{
+				return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+			}
+		}
+
+		public void ModifyTextValuesByName(
+			List<string> 				seqName,
+			List<string> 				seqValue)
+		{
+			MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
+		}
+
+		public List<T> GetOwnedTextValue<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMTextValue
+		{
+			return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+		}
+
+		public string ShortName
+		{
+			get
+			{
+				return ELPackageImpl.ShortNameImpl(this);
+			}
+		}
+
+		public List<T> GetAppliedProfile<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMProfile
+		{
+			return ELPackageImpl.GetAppliedProfileImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetAppliedProfileTransitive<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : MMProfile
+		{
+			return ELPackageImpl.GetAppliedProfileTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetImportingNamespace<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAble
+		{
+			return ELPackageImpl.GetImportingNamespaceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetImportingNamespaceTransitive<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAble
+		{
+			return ELPackageImpl.GetImportingNamespaceTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPublicImportedPackage<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackage
+		{
+			return ELPackageImpl.GetPublicImportedPackageImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPublicImportedPackageTransitive<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackage
+		{
+			return ELPackageImpl.GetPublicImportedPackageTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackagedElement<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackageAble
+		{
+			return ELPackageImpl.GetPackagedElementImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackageImported<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackageImport
+		{
+			return ELPackageImpl.GetPackageImportedImpl<T>(this, behaviourFlags);
+		}
+
+		public List<string> VersionList 
+		{
+			get
+			{
+				return ADVersionAbleImpl.VersionListImpl(this);
+			}
+		}
+
+		public List<ARG_InstSerial> GetInstSerial 
+		{
+			get
+			{
+				return ADVersionAbleImpl.GetInstSerialImpl(this);
+			}
+		}
+
+		public ADGeneration CreateGeneration(
+			string 						item)
+		{
+			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
+		}
+
+		public List<T> GetOwnedGeneration<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ADGeneration
+		{
+			return ADVersionAbleImpl.GetOwnedGenerationImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedElementTransitiveDown<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public ELContainerAble GetRedirectedModelContainer(
+			MMStereotype				refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(
+			K_CONTASGN?					kind,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(
+			ELElement							refObj,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public void SortContents(
+			List<ELElement> 							seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+
+		public List<T> GetOwnedElement<T>(
+			K_CONTASGN?					kind,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirSource<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetClientDependency<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+
+		public int ClientId 
+		{
+			get
+			{
+				return ELElementImpl.ClientIdImpl(this);
+			}
+		}
+
+		public string DisplayBitmap 
+		{
+			get
+			{
+				return ELElementImpl.DisplayBitmapImpl(this);
+			}
+		}
+
+		public string DisplayColor 
+		{
+			get
+			{
+				return ELElementImpl.DisplayColorImpl(this);
+			}
+		}
+
+		public string DisplayFont 
+		{
+			get
+			{
+				return ELElementImpl.DisplayFontImpl(this);
+			}
+		}
+
+		public string DisplayNSName 
+		{
+			get
+			{
+				return ELElementImpl.DisplayNSNameImpl(this);
+			}
+		}
+
+		public string DisplayName 
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameImpl(this);
+			}
+		}
+
+		public bool IsContainedInProfile 
+		{
+			get
+			{
+				return ELElementImpl.IsContainedInProfileImpl(this);
+			}
+		}
+
+		public string QualifiedNamespaceName 
+		{
+			get
+			{
+				return ELElementImpl.QualifiedNamespaceNameImpl(this);
+			}
+		}
+
+		public string ElementMappingInformation 
+		{
+			get
+			{
+				return ELElementImpl.ElementMappingInformationImpl(this);
+			}
+		}
+
+		public List<T> GetRelshipBinDir<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetRelshipBinDirTarget<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+
+		public MMCreateTemplate CreateTemplateOfInstance 
+		{
+			get
+			{
+				return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+			}
+		}
+
+		public List<T> GetValSpecElement<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELValSpecELElement
+		{
+			return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+		}
+
+		public string MetaName
+		{
+			get
+			{
+				return ELObjectImpl.MetaNameImpl(this);
+			}
+		}
+
+		public ELM2Class MetaClass
+		{
+			get
+			{
+				return ELObjectImpl.MetaClassImpl(this);
+			}
+		}
+
+		public List<T> GetLogic<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+
+		public void LockUnit()
+		{
+			ADClientAbleImpl.LockUnitImpl(this);
+		}
+
+		public void UnlockUnit()
+		{
+			ADClientAbleImpl.UnlockUnitImpl(this);
+		}
+
+		public int ContSortOrder 
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+			}
+		}
+
+		public K_CONTASGN AsgnKind 
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.AsgnKindImpl(this);
+			}
+		}
+
+		public bool IsTransitiveChildOf(
+			ELContainerAble 			refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+
+		public List<T> GetOwnerTransitive<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnerTransitive<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+				where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+
+		public ELElement VersionRoot 
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.VersionRootImpl(this);
+			}
+		}
+
+		public ELContainerAble Owner 
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.OwnerImpl(this);
+			}
+		}
+
+		public List<T> GetElementImportingNamespace<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAble
+		{
+			return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetImportedPackageAble<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELElementImport
+		{
+			return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>(this, behaviourFlags);
+		}
+
+		public ELPackage OwningPackage 
+		{
+			get
+			{
+				return ELPackageAbleImpl.OwningPackageImpl(this);
+			}
+		}
+
+		public List<T> GetImportedElement<T>(
+			K_VISIBILITY? 				kind,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackageAble
+		{
+			return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetImportedPackage<T>(
+			K_VISIBILITY? 				kind,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackage
+		{
+			return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetMember<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetMemberByPattern<T>(
+			string 						pattern,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberByPattern<T>(
+			string 						pattern,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberTransitiveByPattern<T>(
+			string 						pattern,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(
+			string 						pattern,
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+		}
+
+		public List<T> GetOwnedMemberByPath<T>(
+			List<ARG_MemberSpecification> 				seqSpecification) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+		}
+
+		public List<T> GetOwnedMember<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetElementImport<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELElementImport
+		{
+			return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetPackageImport<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELPackageImport
+		{
+			return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedConstraint<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELConstraint
+		{
+			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// The getter and the setter both go to VisibilityImpl; the two calls are told apart only
+		/// by the extra value argument.
+		/// </summary>
+		public K_VISIBILITY Visibility 
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+			}
+			set
+			{
+				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+			}
+		}
+
+		public string MnClassicTREFName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+			}
+		}
+
+		public string GetQualifiedName(
+			ELNamespaceAble 			refObj)
+		{
+			return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl(this, refObj);
+		}
+
+		public string QualifiedTLName 
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this);
+			}
+		}
+
+		public string Separator 
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+			}
+		}
+
+		public string NamespaceName 
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+			}
+		}
+
+		public List<ARG_MemberSpecification> GetPath(
+			ELElement 		item)
+		{
+			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+		}
+
+		public void Rename(string 		name, bool 		checkCnstr)
+		{
+			ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr);
+		}
+
+		public void SetName(
+			string 		item)
+		{
+			ELNamespaceAsgnAbleImpl.SetNameImpl(this, item);
+		}
+
+		public List<T> GetSupplierDependency<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ELDependency
+		{
+			return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+
+		public ELNamespaceAble Namespace 
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+			}
+		}
+
+		public string Name 
+		{
+			get
+			{
+				return ELNamedElementImpl.NameImpl(this);
+			}
+		}
+
+		public string QualifiedDisplayName 
+		{
+			get
+			{
+				return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+			}
+		}
+
+		public List<T> GetOwnedOption<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags)
+			where T : ADOption
+		{
+			return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this, behaviourFlags);
+		}
+
+		public bool HasClutch(
+			ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasClutchImpl(this, refObj);
+		}
+
+		public bool HasLock
+		{
+			get
+			{
+				return ADLockAbleImpl.HasLockImpl(this);
+			}
+		}
+
+		public bool HasNoLock
+		{
+			get
+			{
+				return ADLockAbleImpl.HasNoLockImpl(this);
+			}
+		}
+
+		public bool HasOthLock(
+			ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasOthLockImpl(this, refObj);
+		}
+
+		public bool HasOwnLock(
+			ADLogin refObj)
+		{
+			return ADLockAbleImpl.HasOwnLockImpl(this, refObj);
+		}
+
+		public bool IsLockable(
+			ADLogin refObj)
+		{
+			return ADLockAbleImpl.IsLockableImpl(this, refObj);
+		}
+
+		public string LockName
+		{
+			get
+			{
+				return ADLockAbleImpl.LockNameImpl(this);
+			}
+		}
+
+		public ADLogin LockLogin
+		{
+			get
+			{
+				return ADLockAbleImpl.LockLoginImpl(this);
+			}
+		}
+
+		public void LockCmd()
+		{
+			ADLockAbleImpl.LockCmdImpl(this);
+		}
+
+		public void UnlockCmd()
+		{
+			ADLockAbleImpl.UnlockCmdImpl(this);
+		}
+
+		public ADLock LockElement
+		{
+			get
+			{
+				return ADLockAbleImpl.LockElementImpl(this);
+			}
+		}
+
+		public DateTime CreateTime 
+		{
+			get
+			{
+				return ADHistoryAbleImpl.CreateTimeImpl(this);
+			}
+		}
+
+		public string Creator 
+		{
+			get
+			{
+				return ADHistoryAbleImpl.CreatorImpl(this);
+			}
+		}
+
+		public string History 
+		{
+			get
+			{
+				return ADHistoryAbleImpl.HistoryImpl(this);
+			}
+		}
+
+		public string Modifier 
+		{
+			get
+			{
+				return ADHistoryAbleImpl.ModifierImpl(this);
+			}
+		}
+
+		public DateTime ModifyTime 
+		{
+			get
+			{
+				return ADHistoryAbleImpl.ModifyTimeImpl(this);
+			}
+		}
+
+		public List<T> GetOwnedHistory<T>(
+			params K_CONTROL_OPTION[]	behaviourFlags) 
+			where T : ADHistory
+		{
+			return ADHistoryAbleImpl.GetOwnedHistoryImpl<T>(this, behaviourFlags);
+		}
+
+		public bool HasAccess(
+			ADLogin 					refObj)
+		{
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+		}
+
+		public List<T> GetUsrRole<T>() where T : ADUsrRole
+		{
+			return ADAccessAbleImpl.GetUsrRoleImpl<T>(this);
+		}
+
+		#endregion Access
+
+		#region Projection
+		/// <summary>
+		/// Fetches the whole profile record in one request. The answer is unpacked into a new
+		/// ARG_MMDataProfile through the context's srvCtx.
+		/// </summary>
+		internal static ARG_MMDataProfile GetMMDataProfile(
+				SrvId						id)
+		{
+			ARG_MMDataProfile				result = null;
+			SrvParamBlock					pb = new SrvParamBlock();
+			ADLogin							loginId = null;
+			SrvParamBlock					answer;
+			
+			if(id.Context.Login != null)
+				loginId = id.Context.Login.AsExcellence.LoginId;
+			
+			pb.PutElement(loginId);
+			
+			pb.PutSrv2Id(id);
+			pb.PutLong(2928);
+			pb.PutLong(29);
+			
+			answer = id.Context.Connection.Srv2SendAndReceive(
+								id.Context, 
+								SrvDataTelegram.DataTelType.T_REQ, 
+								SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+								true,
+								pb);
+
+			// The result object is created only after the reply arrives. If Srv2SendAndReceive
+			// throws, no partly filled record is returned.
+			result = new ARG_MMDataProfile();
+			result.unmarshalFromPb(answer, id.srvCtx);
+			
+			return result;
+		}
+		#endregion Projection
+
+		#endregion Implementation of MMDataProfile
+
+		#region Constructor
+
+		/// <summary>
+		/// All state lives in the SrvId base. The constructor adds nothing beyond what the base
+		/// sets up.
+		/// </summary>
+		internal MMDataProfileImpl(
+				SrvId				id)
+			:
+			base(id)
+		{
+		}
+		#endregion Constructor
+	}
+
+}

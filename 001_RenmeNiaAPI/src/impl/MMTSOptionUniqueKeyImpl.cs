@@ -1,0 +1,414 @@
+namespace RenmeNia.API.impl
+{
+    using System;
+    using RenmeNia.API;
+    using RenmeNia.API.icw2db;
+    using RenmeNia.API.icw2elem;
+    using RenmeNia.API.icw2meta;
+    using RenmeNia.API.util;
+    using System.Collections.Generic;
+    using RenmeNia.API.srv;
+
+    /// <summary>
+    /// Client-side view of a unique-key option. Every member forwards to a shared static helper
+    /// with this instance as the server id, so the behaviour lives in those helpers and not here.
+    /// </summary>
+    internal class MMTSOptionUniqueKeyImpl : SrvId, MMTSOptionUniqueKey
+    {
+        public List<T> GetDBOptionUniqueKey<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DBOptionUniqueKey
+        {
+            return GetDBOptionUniqueKeyImpl<T>(this, behaviourFlags);
+        }
+
+        /// <summary>
+        /// This is static and takes any SrvId so that other wrappers can issue the same request for
+        /// their own id. The instance method passes itself.
+        /// </summary>
+        internal static List<T> GetDBOptionUniqueKeyImpl<T>(SrvId id, params K_CONTROL_OPTION[] behaviourFlags) where T : DBOptionUniqueKey
+        {
+            List<T> result = new List<T>();
+            SrvParamBlock pb = new SrvParamBlock();
+            ADLogin aDLogin = null;
+            if (id.Context.Login != null) 
+                aDLogin = id.Context.Login.AsExcellence.LoginId;
+            // The server reads a presence flag before the login element. The flag and the element
+            // must stay together and in this order, even when the login is null.
+            pb.PutBoolean(aDLogin != null);
+            pb.PutElement(aDLogin);
+
+            ELElement pivot = null;
+            String pattern = null;
+            int uplevel = 0;
+            int downlevel = 0;
+            int attributeSelection = 0;
+            bool copyOption = false;
+            bool visibilityIgnore = false;
+            int showDetail = 10000007;
+            // The target id, directive and action must come before the result class and the query
+            // parameters. The server uses them to decide how to read the rest of the block.
+            pb.PutSrv2Id(id);
+            pb.PutLong((int)K_SRV2_DIRECTIVE.Iom2mS_GetOption);
+            pb.PutLong((int)K_SRV2_ACTION.Iom2m_GetOptionUniqueKey);
+
+            // The result class is the K_VOCL member whose name exactly matches T's simple type
+            // name (case-sensitive). If T has a name with no matching member, Enum.Parse throws an
+            // ArgumentException before anything is sent.
+            pb.PutLong((int) (K_VOCL) Enum.Parse(typeof(K_VOCL), typeof(T).Name, false));
+            pb.PutLong((int) K_SRV2_PARAMETER.Iom2mP_ResultClass);
+            // Only three flags are acted on. Unsorted and SimplePattern are rejected with
+            // ArgumentOutOfRangeException. ExactReturnType sets the copy option. Any other flag is
+            // passed over silently, and an empty array keeps all the defaults.
+            for (int i = 0; i < behaviourFlags.Length; i++)
+            {
+                if (behaviourFlags[i] == K_CONTROL_OPTION.Unsorted)
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeatureSorted", "GetDBOptionUniqueKey"));
+                if (behaviourFlags[i] == K_CONTROL_OPTION.ExactReturnType)
+                    copyOption = true;
+                if (behaviourFlags[i] == K_CONTROL_OPTION.SimplePattern)
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeaturePattern", "GetDBOptionUniqueKey"));
+            }
+            // The element is written only when the flag is true. The server reads the flag first
+            // to decide whether an element follows.
+            if (pivot != null)
+            {
+                pb.PutBoolean(true);
+                pb.PutElement(pivot);
+            }
+            else
+                pb.PutBoolean(false);
+            // The fields from here to the end of the block are positional. The server reads them
+            // in exactly this order, so adding, removing or reordering one shifts every later
+            // field.
+            pb.PutString(pattern);
+            pb.PutLong(uplevel);
+            pb.PutLong(downlevel);
+            pb.PutLong(attributeSelection);
+            pb.PutBoolean(copyOption);
+            pb.PutBoolean(visibilityIgnore);
+            pb.PutLong(showDetail);
+            pb.PutString(null);
+            pb.PutString(null);
+            pb.PutBoolean(false);
+
+            // The call is synchronous and returns the server's reply block. Reads from it must
+            // follow the order the server wrote, starting with the count.
+            SrvParamBlock res = id.Context.Connection.Srv2SendAndReceive(id.Context,
+                SrvDataTelegram.DataTelType.T_REQ,
+                SrvDataTelegram.DataTelTab.SRV2_1NOH,
+                true, pb
+                );
+            // The response holds a count followed by that many ids. A count of zero returns an
+            // empty list, never null.
+            int numberOfObjects = res.GetLong();
+            for (int i = 0; i < numberOfObjects; i++)
+            {
+                // Each id is read as T in the caller's server context. The list keeps the order in
+                // which the server returned the ids.
+                T item = res.GetId<T>(id.srvCtx);
+                result.Add(item);
+            }
+            return result;
+        }
+
+
+        /// <summary>
+        /// General option lookup is shared with the plain option wrapper, so both return the same
+        /// results for the same id.
+        /// </summary>
+        public List<T> GetDBOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DBOption
+        {
+            return MMTSOptionImpl.GetDBOptionImpl<T>(this, behaviourFlags);
+        }
+
+        public MMCreateTemplate OwningCreateTemplate
+        {
+            get { return MMTSOptionImpl.OwningCreateTemplateImpl(this); }
+        }
+
+        public MMTypeSystem OwningTypeSystem
+        {
+            get { return MMTSOptionImpl.OwningTypeSystemImpl(this); }
+        }
+
+        public K_VISIBILITY Visibility
+        {
+            get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+            set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+        }
+
+        public string MnClassicTREFName
+        {
+            get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }
+        }
+
+        public string GetQualifiedName(ELNamespaceAble refObj)
+        {
+            return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl(this, refObj);
+        }
+
+        public string QualifiedTLName
+        {
+            get { return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this); }
+        }
+
+        public string Separator
+        {
+            get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }
+        }
+
+        public string NamespaceName
+        {
+            get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
+        }
+
+        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        {
+            return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+        }
+
+        public void Rename(string name, bool checkCnstr)
+        {
+            ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr);
+        }
+
+        public void SetName(string item)
+        {
+            ELNamespaceAsgnAbleImpl.SetNameImpl(this, item);
+        }
+
+        public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+        {
+            return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public ELNamespaceAble Namespace
+        {
+            get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }
+        }
+
+        public MMMetaComment OwnedMetaComment
+        {
+            get { return MMMetaCommentAbleImpl.OwnedMetaCommentImpl(this); }
+        }
+
+        public int ContSortOrder
+        {
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+        }
+
+        public K_CONTASGN AsgnKind
+        {
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+        }
+
+        public bool IsTransitiveChildOf(ELContainerAble refObj)
+        {
+            return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+        }
+
+        public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+        {
+            return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+        {
+            return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+
+        public ELElement VersionRoot
+        {
+            get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+        }
+
+        public ELContainerAble Owner
+        {
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+        }
+
+        public string Name
+        {
+            get { return ELNamedElementImpl.NameImpl(this); }
+        }
+
+        public string QualifiedDisplayName
+        {
+            get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }
+        }
+
+        public int ClientId
+        {
+            get { return ELElementImpl.ClientIdImpl(this); }
+        }
+
+        public string DisplayBitmap
+        {
+            get { return ELElementImpl.DisplayBitmapImpl(this); }
+        }
+
+        public string DisplayColor
+        {
+            get { return ELElementImpl.DisplayColorImpl(this); }
+        }
+
+        public string DisplayFont
+        {
+            get { return ELElementImpl.DisplayFontImpl(this); }
+        }
+
+        public string DisplayNSName
+        {
+            get { return ELElementImpl.DisplayNSNameImpl(this); }
+        }
+
+        public string DisplayName
+        {
+            get { return ELElementImpl.DisplayNameImpl(this); }
+        }
+
+        public bool IsContainedInProfile
+        {
+            get { return ELElementImpl.IsContainedInProfileImpl(this); }
+        }
+
+        public string QualifiedNamespaceName
+        {
+            get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+        }
+
+        public string ElementMappingInformation
+        {
+            get { return ELElementImpl.ElementMappingInformationImpl(this); }
+        }
+
+        public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+        }
+
+        public MMCreateTemplate CreateTemplateOfInstance
+        {
+            get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+        }
+
+        public List<T> GetValSpecElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpecELElement
+        {
+            return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+        }
+
+        public string MetaName
+        {
+            get { return ELObjectImpl.MetaNameImpl(this); }
+        }
+
+        public ELM2Class MetaClass
+        {
+            // The cast throws InvalidCastException if the helper returns a metaclass that is not
+            // an ELM2Class.
+            get { return (ELM2Class)ELObjectImpl.MetaClassImpl(this); }
+        }
+
+        public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+
+        public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+              where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+              where T : ELRelshipBinDir
+        {
+            return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public void SortContents(List<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+
+        public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+        {
+            return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+        {
+            return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public void Delete()
+        {
+            ELDeleteAbleImpl.DeleteImpl(this);
+        }
+
+        public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+        {
+            return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+        }
+
+        public void LockUnit()
+        {
+            ADClientAbleImpl.LockUnitImpl(this);
+        }
+
+        public void UnlockUnit()
+        {
+            ADClientAbleImpl.UnlockUnitImpl(this);
+        }
+
+        /// <summary>
+        /// This fetches the extended data of this element in one round trip and returns a fresh
+        /// argument object each call. Nothing is cached between calls.
+        /// </summary>
+        internal static ARG_MMTSOptionUniqueKey GetMMTSOptionUniqueKey(SrvId id)
+        {
+            ARG_MMTSOptionUniqueKey result = null;
+            SrvParamBlock pb = new SrvParamBlock();
+            ADLogin aDLogin = null;
+            if (id.Context.Login != null) aDLogin = id.Context.Login.AsExcellence.LoginId;
+            // Unlike the option query above, this request sends the login element with no presence
+            // flag in front of it. Keep the two layouts apart, because each must match what the
+            // server reads for its own directive.
+            pb.PutElement(aDLogin);
+            pb.PutSrv2Id(id);
+            pb.PutLong((int)K_SRV2_DIRECTIVE.Iom2mS_GetExtendedDataOfElement);
+            pb.PutLong((int)K_SRV2_ACTION.Iom2m_GetMMTSOptionUniqueKey);
+            SrvParamBlock res = id.Context.Connection.Srv2SendAndReceive(id.Context,
+                SrvDataTelegram.DataTelType.T_REQ,
+                SrvDataTelegram.DataTelTab.SRV2_1NOH,
+                true, pb
+                );
+            // The reply is unmarshalled in full into the new object. Its field order is defined by
+            // ARG_MMTSOptionUniqueKey, not here.
+            result = new ARG_MMTSOptionUniqueKey();
+            result.unmarshalFromPb(res, id.srvCtx);
+            return result;
+        }
+
+        
+        /// <summary>
+        /// The wrapper only carries the id; no server call is made on construction.
+        /// </summary>
+        internal MMTSOptionUniqueKeyImpl(SrvId id) : base(id) { }
+    }
+}

@@ -1,0 +1,553 @@
+using System;
+using System.Collections.Generic;
+
+namespace RenmeNia.API.impl
+{
+    using RenmeNia.API.icw2elem;
+    using RenmeNia.API.icw2meta;
+    using RenmeNia.API.srv;
+    using RenmeNia.API.util;
+
+	/// <summary>
+	/// Client-side handle for one type-system option element. Only the database-option query and
+	/// the mapping-data read are built here; every other member forwards this handle to a shared
+	/// helper.
+	/// </summary>
+	internal class MMTSOptionViewFromImpl
+		: SrvId, MMTSOptionViewFrom
+    {
+	
+		public  List<T> GetDBOptionViewFrom<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : RenmeNia.API.icw2db.DBOptionViewFrom
+		{
+            return GetDBOptionViewFromImpl<T>(this, behaviourFlags);
+		}
+
+		/// <summary>
+		/// Static and keyed on a plain SrvId, so other handles can send the same query with their
+		/// own id. Throws before anything is sent if an unsupported flag is passed.
+		/// </summary>
+		internal static  List<T> GetDBOptionViewFromImpl<T>(
+			SrvId id, 
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : RenmeNia.API.icw2db.DBOptionViewFrom
+		{
+			List<T> rslt = new List<T>();
+			// Nachrichtenrumpf
+			SrvParamBlock pb1 = new SrvParamBlock();
+			// Login einsetzen
+			ADLogin tmpLogin = null;
+			if (id.Context.Login != null) tmpLogin = id.Context.Login.AsExcellence.LoginId;
+			// The server reads a presence flag first and reads the login element only when the
+			// flag is true. With no login, false and a null element are still written, so the
+			// field layout stays fixed.
+			pb1.PutBoolean(tmpLogin != null);
+			pb1.PutElement(tmpLogin);
+            ELElement tmpOwner = null;
+            string tmpName = null;
+            int tmpKind = 0;
+            int tmpNFlags = 0;
+            bool flagReverse = false;
+            bool flagExactReturnType = false;
+            int tmplClient = 10000007;
+            // Everything from here to the last Put is read by position. Adding, dropping or
+            // reordering a single Put shifts every later field the server reads.
+            pb1.PutSrv2Id(id);
+            pb1.PutLong(2021);
+            pb1.PutLong(1077);
+            // The requested type is sent as a K_VOCL value looked up by the simple name of T. The
+            // match is case-sensitive. A T with no K_VOCL member of the same name throws
+            // ArgumentException before the request is sent.
+            pb1.PutLong((int)Enum.Parse(typeof(K_VOCL), typeof(T).Name, false));
+            pb1.PutLong(2327);
+            // Flags are checked one by one, in order, before the request goes out. Unsorted or
+            // SimplePattern throws at once. ExactReturnType only sets a flag. Any other flag is
+            // accepted and ignored. Duplicate flags make no difference.
+            for (int i = 0; i < behaviourFlags.Length; ++i)
+			{
+				if (behaviourFlags[i] == K_CONTROL_OPTION.Unsorted)
+				{
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeatureSorted", "GetDBOptionViewFrom"));
+				}
+				if (behaviourFlags[i] == K_CONTROL_OPTION.ExactReturnType)
+				{
+					flagExactReturnType = true;
+					continue;
+				}
+				if (behaviourFlags[i] == K_CONTROL_OPTION.SimplePattern)
+				{
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeaturePattern", "GetDBOptionViewFrom"));
+				}
+			}
+            // A presence flag comes before the owner, so the server reads an element only when the
+            // flag is true.
+            if (tmpOwner != null)
+			{
+				pb1.PutBoolean(true);
+				pb1.PutElement(tmpOwner);
+			}
+			else
+				pb1.PutBoolean(false);
+			pb1.PutString(tmpName);
+			pb1.PutLong(tmpKind);
+			pb1.PutLong(tmpNFlags);
+			// Placeholder fields must still be written so that the reverse and exact-type flags
+			// and the client value land at the positions the server expects.
+			pb1.PutLong(0);
+			pb1.PutBoolean(flagReverse);
+			pb1.PutBoolean(flagExactReturnType);
+			pb1.PutLong(tmplClient);
+			pb1.PutString(null);
+			pb1.PutString(null);
+			pb1.PutBoolean(false);
+			// Nachricht senden
+			SrvParamBlock pb2 = id.Context.Connection.Srv2SendAndReceive(
+				id.Context, SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH,
+				true, pb1);
+			// Ergebnisrumpf auswerten
+			int tmpCnt;
+			// The reply holds a count followed by that many ids. A count of zero returns an empty
+			// list, never null.
+			tmpCnt = pb2.GetLong();
+			for (int i = 0; i < tmpCnt; ++i)
+			{
+				// Each id is turned into a handle of type T in the service context of the calling
+				// id.
+				T tmpObj = pb2.GetId<T>(id.srvCtx);
+				rslt.Add(tmpObj);
+			}
+			return rslt;
+		}
+	
+		/// <summary>
+		/// Database options are fetched by the shared option helper rather than by the query above.
+		/// </summary>
+		public  List<T> GetDBOption<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : RenmeNia.API.icw2db.DBOption
+		{
+			return MMTSOptionImpl.GetDBOptionImpl<T>(this, behaviourFlags);
+		}
+	
+		public  MMCreateTemplate OwningCreateTemplate
+		{
+			get
+			{
+				return MMTSOptionImpl.OwningCreateTemplateImpl(this);
+			}
+		}
+	
+		public  MMTypeSystem OwningTypeSystem
+		{
+			get
+			{
+				return MMTSOptionImpl.OwningTypeSystemImpl(this);
+			}
+		}
+	
+		public  K_VISIBILITY Visibility
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+			}
+			set
+			{
+				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+			}
+		}
+	
+		public  string MnClassicTREFName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+			}
+		}
+	
+		public  string GetQualifiedName(ELNamespaceAble refObj)
+		{
+			return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl(this, refObj);
+		}
+	
+		public  string QualifiedTLName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this);
+			}
+		}
+	
+		public  string Separator
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+			}
+		}
+	
+		public  string NamespaceName
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+			}
+		}
+	
+		public  List<ARG_MemberSpecification> GetPath(ELElement item)
+		{
+			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+		}
+	
+		public  void Rename(string name, bool checkCnstr)
+		{
+			ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr);
+		}
+	
+		public  void SetName(string item)
+		{
+			ELNamespaceAsgnAbleImpl.SetNameImpl(this, item);
+		}
+	
+		public  List<T> GetSupplierDependency<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELDependency
+		{
+			return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+	
+		public  ELNamespaceAble Namespace
+		{
+			get
+			{
+				return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+			}
+		}
+	
+		public  MMMetaComment OwnedMetaComment
+		{
+			get
+			{
+				return MMMetaCommentAbleImpl.OwnedMetaCommentImpl(this);
+			}
+		}
+	
+		public  int ContSortOrder
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+			}
+		}
+	
+		public  K_CONTASGN AsgnKind
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.AsgnKindImpl(this);
+			}
+		}
+	
+		public  bool IsTransitiveChildOf(ELContainerAble refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+	
+		public  List<T> GetOwnerTransitive<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+	
+		public  List<T> GetSelfAndOwnerTransitive<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+	
+		public  ELElement VersionRoot
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.VersionRootImpl(this);
+			}
+		}
+	
+		public  ELContainerAble Owner
+		{
+			get
+			{
+				return ELContAsgnAbleImpl.OwnerImpl(this);
+			}
+		}
+	
+		public  string Name
+		{
+			get
+			{
+				return ELNamedElementImpl.NameImpl(this);
+			}
+		}
+	
+		public  string QualifiedDisplayName
+		{
+			get
+			{
+				return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+			}
+		}
+	
+		public  int ClientId
+		{
+			get
+			{
+				return ELElementImpl.ClientIdImpl(this);
+			}
+		}
+	
+		public  string DisplayBitmap
+		{
+			get
+			{
+				return ELElementImpl.DisplayBitmapImpl(this);
+			}
+		}
+	
+		public  string DisplayColor
+		{
+			get
+			{
+				return ELElementImpl.DisplayColorImpl(this);
+			}
+		}
+	
+		public  string DisplayFont
+		{
+			get
+			{
+				return ELElementImpl.DisplayFontImpl(this);
+			}
+		}
+	
+		public  string DisplayNSName
+		{
+			get
+			{
+				return ELElementImpl.DisplayNSNameImpl(this);
+			}
+		}
+	
+		public  string DisplayName
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameImpl(this);
+			}
+		}
+	
+		public  bool IsContainedInProfile
+		{
+			get
+			{
+				return ELElementImpl.IsContainedInProfileImpl(this);
+			}
+		}
+	
+		public  string QualifiedNamespaceName
+		{
+			get
+			{
+				return ELElementImpl.QualifiedNamespaceNameImpl(this);
+			}
+		}
+	
+		public  string ElementMappingInformation
+		{
+			get
+			{
+				return ELElementImpl.ElementMappingInformationImpl(this);
+			}
+		}
+	
+		public  List<T> GetRelshipBinDir<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+	
+		public  List<T> GetRelshipBinDirTarget<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+	
+		public  MMCreateTemplate CreateTemplateOfInstance
+		{
+			get
+			{
+				return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+			}
+		}
+	
+		public  List<T> GetValSpecElement<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELValSpecELElement
+		{
+			return ELElementImpl.GetValSpecElementImpl<T>(this, behaviourFlags);
+		}
+	
+		public  string MetaName
+		{
+			get
+			{
+				return ELObjectImpl.MetaNameImpl(this);
+			}
+		}
+	
+		public  ELM2Class MetaClass
+		{
+			get
+			{
+				return ELObjectImpl.MetaClassImpl(this);
+			}
+		}
+	
+		public  List<T> GetOwnedElementTransitiveDown<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+	
+		public  ELContainerAble GetRedirectedModelContainer(MMStereotype refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+	
+		public  List<T> GetSelfAndOwnedElementTransitiveDown<T>(
+			K_CONTASGN? kind,
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+		}
+	
+		public  List<T> GetOwnedRelshipBinDirWithTarget<T>(
+			ELElement refObj,
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+	
+		public  void SortContents(List<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+	
+		public  List<T> GetOwnedElement<T>(
+			K_CONTASGN? kind,
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+	
+		public  List<T> GetRelshipBinDirSource<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+	
+		public  List<T> GetClientDependency<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+	
+		public  void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+	
+		public  List<T> GetLogic<T>(
+			params K_CONTROL_OPTION[] behaviourFlags
+		)
+		where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+	
+		public  void LockUnit()
+		{
+			ADClientAbleImpl.LockUnitImpl(this);
+		}
+	
+		public  void UnlockUnit()
+		{
+			ADClientAbleImpl.UnlockUnitImpl(this);
+		}
+	
+		/// <summary>
+		/// Reads this element's mapping data in one round trip. Unlike the option query, this
+		/// request puts the login element without a presence flag ahead of it.
+		/// </summary>
+		internal static ARG_MMTSOptionViewFrom GetMMTSOptionViewFrom(
+			SrvId id
+		)
+		{
+			ARG_MMTSOptionViewFrom rslt = null;
+			// Nachrichtenrumpf
+			SrvParamBlock pb1 = new SrvParamBlock();
+			// Login einsetzen
+			ADLogin tmpLogin = null;
+			if (id.Context.Login != null) tmpLogin = id.Context.Login.AsExcellence.LoginId;
+			// Put even when it is null, because the server expects a login slot in the first
+			// position.
+			pb1.PutElement(tmpLogin);
+			pb1.PutSrv2Id(id);
+			pb1.PutLong(2936);
+			pb1.PutLong(29);
+			// Nachricht senden
+			SrvParamBlock pb2 = id.Context.Connection.Srv2SendAndReceive(
+				id.Context, SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH,
+				true, pb1);
+			// Ergebnisrumpf auswerten
+			rslt = new ARG_MMTSOptionViewFrom();
+			rslt.unmarshalFromPb(pb2, id.srvCtx);
+			return rslt;
+		}	
+	
+        /// <summary>
+        /// Only the identity is stored. All data is fetched from the server on demand.
+        /// </summary>
+        internal MMTSOptionViewFromImpl(
+			SrvId id
+		)
+		: base(id)
+		{
+		}
+	}
+}

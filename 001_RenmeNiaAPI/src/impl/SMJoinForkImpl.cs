@@ -1,0 +1,1334 @@
+using System;
+using System.Collections.Generic;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2sm;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+namespace RenmeNia.API.impl
+{
+	/// <summary>
+	/// Client-side handle for one join/fork pseudo-state in the repository. Only Orientation,
+	/// IsFork, IsJoin and the full-record read talk to the server directly here. Every other member
+	/// passes this instance to a shared static helper, so a change to a shared behaviour belongs in
+	/// that helper, not in this class.
+	/// </summary>
+	internal class SMJoinForkImpl : SrvId, SMJoinFork, SMPseudoState, SMVertex, ADHistoryAble, ELContainerAble, ELDeleteAble, ELElement, ELObject, ADFindAble, ELNamespaceAble, ELNamedElement, MEConstraintAble, MEModelElement, ADClientAble, ADM2AttrModifyAble, MEStereotypeAble, MMCommentContainerAble, MMStereotypeAble, ELContAsgnAble, ELUUIDAble, ELValueContainerAble, METermAble, MECommentAble, MENamespaceAsgnAble, ELNamespaceAsgnAble, MENamedElement, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble
+	{
+		public K_ORIENTATION Orientation
+		{
+			get { return OrientationImpl(this); }
+			set { SetOrientationImpl(this, value); }
+		}
+		internal static K_ORIENTATION OrientationImpl(SMJoinFork id)
+		{
+			// The connection is taken before the branch but only used on the info-request path
+			// below.
+			SrvConnection conn = id.Context.Connection;
+			if (id.Context is Model && id.Context.Login != null)
+			{
+				// When the context is a Model with a login, the orientation is read from the full
+				// element record. Note that this fetches every field of the join/fork just to
+				// return one of them. In any other context the code falls through to a
+				// single-field info request instead.
+				return GetSMJoinForkImpl(id).Orientation;
+			}
+			// The info request is built in a fixed order: class tag, command, login id, element
+			// id, then the argument header and body. The server reads these fields by position, so
+			// reordering or skipping any Put call changes what it decodes.
+			SrvMemTelegram t = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cw2Send, SrvDataTelegram.DataTelTab.ELElement);
+			// The class tag here is the generic ELElement, not SMJoinFork. The element id and the
+			// requested K_CW2 attribute identify what is being asked for.
+			t.PutEnum(K_VOCL.ELElement);
+			t.PutEnum(K_CMD.InfoReq);
+			ADLogin loginId = null;
+			// Without a login, a null login id is still written, so the telegram layout stays the
+			// same in both cases.
+			if (id.Context.Login != null) loginId = (id.Context.Login.AsExcellence).LoginId ;
+			t.PutId(loginId);
+			t.PutId(id);
+			ARG_InfoIn args = new ARG_InfoIn();
+			args.CWhat = K_CW2.Orientation;
+			t.PutARGHeader(args);
+			args.Marshal(t);
+			SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(t);
+			K_ARGTAG tag;
+			int seqNr;
+			// A reply without an argument header, or a header that fails to parse, aborts with
+			// SystemException. No default orientation is returned.
+			if (!answer.GetARGHeader(out tag, out seqNr)) throw new SystemException();
+			ARG_Info reply = new ARG_Info();
+			reply.Unmarshal(answer, id.Context);
+			// An empty long sequence in the reply is also treated as a failure rather than mapped
+			// to a default value.
+			if (reply.SeqLong.Count == 0) throw new SystemException();
+			// Only the first long in the reply is used. It is cast straight to K_ORIENTATION, so a
+			// number outside the enum range would still produce a value of that type.
+			return (K_ORIENTATION) reply.SeqLong[0];
+		}
+		/// <summary>
+		/// Orientation is written through the generic attribute-modify path as a batch of one
+		/// element and one value. Element and value are matched by position in the two lists, so
+		/// both lists must have the same length and order.
+		/// </summary>
+		internal static void SetOrientationImpl(SMJoinFork id, K_ORIENTATION val)
+		{
+			List<ELElement> seqItem = new List<ELElement>();
+			List<ARG_ModifyByM2Attr> seqValue = new List<ARG_ModifyByM2Attr>();
+			ARG_ModifyByM2Attr valueItem = new ARG_ModifyByM2Attr();
+			seqItem.Add(id);
+			valueItem.Vattr = K_VATTR.SMJoinFork_Orientation;
+			// The modify request is sent with IsMaintaining set to false. What that flag changes
+			// is decided by the receiving helper, not here.
+			valueItem.IsMaintaining = false;
+			// The enum is sent as its underlying int value, the same representation the getter
+			// reads back from SeqLong.
+			valueItem.SeqEnumVal.Add((int) val);
+			seqValue.Add(valueItem);
+			ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seqItem, seqValue);
+		}
+		public bool IsFork
+		{
+			get { return IsForkImpl(this); }
+		}
+		/// <summary>
+		/// Unlike Orientation, this always makes an info request, whatever the context type. It
+		/// fails with SystemException on a missing header or on an empty boolean sequence.
+		/// </summary>
+		internal static bool IsForkImpl(SMJoinFork id)
+		{
+			SrvConnection conn = id.Context.Connection;
+			SrvMemTelegram t = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cw2Send, SrvDataTelegram.DataTelTab.ELElement);
+			t.PutEnum(K_VOCL.ELElement);
+			t.PutEnum(K_CMD.InfoReq);
+			ADLogin loginId = null;
+			if (id.Context.Login != null) loginId = (id.Context.Login.AsExcellence).LoginId ;
+			t.PutId(loginId);
+			t.PutId(id);
+			ARG_InfoIn args = new ARG_InfoIn();
+			// IsFork and IsJoin are fetched as two separate server attributes. Nothing here
+			// guarantees that exactly one of them is true.
+			args.CWhat = K_CW2.IsFork;
+			t.PutARGHeader(args);
+			args.Marshal(t);
+			SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(t);
+			K_ARGTAG tag;
+			int seqNr;
+			if (!answer.GetARGHeader(out tag, out seqNr)) throw new SystemException();
+			ARG_Info reply = new ARG_Info();
+			reply.Unmarshal(answer, id.Context);
+			// An empty boolean sequence counts as a failure, not as false.
+			if (reply.SeqBoolean.Count == 0) throw new SystemException();
+			return reply.SeqBoolean[0];
+		}
+		public bool IsJoin
+		{
+			get { return IsJoinImpl(this); }
+		}
+		/// <summary>
+		/// This mirrors IsForkImpl, differing only in the K_CW2.IsJoin selector. Any change to the
+		/// request layout has to be made in both methods.
+		/// </summary>
+		internal static bool IsJoinImpl(SMJoinFork id)
+		{
+			SrvConnection conn = id.Context.Connection;
+			SrvMemTelegram t = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cw2Send, SrvDataTelegram.DataTelTab.ELElement);
+			t.PutEnum(K_VOCL.ELElement);
+			t.PutEnum(K_CMD.InfoReq);
+			ADLogin loginId = null;
+			if (id.Context.Login != null) loginId = (id.Context.Login.AsExcellence).LoginId ;
+			t.PutId(loginId);
+			t.PutId(id);
+			ARG_InfoIn args = new ARG_InfoIn();
+			args.CWhat = K_CW2.IsJoin;
+			t.PutARGHeader(args);
+			args.Marshal(t);
+			SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(t);
+			K_ARGTAG tag;
+			int seqNr;
+			if (!answer.GetARGHeader(out tag, out seqNr)) throw new SystemException();
+			ARG_Info reply = new ARG_Info();
+			reply.Unmarshal(answer, id.Context);
+			if (reply.SeqBoolean.Count == 0) throw new SystemException();
+			return reply.SeqBoolean[0];
+		}
+		public bool IsBetweenOrthogonalRegions(SMVertex refObj)
+		{
+			return SMVertexImpl.IsBetweenOrthogonalRegionsImpl(this, refObj);
+		}
+		public bool IsLeft
+		{
+			get { return SMVertexImpl.IsLeftImpl(this); }
+		}
+		public bool IsReached
+		{
+			get { return SMVertexImpl.IsReachedImpl(this); }
+		}
+		public List<SMTransExt> GetComesFromVertex(SMVertex refObj)
+		{
+			return SMVertexImpl.GetComesFromVertexImpl(this, refObj);
+		}
+		public List<SMTransExt> GetGoesToVertex(SMVertex refObj)
+		{
+			return SMVertexImpl.GetGoesToVertexImpl(this, refObj);
+		}
+		/// <summary>
+		/// Vertex navigation is delegated to the shared SMVertex helper. The same holds for
+		/// Incoming, Outgoing, Container and the orthogonal-region checks.
+		/// </summary>
+		public List<T> GetReachedVertex<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : SMVertex
+		{
+			return SMVertexImpl.GetReachedVertexImpl<T>(this, behaviourFlags);
+		}
+		public List<SMTransExt> Incoming
+		{
+			get { return SMVertexImpl.IncomingImpl(this); }
+		}
+		public List<SMTransExt> Outgoing
+		{
+			get { return SMVertexImpl.OutgoingImpl(this); }
+		}
+		public SMRegion Container
+		{
+			get { return SMVertexImpl.ContainerImpl(this); }
+		}
+		public DateTime CreateTime
+		{
+			get { return ADHistoryAbleImpl.CreateTimeImpl(this); }
+		}
+		public String Creator
+		{
+			get { return ADHistoryAbleImpl.CreatorImpl(this); }
+		}
+		public String History
+		{
+			get { return ADHistoryAbleImpl.HistoryImpl(this); }
+			set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
+		}
+		public String Modifier
+		{
+			get { return ADHistoryAbleImpl.ModifierImpl(this); }
+		}
+		public DateTime ModifyTime
+		{
+			get { return ADHistoryAbleImpl.ModifyTimeImpl(this); }
+		}
+		/// <summary>
+		/// Sets the creator, creation time, modifier and modification time together in one call to
+		/// the history helper.
+		/// </summary>
+		public void ModifyHistory(String crtName, DateTime crtTime, String mfyName, DateTime mfyTime)
+		{
+			ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+		}
+		public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble
+		{
+			return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
+		{
+			return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetMemberByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetOwnedMemberByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetOwnedMemberTransitiveByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+		}
+		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
+		{
+			return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageImport
+		{
+			return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELConstraint
+		{
+			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
+		{
+			return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraintAssign
+		{
+			return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+		}
+		public bool IsMapped
+		{
+			get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
+			set { MEStereotypeAbleImpl.MappedImpl(this, value); }
+		}
+		public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement
+		{
+			return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+		}
+		/// <summary>
+		/// All eight parameters are forwarded unchanged to the stereotype helper.
+		/// </summary>
+		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, String sRepositoryName, String sModelName, K_ADMODEL? kModelType, String sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+		{
+			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+		}
+		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
+		{
+			return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+		}
+		public List<MERequirement> RequirementOfStakeholder
+		{
+			get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
+			set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
+		}
+		public List<MERequirement> RequirementOfStakeholderOwner
+		{
+			get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+		}
+		public List<MEMappingDependency> ClientMappingDependency
+		{
+			get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+		}
+		public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+		{
+			get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+		}
+		public List<DRDecision> DecisionMade
+		{
+			get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+		}
+		public List<DRDecision> DecisionOwned
+		{
+			get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+		}
+		public List<PRAnalysisDia> ApplicableAnalysisDia
+		{
+			get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
+		}
+		public List<MEComment> AssignedComment
+		{
+			get { return MECommentAbleImpl.AssignedCommentImpl(this); }
+		}
+		public List<MECommentAssign> CommentAssign
+		{
+			get { return MECommentAbleImpl.CommentAssignImpl(this); }
+		}
+		public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage
+		{
+			return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+		}
+		public MENamespaceAble MENamespace
+		{
+			get { return MENamespaceAsgnAbleImpl.MENamespaceImpl(this); }
+		}
+		public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+		public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+		}
+		public String FindDlgName
+		{
+			get { return ADFindAbleImpl.FindDlgNameImpl(this); }
+		}
+		/// <summary>
+		/// Deletion goes through the shared delete helper. This handle keeps no state that would
+		/// need clearing afterwards.
+		/// </summary>
+		public void Delete()
+		{
+			ELDeleteAbleImpl.DeleteImpl(this);
+		}
+		public int ClientId
+		{
+			get { return ELElementImpl.ClientIdImpl(this); }
+		}
+		public bool IsUnresolved
+		{
+			get { return ELElementImpl.IsUnresolvedImpl(this); }
+			set { ELElementImpl.UnresolvedImpl(this, value); }
+		}
+		public String DisplayBitmap
+		{
+			get { return ELElementImpl.DisplayBitmapImpl(this); }
+		}
+		public String DisplayColor
+		{
+			get { return ELElementImpl.DisplayColorImpl(this); }
+		}
+		public String DisplayFont
+		{
+			get { return ELElementImpl.DisplayFontImpl(this); }
+		}
+		public String DisplayNSName
+		{
+			get { return ELElementImpl.DisplayNSNameImpl(this); }
+		}
+		public String DisplayName
+		{
+			get { return ELElementImpl.DisplayNameImpl(this); }
+		}
+		public String DisplayLine
+		{
+			get { return ELElementImpl.DisplayLineImpl(this); }
+		}
+		public bool IsContainedInProfile
+		{
+			get { return ELElementImpl.IsContainedInProfileImpl(this); }
+		}
+		public String QualifiedNamespaceName
+		{
+			get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+		}
+		public String GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+		public String DisplayNameShort
+		{
+			get { return ELElementImpl.DisplayNameShortImpl(this); }
+		}
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+		public MM2Classification MetaClassification
+		{
+			get { return ELElementImpl.MetaClassificationImpl(this); }
+		}
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+		}
+		public ADLockAble UnitToLock
+		{
+			get { return ELElementImpl.UnitToLockImpl(this); }
+		}
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+		/// <summary>
+		/// Duplicates the element on the server side and returns the new element from the helper.
+		/// This instance keeps referring to the original.
+		/// </summary>
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+		/// <summary>
+		/// Locking acts on the unit that UnitToLock reports, which need not be this element itself.
+		/// </summary>
+		public void LockUnit()
+		{
+			ELElementImpl.LockUnitImpl(this);
+		}
+		public void UnlockUnit()
+		{
+			ELElementImpl.UnlockUnitImpl(this);
+		}
+		public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
+		{
+			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+		}
+		public MMCreateTemplate CreateTemplateOfInstance
+		{
+			get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+		}
+		public List<ELValSpecELElement> ValSpecElement
+		{
+			get { return ELElementImpl.ValSpecElementImpl(this); }
+		}
+		public List<ADNElement> NotificationElement
+		{
+			get { return ELElementImpl.NotificationElementImpl(this); }
+		}
+		public String MetaName
+		{
+			get { return ELObjectImpl.MetaNameImpl(this); }
+		}
+		public String GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+		public String GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
+		public ELM2Class MetaClass
+		{
+			get { return ELObjectImpl.MetaClassImpl(this); }
+		}
+		public String Name
+		{
+			get { return ELNamedElementImpl.NameImpl(this); }
+			set { ELNamedElementImpl.SetNameImpl(this, value); }
+		}
+		public K_NAME NameKind
+		{
+			get { return ELNamedElementImpl.NameKindImpl(this); }
+			set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+		}
+		public String QualifiedDisplayName
+		{
+			get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }
+		}
+		public String GetQualifiedName(ELNamespaceAble refObj)
+		{
+			return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+		}
+		public String QualifiedTLName
+		{
+			get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
+		}
+		public ARG_Ask GetModifyNameDlgCheck(String item)
+		{
+			return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+		}
+		public void ModifyNameDlg(String name, bool checkCnstr)
+		{
+			ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+		}
+		public void Rename(String name, bool checkCnstr)
+		{
+			ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+		}
+		public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
+		{
+			return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+		public String ElementColor
+		{
+			get { return MEModelElementImpl.ElementColorImpl(this); }
+			set { MEModelElementImpl.SetElementColorImpl(this, value); }
+		}
+		public String MEModelName
+		{
+			get { return MEModelElementImpl.MEModelNameImpl(this); }
+		}
+		public String DataModelName
+		{
+			get { return MEModelElementImpl.DataModelNameImpl(this); }
+		}
+		public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+		{
+			return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+		}
+		public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+		{
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+		}
+		public MMStereotype GetFirstValidContentStereotype(Type kind)
+		{
+			return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+		}
+		public List<MMTypeSystem> KnownTypeSystems
+		{
+			get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
+		}
+		public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+		{
+			return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext
+		{
+			return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+		}
+		public MEPackage DataModel
+		{
+			get { return MEModelElementImpl.DataModelImpl(this); }
+		}
+		public String GetPresetMapping(K_ADMODEL item)
+		{
+			return MEModelElementImpl.GetPresetMappingImpl(this, item);
+		}
+		public void BuildProxyConnection(String proxyBuildInformation, String mappingName)
+		{
+			MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+		}
+		public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+		{
+			return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+		}
+		public List<ACPartition> ActivityPartition
+		{
+			get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+		}
+		public List<IAConsider> Consider
+		{
+			get { return MEModelElementImpl.ConsiderImpl(this); }
+		}
+		public List<IAIgnore> Ignore
+		{
+			get { return MEModelElementImpl.IgnoreImpl(this); }
+		}
+		public int ClientKind
+		{
+			get { return ADClientAbleImpl.ClientKindImpl(this); }
+		}
+		public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
+		{
+			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+		}
+		public PRPresContext PresentationContext
+		{
+			get { return ADClientAbleImpl.PresentationContextImpl(this); }
+		}
+		public List<ARG_AnnotationNode> GetAnnotationTree()
+		{
+			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+		}
+		public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+		{
+			return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+		}
+		public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+		{
+			return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+		}
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, String strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+		{
+			return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+		}
+		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+		{
+			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+		}
+		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+		{
+			return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+		}
+		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+		}
+		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+		}
+		public void ModifyExpressionDlg(String item)
+		{
+			ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+		}
+		public List<ADAnnotation> Annotation
+		{
+			get { return ADClientAbleImpl.AnnotationImpl(this); }
+		}
+		public List<MESection> Section
+		{
+			get { return ADClientAbleImpl.SectionImpl(this); }
+		}
+		public List<PRAnalysisDia> StartAnalysisDia
+		{
+			get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+		}
+		public List<PRAnalysisDia> EndAnalysisDia
+		{
+			get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+		}
+		public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+		}
+		public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+		}
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, String strValue, IList<ADClientAble> seqValue)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+		}
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, String strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+		}
+		public ARG_TabCell GetTabCell(ELElement item)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+		}
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, String strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+		}
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, String strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public List<ARG_TabType> GetTabElementRelshipTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+		}
+		public ARG_TabElement GetTabElement(bool wantColor, String strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+		public ARG_TabElementRowList GetTabElementRowList(bool wantColor, String strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+		public List<ARG_TabType> GetTabElementRowTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+		}
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, String strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, String strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, String strColorLabel, bool wantTemplate, IList<Type> seqType)
+		{
+			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+		}
+		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+		{
+			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+		}
+		public void TabCellModify(MM2TypedElement ohCell, String strValue, IList<ADClientAble> seqValue)
+		{
+			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+		}
+		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+		{
+			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+		}
+		public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+		{
+			ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+		}
+		public List<GCConcept> RealizedConcept
+		{
+			get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+			set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
+		}
+		public void ReplaceRealizedConcepts(IList<ELElement> seq)
+		{
+			MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+		}
+		public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+		}
+		public List<GCConceptRealization> OutgoingConceptRealization
+		{
+			get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
+		}
+		public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : METerm
+		{
+			return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+		}
+		public void SetTerm(List<METerm> newVal)
+		{
+			METermAbleImpl.SetTermImpl(this, newVal);
+		}
+		public bool GetPropBoolValue(MMStereotypeProperty refObj, String pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+		}
+		public int GetPropLongValue(MMStereotypeProperty refObj, String pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+		}
+		public String GetPropStringValue(MMStereotypeProperty refObj, String pattern)
+		{
+			return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+		}
+		public List<String> PropValueList
+		{
+			get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
+		}
+		public String StereotypeName
+		{
+			get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); }
+		}
+		public String StereotypePropertyInfo
+		{
+			get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
+			set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
+		}
+		public String GetDisplayType(K_CLIENT_LOCATION? kind)
+		{
+			return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+		}
+		public bool IsCloneAbleElement
+		{
+			get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
+		}
+		public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, String pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+		}
+		public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, String pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+		}
+		public String GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, String pattern)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+		}
+		public List<String> StereotypeTSOptionValueList
+		{
+			get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
+		}
+		public String StereotypeTSOptionInfo
+		{
+			get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
+			set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
+		}
+		public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+		{
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+		}
+		public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+		}
+		public List<T> GetStereoPropValueByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+		}
+		public List<T> GetStereotypeTSOptionValueByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+		}
+		public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+		{
+			MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+		}
+		public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
+		{
+			return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+		}
+		public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+		{
+			return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+		}
+		public void AssignStereotypeDlg(ELElement item)
+		{
+			MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+		}
+		public MMStereotypeAble CloneElement()
+		{
+			return MMStereotypeAbleImpl.CloneElementImpl(this);
+		}
+		public void CompletelySynchronizeOthers()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+		}
+		public void CompletelySynchronizeThis()
+		{
+			MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+		}
+		/// <summary>
+		/// Names, values and default flags are forwarded as three separate lists.
+		/// </summary>
+		public void ModifyStereotypePropertyValuesByName(IList<String> seqName, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		public void ModifyStereotypeTSOptionValuesByName(IList<String> seqName, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+		}
+		public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+		}
+		public ADSyncedElement OwnedSyncedElement
+		{
+			get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
+		}
+		public ADSyncedElement SyncedElement
+		{
+			get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
+		}
+		public MMStereotype Stereotype
+		{
+			get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+			set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
+		}
+		public MMCreateTemplate CreateTemplate
+		{
+			get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); }
+		}
+		public int ContSortOrder
+		{
+			get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+			set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+		}
+		public K_CONTASGN AsgnKind
+		{
+			get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+			set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+		}
+		public bool IsTransitiveChildOf(ELContainerAble refObj)
+		{
+			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+		}
+		public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
+		{
+			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+		}
+		public ELElement VersionRoot
+		{
+			get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+		}
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+		{
+			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+		}
+		public ELContainerAble Owner
+		{
+			get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+			set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+		}
+		public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+		}
+		public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+		{
+			ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+		}
+		public String UUID
+		{
+			get { return ELUUIDAbleImpl.UUIDImpl(this); }
+			set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+		}
+		public String InnoRef
+		{
+			get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+		}
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+		{
+			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+		}
+		public List<ELTranslatedValue> TranslatedValue
+		{
+			get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+		}
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+		{
+			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+		}
+		public K_VISIBILITY Visibility
+		{
+			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
+		}
+		public String MnClassicTREFName
+		{
+			get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }
+		}
+		public String Separator
+		{
+			get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }
+		}
+		public String NamespaceName
+		{
+			get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
+		}
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+		{
+			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+		}
+		/// <summary>
+		/// Returns the name that was actually assigned, as chosen by the helper from nameStart.
+		/// </summary>
+		public String SetUniqueName(String nameStart)
+		{
+			return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+		}
+		public ELNamespaceAble Namespace
+		{
+			get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }
+		}
+		public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble
+		{
+			return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency
+		{
+			return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+		}
+		public List<MEMappingDependency> MESupplierMappingDependency
+		{
+			get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }
+		}
+		public String GetTextExpandedValue(MMText refObj, String pattern)
+		{
+			return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+		}
+		public String GetTextStringValue(MMText refObj, String pattern)
+		{
+			return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+		}
+		public List<String> URIList
+		{
+			get { return MMTextAbleImpl.URIListImpl(this); }
+		}
+		public String GetFlowValue(MMText refObj, String pattern)
+		{
+			return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+		}
+		public String GetFlowExpandedValue(MMText refObj, String pattern)
+		{
+			return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+		}
+		public List<MMTextValue> GetOwnedTextValueByPattern(String pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+		}
+		public List<MMText> Text
+		{
+			get { return MMTextAbleImpl.TextImpl(this); }
+		}
+		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+		{
+			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+		}
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+		}
+		public ARG_MMTextValueList GetModifyTextValues()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
+		/// <summary>
+		/// The text, rich-value and plain-value lists are forwarded unchanged; the helper
+		/// interprets them.
+		/// </summary>
+		public void ModifyFlowDocuments(IList<MMText> seqText, IList<String> seqRichValue, IList<String> seqPlainValue)
+		{
+			MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+		}
+		/// <summary>
+		/// Text, value and default flags are forwarded as three separate lists; the helper
+		/// interprets them.
+		/// </summary>
+		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+		}
+		public bool HasLabel(String pattern)
+		{
+			return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+		}
+		public bool GetLabelBoolValue(MMLabel refObj, String pattern)
+		{
+			return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+		}
+		public String GetLabelColor(String pattern)
+		{
+			return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+		}
+		public String LabelInfo
+		{
+			get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+			set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
+		}
+		public int GetLabelLongValue(MMLabel refObj, String pattern)
+		{
+			return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+		}
+		public String GetLabelStringValue(MMLabel refObj, String pattern)
+		{
+			return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+		}
+		public List<String> GetLabelValueList(bool mode)
+		{
+			return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+		}
+		public List<MMLabel> GetLabel(String pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+		}
+		public List<T> GetLabelValueByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
+		{
+			return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+		}
+		public List<ARG_NameValueDefault> GetLabelNameValue()
+		{
+			return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+		}
+		/// <summary>
+		/// Same three-list shape as the stereotype and text modify calls. The label helper
+		/// interprets it.
+		/// </summary>
+		public void ModifyLabelValuesByName(IList<String> seqName, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+		public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
+		{
+			return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+		}
+		public List<MEAttachment> GetAssignedAttachment(String pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+		}
+		public MEAttachment DefaultAttachment
+		{
+			get { return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); }
+			set { MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value); }
+		}
+		public List<MEAttachmentAssign> AttachmentAssign
+		{
+			get { return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }
+		}
+		public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+		}
+		/// <summary>
+		/// Instance shortcut for the static full-record fetch. It has the same null result when the
+		/// reply has no argument header.
+		/// </summary>
+		internal ARG_SMJoinFork GetSMJoinFork()
+		{
+			return GetSMJoinForkImpl(this);
+		}
+		/// <summary>
+		/// Fetches the full join/fork record with an EntModifyReq on the SMJoinFork class tag. It
+		/// returns null when the reply has no argument header. OrientationImpl reads .Orientation
+		/// from the result without a null check, so a header-less reply there ends in a
+		/// NullReferenceException, not a SystemException.
+		/// </summary>
+		internal static ARG_SMJoinFork GetSMJoinForkImpl(SMJoinFork id)
+		{
+			SrvConnection conn = id.Context.Connection;
+			SrvMemTelegram t = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cw2Send, SrvDataTelegram.DataTelTab.ELElement);
+			t.PutEnum(K_VOCL.SMJoinFork);
+			t.PutEnum(K_CMD.EntModifyReq);
+			ADLogin loginId = null;
+			// The login id goes in the same position as in the info requests; it is null when
+			// there is no login.
+			if (id.Context.Login != null) loginId = (id.Context.Login.AsExcellence).LoginId ;
+			t.PutId(loginId);
+			t.PutId(id);
+			SrvMemTelegram answer = (SrvMemTelegram) conn.SendAndReceive(t);
+			ARG_SMJoinFork back = null;
+			K_ARGTAG tag;
+			int seqNr;
+			if (answer.GetARGHeader(out tag, out seqNr))
+			{
+				back = new ARG_SMJoinFork();
+		
+				// The reply object is registered under its sequence number before it is
+				// unmarshalled. This lets references inside the telegram that point back to this
+				// sequence number find the object.
+				answer.RegisterArg(seqNr, back);
+				back.Unmarshal(answer, id.Context);
+				// References are resolved only after Unmarshal, once every argument in the
+				// telegram has been read and registered.
+				back.ResolveReferences(answer);
+			}
+			return back;
+		}
+		internal string GetHistoryValue()
+		{
+			return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+		}
+		/// <summary>
+		/// Generic info request delegated to the shared element helper. The int parameters are
+		/// passed through unchanged.
+		/// </summary>
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, String pattern, int kind, int mode, int selLimit, int useTranslation) 
+		{
+			return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+		}
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, String pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) 
+		{
+			return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+		}
+		internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+		}
+		internal int GetVIInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+		}
+		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+		}
+		internal ARG_DTreeOut GetDTree(ELElement item)
+		{
+			return ADClientAbleImpl.GetDTreeImpl(this, item);
+		}
+		internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+		}
+		internal ARG_TextReq GetSTG()
+		{
+			return MMTextAbleImpl.GetSTGImpl(this);
+		}
+		internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		internal void ModifySTG(IList<String> seqName, IList<String> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+		}
+
+		#region Copied
+		/// <summary>
+		/// Wraps an existing server id. The base SrvId constructor takes over identity and context
+		/// from the given id.
+		/// </summary>
+		internal SMJoinForkImpl(SrvId id) : base(id) { }
+		#endregion
+	}
+}

@@ -1,0 +1,1257 @@
+using System;
+using System.Collections.Generic;
+using RenmeNia.Core;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2sm;
+using RenmeNia.API.srv;
+using RenmeNia.API.util;
+namespace RenmeNia.API.impl {
+    /// <summary>
+    /// Client-side handle for a state machine region. Only the region-specific queries
+    /// (transitions, owned rules, subvertices, owning state and state machine, region data) build
+    /// their own server telegrams here; every other member forwards this instance to a shared
+    /// static helper for the matching interface, so behaviour common to all elements lives in one
+    /// place.
+    /// </summary>
+    internal class SMRegionImpl : SrvId, SMRegion, ADHistoryAble, ELContainerAble, ELDeleteAble, ELElement, ELObject, ADFindAble, ELNamespaceAble, ELNamedElement, MEConstraintAble, MEModelElement, ADClientAble, ADM2AttrModifyAble, MEStereotypeAble, MMCommentContainerAble, MMStereotypeAble, ELContAsgnAble, ELUUIDAble, ELValueContainerAble, METermAble, MECommentAble, MENamespaceAsgnAble, ELNamespaceAsgnAble, MENamedElement, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble {
+        public System.Collections.Generic.List<SMTransExt> GetTransition(params K_CONTROL_OPTION[] behaviourFlags) {
+            return GetTransitionImpl(this, behaviourFlags);
+        }
+        /// <summary>
+        /// Static so other handle types that also represent an SMRegion can reuse the same request
+        /// without going through this class. Sorting is on by default; Unsorted turns it off.
+        /// ExactReturnType and SimplePattern are rejected for this view, so a caller passing either
+        /// gets ArgumentOutOfRangeException before any request is sent. An empty flag list sends a
+        /// sorted, non-exact request.
+        /// </summary>
+        internal static System.Collections.Generic.List<SMTransExt> GetTransitionImpl(SMRegion id, params K_CONTROL_OPTION[] behaviourFlags) {
+            SrvConnection con = id.Context.Connection;
+            // Every request in this file starts the same way: a member telegram on Tab70, then the
+            // target class, the command, the login id and the element id, in that order. The
+            // server reads the fields positionally, so the order must not change.
+            SrvMemTelegram msgSend = new SrvMemTelegram(SrvDataTelegram.DataTelType.Member, SrvDataTelegram.DataTelTab.Tab70);
+            msgSend.PutEnum(K_VOCL.ELElement);
+            msgSend.PutEnum(K_CMD.ViewReq);
+            // Without a login on the context a null id is written in the login slot instead of
+            // skipping the field, which keeps the following fields at their expected positions.
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            msgSend.PutId(login);
+            msgSend.PutId(id);
+            ARG_View arg = new ARG_View();
+            // The target type and view kind together tell the server which relation to follow from
+            // this region and what element type to return. IsExact false means subtypes of the
+            // target type are included.
+            arg.VoclTrg = typeof(SMTransExt);
+            arg.VWhat = K_VW2.Transition;
+            arg.IsExact = false;
+            arg.SortIt = true;
+            // Every view request in this file uses the same comparison value; keep it identical to
+            // the other requests unless the server side changes its meaning.
+            arg.Cmp = 10000007;
+            // Flags are checked one at a time, so a rejected flag throws even if Unsorted appeared
+            // earlier in the list; nothing is sent in that case.
+            foreach (K_CONTROL_OPTION o in behaviourFlags) {
+                if (o == K_CONTROL_OPTION.Unsorted) {
+                    arg.SortIt = false;
+                }
+                if (o == K_CONTROL_OPTION.ExactReturnType) {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, o));
+                }
+                if (o == K_CONTROL_OPTION.SimplePattern) {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, o));
+                }
+            }
+            // The argument header must be written before the marshalled argument body, because the
+            // server reads the header first to know which argument follows.
+            msgSend.PutARGHeader(arg);
+            arg.Marshal(msgSend);
+            // Blocks until the server replies. The reply is cast to a member telegram without
+            // checking, so a reply of another telegram type makes this cast throw
+            // InvalidCastException.
+            SrvMemTelegram msgRecv = (SrvMemTelegram) con.SendAndReceive(msgSend);
+            // The reply carries a sequence of element ids, which are turned into handles bound to
+            // the same context as the region.
+            return msgRecv.GetSequenceId<SMTransExt>(id.Context);
+        }
+        public System.Collections.Generic.List<MESimpleConstraint> OwnedRule {
+            get {
+                return OwnedRuleImpl(this);
+            }
+        }
+        /// <summary>
+        /// Owned rules are always requested unsorted and non-exact, and this request takes no
+        /// behaviour flags, so callers cannot change either setting.
+        /// </summary>
+        internal static System.Collections.Generic.List<MESimpleConstraint> OwnedRuleImpl(SMRegion id) {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram msgSend = new SrvMemTelegram(SrvDataTelegram.DataTelType.Member, SrvDataTelegram.DataTelTab.Tab70);
+            msgSend.PutEnum(K_VOCL.ELElement);
+            msgSend.PutEnum(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            msgSend.PutId(login);
+            msgSend.PutId(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(MESimpleConstraint);
+            arg.VWhat = K_VW2.OwnedRule;
+            arg.IsExact = false;
+            arg.SortIt = false;
+            arg.Cmp = 10000007;
+            msgSend.PutARGHeader(arg);
+            arg.Marshal(msgSend);
+            SrvMemTelegram msgRecv = (SrvMemTelegram) con.SendAndReceive(msgSend);
+            return msgRecv.GetSequenceId<MESimpleConstraint>(id.Context);
+        }
+        public System.Collections.Generic.List<T> GetSubvertex<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: SMVertex {
+            return GetSubvertexImpl<T>(this, behaviourFlags);
+        }
+        /// <summary>
+        /// Unlike the transition query, ExactReturnType is allowed here and limits the result to
+        /// exactly T instead of T and its subtypes. SimplePattern is still rejected. Sorting is on
+        /// unless Unsorted is passed.
+        /// </summary>
+        internal static System.Collections.Generic.List<T> GetSubvertexImpl<T>(SMRegion id, params K_CONTROL_OPTION[] behaviourFlags) where T: SMVertex {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram msgSend = new SrvMemTelegram(SrvDataTelegram.DataTelType.Member, SrvDataTelegram.DataTelTab.Tab70);
+            msgSend.PutEnum(K_VOCL.ELElement);
+            msgSend.PutEnum(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            msgSend.PutId(login);
+            msgSend.PutId(id);
+            ARG_View arg = new ARG_View();
+            // The generic argument is sent as the target type, so the server filters the vertices
+            // by T; asking for SMVertex returns every kind of vertex.
+            arg.VoclTrg = typeof(T);
+            arg.VWhat = K_VW2.Subvertex;
+            arg.IsExact = false;
+            arg.SortIt = true;
+            arg.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION o in behaviourFlags) {
+                if (o == K_CONTROL_OPTION.Unsorted) {
+                    arg.SortIt = false;
+                }
+                if (o == K_CONTROL_OPTION.ExactReturnType) {
+                    arg.IsExact = true;
+                }
+                if (o == K_CONTROL_OPTION.SimplePattern) {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, o));
+                }
+            }
+            msgSend.PutARGHeader(arg);
+            arg.Marshal(msgSend);
+            SrvMemTelegram msgRecv = (SrvMemTelegram) con.SendAndReceive(msgSend);
+            return msgRecv.GetSequenceId<T>(id.Context);
+        }
+        public SMRegularState State {
+            get {
+                return StateImpl(this);
+            }
+        }
+        /// <summary>
+        /// Asks for the owning state through the same list-valued view as the collection queries.
+        /// The server returns a sequence even for this single-valued relation.
+        /// </summary>
+        internal static SMRegularState StateImpl(SMRegion id) {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram msgSend = new SrvMemTelegram(SrvDataTelegram.DataTelType.Member, SrvDataTelegram.DataTelTab.Tab70);
+            msgSend.PutEnum(K_VOCL.ELElement);
+            msgSend.PutEnum(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            msgSend.PutId(login);
+            msgSend.PutId(id);
+            ARG_View arg = new ARG_View();
+            // IsExact and SortIt keep their ARG_View defaults here, unlike the collection queries,
+            // which set them explicitly.
+            arg.VoclTrg = typeof(SMRegularState);
+            arg.VWhat = K_VW2.State;
+            arg.Cmp = 10000007;
+            msgSend.PutARGHeader(arg);
+            arg.Marshal(msgSend);
+            SrvMemTelegram msgRecv = (SrvMemTelegram) con.SendAndReceive(msgSend);
+            // A region owned directly by a state machine has no owning state; an empty reply then
+            // yields null rather than an exception. If several ids come back, only the first is
+            // used.
+            SMRegularState ret = null;
+            System.Collections.Generic.List<SMRegularState> ids = msgRecv.GetSequenceId<SMRegularState>(id.Context);
+            if (ids.Count > 0) {
+                ret = ids[0];
+            }
+            return ret;
+        }
+        public SMStateMachine StateMachine {
+            get {
+                return StateMachineImpl(this);
+            }
+        }
+        /// <summary>
+        /// Same pattern as StateImpl, for the owning state machine. Returns null when the reply
+        /// sequence is empty and otherwise the first id.
+        /// </summary>
+        internal static SMStateMachine StateMachineImpl(SMRegion id) {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram msgSend = new SrvMemTelegram(SrvDataTelegram.DataTelType.Member, SrvDataTelegram.DataTelTab.Tab70);
+            msgSend.PutEnum(K_VOCL.ELElement);
+            msgSend.PutEnum(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            msgSend.PutId(login);
+            msgSend.PutId(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(SMStateMachine);
+            arg.VWhat = K_VW2.StateMachine;
+            arg.Cmp = 10000007;
+            msgSend.PutARGHeader(arg);
+            arg.Marshal(msgSend);
+            SrvMemTelegram msgRecv = (SrvMemTelegram) con.SendAndReceive(msgSend);
+            // Callers must handle null, because the result depends entirely on whether the server
+            // reply contains an id.
+            SMStateMachine ret = null;
+            System.Collections.Generic.List<SMStateMachine> ids = msgRecv.GetSequenceId<SMStateMachine>(id.Context);
+            if (ids.Count > 0) {
+                ret = ids[0];
+            }
+            return ret;
+        }
+        public System.DateTime CreateTime {
+            get {
+                return ADHistoryAbleImpl.CreateTimeImpl(this);
+            }
+        }
+        public string Creator {
+            get {
+                return ADHistoryAbleImpl.CreatorImpl(this);
+            }
+        }
+        public string History {
+            get {
+                return ADHistoryAbleImpl.HistoryImpl(this);
+            }
+            set {
+                ADHistoryAbleImpl.SetHistoryImpl(this, value);
+            }
+        }
+        public string Modifier {
+            get {
+                return ADHistoryAbleImpl.ModifierImpl(this);
+            }
+        }
+        public System.DateTime ModifyTime {
+            get {
+                return ADHistoryAbleImpl.ModifyTimeImpl(this);
+            }
+        }
+        public void ModifyHistory(string crtName, System.DateTime crtTime, string mfyName, System.DateTime mfyTime) {
+            ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+        }
+        public System.Collections.Generic.List<T> GetImportedElement<T>(Nullable<K_VISIBILITY> kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELPackageAble {
+            return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetImportedPackage<T>(Nullable<K_VISIBILITY> kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELPackage {
+            return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<ELNamespaceAsgnAble> GetOwnedMemberByPath(System.Collections.Generic.IList<ARG_MemberSpecification> seqSpecification) {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+        }
+        public System.Collections.Generic.List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {
+            return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELElementImport {
+            return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELPackageImport {
+            return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELConstraint {
+            return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: MEConstraint {
+            return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: MEConstraintAssign {
+            return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+        }
+        public bool IsMapped {
+            get {
+                return MEStereotypeAbleImpl.IsMappedImpl(this);
+            }
+            set {
+                MEStereotypeAbleImpl.MappedImpl(this, value);
+            }
+        }
+        public System.Collections.Generic.List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MENamedElement {
+            return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, Nullable<K_ADMODEL> kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) {
+            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+        }
+        public System.Collections.Generic.List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: icw2bp.BPArtifact {
+            return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<MERequirement> RequirementOfStakeholder {
+            get {
+                return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);
+            }
+            set {
+                MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);
+            }
+        }
+        public System.Collections.Generic.List<MERequirement> RequirementOfStakeholderOwner {
+            get {
+                return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<MEMappingDependency> ClientMappingDependency {
+            get {
+                return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner {
+            get {
+                return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2dm.DRDecision> DecisionMade {
+            get {
+                return MEStereotypeAbleImpl.DecisionMadeImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2dm.DRDecision> DecisionOwned {
+            get {
+                return MEStereotypeAbleImpl.DecisionOwnedImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2pres.PRAnalysisDia> ApplicableAnalysisDia {
+            get {
+                return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<MEComment> AssignedComment {
+            get {
+                return MECommentAbleImpl.AssignedCommentImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<MECommentAssign> CommentAssign {
+            get {
+                return MECommentAbleImpl.CommentAssignImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: icw2ia.IAMessage {
+            return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+        }
+        public MENamespaceAble MENamespace {
+            get {
+                return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public System.Collections.Generic.List<T> GetSelfAndOwnedElement<T>(Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir {
+            return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<ARG_ElemNameIcon> GetSortedContents(System.Type item) {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(System.Collections.Generic.IList<ELElement> seq) {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+        public System.Collections.Generic.List<T> GetOwnedElement<T>(Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+            return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir {
+            return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELDependency {
+            return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+        }
+        public string FindDlgName {
+            get {
+                return ADFindAbleImpl.FindDlgNameImpl(this);
+            }
+        }
+        public void Delete() {
+            ELDeleteAbleImpl.DeleteImpl(this);
+        }
+        public int ClientId {
+            get {
+                return ELElementImpl.ClientIdImpl(this);
+            }
+        }
+        public bool IsUnresolved {
+            get {
+                return ELElementImpl.IsUnresolvedImpl(this);
+            }
+            set {
+                ELElementImpl.UnresolvedImpl(this, value);
+            }
+        }
+        public string DisplayBitmap {
+            get {
+                return ELElementImpl.DisplayBitmapImpl(this);
+            }
+        }
+        public string DisplayColor {
+            get {
+                return ELElementImpl.DisplayColorImpl(this);
+            }
+        }
+        public string DisplayFont {
+            get {
+                return ELElementImpl.DisplayFontImpl(this);
+            }
+        }
+        public string DisplayNSName {
+            get {
+                return ELElementImpl.DisplayNSNameImpl(this);
+            }
+        }
+        public string DisplayName {
+            get {
+                return ELElementImpl.DisplayNameImpl(this);
+            }
+        }
+        public string DisplayLine {
+            get {
+                return ELElementImpl.DisplayLineImpl(this);
+            }
+        }
+        public bool IsContainedInProfile {
+            get {
+                return ELElementImpl.IsContainedInProfileImpl(this);
+            }
+        }
+        public string QualifiedNamespaceName {
+            get {
+                return ELElementImpl.QualifiedNamespaceNameImpl(this);
+            }
+        }
+        public string GetElementMappingInformation(bool mode) {
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+        public string DisplayNameShort {
+            get {
+                return ELElementImpl.DisplayNameShortImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELElement {
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+        public MM2Classification MetaClassification {
+            get {
+                return ELElementImpl.MetaClassificationImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELObject {
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELElement {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir {
+            return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+        }
+        public ADLockAble UnitToLock {
+            get {
+                return ELElementImpl.UnitToLockImpl(this);
+            }
+        }
+        public ARG_ElementCache GetElementCache() {
+            return ELElementImpl.GetElementCacheImpl(this);
+        }
+        public ELElement DuplicateElement() {
+            return ELElementImpl.DuplicateElementImpl(this);
+        }
+        public void LockUnit() {
+            ELElementImpl.LockUnitImpl(this);
+        }
+        public void UnlockUnit() {
+            ELElementImpl.UnlockUnitImpl(this);
+        }
+        public System.Collections.Generic.List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir {
+            return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+        }
+        public MMCreateTemplate CreateTemplateOfInstance {
+            get {
+                return ELElementImpl.CreateTemplateOfInstanceImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<ELValSpecELElement> ValSpecElement {
+            get {
+                return ELElementImpl.ValSpecElementImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<ADNElement> NotificationElement {
+            get {
+                return ELElementImpl.NotificationElementImpl(this);
+            }
+        }
+        public string MetaName {
+            get {
+                return ELObjectImpl.MetaNameImpl(this);
+            }
+        }
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByVAttr(K_VATTR kind) {
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+        public int GetVLInfoByVAttr(K_VATTR kind) {
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+        public bool HasRead(ADUsrRole refObj) {
+            return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+        public ELM2Class MetaClass {
+            get {
+                return ELObjectImpl.MetaClassImpl(this);
+            }
+        }
+        public string Name {
+            get {
+                return ELNamedElementImpl.NameImpl(this);
+            }
+            set {
+                ELNamedElementImpl.SetNameImpl(this, value);
+            }
+        }
+        public K_NAME NameKind {
+            get {
+                return ELNamedElementImpl.NameKindImpl(this);
+            }
+            set {
+                ELNamedElementImpl.SetNameKindImpl(this, value);
+            }
+        }
+        public string QualifiedDisplayName {
+            get {
+                return ELNamedElementImpl.QualifiedDisplayNameImpl(this);
+            }
+        }
+        public string GetQualifiedName(ELNamespaceAble refObj) {
+            return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+        }
+        public string QualifiedTLName {
+            get {
+                return ELNamedElementImpl.QualifiedTLNameImpl(this);
+            }
+        }
+        public ARG_Ask GetModifyNameDlgCheck(string item) {
+            return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+        }
+        public void ModifyNameDlg(string name, bool checkCnstr) {
+            ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+        }
+        public void Rename(string name, bool checkCnstr) {
+            ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+        }
+        public System.Collections.Generic.List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELDependency {
+            return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+        public string ElementColor {
+            get {
+                return MEModelElementImpl.ElementColorImpl(this);
+            }
+            set {
+                MEModelElementImpl.SetElementColorImpl(this, value);
+            }
+        }
+        public string MEModelName {
+            get {
+                return MEModelElementImpl.MEModelNameImpl(this);
+            }
+        }
+        public string DataModelName {
+            get {
+                return MEModelElementImpl.DataModelNameImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<MMStereotype> GetContentStereotypeByClass(System.Type kind) {
+            return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+        }
+        public System.Collections.Generic.List<MMCreateTemplate> GetCreateTemplateByClass(System.Type kind) {
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+        }
+        public MMStereotype GetFirstValidContentStereotype(System.Type kind) {
+            return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+        }
+        public System.Collections.Generic.List<MMTypeSystem> KnownTypeSystems {
+            get {
+                return MEModelElementImpl.KnownTypeSystemsImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: MEModelElement {
+            return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: icw2pres.PRPresContext {
+            return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+        }
+        public MEPackage DataModel {
+            get {
+                return MEModelElementImpl.DataModelImpl(this);
+            }
+        }
+        public string GetPresetMapping(K_ADMODEL item) {
+            return MEModelElementImpl.GetPresetMappingImpl(this, item);
+        }
+        public void BuildProxyConnection(string proxyBuildInformation, string mappingName) {
+            MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+        }
+        public System.Collections.Generic.List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: icw2pres.PRPresContent {
+            return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<icw2ac.ACPartition> ActivityPartition {
+            get {
+                return MEModelElementImpl.ActivityPartitionImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2ia.IAConsider> Consider {
+            get {
+                return MEModelElementImpl.ConsiderImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2ia.IAIgnore> Ignore {
+            get {
+                return MEModelElementImpl.IgnoreImpl(this);
+            }
+        }
+        public int ClientKind {
+            get {
+                return ADClientAbleImpl.ClientKindImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ADClientAble {
+            return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+        }
+        public icw2pres.PRPresContext PresentationContext {
+            get {
+                return ADClientAbleImpl.PresentationContextImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<ARG_AnnotationNode> GetAnnotationTree() {
+            return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) {
+            return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) {
+            return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+        public System.Collections.Generic.List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) {
+            return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+        public ARG_ADStatusInfoOut GetStatusInfo(System.Collections.Generic.IList<K_STATUSLINE> seqMode) {
+            return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) {
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) {
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+        public void ModifyExpressionDlg(string item) {
+            ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+        public System.Collections.Generic.List<ADAnnotation> Annotation {
+            get {
+                return ADClientAbleImpl.AnnotationImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<MESection> Section {
+            get {
+                return ADClientAbleImpl.SectionImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2pres.PRAnalysisDia> StartAnalysisDia {
+            get {
+                return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<icw2pres.PRAnalysisDia> EndAnalysisDia {
+            get {
+                return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+            }
+        }
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, System.Type kVOcl, bool isExact) {
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+        }
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+        }
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, System.Collections.Generic.IList<ADClientAble> seqValue) {
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+        }
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) {
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+        }
+        public ARG_TabCell GetTabCell(ELElement item) {
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+        }
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+        public System.Collections.Generic.List<ARG_TabCreateTemplate> GetTabCreateTemplate(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public System.Collections.Generic.List<ARG_TabType> GetTabElementRelshipTypeList() {
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+        }
+        public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, System.Collections.Generic.IList<MM2TypedElement> seqPropHidden) {
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, System.Collections.Generic.IList<MM2TypedElement> seqPropHidden) {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public System.Collections.Generic.List<ARG_TabType> GetTabElementRowTypeList() {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+        }
+        public ARG_TabRowList GetTabRelshipList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_TabRowList GetTabRowList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) {
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, System.Collections.Generic.IList<System.Type> seqType) {
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+        public void F2ModifyByM2Attr(System.Collections.Generic.IList<ARG_VAttrStringValue> seq) {
+            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+        }
+        public void TabCellModify(MM2TypedElement ohCell, string strValue, System.Collections.Generic.IList<ADClientAble> seqValue) {
+            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+        }
+        public System.Collections.Generic.List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, System.Collections.Generic.IList<ADClientAble> seqElem) {
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+        public void TabElementModify(System.Collections.Generic.IList<ARG_TabCellModify> seqCell) {
+            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+        public System.Collections.Generic.List<icw2gc.GCConcept> RealizedConcept {
+            get {
+                return MMCommentContainerAbleImpl.RealizedConceptImpl(this);
+            }
+            set {
+                MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);
+            }
+        }
+        public void ReplaceRealizedConcepts(System.Collections.Generic.IList<ELElement> seq) {
+            MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+        }
+        public System.Collections.Generic.List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<icw2gc.GCConceptRealization> OutgoingConceptRealization {
+            get {
+                return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: METerm {
+            return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+        }
+        public void SetTerm(System.Collections.Generic.List<METerm> newVal) {
+            METermAbleImpl.SetTermImpl(this, newVal);
+        }
+        public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+        }
+        public int GetPropLongValue(MMStereotypeProperty refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+        }
+        public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+        }
+        public System.Collections.Generic.List<string> PropValueList {
+            get {
+                return MMStereotypeAbleImpl.PropValueListImpl(this);
+            }
+        }
+        public string StereotypeName {
+            get {
+                return MMStereotypeAbleImpl.StereotypeNameImpl(this);
+            }
+        }
+        public string StereotypePropertyInfo {
+            get {
+                return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);
+            }
+            set {
+                MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);
+            }
+        }
+        public string GetDisplayType(Nullable<K_CLIENT_LOCATION> kind) {
+            return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+        }
+        public bool IsCloneAbleElement {
+            get {
+                return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);
+            }
+        }
+        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+        }
+        public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+        }
+        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+        }
+        public System.Collections.Generic.List<string> StereotypeTSOptionValueList {
+            get {
+                return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);
+            }
+        }
+        public string StereotypeTSOptionInfo {
+            get {
+                return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);
+            }
+            set {
+                MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);
+            }
+        }
+        public System.Collections.Generic.List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj) {
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+        }
+        public System.Collections.Generic.List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MMStereotypeAble {
+            return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+        }
+        public void SetSyncedStereotypeAble(System.Collections.Generic.List<MMStereotypeAble> newVal) {
+            MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+        }
+        public System.Collections.Generic.List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MMStereotypeAble {
+            return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MMStereotypeAble {
+            return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<ARG_NameValueDefault> GetStereotypePropertyNameValue() {
+            return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+        }
+        public System.Collections.Generic.List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue() {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+        }
+        public void AssignStereotypeDlg(ELElement item) {
+            MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+        }
+        public MMStereotypeAble CloneElement() {
+            return MMStereotypeAbleImpl.CloneElementImpl(this);
+        }
+        public void CompletelySynchronizeOthers() {
+            MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+        }
+        public void CompletelySynchronizeThis() {
+            MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+        }
+        public void ModifyStereotypePropertyValuesByName(System.Collections.Generic.IList<string> seqName, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        public void ModifyStereotypeTSOptionValuesByName(System.Collections.Generic.IList<string> seqName, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        public System.Collections.Generic.List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValSpec {
+            return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValSpec {
+            return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+        }
+        public ADSyncedElement OwnedSyncedElement {
+            get {
+                return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);
+            }
+        }
+        public ADSyncedElement SyncedElement {
+            get {
+                return MMStereotypeAbleImpl.SyncedElementImpl(this);
+            }
+        }
+        public MMStereotype Stereotype {
+            get {
+                return MMStereotypeAbleImpl.StereotypeImpl(this);
+            }
+            set {
+                MMStereotypeAbleImpl.SetStereotypeImpl(this, value);
+            }
+        }
+        public MMCreateTemplate CreateTemplate {
+            get {
+                return MMStereotypeAbleImpl.CreateTemplateImpl(this);
+            }
+        }
+        public int ContSortOrder {
+            get {
+                return ELContAsgnAbleImpl.ContSortOrderImpl(this);
+            }
+            set {
+                ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+            }
+        }
+        public K_CONTASGN AsgnKind {
+            get {
+                return ELContAsgnAbleImpl.AsgnKindImpl(this);
+            }
+            set {
+                ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+            }
+        }
+        public bool IsTransitiveChildOf(ELContainerAble refObj) {
+            return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+        }
+        public System.Collections.Generic.List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContainerAble {
+            return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContainerAble {
+            return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+        public ELElement VersionRoot {
+            get {
+                return ELContAsgnAbleImpl.VersionRootImpl(this);
+            }
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(System.Type kind) {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        public ELContainerAble Owner {
+            get {
+                return ELContAsgnAbleImpl.OwnerImpl(this);
+            }
+            set {
+                ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+            }
+        }
+        public System.Collections.Generic.List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+        }
+        public void SetValueReUseAble(System.Collections.Generic.List<ELValueReUseAble> newVal) {
+            ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+        }
+        public string UUID {
+            get {
+                return ELUUIDAbleImpl.UUIDImpl(this);
+            }
+            set {
+                ELUUIDAbleImpl.SetUUIDImpl(this, value);
+            }
+        }
+        public string InnoRef {
+            get {
+                return ELUUIDAbleImpl.InnoRefImpl(this);
+            }
+        }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public System.Collections.Generic.List<ELTranslatedValue> TranslatedValue {
+            get {
+                return ELUUIDAbleImpl.TranslatedValueImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELM2Attribute {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        public K_VISIBILITY Visibility {
+            get {
+                return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
+            }
+            set {
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
+            }
+        }
+        public string MnClassicTREFName {
+            get {
+                return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);
+            }
+        }
+        public string Separator {
+            get {
+                return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);
+            }
+        }
+        public string NamespaceName {
+            get {
+                return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
+            return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+        }
+        public string SetUniqueName(string nameStart) {
+            return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+        }
+        public ELNamespaceAble Namespace {
+            get {
+                return ELNamespaceAsgnAbleImpl.NamespaceImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: MEStereotypeAble {
+            return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: MEDependency {
+            return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<MEMappingDependency> MESupplierMappingDependency {
+            get {
+                return MENamedElementImpl.MESupplierMappingDependencyImpl(this);
+            }
+        }
+        public string GetTextExpandedValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+        }
+        public string GetTextStringValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+        }
+        public System.Collections.Generic.List<string> URIList {
+            get {
+                return MMTextAbleImpl.URIListImpl(this);
+            }
+        }
+        public string GetFlowValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+        }
+        public string GetFlowExpandedValue(MMText refObj, string pattern) {
+            return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+        }
+        public System.Collections.Generic.List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<MMText> Text {
+            get {
+                return MMTextAbleImpl.TextImpl(this);
+            }
+        }
+        public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments() {
+            return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+        }
+        public ARG_Ask GetModifyTextValuesDlgCheck(System.Collections.Generic.IList<MMText> seqText, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit() {
+            return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+        }
+        public ARG_MMTextValueList GetModifyTextValues() {
+            return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+        }
+        public void ModifyFlowDocuments(System.Collections.Generic.IList<MMText> seqText, System.Collections.Generic.IList<string> seqRichValue, System.Collections.Generic.IList<string> seqPlainValue) {
+            MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+        }
+        public void ModifyTextValuesDlg(System.Collections.Generic.IList<MMText> seqText, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        public System.Collections.Generic.List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+        }
+        public bool HasLabel(string pattern) {
+            return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+        }
+        public bool GetLabelBoolValue(MMLabel refObj, string pattern) {
+            return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+        }
+        public string GetLabelColor(string pattern) {
+            return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+        }
+        public string LabelInfo {
+            get {
+                return MMLabelAbleImpl.LabelInfoImpl(this);
+            }
+            set {
+                MMLabelAbleImpl.SetLabelInfoImpl(this, value);
+            }
+        }
+        public int GetLabelLongValue(MMLabel refObj, string pattern) {
+            return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+        }
+        public string GetLabelStringValue(MMLabel refObj, string pattern) {
+            return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+        }
+        public System.Collections.Generic.List<string> GetLabelValueList(bool mode) {
+            return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+        }
+        public System.Collections.Generic.List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T: ELValueReUseAble {
+            return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+        public System.Collections.Generic.List<ARG_NameValueDefault> GetLabelNameValue() {
+            return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+        }
+        public void ModifyLabelValuesByName(System.Collections.Generic.IList<string> seqName, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        public System.Collections.Generic.List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELValSpec {
+            return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+        }
+        public System.Collections.Generic.List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+        }
+        public MEAttachment DefaultAttachment {
+            get {
+                return MMAttachmentAbleImpl.DefaultAttachmentImpl(this);
+            }
+            set {
+                MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value);
+            }
+        }
+        public System.Collections.Generic.List<MEAttachmentAssign> AttachmentAssign {
+            get {
+                return MMAttachmentAbleImpl.AttachmentAssignImpl(this);
+            }
+        }
+        public System.Collections.Generic.List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags) {
+            return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+        }
+        internal ARG_SMRegion GetSMRegion() {
+            return GetSMRegionImpl(this);
+        }
+        /// <summary>
+        /// Unlike the view queries, this request names SMRegion as the class and uses EntModifyReq,
+        /// and it sends no ARG_View: only the login and element id follow the command.
+        /// </summary>
+        internal static ARG_SMRegion GetSMRegionImpl(SMRegion id) {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram msgSend = new SrvMemTelegram(SrvDataTelegram.DataTelType.Member, SrvDataTelegram.DataTelTab.Tab70);
+            msgSend.PutEnum(K_VOCL.SMRegion);
+            msgSend.PutEnum(K_CMD.EntModifyReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            msgSend.PutId(login);
+            msgSend.PutId(id);
+            SrvMemTelegram msgRecv = (SrvMemTelegram) con.SendAndReceive(msgSend);
+            // Returns null when the reply has no argument header; callers must not assume region
+            // data is always present.
+            ARG_SMRegion ret = null;
+            int argId;
+            K_ARGTAG argTag;
+            if (msgRecv.GetARGHeader(out argTag, out argId)) {
+                // The argument is registered under its id before it is unmarshalled so that
+                // references inside the same telegram can point back to it. ResolveReferences runs
+                // last, once all the arguments it may refer to have been read.
+                ret = new ARG_SMRegion();
+                msgRecv.RegisterArg(argId, ret);
+                ret.Unmarshal(msgRecv, id.Context);
+                ret.ResolveReferences(msgRecv);
+            }
+            return ret;
+        }
+        internal string GetHistoryValue() {
+            return ADHistoryAbleImpl.GetHistoryValueImpl(this);
+        }
+        internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
+            return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+        }
+        internal System.Collections.Generic.List<ELElement> GetView(ELElement ohRef, System.Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) {
+            return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+        }
+        internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+        }
+        internal int GetVIInfoByVAttr(K_VATTR kind) {
+            return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+        }
+        internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) {
+            return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+        }
+        internal ARG_DTreeOut GetDTree(ELElement item) {
+            return ADClientAbleImpl.GetDTreeImpl(this, item);
+        }
+        internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) {
+            return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        internal ARG_Ask GetModifyFlowValuesDlgCheck(System.Collections.Generic.IList<MMText> seqText, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit() {
+            return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this);
+        }
+        internal ARG_TextReq GetSTG() {
+            return MMTextAbleImpl.GetSTGImpl(this);
+        }
+        internal void ModifyFlowValuesDlg(System.Collections.Generic.IList<MMText> seqText, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+        internal void ModifySTG(System.Collections.Generic.IList<string> seqName, System.Collections.Generic.IList<string> seqValue, System.Collections.Generic.IList<bool> seqDefault, bool checkCnstr) {
+            MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+        /// <summary>
+        /// Wraps an existing server id. Only code inside this assembly creates these handles, and
+        /// all server access then goes through the id's context.
+        /// </summary>
+        internal SMRegionImpl(SrvId id) : base(id) {}
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using M = RenmeNia.API;
+using C = RenmeNia.API.client;
+using N = RenmeNia.API.net;
+using S = RenmeNia.API.srv;
+using P = RenmeNia.API.srv.protocol;
+using X = RenmeNia.API.exception;
+using RenmeNia.API.srv;
+using System.ServiceModel;
+
+namespace RenmeNia.API.impl {
+    /// <summary>
+    /// T is not used by any member, so it serves only as a type tag.
+    /// </summary>
+    public interface SrvMarshalAble<T> {
+        void Marshal(Object tel);
+        /// <summary>
+        /// Unlike Marshal, reading needs the server context, because decoded values can depend on
+        /// the connection and login.
+        /// </summary>
+        void Unmarshal(Object tel, SrvContext srvctx);
+        /// <summary>
+        /// Runs as a separate pass after Unmarshal, so that objects can point at each other
+        /// whatever their order in the telegram.
+        /// </summary>
+        void ResolveReferences(Object tel);
+    }
+}

@@ -1,0 +1,343 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2smdia;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using System;
+using System.Collections.Generic;
+using System.Windows;
+
+namespace RenmeNia.API.impl {
+	/// <summary>
+	/// Client-side proxy for an exit-action text node of a state-machine diagram. It holds only the
+	/// server id inherited from SrvId. Every member passes `this` on to a shared static
+	/// implementation for the interface that defines it, so behaviour lives in those classes and
+	/// not here.
+	/// </summary>
+	internal class SMDiaExitActNodeImpl : SrvId, SMDiaExitActNode {
+		/// <summary>
+		/// The three state-machine links (SMNode, TransEdge, VertexNode) come from the shared
+		/// text-node implementation. Which of them is set for a given node is decided there, not
+		/// here.
+		/// </summary>
+		public  SMDiaSMNode SMNode { get { return SMDiaTextNodeImpl.SMNodeImpl     (this); } }
+		public  SMDiaTransEdge TransEdge { get { return SMDiaTextNodeImpl.TransEdgeImpl  (this); } }
+		public  SMDiaVertexNode VertexNode { get { return SMDiaTextNodeImpl.VertexNodeImpl (this); } }
+		/// <summary>
+		/// Position and Size are both typed as Point and are read only. They change only through
+		/// SetCoord, SetPosition and SetSize below.
+		/// </summary>
+		public  Point Position { get { return PRDiaNodeImpl.PositionImpl             (this); } }
+		public  Point Size { get { return PRDiaNodeImpl.SizeImpl                 (this); } }
+		public  K_ORIENTATION Orientation { get { return PRDiaNodeImpl.OrientationImpl         (this); } }
+		public  bool IsExpanded { get { return PRDiaNodeImpl.IsExpandedImpl            (this); } }
+		public  K_PRESSPEC_ONFRAME_POSITION OnFramePositionSpecification { get { return PRDiaNodeImpl.OnFramePositionSpecificationImpl(this); } }
+		/// <summary>
+		/// The getter and setter call differently named shared methods (HasEmbeddedContentImpl to
+		/// read, EmbeddedContentImpl to write). Renaming one side does not rename the other.
+		/// </summary>
+		public bool HasEmbeddedContent { 
+			get { return PRDiaNodeImpl.HasEmbeddedContentImpl (this) ;} 
+			set { PRDiaNodeImpl.EmbeddedContentImpl      (this, value); } 
+		}
+		/// <summary>
+		/// PositionAbsolute and TextPositionAbsolute are separate reads from Position and
+		/// TextPosition. The relation between relative and absolute coordinates is computed in the
+		/// shared implementation.
+		/// </summary>
+		public  Point PositionAbsolute { get { return PRDiaNodeImpl.PositionAbsoluteImpl     (this); } }
+		public  Point TextPositionAbsolute { get { return PRDiaNodeImpl.TextPositionAbsoluteImpl (this); } }
+		public  PRDia Diagram { get { return PRDiaNodeImpl.DiagramImpl              (this); } }
+		public  PRPresContext ExpandedPresContext { get { return PRDiaNodeImpl.ExpandedPresContextImpl   (this); } }
+		public  PRDiaNode ExpandedNodeRoot { get { return PRDiaNodeImpl.ExpandedNodeRootImpl      (this); } }
+		public  PRPresElement GetPresContainer(PRPresElement refObj) { return PRDiaNodeImpl.GetPresContainerImpl        (this, refObj); }
+		/// <summary>
+		/// All five arguments are passed on unchanged. The shared implementation decides how
+		/// nameLabel and ohSection are used.
+		/// </summary>
+		public  ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection) { return PRDiaNodeImpl.GetXClientNodeImpl         (this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection); }
+		public  void Collapse() { PRDiaNodeImpl.CollapseImpl               (this); }
+		public  void Expand() { PRDiaNodeImpl.ExpandImpl                 (this); }
+		/// <summary>
+		/// SetCoord sets position and size in one call. SetPosition and SetSize each set only one
+		/// of them.
+		/// </summary>
+		public  void SetCoord(Point posNode, Point sizNode) { PRDiaNodeImpl.SetCoordImpl            (this, posNode, sizNode); }
+		public  void SetPosition(Point item) { PRDiaNodeImpl.SetPositionImpl          (this, item); }
+		public  void SetSize(Point item) { PRDiaNodeImpl.SetSizeImpl              (this, item); }
+		public  PRDiaFrameNode OwningFrameNode { get { return PRDiaNodeImpl.OwningFrameNodeImpl         (this); } }
+		public  Point TextPosition { get { return PRPresContentImpl.TextPositionImpl        (this); } }
+		public  Point TextSize { get { return PRPresContentImpl.TextSizeImpl            (this); } }
+		/// <summary>
+		/// The getter and setter go to separate Impl and SetImpl methods. The same pattern holds
+		/// for the other read/write properties in this class.
+		/// </summary>
+		public int PresentationLevel { 
+			get { return PRPresContentImpl.PresentationLevelImpl      (this) ;} 
+			set { PRPresContentImpl.SetPresentationLevelImpl   (this, value); } 
+		}
+		public K_HOR_ALIGN TextHorizontalAlignment { 
+			get { return PRPresContentImpl.TextHorizontalAlignmentImpl(this) ;} 
+			set { PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value); } 
+		}
+		public K_VER_ALIGN TextVerticalAlignment { 
+			get { return PRPresContentImpl.TextVerticalAlignmentImpl  (this) ;} 
+			set { PRPresContentImpl.SetTextVerticalAlignmentImpl  (this, value); } 
+		}
+		public  ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode) { return PRPresContentImpl.GetModelContainerImpl    (this, refObj, kind, mode); }
+		/// <summary>
+		/// Text coordinates are set apart from the node coordinates above. Moving the node through
+		/// SetCoord does not call these methods.
+		/// </summary>
+		public  void SetTextCoord(Point posNode, Point sizNode) { PRPresContentImpl.SetTextCoordImpl         (this, posNode, sizNode); }
+		public  void SetTextPosition(Point item) { PRPresContentImpl.SetTextPositionImpl       (this, item); }
+		public  void SetTextSize(Point item) { PRPresContentImpl.SetTextSizeImpl           (this, item); }
+		/// <summary>
+		/// behaviourFlags is a params array. A call with no flags passes an empty array, not null,
+		/// to the shared implementation.
+		/// </summary>
+		public  List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge { return PRPresContentImpl.GetIncomingImpl<T>         (this, behaviourFlags) ; }
+		public  List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaEdge { return PRPresContentImpl.GetOutgoingImpl<T>         (this, behaviourFlags) ; }
+		public  List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement { return PRPresContentImpl.GetMEModelElementImpl<T>    (this, behaviourFlags) ; }
+		public  List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags) ; }
+		public  PRPresContent OwningPresContent { get { return PRPresContentImpl.OwningPresContentImpl    (this); } }
+		public  PRPresContext OwningPresContext { get { return PRPresContentImpl.OwningPresContextImpl    (this); } }
+		public  PRPresElement OwningPresElement { get { return PRPresContentImpl.OwningPresElementImpl    (this); } }
+		public string PresColor { 
+			get { return PRPresElementImpl.PresColorImpl          (this) ;} 
+			set { PRPresElementImpl.SetPresColorImpl       (this, value); } 
+		}
+		public int Opacity { 
+			get { return PRPresElementImpl.OpacityImpl           (this) ;} 
+			set { PRPresElementImpl.SetOpacityImpl        (this, value); } 
+		}
+		public  List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags) ; }
+		public  string GetDiagramTagValue(string item) { return PRPresElementImpl.GetDiagramTagValueImpl (this, item); }
+		public  void SetDiagramTagValue(string strName, string strValue) { PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue); }
+		public  List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags) ; }
+		public  List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags) { return PRPresElementImpl.GetOwnedDiagramTagsImpl   (this, behaviourFlags) ; }
+		/// <summary>
+		/// The containment queries that follow come in plain, transitive, self-including and
+		/// unresolved-including forms. Each maps to its own shared method, so choosing the wrong
+		/// overload changes the result set rather than the filtering.
+		/// </summary>
+		public  List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>        (this, behaviourFlags) ; }
+		public  List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags) ; }
+		public  ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) { return ELContainerAbleImpl.GetRedirectedModelContainerImpl         (this, refObj); }
+		/// <summary>
+		/// kind is nullable. A null value is passed on as is, and its meaning is decided by the
+		/// shared implementation.
+		/// </summary>
+		public  List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>            (this, kind, behaviourFlags) ; }
+		public  List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>       (this, behaviourFlags) ; }
+		public  List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags) ; }
+		public  List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags) ; }
+		public  List<ARG_ElemNameIcon> GetSortedContents(Type item) { return ELContainerAbleImpl.GetSortedContentsImpl        (this, item) ; }
+		public  void SortContents(IList<ELElement> seq) { ELContainerAbleImpl.SortContentsImpl            (this, seq); }
+		public  List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementImpl<T>               (this, kind, behaviourFlags) ; }
+		public  List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>        (this, behaviourFlags) ; }
+		public  List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELContainerAbleImpl.GetClientDependencyImpl<T>            (this, behaviourFlags) ; }
+		public int ContSortOrder { 
+			get { return ELContAsgnAbleImpl.ContSortOrderImpl        (this) ;} 
+			set { ELContAsgnAbleImpl.SetContSortOrderImpl     (this, value); } 
+		}
+		public K_CONTASGN AsgnKind { 
+			get { return ELContAsgnAbleImpl.AsgnKindImpl             (this) ;} 
+			set { ELContAsgnAbleImpl.SetAsgnKindImpl          (this, value); } 
+		}
+		public  bool IsTransitiveChildOf(ELContainerAble refObj) { return ELContAsgnAbleImpl.IsTransitiveChildOfImpl    (this, refObj); }
+		public  List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>        (this, behaviourFlags) ; }
+		public  List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>    (this, behaviourFlags) ; }
+		public  ELElement VersionRoot { get { return ELContAsgnAbleImpl.VersionRootImpl          (this); } }
+		public  ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind) { return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind); }
+		/// <summary>
+		/// Owner can be set through this proxy. The change is carried out by the shared containment
+		/// implementation.
+		/// </summary>
+		public ELContainerAble Owner { 
+			get { return ELContAsgnAbleImpl.OwnerImpl                (this) ;} 
+			set { ELContAsgnAbleImpl.SetOwnerImpl             (this, value); } 
+		}
+		public  ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl      (this, ohProfile); }
+		public  ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo) { return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl     (this, ohProfile, ohSrcProfile, ohSrcStereo); }
+		public  ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport) { return MMFormatAbleImpl.GetFormatTreeImpl             (this, ohProfile, withImport); }
+		public  List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item) { return MMFormatAbleImpl.GetFormatVerifyImpl            (this, item); }
+		public  ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item) { return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item); }
+		public  ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport) { return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport); }
+		public  ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport) { return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl  (this, ohContext, ohMeta, withImport); }
+		public  ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble) { return MMFormatAbleImpl.GetXDiaFormatTreeImpl           (this, ohSel, onlyModifyAble); }
+		public  void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules) { MMFormatAbleImpl.CopyFormatDlgImpl         (this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules); }
+		public  MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule) { return MMFormatAbleImpl.CopyFormatRuleImpl             (this, ohProfile, ohRule); }
+		public  void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry) { MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry); }
+		public  void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem) { MMFormatAbleImpl.SortFormatContentsImpl          (this, ohProfile, seqElem); }
+		public  List<MMFormat> Format { get { return MMFormatAbleImpl.FormatImpl                   (this); } }
+		/// <summary>
+		/// Delete calls the shared delete implementation with this proxy. What happens afterwards
+		/// to the server element and to this object depends on that implementation.
+		/// </summary>
+		public  void Delete() { ELDeleteAbleImpl.DeleteImpl                 (this); }
+		public  int ClientId { get { return ELElementImpl.ClientIdImpl                 (this); } }
+		/// <summary>
+		/// The getter is IsUnresolvedImpl, but the setter is UnresolvedImpl, without the "Is".
+		/// </summary>
+		public bool IsUnresolved { 
+			get { return ELElementImpl.IsUnresolvedImpl             (this) ;} 
+			set { ELElementImpl.UnresolvedImpl              (this, value); } 
+		}
+		public  string DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl           (this); } }
+		public  string DisplayColor { get { return ELElementImpl.DisplayColorImpl            (this); } }
+		public  string DisplayFont { get { return ELElementImpl.DisplayFontImpl             (this); } }
+		public  string DisplayNSName { get { return ELElementImpl.DisplayNSNameImpl           (this); } }
+		public  string DisplayName { get { return ELElementImpl.DisplayNameImpl             (this); } }
+		public  string DisplayLine { get { return ELElementImpl.DisplayLineImpl             (this); } }
+		public  bool IsContainedInProfile { get { return ELElementImpl.IsContainedInProfileImpl     (this); } }
+		public  string QualifiedNamespaceName { get { return ELElementImpl.QualifiedNamespaceNameImpl(this); } }
+		public  string GetElementMappingInformation(bool mode) { return ELElementImpl.GetElementMappingInformationImpl(this, mode); }
+		public  string DisplayNameShort { get { return ELElementImpl.DisplayNameShortImpl         (this); } }
+		public  List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement { return ELElementImpl.GetAssignAbleToVattrImpl<T> (this, kind, behaviourFlags) ; }
+		public  MM2Classification MetaClassification { get { return ELElementImpl.MetaClassificationImpl       (this); } }
+		public  List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject { return ELElementImpl.GetOutViewByM2AttributeImpl<T>          (this, refObj, behaviourFlags) ; }
+		public  List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement { return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags) ; }
+		public  List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirImpl<T>            (this, behaviourFlags) ; }
+		public  ADLockAble UnitToLock { get { return ELElementImpl.UnitToLockImpl               (this); } }
+		public  ARG_ElementCache GetElementCache() { return ELElementImpl.GetElementCacheImpl          (this); }
+		public  ELElement DuplicateElement() { return ELElementImpl.DuplicateElementImpl          (this); }
+		public  void LockUnit() { ELElementImpl.LockUnitImpl                (this); }
+		public  void UnlockUnit() { ELElementImpl.UnlockUnitImpl              (this); }
+		public  List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirTargetImpl<T>    (this, behaviourFlags) ; }
+		public  MMCreateTemplate CreateTemplateOfInstance { get { return ELElementImpl.CreateTemplateOfInstanceImpl (this); } }
+		public  List<ELValSpecELElement> ValSpecElement { get { return ELElementImpl.ValSpecElementImpl          (this); } }
+		public  List<ADNElement> NotificationElement { get { return ELElementImpl.NotificationElementImpl       (this); } }
+		public  string MetaName { get { return ELObjectImpl.MetaNameImpl         (this); } }
+		public  string GetSInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj); }
+		public  string GetSInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetSInfoByVAttrImpl        (this, kind); }
+		public  int GetVLInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj); }
+		public  int GetVLInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetVLInfoByVAttrImpl        (this, kind); }
+		public  bool HasRead(ADUsrRole refObj) { return ELObjectImpl.HasReadImpl             (this, refObj); }
+		public  ELObject GetInViewByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetInViewByM2AttributeImpl (this, refObj); }
+		public  ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl           (this); } }
+		/// <summary>
+		/// UUID can be both read and written through this proxy. InnoRef, beside it, is read only.
+		/// </summary>
+		public string UUID { 
+			get { return ELUUIDAbleImpl.UUIDImpl(this) ;} 
+			set { ELUUIDAbleImpl.SetUUIDImpl(this, value); } 
+		}
+		public  string InnoRef { get { return ELUUIDAbleImpl.InnoRefImpl                (this); } }
+		public  ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() { return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this); }
+		public  List<ELTranslatedValue> TranslatedValue { get { return ELUUIDAbleImpl.TranslatedValueImpl       (this); } }
+		public  List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute { return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags) ; }
+		/// <summary>
+		/// ClientKind is read from the shared client implementation and not stored on this proxy.
+		/// </summary>
+		public  int ClientKind { get { return ADClientAbleImpl.ClientKindImpl               (this); } }
+		public  List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble { return ADClientAbleImpl.GetLogicImpl<T>             (this, behaviourFlags) ; }
+		public  PRPresContext PresentationContext { get { return ADClientAbleImpl.PresentationContextImpl       (this); } }
+		public  List<ARG_AnnotationNode> GetAnnotationTree() { return ADClientAbleImpl.GetAnnotationTreeImpl          (this); }
+		public  ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) { return ADClientAbleImpl.GetConfigClientJumpImpl       (this, ohProfile, ohMeta, kCTree, isReverse); }
+		public  ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) { return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree); }
+		public  List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) { return ADClientAbleImpl.GetFindProfileContentImpl     (this, kCTree, strPattern, isCaseSensitive, ohM2Class); }
+		public  ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() { return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this); }
+		public  ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) { return ADClientAbleImpl.GetStatusInfoImpl             (this, seqMode); }
+		public  ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) { return ADClientAbleImpl.GetXBrowserJumpContextImpl   (this, kLocation, ohContext); }
+		public  ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) { return ADClientAbleImpl.GetXBrowserJumpImpl          (this, kLocation); }
+		public  void ModifyExpressionDlg(string item) { ADClientAbleImpl.ModifyExpressionDlgImpl         (this, item); }
+		public  List<ADAnnotation> Annotation { get { return ADClientAbleImpl.AnnotationImpl                (this); } }
+		public  List<MESection> Section { get { return ADClientAbleImpl.SectionImpl                 (this); } }
+		public  List<PRAnalysisDia> StartAnalysisDia { get { return ADClientAbleImpl.StartAnalysisDiaImpl         (this); } }
+		public  List<PRAnalysisDia> EndAnalysisDia { get { return ADClientAbleImpl.EndAnalysisDiaImpl           (this); } }
+		/// <summary>
+		/// The table and modify-dialog members below are all routed to the shared attribute-modify
+		/// implementation with their arguments unchanged and in the same order.
+		/// </summary>
+		public  ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact) { return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl (this, kVAttr, kVOcl, isExact); }
+		public  ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) { return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl    (this, ohFolder, role, kVOcl, kVAttr); }
+		public  ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) { return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl (this, ohFolder, role, kVOcl, kVAttr); }
+		public  ARG_ModifyNameDlgInit GetModifyNameDlgInit() { return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl          (this); }
+		public  ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) { return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl       (this, ohCell, strValue, seqValue); }
+		public  ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) { return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl           (this, ohCell, strPattern, withName); }
+		public  ARG_TabCell GetTabCell(ELElement item) { return ADM2AttrModifyAbleImpl.GetTabCellImpl                     (this, item); }
+		public  ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName); }
+		public  List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl          (this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+		public  List<ARG_TabType> GetTabElementRelshipTypeList() { return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl   (this); }
+		public  ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) { return ADM2AttrModifyAbleImpl.GetTabElementImpl                  (this, wantColor, strColorLabel, wantText, seqPropHidden); }
+		public  ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) { return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl              (this, wantColor, strColorLabel, wantText, seqPropHidden); }
+		public  List<ARG_TabType> GetTabElementRowTypeList() { return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl      (this); }
+		public  ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) { return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl               (this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+		public  ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) { return ADM2AttrModifyAbleImpl.GetTabRowListImpl                   (this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+		public  ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType) { return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType); }
+		public  void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq) { ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl              (this, seq); }
+		public  void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) { ADM2AttrModifyAbleImpl.TabCellModifyImpl                (this, ohCell, strValue, seqValue); }
+		public  List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) { return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl        (this, ohTmpl, kVOcl, kVAttr, seqElem); }
+		public  void TabElementModify(IList<ARG_TabCellModify> seqCell) { ADM2AttrModifyAbleImpl.TabElementModifyImpl             (this, seqCell); }
+		/// <summary>
+		/// Instance shortcut for the static request below. It is internal, so it is reachable only
+		/// inside this assembly.
+		/// </summary>
+		internal ARG_SMDiaExitActNode GetSMDiaExitActNode() { return GetSMDiaExitActNodeImpl (this); }
+		/// <summary>
+		/// Asks the server for this node's data in one request/reply exchange and returns it as an
+		/// ARG_SMDiaExitActNode. The result is null when the reply has no argument header, so
+		/// callers must check for null before using it. The method is static and takes the
+		/// interface rather than the impl, so it works for any SMDiaExitActNode whose Context
+		/// supplies a connection.
+		/// </summary>
+		internal static ARG_SMDiaExitActNode GetSMDiaExitActNodeImpl(SMDiaExitActNode id) {
+			SrvConnection         cn  = id.Context.Connection;
+			// The request is a data request addressed to the RPC table. The Put calls below fill
+			// it in strictly in order: class tag, command, login id, then target id. Reordering,
+			// adding or dropping a field changes the layout the server reads.
+			SrvMemTelegram        tel = new SrvMemTelegram(SrvMemTelegram.DataTelType.DT_REQ, SrvMemTelegram.DataTelTab.TAB_RPC);
+			// The class tag comes first and names the kind of element the command applies to.
+			tel.PutEnum(K_VOCL.SMDiaExitActNode);
+			tel.PutEnum(K_CMD .EntModifyReq);
+			// When no one is logged in, a null id is written in the login slot rather than
+			// skipping the field. The slot is kept so the target id still follows in the same
+			// place.
+			tel.PutId  (id.Context.Login == null? null: id.Context.Login.AsExcellence.LoginId);
+			tel.PutId  (id);
+			// This blocks until the reply arrives. The cast assumes the connection answers a
+			// memory telegram with a memory telegram; any other reply type throws
+			// InvalidCastException here.
+			SrvMemTelegram        rep = (SrvMemTelegram) cn.SendAndReceive(tel);
+			ARG_SMDiaExitActNode  arg = null;
+			// GetARGHeader reports whether the reply carries an argument. If it returns false,
+			// nothing is unmarshalled and the method returns null rather than an empty object.
+			if(rep.GetARGHeader(out K_ARGTAG argTag, out int argIndex))
+			{
+				arg = new ARG_SMDiaExitActNode();
+				// The argument is registered under the index from the header before its body is
+				// read. Later references in the same reply can then be tied back to this index.
+				rep.RegisterArg(argIndex, arg);
+				// Unmarshal reads the fields from the reply in the order they were written. It
+				// gets the element's Context so that ids read from the reply are bound to the same
+				// context as this node.
+				arg.Unmarshal(rep, id.Context);
+				// References are resolved only after the whole argument has been read. Resolving
+				// during Unmarshal could meet references to data later in the reply that is not
+				// yet read.
+				arg.ResolveReferences(rep);
+			}
+			return arg;
+		}
+		/// <summary>
+		/// The internal GetInfo, GetView, GetVI* and dialog helpers below are not part of the
+		/// public interface surface, but they follow the same pattern of passing every argument on
+		/// unchanged.
+		/// </summary>
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) { return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation); }
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) { return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype); }
+		internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj); }
+		internal int GetVIInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetVIInfoByVAttrImpl        (this, kind); }
+		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetViewByM2AttributeImpl (this, refObj); }
+		internal ARG_DTreeOut GetDTree(ELElement item) { return ADClientAbleImpl.GetDTreeImpl                   (this, item); }
+		internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) { return ADClientAbleImpl.GetDialogFolderCreateImpl        (this, ohFolder, role, kVOcl, kVAttr); }
+		/// <summary>
+		/// Built only from an existing SrvId. The base constructor takes over that id, and this
+		/// class adds no state of its own.
+		/// </summary>
+		internal SMDiaExitActNodeImpl(SrvId id) : base(id) { }
+	}
+}

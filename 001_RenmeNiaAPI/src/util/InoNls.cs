@@ -1,0 +1,15 @@
+using System;
+using System.Linq;
+
+using static RenmeNia.Core.Nls;
+
+namespace RenmeNia.API.util
+{
+    public static class InoNls
+    {
+        public static string Msg(String message, params Object[] args)
+        {
+            return args != null && args.Any() ? string.Format(message, args) : message;
+        }
+    }
+}
