@@ -1,4 +1,3 @@
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.om;
 using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API {

@@ -8,14 +8,6 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.CommandBars;
 using System.IO;
 
-using RenmeNia.API.cmd;
-using RenmeNia.API.srv;
-using RenmeNia.API.my;
-using RenmeNia.API.elem;
-using RenmeNia.API.util;
-using RenmeNia.API.glob;
-using RenmeNia.API.icw2elem;
-
 
 namespace RenmeNia.VStudio.AddIn
 {

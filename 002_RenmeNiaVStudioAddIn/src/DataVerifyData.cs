@@ -1,5 +1,3 @@
-using RenmeNia.API.srv;
-using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.VStudio.AddIn
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RenmeNia.API;
-using RenmeNia.API.icw2meta;
 using Microsoft.Win32;
 
 namespace RenmeNia.VStudio.AddIn

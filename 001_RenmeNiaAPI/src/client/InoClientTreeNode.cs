@@ -12,7 +12,7 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.LicenseServer;
+using static RenmeNia.API.srv.LicenseServer;
 
 namespace RenmeNia.API.client
 {

@@ -16,10 +16,7 @@ using M = RenmeNia.API.icw2elem.I_MODEL_INFO;
 using U = RenmeNia.API.icw2elem.I_USER_INFO;
 using LM = RenmeNia.API.icw2elem.LICSRV_HOST_MODELS;
 using RenmeNia.API.impl;
-using RenmeNia.API.srv.baselib;
-using RenmeNia.API.exender;
 using System.Net.Sockets;
-using RenmeNia.API.net.provider;
 
 namespace RenmeNia.API.client
 {

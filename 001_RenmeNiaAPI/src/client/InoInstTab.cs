@@ -2,18 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Resources;
-
-using RenmeNia.API.baselib;
 using RenmeNia.API.impl;
 using RenmeNia.API.net;
-using RenmeNia.API.net.socket;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.baselib;
 using RenmeNia.API.util;
 using RenmeNia.Core.Registry;
 
 using S = RenmeNia.API.baselib.baselib;
-using RenmeNia.API.srv.LicenseServer;
+using static RenmeNia.API.srv.LicenseServer;
 using System.Text;
 
 namespace RenmeNia.API.client

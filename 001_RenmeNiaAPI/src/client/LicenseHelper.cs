@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.srv.LicenseServer;
+using static RenmeNia.API.srv.LicenseServer;
 using RenmeNia.Core.Registry;
 
 using License = RenmeNia.API.srv.LicenseServer.License;

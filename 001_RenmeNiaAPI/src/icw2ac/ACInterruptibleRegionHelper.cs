@@ -1,15 +1,5 @@
-using RenmeNia.API.icw2acta;
-using RenmeNia.API.icw2domsem;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2geom;
-using RenmeNia.API.icw2gvi;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2prot;
-using RenmeNia.API.icw2persodm;
-using RenmeNia.API.icw2secs;
-using RenmeNia.API.icw2ssys;
-using RenmeNia.API.icw2ucf;
-using RenmeNia.API.icw2uctu;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

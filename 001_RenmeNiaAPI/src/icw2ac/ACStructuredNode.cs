@@ -3,13 +3,9 @@ namespace RenmeNia.API.icw2ac
 	using System;
 	using System.Collections.Generic;
 	using RenmeNia.API.icw2be;
-	using RenmeNia.API.icw2ce;
 	using RenmeNia.API.icw2class;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2frm;
 	using RenmeNia.API.icw2ia;
-	using RenmeNia.API.icw2id;
-	using RenmeNia.API.icw2iri;
 	using RenmeNia.API.icw2model;
 	
 	/// <summary>

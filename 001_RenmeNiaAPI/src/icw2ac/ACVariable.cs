@@ -3,7 +3,6 @@ namespace RenmeNia.API.icw2ac
 	using System;
 	using RenmeNia.API.icw2class;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2iri;
 	using RenmeNia.API.icw2model;
 	
 	/// <summary>

@@ -2,12 +2,8 @@ using RenmeNia.API;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2work;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2ta;
-using RenmeNia.API.icw2web;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2ext;
 
 namespace RenmeNia.API.icw2ac
 {

@@ -1,5 +1,4 @@
 using System;
-using RenmeNia.API.base1;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -5,18 +5,10 @@ namespace RenmeNia.API.icw2ac {
 	using RenmeNia.API.srv;
 	using RenmeNia.API.impl;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.icw2;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2runtime;
 	using RenmeNia.API.icw2meta;
-	using RenmeNia.API.icw2ext;
 	using RenmeNia.API.icw2ac;
-	using RenmeNia.API.icw2enaes;
 	using RenmeNia.API.icw2class;
-	using RenmeNia.API.icw2prim;
-	using RenmeNia.API.icw2feat;
-	using RenmeNia.API.icw2stmch;
-	using RenmeNia.API.icw2act;
 	
 	/// <summary>Arguments for removing values from a structural feature.</summary>
 	/// <remarks>

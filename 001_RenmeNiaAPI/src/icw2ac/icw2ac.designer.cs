@@ -1,7 +1,6 @@
 #pragma warning disable 1591 
 
 namespace RenmeNia.API.icw2ac {
-  using RenmeNia.API.icw2automation;
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;

@@ -2,11 +2,8 @@ using System;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2event;
-using RenmeNia.API.icw2foundation;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.icw2;
 
 namespace RenmeNia.API.icw2acdia
 {

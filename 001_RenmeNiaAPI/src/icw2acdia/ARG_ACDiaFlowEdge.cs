@@ -3,11 +3,8 @@ using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2event;
-using RenmeNia.API.icw2foundation;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.icw2;
 
 namespace RenmeNia.API.icw2acdia
 {

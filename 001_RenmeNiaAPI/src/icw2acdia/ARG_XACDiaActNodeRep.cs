@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using RenmeNia.API.impl;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;

@@ -6,7 +6,6 @@ namespace RenmeNia.API.icw2acdia {
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API.impl;
     using RenmeNia.API.icw2elem;
-    using RenmeNia.API.VV;
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2meta;

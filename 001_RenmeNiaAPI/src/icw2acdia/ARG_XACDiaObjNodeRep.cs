@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2i18n;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;

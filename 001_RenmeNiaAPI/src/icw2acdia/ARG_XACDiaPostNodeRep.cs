@@ -12,9 +12,6 @@ namespace RenmeNia.API.icw2acdia
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.icw2model;
-    using RenmeNia.API.icw2check;
-    using RenmeNia.API.icw2train;
-    using RenmeNia.API.icw2inbox;
 
     /// <summary>
     /// ARG_XACDiaPostNodeRep ARG_ACDiaPostNodeRep

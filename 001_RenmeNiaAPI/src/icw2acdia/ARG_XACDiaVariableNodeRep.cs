@@ -1,7 +1,6 @@
 using System; 
 using System.Collections.Generic; 
 using System.Windows; 
-using RenmeNia.API.icw2srv; 
 using RenmeNia.API.icw2elem; 
 using RenmeNia.API.icw2model; 
 using RenmeNia.API.icw2meta; 

@@ -3,7 +3,6 @@ using System.Windows;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.xmlMsg;
 using RenmeNia.API.icw2elem;
 namespace RenmeNia.API.icw2acdia
 {

@@ -1,25 +1,12 @@
 using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.impl;
-using RenmeNia.API.icw2hlp;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2comp;
-using RenmeNia.API.icw2fsmi;
 using RenmeNia.API.icw2be;
-using RenmeNia.API.icw2ec;
 using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2acdia;
-using RenmeNia.API.icw2deplo;
-using RenmeNia.API.icw2rdia;
-using RenmeNia.API.icw2re;
-using RenmeNia.API.icw2pkg;
-using RenmeNia.API.icw2mo;
-using RenmeNia.API.icw2intdia;
-using RenmeNia.API.icw2idl;
-using RenmeNia.API.icw2vc;
-using RenmeNia.API.icw2cmd;
 
 namespace RenmeNia.API.icw2be
 {

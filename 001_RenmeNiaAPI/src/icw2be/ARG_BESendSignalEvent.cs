@@ -1,6 +1,5 @@
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.collections;
 
 namespace RenmeNia.API.icw2be
 {

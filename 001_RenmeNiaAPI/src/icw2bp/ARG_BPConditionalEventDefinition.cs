@@ -4,7 +4,6 @@ using RenmeNia.API;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 

@@ -1,9 +1,7 @@
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2ui;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2log;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2bp;
 

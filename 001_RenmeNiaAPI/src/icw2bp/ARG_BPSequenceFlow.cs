@@ -1,5 +1,4 @@
 using System;
-using RenmeNia.API.core;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

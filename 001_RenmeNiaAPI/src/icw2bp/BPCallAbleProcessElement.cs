@@ -7,19 +7,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2bpdia;
-using RenmeNia.API.icw2json;
 using RenmeNia.API.icw2bs;
-using RenmeNia.API.icw2ddi;
-using RenmeNia.API.icw2re;
-using RenmeNia.API.icw2cmmn;
-using RenmeNia.API.icw2meta.common.obj01;
-using RenmeNia.API.icw2meta.common.obj02;
-using RenmeNia.API.icw2meta.common.obj03;
-using RenmeNia.API.icw2meta.common.obj04;
-using RenmeNia.API.icw2meta.common.obj05;
-using RenmeNia.API.icw2meta.common.obj06;
-using RenmeNia.API.icw2meta.common.obj07;
-using RenmeNia.API.icw2meta.common.obj08;
 
 namespace RenmeNia.API.icw2bp
 {

@@ -1,11 +1,8 @@
 using System;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2rep;
 using RenmeNia.API.srv;
-using RenmeNia.API.BizComm;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.common;
 using RenmeNia.API.impl;
 
 namespace RenmeNia.API.icw2bpdia

@@ -2,20 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.arg;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.service;
-using RenmeNia.API.icw2collab;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2txmapping;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2extension;
 using RenmeNia.API.icw2bpdia;
-using RenmeNia.API.icw2bpx;
-using RenmeNia.API.icw2txmapping.impl;
 
 namespace RenmeNia.API.icw2bpdia
 {

@@ -1,14 +1,11 @@
 using System;
 using System.Windows;
 using System.Collections.Generic;
-using RenmeNia.API.icw1core;
 using RenmeNia.API.icw2bpdia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2um1;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2extintf;
 
 namespace RenmeNia.API.icw2bpdia
 {

@@ -3,7 +3,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2bpdia;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2bpreport;
 
 namespace RenmeNia.API.icw2bpdia
 {

@@ -6,13 +6,6 @@ namespace RenmeNia.API.icw2bpdia
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2bp;
-	using RenmeNia.API.icw2order;
-	using RenmeNia.API.icw2quest;
-	using RenmeNia.API.icw2lc;
-	using RenmeNia.API.icw2eval;
-	using RenmeNia.API.icw2doc;
-	using RenmeNia.API.icw2mbe;
-	using RenmeNia.API.icw2viz;
 
 	/// <summary>
 	/// Participant node that owns one process view, reached through OwnedProcessNode, and sits in a

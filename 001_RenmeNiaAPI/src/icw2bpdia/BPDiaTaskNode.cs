@@ -7,13 +7,6 @@ namespace RenmeNia.API.icw2bpdia
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2bp;
-	using RenmeNia.API.icw2order;
-	using RenmeNia.API.icw2quest;
-	using RenmeNia.API.icw2lc;
-	using RenmeNia.API.icw2eval;
-	using RenmeNia.API.icw2doc;
-	using RenmeNia.API.icw2mbe;
-	using RenmeNia.API.icw2viz;
 
 	/// <summary>
 	/// Task node that can call another process; its called view is exposed by

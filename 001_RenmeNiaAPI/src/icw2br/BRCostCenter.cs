@@ -8,13 +8,6 @@ namespace RenmeNia.API.icw2br
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2bc;
 	using RenmeNia.API.icw2bp;
-	using RenmeNia.API.icw2order;
-	using RenmeNia.API.icw2quest;
-	using RenmeNia.API.icw2lc;
-	using RenmeNia.API.icw2eval;
-	using RenmeNia.API.icw2doc;
-	using RenmeNia.API.icw2mbe;
-	using RenmeNia.API.icw2viz;
 
 	/// <summary>
 	/// Cost center, reusable as a root element; GetCostCenterAble lists the elements of type T that

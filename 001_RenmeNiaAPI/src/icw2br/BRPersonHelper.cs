@@ -1,5 +1,3 @@
-using RenmeNia.API.ifc;
-using RenmeNia.API.iif;								// access to the external interface l2
 using RenmeNia.API.impl;							// needed for implementation
 using RenmeNia.API.srv;								// needed for server-functionality
 using RenmeNia.API.srv.protocol;

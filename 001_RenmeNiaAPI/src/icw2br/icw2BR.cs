@@ -1,13 +1,9 @@
 using System;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2chg;
-using RenmeNia.API.icw2MarshalRepo;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.cmd;
-using RenmeNia.API.srv.req;
 /** @addtogroup GrpBRProfile
  *  @{
  */

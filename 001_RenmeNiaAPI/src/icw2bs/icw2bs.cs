@@ -13,7 +13,6 @@ using RenmeNia.API.icw2brdia;
 using RenmeNia.API.icw2bs;
 using RenmeNia.API.icw2bsdia;
 using RenmeNia.API.icw2bpdia;
-using RenmeNia.API.icw2brep;
 
 namespace RenmeNia.API.icw2bs
 {

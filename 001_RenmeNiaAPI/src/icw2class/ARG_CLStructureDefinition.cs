@@ -2,7 +2,6 @@ using System;
 using RenmeNia.API;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2meta.check;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using RenmeNia.API;
-using RenmeNia.API.icw2misc;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2class;

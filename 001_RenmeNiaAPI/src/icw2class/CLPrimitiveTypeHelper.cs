@@ -2,17 +2,11 @@
 
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2mdef;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2vcl;
-using RenmeNia.API.icw2vocl;
-using RenmeNia.API.icw2parm;
-using RenmeNia.API.icw2dc;
 
 #region Cpp insertion
 //PRQA S 1901,4110,3050,3629,0303,1039,2211,3504 EOF

@@ -1,5 +1,4 @@
 using System;
-using RenmeNia.API.ca;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;

@@ -1,5 +1,4 @@
 using System;
-using RenmeNia.API.ca;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;

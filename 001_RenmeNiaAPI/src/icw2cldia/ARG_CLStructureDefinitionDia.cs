@@ -1,12 +1,10 @@
 using System;
 using System.Windows;
-using RenmeNia.API.icw2comgen;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.exceptions;
 
 namespace RenmeNia.API.icw2cldia
 {

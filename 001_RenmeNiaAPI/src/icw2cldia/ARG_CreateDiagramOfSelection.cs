@@ -7,16 +7,8 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2mig;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2tab;
-using RenmeNia.API.icw2req;
-using RenmeNia.API.icw2tech;
-using RenmeNia.API.icw2powd;
 using RenmeNia.API.icw2cldia;
-using RenmeNia.API.icw2impl;
-using RenmeNia.API.icw2meta.types;
-using SOLNONEX.HQ.Common.cs.Tools;
 
 namespace RenmeNia.API.icw2cldia {
 	//

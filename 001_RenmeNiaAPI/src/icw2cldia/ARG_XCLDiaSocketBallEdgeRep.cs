@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows;
 
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2ide;
-using RenmeNia.API.icw2imp1;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
@@ -15,7 +13,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.tp;
 
 #endregion
 

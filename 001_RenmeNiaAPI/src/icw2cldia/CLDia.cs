@@ -3,16 +3,12 @@ namespace RenmeNia.API.icw2cldia
     using System;
     using System.Collections.Generic;
     using RenmeNia.API.icw2meta;
-    using RenmeNia.API.icw2meta.xml;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2pres.xml;
     using RenmeNia.API.icw2elem;
-    using RenmeNia.API.icw2elem.xml;
     using RenmeNia.API.icw2dbdia;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2class;
     using RenmeNia.API.icw2erdia;
-    using RenmeNia.API.icw2ucdia;
     using System.Windows;
     using K_DIAGRAM_TYPE = RenmeNia.API.icw2elem.K_DIAGRAM_TYPE;
     using K_CONTROL_OPTION = RenmeNia.API.icw2elem.K_CONTROL_OPTION;

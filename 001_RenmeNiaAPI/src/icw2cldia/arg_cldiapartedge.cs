@@ -5,7 +5,6 @@ using System;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.arg;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using System.Windows;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2db;
-using RenmeNia.API.icw2graph;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2meta;
 

@@ -3,7 +3,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.util;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -12,8 +11,6 @@ using System.Security.Cryptography;
 using srv=RenmeNia.API.srv;
 using msgprot=RenmeNia.API.srv.protocol;
 using cfg=RenmeNia.API.srv.config;
-using static RenmeNia.API.icw2elem.ICW2Constants;
-using static RenmeNia.API.icw2class.ICW2ClassConstants;
 
 namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
 {

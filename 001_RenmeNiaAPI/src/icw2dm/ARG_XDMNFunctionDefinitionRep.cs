@@ -4,15 +4,12 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.servlets;
-using RenmeNia.API.srv.util;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.DirectoryServices.AccountManagement;
-using static RenmeNia.API.icw2elem.ICW2Constants;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
 {

@@ -1,7 +1,5 @@
 using System.IO.Compression;
 
-using RenmeNia.Core.ObjCtxIf;
-
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

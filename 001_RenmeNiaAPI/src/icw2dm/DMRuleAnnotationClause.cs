@@ -1,4 +1,3 @@
-using RenmeNia.API.icw2constrain;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;

@@ -1,14 +1,7 @@
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2constrain;
-using RenmeNia.API.icw2dia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2mf;
-using RenmeNia.API.icw2mi;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2shr;
-using RenmeNia.API.icw2umlext;
-using RenmeNia.API.icw2uri;
 using System.Collections.Generic;
 namespace RenmeNia.API.icw2dm
 {

@@ -1,5 +1,4 @@
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.protocol.ability;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv.protocol;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using RenmeNia.API.esi;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2common;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 

@@ -1,5 +1,3 @@
-using RenmeNia.API.esi;
-using RenmeNia.API.icw2common;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2elem

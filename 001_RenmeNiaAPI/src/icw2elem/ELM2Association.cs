@@ -1,6 +1,4 @@
-using RenmeNia.API.esi;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2common;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2elem

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.esi;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2common;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2elem

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.esi;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2common;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2elem

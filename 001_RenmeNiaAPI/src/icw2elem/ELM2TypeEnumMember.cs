@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.esi;
-using RenmeNia.API.icw2common;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2elem

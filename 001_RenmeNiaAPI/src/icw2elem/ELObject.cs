@@ -1,5 +1,4 @@
 using System;
-using RenmeNia.API.esi;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2elem

@@ -5,12 +5,9 @@ using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2obs;
 using RenmeNia.API.icw2util;
-using RenmeNia.API.prp;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.Core.dtl;
 namespace RenmeNia.API.icw2er
 {
     /// <summary>!language=eng

@@ -3,11 +3,9 @@ namespace RenmeNia.API.icw2er
 	using System;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.advlog;
 	using RenmeNia.API.impl;
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2meta;
-	using RenmeNia.API.icw2oimpl;
 	using RenmeNia.API.icw2util;
 	/// <summary>
 	/// 	OH_2DIM_SHOW-Attribute

@@ -3,13 +3,9 @@ using System;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2obs;
 using RenmeNia.API.icw2util;
-using RenmeNia.API.prp;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.Core.dtl;
-using RenmeNia.API.icw2dmn;
 namespace RenmeNia.API.icw2er
 {
     /// <summary>!language=eng

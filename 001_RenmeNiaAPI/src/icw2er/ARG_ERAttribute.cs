@@ -1,19 +1,10 @@
 using System;
 using System.Linq;
-using RenmeNia.API.utilities;
-using RenmeNia.API.congen;
-using RenmeNia.API.connector.protocol;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.connector;
 using RenmeNia.API.impl;
-using RenmeNia.API.icw2ers;
-using RenmeNia.API.icw2pic;
-using RenmeNia.API.icw2proc;
-using RenmeNia.API.congen.cfg;
-using RenmeNia.API.icw2clp;
 
 namespace RenmeNia.API.icw2er {
 	/// <summary>

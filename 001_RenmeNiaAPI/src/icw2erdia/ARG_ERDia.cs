@@ -1,12 +1,8 @@
 using RenmeNia.API;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2cmd;
-using RenmeNia.API.icw2lay;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2erdia;
-using RenmeNia.API.icw2dia;
-using RenmeNia.API.icw2chart;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Windows;

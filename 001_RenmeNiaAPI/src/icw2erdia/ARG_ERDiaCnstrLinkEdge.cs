@@ -4,7 +4,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.control;
 using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2erdia {

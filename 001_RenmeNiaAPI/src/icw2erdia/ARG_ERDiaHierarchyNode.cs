@@ -3,11 +3,7 @@ using System.Windows;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.clt;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icwderive;
-using RenmeNia.API.icwide;
-using RenmeNia.API.icwxml;
 
 namespace RenmeNia.API.icw2erdia {
   /// <summary>

@@ -5,7 +5,6 @@ using System.Windows;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2core;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2meta;

@@ -1,6 +1,5 @@
 namespace RenmeNia.API.icw2erdia {
     using System;
-    using RenmeNia.API.icw2;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv;

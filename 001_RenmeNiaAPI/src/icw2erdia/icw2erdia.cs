@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Windows;
-using RenmeNia.API.icw2elemfunc;
-using RenmeNia.API.icw2strfunc;
-using RenmeNia.API.icw2menufunc;
-using RenmeNia.API.icw2ctrlfunc;
 namespace RenmeNia.API.icw2erdia
 {
   /// <summary>Interface of element if a diagram at compartment level</summary>

@@ -1,10 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using RenmeNia.API.icw2elemfunc;
-using RenmeNia.API.icw2strfunc;
-using RenmeNia.API.icw2menufunc;
-using RenmeNia.API.icw2ctrlfunc;
 using RenmeNia.API.icw2gc;
 namespace RenmeNia.API.icw2gc
 {

@@ -8,7 +8,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.excp;
 using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2gcdia

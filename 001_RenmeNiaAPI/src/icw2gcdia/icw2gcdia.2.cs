@@ -3,10 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using RenmeNia.API.icw2elemfunc;
-using RenmeNia.API.icw2strfunc;
-using RenmeNia.API.icw2menufunc;
-using RenmeNia.API.icw2ctrlfunc;
 namespace RenmeNia.API.icw2gcdia
 {
   /// <summary>Interface of GC diagram - the generic base interface for all GCXY plugins.</summary>

@@ -4,13 +4,7 @@
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
   using RenmeNia.API.impl;
-  using RenmeNia.API.basic;
-  using RenmeNia.API.icw2log;
   using RenmeNia.API.icw2meta;
-  using RenmeNia.API.icw2examination;
-  using RenmeNia.API.icw2notification;
-  using RenmeNia.API.icw2elemmmap;
-  using RenmeNia.API.icw2exportimport;
   
   namespace RenmeNia.API.icw2ia {
     /// <summary>

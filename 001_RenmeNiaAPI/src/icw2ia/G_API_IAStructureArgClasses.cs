@@ -2,13 +2,9 @@ using System;
 using System.Dynamic;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.ejBean;
-using RenmeNia.API.srv.common;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
-using RenmeNia.API.icw2data;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2obj;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 

@@ -7,8 +7,6 @@ namespace RenmeNia.API.icw2ia
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2meta;
 	
-	using RenmeNia.API.helpers;
-	
 	using System.Windows;
 	
 	/// <summary>

@@ -6,8 +6,6 @@ namespace RenmeNia.API.icw2im
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2meta;
 	
-	using RenmeNia.API.helpers;
-	
 	using System.Windows;
 	using System.Collections.Generic;
 	

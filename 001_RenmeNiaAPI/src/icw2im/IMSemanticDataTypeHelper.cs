@@ -3,12 +3,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2acdia;
 using RenmeNia.API.impl;
-using RenmeNia.API.icw2stdl;
 using RenmeNia.API.icw2im;
-using RenmeNia.API.icw2eimnf;
-using RenmeNia.API.icw2hgs;
-using RenmeNia.API.icw2stc;
-using RenmeNia.API.icw2jbpmprc;
 
 namespace RenmeNia.API.icw2im
 {

@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 using System.Windows;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2ercm;
 using RenmeNia.API.icw2er;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2ppm;
-using RenmeNia.API.icw2cmc;
-using RenmeNia.API.icw2scetm;
 using RenmeNia.API.icw2db;
-using RenmeNia.API.icw2vcm;
 using RenmeNia.API.icw2im;
-using RenmeNia.API.icw2enum;
-using RenmeNia.API.icw2meta.arg;
 
 namespace RenmeNia.API.icw2im
 {   

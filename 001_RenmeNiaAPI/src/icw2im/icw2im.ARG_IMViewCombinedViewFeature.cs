@@ -2,7 +2,6 @@ namespace RenmeNia.API.icw2im
 {
    using System;
    using System.Windows;
-   using RenmeNia.API.errors;
    using RenmeNia.API.icw2elem;
    using RenmeNia.API.icw2meta;
    using RenmeNia.API.impl;

@@ -10,19 +10,9 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2cg;
-using RenmeNia.API.icw2direct;
-using RenmeNia.API.icw2com;
 using RenmeNia.API.icw2cldia;
-using RenmeNia.API.icw2coll;
-using RenmeNia.API.icw2def;
-using RenmeNia.API.icw2im2;
-using RenmeNia.API.icw2soap;
-using RenmeNia.API.icw2soapcl;
-using RenmeNia.API.icw2wdsl;
 
 #pragma warning disable CS0169, CS1591, CS0108, CS0219, CS0436, CS0465
 namespace RenmeNia.API.icw2imdia

@@ -5,7 +5,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2imdia;
-using RenmeNia.API.icw2as;
 
 namespace RenmeNia.API.icw2imdia
 {   

@@ -1,7 +1,4 @@
-using RenmeNia.API.icw2as;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2enum;
-using RenmeNia.API.icw2meta.arg;
 
 namespace RenmeNia.API.icw2meta
 {    

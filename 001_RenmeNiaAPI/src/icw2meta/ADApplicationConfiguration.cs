@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using System.Windows;
-using RenmeNia.API.icw2as;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2scetm;
-using RenmeNia.API.icw2ppm;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2enum;
-using RenmeNia.API.icw2meta.arg;
 
 namespace RenmeNia.API.icw2meta
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2enum;
 using System.Windows;
-using RenmeNia.API.icw2meta.arg;
-using RenmeNia.API.icw2as;
 
 namespace RenmeNia.API.icw2meta
 {

@@ -1,7 +1,5 @@
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2enum;
 using System.Windows;
-using RenmeNia.API.icw2meta.arg;
 
 namespace RenmeNia.API.icw2meta
 {

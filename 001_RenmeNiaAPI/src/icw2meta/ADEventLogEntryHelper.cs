@@ -4,7 +4,6 @@ namespace RenmeNia.API.icw2meta
     using RenmeNia.API.icw2elem;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.svc.excellence;
 
     /// <summary>
     /// Event log commands on the repository object table. Each one sends its values in one

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2rep;
-using RenmeNia.API.xml2dom;
 
 namespace RenmeNia.API.icw2meta
 {

@@ -7,7 +7,6 @@ namespace RenmeNia.API.icw2meta
 	using RenmeNia.API.icw2util;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.svc.excellence;
 
     /// <summary>
     /// Static helpers that build one request telegram per repository operation, send it on the

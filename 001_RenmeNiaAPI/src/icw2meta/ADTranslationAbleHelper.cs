@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.srv.procedure;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2meta {

@@ -5,7 +5,6 @@ namespace RenmeNia.API.icw2meta
     using RenmeNia.API.icw2elem;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.svc.excellence;
 
     /// <summary>
     /// Helpers for versioned elements. Their telegrams use the ADVersionAble class enum but are

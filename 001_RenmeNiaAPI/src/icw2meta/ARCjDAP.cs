@@ -1,20 +1,9 @@
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.osb;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.dialog;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.report;
-using RenmeNia.API.tes;
-using RenmeNia.API.tes.config;
-using RenmeNia.API.tes.misc;
-using RenmeNia.API.tes.plugin;
-using RenmeNia.API.tes.proc;
-using RenmeNia.API.tes.qrn;
 using RenmeNia.API.impl;
-using RenmeNia.API.icw2elem.att;
-using RenmeNia.API.icw2elem.fld;
 
 namespace RenmeNia.API.icw2meta
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.dao;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;

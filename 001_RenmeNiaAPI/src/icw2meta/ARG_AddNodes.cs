@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
-using RenmeNia.API.trc;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;

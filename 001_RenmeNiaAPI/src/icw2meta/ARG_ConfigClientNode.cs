@@ -1,6 +1,5 @@
 using System;
 using RenmeNia.API.impl;
-using RenmeNia.API.meta;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using RenmeNia.API.client;
 using RenmeNia.API.impl;
-using RenmeNia.API.tests;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.util;
-using RenmeNia.API.universal.model;
 
 namespace RenmeNia.API.icw2meta
 {

@@ -1,7 +1,6 @@
 using System;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
-using RenmeNia.API.meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

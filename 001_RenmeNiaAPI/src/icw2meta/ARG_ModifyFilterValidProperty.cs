@@ -3,7 +3,6 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icifcmod;
 
 namespace RenmeNia.API.icw2meta
 {

@@ -1,6 +1,5 @@
 using System;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2elem.csharp;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;

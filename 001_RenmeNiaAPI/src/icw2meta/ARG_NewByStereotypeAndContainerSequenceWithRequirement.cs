@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2elem.csharp;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;

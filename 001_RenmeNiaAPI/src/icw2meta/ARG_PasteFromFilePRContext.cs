@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.IO;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2elem.csharp;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
-using RenmeNia.API.meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

@@ -1,6 +1,5 @@
 using System;
 using RenmeNia.API.srv;
-using RenmeNia.API.trc;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;

@@ -4,7 +4,6 @@ namespace RenmeNia.API.icw2meta
 	using System.Collections.Generic;
 
 	using RenmeNia.API.srv;
-	using RenmeNia.API.srv.language;
 	using RenmeNia.API.srv.protocol;
 
 	using RenmeNia.API.icw2elem;

@@ -1,7 +1,6 @@
 namespace RenmeNia.API.icw2meta
 {
 	using RenmeNia.API.srv;
-	using RenmeNia.API.srv.language;
 	using RenmeNia.API.srv.protocol;
 
 	using RenmeNia.API.icw2elem;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using RenmeNia.API.icw2core;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2util;
-using RenmeNia.API.icw2vk;
-using RenmeNia.API.icw2ocl;
 using RenmeNia.API.icw2model;
 
 namespace RenmeNia.API.icw2meta

@@ -1,6 +1,5 @@
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2core;
 using RenmeNia.API.icw2model;
 
 namespace RenmeNia.API.icw2meta

@@ -2,12 +2,10 @@ using System;
 
 using RenmeNia.API;
 using RenmeNia.API.srv;
-using RenmeNia.API.ntf;
 using RenmeNia.API.impl;
 
 using RenmeNia.API.icw2elem;
 using ICW2DATATYPE = RenmeNia.API.icw2elem.ICW2DATATYPE;
-using RenmeNia.API.tran;
 
 
 namespace RenmeNia.API.icw2meta

@@ -4,7 +4,6 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
-using RenmeNia.Core.log;
 namespace RenmeNia.API.icw2meta
 {
   public static class MMTextAbleHelper

@@ -7,7 +7,6 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.srv.mxml;
 
 namespace RenmeNia.API.icw2meta
 {

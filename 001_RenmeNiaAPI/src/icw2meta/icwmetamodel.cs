@@ -6,7 +6,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.service;
 
 
 namespace RenmeNia.API.icw2meta

@@ -4,7 +4,6 @@ namespace RenmeNia.API.icw2model
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2tc;
     
     
     public interface MENamedElement :

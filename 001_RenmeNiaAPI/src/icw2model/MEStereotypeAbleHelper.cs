@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.api4;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2rep;
-using RenmeNia.API.icw2stmch;
-using RenmeNia.API.icw2asmlcomp;
 
 namespace RenmeNia.API.icw2model {
   public static class MEStereotypeAbleHelper {

@@ -8,12 +8,10 @@ using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.synd.xsd;
 
 using RenmeNia.API.icw2model;
 using System.Windows;
 using RenmeNia.API.impl;
-using RenmeNia.API.cgr;
 
 namespace RenmeNia.API.icw2pres
 {

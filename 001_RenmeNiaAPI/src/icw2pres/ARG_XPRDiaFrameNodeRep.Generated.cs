@@ -7,7 +7,6 @@ namespace RenmeNia.API.icw2pres
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;
-  using RenmeNia.API.idl;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
 

@@ -12,8 +12,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.dal;
-using RenmeNia.API.srv.exception;
 using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2pres {

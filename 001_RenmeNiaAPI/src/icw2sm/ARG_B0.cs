@@ -3,7 +3,6 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2om;
 using RenmeNia.API.icw2sm;
 
 namespace RenmeNia.API.icw2sm {

@@ -1,7 +1,6 @@
 namespace RenmeNia.API.icw2sm
 {
     using System;
-    using RenmeNia.API.icw2;
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.impl;

@@ -1,7 +1,6 @@
 namespace RenmeNia.API.icw2sm {
 	using System;
 	using RenmeNia.API.impl;
-	using RenmeNia.API.refcore;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
 	using RenmeNia.API.icw2elem;

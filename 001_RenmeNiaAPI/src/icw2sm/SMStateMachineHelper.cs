@@ -1,6 +1,5 @@
 namespace RenmeNia.API.icw2sm
 {
-    using RenmeNia.API.icw2;
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.impl;

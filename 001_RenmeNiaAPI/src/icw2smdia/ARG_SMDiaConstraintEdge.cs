@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Windows;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.global;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 

@@ -2,7 +2,6 @@ using System;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
-using RenmeNia.API.icw2;
 using RenmeNia.API.srv.protocol;
 using System.Windows;
 

@@ -15,7 +15,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
-using RenmeNia.API.exception;
 
 namespace RenmeNia.API.impl {
 	/// <summary>

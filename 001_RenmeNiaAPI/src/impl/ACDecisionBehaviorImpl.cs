@@ -9,7 +9,6 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2ia;
 namespace RenmeNia.API.impl {
 

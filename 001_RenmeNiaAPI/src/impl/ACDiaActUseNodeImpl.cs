@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.icw2stdl;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -6,7 +6,6 @@ namespace RenmeNia.API.impl {
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.srv;
-    using RenmeNia.API.srv.dt;
     using RenmeNia.API.srv.protocol;
     using System.Windows;
     using System.Collections.Generic;

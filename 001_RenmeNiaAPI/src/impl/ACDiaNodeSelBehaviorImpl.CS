@@ -5,13 +5,10 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2acdia;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2labl;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using System.Windows;
-using RenmeNia.API.misc;
-using RenmeNia.API.mwsm2.impl;
 
 
 namespace RenmeNia.API.impl

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using System.Windows;
-
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
@@ -13,7 +11,6 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2qry;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;

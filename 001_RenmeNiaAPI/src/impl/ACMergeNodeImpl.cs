@@ -8,13 +8,10 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2dm;
-	using RenmeNia.API.icw2tbs;
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2gc;
 	using RenmeNia.API.icw2bp;
-	using RenmeNia.API.icw2cor;
-	using RenmeNia.API.icw2is;
 	using RenmeNia.API.icw2ia;
 	/// <summary>
 	/// Client-side handle for one merge node. It holds no node state of its own: each member passes

@@ -5,17 +5,9 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2be;
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2elem.attr;
-	using RenmeNia.API.icw2cenv;
-	using RenmeNia.API.cond;
-	using RenmeNia.API.ide;
 	using RenmeNia.API.icw2ia;
-	using RenmeNia.API.xbx;
-	using RenmeNia.API.xbx.attr;
-	using RenmeNia.API.xco2;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2meta;
-	using RenmeNia.API.icw2meta.attr;
 	using RenmeNia.API.icw2model;
 	using System;
 	using System.Collections.Generic;

@@ -12,12 +12,10 @@ using RenmeNia.API.icw2sm;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2ex;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2ex.IO;
 
 namespace RenmeNia.API.impl
 {

@@ -10,16 +10,10 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2bp;
-	using RenmeNia.API.icw2dc;
 	using RenmeNia.API.icw2dm;
-	using RenmeNia.API.icw2dt;
 	using RenmeNia.API.icw2gc;
 	using RenmeNia.API.icw2ia;
-	using RenmeNia.API.icw2iw;
-	using RenmeNia.API.icw2mn;
 	using RenmeNia.API.icw2pres;
-	using RenmeNia.API.icw2qm;
-	using RenmeNia.API.icw2sys;
 	using RenmeNia.API.icw2util;
 	using RenmeNia.API.util;
 	

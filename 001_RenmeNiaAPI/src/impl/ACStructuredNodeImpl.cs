@@ -7,7 +7,6 @@ using System.Windows;
 using RenmeNia.Core;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.out_;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.srv.in_;
 
 
 namespace RenmeNia.API.impl

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 
 using RenmeNia.Core;
-
-using RenmeNia.API.Core;
 using RenmeNia.API;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2be;

@@ -7,10 +7,7 @@ using RenmeNia.API;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2dia;
-using RenmeNia.API.icw2anls;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2prog;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

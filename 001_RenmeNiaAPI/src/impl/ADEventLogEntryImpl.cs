@@ -7,8 +7,6 @@ using icw2meta = RenmeNia.API.icw2meta;
 using icw = RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.utils;
-using RenmeNia.API.utils.marshal;
 using RenmeNia.API;
 namespace RenmeNia.API.impl {
 	/// <summary>

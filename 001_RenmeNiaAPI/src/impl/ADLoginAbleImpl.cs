@@ -9,7 +9,6 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 
 using RenmeNia.API.util;
-using RenmeNia.API.gui;
 using System.Xml.Schema;
 using System.DirectoryServices.AccountManagement;
 using System.Security.Principal;

@@ -15,7 +15,6 @@ namespace RenmeNia.API.impl
   using srvprot = RenmeNia.API.srv.protocol;
   using int_srv = RenmeNia.API.internals.srv;
   using innonls = RenmeNia.API.util.InoNls;
-  using Innovator.Core;
 
   internal partial class ADModelImpl : SrvId, icw2meta.ADModel
   {

@@ -3,14 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using RenmeNia.API.impl.ADOM;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.impl.ICWDAX;
-using RenmeNia.API.Info;
 using RenmeNia.API.srv;
-using RenmeNia.API.SYBA.Grid;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.xml;
 
 namespace RenmeNia.API.impl {
   internal partial class ADModelImpl : SrvId, ADModel, MMStereotypeAble, ELContainerAble, ELDeleteAble, ELElement, ELObject, ELContAsgnAble, ELUUIDAble, ADFindAble, ELValueContainerAble, ELPackage, ELPackageAble, ELNamespaceAsgnAble, ELNamedElement, ELNamespaceAble, MMMenuAble, MMFormatAble, ADClientAble, ADM2AttrModifyAble, ADVersionAble, ADOptionAble, ADLockAble, ADHistoryAble, ADAccessAble, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble {

@@ -1,5 +1,4 @@
 using System.IO;
-using RenmeNia.API.core;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.SrvDataTelegram;
+using static RenmeNia.API.srv.SrvDataTelegram;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2dg;
-using RenmeNia.API.icw2;
 
 namespace RenmeNia.API.impl {
 	/// <summary>

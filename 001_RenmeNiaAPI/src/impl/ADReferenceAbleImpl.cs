@@ -5,12 +5,10 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.srv.protocol;
 using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 using RenmeNia.API.util;
 using RenmeNia.API;
-using RenmeNia.API.icw2mgr;
 using RenmeNia.Core;
 using RenmeNia.API.icw2pres;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.Core;
-using RenmeNia.Core.Log;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.util;

@@ -1,12 +1,9 @@
 namespace RenmeNia.API.impl {
 using System;
 using System.Collections.Generic;
-
-using RenmeNia.API.http;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.orm;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

@@ -5,7 +5,6 @@ namespace RenmeNia.API.impl {
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2pub;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
 

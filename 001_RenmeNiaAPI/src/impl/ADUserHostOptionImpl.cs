@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.om;
-using RenmeNia.API.srv.impl;
-using RenmeNia.API.srv.util;
-using RenmeNia.API.srv.xchg;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.test;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 

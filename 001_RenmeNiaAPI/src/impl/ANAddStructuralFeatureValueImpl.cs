@@ -15,13 +15,7 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2ec;
-using RenmeNia.API.icw2tc;
-using RenmeNia.API.icw2td;
 using RenmeNia.API.icw2sm;
-using RenmeNia.API.icw2bd;
-using RenmeNia.API.icw2ai;
-using RenmeNia.API.icw2ra;
 using RenmeNia.API.icw2ia;
 
 namespace RenmeNia.API.impl

@@ -6,10 +6,7 @@ using System.Linq;
 using System.Windows;
 
 using RenmeNia.API;
-using RenmeNia.API.bp;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2bes;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2class;

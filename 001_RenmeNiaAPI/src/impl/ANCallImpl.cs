@@ -3,8 +3,6 @@ using System;
 using System.Windows;
 using System.Collections.Generic;
 using RenmeNia.Core;
-using RenmeNia.API.ms.fw;
-using RenmeNia.API.cwlx;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2class;

@@ -2,13 +2,10 @@ namespace RenmeNia.API.impl {
 	using interfaces = RenmeNia.API;
 	#region IcwMetaId;EntityStructure;NotImplementedElementList
 	using RenmeNia.API.icw2ac;
-	using RenmeNia.API.icw2ac.enumeration;
 	using RenmeNia.API.icw2class;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2elem.enumeration;
 	using RenmeNia.API.icw2ia;
 	using RenmeNia.API.icw2meta;
-	using RenmeNia.API.icw2meta.enumeration;
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.srv;

@@ -16,7 +16,6 @@ namespace RenmeNia.API.impl {
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.icw2sm;
-    using RenmeNia.API.icw2vp;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API.util;

@@ -8,26 +8,15 @@ using RenmeNia.Core;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2blk;
-using RenmeNia.API.icw2blk.impl;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2class.impl;
 using RenmeNia.API.icw2dm;
-using RenmeNia.API.icw2dm.impl;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2elem.impl;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2gc.impl;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2ia.impl;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2ac.impl;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2meta.impl;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2pres.impl;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2model.impl;
 using RenmeNia.API.util;
 ///<summary>
 /// interaction send routine action

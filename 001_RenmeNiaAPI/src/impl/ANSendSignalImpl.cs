@@ -14,7 +14,6 @@ using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 

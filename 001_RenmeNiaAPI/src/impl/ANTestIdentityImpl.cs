@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;

@@ -5,10 +5,7 @@ namespace RenmeNia.API.impl
     using RenmeNia.API;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
-    using RenmeNia.API.language;
-    using RenmeNia.API.system;
     using RenmeNia.API.icw2class;
-    using RenmeNia.API.icw2core;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
@@ -18,7 +15,6 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2gc;
     using RenmeNia.API.icw2dm;
     using RenmeNia.API.icw2ia;
-    using RenmeNia.API.icw2dc;
     /// <summary>
     /// Client-side proxy for an unmarshall action on the server. It holds no model state of its
     /// own: every member sends a telegram over Context.Connection, so each property read is a

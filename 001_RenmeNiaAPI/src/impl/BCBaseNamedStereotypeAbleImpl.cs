@@ -2,7 +2,6 @@ namespace RenmeNia.API.impl
 {
     using System;
     using System.Collections.Generic;
-    using RenmeNia.API.icw2;
     using RenmeNia.API.icw2ac;
     using RenmeNia.API.icw2bc;
     using RenmeNia.API.icw2bp;
@@ -13,7 +12,6 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.service;
    
     
     /// <summary>

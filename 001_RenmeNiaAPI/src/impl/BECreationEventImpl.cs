@@ -4,24 +4,13 @@ using System.Collections.Generic;
 
 using  RenmeNia.API.srv ;
 using  RenmeNia.API.icw2ia ;
-using  RenmeNia.API.icw2ns ;
 using  RenmeNia.API.icw2meta ;
 using  RenmeNia.API.icw2elem ;
-using  RenmeNia.API.icw2form ;
 using  RenmeNia.API.icw2model ;
-using  RenmeNia.API.icw2xref ;
 using  RenmeNia.API.icw2pres ;
 using  RenmeNia.API.icw2ac ;
-using  RenmeNia.API.icw2cond ;
-using  RenmeNia.API.icw2st ;
-using  RenmeNia.API.icw2sstablue ;
 using  RenmeNia.API.icw2be ;
-using  RenmeNia.API.icw2schema ;
-using  RenmeNia.API.icw2rel ;
-using  RenmeNia.API.icw2deployment;
 using  RenmeNia.API.icw2class ;
-using  RenmeNia.API.icw2group ;
-using  RenmeNia.API.icw2logic ;
 
 namespace RenmeNia.API.impl
 {    

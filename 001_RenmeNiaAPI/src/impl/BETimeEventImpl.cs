@@ -14,26 +14,10 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2uc;
-using RenmeNia.API.icw2ex;
-using RenmeNia.API.icw2tx;
-using RenmeNia.API.icw2ossa;
-using RenmeNia.API.icw2fs;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2is;
 using RenmeNia.API.icw2sm;
-using RenmeNia.API.icw2dep;
-using RenmeNia.API.icw2deploy;
-using RenmeNia.API.icw2dc;
 using RenmeNia.API.icw2bc;
-using RenmeNia.API.icw2bl;
-using RenmeNia.API.icw2cp;
-using RenmeNia.API.icw2pm;
-using RenmeNia.API.icw2st;
-using RenmeNia.API.icw2rdbms;
-using RenmeNia.API.icw2ms;
-using RenmeNia.API.icw2sys;
 
 namespace RenmeNia.API.impl
 {

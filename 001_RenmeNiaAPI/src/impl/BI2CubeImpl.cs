@@ -20,18 +20,12 @@ using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2usecase;
-using RenmeNia.API.iio ;
-using RenmeNia.API.iio.conf ; 
 using RenmeNia.API.util;
-using RenmeNia.API.xml;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2util;
-using RenmeNia.API.icw2trans;
-using RenmeNia.API.icw2val;
 
 /// <summary>
 /// Client-side handle for a cube element. The class itself builds only four server requests: fact

@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-
-using RenmeNia.API.icg;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
@@ -17,7 +15,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.attr;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2meta;

@@ -8,7 +8,6 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2slc;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ac;

@@ -7,23 +7,15 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2er;
-using RenmeNia.API.icw2es;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2port;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2rp;
-using RenmeNia.API.icw2va;
-using RenmeNia.API.icw2xapi;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.usr;
 using RenmeNia.API.util;
 using RenmeNia.Core;
-using RenmeNia.Core.Diagnostics;
-using RenmeNia.Core.Diagnostics.MessageIds;
 
 
 namespace RenmeNia.API.impl

@@ -4,13 +4,9 @@ namespace RenmeNia.API.impl {
     using System;
     using System.Collections;
     using System.Collections.Generic;
-
-
-    using RenmeNia.API.iw;
     using RenmeNia.API.icw2er;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
-    using RenmeNia.API.iwmodel;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2bp;
     using RenmeNia.API.icw2dm;

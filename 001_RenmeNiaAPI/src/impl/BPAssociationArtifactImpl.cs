@@ -7,21 +7,12 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2toolmodel;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2xsi;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2dc;
 using RenmeNia.API.icw2util;
-using RenmeNia.API.icw2qa;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2physst;
-using RenmeNia.API.icw2physhw;
-using RenmeNia.API.icw2appscape;
-using RenmeNia.API.icw2fm;
-using RenmeNia.API.icw2coll;
 
 
 namespace RenmeNia.API.impl

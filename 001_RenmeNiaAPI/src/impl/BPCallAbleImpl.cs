@@ -12,14 +12,9 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2rq;
-using RenmeNia.API.icw2gen;
-using RenmeNia.API.icw2pcls;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2pspec;
 using RenmeNia.Core;
-using RenmeNia.Core.icw2elem;
 
 namespace RenmeNia.API.impl
 {

@@ -16,7 +16,6 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2preference;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-
-using RenmeNia.API.app;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2model;
@@ -14,7 +12,6 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2bc;
-using RenmeNia.API.icw2dr;
 using RenmeNia.API.icw2bpdia;
 
 using RenmeNia.API.srv;

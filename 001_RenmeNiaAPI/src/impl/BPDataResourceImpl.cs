@@ -8,18 +8,12 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2bc;
-using RenmeNia.API.icw2bfc;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2gk;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2sm;
-using RenmeNia.API.icw2ue;
-using RenmeNia.API.icw2os;
-using RenmeNia.API.icw2comp;
-using RenmeNia.API.icw2sec;
 using RenmeNia.API.icw2br;
 
 

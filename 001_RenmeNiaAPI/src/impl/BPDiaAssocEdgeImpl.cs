@@ -6,7 +6,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.xf.protocol;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -4,7 +4,6 @@ using System.Windows;
 using RenmeNia.API.icw2bpdia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2mexp;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;

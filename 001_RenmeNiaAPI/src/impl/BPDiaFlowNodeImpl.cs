@@ -7,10 +7,8 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2svn;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
-    using Admin.io;
     using RenmeNia.Core;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2bpdia;

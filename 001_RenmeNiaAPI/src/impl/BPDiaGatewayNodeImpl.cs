@@ -8,7 +8,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2foun;
 using RenmeNia.API.icw2bpdia;
 
 namespace RenmeNia.API.impl

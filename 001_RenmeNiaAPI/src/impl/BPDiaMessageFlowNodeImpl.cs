@@ -3,28 +3,9 @@ using System.Collections.Generic;
 using System.Windows;
 using RenmeNia.API.icw2bpdia;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2ibpt;
-using RenmeNia.API.icw2login;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2mm;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2om;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2qey;
-using RenmeNia.API.icw2qry;
-using RenmeNia.API.icw2rep;
-using RenmeNia.API.icw2rpf;
-using RenmeNia.API.icw2set;
-using RenmeNia.API.icw2tex;
-using RenmeNia.API.icw2trm;
-using RenmeNia.API.icw2elemhelper;
-using RenmeNia.API.icw2algo;
-using RenmeNia.API.xc2bpm;
-using RenmeNia.API.xc2document;
-using RenmeNia.API.xc2model;
-using RenmeNia.API.xc2mtmodel;
-using RenmeNia.API.xc2present;
-using RenmeNia.API.xc2request;
 
 
 namespace RenmeNia.API.impl

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Collections.Generic;
 
 namespace RenmeNia.API.impl {
-
-  using icw2base;
   using icw2elem;
   using icw2pres;
   using icw2meta;

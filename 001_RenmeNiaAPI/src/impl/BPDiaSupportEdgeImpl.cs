@@ -4,7 +4,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;

@@ -18,7 +18,6 @@ using RenmeNia.API.icw2ac;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.transport;
 using RenmeNia.API.srv.protocol;
 using System.IO;
 using RenmeNia.API.util;

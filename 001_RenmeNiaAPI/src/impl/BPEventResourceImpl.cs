@@ -4,30 +4,18 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.util;
 using RenmeNia.API.srv;
-
-using RenmeNia.API.exceptions;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2br;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
-using RenmeNia.API.icw2elem.iwork;
-using RenmeNia.API.icw2elem.sem;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2eltc.iwork;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2math;
-using RenmeNia.API.icw2meta.iwork;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2model.iwork;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2news;
-using RenmeNia.API.icw2pres.iwork;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2zx;
 
 namespace RenmeNia.API.impl {
     /// <summary>

@@ -9,7 +9,6 @@ using RenmeNia.API.util;
 
 namespace RenmeNia.API.impl
 {
-	using RenmeNia.API.icw2ab;
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2bc;
 	using RenmeNia.API.icw2bp;
@@ -23,7 +22,6 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2util;
 	using RenmeNia.API.icw2model;
-	using RenmeNia.API.icw2bf;
 
 	//
 	// the implementation class

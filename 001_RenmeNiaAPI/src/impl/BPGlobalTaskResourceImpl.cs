@@ -10,15 +10,10 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2bc;
-using RenmeNia.API.icw2usr;
-using RenmeNia.API.icw2rq;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2cr;
-using RenmeNia.API.icw2cm;
 using RenmeNia.API.icw2br;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2uml;
 
 namespace RenmeNia.API.impl
 {

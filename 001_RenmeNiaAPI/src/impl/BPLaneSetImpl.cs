@@ -6,7 +6,6 @@ using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2bpdia;
 using RenmeNia.API.icw2dm;
-using RenmeNia.API.icw2dom;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;

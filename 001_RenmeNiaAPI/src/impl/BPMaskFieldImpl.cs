@@ -19,7 +19,6 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.auxil;
 
 /// <summary>
 /// represents a BPMaskField item

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using RenmeNia.API;
-using RenmeNia.API.Util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2meta;

@@ -6,10 +6,8 @@ using RenmeNia.API.icw2meta;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.lcecode;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2req;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;

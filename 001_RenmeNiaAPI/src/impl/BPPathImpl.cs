@@ -15,7 +15,6 @@ using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2componentimplementation;
 
 namespace RenmeNia.API.impl
 {

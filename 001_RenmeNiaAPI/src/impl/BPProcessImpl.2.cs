@@ -9,7 +9,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.util;
 using System.Collections.Generic;
 using RenmeNia.Core;
-using RenmeNia.API.xcp;
 namespace RenmeNia.API.impl
 {
 	//---------------------------------------------------------------

@@ -20,7 +20,6 @@ using static RenmeNia.API.impl.ELNamespaceAsgnAbleImpl;
 using static RenmeNia.API.impl.ELContAsgnAbleImpl;
 using static RenmeNia.API.impl.ELNamedElementImpl;
 using static RenmeNia.API.impl.ELUUIDAbleImpl;
-using static RenmeNia.API.impl.MENamespaceAsgnAbleImpl;
 using static RenmeNia.API.impl.MENamedElementImpl;
 using static RenmeNia.API.impl.MEModelElementImpl;
 using static RenmeNia.API.impl.ADClientAbleImpl;

@@ -2,11 +2,6 @@ namespace RenmeNia.API.impl
 {
 using System;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.bp;
-using RenmeNia.API.dm;
-using RenmeNia.API.ia;
-using RenmeNia.API.ac;
-using RenmeNia.API.gc;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
@@ -17,14 +12,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2ext;
-using RenmeNia.API.icw2cat;
-using RenmeNia.API.icw2mig;
-using RenmeNia.API.icw2pct;
-using RenmeNia.API.icw2proj;
-using RenmeNia.API.icw2pub;
-using RenmeNia.API.icw2oamod;
-using RenmeNia.API.icw2ts;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

@@ -11,12 +11,10 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2imp;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2map;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.util;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2br;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2br;
 using RenmeNia.API.icw2brdia;
 using RenmeNia.API.icw2elem;

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using RenmeNia.API;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2brdia;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Windows;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.moi;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2brdia;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2xui;
-using RenmeNia.API.icw2root;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.util;

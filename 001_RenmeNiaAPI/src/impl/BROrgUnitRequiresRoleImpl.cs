@@ -7,18 +7,11 @@ using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2wi;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2dm;
-using RenmeNia.API.icw2ep;
-using RenmeNia.API.icw2ds;
-using RenmeNia.API.icw2jr;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2mod;
-
-using RenmeNia.API.adm;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using RenmeNia.API.icw2;
-using RenmeNia.API.icw2att;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2br;
-using RenmeNia.API.icw2cnstr;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

@@ -16,9 +16,7 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.cache;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.sysres;
 
 namespace RenmeNia.API.impl {
 	/// <summary>

@@ -6,7 +6,6 @@ using RenmeNia.API.icw2bsdia;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using System.Windows;
-using RenmeNia.API.icw2;
 using RenmeNia.API.srv;
 
 namespace RenmeNia.API.impl

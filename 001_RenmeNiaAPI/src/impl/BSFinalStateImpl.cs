@@ -5,7 +5,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2bs;
-using RenmeNia.API.icw2elem.scl;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2model;

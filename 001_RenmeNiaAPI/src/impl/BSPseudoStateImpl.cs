@@ -1,14 +1,11 @@
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2bs;
-using RenmeNia.API.icw2bw;
-using RenmeNia.API.icw2cf;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2pm;
 using RenmeNia.API.icw2pres;
 using System;
 using System.Collections.Generic;

@@ -7,25 +7,15 @@ using RenmeNia.Core;
 using System.IO;
 
 using RenmeNia.API.icw2elem;
-
-using RenmeNia.API.procctp.ContextType;
 using RenmeNia.API.icw2meta;
-using RenmeNia.Core.resource;
-using RenmeNia.API.icw2modelProp;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2par;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bs;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.transfer;
-using RenmeNia.API.icw2bcp;
-using RenmeNia.API.procctp;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2bpp;
-using RenmeNia.API.icw2reqm;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2class;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-
-using RenmeNia.API.jni;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -10,14 +8,12 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2sm;
-using RenmeNia.API.icw2view;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2xcp;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2pres;
 

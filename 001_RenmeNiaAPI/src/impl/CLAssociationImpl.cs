@@ -11,15 +11,6 @@ using RenmeNia.API.srv;      //imported Interfaces, Enums, Structs, Classes
 using RenmeNia.API.srv.protocol; //imported protocol specification
 using RenmeNia.API.util;     //imported Interfaces, Enums, Structs, Classes
 
-using RenmeNia.API.icw2meta.impl;
-using RenmeNia.API.icw2model.impl;
-using RenmeNia.API.icw2elem.impl;
-using RenmeNia.API.icw2dm.impl;
-using RenmeNia.API.icw2pres.impl;
-using RenmeNia.API.icw2bp.impl;
-using RenmeNia.API.icw2ac.impl;
-using RenmeNia.API.icw2ia.impl;
-
 using System.IO;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2ac;

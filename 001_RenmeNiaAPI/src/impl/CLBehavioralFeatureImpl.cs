@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-
-using RenmeNia.API.srv.trace;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.util;

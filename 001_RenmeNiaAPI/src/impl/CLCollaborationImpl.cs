@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2meta;

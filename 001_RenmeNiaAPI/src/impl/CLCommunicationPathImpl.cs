@@ -4,8 +4,6 @@ namespace RenmeNia.API.impl {
 	using System;
 	using System.Collections.Generic;
 	using RenmeNia.API.icw2model;
-	using RenmeNia.API.icw2w2util;
-	using RenmeNia.API.icw2am;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
 	using RenmeNia.API.icw2pres;
@@ -15,7 +13,6 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.API.icw2dm;
 	using RenmeNia.API.icw2gc;
 	using RenmeNia.API.icw2bs;
-	using RenmeNia.API.icw2plus;
 	using RenmeNia.API.icw2class;
 	using RenmeNia.API.icw2bc;
 

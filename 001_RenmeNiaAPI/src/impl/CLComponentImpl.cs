@@ -6,7 +6,6 @@ using System.IO;
 using RenmeNia.API;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2meta;
@@ -15,7 +14,6 @@ using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2gcdia;
 
 using RenmeNia.API.util;
-using RenmeNia.API.util.protocol;
 
 namespace RenmeNia.API.impl
   {

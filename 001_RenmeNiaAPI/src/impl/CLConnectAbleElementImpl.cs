@@ -5,23 +5,15 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2elem.protocol;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2meta.protocol;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2model.protocol;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2ia.protocol;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2gc.protocol;
 using RenmeNia.API.icw2dm;
-using RenmeNia.API.icw2dm.protocol;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2pres.protocol;
 
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2bd;
 
 
 namespace RenmeNia.API.impl

@@ -16,7 +16,6 @@ using RenmeNia.API.icw2gc;
 using RenmeNia.API.util;
 using Core = RenmeNia.Core;
 using System.IO;
-using RenmeNia.API.icx2elem;
 
 namespace RenmeNia.API.impl
 {

@@ -3,14 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-
-using RenmeNia.API.servicebase;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.gen;
-using RenmeNia.API.trn;
-
-using RenmeNia.API.sqlquery;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

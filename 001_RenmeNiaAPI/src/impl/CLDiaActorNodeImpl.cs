@@ -8,7 +8,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.protocol.val;
 // ReSharper disable CheckNamespace
 
 namespace RenmeNia.API.impl

@@ -6,7 +6,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2cldia;
-using RenmeNia.API.icw2system;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

@@ -8,7 +8,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.Core;
-using RenmeNia.API.cust;
 using RenmeNia.API.util;
 using System.Windows;
 using RenmeNia.API.icw2pres;

@@ -9,7 +9,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.protocol.datatypes;
 
 namespace RenmeNia.API.impl
 {

@@ -10,12 +10,8 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.icw2cldia;
     using RenmeNia.API.icw2model;
-    using RenmeNia.API.icw2mmgmt;
-    using RenmeNia.API.icw2obty;
-    using RenmeNia.API.icw2wsmo;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
-    using RenmeNia.API.srv.impl;
 
     using System.Windows;
 

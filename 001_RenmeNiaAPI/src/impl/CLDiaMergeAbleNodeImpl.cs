@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using RenmeNia.Core;
-using RenmeNia.Core.XsdTransform.Annotation;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2elem;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using System.Windows;
-
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using RenmeNia.API.exc;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -1,23 +1,18 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.xml;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2model;
-using SOLNONEX.Util;
 using RenmeNia.API.icw2model.@internal;
-using RenmeNia.API.trans;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2usrconf;
-using RenmeNia.API.icw2geom;
 using Microsoft.Extensions.Configuration;
 
 namespace RenmeNia.API.impl

@@ -10,7 +10,6 @@ namespace RenmeNia.API.impl {
     using RenmeNia.API.icw2dm;
     using RenmeNia.API.icw2gc;
     using RenmeNia.API.icw2ia;
-    using RenmeNia.API.icw2is;
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;

@@ -1,6 +1,4 @@
-using RenmeNia.API.fnd;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
 using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.impl

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using RenmeNia.API.fnd;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
 using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.impl

@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System.Drawing;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
-using RenmeNia.API.fnd;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
-using RenmeNia.API.ojm;
 
 namespace RenmeNia.API.impl
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.util;
-using RenmeNia.API.fnd;
-using RenmeNia.API.refl;
 using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.impl

@@ -1,11 +1,8 @@
-using RenmeNia.API.fnd;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
 using RenmeNia.API.srv;
-using RenmeNia.API.ojm;
 
 namespace RenmeNia.API.impl
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.fnd;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
 using RenmeNia.API.srv;
-using RenmeNia.API.ojm;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2elem;

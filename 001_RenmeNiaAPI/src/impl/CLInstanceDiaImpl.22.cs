@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using RenmeNia.API.fnd;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.refl;
 
 namespace RenmeNia.API.impl
 {

@@ -1,8 +1,5 @@
-using RenmeNia.API.fnd;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
 using RenmeNia.API.srv;
-using RenmeNia.API.ojm;
 using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.impl

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.fnd;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.refl;
 using RenmeNia.API.srv;
-using RenmeNia.API.ojm;
 using RenmeNia.API.util;
 
 namespace RenmeNia.API.impl

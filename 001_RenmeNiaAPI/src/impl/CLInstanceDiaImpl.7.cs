@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using RenmeNia.API.fnd;
 using RenmeNia.API.util;
-using RenmeNia.API.refl;
 using RenmeNia.API.srv;
-using RenmeNia.API.ojm;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2elem;

@@ -5,7 +5,6 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
-using RenmeNia.API.serialization;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;

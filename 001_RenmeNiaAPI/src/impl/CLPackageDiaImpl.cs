@@ -7,8 +7,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2lo;
-using RenmeNia.API.icw2comp;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2elem;

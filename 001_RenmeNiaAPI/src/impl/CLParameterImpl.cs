@@ -15,7 +15,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2builtin;
 
 namespace RenmeNia.API.impl {
     /// <summary>

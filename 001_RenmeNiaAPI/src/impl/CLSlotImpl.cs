@@ -7,8 +7,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2als;
-using RenmeNia.API.icw2pm;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using System;

@@ -10,16 +10,8 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.impl;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
-using RenmeNia.API.icw2elem.impl;
-using RenmeNia.API.icw2meta.impl;
-using RenmeNia.API.icw2model.impl;
-using RenmeNia.API.icw2class.impl;
-using RenmeNia.API.icw2ac.impl;
-using RenmeNia.API.icw2ia.impl;
-using RenmeNia.API.icw2pres.impl;
 
 namespace RenmeNia.API.impl
 {

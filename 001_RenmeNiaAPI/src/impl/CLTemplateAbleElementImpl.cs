@@ -6,8 +6,6 @@ using RenmeNia.Core;
 
 using RenmeNia.API.icw2elem;
 
-using RenmeNia.API.sys;
-
 using RenmeNia.API.icw2class;
 
 // Diese Klasse ist für die Schnittstelle(n) implementiert: 

@@ -14,9 +14,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using Microsoft.Extensions.Configuration;
 using RenmeNia.API.util;
-using RenmeNia.API.configuration;
-using RenmeNia.API.xml;
-using RenmeNia.Core.Extensions;
 using RenmeNia.Core;
 
 namespace RenmeNia.API.impl

@@ -10,11 +10,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2imdia;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2base;
-using RenmeNia.API.icw2comp;
-using RenmeNia.API.icw2datatype;
-using RenmeNia.API.icw2function;
-using RenmeNia.API.icw2xml;
 using RenmeNia.API.icw2dbdia;
 
 

@@ -2,7 +2,6 @@
 #pragma warning disable 1591
 
 using System.Collections.Generic;
-using RenmeNia.API.icw1cspif;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2dbdia;

@@ -12,7 +12,6 @@ using RenmeNia.API.icw2imdia;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2dbdia;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2boot;
 using RenmeNia.API.icw2pres;
 
 using RenmeNia.API.srv;

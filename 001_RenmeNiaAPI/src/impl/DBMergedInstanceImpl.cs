@@ -3,19 +3,16 @@ using System.Collections;
 using System.Collections.Generic;
 
 using RenmeNia.API;
-using RenmeNia.API.ado;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2db;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2mappattern;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
-using RenmeNia.API.xico;
 
 using RenmeNia.Core;
 namespace RenmeNia.API.impl

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using RenmeNia.API.common;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2db;
 using RenmeNia.API.icw2elem;

@@ -4,7 +4,6 @@ namespace RenmeNia.API.impl
 
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2attr;
 
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2db;
@@ -12,20 +11,8 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2meta;
-	using RenmeNia.API.icw2pl;
-	using RenmeNia.API.icw2bizwf;
-	using RenmeNia.API.icw2cm;
-	using RenmeNia.API.icw2wcm;
-	using RenmeNia.API.icw2repos;
-	using RenmeNia.API.icw2grid;
-	using RenmeNia.API.icw2qry;
-	using RenmeNia.API.icw2tdc;
-	using RenmeNia.API.icw2ua;
-	using RenmeNia.API.icw2documents;
-	using RenmeNia.API.icw2uif;
 
 	using RenmeNia.API.srv;
-	using RenmeNia.API.store.dbClassic;
 
 	/// <summary>
 	/// Client-side proxy for a server-held option on a table column; it holds only the server id,

@@ -8,8 +8,6 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.ida2;
-    using RenmeNia.API.ida2impl;
     using RenmeNia.API.srv;
     using System;
     using System.Collections.Generic;

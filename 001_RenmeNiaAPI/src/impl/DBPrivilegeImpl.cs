@@ -15,11 +15,9 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2tpl;
 
 using AnyType = System.Object ;
 using RenmeNia.API.util;
-using RenmeNia.API.Util;
 using System.IO.Packaging;
 using System.Security;
 using Microsoft.Extensions.Configuration;

@@ -11,9 +11,6 @@ namespace RenmeNia.API.impl
     using icw2meta;
     using icw2model;
     using icw2pres;
-    using Innovator.API.impl;
-    using Innovator.API.srv;
-    using Innovator.API.srv.protocol;
     using System;
     using System.Collections.Generic;
 

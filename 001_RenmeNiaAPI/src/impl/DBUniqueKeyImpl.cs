@@ -3,14 +3,11 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using RenmeNia.API.db;
-using RenmeNia.API.icw2calc;
 using RenmeNia.API.icw2db;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.im;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
@@ -19,14 +16,7 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2extip;
-using RenmeNia.API.icw2extimp;
-using RenmeNia.API.icw2nav;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2PTCreo;
-using RenmeNia.API.icw2qm;
-using RenmeNia.API.icw2scmpuma;
-using RenmeNia.API.kernel;
 
 namespace RenmeNia.API.impl
 {

@@ -1,7 +1,4 @@
 using System;
-
-using RenmeNia.API.detail;
-using RenmeNia.API.icw2comp;
 using RenmeNia.API.icw2dg;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

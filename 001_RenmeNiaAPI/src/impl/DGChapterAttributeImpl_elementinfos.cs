@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-
-using RenmeNia.API.detail;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2comp;
 using RenmeNia.API.icw2dg;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2sys;
-using RenmeNia.API.icw2inst;
 
 namespace RenmeNia.API.impl
 {

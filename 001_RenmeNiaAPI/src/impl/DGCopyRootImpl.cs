@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RenmeNia.API.icw2base;
-using RenmeNia.API.icw2cnst;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
-using RenmeNia.API.icw2com;
 using RenmeNia.API.icw2dg;
-using RenmeNia.API.icw2lib;
 
 namespace RenmeNia.API.impl
 {

@@ -7,7 +7,6 @@ namespace RenmeNia.API.impl {
 	using System;
 	using System.Collections.Generic;
 	using RenmeNia.API;
-	using RenmeNia.API.bldms;
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2dg;

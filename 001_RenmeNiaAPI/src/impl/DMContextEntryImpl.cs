@@ -1,30 +1,14 @@
 using System;
 using System.Collections.Generic;
-
-using RenmeNia.API.icw1;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2ao;
-using RenmeNia.API.icw2bo;
-using RenmeNia.API.icw2ca;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2id;
-using RenmeNia.API.icw2in;
-using RenmeNia.API.icw2mod;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2or;
-using RenmeNia.API.icw2pkg;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2prf;
-using RenmeNia.API.icw2tcc;
-using RenmeNia.API.icw2tr;
-using RenmeNia.API.icw2ucc;
-using RenmeNia.API.icw2uc;
-using RenmeNia.API.icw2wa;
 using RenmeNia.API.icw2class;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RenmeNia.API.icw2a;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2elem;
@@ -9,7 +8,6 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2x;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;

@@ -4,25 +4,15 @@ namespace RenmeNia.API.impl
   using System.Collections.Generic;
   using RenmeNia.API.icw2class;
   using RenmeNia.API.icw2ac;
-  using RenmeNia.API.icw2cd;
-  using RenmeNia.API.icw2comp;
-  using RenmeNia.API.icw2data;
   using RenmeNia.API.icw2dm;
   using RenmeNia.API.icw2elem;
-  using RenmeNia.API.icw2ext;
-  using RenmeNia.API.icw2func;
   using RenmeNia.API.icw2ia;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;
   using RenmeNia.API.icw2pres;
   using RenmeNia.API.icw2sm;
-  using RenmeNia.API.icw2sm.sd;
-  using RenmeNia.API.icw2sm.sm;
-  using RenmeNia.API.icw2uc;
-  using RenmeNia.API.service;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
-  using RenmeNia.API.transform;
 
   /// <summary>
   /// Client-side proxy for a DMInformationItem. It holds only the server id inherited from SrvId.

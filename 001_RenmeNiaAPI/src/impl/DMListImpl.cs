@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;  //ComVisible
-
-using RenmeNia.API.icw2com;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

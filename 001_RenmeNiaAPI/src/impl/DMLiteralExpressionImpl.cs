@@ -6,15 +6,12 @@ namespace RenmeNia.API.impl
     using RenmeNia.API;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
-    using RenmeNia.API.icw2.impl;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
-    using RenmeNia.API.icw2meta.impl;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
     using RenmeNia.API.icw2dm;
     using RenmeNia.API.icw2ia;
-    using RenmeNia.API.icw2act;
     using RenmeNia.API.icw2ac;
 
     /// <summary>

@@ -6,11 +6,9 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2class;
 	using RenmeNia.API.icw2model;
-	using RenmeNia.API.icw2view;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2ia;
-	using RenmeNia.API.icw2store;
 	using RenmeNia.API.icw2dm;
 
 	using RenmeNia.Core;

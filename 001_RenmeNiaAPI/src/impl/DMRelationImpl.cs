@@ -9,7 +9,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2meta;
 
 using System.Collections.Generic;
-using RenmeNia.API.icw2etc;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;

@@ -7,30 +7,17 @@ namespace RenmeNia.API.impl {
     using System.Diagnostics;
     using System.IO;
     using System.IO.Packaging;
-    using RenmeNia.API.archives;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
-    using RenmeNia.API.icw2api;
     using RenmeNia.API.icw2model;
-    using RenmeNia.API.icw2test;
     using RenmeNia.API.icw2class;
-    using RenmeNia.API.icw2asn;
     using RenmeNia.API.icw2dm;
     using RenmeNia.API.icw2ac;
-    using RenmeNia.API.icw2ent;
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2ia;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2dstat;
     using RenmeNia.API.icw2elem;
-    using RenmeNia.API.icw2tsr;
-    using RenmeNia.API.icw2elemOutside;
-    using RenmeNia.API.icw2tp;
     using RenmeNia.API.icw2sm;
-    using RenmeNia.API.icw2usecase;
-    using RenmeNia.API.icw2ird;
-    using RenmeNia.API.icw2uc;
-    using RenmeNia.API.icw2componentarchitecture;
     
     /// <summary>
     /// Client proxy for one typed child expression. It inherits its server identity from SrvId and

@@ -9,25 +9,11 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2qm;
-using RenmeNia.API.icw2repo;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.SimpleMap;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2dbscm;
-using RenmeNia.API.icw2ll;
-using RenmeNia.API.icw2repv;
-using RenmeNia.API.icw2wfa;
-using RenmeNia.API.icw2bi;
-using RenmeNia.API.icw2C4M;
-using RenmeNia.API.icw2bpmdata;
-using RenmeNia.API.icw2bpmcollab;
 using RenmeNia.API.icw2drdia;
-using RenmeNia.API.icw2dfd;
-using RenmeNia.API.icw2iam;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2ms;
 using RenmeNia.API.icw2sm;
 
 namespace RenmeNia.API.impl

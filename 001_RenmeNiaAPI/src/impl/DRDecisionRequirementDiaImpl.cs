@@ -11,7 +11,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2sign;
 using RenmeNia.API.srv;
 using RenmeNia.API.util;
 using M = RenmeNia.API.icw2model;

@@ -3,7 +3,6 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using RenmeNia.API;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2cc;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2elem;

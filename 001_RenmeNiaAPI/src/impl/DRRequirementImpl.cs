@@ -12,7 +12,6 @@ namespace RenmeNia.API.impl
     using icw2meta;
     using icw2model;
     using icw2pres;
-    using icw2rp;
     using srv;
     using srv.protocol;
 

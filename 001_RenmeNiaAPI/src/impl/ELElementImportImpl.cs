@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.cex;
-using RenmeNia.API.cex.action;
-using RenmeNia.API.cex.element;
-using RenmeNia.API.excellence;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;

@@ -7,10 +7,8 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using System.Xml.Serialization;
-using static RenmeNia.Core.Nls.Constants;
 using RenmeNia.Core;
 using RenmeNia.API.util;
-using RenmeNia.API.util.concurrent;
 
 #pragma warning disable
 namespace RenmeNia.API.impl {

@@ -2,21 +2,15 @@ using System;
 using System.Collections.Generic;
 
 using System.Xml.Serialization;
-
-using RenmeNia.API.storm.compiled;
 using System.ComponentModel;
 using System.Diagnostics;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.driver;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.server;
 
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2elem.alg;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2impl;
 
 namespace RenmeNia.API.impl
 {

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2wsif;
-using RenmeNia.API.icw2actn;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2view;
-using RenmeNia.API.icw2;
-using RenmeNia.API.icw2link;
 
 namespace RenmeNia.API.impl
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Resources;
-using ICW;
 using M2 = RenmeNia.API.icw2meta ;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.cmd1;
 using RenmeNia.API.impl;
 namespace RenmeNia.API.impl {
 /// <summary>

@@ -7,7 +7,6 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.API;
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2meta;
-	using RenmeNia.API.icw2session;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
 	using RenmeNia.API.util;

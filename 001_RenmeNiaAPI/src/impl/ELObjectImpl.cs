@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RenmeNia.API;
-using RenmeNia.API.data;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;

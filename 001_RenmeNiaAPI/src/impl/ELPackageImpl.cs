@@ -4,15 +4,8 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.srv.pclink.users;
 using RenmeNia.Core;
-using RenmeNia.API.SrvAccess;
 using RenmeNia.API.util;
-using RenmeNia.API.srv.pclink;
-using RenmeNia.API.icw2elem.persistence;
-using RenmeNia.API.icw2access;
-using RenmeNia.API.icw2meta.persistence;
-using RenmeNia.API.icw2metaadm.pclink;
 
 namespace RenmeNia.API.impl
 {

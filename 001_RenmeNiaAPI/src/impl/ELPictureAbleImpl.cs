@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Innovator.CodeLib.Util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2session;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.impl

@@ -3,7 +3,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.storage;
 using System.Collections.Generic;
 
 namespace RenmeNia.API.impl {

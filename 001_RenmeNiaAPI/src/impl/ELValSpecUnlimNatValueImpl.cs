@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2uoml;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.srv.exceptions;
 
 namespace RenmeNia.API.impl
 {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using RenmeNia.API;
-using RenmeNia.API.context;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2ass;
 
 
 namespace RenmeNia.API.impl

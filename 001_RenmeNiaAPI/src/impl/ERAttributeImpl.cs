@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System;
 using RenmeNia.Core;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.config;
-using RenmeNia.API.srv.pki;
-using RenmeNia.API.srv.transport;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2meta;
@@ -19,7 +16,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2ex;
 
 namespace RenmeNia.API.impl
 {

@@ -10,14 +10,12 @@ using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2mdl;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw;
 
 namespace RenmeNia.API.impl
 {

@@ -10,7 +10,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.pres;
 
 namespace RenmeNia.API.impl
 {

@@ -10,7 +10,6 @@ using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2erdia;
 using RenmeNia.API.icw2imdia;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2drc;
 
 namespace RenmeNia.API.impl
 {

@@ -1,7 +1,6 @@
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2errel;
 using RenmeNia.API.icw2erdia;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2meta;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-
-using RenmeNia.API.ldbi;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2class;

@@ -6,19 +6,15 @@ namespace RenmeNia.API.impl
   using System.Windows;
   using System.Linq;
   using Microsoft.Extensions.Configuration;
-  using RenmeNia.API.utils;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
-  using RenmeNia.API.icw2comdlg;
   using RenmeNia.API.icw2cldia;
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2erdia;
-  using RenmeNia.API.icw2ext;
   using RenmeNia.API.icw2imdia;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;
   using RenmeNia.API.icw2pres;
-  using RenmeNia.API.icw2strmap;
 
 
   [ExcludeFromCodeCoverage]

@@ -11,10 +11,6 @@ using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2bo;
-using RenmeNia.API.icw2func;
-using RenmeNia.API.icw2filt;
-using RenmeNia.API.icw2lib;
 
 namespace RenmeNia.API.impl
 {

@@ -4,24 +4,14 @@ using System.Collections.Generic;
 using RenmeNia.API;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.util;
-using RenmeNia.API.srv.conn;
-using RenmeNia.API.srv.config;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.icw2imp;
 using RenmeNia.API.icw2er;
 using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2soa;
-using RenmeNia.API.icw2xml;
-using RenmeNia.API.icw2exp;
-using RenmeNia.API.icw2xmi;
-using RenmeNia.API.icw2cnf;
 
 using RenmeNia.Core;
-using static RenmeNia.Core.CoaHdrNlsControl;
 
 namespace RenmeNia.API.impl
 {

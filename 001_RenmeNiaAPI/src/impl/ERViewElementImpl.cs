@@ -8,7 +8,6 @@ using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.impl
 {
-    using InnovatorCore;
     
     /// <summary>
     /// Every member forwards to a static helper, passing this object, so the behaviour lives in the

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using RenmeNia.API.srv.log;
-using RenmeNia.API.srv.cache;
-
 using RenmeNia.API.icw2er;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2im;

@@ -16,7 +16,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2dr;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

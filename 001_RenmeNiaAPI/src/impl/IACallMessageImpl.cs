@@ -12,7 +12,6 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.comlib;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 

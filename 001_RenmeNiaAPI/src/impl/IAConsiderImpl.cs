@@ -1,17 +1,12 @@
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2qry;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2embp;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
-using RenmeNia.API.icw2cf;
 using System.Collections.Generic;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2xb;
-using RenmeNia.API.icw2xbcf1;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2bp;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2prop;
 using RenmeNia.Core;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;

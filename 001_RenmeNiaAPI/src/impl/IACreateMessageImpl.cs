@@ -10,17 +10,13 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2dm;
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2pres;
-	using RenmeNia.API.icw2ui;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.icw2svr;
 	using RenmeNia.API.icw2be;
 	using RenmeNia.API.icw2gc;
-	using RenmeNia.API.icw2dflt;
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2ia;
 	using RenmeNia.API.icw2elem;
-	using RenmeNia.API.icw2uiq;
 
 	/// <summary>
 	/// Client-side proxy for a create message held on the server. It keeps no element state of its

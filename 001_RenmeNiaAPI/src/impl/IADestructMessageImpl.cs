@@ -4,7 +4,6 @@ using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2ts;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2meta;

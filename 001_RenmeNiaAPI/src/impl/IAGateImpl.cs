@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using RenmeNia.API.debug;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2ac;
@@ -11,11 +10,8 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2ia.manager;
-using RenmeNia.API.icw2sd;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.exp;
 
 namespace RenmeNia.API.impl {
   /// <summary>

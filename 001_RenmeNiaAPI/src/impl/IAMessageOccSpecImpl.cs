@@ -6,11 +6,9 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.config;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2pres;
 

@@ -11,8 +11,6 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.ad;
-using RenmeNia.API.icw2;
 
 namespace RenmeNia.API.impl {
   /// <summary>

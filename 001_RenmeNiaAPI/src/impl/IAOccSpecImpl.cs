@@ -11,7 +11,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.exception;
 
 namespace RenmeNia.API.impl
 {

@@ -4,28 +4,17 @@ namespace RenmeNia.API.impl
 {
   using System;
   using System.Collections.Generic;
-  using RenmeNia.API.config;
   using RenmeNia.API.srv;
   using RenmeNia.API.icw2elem;
-  using RenmeNia.API.icw2van;
   using RenmeNia.API.icw2bp;
   using RenmeNia.API.icw2dm;
   using RenmeNia.API.icw2gc;
   using RenmeNia.API.icw2ia;
   using RenmeNia.API.icw2meta;
-  using RenmeNia.API.icw2mr;
-  using RenmeNia.API.icw2decl;
   using RenmeNia.API.icw2model;
-  using RenmeNia.API.icw2task;
   using RenmeNia.API.icw2ac;
-  using RenmeNia.API.icw2rf;
-  using RenmeNia.API.icw2kpi;
-  using RenmeNia.API.icw2preseval;
   using RenmeNia.API.icw2pres;
   using RenmeNia.API.icw2sm;
-  using RenmeNia.API.icw2xfad;
-  using RenmeNia.API.icw2signature;
-  using RenmeNia.API.icw2;
   /// <summary>
   /// A server-side proxy for a parallel combined fragment. It holds only the server id inherited
   /// from SrvId. Every member forwards to a static helper of the matching interface, passing this,

@@ -10,7 +10,6 @@ using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2mm;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2ac;
 using System.IO;

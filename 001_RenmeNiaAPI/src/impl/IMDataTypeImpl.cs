@@ -5,7 +5,6 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.Core;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.uuw;
 	using RenmeNia.API.util;
 	using RenmeNia.API.icw2im;
 	using RenmeNia.API.icw2elem;
@@ -14,12 +13,8 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.API.icw2dm;
 	using RenmeNia.API.icw2bp;
 	using RenmeNia.API.icw2model;
-	using RenmeNia.API.icw2rpt;
 	using RenmeNia.API.icw2pres;
-	using RenmeNia.API.icw2wf;
-	using RenmeNia.API.icw2st;
 	using RenmeNia.API.icw2gc;
-	using RenmeNia.API.icw2fm;
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2ia;
 	/// <summary>

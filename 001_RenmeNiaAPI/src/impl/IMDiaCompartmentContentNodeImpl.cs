@@ -4,18 +4,11 @@ using System;
 using System.Windows;
 using System.Collections;
 using System.Collections.Generic;
-using RenmeNia.BaseClass.core;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2tbl;
-using RenmeNia.API.icw2cad;
 using RenmeNia.API.icw2imdia;
-using RenmeNia.API.icw2soamfg;
-using RenmeNia.API.icw2laboclc;
-using RenmeNia.API.icw2inpxjava;
-using RenmeNia.API.icw2inpxbpmn;
 using RenmeNia.API.icw2cldia;
 
 #endregion

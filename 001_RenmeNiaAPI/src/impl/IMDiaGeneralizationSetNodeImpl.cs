@@ -1,12 +1,7 @@
 using RenmeNia.API.icw2cldia;
-using RenmeNia.API.icw2drwdia;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2engi;
 using RenmeNia.API.icw2imdia;
-using RenmeNia.API.icw2md;
-using RenmeNia.API.icw2mdmd;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2mmmd;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using System;

@@ -1,6 +1,5 @@
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2deliver;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2imdia;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using RenmeNia.Core;
 using RenmeNia.API.icw2ac;
-using RenmeNia.API.icw2anno;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2elem;
@@ -13,7 +12,6 @@ using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2prod;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
@@ -23,8 +21,6 @@ namespace RenmeNia.API.impl {
     // 
 	//     GENERATED ON Wed April 07 2021 (10:03:21)
 	// 
-	using static InoSwitches;
-	using static InoCFrame;
 	
 
         /// <summary>

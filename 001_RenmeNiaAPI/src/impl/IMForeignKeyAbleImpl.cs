@@ -3,34 +3,17 @@ namespace RenmeNia.API.impl
   #pragma warning disable
 
   using RenmeNia.API;
-  using RenmeNia.API.acl;
-  using RenmeNia.API.icw2;
   using RenmeNia.API.icw2ac;
   using RenmeNia.API.icw2bp;
   using RenmeNia.API.icw2dm;
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2er;
-  using RenmeNia.API.icw2exxssys;
   using RenmeNia.API.icw2gc;
   using RenmeNia.API.icw2ia;
   using RenmeNia.API.icw2im;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;
-  using RenmeNia.API.icw2mt;
-  using RenmeNia.API.icw2otgp;
   using RenmeNia.API.icw2pres;
-  using RenmeNia.API.icw2puml;
-  using RenmeNia.API.icw2sgrpphy;
-  using RenmeNia.API.icw2syml;
-  using RenmeNia.API.icw2trplx;
-  using RenmeNia.API.icw2uds;
-  using RenmeNia.API.icw2wf;
-  using RenmeNia.API.icw2ws;
-  using RenmeNia.API.icw2wsdl;
-  using RenmeNia.API.icw2xentity;
-  using RenmeNia.API.icw2xgenmodel;
-  using RenmeNia.API.icw2xopcb;
-  using RenmeNia.API.icw2xxmlb;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
   using System;

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2collections;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2model;

@@ -1,10 +1,5 @@
 using System;
 namespace RenmeNia.API.impl {
-  using RenmeNia.API.bp.impl;
-  using RenmeNia.API.clib;
-  using RenmeNia.API.cw2.impl;
-  using RenmeNia.API.dm.impl;
-  using RenmeNia.API.ia.impl;
   using RenmeNia.API.icw2ac;
   using RenmeNia.API.icw2bp;
   using RenmeNia.API.icw2dm;
@@ -15,9 +10,6 @@ namespace RenmeNia.API.impl {
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;
   using RenmeNia.API.icw2pres;
-  using RenmeNia.API.im.impl;
-  using RenmeNia.API.pp.impl;
-  using RenmeNia.API.pres.impl;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
   using System.Collections.Generic;

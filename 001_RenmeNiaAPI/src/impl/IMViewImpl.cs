@@ -4,13 +4,10 @@ using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2im;
-using RenmeNia.API.icw2io;
-using RenmeNia.API.icw2xsd;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.file;
 
 namespace RenmeNia.API.impl
 {

@@ -5,9 +5,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.lib;
-using RenmeNia.API.icl;
-using RenmeNia.API.srv.xml;
 
 namespace RenmeNia.API.impl
 {

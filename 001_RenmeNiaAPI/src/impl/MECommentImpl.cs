@@ -12,7 +12,6 @@ namespace RenmeNia.API.impl {
     using RenmeNia.API.icw2bp;
     using RenmeNia.API.icw2ia;
     using RenmeNia.API.icw2gc;
-    using RenmeNia.API.icw2;
 
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;

@@ -1,4 +1,3 @@
-using RenmeNia.API.hlp;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2ia;

@@ -9,17 +9,12 @@ using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2sta;
-using RenmeNia.API.icw2dd;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2db;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2deployment;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2casetool;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.err;
 using M_LD = RenmeNia.API.resource.ld;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using RenmeNia.API;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.json;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -4,15 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 
 using RenmeNia.Core;
-using RenmeNia.Core.Tel;
-using RenmeNia.Core.Tel.Protocol;
-using RenmeNia.Core.Dlg;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.cast;
-using RenmeNia.API.ino;
-using RenmeNia.API.ia;
-using RenmeNia.API.ac;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;

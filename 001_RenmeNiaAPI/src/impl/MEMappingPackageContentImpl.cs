@@ -7,7 +7,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.util;
-using RenmeNia.Core.util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
  

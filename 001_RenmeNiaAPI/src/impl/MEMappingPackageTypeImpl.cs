@@ -1,17 +1,13 @@
 #region Using Directives
 using System;
 using System.Collections.Generic;
-
-using RenmeNia.API.data;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2ia;
-using RenmeNia.API.icw2lic;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2sel;
 using RenmeNia.API.icw2gcdia;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2brdia;
@@ -21,11 +17,6 @@ using RenmeNia.API.icw2bsdia;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2dm;
 using RenmeNia.API.icw2bp;
-using RenmeNia.API.icw2m3r;
-using RenmeNia.API.icw2m3r2elem;
-using RenmeNia.API.icw2ped;
-using RenmeNia.API.mpcbase;
-using RenmeNia.API.export;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;

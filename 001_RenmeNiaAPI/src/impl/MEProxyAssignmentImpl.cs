@@ -3,7 +3,6 @@ using System.Collections.Generic;
 namespace RenmeNia.API.impl
 {
 	using RenmeNia.API.srv;
-	using RenmeNia.API.icw2;
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2class;
 	using RenmeNia.API.icw2dm;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.util;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;

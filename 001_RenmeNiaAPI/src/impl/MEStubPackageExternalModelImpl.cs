@@ -14,7 +14,6 @@ using RenmeNia.API.icw2im;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2var;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;

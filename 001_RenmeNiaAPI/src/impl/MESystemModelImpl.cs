@@ -1,9 +1,7 @@
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.srv.exception;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.query;
 using RenmeNia.API.util;
 using System;
 using System.Collections;

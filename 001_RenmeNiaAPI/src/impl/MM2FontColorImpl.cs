@@ -10,10 +10,8 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.srv.auth;
     using RenmeNia.API.srv.protocol;
     using util;
-    using comparer;
     /// <summary>
     /// Proxy for a single font and colour element on the server. It holds only the id and its
     /// context, inherited from SrvId. Apart from GetValue, Class and GetMM2FontColor, every member

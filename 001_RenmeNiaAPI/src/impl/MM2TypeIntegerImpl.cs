@@ -8,7 +8,6 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
-	using RenmeNia.API.ssostub.impl;
 	using System;
 	using System.Collections.Generic;
 	

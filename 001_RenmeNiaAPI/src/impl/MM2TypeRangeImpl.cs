@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.rpc;
-using RenmeNia.API.srv.rpc.binder;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;

@@ -1,6 +1,5 @@
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2data;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;

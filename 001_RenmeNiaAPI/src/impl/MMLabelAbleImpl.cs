@@ -4,7 +4,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.localized;
 using RenmeNia.API.util;
 using RenmeNia.Core;
 

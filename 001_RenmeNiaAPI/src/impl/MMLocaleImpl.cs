@@ -3,9 +3,7 @@ using System.Collections.Generic;
 
 using RenmeNia.API.util;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2search;
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2misc;
 using RenmeNia.API.srv;
 
 namespace RenmeNia.API.impl

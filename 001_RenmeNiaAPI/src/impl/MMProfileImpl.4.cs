@@ -5,7 +5,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.remote;
 using RenmeNia.API.util;
 using RenmeNia.Core;
 

@@ -11,8 +11,6 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2inspect;
-using RenmeNia.API.icw2form;
 using RenmeNia.API.util;
 
 

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.core.argument;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.core;
 
 namespace RenmeNia.API.impl
 {

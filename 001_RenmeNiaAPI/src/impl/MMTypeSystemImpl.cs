@@ -8,10 +8,8 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2svc;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.stdconvdlv;
 using RenmeNia.API.util;
 using RenmeNia.Core;
 namespace RenmeNia.API.impl

@@ -2,7 +2,6 @@ using System;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2mgmt;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;

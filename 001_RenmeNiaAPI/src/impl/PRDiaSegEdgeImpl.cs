@@ -8,7 +8,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2info;
 using RenmeNia.API.icw2acdia;
 
 namespace RenmeNia.API.impl

@@ -9,8 +9,6 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2model;
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2dh;
-    using RenmeNia.API.icgw3gen;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
 

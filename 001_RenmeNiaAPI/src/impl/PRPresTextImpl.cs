@@ -7,11 +7,7 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
     using cr02pres = RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2work;
-    using RenmeNia.API.res;
     using RenmeNia.API.srv;
-    using RenmeNia.API.srv.mediation;
-    using RenmeNia.API.srv.persistence;
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API;
 

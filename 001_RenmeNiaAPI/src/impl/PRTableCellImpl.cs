@@ -7,11 +7,10 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2secmod;
 
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.SrvDataTelegram;
-using RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.SrvDataTelegram;
+using static RenmeNia.API.srv.SrvTelegram;
 
 
 namespace RenmeNia.API.impl

@@ -4,14 +4,12 @@ using System.Drawing;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
-using RenmeNia.API.icw2other;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.util;
-using RenmeNia.API.error;
 using RenmeNia.API.srv;
-using RenmeNia.API.srv.SrvDataTelegram;
-using RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.SrvDataTelegram;
+using static RenmeNia.API.srv.SrvTelegram;
 using RenmeNia.API;
 using RenmeNia.API.impl;
 

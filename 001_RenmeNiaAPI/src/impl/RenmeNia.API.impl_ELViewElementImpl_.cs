@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.comc;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;

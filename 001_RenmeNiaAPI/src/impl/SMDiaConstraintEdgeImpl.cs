@@ -7,7 +7,6 @@ namespace RenmeNia.API.impl
   using RenmeNia.API.icw2smdia;
   using RenmeNia.API.icw2model;
   using RenmeNia.API.icw2meta;
-  using RenmeNia.API.icw2;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
   using System.Windows;

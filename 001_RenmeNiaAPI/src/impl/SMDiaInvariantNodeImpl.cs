@@ -7,11 +7,8 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2model;
-    using RenmeNia.API.icw2up;
     using System.Windows; // Point
     using RenmeNia.API.icw2pres;
-    using RenmeNia.API.icw2entrepo;
-    using RenmeNia.API.icw2cfg;
     using RenmeNia.API.icw2smdia;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;

@@ -11,7 +11,6 @@ using RenmeNia.API.icw2smdia;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
-using RenmeNia.API.xci;
 
 namespace RenmeNia.API.impl
 {

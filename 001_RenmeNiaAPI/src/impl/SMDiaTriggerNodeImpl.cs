@@ -7,8 +7,6 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.icw2smdia;
-	using RenmeNia.API.icw2smdia.P1;
-	using RenmeNia.API.icw2std;
 
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;

@@ -1,20 +1,14 @@
 using System;
 using System.Collections.Generic;
-using RenmeNia.API.ns;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
-using RenmeNia.API.icw2asm;
-using RenmeNia.API.icw2auth;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2opex;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2smdia;
 using RenmeNia.Core;
-using RenmeNia.API.icw2kcet;
-using RenmeNia.API.icw2tcol;
 using System.Windows;
 
 namespace RenmeNia.API.impl

@@ -9,10 +9,7 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2meta;
 	using RenmeNia.API.icw2model;
 	using RenmeNia.API.icw2pres;
-	using RenmeNia.API.icw2pt;
 	using RenmeNia.API.icw2sm;
-	using RenmeNia.API.icw2ucm;
-	using RenmeNia.API.icw2us;
 	using System;
 	using System.Collections.Generic;
 

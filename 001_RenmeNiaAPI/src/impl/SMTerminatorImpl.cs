@@ -12,8 +12,6 @@ using RenmeNia.API.icw2sm;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2gc;
-using RenmeNia.API.icw2fc;
-using RenmeNia.API.icw2rp;
 using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl

@@ -1,7 +1,6 @@
 using System;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2sm;
-using RenmeNia.API.icw2metaBase;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

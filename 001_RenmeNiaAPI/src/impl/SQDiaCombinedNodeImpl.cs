@@ -9,7 +9,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2sqdia;
-using RenmeNia.API.icw2srv;
 
 
 namespace RenmeNia.API.impl

@@ -8,14 +8,11 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2sqdia;
-using RenmeNia.API.impl.srv;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.utils;
 using System.Runtime.Remoting;
 using System.IO.Compression;
-using RenmeNia.API.ext;
 
 namespace RenmeNia.API.impl {
    /// <summary>

@@ -6,14 +6,11 @@ namespace RenmeNia.API.impl
 
   using SysM = RenmeNia.API.icw2model;
   using SysMesg = RenmeNia.API.icw2sqdia;
-
-  using RenmeNia.API.icw2;
   using RenmeNia.API.icw2pres;
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2model;
   using RenmeNia.API.icw2sqdia;
-  using RenmeNia.API.icw2resent;
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
 

@@ -1,9 +1,6 @@
 using RenmeNia.API.icw2elem;
-using RenmeNia.API.icw2query;
-using RenmeNia.UTIL;
 using RenmeNia.API.icw2db;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.srv.query;
 using RenmeNia.API.srv.classic;
 
 

@@ -1,6 +1,5 @@
 using System;
 using RenmeNia.API.client;
-using RenmeNia.API.notifications;
 
 namespace RenmeNia.API.srv {
   [System.Serializable]

@@ -5,13 +5,9 @@ using System.Reflection;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
-using RenmeNia.API.icw2request;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv.excellence;
-using RenmeNia.API.srv.excellence.data;
-using RenmeNia.API.srv.excellence.instruction;
-using RenmeNia.API.srv.excellence.userconfig;
-using RenmeNia.API.srv.XmlModelInfo;
+using static RenmeNia.API.srv.XmlModelInfo;
 using RenmeNia.Core.Logging;
 using RenmeNia.Core.Registry;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using RenmeNia.API.client;
-using RenmeNia.API.srv.XmlModelInfo;
+using static RenmeNia.API.srv.XmlModelInfo;
 
 namespace RenmeNia.API.srv
 {

@@ -11,12 +11,10 @@ using RenmeNia.API.impl;
 using RenmeNia.API.net;
 using RenmeNia.API.srv.excellence;
 using RenmeNia.API.srv.protocol;
-using RenmeNia.API.srv.security;
 using RenmeNia.API.util;
 using RenmeNia.Core;
 using RenmeNia.Core.Logging;
 using RenmeNia.Core.Registry;
-using RenmeNia.Core.Utils;
 // ReSharper disable InconsistentlySynchronizedField
 
 #endregion

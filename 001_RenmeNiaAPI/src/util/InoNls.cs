@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 
-using static RenmeNia.Core.Nls;
-
 namespace RenmeNia.API.util
 {
     public static class InoNls

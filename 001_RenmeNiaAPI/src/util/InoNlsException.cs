@@ -2,7 +2,6 @@ using System;
 
 using RenmeNia.Core;
 using RenmeNia.Core.Logging;
-using static RenmeNia.Core.Nls;
 
 namespace RenmeNia.API.util
 {

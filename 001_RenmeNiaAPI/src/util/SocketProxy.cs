@@ -3,7 +3,6 @@ using System.Net;
 using RenmeNia.Core;
 using RenmeNia.Core.Logging;
 using RenmeNia.Core.Registry;
-using RenmeNia.Core.Registry.Proxy;
 using RenmeNia.API.client;
 using RenmeNia.API.net;
 
