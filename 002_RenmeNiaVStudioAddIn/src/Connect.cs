@@ -7,6 +7,9 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using Microsoft.VisualStudio.CommandBars;
 using System.IO;
+using RenmeNia.API.srv;
+using RenmeNia.API.util;
+using RenmeNia.API.icw2elem;
 
 
 namespace RenmeNia.VStudio.AddIn

@@ -1,3 +1,5 @@
+using RenmeNia.API.srv;
+using RenmeNia.API.icw2elem;
 
 namespace RenmeNia.VStudio.AddIn
 {

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.srv;
 
 namespace RenmeNia.VStudio.AddIn
 {

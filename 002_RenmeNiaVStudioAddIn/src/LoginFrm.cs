@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using System.Drawing;
+
+using RenmeNia.API.srv;
 using FS = RenmeNia.API.icw2elem;
 using FA = RenmeNia.API.icw2attr;
 using FIPCS = RenmeNia.API.icw2ipcs;

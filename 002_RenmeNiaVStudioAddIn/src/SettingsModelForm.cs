@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using RenmeNia.API;
+using RenmeNia.API.icw2meta;
 using Microsoft.Win32;
 
 namespace RenmeNia.VStudio.AddIn

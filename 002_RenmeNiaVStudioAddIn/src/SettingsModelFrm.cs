@@ -5,6 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2elem;
+
 namespace RenmeNia.VStudio.AddIn
 {
 	public class SettingsModelFrm : System.Windows.Forms.Form
