@@ -228,7 +228,7 @@ namespace RenmeNia.VStudio.AddIn
                     RenmeNia.API.srv.Model mln = inotree.repdata.model;
                     if(mln.HasLogin) mln.Logout();
                 }
-                catch(RenmeNia.Globalization.InoNlsException ino)
+                catch(RenmeNia.API.util.InoNlsException ino)
                 {
                     MessageBox.Show("Ausnahme: " + ino.Message, "Innovator 11 Add-In");
                 }

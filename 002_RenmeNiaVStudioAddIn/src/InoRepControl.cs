@@ -75,7 +75,7 @@ namespace RenmeNia.VStudio.AddIn
                     return;
                 }
                 licserver = new LicenseServer(settings.Licserver, settings.Port);
-                repositories = licserver.GetServerList();
+                repositories = licserver.GetServerList(false, true);
 
                 trvIno.Nodes.Clear();
                 trvIno.ImageList = imageListInoTree;
@@ -95,7 +95,7 @@ namespace RenmeNia.VStudio.AddIn
                     foreach (Model m in rep.Models)
                     {
                         int Image = 0;
-                        if (m.ModelType == K_ADMODEL.UML2) Image = 2;   //crep_uml2model.bmp
+                        if (m.ModelType == K_ADMODEL.INOX) Image = 2;   //crep_uml2model.bmp
                         else if (m.ModelType == K_ADMODEL.Data) Image = 3;   //crep_datamodel.bmp
                         else if (m.ModelType == K_ADMODEL.BPM) Image = 4;
                         else if (m.ModelType == K_ADMODEL.System) Image = 5;
@@ -129,7 +129,7 @@ namespace RenmeNia.VStudio.AddIn
                 // Sorted once after all nodes exist, which leaves the licNo indexing above intact.
                 trvIno.Sort();
             }
-            catch (RenmeNia.Globalization.InoNlsException inoEx)
+            catch (RenmeNia.API.util.InoNlsException inoEx)
             {
                 trvIno.Nodes.Clear();
                 if (inoEx.Message != String.Empty)
@@ -259,7 +259,7 @@ namespace RenmeNia.VStudio.AddIn
                 {
                     // Only models with IsExcellence set go on to login. Other models return
                     // without a message.
-                    if (model.IsExcellence)
+                    if (model.AsExcellenceModel != null)
                     {
                         // Connects without logging in, which is enough to fetch the user names for
                         // the login dialog.
@@ -307,7 +307,7 @@ namespace RenmeNia.VStudio.AddIn
                         // access works.
                         if (anmelden.chAdmin)
                         {
-                            	model.LoginModelAdmin(String.Empty, anmelden.password);
+                            	model.LoginModelAdmin(anmelden.password);
                         }
                         else if (anmelden.chGast)
                         {
@@ -357,7 +357,7 @@ namespace RenmeNia.VStudio.AddIn
                         // dialog.
                         Connect.createNewToolWindow_UML2(repdata);
                     }
-                    catch (RenmeNia.Globalization.InoNlsException inoEx)
+                    catch (RenmeNia.API.util.InoNlsException inoEx)
                     {
                         if (inoEx.Message != String.Empty)
                             MessageBox.Show(

@@ -2,6 +2,7 @@ using System.IO;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -415,7 +416,7 @@ namespace RenmeNia.VStudio.AddIn
 				admodel = repdata.model.AsExcellenceModel.ModelRoot;
 				// Jumping to source only makes sense for source models; other models get the
 				// verify button instead.
-				if(repdata.model.ModelType != RenmeNia.API.icw2meta.ADM2AttrModifyAble.K_MODEL_TYPE.vsUcmSourceModel)
+				if(repdata.model.ModelType != K_ADMODEL.INOX)
 				{
 					menSprungZumQuellcode.Visible = false;
 					btnSprungQuellcode.Visible = false;
@@ -430,7 +431,7 @@ namespace RenmeNia.VStudio.AddIn
 				parent.Tag = admodel;
 				trvIno.Nodes.Add(parent);
 				List<RenmeNia.API.icw2meta.ARG_StereotypeInfo> allstereotype = new List<RenmeNia.API.icw2meta.ARG_StereotypeInfo>();
-				allstereotype = settings.admodel.GetAllStereotype;
+				allstereotype = settings.admodel.GetAllStereotype();
 				settings.allStereotypes = allstereotype;
 				SetFilters();
 				inotree = GetInoTreeStructure();
@@ -849,7 +850,7 @@ namespace RenmeNia.VStudio.AddIn
             string parentname = null;
             if (trvIno.SelectedNode.Parent != null)
                 parentname = WithoutFlag(trvIno.SelectedNode.Parent.Text);
-            CodeElement cel = null;
+            CodeElement cel = FindCodeElement(dte2, nodename, parentname);
             CodeElement cel_2 = null;
             if(cel != null)
             { 
@@ -1324,14 +1325,14 @@ namespace RenmeNia.VStudio.AddIn
 					{
 						elementlistad.Add(el);
 					}
-					List<MMStereotypeAble>filteredListad = MMStereotypeAbleHelper.GetFilterByStereotype<MMStereotypeAble>(settings.admodel.Context,elementlistad,filters);
+					List<MMStereotypeAble>filteredListad = MMStereotypeAbleHelper.GetFilterByStereotype(settings.admodel.Context,elementlistad,filters);
 					if(filteredListad.Count>0)
 					{
 						foreach(MMStereotypeAble el in filteredListad)
 						{
-                            elementlistoutputad.Add(el);
+                            elementlistoutputad.Add((ADClientAble)el);
                         }
-						ARG_TreeArgNameAbleSelectDlgNode inotree = ADM2AttrModifyAbleHelper.GetAsTree(settings.admodel.Context,elementlistoutputad,"",false);
+						ARG_TreeArgNameAbleSelectDlgNode inotree = ADM2AttrModifyAbleHelper.GetAsTree(settings.admodel.Context,elementlistoutputad,"",false,false,false);
 						return inotree;
 					}
 				}
@@ -1352,7 +1353,7 @@ namespace RenmeNia.VStudio.AddIn
                     MMStereotypeAble el = (MMStereotypeAble)node.Value.Oh;
 					if(father.Equals(el))
 					{
-						return node.Sons;
+						return node.Sons.Cast<InoClientTreeNode<ARG_NameAbleSelectDlgNode>>().ToList();
 					}
 				}
 			}

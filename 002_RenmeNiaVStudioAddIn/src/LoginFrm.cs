@@ -7,8 +7,6 @@ using System.Drawing;
 
 using RenmeNia.API.srv;
 using FS = RenmeNia.API.icw2elem;
-using FA = RenmeNia.API.icw2attr;
-using FIPCS = RenmeNia.API.icw2ipcs;
 using FM = RenmeNia.API.icw2meta;
 using FMH = RenmeNia.API.icw2meta.ADModelHelper;
 
@@ -138,7 +136,7 @@ namespace RenmeNia.VStudio.AddIn
                         // contribute roles.
                         if (cboBenutzer.SelectedItem.ToString() == mdluser.Name)
                         {
-                            List<FM.ADUsrRole> rollen = mdluser.GetUsrRole<FM.ADUsrRole>();
+                            List<FM.ADUsrRole> rollen = mdluser.UsrRole;
 
                             foreach (FM.ADUsrRole rolle in rollen)
                             {

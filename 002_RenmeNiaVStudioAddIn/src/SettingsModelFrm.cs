@@ -483,7 +483,7 @@ namespace RenmeNia.VStudio.AddIn
 				// Abstract stereotypes are gathered into RemoveStereotypes first and removed in a
 				// second pass. Removing them while looping over allStereotypes would break the
 				// foreach.
-				data.allStereotypes = data.admodel.GetAllStereotype;
+				data.allStereotypes = data.admodel.GetAllStereotype();
 				foreach (ARG_StereotypeInfo st in data.allStereotypes)
 				{
 					ARG_StereotypeInfo sti = (ARG_StereotypeInfo)st;
@@ -515,7 +515,7 @@ namespace RenmeNia.VStudio.AddIn
 						end2 =  sortet.IndexOf('}');
 						if(end1 != -1 && end2 != -1)
 						{
-							string vocl = sortet.Substring(end1+1,start2-1);
+							string vocl = sortet.Substring(end1+1,start2-1-end1);
 							string profil = sortet.Substring(start2+1,start1-1-start2);
 							string stereo = sortet.Substring(start1+2,end2-2-start1);
 							ARG_StereotypeInfo st = GetStereotypeFromList(data.allStereotypes, vocl, stereo, profil);

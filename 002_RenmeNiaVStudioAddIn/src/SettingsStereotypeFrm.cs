@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using FS = RenmeNia.API.icw2elem;
-using FA = RenmeNia.API.icw2attr;
 using FM = RenmeNia.API.icw2meta;
-using FIPCS = RenmeNia.API.icw2ipcs;
 using FMH = RenmeNia.API.icw2meta.ADModelHelper;
 
 using FILE = System.IO;

@@ -62,7 +62,7 @@ namespace RenmeNia.API.client
         }
         internal LSrvModelData(string repName, string modelName, K_ADMODEL modelType, int status = 0,
                                string description = null, string iconName = null, string uuid = null, 
-                               string xmlInfoStr = null, UserStatus userStatus = UserStatus.Unknown)
+                               string xmlInfoStr = null, UserStatus userStatus = default(UserStatus))
         {
             RepName = repName;
             ModelName = modelName;

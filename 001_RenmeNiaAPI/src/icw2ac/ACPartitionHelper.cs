@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2ac
                 nodesAndGroups.SeqGroup.AddRange((IEnumerable<ACActivityGroup>) seqGroup);
             // The header goes before the marshalled body, and the reply is read back in the same
             // order.
-            data.PutARGHeader<ARG_ACActivityNodesAndGroups>(nodesAndGroups);
+            data.PutARGHeader(nodesAndGroups);
             nodesAndGroups.Marshal(data);
             SrvMemTelegram telegram = (SrvMemTelegram) connection.SendAndReceive(data);
             ARG_TreeArgNameAbleSelectDlgNode argument = (ARG_TreeArgNameAbleSelectDlgNode) null;
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2ac
                 nodesAndGroups.SeqNode.AddRange((IEnumerable<ACActivityNode>) seqNode);
             if (seqGroup != null)
                 nodesAndGroups.SeqGroup.AddRange((IEnumerable<ACActivityGroup>) seqGroup);
-            data.PutARGHeader<ARG_ACActivityNodesAndGroups>(nodesAndGroups);
+            data.PutARGHeader(nodesAndGroups);
             nodesAndGroups.Marshal(data);
             connection.SendAndReceive(data);
         }
@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2ac
             if (seqPartitionSelection != null)
                 partitionInsertAtSelection.SeqPartitionSelection.AddRange((IEnumerable<ACPartition>) seqPartitionSelection);
             partitionInsertAtSelection.KInsertAt = kInsertAt;
-            data.PutARGHeader<ARG_ACPartitionInsertAtSelection>(partitionInsertAtSelection);
+            data.PutARGHeader(partitionInsertAtSelection);
             partitionInsertAtSelection.Marshal(data);
             // The reply is read as a bare id with no argument header, unlike the request variant
             // above.
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2ac
             ARG_NewByStereotypeAndContainer typeAndContainer = new ARG_NewByStereotypeAndContainer();
             typeAndContainer.OhStereotype = ohStereotype;
             typeAndContainer.OhContainer = ohContainer;
-            data.PutARGHeader<ARG_NewByStereotypeAndContainer>(typeAndContainer);
+            data.PutARGHeader(typeAndContainer);
             typeAndContainer.Marshal(data);
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ACPartition>(srvCtx);
         }
@@ -175,7 +175,7 @@ namespace RenmeNia.API.icw2ac
             ARG_NewByTemplateAndContainer templateAndContainer = new ARG_NewByTemplateAndContainer();
             templateAndContainer.OhTemplate = ohTemplate;
             templateAndContainer.OhContainer = ohContainer;
-            data.PutARGHeader<ARG_NewByTemplateAndContainer>(templateAndContainer);
+            data.PutARGHeader(templateAndContainer);
             templateAndContainer.Marshal(data);
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ACPartition>(srvCtx);
         }

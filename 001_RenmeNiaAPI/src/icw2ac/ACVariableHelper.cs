@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2ac
             ARG_NewByStereotypeAndContainer typeAndContainer = new ARG_NewByStereotypeAndContainer();
             typeAndContainer.OhStereotype = ohStereotype;
             typeAndContainer.OhContainer = ohContainer;
-            data.PutARGHeader<ARG_NewByStereotypeAndContainer>(typeAndContainer);
+            data.PutARGHeader(typeAndContainer);
             typeAndContainer.Marshal(data);
             // The cast assumes SendAndReceive returns an SrvMemTelegram; any other type makes the
             // cast throw.
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2ac
             ARG_NewByTemplateAndContainer templateAndContainer = new ARG_NewByTemplateAndContainer();
             templateAndContainer.OhTemplate = ohTemplate;
             templateAndContainer.OhContainer = ohContainer;
-            data.PutARGHeader<ARG_NewByTemplateAndContainer>(templateAndContainer);
+            data.PutARGHeader(templateAndContainer);
             templateAndContainer.Marshal(data);
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ACVariable>(srvCtx);
         }

@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2ac
             ARG_NewByStereotypeAndContainer typeAndContainer = new ARG_NewByStereotypeAndContainer();
             typeAndContainer.OhStereotype = ohStereotype;
             typeAndContainer.OhContainer = ohContainer;
-            data.PutARGHeader<ARG_NewByStereotypeAndContainer>(typeAndContainer);
+            data.PutARGHeader(typeAndContainer);
             typeAndContainer.Marshal(data);
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ANAcceptCall>(srvCtx);
         }
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2ac
             containerWithRequirement.OhContainer = ohContainer;
             // The requirement is passed through as given; no null check is made before it is sent.
             containerWithRequirement.OhRequirement = ohRequirement;
-            data.PutARGHeader<ARG_NewByStereotypeAndContainerWithRequirement>(containerWithRequirement);
+            data.PutARGHeader(containerWithRequirement);
             containerWithRequirement.Marshal(data);
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ANAcceptCall>(srvCtx);
         }
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2ac
             ARG_NewByTemplateAndContainer templateAndContainer = new ARG_NewByTemplateAndContainer();
             templateAndContainer.OhTemplate = ohTemplate;
             templateAndContainer.OhContainer = ohContainer;
-            data.PutARGHeader<ARG_NewByTemplateAndContainer>(templateAndContainer);
+            data.PutARGHeader(templateAndContainer);
             templateAndContainer.Marshal(data);
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ANAcceptCall>(srvCtx);
         }
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2ac
             containerWithRequirement.OhTemplate = ohTemplate;
             containerWithRequirement.OhContainer = ohContainer;
             containerWithRequirement.OhRequirement = ohRequirement;
-            data.PutARGHeader<ARG_NewByTemplateAndContainerWithRequirement>(containerWithRequirement);
+            data.PutARGHeader(containerWithRequirement);
             containerWithRequirement.Marshal(data);
             // Returns the id of the new action as read directly from the reply body.
             return ((SrvMemTelegram) connection.SendAndReceive(data)).GetId<ANAcceptCall>(srvCtx);

@@ -1,5 +1,5 @@
 using System;
-using System.Drawing;
+using System.Windows;
 using RenmeNia.API.srv;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2acdia
   /// because the telegram carries no field names, only position.
   /// </summary>
   [Serializable()]
-  public class ARG_XACDiaActNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XACDiaActNodeRep>
+  public class ARG_XACDiaActNodeRep : ARG_XPRDiaNodeRep
   {
     /// <summary>
     /// The four flags below are the only fields this class adds. They always travel after every

@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2acdia {
     /// Orientation on top of the node data written by the base type.
     /// </summary>
     [Serializable]
-    public class ARG_XACDiaControlNodeRep : ARG_XPRDiaNodeRep, impl.SrvMarshalAble<ARG_XACDiaControlNodeRep> {
+    public class ARG_XACDiaControlNodeRep : ARG_XPRDiaNodeRep {
 
 
         /// <summary>

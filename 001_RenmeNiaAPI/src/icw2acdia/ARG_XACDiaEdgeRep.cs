@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2acdia
   /// </summary>
   [Serializable]
   [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated Class")]
-  public class ARG_XACDiaEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XACDiaEdgeRep>
+  public class ARG_XACDiaEdgeRep : ARG_XPRDiaEdgeRep
   {
     #region IArgMembers
     public bool IsMaintainable { get; set; }

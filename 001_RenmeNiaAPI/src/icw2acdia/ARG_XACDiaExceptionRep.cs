@@ -21,7 +21,7 @@ namespace RenmeNia.API.icw2acdia
 
   /// <summary>Serializeable Bf_Rep XACDiaExceptionRep: Arbeits-AC-Diagramm exception representation. </summary>
   [Serializable]
-  public class ARG_XACDiaExceptionRep : ARG_XACDiaEdgeRep, impl.SrvMarshalAble<ARG_XACDiaExceptionRep>
+  public class ARG_XACDiaExceptionRep : ARG_XACDiaEdgeRep
   {
     /// <summary>Creates a new instance of ARG_XACDiaExceptionRep.</summary>
     public ARG_XACDiaExceptionRep() {

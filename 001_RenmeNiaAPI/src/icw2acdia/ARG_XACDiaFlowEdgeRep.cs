@@ -21,7 +21,7 @@ namespace RenmeNia.API.icw2acdia
 
   /// <summary>Serializeable Bf_Rep XACDiaFlowEdgeRep: Arbeits-AC-Diagramm flow edge representation. </summary>
   [Serializable]
-  public class ARG_XACDiaFlowEdgeRep : ARG_XACDiaEdgeRep, impl.SrvMarshalAble<ARG_XACDiaFlowEdgeRep>
+  public class ARG_XACDiaFlowEdgeRep : ARG_XACDiaEdgeRep
   {
     /// <summary>Creates a new instance of ARG_XACDiaFlowEdgeRep.</summary>
     public ARG_XACDiaFlowEdgeRep() {

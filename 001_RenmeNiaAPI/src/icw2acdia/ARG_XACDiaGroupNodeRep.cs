@@ -11,7 +11,7 @@ namespace RenmeNia.API.icw2acdia {
     using RenmeNia.API.icw2meta;
     
     [Serializable]
-    public class ARG_XACDiaGroupNodeRep: ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XACDiaGroupNodeRep> {
+    public class ARG_XACDiaGroupNodeRep: ARG_XPRDiaNodeRep {
         public K_AC_PARTITION_PRESENTATION Orientation { get; set; }
         public K_EXPANSION ExpansionMode { get; set; }
         

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2acdia
 	/// stream flags, effect kind and the linked parameter.
 	/// </summary>
 	[Serializable]
-	public class ARG_XACDiaObjNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XACDiaObjNodeRep>
+	public class ARG_XACDiaObjNodeRep : ARG_XPRDiaNodeRep
 	{
 		public bool IsControlType { get; set; }
 		public K_PARAM_DIRKIND Direction { get; set; }

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2acdia
     /// ARG_XACDiaPostNodeRep ARG_ACDiaPostNodeRep
     /// </summary>
     [System.Serializable()]
-    public class ARG_XACDiaPostNodeRep : ARG_XPRDiaNodeRep, RenmeNia.API.impl.SrvMarshalAble<ARG_XACDiaPostNodeRep>
+    public class ARG_XACDiaPostNodeRep : ARG_XPRDiaNodeRep
     {
         /// <summary>bIsGlobal</summary>
         public bool IsGlobal { get; set; }

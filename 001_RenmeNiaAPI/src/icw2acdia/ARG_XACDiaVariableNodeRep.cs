@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2acdia {
     /// ResolveReferences must pop references in the same order Unmarshal pushed them.
     /// </summary>
     [Serializable]
-    public class ARG_XACDiaVariableNodeRep : ARG_XPRDiaNodeRep, RenmeNia.API.impl.SrvMarshalAble<ARG_XACDiaVariableNodeRep>
+    public class ARG_XACDiaVariableNodeRep : ARG_XPRDiaNodeRep
     {
         #region Native Private Properties
 

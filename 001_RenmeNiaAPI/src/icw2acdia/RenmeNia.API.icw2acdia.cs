@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2acdia
     /// place.
     /// </summary>
     [Serializable()]
-    public class @ARG_XACDiaPreNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XACDiaPreNodeRep> {
+    public class @ARG_XACDiaPreNodeRep : ARG_XPRDiaNodeRep {
         public bool IsGlobal { get; set; }
 		/// <summary>
 		/// Used before Unmarshal. All fields keep their defaults until a message is read into them.

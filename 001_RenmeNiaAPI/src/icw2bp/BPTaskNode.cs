@@ -61,9 +61,9 @@ namespace RenmeNia.API.icw2bp
         /// Kind of task. Other members, such as the script or the instantiate flag, matter only for
         /// some task types.
         /// </summary>
-        Innovator.API.icw2elem.K_BP_TASKNODE_TYPE TaskType { get; set; }
+        RenmeNia.API.icw2elem.K_BP_TASKNODE_TYPE TaskType { get; set; }
         Boolean IsInstantiateReceiveTask { get; set; }
-        Innovator.API.icw2elem.K_BP_TASK_IMPLEMENTATION TaskImplementation { get; set; }
+        RenmeNia.API.icw2elem.K_BP_TASK_IMPLEMENTATION TaskImplementation { get; set; }
         /// <summary>
         /// Script text of a script task. It is read together with ScriptLanguage, so set both
         /// together.
@@ -85,35 +85,35 @@ namespace RenmeNia.API.icw2bp
         /// This implies IsIOSupersetOfCalledElement.
         /// </summary>
         Boolean IsIOEqualToCalledElement { get; }
-        Innovator.API.icw2bpdia.BPDiaProcessViewNode CalledMasterProcessViewNode { get; }
-        Innovator.API.icw2bp.BPGlobalTask CalledGlobalTask { get; }
+        RenmeNia.API.icw2bpdia.BPDiaProcessViewNode CalledMasterProcessViewNode { get; }
+        RenmeNia.API.icw2bp.BPGlobalTask CalledGlobalTask { get; }
         /// <summary>
         /// Global task or process this call activity invokes. The link is held through
         /// OwnedCallAbleAssignment.
         /// </summary>
-        Innovator.API.icw2bp.BPCallAbleProcessElement CallAbleProcessElement { get; set; }
+        RenmeNia.API.icw2bp.BPCallAbleProcessElement CallAbleProcessElement { get; set; }
         /// <summary>
         /// Data objects this task declares but does not use. The Input and Output variants split
         /// this list by direction. The flags adjust the search.
         /// </summary>
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnusedIO(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnusedInput(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnusedOutput(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnusedIO(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnusedInput(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnusedOutput(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
         /// <summary>
         /// Data objects of the call activity that have no counterpart in the called element. The
         /// AtCalled variants look from the other side.
         /// </summary>
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnmappedIOAtCall(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnmappedIOAtCalled(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnmappedInputAtCall(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnmappedOutputAtCall(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnmappedInputAtCalled(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
-        System.Collections.Generic.List<Innovator.API.icw2bp.BPDataObject> GetUnmappedOutputAtCalled(params Innovator.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnmappedIOAtCall(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnmappedIOAtCalled(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnmappedInputAtCall(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnmappedOutputAtCall(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnmappedInputAtCalled(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
+        System.Collections.Generic.List<RenmeNia.API.icw2bp.BPDataObject> GetUnmappedOutputAtCalled(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags);
         /// <summary>
         /// Asks the user before RefactorAsCallToNewGlobalTask runs. Call it first so the
         /// refactoring can be cancelled.
         /// </summary>
-        Innovator.API.icw2elem.ARG_Ask GetRefactorAsCallToNewGlobalTaskCheck();
+        RenmeNia.API.icw2elem.ARG_Ask GetRefactorAsCallToNewGlobalTaskCheck();
         /// <summary>
         /// Adds to this task the inputs and outputs that the called element has and the task lacks.
         /// </summary>
@@ -121,8 +121,8 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Links a process as the called element. RemoveProcess undoes this link.
         /// </summary>
-        void AssignProcess(Innovator.API.icw2bp.BPProcess ohProcess);
-        Innovator.API.icw2bp.BPGlobalTask RefactorAsCallToNewGlobalTask();
+        void AssignProcess(RenmeNia.API.icw2bp.BPProcess ohProcess);
+        RenmeNia.API.icw2bp.BPGlobalTask RefactorAsCallToNewGlobalTask();
         void RemoveProcess();
         /// <summary>
         /// Set all input and output resps of the call activity to the same data objects as in the called element.
@@ -135,12 +135,12 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Operation and mask definition that the task references.
         /// </summary>
-        Innovator.API.icw2bp.BPOperation Operation { get; set; }
-        Innovator.API.icw2bp.BPMaskDefinition MaskDefinition { get; set; }
+        RenmeNia.API.icw2bp.BPOperation Operation { get; set; }
+        RenmeNia.API.icw2bp.BPMaskDefinition MaskDefinition { get; set; }
         /// <summary>
         /// Assignment object that owns the link to the called element. Its CallAbleProcessElement
         /// mirrors the one on the task.
         /// </summary>
-        Innovator.API.icw2bp.BPTaskNodeCall OwnedCallAbleAssignment { get; }
+        RenmeNia.API.icw2bp.BPTaskNodeCall OwnedCallAbleAssignment { get; }
     }
 }

@@ -23,10 +23,10 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Called global task or process. Change it through BPTaskNode.CallAbleProcessElement.
         /// </summary>
-        Innovator.API.icw2bp.BPCallAbleProcessElement CallAbleProcessElement { get; }
+        RenmeNia.API.icw2bp.BPCallAbleProcessElement CallAbleProcessElement { get; }
         /// <summary>
         /// Task node that owns this link, the counterpart of BPTaskNode.OwnedCallAbleAssignment.
         /// </summary>
-        Innovator.API.icw2bp.BPTaskNode OwningCallActivity { get; }
+        RenmeNia.API.icw2bp.BPTaskNode OwningCallActivity { get; }
     }
 }

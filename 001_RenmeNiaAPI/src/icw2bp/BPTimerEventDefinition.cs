@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2bp
         /// Tells how TimeExpression is read, for example as a date, a duration or a cycle. If the
         /// type changes, the expression has to fit the new type.
         /// </summary>
-        Innovator.API.icw2elem.K_BP_TIME_EXPRESSION_TYPE TimeExpressionType { get; set; }
+        RenmeNia.API.icw2elem.K_BP_TIME_EXPRESSION_TYPE TimeExpressionType { get; set; }
         /// <summary>
         /// Time text written in the form that TimeExpressionType selects. Its content is not
         /// checked here.

@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2bpdia
   using RenmeNia.API.srv.protocol;
 
   [Serializable()]
-  public class ARG_XBPDiaCompartmentNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XBPDiaCompartmentNodeRep>
+  public class ARG_XBPDiaCompartmentNodeRep : ARG_XPRDiaNodeRep
   {
     public K_COMPARTMENT KComp { get; set; }
     public bool IsOpened { get; set; }

@@ -14,7 +14,7 @@ using RenmeNia.API.icw2pres;
 namespace RenmeNia.API.icw2bpdia {
 
     [Serializable]
-	public class ARG_XBPDiaDataAssocEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XBPDiaDataAssocEdgeRep> {
+	public class ARG_XBPDiaDataAssocEdgeRep : ARG_XPRDiaEdgeRep {
 
 		/// <summary>
 		/// Writes every field into the telegram in a fixed order; Unmarshal reads them back in

@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2bpdia
 	/// the base presentation node, and it reads and writes itself in the server telegram format.
 	/// </summary>
 	[Serializable]
-	public class ARG_XBPDiaDataNodeRep : icw2pres.ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XBPDiaDataNodeRep>
+	public class ARG_XBPDiaDataNodeRep : icw2pres.ARG_XPRDiaNodeRep
 	{
 		public bool IsCollection
 		{

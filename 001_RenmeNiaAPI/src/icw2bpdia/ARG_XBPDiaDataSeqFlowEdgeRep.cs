@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2bpdia
   [System.Serializable()]
   public class ARG_XBPDiaDataSeqFlowEdgeRep 
       : ARG_XPRDiaEdgeRep
-      , SrvMarshalAble<ARG_XBPDiaDataSeqFlowEdgeRep>
+
   {
     /// <summary>
     /// Creates an ARG_XBPDiaDataSeqFlowEdgeRep object representing 

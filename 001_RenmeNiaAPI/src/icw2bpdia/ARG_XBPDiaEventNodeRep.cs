@@ -15,8 +15,7 @@ namespace RenmeNia.API.icw2bpdia
 	/// telegram.
 	/// </summary>
 	[global::System.SerializableAttribute()]
-	public class ARG_XBPDiaEventNodeRep : ARG_XPRDiaNodeRep,
-		global::RenmeNia.API.impl.SrvMarshalAble<ARG_XBPDiaEventNodeRep>
+	public class ARG_XBPDiaEventNodeRep : ARG_XPRDiaNodeRep
 	{
 		#region Member Vars
 		/// <summary>

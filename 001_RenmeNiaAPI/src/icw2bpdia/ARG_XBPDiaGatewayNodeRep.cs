@@ -7,7 +7,7 @@ namespace RenmeNia.API.icw2bpdia {
   /// Gateway-Knoten-Symbole.
   /// </summary>
   [ Serializable]
-  public class ARG_XBPDiaGatewayNodeRep : RenmeNia.API.icw2pres.ARG_XPRDiaNodeRep, RenmeNia.API.impl.SrvMarshalAble <ARG_XBPDiaGatewayNodeRep>     {
+  public class ARG_XBPDiaGatewayNodeRep : RenmeNia.API.icw2pres.ARG_XPRDiaNodeRep     {
     
     #region constructors
     /// <summary>

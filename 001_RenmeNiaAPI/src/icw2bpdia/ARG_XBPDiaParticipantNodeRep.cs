@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2bpdia
  /// Element representation for business process elements placed on business process diagrams
  /// </summary>
  [Serializable]
- public class ARG_XBPDiaParticipantNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XBPDiaParticipantNodeRep>
+ public class ARG_XBPDiaParticipantNodeRep : ARG_XPRDiaNodeRep
  {
   /// <summary>
   /// multi instance marker

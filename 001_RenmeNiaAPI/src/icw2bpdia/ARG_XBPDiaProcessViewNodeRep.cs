@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2bpdia;
 /// process-specific flags, written and read in one fixed order.
 /// </summary>
 [Serializable]
-public class ARG_XBPDiaProcessViewNodeRep : ARG_XBPDiaViewNodeRep, SrvMarshalAble<ARG_XBPDiaProcessViewNodeRep>
+public class ARG_XBPDiaProcessViewNodeRep : ARG_XBPDiaViewNodeRep
 {
     /// <summary>
     /// The five flags below are appended after the base fields, so they are always the last five

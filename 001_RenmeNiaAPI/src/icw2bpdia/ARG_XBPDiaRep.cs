@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2bpdia
 	/// RenmeNia.API.icw2bpdia.ARG_XBPDiaRep
 	/// </summary>
 	[Serializable]
-	public class ARG_XBPDiaRep: ARG_XPRDiaRep, RenmeNia.API.impl.SrvMarshalAble<ARG_XBPDiaRep>
+	public class ARG_XBPDiaRep: ARG_XPRDiaRep
 	{
 		#region Properties
 

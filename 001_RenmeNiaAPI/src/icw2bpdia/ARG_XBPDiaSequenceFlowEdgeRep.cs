@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2bpdia {
   [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code")]
   [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code")]
   [Serializable]
-  public class ARG_XBPDiaSequenceFlowEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XBPDiaSequenceFlowEdgeRep> {
+  public class ARG_XBPDiaSequenceFlowEdgeRep : ARG_XPRDiaEdgeRep {
     /// <summary>Gets or sets whether the sequence flow is immediate.</summary>
     public bool IsImmediate { get; set; }
 

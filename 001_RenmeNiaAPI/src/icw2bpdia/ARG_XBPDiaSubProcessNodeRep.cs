@@ -15,8 +15,7 @@ namespace RenmeNia.API.icw2bpdia
   /// </summary>
   [Serializable]
   public class ARG_XBPDiaSubProcessNodeRep :
-  RenmeNia.API.icw2pres.ARG_XPRDiaNodeRep,
-  RenmeNia.API.impl.SrvMarshalAble<ARG_XBPDiaSubProcessNodeRep>
+  RenmeNia.API.icw2pres.ARG_XPRDiaNodeRep
   {
     /// <summary>
     /// Retrieves or sets the value of the field IsTriggeredByEvent.
@@ -108,7 +107,7 @@ namespace RenmeNia.API.icw2bpdia
     /// <param name="seqSyncElem">List of model elements</param>
     /// <param name="pPosText">Position text</param>
     /// <param name="pSizeText">Size of the text</param>
-    /// <param name="isUpdateAble">Whether the data could be updated in the Innovator</param>
+    /// <param name="isUpdateAble">Whether the data could be updated in the repository</param>
     /// <param name="isNewElement">Whether the element is (was in the transaction) created</param>
     /// <param name="isCalloutAble">Whether the element is able to called as a callout</param>
     /// <param name="isInvalidPresentation">Whether the element is invalid</param>

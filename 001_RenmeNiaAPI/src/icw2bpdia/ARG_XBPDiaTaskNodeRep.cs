@@ -23,7 +23,7 @@ namespace RenmeNia.API.icw2bpdia {
 	/// keep exactly the same order.
 	/// </summary>
 	[Serializable]
-	public class ARG_XBPDiaTaskNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XBPDiaTaskNodeRep> {
+	public class ARG_XBPDiaTaskNodeRep : ARG_XPRDiaNodeRep {
 		/// <summary>
 		/// Holds a type rather than an enum value. On the wire it is sent as the K_VOCL member
 		/// whose name equals the type's Name, and a null value is sent as K_VOCL.NULL.

@@ -19,7 +19,7 @@ namespace RenmeNia.API.icw2bpdia
   /// and ResolveReferences must stay in step on field order.
   /// </summary>
   [Serializable]
-  public class ARG_XBPDiaViewNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XBPDiaViewNodeRep>
+  public class ARG_XBPDiaViewNodeRep : ARG_XPRDiaNodeRep
   {
 
     #region Properties 

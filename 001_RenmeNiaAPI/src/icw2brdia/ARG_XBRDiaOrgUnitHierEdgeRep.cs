@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2brdia
     /// the same position.
     /// </summary>
     [Serializable]
-    public class ARG_XBRDiaOrgUnitHierEdgeRep : ARG_XBRDiaResourceEdgeRep, SrvMarshalAble<ARG_XBRDiaOrgUnitHierEdgeRep>
+    public class ARG_XBRDiaOrgUnitHierEdgeRep : ARG_XBRDiaResourceEdgeRep
     {
         /// <summary>
         /// Whether this edge ends at an assistant position. It is written and read last in the

@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2brdia
 	///  representation class :'OrgUnit node representation (business resource)'
 	/// </summary>
 	[Serializable]
-	public class ARG_XBRDiaOrgUnitNodeRep : ARG_XBRDiaResourceNodeRep, SrvMarshalAble<ARG_XBRDiaOrgUnitNodeRep>
+	public class ARG_XBRDiaOrgUnitNodeRep : ARG_XBRDiaResourceNodeRep
 	{
 		#region Attributes
 

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2brdia {
   /// authority type and a role, which are written after every inherited field.
   /// </summary>
   [ Serializable()  ]
-  public class ARG_XBRDiaOrgUnitPersonEdgeRep: ARG_XBRDiaResourceEdgeRep ,SrvMarshalAble<ARG_XBRDiaOrgUnitPersonEdgeRep> {
+  public class ARG_XBRDiaOrgUnitPersonEdgeRep: ARG_XBRDiaResourceEdgeRep {
 
 
     

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2brdia
 	/// the full inherited layout itself, with Lane appended at the end.
 	/// </summary>
 	[Serializable]
-	public class ARG_XBRDiaResourceEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XBRDiaResourceEdgeRep>
+	public class ARG_XBRDiaResourceEdgeRep : ARG_XPRDiaEdgeRep
 	{
 
 		#region Properties

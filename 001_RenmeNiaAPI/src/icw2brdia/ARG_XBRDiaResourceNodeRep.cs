@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2brdia
 {
     /** XBRDiaResourceNodeRep (BR_DIA::br_dia_resource_node_rep) */
     [System.Serializable]
-    public class ARG_XBRDiaResourceNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XBRDiaResourceNodeRep>
+    public class ARG_XBRDiaResourceNodeRep : ARG_XPRDiaNodeRep
     {
         #region Properties
 

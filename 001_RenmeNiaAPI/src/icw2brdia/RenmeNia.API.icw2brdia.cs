@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2brdia
 [Serializable()]
 public class ARG_XBRDiaTypedResourceEdgeRep
 : ARG_XBRDiaResourceEdgeRep
-, SrvMarshalAble<ARG_XBRDiaTypedResourceEdgeRep>
+
 {
 #region Fields
 #endregion

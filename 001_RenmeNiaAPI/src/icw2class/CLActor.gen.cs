@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2class
             aw.PutElement(ohStereotype);
             aw.PutElement(ohContainer);
             // Sent as a T_CMD telegram that waits for the reply block.
-            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
+            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
             aoResult = ax.GetId<RenmeNia.API.icw2class.CLActor>(srvCtx);
             return aoResult;
         }
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2class
             aw.PutElement(ohTemplate);
             // Container goes last in both overloads; the server reads arguments by position.
             aw.PutElement(ohContainer);
-            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
+            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
             aoResult = ax.GetId<RenmeNia.API.icw2class.CLActor>(srvCtx);
             return aoResult;
         }

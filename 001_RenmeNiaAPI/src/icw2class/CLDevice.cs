@@ -429,4 +429,8 @@ namespace RenmeNia.API.icw2class
 	#endregion
 	#endregion
     #endregion
+
+    public interface CLDevice : CLNode
+    {
+    }
 }

@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2cldia {
 	/// must be made in all three at the same position.
 	/// </summary>
 	[Serializable]
-	public class ARG_XCLDiaAssocEndEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XCLDiaAssocEndEdgeRep> {
+	public class ARG_XCLDiaAssocEndEdgeRep : ARG_XPRDiaEdgeRep {
 
 		public K_AGGREGATION KAggregation { get; set; }
 

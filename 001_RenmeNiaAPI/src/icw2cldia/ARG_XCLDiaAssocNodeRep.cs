@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2cldia
    /// Represents the presentation of Association in a class diagram of the Service and the UML - Diagram - Editor in Service
    /// </summary>
    [Serializable ()]
-   public class ARG_XCLDiaAssocNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble <ARG_XCLDiaAssocNodeRep>
+   public class ARG_XCLDiaAssocNodeRep : ARG_XPRDiaNodeRep
    {
       
       /// <summary>

@@ -22,7 +22,7 @@ namespace RenmeNia.API.icw2cldia
 /// two deployment flags, and both flags go on the wire after every inherited field.
 /// </summary>
 [System.Serializable]
-public class ARG_XCLDiaCLInstDeployNodeRep : RenmeNia.API.icw2cldia.ARG_XCLDiaCompartmentNodeRep, RenmeNia.API.impl.SrvMarshalAble<ARG_XCLDiaCLInstDeployNodeRep>
+public class ARG_XCLDiaCLInstDeployNodeRep : RenmeNia.API.icw2cldia.ARG_XCLDiaCompartmentNodeRep
 {
 #region Fields
 

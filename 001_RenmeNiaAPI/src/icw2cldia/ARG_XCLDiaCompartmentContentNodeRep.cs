@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2cldia
 	/// association-end flag and the attribute kind to the node state it inherits.
 	/// </summary>
 	[Serializable()]
-	public class ARG_XCLDiaCompartmentContentNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XCLDiaCompartmentContentNodeRep>
+	public class ARG_XCLDiaCompartmentContentNodeRep : ARG_XPRDiaNodeRep
 	{
         public Boolean IsAssocEnd { get; set; }
         public K_VATTR KVAttrType { get; set; }

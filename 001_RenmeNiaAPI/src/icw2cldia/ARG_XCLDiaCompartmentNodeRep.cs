@@ -16,8 +16,7 @@ using System.Collections.Generic;
 /// added to this class go last in all three, after the inherited node fields.
 /// </summary>
 [System.Serializable]
-public class ARG_XCLDiaCompartmentNodeRep : ARG_XPRDiaNodeRep,
-    SrvMarshalAble<ARG_XCLDiaCompartmentNodeRep>
+public class ARG_XCLDiaCompartmentNodeRep : ARG_XPRDiaNodeRep
 {
     public ARG_XCLDiaCompartmentNodeRep()
     {

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2cldia
 	/// visibility kind, and it moves between client and server as one tagged telegram record.
 	/// </summary>
 	[Serializable]
-	public class ARG_XCLDiaPartNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XCLDiaPartNodeRep>
+	public class ARG_XCLDiaPartNodeRep : ARG_XCLDiaCompartmentNodeRep
 	{
 		/// <summary>
 		/// Is this a part node

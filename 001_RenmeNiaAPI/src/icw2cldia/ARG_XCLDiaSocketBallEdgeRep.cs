@@ -24,7 +24,7 @@ namespace RenmeNia.API.icw2cldia
     /// carries no field names.
     /// </summary>
     [Serializable]
-    public class ARG_XCLDiaSocketBallEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XCLDiaSocketBallEdgeRep>
+    public class ARG_XCLDiaSocketBallEdgeRep : ARG_XPRDiaEdgeRep
     {
         /// <summary>
         /// Socket-ball kind. It is the only field this class adds to the edge data, and it is

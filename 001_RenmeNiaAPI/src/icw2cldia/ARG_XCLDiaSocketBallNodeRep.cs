@@ -19,7 +19,7 @@ namespace RenmeNia.API.icw2cldia
 /// </summary>
 // =======================================================================
 [Serializable]
-public class ARG_XCLDiaSocketBallNodeRep :  ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XCLDiaSocketBallNodeRep>
+public class ARG_XCLDiaSocketBallNodeRep :  ARG_XPRDiaNodeRep
 {
 /// <summary>
 /// SocketBall

@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2cldia
     /// compartment node fields, and writes both after every inherited field.
     /// </summary>
     [Serializable]
-    public class ARG_XCLDiaStructDefinitionNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XCLDiaStructDefinitionNodeRep>
+    public class ARG_XCLDiaStructDefinitionNodeRep : ARG_XCLDiaCompartmentNodeRep
     {
         public RenmeNia.API.icw2elem.K_GROUPTYPE KGroupType { get; set; }
 

@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2cldia
 	/// serialized and the telegram forms.
 	/// </summary>
 	[Serializable()]
-	public class ARG_XCLDiaStructEntryNodeRep : ARG_XCLDiaCompartmentNodeRep, impl.SrvMarshalAble<ARG_XCLDiaStructEntryNodeRep>
+	public class ARG_XCLDiaStructEntryNodeRep : ARG_XCLDiaCompartmentNodeRep
 	{
 		#region ARGUMENT
 		public bool	IsTyped { get; set; } //TBoolean bTyped

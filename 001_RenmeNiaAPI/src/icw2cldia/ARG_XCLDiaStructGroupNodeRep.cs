@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2cldia
 	/// after it.
 	/// </summary>
 	[Serializable]
-	public class ARG_XCLDiaStructGroupNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XCLDiaStructGroupNodeRep>
+	public class ARG_XCLDiaStructGroupNodeRep : ARG_XCLDiaCompartmentNodeRep
 	{
 		/// <summary>
 		/// The four group fields are written last, after all inherited compartment fields. Any new

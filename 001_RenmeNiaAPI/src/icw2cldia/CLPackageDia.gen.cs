@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2cldia
             aw.PutLong(646);
             aw.PutElement(ohStereotype);
             aw.PutElement(ohContainer);
-            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
+            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
             // The reply is read as an element id typed as CLPackageDia.
             aoResult = ax.GetId<RenmeNia.API.icw2cldia.CLPackageDia>(srvCtx);
             return aoResult;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2cldia
             aw.PutElement(ohTemplate);
             // The container must follow the template, matching the order the server expects.
             aw.PutElement(ohContainer);
-            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
+            RenmeNia.API.impl.SrvParamBlock ax = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, aw);
             aoResult = ax.GetId<RenmeNia.API.icw2cldia.CLPackageDia>(srvCtx);
             return aoResult;
         }

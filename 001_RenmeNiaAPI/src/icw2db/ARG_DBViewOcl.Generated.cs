@@ -6,7 +6,6 @@ using RenmeNia.API.srv.protocol;
 
 using osmt = RenmeNia.API.icw2meta;
 using osm = RenmeNia.API.icw2elem;
-using oii = RenmeNia.API.impl.impl;
 
 namespace RenmeNia.API.icw2db {
 }

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2db
 
             // The call blocks until the reply block arrives; the element id is read from that
             // reply, so nothing is returned before the server has answered.
-            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
+            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
 
             // pruefen auf Rueckgabeparameter
             retObject = vReturnBlock.GetId<RenmeNia.API.icw2db.DBOptionView>(srvCtx);
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2db
             inBlock.PutElement(ohContainer);
             inBlock.PutElement(ohRequirement);
 
-            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
+            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
 
             // pruefen auf Rueckgabeparameter
             retObject = vReturnBlock.GetId<RenmeNia.API.icw2db.DBOptionView>(srvCtx);
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2db
             inBlock.PutElement(ohContainer);
             inBlock.PutElement(ohRequirement);
 
-            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
+            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
 
             // pruefen auf Rueckgabeparameter
             retObject = vReturnBlock.GetId<RenmeNia.API.icw2db.DBOptionViewFrom>(srvCtx);
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2db
             inBlock.PutElement(ohContainer);
             inBlock.PutElement(ohRequirement);
 
-            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
+            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
 
             // pruefen auf Rueckgabeparameter
             retObject = vReturnBlock.GetId<RenmeNia.API.icw2db.DBOptionViewFrom>(srvCtx);
@@ -184,7 +184,7 @@ namespace RenmeNia.API.icw2db
             inBlock.PutElement(ohContainer);
             inBlock.PutElement(ohRequirement);
 
-            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
+            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
 
             // pruefen auf Rueckgabeparameter
             retObject = vReturnBlock.GetId<RenmeNia.API.icw2db.DBOptionViewColumn>(srvCtx);
@@ -217,7 +217,7 @@ namespace RenmeNia.API.icw2db
             inBlock.PutElement(ohContainer);
             inBlock.PutElement(ohRequirement);
 
-            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
+            RenmeNia.API.impl.SrvParamBlock vReturnBlock = srvCtx.Connection.Srv2SendAndReceive(srvCtx, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, true, inBlock);
 
             // pruefen auf Rueckgabeparameter
             retObject = vReturnBlock.GetId<RenmeNia.API.icw2db.DBOptionViewColumn>(srvCtx);

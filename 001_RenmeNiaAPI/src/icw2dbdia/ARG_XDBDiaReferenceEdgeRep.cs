@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2dbdia
 	/// Backing class for ReferenceEdgeRep.
 	/// </summary>
 	[Serializable]
-	public class ARG_XDBDiaReferenceEdgeRep : ARG_XPRDiaEdgeRep,SrvMarshalAble<ARG_XDBDiaReferenceEdgeRep>
+	public class ARG_XDBDiaReferenceEdgeRep : ARG_XPRDiaEdgeRep
 	{
 	  /// <summary>
 	  /// True when the reference points to at most one row.

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2dbdia
     /// the weak-table flag to the compartment-node fields it inherits.
     /// </summary>
     [Serializable]
-    public class ARG_XDBDiaTableNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XDBDiaTableNodeRep>
+    public class ARG_XDBDiaTableNodeRep : ARG_XCLDiaCompartmentNodeRep
     {
      	/// <summary>
      	/// Always written and read as the last field of the record, so a new field placed after it

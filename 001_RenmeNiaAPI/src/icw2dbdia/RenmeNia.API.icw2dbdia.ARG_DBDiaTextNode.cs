@@ -1,4 +1,4 @@
-using System.Drawing;
+using System.Windows;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.impl;

@@ -10,7 +10,6 @@ using System.Security;
 using System.Security.Cryptography;
 using srv=RenmeNia.API.srv;
 using msgprot=RenmeNia.API.srv.protocol;
-using cfg=RenmeNia.API.srv.config;
 
 namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
 {

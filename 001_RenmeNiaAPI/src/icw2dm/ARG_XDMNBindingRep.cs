@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2dm
     /// as references that are filled in only after the whole telegram has been read.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNBindingRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNBindingRep>
+    public class ARG_XDMNBindingRep : ARG_XDMNElementRep
     {
         public DMBinding OhBind { get; set; }
 

@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2dm
     /// reference.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNChildExpressionRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNChildExpressionRep>
+    public class ARG_XDMNChildExpressionRep : ARG_XDMNElementRep
     {
         public String StrName { get; set; }
 

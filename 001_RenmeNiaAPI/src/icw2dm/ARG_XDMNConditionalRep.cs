@@ -8,7 +8,6 @@ using System;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNConditionalRep.cs
 {
@@ -17,7 +16,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNConditionalRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNConditionalRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNConditionalRep.cs
-  , SrvMarshalAble<ARG_XDMNConditionalRep> // RenmeNia.API/ARG_XDMNConditionalRep.cs
+ // RenmeNia.API/ARG_XDMNConditionalRep.cs
   { // RenmeNia.API/ARG_XDMNConditionalRep.cs
     
     #region properties

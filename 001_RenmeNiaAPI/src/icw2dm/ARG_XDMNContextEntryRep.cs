@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2dm
 	/// Element record that nests two sub-records, sent by reference rather than inline.
 	/// </summary>
 	[Serializable]
-	public class ARG_XDMNContextEntryRep : ARG_XDMNElementRep, impl.SrvMarshalAble<ARG_XDMNContextEntryRep>
+	public class ARG_XDMNContextEntryRep : ARG_XDMNElementRep
 
 	{
 

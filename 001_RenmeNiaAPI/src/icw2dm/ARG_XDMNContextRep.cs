@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2dm
     /// references.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNContextRep : ARG_XDMNExpressionRep, SrvMarshalAble<ARG_XDMNContextRep>
+    public class ARG_XDMNContextRep : ARG_XDMNExpressionRep
     {
         public List<ARG_XDMNContextEntryRep> SeqEntry { get; set; }
 

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2dm
     /// rather than sent as references.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNDecisionRuleRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNDecisionRuleRep>
+    public class ARG_XDMNDecisionRuleRep : ARG_XDMNElementRep
     {
         public List<String> SeqInput { get; set; }
 
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2dm
                     this.SeqCell.Add(null);
                     tele.GetARGTag(out enTag, out nSlot);
                     // The tag read from the stream chooses the concrete instance to create.
-                    this.SeqCell[i] = ArgHelper.CreateArgByTag<ARG_XDMNTabCellRep>(enTag);
+                    this.SeqCell[i] = (ARG_XDMNTabCellRep)ArgHelper.CreateArgByTag<ARG_XDMNElementRep>(enTag);
                     // Registered before its own Unmarshal so references naming this slot can find
                     // the cell.
                     tele.RegisterArg(nSlot, this.SeqCell[i]);

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
 {
@@ -19,7 +18,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNDecisionTableRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
-  , SrvMarshalAble<ARG_XDMNDecisionTableRep> // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
+ // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
   { // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
     
     #region properties

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2dm
 	/// Element record extended with an expression id.
 	/// </summary>
 	[Serializable]
-	public class ARG_XDMNExpressionRep : ARG_XDMNElementRep, impl.SrvMarshalAble<ARG_XDMNExpressionRep>
+	public class ARG_XDMNExpressionRep : ARG_XDMNElementRep
 
 	{
 

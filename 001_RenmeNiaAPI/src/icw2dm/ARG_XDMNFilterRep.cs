@@ -8,7 +8,6 @@ using System;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFilterRep.cs
 {
@@ -17,7 +16,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFilterRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNFilterRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNFilterRep.cs
-  , SrvMarshalAble<ARG_XDMNFilterRep> // RenmeNia.API/ARG_XDMNFilterRep.cs
+ // RenmeNia.API/ARG_XDMNFilterRep.cs
   { // RenmeNia.API/ARG_XDMNFilterRep.cs
     
     #region properties

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
 {
@@ -19,7 +18,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNFunctionDefinitionRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
-  , SrvMarshalAble<ARG_XDMNFunctionDefinitionRep> // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
+ // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
   { // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
     
     #region properties

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2dm
 	/// Element record extended with a name, a type id and a type string.
 	/// </summary>
 	[Serializable]
-	public class ARG_XDMNInformationItemRep : ARG_XDMNElementRep, impl.SrvMarshalAble<ARG_XDMNInformationItemRep>
+	public class ARG_XDMNInformationItemRep : ARG_XDMNElementRep
 
 	{
 

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2dm
     /// and the value expressions as references resolved after reading.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNInputClauseRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNInputClauseRep>
+    public class ARG_XDMNInputClauseRep : ARG_XDMNElementRep
     {
         public String StrName { get; set; }
 

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNInvocationRep.cs
 {
@@ -18,7 +17,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNInvocationRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNInvocationRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNInvocationRep.cs
-  , SrvMarshalAble<ARG_XDMNInvocationRep> // RenmeNia.API/ARG_XDMNInvocationRep.cs
+ // RenmeNia.API/ARG_XDMNInvocationRep.cs
   { // RenmeNia.API/ARG_XDMNInvocationRep.cs
     
     #region properties

@@ -8,7 +8,6 @@ using System;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNIteratorRep.cs
 {
@@ -18,7 +17,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNIteratorRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNIteratorRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNIteratorRep.cs
-  , SrvMarshalAble<ARG_XDMNIteratorRep> // RenmeNia.API/ARG_XDMNIteratorRep.cs
+ // RenmeNia.API/ARG_XDMNIteratorRep.cs
   { // RenmeNia.API/ARG_XDMNIteratorRep.cs
     
     #region properties

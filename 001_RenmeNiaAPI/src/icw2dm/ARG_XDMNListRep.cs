@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2dm
     /// Transport form of a list expression whose items travel as references resolved after reading.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNListRep : ARG_XDMNExpressionRep, SrvMarshalAble<ARG_XDMNListRep>
+    public class ARG_XDMNListRep : ARG_XDMNExpressionRep
     {
         public List<ARG_XDMNExpressionRep> SeqList { get; set; }
 

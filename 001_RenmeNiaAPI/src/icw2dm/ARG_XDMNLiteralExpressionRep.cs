@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2dm
     /// references.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNLiteralExpressionRep : ARG_XDMNExpressionRep, SrvMarshalAble<ARG_XDMNLiteralExpressionRep>
+    public class ARG_XDMNLiteralExpressionRep : ARG_XDMNExpressionRep
     {
         public String StrText { get; set; }
 

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2dm
     /// single expression.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNOutputClauseRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNOutputClauseRep>
+    public class ARG_XDMNOutputClauseRep : ARG_XDMNElementRep
     {
         public String StrName { get; set; }
 

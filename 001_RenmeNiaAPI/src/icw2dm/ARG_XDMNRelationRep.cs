@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2dm
     /// both sent as reference sequences.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNRelationRep : ARG_XDMNExpressionRep, SrvMarshalAble<ARG_XDMNRelationRep>
+    public class ARG_XDMNRelationRep : ARG_XDMNExpressionRep
     {
         public List<ARG_XDMNInformationItemRep> SeqColumn { get; set; }
 

@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2dm
     /// references.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNRuleAnnoClauseRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNRuleAnnoClauseRep>
+    public class ARG_XDMNRuleAnnoClauseRep : ARG_XDMNElementRep
     {
         public DMRuleAnnotationClause OhAnno { get; set; }
 

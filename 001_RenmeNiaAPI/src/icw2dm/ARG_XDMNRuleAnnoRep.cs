@@ -11,7 +11,7 @@ namespace RenmeNia.API.icw2dm
     /// Transport form of a rule annotation: its text plus a deferred reference to its clause.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNRuleAnnoRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNRuleAnnoRep>
+    public class ARG_XDMNRuleAnnoRep : ARG_XDMNElementRep
     {
         public DMRuleAnnotation OhAnno { get; set; }
 

@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2dm
     /// content, all as deferred references.
     /// </summary>
     [Serializable]
-    public class ARG_XDMNTabCellRep : ARG_XDMNElementRep, SrvMarshalAble<ARG_XDMNTabCellRep>
+    public class ARG_XDMNTabCellRep : ARG_XDMNElementRep
     {
         public ARG_XDMNElementRep ValColumn { get; set; }
 

@@ -8,7 +8,6 @@ using System;
 using System.Dynamic;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
 {
@@ -17,7 +16,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNTypedChildExpressionRep : ARG_XDMNChildExpressionRep // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
-  , SrvMarshalAble<ARG_XDMNTypedChildExpressionRep> // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
+ // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
   { // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
     
     #region properties

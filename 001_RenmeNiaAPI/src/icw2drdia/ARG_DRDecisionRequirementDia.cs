@@ -205,10 +205,10 @@ namespace RenmeNia.API.icw2drdia
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
 
-            this.OhOwner = tel.GetId<ELContainerAble>(srvctx: srvctx);
+            this.OhOwner = tel.GetId<ELContainerAble>(srvctx);
             this.ContSortOrder = tel.GetTInteger();
             this.AsgnKind = tel.GetEnum<K_CONTASGN>();
-            this.OhStereotype = tel.GetId<MMStereotype>(srvctx: srvctx);
+            this.OhStereotype = tel.GetId<MMStereotype>(srvctx);
             this.HistoryValue = tel.GetTString();
             this.Name = tel.GetTString();
             this.NameKind = tel.GetEnum<K_NAME>();

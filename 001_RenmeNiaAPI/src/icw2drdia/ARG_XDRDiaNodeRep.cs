@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2drdia
 	/// ARG_XDRDiaNodeRep
 	/// </summary>
 	[Serializable]
-	public  class ARG_XDRDiaNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XDRDiaNodeRep> {
+	public  class ARG_XDRDiaNodeRep : ARG_XCLDiaCompartmentNodeRep {
 
 
 

@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2drdia {
   /// Wrapper for messages between client and server
   /// </summary>
   [Serializable]
-  public class ARG_XDRDiaRequirementEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XDRDiaRequirementEdgeRep> {
+  public class ARG_XDRDiaRequirementEdgeRep : ARG_XPRDiaEdgeRep {
     
     /// <summary>
     /// the style kind of the top (tip)

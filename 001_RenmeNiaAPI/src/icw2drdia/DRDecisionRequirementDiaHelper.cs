@@ -20,8 +20,8 @@ namespace RenmeNia.API.icw2drdia
                    ELContainerAble ohContainer)
         {
             SrvConnection con = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(dataTelType: (SrvMemTelegram.DataTelType)4,
-                                                    dataTelTab: (SrvMemTelegram.DataTelTab)72);
+            SrvMemTelegram tel = new SrvMemTelegram((SrvMemTelegram.DataTelType)4,
+                                                    (SrvMemTelegram.DataTelTab)72);
             tel.PutEnum<K_VOCL>(K_VOCL.DRDecisionRequirementDia);
             tel.PutEnum<K_CMD>(K_CMD.NewDRDecisionRequirementDiaByStereotypeAndContainerOclCmd);
             tel.PutTString(srvCtx.CommandSequenceId);
@@ -56,8 +56,8 @@ namespace RenmeNia.API.icw2drdia
                    ELContainerAble ohContainer)
         {
             SrvConnection con = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(dataTelType: (SrvMemTelegram.DataTelType)4,
-                                                    dataTelTab: (SrvMemTelegram.DataTelTab)72);
+            SrvMemTelegram tel = new SrvMemTelegram((SrvMemTelegram.DataTelType)4,
+                                                    (SrvMemTelegram.DataTelTab)72);
             tel.PutEnum<K_VOCL>(K_VOCL.DRDecisionRequirementDia);
             tel.PutEnum<K_CMD>(K_CMD.NewDRDecisionRequirementDiaByTemplateAndContainerOclCmd);
             tel.PutTString(srvCtx.CommandSequenceId);

@@ -18,8 +18,8 @@ namespace RenmeNia.API.icw2drdia
                    ELElement item)
         {
             SrvConnection con = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(dataTelType: (SrvMemTelegram.DataTelType)4,
-                                                    dataTelTab: (SrvMemTelegram.DataTelTab)72);
+            SrvMemTelegram tel = new SrvMemTelegram((SrvMemTelegram.DataTelType)4,
+                                                    (SrvMemTelegram.DataTelTab)72);
             tel.PutEnum<K_VOCL>(K_VOCL.DRPrintContext);
             tel.PutEnum<K_CMD>(K_CMD.CreateOclCmd);
             tel.PutTString(srvCtx.CommandSequenceId);

@@ -9,7 +9,7 @@ namespace RenmeNia.API.icw2elem
     /// Wraps a raw byte sequence as a tagged value for server messages.
     /// </summary>
     [Serializable]
-    public class ARG_XBinaryValue : ARG_XValue, SrvMarshalAble<ARG_XBinaryValue>
+    public class ARG_XBinaryValue : ARG_XValue
     {
         // SeqByte: byte [Typ: Array of T_BYTE]
         public byte[] SeqByte { get; set; }

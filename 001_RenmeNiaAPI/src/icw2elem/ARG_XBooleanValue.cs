@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
     /// in Marshal must match Unmarshal exactly.
     /// </summary>
     [Serializable]
-    public class ARG_XBooleanValue : ARG_XValue, SrvMarshalAble<ARG_XBooleanValue>
+    public class ARG_XBooleanValue : ARG_XValue
     {
         // Item: T_BOOL
         public bool Item { get; set; }

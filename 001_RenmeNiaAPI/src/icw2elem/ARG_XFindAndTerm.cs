@@ -11,7 +11,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindAndTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindAndTerm>
+	public class ARG_XFindAndTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region SeqTerm

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindNameTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindNameTerm>
+	public class ARG_XFindNameTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region IsCase

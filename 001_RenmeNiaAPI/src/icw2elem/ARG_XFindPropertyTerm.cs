@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindPropertyTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindPropertyTerm>
+	public class ARG_XFindPropertyTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region Vattr

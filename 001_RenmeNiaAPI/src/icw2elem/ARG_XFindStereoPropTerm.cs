@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindStereoPropTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindStereoPropTerm>
+	public class ARG_XFindStereoPropTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region PattName

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindStereotypeTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindStereotypeTerm>
+	public class ARG_XFindStereotypeTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region PattStereo

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindTextTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindTextTerm>
+	public class ARG_XFindTextTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region IsCase

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2elem
 #endif
 {
 	[Serializable]
-	public class ARG_XFindVOCLTerm : ARG_XFindTerm , SrvMarshalAble<ARG_XFindVOCLTerm>
+	public class ARG_XFindVOCLTerm : ARG_XFindTerm
 	{
 		#region M2Property
 		#region Vocl

@@ -9,7 +9,7 @@ namespace RenmeNia.API.icw2elem
     /// Wraps one integer as a tagged value for server messages.
     /// </summary>
     [Serializable]
-    public class ARG_XIntegerValue : ARG_XValue, SrvMarshalAble<ARG_XIntegerValue>
+    public class ARG_XIntegerValue : ARG_XValue
     {
         // Item: T_INT
         public int Item { get; set; }

@@ -8,7 +8,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDANNOTERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindAnnoTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindAnnoTerm>
+	public class ARG_XFindAnnoTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// Property of annotation case. True, if it is significant. Only annotations with same case are regarded when filtering.
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDLABELTERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindLabelTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindLabelTerm>
+	public class ARG_XFindLabelTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// Name of label
@@ -182,7 +182,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDHISTORYTERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindHistoryTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindHistoryTerm>
+	public class ARG_XFindHistoryTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// Start of time interval with format &quot;hh:mm:ss mm/dd/yyyy&quot;
@@ -263,7 +263,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDTYPESTERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindTypesTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindTypesTerm>
+	public class ARG_XFindTypesTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// No sub-types
@@ -326,7 +326,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDTEXTSIMPLETERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindTextSimpleTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindTextSimpleTerm>
+	public class ARG_XFindTextSimpleTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// Property of string case in string value
@@ -413,7 +413,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDANNOSIMPLETERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindAnnoSimpleTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindAnnoSimpleTerm>
+	public class ARG_XFindAnnoSimpleTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// Property of annotation case. True, if it is significant. Only annotations with same case are regarded when filtering.
@@ -492,7 +492,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XFindLibTerm params with lexical type K_XFINDVIEWTERM.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XFindViewTerm : ARG_XFindTerm, SrvMarshalAble<ARG_XFindViewTerm>
+	public class ARG_XFindViewTerm : ARG_XFindTerm
 	{
 		/// <summary>
 		/// Additional property of dynamic term.
@@ -1094,7 +1094,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XValue with lexical type K_XLONGVALUE.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XLongValue : ARG_XValue, SrvMarshalAble<ARG_XLongValue>
+	public class ARG_XLongValue : ARG_XValue
 	{
 		/// <summary>
 		/// Integer to be formated through NLS
@@ -1148,7 +1148,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XValue with lexical type K_XSTRINGVALUE.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XStringValue : ARG_XValue, SrvMarshalAble<ARG_XStringValue>
+	public class ARG_XStringValue : ARG_XValue
 	{
 		/// <summary>
 		/// String to be formated through NLS
@@ -1199,7 +1199,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XValue with lexical type K_XINSTANCEVALUE.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XInstanceValue : ARG_XValue, SrvMarshalAble<ARG_XInstanceValue>
+	public class ARG_XInstanceValue : ARG_XValue
 	{
 		/// <summary>
 		/// Item to be described through name
@@ -1260,7 +1260,7 @@ namespace RenmeNia.API.icw2elem
 	/// <para>Container for XValue with lexical type K_XENUMVALUE.</para>
 	/// </summary>
 	[Serializable]
-	public class ARG_XEnumValue : ARG_XValue, SrvMarshalAble<ARG_XEnumValue>
+	public class ARG_XEnumValue : ARG_XValue
 	{
 		/// <summary>
 		/// Value of enum type

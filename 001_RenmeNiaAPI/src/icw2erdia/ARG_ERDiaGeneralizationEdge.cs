@@ -4,7 +4,6 @@ namespace RenmeNia.API.icw2erdia
 	using RenmeNia.API.impl;
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.srv;
-	using RenmeNia.API.srv.@object;
 	using RenmeNia.API.srv.protocol;
 	using RenmeNia.API.icw2pres;
 	

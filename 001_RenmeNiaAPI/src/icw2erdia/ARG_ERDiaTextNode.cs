@@ -14,11 +14,11 @@ namespace RenmeNia.API.icw2erdia
         /// Points default to 0,0 and the flags to false, so a node built with the empty constructor
         /// packs all zeros.
         /// </summary>
-        private System.Drawing.Point textPosition = new System.Drawing.Point(0, 0);
-        private System.Drawing.Point textSize = new System.Drawing.Point(0, 0);
+        private System.Windows.Point textPosition = new System.Windows.Point(0, 0);
+        private System.Windows.Point textSize = new System.Windows.Point(0, 0);
         private bool isPositioned = false;
-        private System.Drawing.Point position = new System.Drawing.Point(0, 0);
-        private System.Drawing.Point size = new System.Drawing.Point(0, 0);
+        private System.Windows.Point position = new System.Windows.Point(0, 0);
+        private System.Windows.Point size = new System.Windows.Point(0, 0);
         private RenmeNia.API.icw2elem.K_ORIENTATION orientation = default(RenmeNia.API.icw2elem.K_ORIENTATION);
         private string color = default(string);
         private bool isExpanded = false;
@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2erdia
         /// The argument order differs from the wire order: ohParent comes before color and
         /// isExpanded here, but after Orientation in the packed block.
         /// </summary>
-        public ARG_ERDiaTextNode(RenmeNia.API.icw2elem.ELContainerAble ohOwner, int contSortOrder, RenmeNia.API.icw2elem.K_CONTASGN asgnKind, int pRCoordInfo, System.Drawing.Point textPosition, System.Drawing.Point textSize, bool isPositioned, System.Drawing.Point position, System.Drawing.Point size, RenmeNia.API.icw2elem.K_ORIENTATION orientation, int ohParent, string color, bool isExpanded, RenmeNia.API.icw2elem.K_TEXTTYPE textType)
+        public ARG_ERDiaTextNode(RenmeNia.API.icw2elem.ELContainerAble ohOwner, int contSortOrder, RenmeNia.API.icw2elem.K_CONTASGN asgnKind, int pRCoordInfo, System.Windows.Point textPosition, System.Windows.Point textSize, bool isPositioned, System.Windows.Point position, System.Windows.Point size, RenmeNia.API.icw2elem.K_ORIENTATION orientation, int ohParent, string color, bool isExpanded, RenmeNia.API.icw2elem.K_TEXTTYPE textType)
         {
             this.ohOwner = ohOwner;
             this.contSortOrder = contSortOrder;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2erdia
         }
 
 
-        public System.Drawing.Point TextPosition
+        public System.Windows.Point TextPosition
         {
             get { return this.textPosition; }
 
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2erdia
         }
 
 
-        public System.Drawing.Point TextSize
+        public System.Windows.Point TextSize
         {
             get { return this.textSize; }
 
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2erdia
         }
 
 
-        public System.Drawing.Point Position
+        public System.Windows.Point Position
         {
             get { return this.position; }
 
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2erdia
         }
 
 
-        public System.Drawing.Point Size
+        public System.Windows.Point Size
         {
             get { return this.size; }
 

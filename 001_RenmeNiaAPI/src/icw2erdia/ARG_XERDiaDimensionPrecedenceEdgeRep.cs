@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2erdia
     /// edge and writes it as the last field of the telegram.
     /// </summary>
     [Serializable]
-    public class ARG_XERDiaDimensionPrecedenceEdgeRep : ARG_XPRDiaEdgeRep, impl.SrvMarshalAble<ARG_XERDiaDimensionPrecedenceEdgeRep>
+    public class ARG_XERDiaDimensionPrecedenceEdgeRep : ARG_XPRDiaEdgeRep
     {
         /// <summary>
         /// True when the precedence is strict. It is sent after every base edge field, so Marshal

@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2erdia {
     /// field names or per-field markers in the stream.
     /// </summary>
     [System.SerializableAttribute()]
-    public class ARG_XERDiaEntityNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XERDiaEntityNodeRep> {
+    public class ARG_XERDiaEntityNodeRep : ARG_XCLDiaCompartmentNodeRep {
         
         /// <summary>
         /// Written and read after every inherited field. A new field added here must go at the same

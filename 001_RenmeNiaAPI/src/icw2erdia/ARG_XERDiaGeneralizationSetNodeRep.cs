@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2erdia
     /// base node.
     /// </summary>
     [Serializable]
-    public class ARG_XERDiaGeneralizationSetNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XERDiaGeneralizationSetNodeRep>
+    public class ARG_XERDiaGeneralizationSetNodeRep : ARG_XPRDiaNodeRep
     {
         #region Local datasets for method 'methodaccess_erdiaelm_DiaGeneralizationSetNodeRep.GetHandler_xprep_DiaGeneralizationSetNodeRep'
 

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2erdia
     /// same field order, or every later field is read at the wrong offset.
     /// </summary>
     [Serializable]
-    public class ARG_XERDiaHierarchyLevelNodeRep : ARG_XERDiaLevelNodeRep, SrvMarshalAble<ARG_XERDiaHierarchyLevelNodeRep>
+    public class ARG_XERDiaHierarchyLevelNodeRep : ARG_XERDiaLevelNodeRep
     {
         public bool IsRecursive { get; set; }
         public bool IsHiddenLevel { get; set; }

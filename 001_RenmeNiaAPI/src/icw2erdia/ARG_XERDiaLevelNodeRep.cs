@@ -19,7 +19,7 @@ namespace RenmeNia.API.icw2erdia
 	/// <summary>Representation of <see cref="API.icw2erdia.RPLevelNode">ER Diagram Level Node Presentation</see> element concrete.</summary>
 	/// <seealso cref="API.icw2erdia.RPLevelNode"/>
 	[Serializable]
-	public class ARG_XERDiaLevelNodeRep : ARG_XCLDiaCompartmentNodeRep, SrvMarshalAble<ARG_XERDiaLevelNodeRep>
+	public class ARG_XERDiaLevelNodeRep : ARG_XCLDiaCompartmentNodeRep
 	{
 
 		#region Attribute Operations

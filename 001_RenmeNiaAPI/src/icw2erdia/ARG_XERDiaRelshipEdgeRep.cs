@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2erdia {
     /// seven entity-relationship flags.
     /// </summary>
     [Serializable]
-    public class ARG_XERDiaRelshipEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XERDiaRelshipEdgeRep> {
+    public class ARG_XERDiaRelshipEdgeRep : ARG_XPRDiaEdgeRep {
         // erdia variables
         public Boolean HasWeakEntity { get; set; }
 

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2erdia
 
 	[Serializable]
 	public class ARG_XERDiaRep: RenmeNia.API.icw2pres.ARG_XPRDiaRep
-	                                  ,RenmeNia.API.impl.SrvMarshalAble<ARG_XERDiaRep>
+
 	{
 		//** constructor **
 		public ARG_XERDiaRep(){}

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SSS = RenmeNia.API.srv.SrvStatic;
-using MMT = RenmeNia.API.icw2meta.MMTelegram;
-using MMTType = RenmeNia.API.icw2elem.K_TELTYPE;
-using MMTabelle = RenmeNia.API.icw2elem.K_TELTABELLE;
 using SrvMM = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using RenmeNia.API.srv;
 using TCfg = RenmeNia.API.srv.protocol.SrvDataTelegram;

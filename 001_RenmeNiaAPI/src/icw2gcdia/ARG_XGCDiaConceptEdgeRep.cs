@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2gcdia;
 /// type, because the telegram carries no field names.
 /// </summary>
 [System.Serializable]
-public class ARG_XGCDiaConceptEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XGCDiaConceptEdgeRep>
+public class ARG_XGCDiaConceptEdgeRep : ARG_XPRDiaEdgeRep
 {
     public K_PREDGESTYLE EdgeStyle { get; set; }
 

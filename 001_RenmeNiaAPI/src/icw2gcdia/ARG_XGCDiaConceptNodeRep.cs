@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2gcdia
     /// <img src="doc-files/ARG_XGCDiaConceptNodeRep.png"/>
     /// </summary>
     [Serializable]
-    public class ARG_XGCDiaConceptNodeRep : icw2gcdia.ARG_XGCDiaNodeRep, impl.SrvMarshalAble<ARG_XGCDiaConceptNodeRep> 
+    public class ARG_XGCDiaConceptNodeRep : icw2gcdia.ARG_XGCDiaNodeRep 
     {
         /// <summary> Returns the value of the cgc2._attr_IsAlreadyRealized attribute.
         /// <img src="doc-files/ARG_XGCDiaConceptNodeRep_IsAlreadyRealized.png"/>

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace RenmeNia.API.icw2gcdia {
   [Serializable]
-  public class ARG_XGCDiaJunctionNodeRep : ARG_XGCDiaNodeRep, SrvMarshalAble<ARG_XGCDiaJunctionNodeRep> {
+  public class ARG_XGCDiaJunctionNodeRep : ARG_XGCDiaNodeRep {
     public  K_GC_JUNCTION_SHAPE KJunctionShape { get; set; }
     public  bool IsMergeAble { get; set; }
     public  ARG_XGCDiaJunctionNodeRep() : base() {

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2gcdia
 {
     /// <exclude />
     [Serializable]
-    public class ARG_XGCDiaLayerNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XGCDiaLayerNodeRep>
+    public class ARG_XGCDiaLayerNodeRep : ARG_XPRDiaNodeRep
     {
         /// <exclude />
         public List<int> SeqStereoIds { get; set; }

@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2gcdia
    /// Specifies the representation structure of a conceptual graphic presentation element responsible for displaying nodes in the client.
    /// </summary>
    [Serializable]
-   public class ARG_XGCDiaNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XGCDiaNodeRep>
+   public class ARG_XGCDiaNodeRep : ARG_XPRDiaNodeRep
    {
       #region Properties
       /// <summary>

@@ -13,7 +13,7 @@ using RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.icw2gcdia
 {
   [Serializable]
-  public class ARG_XGCDiaRep : ARG_XPRDiaRep, SrvMarshalAble<ARG_XGCDiaRep>
+  public class ARG_XGCDiaRep : ARG_XPRDiaRep
   {
     #region attributes
 

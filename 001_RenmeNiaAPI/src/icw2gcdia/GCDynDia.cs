@@ -11,7 +11,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2be;
-using MEXpress = RenmeNia.API.icw2meta.MEX.MEXpress;
 
 namespace RenmeNia.API.icw2gcdia {
     /// <summary>

@@ -1,6 +1,7 @@
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 
 namespace RenmeNia.API.icw2ia
 {

@@ -22,7 +22,7 @@ namespace RenmeNia.API.icw2imdia
   /// </summary>
 	[Serializable()]
 	public class ARG_XIMDiaCompartmentContentNodeRep:
-		RenmeNia.API.icw2cldia.ARG_XCLDiaCompartmentContentNodeRep, RenmeNia.API.impl.SrvMarshalAble<ARG_XIMDiaCompartmentContentNodeRep>
+		RenmeNia.API.icw2cldia.ARG_XCLDiaCompartmentContentNodeRep
 	{
 		/// <summary>
     /// Returns the property IsPartOfManyForeignKeys.

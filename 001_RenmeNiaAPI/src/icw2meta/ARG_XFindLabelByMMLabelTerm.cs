@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2meta
 	/// </summary>
 	[Serializable()]
 	public class ARG_XFindLabelByMMLabelTerm
-		: ARG_XFindTerm, SrvMarshalAble<ARG_XFindLabelByMMLabelTerm> {
+		: ARG_XFindTerm {
 
 		public		MMLabel									Label							{get; set;}
 		public		K_OPERATOR								Op								{get; set;}

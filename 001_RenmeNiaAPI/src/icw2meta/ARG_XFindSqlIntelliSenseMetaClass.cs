@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2meta
 {
 	/// <summary>XML serializable class with Marshal and Unmarshal capability</summary>
 	[Serializable]
-	public class ARG_XFindSqlIntelliSenseMetaClass:ARG_XFindSqlIntelliSenseClassifier,SrvMarshalAble<ARG_XFindSqlIntelliSenseMetaClass>
+	public class ARG_XFindSqlIntelliSenseMetaClass:ARG_XFindSqlIntelliSenseClassifier
 	{
 		#region Properties
 

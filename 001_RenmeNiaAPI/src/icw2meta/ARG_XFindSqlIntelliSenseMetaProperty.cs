@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2meta
 {
 	/// <summary>XML serializable class with Marshal and Unmarshal capability</summary>
 	[Serializable]
-	public class ARG_XFindSqlIntelliSenseMetaProperty: ARG_XFindSqlIntelliSenseProperty, SrvMarshalAble<ARG_XFindSqlIntelliSenseMetaProperty>
+	public class ARG_XFindSqlIntelliSenseMetaProperty: ARG_XFindSqlIntelliSenseProperty
 	{
 		#region Properties
 

@@ -9,7 +9,7 @@ namespace RenmeNia.API.icw2meta
 {
 	/// <summary>XML serializable class with Marshal and Unmarshal capability</summary>
 	[Serializable]
-	public class ARG_XFindSqlIntelliSenseMetaValue:ARG_XFindSqlIntelliSenseValue,SrvMarshalAble<ARG_XFindSqlIntelliSenseMetaValue>
+	public class ARG_XFindSqlIntelliSenseMetaValue:ARG_XFindSqlIntelliSenseValue
 	{
 		#region Properties
 

@@ -9,7 +9,7 @@ namespace RenmeNia.API.icw2meta
 {
 	/// <summary>XML serializable class with Marshal and Unmarshal capability</summary>
 	[Serializable]
-	public class ARG_XFindSqlIntelliSenseProfile: ARG_XFindSqlIntelliSenseElement, SrvMarshalAble<ARG_XFindSqlIntelliSenseProfile>
+	public class ARG_XFindSqlIntelliSenseProfile: ARG_XFindSqlIntelliSenseElement
 	{
 		#region Properties
 

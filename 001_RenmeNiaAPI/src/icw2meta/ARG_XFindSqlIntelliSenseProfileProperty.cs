@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2meta
 {
 	/// <summary>XML serializable class with Marshal and Unmarshal capability</summary>
 	[Serializable]
-	public class ARG_XFindSqlIntelliSenseProfileProperty: ARG_XFindSqlIntelliSenseProperty, SrvMarshalAble<ARG_XFindSqlIntelliSenseProfileProperty>
+	public class ARG_XFindSqlIntelliSenseProfileProperty: ARG_XFindSqlIntelliSenseProperty
 	{
 		#region Properties
 

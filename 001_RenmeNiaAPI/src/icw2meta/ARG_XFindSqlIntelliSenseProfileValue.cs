@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2meta
     /// </summary>
     [Serializable]
     public class ARG_XFindSqlIntelliSenseProfileValue :
-        ARG_XFindSqlIntelliSenseValue, SrvMarshalAble<ARG_XFindSqlIntelliSenseProfileValue>
+        ARG_XFindSqlIntelliSenseValue
     {
         public string Uuid { get; set; }
         public ARG_XFindSqlIntelliSenseProperty Property { get; set; }

@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2meta
 {
 	/// <summary>XML serializable class with Marshal and Unmarshal capability</summary>
 	[Serializable]
-	public class ARG_XFindSqlIntelliSenseTypeSystem:ARG_XFindSqlIntelliSenseElement,SrvMarshalAble<ARG_XFindSqlIntelliSenseTypeSystem>
+	public class ARG_XFindSqlIntelliSenseTypeSystem:ARG_XFindSqlIntelliSenseElement
 	{
 		#region Properties
 

@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2meta
 	/// </summary>
 	[Serializable()]
 	public class ARG_XFindStereoOptionByMMStereotypeTSOptionTerm
-		: ARG_XFindTerm, SrvMarshalAble<ARG_XFindStereoOptionByMMStereotypeTSOptionTerm> {
+		: ARG_XFindTerm {
 
 		public		MMStereotypeTSOption					StereoOption					{get; set;}
 		public		K_OPERATOR								Op								{get; set;}

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2meta
 	/// </summary>
 	[Serializable()]
 	public class ARG_XFindStereoPropByMMStereotypePropertyTerm
-		: ARG_XFindTerm, SrvMarshalAble<ARG_XFindStereoPropByMMStereotypePropertyTerm> {
+		: ARG_XFindTerm {
 
 		public		MMStereotypeProperty					StereoProp						{get; set;}
 		public		K_OPERATOR								Op								{get; set;}

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2meta
 	/// </summary>
 	[Serializable()]
 	public class ARG_XFindTextByMMTextTerm
-		: ARG_XFindTerm, SrvMarshalAble<ARG_XFindTextByMMTextTerm> {
+		: ARG_XFindTerm {
 
 		public		bool									IsCase							{get; set;}
 		public		bool									MatchWord						{get; set;}

@@ -13,7 +13,7 @@ namespace RenmeNia.API.icw2meta
 	/// </summary>
 	[Serializable()]
 	public class ARG_XFindTextOperatorByMMTextTerm
-		: ARG_XFindTerm, SrvMarshalAble<ARG_XFindTextOperatorByMMTextTerm> {
+		: ARG_XFindTerm {
 
 		public		MMText									Text							{get; set;}
 		public		K_OPERATOR								Op								{get; set;}

@@ -10,7 +10,6 @@ namespace RenmeNia.API.icw2meta {
 	using global::System.IO;
 	using global::System.Diagnostics;
 	using global::System.Security.Cryptography;
-	using System.DirectoryServices.AccountManagement;
 	using System.Reflection.Emit;
 	using System.Linq.Expressions;
 	using global::System.Xml;

@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2meta
     /// point at each other (super/sub) without being written twice.
     /// </summary>
     [Serializable]
-    public class ARG_XFindSqlIntelliSenseClassifier : ARG_XFindSqlIntelliSenseElement, SrvMarshalAble<ARG_XFindSqlIntelliSenseClassifier>
+    public class ARG_XFindSqlIntelliSenseClassifier : ARG_XFindSqlIntelliSenseElement
     {
         public List<ARG_XFindSqlIntelliSenseClassifier> SeqSuper { get; set; }
 
@@ -380,7 +380,7 @@ namespace RenmeNia.API.icw2meta
     /// Completion property. Its values travel as references and are filled in by ResolveReferences.
     /// </summary>
     [Serializable]
-    public class ARG_XFindSqlIntelliSenseProperty : ARG_XFindSqlIntelliSenseElement, SrvMarshalAble<ARG_XFindSqlIntelliSenseProperty>
+    public class ARG_XFindSqlIntelliSenseProperty : ARG_XFindSqlIntelliSenseElement
     {
         public K_TYPE KType { get; set; }
 
@@ -456,7 +456,7 @@ namespace RenmeNia.API.icw2meta
     /// Leaf completion value with no references. ResolveReferences is therefore empty.
     /// </summary>
     [Serializable]
-    public class ARG_XFindSqlIntelliSenseValue : ARG_XFindSqlIntelliSenseElement, SrvMarshalAble<ARG_XFindSqlIntelliSenseValue>
+    public class ARG_XFindSqlIntelliSenseValue : ARG_XFindSqlIntelliSenseElement
     {
         public bool IsDefault { get; set; }
 

@@ -1,16 +1,10 @@
 using System;
 using a = RenmeNia.API.icw2elem;
-using b = RenmeNia.API.srv.icw2elem;
 using c = RenmeNia.API.srv;
 using d = RenmeNia.API.impl;
 using e = RenmeNia.API.icw2meta;
-using f = RenmeNia.API.perst;
 using g = RenmeNia.API.srv.protocol;
-using h = RenmeNia.API.srv.fsp;
-using h0 = RenmeNia.API.srv.wsp;
-using h1 = RenmeNia.API.srv.rep;
 using h2 = System.IO;
-using h3 = RenmeNia.API.impl.kernel.exe;
 
 
 

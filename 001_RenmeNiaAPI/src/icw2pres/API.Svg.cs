@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2pres
 	/// comments and attachments and a configuration hash to the presentation context state.
 	/// </summary>
 	[Serializable]
-	public class ARG_XPRDiaRep : ARG_XPresContextRep, SrvMarshalAble<ARG_XPRDiaRep>
+	public class ARG_XPRDiaRep : ARG_XPresContextRep
 	{
 		public bool IsHiddenComments
 		{

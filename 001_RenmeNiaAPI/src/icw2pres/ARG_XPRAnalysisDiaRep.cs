@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2pres
     /// messages.
     /// </summary>
     [Serializable]
-    public class ARG_XPRAnalysisDiaRep : ARG_XPRDiaRep, SrvMarshalAble<ARG_XPRAnalysisDiaRep>
+    public class ARG_XPRAnalysisDiaRep : ARG_XPRDiaRep
     {
 
         public string AnalysisValue { get; set; }

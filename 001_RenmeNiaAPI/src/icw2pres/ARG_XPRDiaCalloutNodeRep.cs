@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2pres
   /// sent and received in one fixed field order.
   /// </summary>
   [Serializable]
-  public class ARG_XPRDiaCalloutNodeRep : ARG_XPRDiaTextNodeRep, SrvMarshalAble<ARG_XPRDiaCalloutNodeRep>
+  public class ARG_XPRDiaCalloutNodeRep : ARG_XPRDiaTextNodeRep
   {
     /// <summary>
     /// Dependency links of the callout; the default constructor makes it an empty list, but the

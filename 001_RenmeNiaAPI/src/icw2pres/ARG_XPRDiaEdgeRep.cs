@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2pres
 
    [Serializable]
    public class ARG_XPRDiaEdgeRep
-    : ARG_XPresContentRep, RenmeNia.API.impl.SrvMarshalAble<ARG_XPRDiaEdgeRep>
+    : ARG_XPresContentRep
    {
       #region Fields
       /*NON ASTERISK IMPLEMENTATION BEGIN*/

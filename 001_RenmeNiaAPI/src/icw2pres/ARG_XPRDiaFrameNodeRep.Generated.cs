@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2pres
   /// <b>Inhalt: </b><br />Beschreibung des Referenzrahmens eines Pakets oder des Proxyrahmens zu einer InBP-Pr&auml;sentation.
   /// </summary>
   [Serializable]
-  public class ARG_XPRDiaFrameNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XPRDiaFrameNodeRep>
+  public class ARG_XPRDiaFrameNodeRep : ARG_XPRDiaNodeRep
   {
     /// <summary>
     /// Frame line thickness. It is sent as an integer and read back unchanged.

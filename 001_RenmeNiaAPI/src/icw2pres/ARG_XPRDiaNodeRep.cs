@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2pres
     /// fields and adds them after the inherited ones in the telegram.
     /// </summary>
     [Serializable]
-    public class ARG_XPRDiaNodeRep : ARG_XPresContentRep, SrvMarshalAble<ARG_XPRDiaNodeRep>
+    public class ARG_XPRDiaNodeRep : ARG_XPresContentRep
     {
         /// <summary>
         /// PPos, PSize and PDefaultSize are Point values. For the sizes, X and Y are used as width

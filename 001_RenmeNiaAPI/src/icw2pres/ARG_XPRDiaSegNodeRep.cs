@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2pres
 	/// the base node layout with that edge's id appended last.
 	/// </summary>
 	[Serializable]
-	public class ARG_XPRDiaSegNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XPRDiaSegNodeRep>
+	public class ARG_XPRDiaSegNodeRep : ARG_XPRDiaNodeRep
 	{
 		public PRDiaEdge OhOrigEdge
 		{

@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2pres
     /// Template für Datenwerte zur Text- und Symbolknoten-Darstellung
     /// </summary>
     [Serializable]
-    public class ARG_XPRDiaTextNodeRep : ARG_XPRDiaNodeRep, SrvMarshalAble<ARG_XPRDiaTextNodeRep>
+    public class ARG_XPRDiaTextNodeRep : ARG_XPRDiaNodeRep
     {
         public bool HasTextFrame { get; set; }
         public string StrMD5Hash { get; set; }

@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2pres
   /// at each end). They are carried after every base field in the stream.
   /// </summary>
   [Serializable()]
-  public class ARG_XPRDiaWhiteboardEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XPRDiaWhiteboardEdgeRep>
+  public class ARG_XPRDiaWhiteboardEdgeRep : ARG_XPRDiaEdgeRep
   {
     /// <summary>
     /// Parameterless constructor used when creating an instance from a tag before Unmarshal fills

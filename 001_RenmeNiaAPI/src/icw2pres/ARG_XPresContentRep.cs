@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2pres
         /// Unmarshal and ResolveReferences must all keep the same field order.
         /// </summary>
         [Serializable]
-        public class ARG_XPresContentRep : ARG_XPresElementRep, SrvMarshalAble<ARG_XPresContentRep>
+        public class ARG_XPresContentRep : ARG_XPresElementRep
         {
                 public Point PPosText
                 { get; set; }

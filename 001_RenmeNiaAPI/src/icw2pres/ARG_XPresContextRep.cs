@@ -16,8 +16,7 @@ namespace RenmeNia.API.icw2pres
     /// </summary>
     [Serializable]
     public class ARG_XPresContextRep :
-        ARG_XPresElementRep,
-        RenmeNia.API.impl.SrvMarshalAble<ARG_XPresContextRep>
+        ARG_XPresElementRep
     {
         #region Support
 

@@ -251,14 +251,14 @@ namespace RenmeNia.API.icw2pres {
 				// Each optional representation is read only when its header is present. It is
 				// registered by id before its own fields are read.
 				if (ob.GetARGHeader ( out tag, out id)) {
-					ValEdgeRep = ArgHelper.CreateArgByTag<ARG_XPRDiaEdgeRep> (tag) ;
+					ValEdgeRep = (ARG_XPRDiaEdgeRep) ArgHelper.CreateArgByTag<ARG_XPresElementRep> (tag) ;
 					ob.RegisterArg (id, ValEdgeRep) ;
 					ValEdgeRep.Unmarshal (ob, srvctx) ;
 				} else {
 					ValEdgeRep = null;
 				}
 				if (ob.GetARGHeader ( out tag, out id)) {
-					ValNodeRep = ArgHelper.CreateArgByTag<ARG_XPRDiaNodeRep> (tag) ;
+					ValNodeRep = (ARG_XPRDiaNodeRep) ArgHelper.CreateArgByTag<ARG_XPresElementRep> (tag) ;
 					ob.RegisterArg (id, ValNodeRep) ;
 					ValNodeRep.Unmarshal (ob, srvctx) ;
 				} else {

@@ -5,7 +5,7 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 //the alias is used to avoid ambiguous objects
 using t1 = RenmeNia.API.impl;
-using System.Drawing;
+using System.Windows;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2pres

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2sqdia {
 	/// ResolveReferences must keep the same field order, because the stream carries no field names.
 	/// </summary>
 	[Serializable]
-	public class ARG_XSQDiaMessageEdgeRep : ARG_XPRDiaEdgeRep, SrvMarshalAble<ARG_XSQDiaMessageEdgeRep> {
+	public class ARG_XSQDiaMessageEdgeRep : ARG_XPRDiaEdgeRep {
 
 		#region Properties
 		public bool IsAsynchron { get; set; }

@@ -1219,7 +1219,7 @@ namespace RenmeNia.API.impl
             // The request goes out as a T_REQ telegram on the SRV2_1NOH table, with the block
             // filled above. The reply block is handed straight to the unmarshalling below and is
             // not checked here first.
-            SrvParamBlock outSrv2 = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, inpSrv2);
+            SrvParamBlock outSrv2 = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, inpSrv2);
             // A fresh result object is built on every call, and nothing is cached on the node.
             // Each call to GetACDiaSubGroupNode therefore costs one server round trip.
             acDiaSubGroupNode = new RenmeNia.API.icw2acdia.ARG_ACDiaSubGroupNode();

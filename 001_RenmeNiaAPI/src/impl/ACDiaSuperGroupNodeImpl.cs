@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using RenmeNia.API;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
-using static RenmeNia.API.srv.SrvTelegram;
-using static RenmeNia.API.srv.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 
 namespace RenmeNia.API.impl
 {

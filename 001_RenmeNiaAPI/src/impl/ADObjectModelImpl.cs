@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using RenmeNia.API.srv;
-using static RenmeNia.API.srv.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
-using static RenmeNia.API.srv.SrvDataTelegram;
-using static RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvTelegram;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;

@@ -343,7 +343,7 @@ namespace RenmeNia.API.impl
             pb.PutBoolean(false);
             // The call blocks until the reply arrives. The reply's first field is the object
             // count, and it must be read before any id.
-            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
+            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
             int numObjects = retBlk.GetLong();
             // Only the first returned id is read, and the rest of the reply is ignored. A count of
             // zero or less leaves res null, so callers must handle a missing owner.
@@ -398,7 +398,7 @@ namespace RenmeNia.API.impl
             pb.PutBoolean(false);
             // This is a synchronous round trip. Reading the reply must start with the object
             // count.
-            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
+            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
             int numObjects = retBlk.GetLong();
             // The reply is decoded as an MMTSOptionIndex id. If the server returns another type
             // for this selector pair, the generic read is where it surfaces.
@@ -429,7 +429,7 @@ namespace RenmeNia.API.impl
                 // expects for this request.
                 pb.PutLong(2962);
                 pb.PutLong(29);
-            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
+            SrvParamBlock retBlk = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb);
             // A new record is always created and filled from the reply, so this method never
             // returns null. How much it fills depends on what the server sent.
             res = new RenmeNia.API.icw2db.ARG_DBOptionIndex();

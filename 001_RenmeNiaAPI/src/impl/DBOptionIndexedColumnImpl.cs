@@ -82,8 +82,8 @@ namespace RenmeNia.API.impl
             // do service
             RenmeNia.API.srv.SrvParamBlock rPb = (RenmeNia.API.srv.SrvParamBlock)
                 id.Context.Connection.Srv2SendAndReceive(id.Context, 
-                    RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-                    RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, 
+                    RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+                    RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, 
                     sPb);
             
             // get return values
@@ -151,8 +151,8 @@ namespace RenmeNia.API.impl
             // do service
             RenmeNia.API.srv.SrvParamBlock rPb = (RenmeNia.API.srv.SrvParamBlock)
                 id.Context.Connection.Srv2SendAndReceive(id.Context, 
-                    RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-                    RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, 
+                    RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+                    RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, 
                     sPb);
             
             // get return values
@@ -573,8 +573,8 @@ namespace RenmeNia.API.impl
             sPb.PutLong((long) 29); // all
 
             RenmeNia.API.srv.SrvParamBlock rPb = (RenmeNia.API.srv.SrvParamBlock) id.Context.Connection.Srv2SendAndReceive(id.Context,
-                RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ,
-                RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true,
+                RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ,
+                RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true,
                 sPb);
 
             // The reply is read in full by the argument object itself, so the layout of the reply

@@ -90,7 +90,7 @@ namespace RenmeNia.API.impl
 
 			// The call waits for the reply and throws or returns as the connection decides; no
 			// retry or error handling is done here.
-			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
+			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
 			// The reply begins with a count. Only when it is positive is an id read, so a count of
 			// zero or less gives null and leaves the rest of the block unread.
 			int count = pbResponse.GetLong();
@@ -159,7 +159,7 @@ namespace RenmeNia.API.impl
 			pbRequest.PutString( (string)null );
 			pbRequest.PutBoolean( false ); 
 
-			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
+			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
 			int count = pbResponse.GetLong();
 
 			if( count > 0 )
@@ -616,7 +616,7 @@ namespace RenmeNia.API.impl
 			pbRequest.PutLong( 2959 );
 			pbRequest.PutLong( 29 );
 
-			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
+			SrvParamBlock pbResponse = id.Context.Connection.Srv2SendAndReceive( id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pbRequest);
 
 			// The result is never null; an empty or failed reply shows up as an exception or as
 			// default field values from unmarshalFromPb, not as a null return.

@@ -7,8 +7,8 @@ namespace RenmeNia.API.impl
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2dg;
-  using DataTelType = RenmeNia.API.srv.SrvDataTelegram.DataTelType;
-  using DataTelTab = RenmeNia.API.srv.SrvDataTelegram.DataTelTab;
+  using DataTelType = RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType;
+  using DataTelTab = RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab;
  
   
   /// <summary>

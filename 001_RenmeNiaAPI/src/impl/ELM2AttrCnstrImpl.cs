@@ -63,7 +63,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		// This trailing zero closes the request layout. Dropping it or moving it shifts every
 		// later field.
 		pb.PutLong(0);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		RenmeNia.API.icw2elem.ARG_Info ret = new RenmeNia.API.icw2elem.ARG_Info();
 		// The reply is decoded into a general result holder, and only the sequence that matches
 		// the return type is read.
@@ -124,7 +124,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutLong(maxHistoryDepth);
 		pb.PutLong(maxSeverityLevel);
 		pb.PutLong(0);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		RenmeNia.API.icw2elem.ARG_Info ret = new RenmeNia.API.icw2elem.ARG_Info();
 		ret.unmarshalFromPb(__pb, id.srvCtx);
 		{
@@ -182,7 +182,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutLong(maxHistoryDepth);
 		pb.PutLong(maxSeverityLevel);
 		pb.PutLong(0);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		RenmeNia.API.icw2elem.ARG_Info ret = new RenmeNia.API.icw2elem.ARG_Info();
 		ret.unmarshalFromPb(__pb, id.srvCtx);
 		{
@@ -239,7 +239,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutLong(maxHistoryDepth);
 		pb.PutLong(maxSeverityLevel);
 		pb.PutLong(0);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		RenmeNia.API.icw2elem.ARG_Info ret = new RenmeNia.API.icw2elem.ARG_Info();
 		ret.unmarshalFromPb(__pb, id.srvCtx);
 		{
@@ -306,7 +306,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutString(null);
 		pb.PutString(null);
 		pb.PutBoolean(false);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		
 		// A reference reply starts with a long instead of a result holder. Only a value above zero
 		// means an element id follows it.
@@ -373,7 +373,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutString(null);
 		pb.PutString(null);
 		pb.PutBoolean(false);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		
 		int /* "result" or "notnull" */ nullCheck;
 		nullCheck = __pb.GetLong();
@@ -550,7 +550,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutLong(2285);
 		// method id
 		pb.PutLong(29);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		// The value object is filled entirely from the reply. Nothing is checked here for an empty
 		// or short reply.
 		vo = new RenmeNia.API.icw2elem.ARG_ELM2AttrCnstr();
@@ -971,7 +971,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		pb.PutLong(2305);
 		// method id
 		pb.PutLong(29);
-		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock __pb = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		vo = new RenmeNia.API.icw2elem.ARG_ELLanguageCPP();
 		// Every field of the value object comes from this one reply.
 		vo.unmarshalFromPb(__pb, id.srvCtx);

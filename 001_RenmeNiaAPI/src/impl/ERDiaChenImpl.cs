@@ -9,8 +9,8 @@ using RenmeNia.API.icw2imdia;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
-using static RenmeNia.API.srv.SrvDataTelegram;
-using static RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvTelegram;
 using System.Drawing;
 
 namespace RenmeNia.API.impl

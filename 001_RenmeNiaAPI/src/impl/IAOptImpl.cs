@@ -2594,7 +2594,7 @@ namespace RenmeNia.API.impl
       tel.PutId<IAOpt>(id);
       // Blocks until the server answers. Any transport failure comes from SendAndReceive itself
       // and is not caught here.
-      RenmeNia.API.srv.SrvTelegram 
+      RenmeNia.API.srv.protocol.SrvTelegram 
         stel = conn.SendAndReceive(tel); 
       // The cast assumes the reply is always a memory telegram. A reply of another telegram type
       // throws InvalidCastException here instead of returning null.

@@ -64,8 +64,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -125,8 +125,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -208,8 +208,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -271,8 +271,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -458,8 +458,8 @@ namespace RenmeNia.API.impl
 
 			SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 				id.Context, 
-				RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-				RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+				RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+				RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 				true, 
 				pb );
 
@@ -485,8 +485,8 @@ namespace RenmeNia.API.impl
 
 				SrvParamBlock pbRet = srvCtx.Connection.Srv2SendAndReceive(
 					srvCtx, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOCL, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOCL, 
 					true, 
 					pb );
 				ret = pbRet.GetId<MMLocale>( srvCtx );

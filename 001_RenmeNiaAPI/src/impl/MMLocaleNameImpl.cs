@@ -63,8 +63,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -127,8 +127,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -188,8 +188,8 @@ namespace RenmeNia.API.impl
 					
 				SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, 
 					pb );
 				
@@ -373,8 +373,8 @@ namespace RenmeNia.API.impl
 
 			SrvParamBlock pbRet = id.Context.Connection.Srv2SendAndReceive(
 				id.Context, 
-				RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-				RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+				RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+				RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 				true, 
 				pb );
 

@@ -66,7 +66,7 @@ namespace RenmeNia.API.impl
 
             // This call is a blocking round trip on the context's connection. The response block
             // is read in the same positional way the request was written.
-            SrvParamBlock param_resp = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, param_req);
+            SrvParamBlock param_resp = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, param_req);
 
             // The response starts with an element count. Language is single-valued, so only the
             // first id is read when the count is positive. A count of zero or less yields null,
@@ -149,7 +149,7 @@ namespace RenmeNia.API.impl
             param_req.PutString(null);
             param_req.PutBoolean(false);
 
-            SrvParamBlock param_resp = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, param_req);
+            SrvParamBlock param_resp = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, param_req);
 
             // The loop reads exactly count ids, in the order the server sends them. A zero or
             // negative count returns an empty list and never null.
@@ -1003,7 +1003,7 @@ namespace RenmeNia.API.impl
             param_req.PutLong(2927);
             param_req.PutLong(29);
 
-            SrvParamBlock param_resp = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, param_req);
+            SrvParamBlock param_resp = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, param_req);
 
             // The argument object is always created, even for an empty response. It fills itself
             // from the response block and resolves ids against this object's server context.

@@ -177,10 +177,10 @@ namespace RenmeNia.API.impl {
 			SrvParamBlock innovatorServerResult = 
 				id.Context.Connection.Srv2SendAndReceive(
 					id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, innovatorClientParamBlock, 
-					new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+					new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 			// The reply is a count followed by that many ids. A count of zero or less gives an
 			// empty list, never null.
 			int noOfElements = 
@@ -742,10 +742,10 @@ namespace RenmeNia.API.impl {
 			innovatorClientParamBlock.PutLong(29);
 			SrvParamBlock innovatorServerResult = 
 				id.Context.Connection.Srv2SendAndReceive(id.Context, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, 
-					RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
+					RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, 
 					true, innovatorClientParamBlock, 
-					new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+					new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 			// Once the round trip succeeds, the result is always a new, non-null record filled
 			// from the reply. It is never a cached instance.
 			retVal = 

@@ -92,7 +92,7 @@ namespace RenmeNia.API.impl
 		pb.PutBoolean(false);		// isDynamic
 		// This is a blocking request and reply over the context's connection. Any transport or
 		// server error surfaces from this call, and no partial list is returned.
-		SrvParamBlock SrvOBJIds = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+		SrvParamBlock SrvOBJIds = id.Context.Connection.Srv2SendAndReceive(id.Context, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		// The reply starts with an element count followed by that many ids. A count of zero yields
 		// an empty list, never null.
 		int cnt = SrvOBJIds.GetLong();
@@ -428,9 +428,9 @@ namespace RenmeNia.API.impl
 		pb.PutLong(29);
 
 		SrvParamBlock SrvOBJIds = id.Context.Connection.Srv2SendAndReceive(id.Context,
-			RenmeNia.API.srv.SrvDataTelegram.DataTelType.T_REQ,
-			RenmeNia.API.srv.SrvDataTelegram.DataTelTab.SRV2_1NOH,
-			true, pb, new RenmeNia.API.srv.SrvTelegram.TelFlag[0]);
+			RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ,
+			RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH,
+			true, pb, new RenmeNia.API.srv.protocol.SrvTelegram.TelFlag[0]);
 		// A new result object is always created and filled from the reply. Callers therefore never
 		// get null here; failures come from the send or from unmarshalling instead.
 		retVal = new RenmeNia.API.icw2meta.ARG_MMTSOptionTable();

@@ -9,8 +9,8 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 
 using RenmeNia.API.srv;
-using static RenmeNia.API.srv.SrvDataTelegram;
-using static RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvTelegram;
 
 
 namespace RenmeNia.API.impl

@@ -5,7 +5,7 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2meta;
-using static RenmeNia.API.srv.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 using Point = System.Drawing.Point;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.util;

@@ -8,8 +8,8 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
-using static RenmeNia.API.srv.SrvDataTelegram;
-using static RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvTelegram;
 using RenmeNia.API;
 using RenmeNia.API.impl;
 

@@ -5,8 +5,8 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.classic;
 
-using static RenmeNia.API.srv.SrvDataTelegram;
-using static RenmeNia.API.srv.SrvTelegram;
+using static RenmeNia.API.srv.protocol.SrvDataTelegram;
+using static RenmeNia.API.srv.protocol.SrvTelegram;
 
 namespace RenmeNia.API.impl
 {

@@ -14,7 +14,7 @@ namespace RenmeNia.API.impl
 	/// Collects typed parameters in separate lists, each with its own read cursor, and writes them
 	/// to a telegram; values must be read back in the order they were put within each type.
 	/// </summary>
-	internal class SrvParamBlock
+	public class SrvParamBlock
 	{
 		private void  InitBlock()
 		{

@@ -26,7 +26,7 @@ namespace RenmeNia.API.srv
         /// Protected constructor. Instantiates a new InoServerProgram.
         /// </summary>
         protected internal InoServerProgram(int pid, int status, string vers, string host,
-            string user, ProgType pType):base(pid, vers, host, user, pType)
+            string user, ProgType pType):base(pid, 0, new RenmeNia.API.client.InoVersion(vers), host, user, pType)
         {
             // The raw bit flags from the server are stored unchanged. See Status for what each bit
             // means.

@@ -496,7 +496,7 @@ namespace RenmeNia.API.srv
             }
             else
             {
-                var l = SrvInternalCmds.Login(typeof (ADRepAdmin), this, "", K_ADMODEL.INOX, "", pwd);
+                var l = SrvInternalCmds.Login(typeof (ADRepAdmin), this, "", K_ADMODEL.INOX, "", pwd, "");
                 Login = new ExcellenceLogin(l);
             }
         }
@@ -554,7 +554,7 @@ namespace RenmeNia.API.srv
             try
             {
                 SetWorkStatus(ServerStatus.SHUTDOWN);
-                ADRepositoryHelper.Shutdown(this);
+                ADRepositoryHelper.Shutdown(this, true);
             }
             catch (Exception) {}
             finally

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
-using RenmeNia.API.net;
+using RenmeNia.API.net.caching;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 
 namespace RenmeNia.API.srv
@@ -19,13 +20,13 @@ namespace RenmeNia.API.srv
 	/// call of disable or enable, a new entry will be created with the global state, 
 	/// enabled or disabled.
 	/// </summary>
-	public class SrvCachePool
+	internal class SrvCachePool
 	{
 
 		/// <summary>
-		/// Static, so the default cache used for a null context is shared by all pool instances.
+		/// The cache used for a null context; each pool (one per server connection) has its own.
 		/// </summary>
-		private static SrvDataTelegramCache defCache = null;
+		private SrvDataTelegramCache defCache = null;
 
 		private Map<SrvContext, SrvDataTelegramCache> pool;
 
@@ -111,6 +112,7 @@ namespace RenmeNia.API.srv
 			if (ctx == null)
 			{
 				SrvDataTelegramCache cache;
+				GetDefaultCache().Clear();
 				foreach (SrvContext tmpCtx in pool.Keys)
 				{
 					cache = pool.GetEntry(tmpCtx);
@@ -163,7 +165,7 @@ namespace RenmeNia.API.srv
 		/// <since> Version 1.0.0</since>
 		public virtual SrvTelegram GetEntry(SrvContext ctx, SrvDataTelegram tel)
 		{
-			SrvTelegram value = null;
+			SrvDataTelegram value = null;
 			// The global flag is checked first, so a global disable hides all entries, even those
 			// enabled per context.
 			if (!isEnabled)
@@ -177,7 +179,7 @@ namespace RenmeNia.API.srv
 				cache = GetDefaultCache();
 
 			if (cache != null)
-				value = cache.GetEntry(tel);
+				cache.GetEntry(tel, out value);
 			return value;
 		}
 

@@ -10,23 +10,18 @@ using System.Xml.Serialization;
 using N = RenmeNia.API.net;
 using M = RenmeNia.API;
 using C = RenmeNia.API.client;
-using Q = RenmeNia.API.query;
 using S = RenmeNia.API.srv;
 using P = RenmeNia.API.srv.protocol;
-using X = RenmeNia.API.exception;
 using System.Net.Sockets;
 using System.Net;
 using System.ServiceModel;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using System.Threading.Tasks.Dataflow;
-using System.DirectoryServices.AccountManagement;
 using RenmeNia.API.net.caching;
 using static System.Net.WebRequestMethods;
-using static LicenseServer;
+using static RenmeNia.API.srv.LicenseServer;
 using System.Diagnostics.CodeAnalysis;
 using System.Web;
-using System.Collections.Immutable;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 
@@ -49,11 +44,16 @@ namespace RenmeNia.API.srv {
     /// </summary>
     [Flags]
     public enum UserStatus : int {
+        Unknown = 0,
         ADMIN = 1,
         GUEST = 2,
         NORMAL = 4,
         API = 8,
-        PRINT_SVG = 16
+        PRINT_SVG = 16,
+        /// <summary>
+        /// Servers before 14.2 send no status; their users may log in every way but the API one.
+        /// </summary>
+        Active = ADMIN | GUEST | NORMAL | PRINT_SVG
     }
 
     /// <summary>
@@ -177,6 +177,7 @@ namespace RenmeNia.API.srv.protocol {
     /// </summary>
     [Flags]
     internal enum K_IBER_FLAG : byte {
+        NONE = 0 ,
         SEQ = 1 << 0 ,
         TREE = 1 << 1 ,
         REF = 1 << 2 ,

@@ -15,6 +15,16 @@ namespace RenmeNia.API.ui
 	public interface InnovatorApplication
 	{
 		/// <summary>
+		/// Called once before the arguments are parsed and the login is made.
+		/// </summary>
+		void onInit();
+
+		/// <summary>
+		/// Called once when the application ends, after run.
+		/// </summary>
+		void onExit();
+
+		/// <summary>
 		/// Logs the given Message on the DEV verbosity.
 		/// </summary>
 		/// <param name="msg">The message string.</param>

@@ -31,7 +31,7 @@ namespace RenmeNia.API.ui
 	{
 		protected string[] args;
 		protected RepositoryServer rep = null;
-		protected Innovator.API.srv.Model model = null;
+		protected RenmeNia.API.srv.Model model = null;
 		private bool didLogin = false;
 
 		private PropertyProvider propProvider = null;

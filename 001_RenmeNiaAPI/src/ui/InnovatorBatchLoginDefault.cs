@@ -25,11 +25,11 @@ namespace RenmeNia.API.ui
 					new PropertyCfg<string>(StrINOHOST, InoNls.Msg("ui.batchLoginArg.inohost")),
 					new PropertyCfg<string>(StrSERVER, InoNls.Msg("ui.batchLoginArg.server")),
 					new PropertyCfg<string>(StrMODEL, null, InoNls.Msg("ui.batchLoginArg.model")),
-					new PropertyCfg<Innovator.API.icw2elem.K_ADMODEL>(StrMDLTYPE, K_ADMODEL.UML, InoNls.Msg("ui.batchLoginArg.modelType")),
+					new PropertyCfg<RenmeNia.API.icw2elem.K_ADMODEL>(StrMDLTYPE, K_ADMODEL.UML, InoNls.Msg("ui.batchLoginArg.modelType")),
 					new PropertyCfg<bool>(StrNOLOGIN, false, InoNls.Msg("ui.batchLoginArg.noLogin")),
 					new PropertyCfg<string>(StrUSER, "", InoNls.Msg("ui.batchLoginArg.user")),
 					new PropertyCfg<bool>(StrASADMIN, false, InoNls.Msg("ui.batchLoginArg.asAdmin")),
-					new PropertyCfg<Innovator.API.icw2elem.K_LOGINKIND>(StrTYPE, K_LOGINKIND.User, InoNls.Msg("ui.batchLoginArg.type")),
+					new PropertyCfg<RenmeNia.API.icw2elem.K_LOGINKIND>(StrTYPE, K_LOGINKIND.User, InoNls.Msg("ui.batchLoginArg.type")),
 					new PropertyCfg<string>(StrPWD, "", InoNls.Msg("ui.batchLoginArg.pwd")),
 					new PropertyCfg<string>(StrROLE, "", InoNls.Msg("ui.batchLoginArg.role"))
 				};
@@ -39,7 +39,7 @@ namespace RenmeNia.API.ui
 		private LicenseServer licServer = null;
 		private string inoHost = null;
 		private RepositoryServer rep = null;
-		private Innovator.API.srv.Model model = null;
+		private RenmeNia.API.srv.Model model = null;
 		private bool noLogin = false;
 
 		/**
@@ -92,7 +92,7 @@ namespace RenmeNia.API.ui
 	* If no model is used, this value is null.
 	* @return the Model of this login.
 	*/
-		public Innovator.API.srv.Model Model
+		public RenmeNia.API.srv.Model Model
 		{
 			get
 			{
@@ -248,7 +248,7 @@ namespace RenmeNia.API.ui
 									else
 									{
 										if (!didLogin)
-											model.LoginModelAdmin(user, pass);
+											model.AsExcellenceModel.LoginModelAdmin(user, pass);
 									}
 									break;
 								case K_LOGINKIND.Role:

@@ -2,6 +2,7 @@ using System;
 
 using RenmeNia.Core;
 using RenmeNia.Core.Logging;
+using static RenmeNia.Core.Nls;
 
 namespace RenmeNia.API.util
 {

@@ -137,7 +137,7 @@ namespace RenmeNia.API.util
         public static bool IsHostReachable(string hostNameOrAddress, int port = 0) =>
             Service.IsHostReachable(hostNameOrAddress, port);
 
-        public static DateTime ConvertFrom(int timeT) => Service.ConvertFrom(timeT);
+        public static DateTime ConvertFrom(long timeT) => Service.ConvertFrom(timeT);
         public static int ConvertTo(DateTime dt) => Service.ConvertTo(dt);
 
         public static void WriteStreamToFile(ref string fname, System.IO.Stream stream) =>

@@ -93,7 +93,7 @@ namespace RenmeNia.API.srv.excellence
                     throw new SrvErrorException(Nls.SrvMsgAlreadyLoggedIn);
                 }
 
-                ARG_ADLoginCreateReqOut login = SrvInternalCmds.Login(typeof(ADMdlUser), this, Name, ModelType, aUserName, aCleartextPassword, role);
+                ADLogin login = SrvInternalCmds.Login(typeof(ADMdlUser), this, Name, ModelType, aUserName, aCleartextPassword, role);
                 Login = new ExcellenceLogin(login, false, false);
 
                 // Login must be assigned before registering, because registration follows a
@@ -439,7 +439,7 @@ namespace RenmeNia.API.srv.excellence
             }
 
             // An empty role string is passed, not null.
-            ARG_ADLoginCreateReqOut login = SrvInternalCmds.Login(typeof(ADMdlAdmin), this, Name, ModelType, systemUser, pwd, "");
+            ADLogin login = SrvInternalCmds.Login(typeof(ADMdlAdmin), this, Name, ModelType, systemUser, pwd, "");
             Login = new ExcellenceLogin(login, false, false);
 
             RegisterModelAtLicServer();
@@ -522,7 +522,7 @@ namespace RenmeNia.API.srv.excellence
         public override void LoginModelToPrint()
         {
             // There is no already-logged-in check here, so any current Login is replaced.
-            ARG_ADLoginCreateReqOut login = SrvInternalCmds.PrintLogin(this, Name);
+            ADLogin login = SrvInternalCmds.PrintLogin(this, Name);
             // The second argument marks a print login. Logout reads it to skip the license server
             // check and the unregistration.
             Login = new ExcellenceLogin(login, true, false);
@@ -543,7 +543,7 @@ namespace RenmeNia.API.srv.excellence
 
             // A guest login sends no user name. The internal overload below sends a given system
             // user.
-            ARG_ADLoginCreateReqOut login = SrvInternalCmds.Login(typeof(ADMdlGuest), this, Name, ModelType, null, pwd, "");
+            ADLogin login = SrvInternalCmds.Login(typeof(ADMdlGuest), this, Name, ModelType, null, pwd, "");
             Login = new ExcellenceLogin(login, false, false);
 
             RegisterModelAtLicServer();
@@ -556,7 +556,7 @@ namespace RenmeNia.API.srv.excellence
                 throw new SrvErrorException(Nls.SrvMsgAlreadyLoggedIn);
             }
 
-            ARG_ADLoginCreateReqOut login = SrvInternalCmds.Login(typeof(ADMdlGuest), this, Name, ModelType, systemUser, pwd, "");
+            ADLogin login = SrvInternalCmds.Login(typeof(ADMdlGuest), this, Name, ModelType, systemUser, pwd, "");
             Login = new ExcellenceLogin(login, false, false);
 
             RegisterModelAtLicServer();

@@ -347,6 +347,10 @@ namespace RenmeNia.API.srv.protocol
             LIC_GET_INOOSLC = 278, // 0x0116
             LIC_ADD_USER_CONF_PROTOCOL = 280, // 0x0118
             LIC_GET_USER_CONF_PROTOCOL = 281, // 0x0119
+            // Other names callers use for these types.
+            ProcessRemove = LIC_REMOVE_PROCESS, ProjectCreate = LIC_PROJECT_CREATE, ProjectModify = LIC_PROJECT_MODIFY,
+            PutLicFile = LIC_LICFILE_PUT, SetLdapSyncData = LIC_SET_LDAPDATA, SetMailNotification = LIC_PROJECT_SET_MAIL_NOTIFY,
+            SetSubscriptionUser = LIC_SET_SUBSCRIPTION_USER,
         }
     }
 }

@@ -9,5 +9,11 @@ namespace RenmeNia.API.srv.protocol
           : base(bytesList)
         {
         }
+
+        /// <summary>An outgoing command carrying a parameter block in the classic layout.</summary>
+        internal SrvCmdTelegram(DataTelTab teltab, RenmeNia.API.impl.SrvParamBlock pb, TelFlag flags)
+          : base(pb.size(), DataTelType.T_CMD, teltab, pb, flags)
+        {
+        }
     }
 }

@@ -173,6 +173,7 @@ namespace RenmeNia.API.srv.protocol
         [Flags]
         public enum TelFlag
         {
+            None = 0,
             TEL_FLAG_ENCRYPT = 0x2000,
             TEL_FLAG_FILE = 0x1000
         }

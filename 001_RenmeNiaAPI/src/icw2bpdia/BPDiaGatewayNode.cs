@@ -1,0 +1,11 @@
+
+
+namespace RenmeNia.API.icw2bpdia
+{
+	/// <summary>
+	/// Diagram node of a gateway.
+	/// </summary>
+	public interface BPDiaGatewayNode : BPDiaSequenceFlowNode
+	{
+	}
+}

@@ -1,0 +1,11 @@
+
+
+namespace RenmeNia.API.icw2bsdia
+{
+	/// <summary>
+	/// Diagram node of a state.
+	/// </summary>
+	public interface BSDiaStateNode : BSDiaVertexNode
+	{
+	}
+}

@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2class
+{
+    public interface CLCommunicationPath : CLAssociation
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using RenmeNia.API.icw2model;
+
+namespace RenmeNia.API.icw2class
+{
+    public interface CLSubstitution : MEAbstraction
+    {
+    }
+}

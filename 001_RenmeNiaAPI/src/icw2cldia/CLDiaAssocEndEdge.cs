@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2cldia
+{
+    public interface CLDiaAssocEndEdge : CLDiaMergeAbleEdge
+    {
+    }
+}

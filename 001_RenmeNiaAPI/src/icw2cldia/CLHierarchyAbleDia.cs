@@ -1,0 +1,6 @@
+namespace RenmeNia.API.icw2cldia
+{
+    public interface CLHierarchyAbleDia : CLDia
+    {
+    }
+}

@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2db
+{
+    public interface DBViewSubselectFrom : DBViewFrom
+    {
+    }
+}

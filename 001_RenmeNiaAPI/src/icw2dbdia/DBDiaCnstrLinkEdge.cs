@@ -1,0 +1,8 @@
+using RenmeNia.API.icw2imdia;
+
+namespace RenmeNia.API.icw2dbdia
+{
+    public interface DBDiaCnstrLinkEdge : IMDiaCnstrLinkEdge
+    {
+    }
+}

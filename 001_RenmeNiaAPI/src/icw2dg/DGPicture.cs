@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2dg
+{
+    public interface DGPicture : DGStandardChapter
+    {
+    }
+}

@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2dm
+{
+    public interface DRAuthorityRequirement : DRRequirement
+    {
+    }
+}

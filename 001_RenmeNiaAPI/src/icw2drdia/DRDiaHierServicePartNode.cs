@@ -1,0 +1,8 @@
+using RenmeNia.API.icw2cldia;
+
+namespace RenmeNia.API.icw2drdia
+{
+    public interface DRDiaHierServicePartNode : CLDiaHierNode, DRDiaNode
+    {
+    }
+}

@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2drdia
+{
+    public interface DRDiaKnowledgeNode : DRDiaNode
+    {
+    }
+}

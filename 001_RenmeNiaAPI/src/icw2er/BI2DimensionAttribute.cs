@@ -1,0 +1,10 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+
+namespace RenmeNia.API.icw2er
+{
+    public interface BI2DimensionAttribute : ADHistoryAble, ELViewEntry, MECommentAble, MENamespaceAsgnAble, MEStereotypeAble, METermAble, MMAttachmentAble, MMCommentContainerAble, MMLabelAble, MMTextAble
+    {
+    }
+}

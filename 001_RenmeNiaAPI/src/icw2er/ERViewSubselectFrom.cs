@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2er
+{
+    public interface ERViewSubselectFrom : ERViewFrom
+    {
+    }
+}

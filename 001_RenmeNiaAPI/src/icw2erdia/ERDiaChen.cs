@@ -1,0 +1,7 @@
+
+namespace RenmeNia.API.icw2erdia
+{
+    public interface ERDiaChen : ERDia
+    {
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using RenmeNia.API.client;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+
+namespace RenmeNia.API.icw2meta
+{
+    /// <summary>
+    /// One element of the verify manager list and its name.
+    /// </summary>
+    [Serializable]
+    public class ARG_VerifyManagerElement : SrvMarshalAble<ARG_VerifyManagerElement>
+    {
+        public ADClientAble OhElem { get; set; }
+        public string Name { get; set; }
+
+        public ARG_VerifyManagerElement() { }
+
+        public ARG_VerifyManagerElement(ADClientAble ohElem, string name)
+        {
+            this.OhElem = ohElem;
+            this.Name = name;
+        }
+
+        public virtual void Marshal(Object obj)
+        {
+            SrvMemTelegram telegram = obj as SrvMemTelegram;
+            if (telegram == null)
+                return;
+
+            telegram.PutARGTag(this, K_ARGTAG.VerifyManagerElement);
+            telegram.PutId<ADClientAble>(this.OhElem);
+            telegram.PutTString(this.Name);
+        }
+
+        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        {
+            SrvMemTelegram telegram = obj as SrvMemTelegram;
+            if (telegram == null)
+                return;
+
+            this.OhElem = telegram.GetId<ADClientAble>(srvctx);
+            this.Name = telegram.GetTString();
+        }
+
+        public virtual void ResolveReferences(Object obj)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+
+namespace RenmeNia.API.icw2meta
+{
+    /// <summary>
+    /// Metamodel primitive type String.
+    /// </summary>
+    public interface MM2TypeString : MM2Type, ELM2TypeString
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+
+namespace RenmeNia.API.icw2meta
+{
+    /// <summary>
+    /// Color value of a font/color format entry.
+    /// </summary>
+    public interface MMColorValue : MMFCValue
+    {
+    }
+}

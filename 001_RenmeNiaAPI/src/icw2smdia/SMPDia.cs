@@ -1,0 +1,9 @@
+namespace RenmeNia.API.icw2smdia
+{
+    /// <summary>
+    /// Protocol state machine diagram.
+    /// </summary>
+    public interface SMPDia : SMDia
+    {
+    }
+}
