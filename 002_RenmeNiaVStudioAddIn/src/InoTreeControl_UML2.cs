@@ -449,7 +449,7 @@ namespace RenmeNia.VStudio.AddIn
 		{
 			try
 			{
-                SrvCachePool cachePool = repdata.model.Connection.GetCachePool();
+                SrvCachePool cachePool = repdata.model.Connection.CachePool;
                 cachePool.Clear(settings.admodel.Context);
                 this.trvIno.BeginUpdate();
                 this.Cursor = Cursors.WaitCursor;

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace RenmeNia.Core
 {
 	/// <summary>
@@ -31,5 +33,32 @@ namespace RenmeNia.Core
 		public const string LicMdlAdminLoginNotAllowed = "Login as model administrator is not allowed for {0}.";
 		public const string LicNoRole = "No licence role is assigned to the user.";
 		public const string LicRoleNotConfigured = "The licence role {0} is not configured for the user.";
+
+		/// <summary>
+		/// Texts of the message keys the ui/ classes pass instead of a text.
+		/// </summary>
+		private static readonly Dictionary<string, string> Texts = new Dictionary<string, string>
+		{
+			["de.renmenia.ui.MsgError"] = "Error: {0}",
+			["de.renmenia.ui.MsgWarning"] = "Warning: {0}",
+			["ui.batchLoginArg.inohost"] = "Licence server host as <host>.<port>",
+			["ui.batchLoginArg.server"] = "Name of the repository server",
+			["ui.batchLoginArg.model"] = "Name of the model",
+			["ui.batchLoginArg.modelType"] = "Type of the model",
+			["ui.batchLoginArg.noLogin"] = "Connect to the model without logging in",
+			["ui.batchLoginArg.user"] = "Login name (default: the system user)",
+			["ui.batchLoginArg.asAdmin"] = "Log in as model administrator",
+			["ui.batchLoginArg.type"] = "Kind of login (User, Guest, Administrator)",
+			["ui.batchLoginArg.pwd"] = "Password",
+			["ui.batchLoginArg.role"] = "Role to log in with",
+		};
+
+		/// <summary>
+		/// The text of a message key; any other string is a text already and comes back as it is.
+		/// </summary>
+		public static string Text(string keyOrText)
+		{
+			return keyOrText != null && Texts.TryGetValue(keyOrText, out var text) ? text : keyOrText;
+		}
 	}
 }

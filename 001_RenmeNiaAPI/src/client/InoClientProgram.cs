@@ -15,7 +15,7 @@ namespace RenmeNia.API.client
 		}
 		private string lockedMask;
 		
-		public InoClientProgram(int pid, string lockedMask, string vers, string host, string user, InoProgram.ProgType pType):base(pid, vers, host, user, pType)
+		public InoClientProgram(int pid, string lockedMask, string vers, string host, string user, InoProgram.ProgType pType):base(pid, 0, new InoVersion(vers), host, user, pType)
 		{
 			this.lockedMask = lockedMask;
 		}

@@ -8,13 +8,6 @@ using RenmeNia.Core.Registry;
 using RenmeNia.API;
 using RenmeNia.API.util;
 
-using S = RenmeNia.API.baselib.baselib;
-using C = RenmeNia.API.icw2elem.I_CLIENT_INFO;
-using H = RenmeNia.API.icw2elem.I_HOST_INFO;
-using N = RenmeNia.API.icw2elem.I_PROGRAM_INFO;
-using M = RenmeNia.API.icw2elem.I_MODEL_INFO;
-using U = RenmeNia.API.icw2elem.I_USER_INFO;
-using LM = RenmeNia.API.icw2elem.LICSRV_HOST_MODELS;
 using RenmeNia.API.impl;
 using System.Net.Sockets;
 

@@ -8,7 +8,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.util;
 using RenmeNia.Core.Registry;
 
-using S = RenmeNia.API.baselib.baselib;
 using static RenmeNia.API.srv.LicenseServer;
 using System.Text;
 

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 
-using I = RenmeNia.API.icw2elem.I_PROGRAM_INFO;
 using RenmeNia.API.srv;
 
 namespace RenmeNia.API.client

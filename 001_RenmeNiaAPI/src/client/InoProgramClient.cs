@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using I = RenmeNia.API.icw2elem.I_PROGRAM_INFO;
-using L = RenmeNia.API.icw2elem.LICSRV_PROGRAM_LIST;
 using RenmeNia.API.srv;
 
 namespace RenmeNia.API.client

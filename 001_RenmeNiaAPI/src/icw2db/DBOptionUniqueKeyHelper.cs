@@ -2,6 +2,7 @@ namespace RenmeNia.API.icw2db
 {
   using RenmeNia.API.impl;
   using RenmeNia.API.srv;
+  using RenmeNia.API.srv.protocol;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2elem;
   public static class DBOptionUniqueKeyHelper

@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2elem
             tel.PutTString(this.StrNsp);
             {
                 // Sequence Protocol
-                tel.PutSequenceARGHeader(length: this.SeqProp.Count);
+                tel.PutSequenceARGHeader(this.SeqProp.Count);
                 for (int i = 0; i < this.SeqProp.Count; i++)
                 {
                     // Sequence Element
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2elem
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
 
-            this.OhElem = tel.GetId<ELElement>(srvctx: srvctx);
+            this.OhElem = tel.GetId<ELElement>(srvctx);
             this.StrName = tel.GetTString();
             this.StrBmp = tel.GetTString();
             this.StrUUID = tel.GetTString();
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2elem
                         this.SeqProp.Add(null);
                         tel.GetARGTag(out kArgtag, out argRef);
                         this.SeqProp[i] = new ARG_TranslatableProperty();
-                        tel.RegisterArg(refId: argRef, message: this.SeqProp[i]);
+                        tel.RegisterArg(argRef, this.SeqProp[i]);
                         this.SeqProp[i].Unmarshal(tel, srvctx: srvctx);
                     }
                 } // if

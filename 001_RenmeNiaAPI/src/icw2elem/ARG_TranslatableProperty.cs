@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2elem
             // member makes Enum.Parse throw, and a null KVOclProp throws before that.
             tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(enumType: typeof(K_VOCL), value: this.KVOclProp.Name));
             tel.PutEnum<K_VATTR>(this.KVAttr);
-            tel.PutREF(arg: this.ValElem);
+            tel.PutREF(this.ValElem);
         } // Marshal
 
         /// <summary>
@@ -88,13 +88,13 @@ namespace RenmeNia.API.icw2elem
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
 
-            this.OhElem = tel.GetId<ELElement>(srvctx: srvctx);
-            this.OhM2Attr = tel.GetId<ELM2Attribute>(srvctx: srvctx);
+            this.OhElem = tel.GetId<ELElement>(srvctx);
+            this.OhM2Attr = tel.GetId<ELM2Attribute>(srvctx);
             this.StrValue = tel.GetTString();
             this.IsNotToTranslate = tel.GetTBoolean();
             this.StrName = tel.GetTString();
             this.StrUUID = tel.GetTString();
-            this.KVOclProp = M2TypeHelper.GetTypeOf(kVOcl: tel.GetEnum<K_VOCL>());
+            this.KVOclProp = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
             this.KVAttr = tel.GetEnum<K_VATTR>();
             this.ValElem = null;
             tel.PushReference();

@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2elem
             tel.PutTString(this.StrLocale);
             {
                 // Sequence Protocol
-                tel.PutSequenceARGHeader(length: this.SeqTrans.Count);
+                tel.PutSequenceARGHeader(this.SeqTrans.Count);
                 for (int i = 0; i < this.SeqTrans.Count; i++)
                 {
                     // Sequence Element
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2elem
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
 
-            this.OhTrans = tel.GetId<ELTranslationAble>(srvctx: srvctx);
+            this.OhTrans = tel.GetId<ELTranslationAble>(srvctx);
             this.StrLanguage = tel.GetTString();
             this.StrLocale = tel.GetTString();
             {
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2elem
                         this.SeqTrans.Add(null);
                         tel.GetARGTag(out kArgtag, out argRef);
                         this.SeqTrans[i] = new ARG_TranslationProperty();
-                        tel.RegisterArg(refId: argRef, message: this.SeqTrans[i]);
+                        tel.RegisterArg(argRef, this.SeqTrans[i]);
                         this.SeqTrans[i].Unmarshal(tel, srvctx: srvctx);
                     }
                 } // if

@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2elem
             tel.PutTString(this.StrName);
             tel.PutTString(this.StrTranslation);
             tel.PutTBoolean(this.IsModelNewer);
-            tel.PutREF(arg: this.ValProp);
+            tel.PutREF(this.ValProp);
         } // Marshal
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2elem
             if (null == tel) { return; }
             tel.PutARGTag(this, K_ARGTAG.XBinaryValue);
 
-            tel.PutSequenceTByte(seqByte: this.SeqByte);
+            tel.PutSequenceTByte(this.SeqByte);
         } // Marshal
 
         /// <summary>

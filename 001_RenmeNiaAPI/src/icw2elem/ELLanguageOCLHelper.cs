@@ -1,5 +1,6 @@
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2elem
 {
@@ -13,7 +14,7 @@ namespace RenmeNia.API.icw2elem
 			ARG_OCLOut retArg = null;
 
 			SrvParamBlock pb = new SrvParamBlock();
-			Innovator.API.icw2meta.ADLogin adl = null;
+			RenmeNia.API.icw2meta.ADLogin adl = null;
 
 			// With no login in the context, a null login element is sent.
 			if (srvCtx.Login != null)

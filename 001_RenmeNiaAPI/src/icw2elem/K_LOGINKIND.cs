@@ -8,5 +8,6 @@ namespace RenmeNia.API.icw2elem
     User = 1,
     Guest = 2,
     Administrator = 3,
+    Role = 4,
   }
 }

@@ -1,6 +1,7 @@
 using RenmeNia.API;
 using RenmeNia.API.icw2erdia;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

@@ -1,5 +1,6 @@
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2acdia;
 using RenmeNia.API.impl;

@@ -11,12 +11,12 @@ using RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.icw2meta
 {
     /// <summary>
-    /// Translated property values of one element.
+    /// Translated property values of one translatable element.
     /// </summary>
     [Serializable]
     public class ARG_UpdateTranslation : SrvMarshalAble<ARG_UpdateTranslation>
     {
-        public ELUUIDAble OhElem { get; set; }
+        public ELTranslationAble OhTrans { get; set; }
         public List<ARG_UpdateTranslationProperty> SeqProp { get; set; }
 
         public ARG_UpdateTranslation()
@@ -24,9 +24,9 @@ namespace RenmeNia.API.icw2meta
             this.SeqProp = new List<ARG_UpdateTranslationProperty>();
         }
 
-        public ARG_UpdateTranslation(ELUUIDAble ohElem, List<ARG_UpdateTranslationProperty> seqProp)
+        public ARG_UpdateTranslation(ELTranslationAble ohTrans, List<ARG_UpdateTranslationProperty> seqProp)
         {
-            this.OhElem = ohElem;
+            this.OhTrans = ohTrans;
             this.SeqProp = seqProp;
         }
 
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
                 return;
 
             telegram.PutARGTag(this, K_ARGTAG.UpdateTranslation);
-            telegram.PutId<ELUUIDAble>(this.OhElem);
+            telegram.PutId<ELTranslationAble>(this.OhTrans);
             telegram.PutSequenceARGHeader(this.SeqProp.Count);
             for (int i = 0; i < this.SeqProp.Count; i++)
             {
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 
             K_ARGTAG tag = K_ARGTAG.NULL;
             Int32 nr = 0;
-            this.OhElem = telegram.GetId<ELUUIDAble>(srvctx);
+            this.OhTrans = telegram.GetId<ELTranslationAble>(srvctx);
             {
                 Int32 size;
                 if (telegram.GetSequenceARGHeader(out size))

@@ -2023,7 +2023,7 @@ internal class ACCentralBufferNodeImpl: SrvId, RenmeNia.API.icw2ac.ACCentralBuff
         RenmeNia.API.impl.MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
     }
     //------------------------------------------------------------
-    internal ACCentralBufferNodeImpl(RenmeNia.API.srv.SrvId id) : 
+    internal ACCentralBufferNodeImpl(RenmeNia.API.impl.SrvId id) : 
         base(id)
     {
     }

@@ -24,7 +24,7 @@ namespace RenmeNia.API.impl
             }
         }
 
-        internal static T CreateArgByTag<T>(K_ARGTAG tag) where T : SrvMarshalAble<T>
+        internal static T CreateArgByTag<T>(K_ARGTAG tag) where T : class
         {
             string tagStr = tag.ToString();
             string name = "ARG_" + tagStr;

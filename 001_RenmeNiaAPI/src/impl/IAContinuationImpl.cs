@@ -7,7 +7,7 @@ using RenmeNia.API.icw2ia;
 /// over the server connection. Every other member passes this object to a shared static helper for
 /// the matching element facet, so that behaviour stays the same across element classes.
 /// </summary>
-internal class IAContinuationImpl : RenmeNia.API.SrvId
+internal class IAContinuationImpl : RenmeNia.API.impl.SrvId
   , RenmeNia.API.icw2ia.IAContinuation
 {
   /// <summary>
@@ -1073,6 +1073,6 @@ internal class IAContinuationImpl : RenmeNia.API.SrvId
   /// <summary>
   /// Wraps an existing server id. It creates nothing on the server.
   /// </summary>
-  internal IAContinuationImpl(RenmeNia.API.SrvId id) : base(id) { }
+  internal IAContinuationImpl(RenmeNia.API.impl.SrvId id) : base(id) { }
 }
 }

@@ -24,7 +24,7 @@ namespace RenmeNia.API.impl
 	/// this object to a shared static helper. This class itself implements only the reading and
 	/// setting of Operation and the fetch of the ARG_IACreateMessage record.
 	/// </summary>
-	internal class IACreateMessageImpl : RenmeNia.Core.SrvId, RenmeNia.API.icw2ia.IACreateMessage , RenmeNia.API.icw2ia.IAMessage , RenmeNia.API.icw2meta.ADHistoryAble , RenmeNia.API.icw2elem.ELContainerAble , RenmeNia.API.icw2elem.ELDeleteAble , RenmeNia.API.icw2elem.ELElement , RenmeNia.API.icw2elem.ELObject , RenmeNia.API.icw2meta.ADFindAble , RenmeNia.API.icw2elem.ELNamespaceAble , RenmeNia.API.icw2elem.ELNamedElement , RenmeNia.API.icw2model.MEConstraintAble , RenmeNia.API.icw2model.MEModelElement , RenmeNia.API.icw2meta.ADClientAble , RenmeNia.API.icw2meta.ADM2AttrModifyAble , RenmeNia.API.icw2model.MEStereotypeAble , RenmeNia.API.icw2meta.MMCommentContainerAble , RenmeNia.API.icw2meta.MMStereotypeAble , RenmeNia.API.icw2elem.ELContAsgnAble , RenmeNia.API.icw2elem.ELUUIDAble , RenmeNia.API.icw2elem.ELValueContainerAble , RenmeNia.API.icw2model.METermAble , RenmeNia.API.icw2model.MECommentAble , RenmeNia.API.icw2model.MENamespaceAsgnAble , RenmeNia.API.icw2elem.ELNamespaceAsgnAble , RenmeNia.API.icw2model.MENamedElement
+	internal class IACreateMessageImpl : RenmeNia.API.impl.SrvId, RenmeNia.API.icw2ia.IACreateMessage , RenmeNia.API.icw2ia.IAMessage , RenmeNia.API.icw2meta.ADHistoryAble , RenmeNia.API.icw2elem.ELContainerAble , RenmeNia.API.icw2elem.ELDeleteAble , RenmeNia.API.icw2elem.ELElement , RenmeNia.API.icw2elem.ELObject , RenmeNia.API.icw2meta.ADFindAble , RenmeNia.API.icw2elem.ELNamespaceAble , RenmeNia.API.icw2elem.ELNamedElement , RenmeNia.API.icw2model.MEConstraintAble , RenmeNia.API.icw2model.MEModelElement , RenmeNia.API.icw2meta.ADClientAble , RenmeNia.API.icw2meta.ADM2AttrModifyAble , RenmeNia.API.icw2model.MEStereotypeAble , RenmeNia.API.icw2meta.MMCommentContainerAble , RenmeNia.API.icw2meta.MMStereotypeAble , RenmeNia.API.icw2elem.ELContAsgnAble , RenmeNia.API.icw2elem.ELUUIDAble , RenmeNia.API.icw2elem.ELValueContainerAble , RenmeNia.API.icw2model.METermAble , RenmeNia.API.icw2model.MECommentAble , RenmeNia.API.icw2model.MENamespaceAsgnAble , RenmeNia.API.icw2elem.ELNamespaceAsgnAble , RenmeNia.API.icw2model.MENamedElement
 	{
 #region IACreateMessage attributes
 
@@ -2207,7 +2207,7 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// Takes over the identity of an existing SrvId; no server call is made on construction.
 		/// </summary>
-		internal IACreateMessageImpl(RenmeNia.Core.SrvId id) : base(id)
+		internal IACreateMessageImpl(RenmeNia.API.impl.SrvId id) : base(id)
 		{
 		}
 

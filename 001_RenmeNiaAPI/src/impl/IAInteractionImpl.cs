@@ -19,7 +19,7 @@ namespace RenmeNia.API.impl
     /// identity passed to the constructor. Every member either builds a request telegram for the
     /// server or forwards to a shared static helper that does.
     /// </summary>
-    internal class IAInteractionImpl : RenmeNia.API.SrvId,
+    internal class IAInteractionImpl : RenmeNia.API.impl.SrvId,
                                  RenmeNia.API.icw2ia.IAInteraction
     {
         #region icw2ia.IAInteraction ---------------------------------------------

@@ -7,7 +7,7 @@ using RenmeNia.API.srv;
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using SrvId=RenmeNia.API.srv.SrvId;
+using SrvId=RenmeNia.API.impl.SrvId;
 using SrvMemTelegram=RenmeNia.API.srv.protocol.SrvMemTelegram;
 using SrvDataTelegram=RenmeNia.API.srv.protocol.SrvDataTelegram;
 using ADUsrRole=RenmeNia.API.icw2meta.ADUsrRole;

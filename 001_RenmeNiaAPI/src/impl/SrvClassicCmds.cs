@@ -2,6 +2,7 @@ namespace RenmeNia.API.impl {
 	using System;
 	using RenmeNia.API.srv.classic;
     using RenmeNia.API.srv;
+    using RenmeNia.API.srv.protocol;
     using RenmeNia.API.util;
     using RenmeNia.API.icw2elem;
     using System.Collections.Generic;
@@ -63,12 +64,12 @@ namespace RenmeNia.API.impl {
             paras.PutSrvId((SrvId)srvCtx.Login.AsClassic.LoginId);
             // A null pattern goes out as an empty string, so the parameter layout stays fixed.
             paras.PutString(pattern == null ? "" : pattern);
-            paras.PutLong((long)what);
+            paras.PutLong((int)what);
             paras.PutLong(kind);    // kind
             paras.PutLong(mode);
             paras.PutLong(0);
             if (language.HasValue) {
-                paras.PutLong((long)language.Value);
+                paras.PutLong((int)language.Value);
             } else {
                 // Zero stands for the database language when no language is given.
                 paras.PutLong(0);  //0 for InnovatorStandardLanguage.DB_LANGUAGE
@@ -220,7 +221,7 @@ namespace RenmeNia.API.impl {
             SrvParamBlock paras = new SrvParamBlock();
             paras.PutSrvId((SrvId)server.Login.AsClassic.LoginId);
             paras.PutLong(USR_LOGIN);
-            paras.PutLong((long)modelType);
+            paras.PutLong((int)modelType);
             paras.PutLong(what);
             paras.PutString(cfgFile);
             SrvParamBlock ansBlock = server.Connection.Srv2SendAndReceive(server, SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV_CREATE, false, paras);
@@ -248,7 +249,7 @@ namespace RenmeNia.API.impl {
             paras.PutSrvId((SrvId)adminLogin);
 
             paras.PutLong(ADM_LOGIN);     // userCheck login = 1, password check = 2
-            paras.PutLong((long)modelType);
+            paras.PutLong((int)modelType);
             paras.PutString(name);      //ModelName
             paras.PutString("");        //password 
 
@@ -296,7 +297,7 @@ namespace RenmeNia.API.impl {
             SrvParamBlock paras = new SrvParamBlock();
             paras.PutSrvId(null);
             paras.PutLong(53);
-            paras.PutLong((long)modelType);
+            paras.PutLong((int)modelType);
             paras.PutLong(ADM_LOGIN);
             paras.PutString(modelName);
             paras.PutString("ADMIN");

@@ -90,7 +90,7 @@ namespace RenmeNia.API.impl
 			return m;
 		}
 
-		public static ClassicModelElement FindModelLogin(ClassicModel mdl,
+		public static ClassicModelElement FindModelLogin(Model mdl,
 			string userName, string display)
 		{
 			ClassicModelElement m = null;

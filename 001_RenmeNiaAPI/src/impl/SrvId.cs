@@ -64,6 +64,13 @@ namespace RenmeNia.API.impl
 			// before widening to long.
 			return (_vocl << 16) + _id;
 		}
+		/// <summary>
+		/// The client type of a kind number, as M2TypeHelper.GetTypeOf gives it.
+		/// </summary>
+		internal static Type GetTypeFromVOcl(K_VOCL vocl)
+		{
+			return M2TypeHelper.GetTypeOf(vocl);
+		}
 		internal static SrvId IdFromMemTel(SrvMemTelegram tel)
 		{
 			short vocl = tel.GetShort();

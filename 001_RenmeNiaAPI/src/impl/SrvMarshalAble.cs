@@ -4,7 +4,6 @@ using C = RenmeNia.API.client;
 using N = RenmeNia.API.net;
 using S = RenmeNia.API.srv;
 using P = RenmeNia.API.srv.protocol;
-using X = RenmeNia.API.exception;
 using RenmeNia.API.srv;
 using System.ServiceModel;
 

@@ -9,7 +9,6 @@ using QC = System.Security.Cryptography;
 using C = RenmeNia.API.client;
 using S = RenmeNia.API.srv;
 using P = RenmeNia.API.srv.protocol;
-using X = RenmeNia.API.exception;
 using System.ServiceModel;
 
 namespace RenmeNia.API.net {

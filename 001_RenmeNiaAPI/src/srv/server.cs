@@ -113,8 +113,8 @@ namespace RenmeNia.API.srv {
         /// <summary>
         /// Returns the count for one license type.
         /// </summary>
-        Int32 GetLicenseCount(License lic);
-        void LockLicense(License license);
+        Int32 GetLicenseCount(LicenseServer.License lic);
+        void LockLicense(LicenseServer.License license);
         void RegisterLicense(String key);
         void SendLicenseFile(Byte[] fileContent);
         void RegisterProgram(C.InoProgram.ProgType progType);

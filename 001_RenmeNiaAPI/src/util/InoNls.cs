@@ -7,6 +7,7 @@ namespace RenmeNia.API.util
     {
         public static string Msg(String message, params Object[] args)
         {
+            message = Core.Nls.Text(message);
             return args != null && args.Any() ? string.Format(message, args) : message;
         }
     }

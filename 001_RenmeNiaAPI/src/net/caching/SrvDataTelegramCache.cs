@@ -62,6 +62,12 @@ namespace RenmeNia.API.net.caching
             base.PutEntry(send, rcv);
         }
 
+        /// <summary>Hit and access counts, for the statistics print of the cache pool.</summary>
+        public string stats()
+        {
+            return "Hits: " + HitCnt + ", Accesses: " + AccessCnt;
+        }
+
         #endregion
 
     }
