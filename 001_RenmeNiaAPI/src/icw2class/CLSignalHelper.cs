@@ -5,7 +5,6 @@ using RenmeNia.API.srv.protocol;
 using Ent = RenmeNia.API.icw2model;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2class;
-using ArgsMetamodel = RenmeNia.API.icw2meta.ArgsConstants;
 
 namespace RenmeNia.API.icw2class 
 {

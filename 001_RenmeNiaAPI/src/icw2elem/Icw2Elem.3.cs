@@ -252,7 +252,13 @@ namespace RenmeNia.API.icw2elem
 		/// This value stands apart from the small sequential ones, so it can be told apart from
 		/// Unsorted and ExactReturnType.
 		/// </summary>
-		SimplePattern = 10000029
+		SimplePattern = 10000029,
+		/// <summary>
+		/// Comparison values of a view (its Cmp): ComparisonId is the value nearly every view sends
+		/// (10000007, compare by id); CaseInsensitve compares names without regard to case.
+		/// </summary>
+		ComparisonId = 10000007,
+		CaseInsensitve = 10000008
 	}
 
 	/// <summary>

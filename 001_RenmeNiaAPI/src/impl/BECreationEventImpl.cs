@@ -15,7 +15,7 @@ using  RenmeNia.API.icw2class ;
 namespace RenmeNia.API.impl
 {    
   //--  class: BECreationEvent
-  internal class BECreationEventImpl  : SrvId, BECreationEvent  
+  internal class BECreationEventImpl  : BEMessageEventImpl, BECreationEvent  
   {
     #region ADVersionAble- functions and procedures
     /// <summary>

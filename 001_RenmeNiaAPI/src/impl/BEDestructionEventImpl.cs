@@ -22,7 +22,7 @@ namespace RenmeNia.API.impl
 	/// object as the target. Behaviour, including results on null arguments or empty data, is
 	/// defined by those helpers and is the same for every element type that uses them.
 	/// </summary>
-	internal class BEDestructionEventImpl : SrvId, BEDestructionEvent, icw2be.BEMessageEvent, icw2be.BEEvent, icw2meta.ADVersionAble, icw2elem.ELGuidAble, icw2meta.ADOptionAble, icw2meta.ADLockAble, icw2meta.ADHistoryAble, icw2meta.ADAccessAble, icw2model.MEPackageAble, icw2elem.ELPackageAble, icw2model.MENamespaceAsgnAble, icw2elem.ELNamespaceAsgnAble, icw2elem.ELNamedElement, icw2model.MEStereotypeAble, icw2model.MEModelElement, icw2meta.ADClientAble, icw2meta.ADM2AttrModifyAble, icw2meta.MMStereotypeAble, icw2elem.ELContainerAble, icw2elem.ELDeleteAble, icw2elem.ELContAsgnAble, icw2meta.ADFindAble, icw2elem.ELElement, icw2elem.ELObject
+	internal class BEDestructionEventImpl : BEMessageEventImpl, BEDestructionEvent, icw2be.BEMessageEvent, icw2be.BEEvent, icw2meta.ADVersionAble, icw2elem.ELGuidAble, icw2meta.ADOptionAble, icw2meta.ADLockAble, icw2meta.ADHistoryAble, icw2meta.ADAccessAble, icw2model.MEPackageAble, icw2elem.ELPackageAble, icw2model.MENamespaceAsgnAble, icw2elem.ELNamespaceAsgnAble, icw2elem.ELNamedElement, icw2model.MEStereotypeAble, icw2model.MEModelElement, icw2meta.ADClientAble, icw2meta.ADM2AttrModifyAble, icw2meta.MMStereotypeAble, icw2elem.ELContainerAble, icw2elem.ELDeleteAble, icw2elem.ELContAsgnAble, icw2meta.ADFindAble, icw2elem.ELElement, icw2elem.ELObject
 	{
 		/// <summary>
 		/// Message occurrences come from the message-event helper, because a destruction event is

@@ -1707,7 +1707,7 @@ namespace RenmeNia.API.impl
         /// Wraps an existing server id without making a new element. Apart from Trigger, all state
         /// is read through the id by the helpers.
         /// </summary>
-        internal BEEventImpl(RenmeNia.API.srv.SrvId id) :
+        internal BEEventImpl(RenmeNia.API.impl.SrvId id) :
                 base(id)
         { }
 

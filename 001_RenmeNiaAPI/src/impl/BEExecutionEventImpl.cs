@@ -18,7 +18,7 @@ namespace RenmeNia.API.impl
 	/// member forwards to the shared static *Impl helper for its interface, passing this. Behaviour
 	/// therefore lives in those helpers, and this class only routes to them.
 	/// </summary>
-	internal class BEExecutionEventImpl : SrvId, BEExecutionEvent
+	internal class BEExecutionEventImpl : BEEventImpl, BEExecutionEvent
 	{
 		/// <summary>
 		/// The instance is the server id. It holds no cached element state, so every property read
@@ -40,7 +40,7 @@ namespace RenmeNia.API.impl
 		/// must carry a Connection, because the request is sent through it unconditionally.
 		/// </summary>
 		internal static System.Collections.Generic.List<T> GetOccurenceImpl<T>(SrvId id, params K_CONTROL_OPTION[] behaviourFlags)
-			where T : IAExecOccSpec
+			where T : IAOccSpec
 		{
 			System.Collections.Generic.List<T> ret = new System.Collections.Generic.List<T>();
 			SrvParamBlock telPara = new SrvParamBlock();

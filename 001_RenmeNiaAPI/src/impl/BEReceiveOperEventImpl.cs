@@ -21,7 +21,7 @@ namespace RenmeNia.API.impl
     /// shared helper, so behaviour for locking, naming, history and so on lives there.
     /// </summary>
     internal class BEReceiveOperEventImpl
-        : SrvId
+        : BEMessageEventImpl
 
         , BEReceiveOperEvent
         , BEMessageEvent

@@ -14,7 +14,7 @@ using RenmeNia.API.srv;
 namespace RenmeNia.API.impl
 {
 	/// <summary>Implementation class BEReceiveSignalEventImpl</summary>
-	internal class BEReceiveSignalEventImpl : SrvId, BEReceiveSignalEvent
+	internal class BEReceiveSignalEventImpl : BEMessageEventImpl, BEReceiveSignalEvent
 	{
 		/// <summary>CLSignal</summary>
 		public CLSignal Signal { get { return SignalImpl(this); } }

@@ -15,7 +15,7 @@ namespace RenmeNia.API.impl{
 /// <summary>
 /// BESendOperEvent - implementation class
 /// </summary>
-internal class BESendOperEventImpl :SrvId,BESendOperEvent
+internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 {
 	/// <summary>
 	/// Each read goes to the server. Nothing is cached, so two reads cost two round trips and can

@@ -26,7 +26,7 @@ using RenmeNia.API.icw2model;
 /// <summary>
 /// BESendSignalEvent readable property interface implementation.
 /// </summary>
-internal class BESendSignalEventImpl : SrvId, BESendSignalEvent {
+internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 														
 	/// <summary>
 	/// Each read goes to the server. Nothing is cached, so two reads can return different objects

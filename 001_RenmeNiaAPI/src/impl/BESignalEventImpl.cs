@@ -30,7 +30,7 @@ namespace RenmeNia.API.impl
 		/// All state is held by the base SrvId; this class keeps no fields of its own and forwards
 		/// every member either to a shared helper or to the server.
 		/// </summary>
-		internal BESignalEventImpl(RenmeNia.API.srv.SrvId id) : 
+		internal BESignalEventImpl(RenmeNia.API.impl.SrvId id) : 
                 base(id)
         {
         }

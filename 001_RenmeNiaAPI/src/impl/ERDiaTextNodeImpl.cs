@@ -89,7 +89,7 @@ namespace RenmeNia.API.impl {
 
             // oneMoreIn=true is passed for every request built in this file, including
             // GetERDiaTextNode.
-            SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.SrvDataTelegram.DataTelType.T_REQ, srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);
+            SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.protocol.SrvDataTelegram.DataTelType.T_REQ, srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);
 
             //result handling
             int countRet = spbIn.GetLong();
@@ -159,7 +159,7 @@ namespace RenmeNia.API.impl {
             // no output expected
             spbOut.PutBoolean(false);
 
-            SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.SrvDataTelegram.DataTelType.T_REQ, srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);
+            SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.protocol.SrvDataTelegram.DataTelType.T_REQ, srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);
 
             //result handling
             int countRet = spbIn.GetLong();
@@ -395,7 +395,7 @@ namespace RenmeNia.API.impl {
             spbOut.PutLong((long)29);
 
             //connection send and receive
-            SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.SrvDataTelegram.DataTelType.T_REQ, srv.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);
+            SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.protocol.SrvDataTelegram.DataTelType.T_REQ, srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);
 
             //result handling
             ret = new ARG_ERDiaTextNode();

@@ -102,6 +102,11 @@ namespace RenmeNia.API.srv
             return SendAndReceive(null, tel);
         }
 
+        internal T SendAndReceive<T>(SrvTelegram tel) where T : SrvTelegram
+        {
+            return (T)SendAndReceive(null, tel);
+        }
+
         /// <summary>
         /// One round trip. Data telegrams are flipped here; a reply cached for the same request
         /// (in the context's cache) is returned without sending, and a modifying telegram empties

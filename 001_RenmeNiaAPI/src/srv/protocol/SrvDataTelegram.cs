@@ -156,6 +156,7 @@ namespace RenmeNia.API.srv.protocol
             SRV2_1NOCL = 72, // 0x0048
             SRV2_1NOH0 = 73, SRV2_MNOH0 = 74, SRV2_1NOCL0 = 75, SRV2_API_OCL_INFO = 80, SRV2_API_OCL_VIEW = 81,
             // Other names callers use for these tables (model-element tables are SRV2_1NOH).
+            @return = SRV2_1NOH, SID = SRV2_1NOH,
             // = Null
             None = Null, TELTAB_READONLY = Null,
             // = SRV2_1NOH
@@ -329,6 +330,7 @@ namespace RenmeNia.API.srv.protocol
             T_PORT = 14, // 0x000E
             T_UPD = 15, // 0x000F
             // Other names callers use for these types (requests are T_REQ, commands T_CMD).
+            DTREQUEST = T_REQ,
             // = T_CMD
             _telCommand = T_CMD, ACN = T_CMD, Action = T_CMD, ALTERD = T_CMD, ANSWER = T_CMD, API_CL_CMD_TEL = T_CMD,
             ApiCommand = T_CMD, APP_SVC_COMMAND = T_CMD, APPLCOM = T_CMD, AREQ = T_CMD, ARGREQ = T_CMD, ASSA_PROJECT = T_CMD,

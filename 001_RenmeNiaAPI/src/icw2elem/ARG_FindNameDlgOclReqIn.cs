@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+
+namespace RenmeNia.API.icw2elem {
+/// <summary>
+/// Options of the find-by-name dialog.
+/// </summary>
+[Serializable]
+public class ARG_FindNameDlgOclReqIn : SrvMarshalAble<ARG_FindNameDlgOclReqIn> {
+
+  public K_FINDMODE Mode {
+    get; set;
+  }
+
+  public List<ELElement> SeqSel {
+    get; set;
+  }
+
+  public bool UseSel {
+    get; set;
+  }
+
+  public bool IsNot {
+    get; set;
+  }
+
+  public bool IsCase {
+    get; set;
+  }
+
+  public string Name {
+    get; set;
+  }
+
+  public bool WithConfig {
+    get; set;
+  }
+
+  /// <summary>
+  /// The lists start empty, so a fresh record marshals.
+  /// </summary>
+  public ARG_FindNameDlgOclReqIn() {
+    SeqSel = new List<ELElement>();
+  }
+
+  public ARG_FindNameDlgOclReqIn(K_FINDMODE mode, List<ELElement> seqSel, bool useSel, bool isNot, bool isCase, string name, bool withConfig) {
+    this.Mode = mode;
+    this.SeqSel = seqSel;
+    this.UseSel = useSel;
+    this.IsNot = isNot;
+    this.IsCase = isCase;
+    this.Name = name;
+    this.WithConfig = withConfig;
+  }
+
+  public override void Marshal(object obj) {
+    SrvMemTelegram srvtoken = obj as SrvMemTelegram;
+    if (srvtoken == null) { return; }
+    srvtoken.PutARGTag(this, K_ARGTAG.FindNameDlgOclReqIn);
+    srvtoken.PutEnum<K_FINDMODE>(this.Mode);
+    srvtoken.PutSequenceId<ELElement>(this.SeqSel);
+    srvtoken.PutTBoolean(this.UseSel);
+    srvtoken.PutTBoolean(this.IsNot);
+    srvtoken.PutTBoolean(this.IsCase);
+    srvtoken.PutTString(this.Name);
+    srvtoken.PutTBoolean(this.WithConfig);
+  }
+
+  /// <summary>
+  /// Reads the fields in the order Marshal writes them.
+  /// </summary>
+  public override void Unmarshal(object obj, SrvContext srvctx) {
+    SrvMemTelegram srvtoken = obj as SrvMemTelegram;
+    if (srvtoken == null) { return; }
+    this.Mode = srvtoken.GetEnum<K_FINDMODE>();
+    this.SeqSel = srvtoken.GetSequenceId<ELElement>(srvctx);
+    this.UseSel = srvtoken.GetTBoolean();
+    this.IsNot = srvtoken.GetTBoolean();
+    this.IsCase = srvtoken.GetTBoolean();
+    this.Name = srvtoken.GetTString();
+    this.WithConfig = srvtoken.GetTBoolean();
+  }
+
+} // ARG_FindNameDlgOclReqIn
+
+} // RenmeNia.API.icw2elem
