@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2class
 {
     public interface CLDeclarationAbleClassifier : CLClassifier, CLDeclarationAble

@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2cldia
 {
     public interface CLDiaOwnershipNode : CLDiaMergeAbleNode

@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2db
 {
     public interface DBViewSubselectFrom : DBViewFrom

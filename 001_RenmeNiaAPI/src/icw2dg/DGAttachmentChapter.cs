@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2dg
 {
     public interface DGAttachmentChapter : DGStandardChapter

@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2dm
 {
     public interface DRInformationRequirement : DRRequirement

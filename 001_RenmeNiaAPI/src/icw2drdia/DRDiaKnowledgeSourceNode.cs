@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2drdia
 {
     public interface DRDiaKnowledgeSourceNode : DRDiaNode

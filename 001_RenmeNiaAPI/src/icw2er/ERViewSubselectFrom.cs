@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2er
 {
     public interface ERViewSubselectFrom : ERViewFrom

@@ -1,4 +1,3 @@
-
 namespace RenmeNia.API.icw2erdia
 {
     public interface ERDiaMartin : ERDia

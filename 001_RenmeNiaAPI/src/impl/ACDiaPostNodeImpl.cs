@@ -239,7 +239,7 @@ namespace RenmeNia.API.impl
         {
             return PRDiaNodeImpl.GetPresContainerImpl(this, refObj);
         }
-        public Innovator.API.icw2pres.ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection)
+        public ARG_XClientOut GetXClientNode(String nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, MESection ohSection)
         {
             return PRDiaNodeImpl.GetXClientNodeImpl(this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection);
         }
@@ -416,7 +416,7 @@ namespace RenmeNia.API.impl
         {
             return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
         }
-        public List<Innovator.API.icw2elem.ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
+        public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
         {
             return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
         }
@@ -873,13 +873,13 @@ namespace RenmeNia.API.impl
         {
             return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
         }
-        public Innovator.API.icw2meta.ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
         {
-            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        	return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
         }
-        public Innovator.API.icw2meta.ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
         {
-            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        	return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
         }
         public void ModifyExpressionDlg(string item)
         {

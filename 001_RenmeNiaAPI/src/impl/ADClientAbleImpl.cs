@@ -17,7 +17,7 @@ namespace RenmeNia.API.impl {
 	/// <summary>
 	/// ADClientAble
 	/// </summary>
-	internal class ADClientAbleImpl : SrvId, ADClientAble, icw2elem.ELElement, icw2meta.ADM2AttrModifyAble, icw2elem.ELObject
+	internal class ADClientAbleImpl : ELElementImpl, ADClientAble, icw2elem.ELElement, icw2meta.ADM2AttrModifyAble, icw2elem.ELObject
 	{
 		#region Properties
 

@@ -183,13 +183,12 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// Execution
         /// </summary>
-        public List<Innovator.API.icw2ia.IAActionExecSpec> Execution
+        public List<IAActionExecSpec> Execution
         {
-            get
-            {
-                // Execution specifications are fetched on every read, with no local copy.
-                return ANActionImpl.ExecutionImpl( this );
-            }
+        	get
+        	{
+        		return ANActionImpl.ExecutionImpl(this);
+        	}
         }
 
         /// <summary>
@@ -217,37 +216,34 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// Local-Precondition (Action-Level)
         /// </summary>
-        public Innovator.API.icw2model.MESimpleConstraint LocalPrecondition
+        public MESimpleConstraint LocalPrecondition
         {
-            get
-            {
-                // The local precondition is read at action level through the shared helper.
-                return ANActionImpl.LocalPreconditionImpl( this );
-            }
+        	get
+        	{
+        		return ANActionImpl.LocalPreconditionImpl(this);
+        	}
         }
 
         /// <summary>
         /// Local-Postcondition (Action-Level)
         /// </summary>
-        public Innovator.API.icw2model.MESimpleConstraint LocalPostcondition
+        public MESimpleConstraint LocalPostcondition
         {
-            get
-            {
-                // The local postcondition is read at action level through the shared helper.
-                return ANActionImpl.LocalPostconditionImpl( this );
-            }
+        	get
+        	{
+        		return ANActionImpl.LocalPostconditionImpl(this);
+        	}
         }
 
         /// <summary>
         /// Interaction
         /// </summary>
-        public Innovator.API.icw2ia.IAInteraction Interaction
+        public IAInteraction Interaction
         {
-            get
-            {
-                // The owning interaction, if any, comes from the action helper.
-                return ANActionImpl.InteractionImpl( this );
-            }
+        	get
+        	{
+        		return ANActionImpl.InteractionImpl(this);
+        	}
         }
 
         /// <summary>
@@ -1657,17 +1653,10 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// realisierte Konzepte
         /// </summary>
-        public List<Innovator.API.icw2gc.GCConcept> RealizedConcept
+        public List<GCConcept> RealizedConcept
         {
-            get
-            {
-                return MMCommentContainerAbleImpl.RealizedConceptImpl( this );
-            }
-            set
-            {
-                // Replaces the realized concepts through the helper.
-                MMCommentContainerAbleImpl.SetRealizedConceptImpl( this, value );
-            }
+        	get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+        	set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
         }
 
         /// <summary>
@@ -3690,6 +3679,44 @@ namespace RenmeNia.API.impl
         internal ANReadLinkImpl( SrvId id )
             : base( id )
         {
+        }
+
+        public void SetAssociationEnd(List<CLProperty> newVal)
+        {
+            ANLinkImpl.SetAssociationEndImpl(this, newVal);
+        }
+
+        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+        }
+
+        public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+        }
+
+        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+        }
+
+        public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MMStereotypeAble
+        {
+        	return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MMStereotypeAble
+        {
+        	return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MMStereotypeAble
+        {
+        	return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
         }
     }
 }

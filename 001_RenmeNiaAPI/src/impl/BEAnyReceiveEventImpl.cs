@@ -21,6 +21,7 @@ namespace RenmeNia.API.impl
         /// from the more general element helpers.
         /// </summary>
         public System.Collections.Generic.List<icw2be.BETrigger> Trigger { get { return BEEventImpl.TriggerImpl(this); } }
+        public System.Collections.Generic.List<T> GetOccurence<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T:icw2ia.IAMessageOccSpec { return BEMessageEventImpl.GetOccurenceImpl<T>(this,behaviourFlags); }
         public int SecurityLevel { get { return ADVersionAbleImpl.SecurityLevelImpl(this); } set { ADVersionAbleImpl.SetSecurityLevelImpl(this,value); } }
         public string DiffName { get { return ADVersionAbleImpl.DiffNameImpl(this); } }
         public bool IsVersionRoot { get { return ADVersionAbleImpl.IsVersionRootImpl(this); } }

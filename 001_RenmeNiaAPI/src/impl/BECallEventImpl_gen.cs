@@ -106,6 +106,11 @@ namespace RenmeNia.API.impl
 				return BEEventImpl.TriggerImpl(this);
 			}
 		}
+		public System.Collections.Generic.List<T> GetOccurence<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessageOccSpec
+		{
+			return BEMessageEventImpl.GetOccurenceImpl<T>(this, behaviourFlags);
+		}
+
 
 		/// <summary>
 		/// Implementation of the operation ADVersionAble.SecurityLevel

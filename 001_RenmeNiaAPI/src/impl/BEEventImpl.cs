@@ -109,6 +109,53 @@ namespace RenmeNia.API.impl
             return _ReturnValue2;
         }
 
+        /// <summary>
+        /// Typed form of the trigger view: the same element-view request as TriggerImpl, with T as
+        /// the view target and the behaviour flags applied to the view argument.
+        /// </summary>
+        internal static System.Collections.Generic.List<T> GetTriggerImpl<T>(RenmeNia.API.icw2be.BEEvent id, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2be.BETrigger
+        {
+            RenmeNia.API.srv.SrvConnection _Connection = (id.Context.Connection);
+            SrvMemTelegram _TX = new SrvMemTelegram(
+            SrvDataTelegram.DataTelType.ELEMENT_REQUEST,
+            SrvDataTelegram.DataTelTab.ELEMENT_VIEW_REQUEST
+            );
+            _TX.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+            _TX.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+            RenmeNia.API.icw2meta.ADLogin _Login = null;
+            if (id.Context.Login != null)
+            {
+                _Login = (RenmeNia.API.icw2meta.ADLogin)(id.Context.Login.AsExcellence.LoginId);
+            }
+            _TX.PutId(_Login);
+            _TX.PutId(id);
+            RenmeNia.API.icw2elem.ARG_View _Arg = new RenmeNia.API.icw2elem.ARG_View();
+            _Arg.VoclTrg = typeof(T);
+            _Arg.VWhat = RenmeNia.API.icw2elem.K_VW2.Trigger;
+            _Arg.IsExact = false;
+            _Arg.SortIt = true;
+            _Arg.Cmp = 10000007;
+            foreach (RenmeNia.API.icw2elem.K_CONTROL_OPTION option in behaviourFlags)
+            {
+                if (option == RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted)
+                {
+                    _Arg.SortIt = false;
+                }
+                if (option == RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType)
+                {
+                    _Arg.IsExact = true;
+                }
+                if (option == RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern)
+                {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, option));
+                }
+            }
+            _TX.PutARGHeader(_Arg);
+            _Arg.Marshal(_TX);
+            SrvMemTelegram _RX = ((RenmeNia.API.srv.protocol.SrvMemTelegram)(_Connection.SendAndReceive(_TX)));
+            return _RX.GetSequenceId<T>(id.Context);
+        }
+
     /// <summary>
     /// Read and write go to the versioning helper. The setter goes through it, not through a field
     /// here, so the value is not kept in this object.

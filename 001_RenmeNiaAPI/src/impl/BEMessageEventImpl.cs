@@ -1191,6 +1191,16 @@ namespace RenmeNia.API.impl {
         internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
             return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
+        public List<T> GetOccurence<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessageOccSpec {
+            return GetOccurenceImpl<T>(this, behaviourFlags);
+        }
+        /// <summary>
+        /// Message events ask for their occurrences with the same request as execution events; the
+        /// type of T names the kind of occurrence sent to the server.
+        /// </summary>
+        internal static List<T> GetOccurenceImpl<T>(SrvId id, params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessageOccSpec {
+            return BEExecutionEventImpl.GetOccurenceImpl<T>(id, behaviourFlags);
+        }
         /// <summary>
         /// Only code in this assembly can construct the handle. The id goes straight to the base,
         /// and nothing else is initialised here.

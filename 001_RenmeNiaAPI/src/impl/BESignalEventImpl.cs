@@ -125,6 +125,10 @@ namespace RenmeNia.API.impl
 				return BEEventImpl.TriggerImpl(this);
 			}
 		}
+		public List<T> GetOccurence<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessageOccSpec
+		{
+			return BEMessageEventImpl.GetOccurenceImpl<T>(this, behaviourFlags);
+		}
 		#endregion
 
 		#region ADVersionAble

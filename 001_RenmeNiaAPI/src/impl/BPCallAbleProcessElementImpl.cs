@@ -1,4 +1,3 @@
-extern alias InnoCore;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -32,7 +31,6 @@ namespace RenmeNia.API.impl
 	using gc = RenmeNia.API.icw2gc;
 	using ia = RenmeNia.API.icw2ia;
 	using model = RenmeNia.API.icw2model;
-	using pref = RenmeNia.API.icw2preference;
 	using pres = RenmeNia.API.icw2pres;
 
 	using RenmeNia.API.srv;

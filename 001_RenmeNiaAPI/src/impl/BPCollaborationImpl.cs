@@ -477,17 +477,17 @@ namespace RenmeNia.API.impl
 
 		#region ELObjectImpl functions
 		/// <summary>
-		/// The named argument only selects the helper's refObj parameter; the value passed is still
+		/// The named argument only selects the helper's id parameter; the value passed is still
 		/// `this`.
 		/// </summary>
-		public string MetaName { get { return ELObjectImpl.MetaNameImpl(refObj: this); } }
+		public string MetaName { get { return ELObjectImpl.MetaNameImpl(id: this); } }
 		public System.String GetSInfoByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj) { return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj); }
 		public System.String GetSInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetSInfoByVAttrImpl(this, kind); }
 		public System.Int32 GetVLInfoByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj) { return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj); }
 		public System.Int32 GetVLInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind); }
 		public System.Boolean HasRead(RenmeNia.API.icw2meta.ADUsrRole refObj) { return ELObjectImpl.HasReadImpl(this, refObj); }
 		public RenmeNia.API.icw2elem.ELObject GetInViewByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj) { return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj); }
-		public RenmeNia.API.icw2elem.ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl(refObj: this); } }
+		public RenmeNia.API.icw2elem.ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl(id: this); } }
 		#endregion
 
 		#region ADHistoryAbleImpl functions

@@ -21,7 +21,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.IO;
 using RenmeNia.API.util;
-using System.DirectoryServices.AccountManagement;
 using System.Xml.Serialization;
 
 namespace RenmeNia.API.impl {

@@ -1,5 +1,6 @@
 #pragma warning disable 1591,1572,1573
 
+using RenmeNia.API.icw2bc;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;

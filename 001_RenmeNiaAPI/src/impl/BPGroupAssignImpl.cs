@@ -3111,7 +3111,7 @@ namespace RenmeNia.API.impl
 			SrvConnection conn = id.Context.Connection;
 			// A data telegram built with the shared telegram type and table constants. Every write
 			// below adds to its body in the order the calls are made.
-			SrvMemTelegram mt = new SrvMemTelegram(SrvBasicDefs.EIP_DATATELTYPE,SrvBasicDefs.EIP_DATATELTAB);
+			SrvMemTelegram mt = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			// The element class is written first and the command second. The order of the Put
 			// calls is the layout of the request, so reordering or inserting writes changes what
 			// is sent.

@@ -35,7 +35,7 @@ namespace RenmeNia.API.impl
             // The telegram is built in a fixed order: vocabulary kind, then command, then the
             // login id, then the element id. The server reads the fields back in that order, so
             // inserting, removing or reordering a Put call changes what the server decodes.
-            SrvMemTelegram t = new SrvMemTelegram(Xice.C_CLI_EXEC_REQ, Xice.C_CLI_EXEC_REQ_SPEC_TAB);
+            SrvMemTelegram t = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // Tags the request with the mask task vocabulary so the server answers with mask-task
             // data. The ARG_BPMaskTask unmarshalled below expects exactly that layout.
             t.PutEnum(K_VOCL.BPMaskTask);

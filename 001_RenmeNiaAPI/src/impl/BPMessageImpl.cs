@@ -57,7 +57,7 @@ namespace RenmeNia.API.impl
     internal static BPItemDefinition ItemRefImpl(BPMessage id)
     {
       SrvConnection con = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       // The request is addressed at the generic element class. What is being asked for is chosen
       // by the VWhat field further down.
       tel.PutEnum(K_VOCL.ELElement);
@@ -139,7 +139,7 @@ namespace RenmeNia.API.impl
       where T : BPMessageReferencingElement
     {
       SrvConnection con = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       tel.PutEnum(K_VOCL.ELElement);
       tel.PutEnum(K_CMD.ViewReq);
       ADLogin loginId = null;
@@ -204,7 +204,7 @@ namespace RenmeNia.API.impl
     internal static List<BPOperation> OperationOfInMessageRefImpl(BPMessage id)
     {
       SrvConnection con = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       tel.PutEnum(K_VOCL.ELElement);
       tel.PutEnum(K_CMD.ViewReq);
       ADLogin loginId = null;
@@ -246,7 +246,7 @@ namespace RenmeNia.API.impl
     internal static List<BPOperation> OperationOfOutMessageRefImpl(BPMessage id)
     {
       SrvConnection con = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       tel.PutEnum(K_VOCL.ELElement);
       tel.PutEnum(K_CMD.ViewReq);
       ADLogin loginId = null;
@@ -288,7 +288,7 @@ namespace RenmeNia.API.impl
     internal static BPItemDefinitionRel OutgoingItemDefinitionRelImpl(BPMessage id)
     {
       SrvConnection con = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       tel.PutEnum(K_VOCL.ELElement);
       tel.PutEnum(K_CMD.ViewReq);
       ADLogin loginId = null;
@@ -2287,7 +2287,7 @@ namespace RenmeNia.API.impl
     internal static ARG_BPMessage GetBPMessageImpl(BPMessage id)
     {
       SrvConnection con = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(PBasIProtocol.GenReqHead, PBasIProtocol.Table_);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       tel.PutEnum(K_VOCL.BPMessage);
       tel.PutEnum(K_CMD.EntModifyReq);
       ADLogin loginId = null;

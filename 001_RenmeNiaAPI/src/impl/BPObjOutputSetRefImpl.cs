@@ -19,7 +19,7 @@ namespace RenmeNia.API.impl
 	/// id from SrvId, so every member below makes a server round trip, either directly or through
 	/// the shared helper classes.
 	/// </summary>
-	internal class BPObjOutputSetRefImpl : RenmeNia.API.SrvId, BPObjOutputSetRef
+	internal class BPObjOutputSetRefImpl : RenmeNia.API.impl.SrvId, BPObjOutputSetRef
 	{
 		public BPDataObject DataObject
 		{

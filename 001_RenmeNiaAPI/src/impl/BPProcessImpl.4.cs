@@ -24,6 +24,7 @@ using static RenmeNia.API.impl.MENamedElementImpl;
 using static RenmeNia.API.impl.MEModelElementImpl;
 using static RenmeNia.API.impl.ADClientAbleImpl;
 using static RenmeNia.API.impl.ADM2AttrModifyAbleImpl;
+using static RenmeNia.API.impl.MENamespaceAsgnAbleImpl;
 
 namespace RenmeNia.API.impl
 {

@@ -203,13 +203,13 @@ namespace RenmeNia.API.impl {
     /// <summary>
     /// behaviourFlags may be empty. The helper gets the params array as it is.
     /// </summary>
-    public List<T> GetInState<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2bs.BSState {
+    public List<T> GetInState<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2bs.BSState {
       return BPItemAwareElementImpl.GetInStateImpl<T>(this, behaviourFlags);
     }
     /// <summary>
     /// The whole list is handed over in one call.
     /// </summary>
-    public void SetInState(List<Innovator.API.icw2bs.BSState> newVal) {
+    public void SetInState(List<RenmeNia.API.icw2bs.BSState> newVal) {
       BPItemAwareElementImpl.SetInStateImpl(this, newVal);
     }
     public BPFlowElementContainer TopItemAwareElementContainer {
@@ -246,10 +246,10 @@ namespace RenmeNia.API.impl {
     public List<BPDataResource> GetResource(params K_CONTROL_OPTION[] behaviourFlags) {
       return BPItemAwareElementImpl.GetResourceImpl(this, behaviourFlags);
     }
-    public List<T> GetInUMLState<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2sm.SMState {
+    public List<T> GetInUMLState<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2sm.SMState {
       return BPItemAwareElementImpl.GetInUMLStateImpl<T>(this, behaviourFlags);
     }
-    public void SetInUMLState(List<Innovator.API.icw2sm.SMState> newVal) {
+    public void SetInUMLState(List<RenmeNia.API.icw2sm.SMState> newVal) {
       BPItemAwareElementImpl.SetInUMLStateImpl(this, newVal);
     }
     /// <summary>
@@ -259,13 +259,13 @@ namespace RenmeNia.API.impl {
       get { return BPResourceRoleAbleImpl.UseResourcesImpl(this); }
       set { BPResourceRoleAbleImpl.SetUseResourcesImpl(this, value); }
     }
-    public List<T> GetResourceAssigned<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.MERefAbleAsResource {
+    public List<T> GetResourceAssigned<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MERefAbleAsResource {
       return BPResourceRoleAbleImpl.GetResourceAssignedImpl<T>(this, behaviourFlags);
     }
     /// <summary>
     /// The list passed in is forwarded unchanged.
     /// </summary>
-    public void SetResourceAssigned(List<Innovator.API.icw2model.MERefAbleAsResource> newVal) {
+    public void SetResourceAssigned(List<RenmeNia.API.icw2model.MERefAbleAsResource> newVal) {
       BPResourceRoleAbleImpl.SetResourceAssignedImpl(this, newVal);
     }
     /// <summary>
@@ -284,14 +284,14 @@ namespace RenmeNia.API.impl {
       get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
       set { MEStereotypeAbleImpl.MappedImpl(this, value); }
     }
-    public List<T> GetMappingTargetElement<T>(icw2elem.ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.MENamedElement {
+    public List<T> GetMappingTargetElement<T>(icw2elem.ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MENamedElement {
       return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
     }
     /// <summary>
     /// All mapping and proxy parameters go through in the same order as declared. kModelType may be
     /// null because it is Nullable.
     /// </summary>
-    public List<Innovator.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty(icw2model.MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, Nullable<icw2elem.K_ADMODEL> kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, icw2elem.K_PROXY_DETAILLEVEL iDetailLevel) {
+    public List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty(icw2model.MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, Nullable<icw2elem.K_ADMODEL> kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, icw2elem.K_PROXY_DETAILLEVEL iDetailLevel) {
       return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
     }
     public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2bp.BPArtifact {
@@ -326,10 +326,10 @@ namespace RenmeNia.API.impl {
       get { return BCBaseElementImpl.BusinessIdentifierImpl(this); }
       set { BCBaseElementImpl.SetBusinessIdentifierImpl(this, value); }
     }
-    public List<T> GetMappingSourceElement<T>(icw2elem.ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.MEStereotypeAble {
+    public List<T> GetMappingSourceElement<T>(icw2elem.ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEStereotypeAble {
       return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
     }
-    public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.MEDependency {
+    public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEDependency {
       return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
     }
     public List<icw2model.MEMappingDependency> MESupplierMappingDependency {
@@ -366,13 +366,13 @@ namespace RenmeNia.API.impl {
     public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2model.MEModelElement {
       return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
     }
-    public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2pres.PRPresContext {
+    public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContext {
       return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
     }
     public icw2model.MEPackage DataModel {
       get { return MEModelElementImpl.DataModelImpl(this); }
     }
-    public string GetPresetMapping(Innovator.API.icw2elem.K_ADMODEL item) {
+    public string GetPresetMapping(RenmeNia.API.icw2elem.K_ADMODEL item) {
       return MEModelElementImpl.GetPresetMappingImpl(this, item);
     }
     /// <summary>
@@ -381,7 +381,7 @@ namespace RenmeNia.API.impl {
     public void BuildProxyConnection(string proxyBuildInformation, string mappingName) {
       MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
     }
-    public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2pres.PRPresContent {
+    public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContent {
       return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
     }
     public List<icw2ac.ACPartition> ActivityPartition {
@@ -412,7 +412,7 @@ namespace RenmeNia.API.impl {
     public List<icw2gc.GCConceptRealization> OutgoingConceptRealization {
       get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
     }
-    public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.METerm {
+    public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.METerm {
       return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
     }
     public void SetTerm(List<icw2model.METerm> newVal) {
@@ -428,7 +428,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
       return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
     }
-    public ELContainerAble GetRedirectedModelContainer(Innovator.API.icw2meta.MM2Classification refObj) {
+    public ELContainerAble GetRedirectedModelContainer(RenmeNia.API.icw2meta.MM2Classification refObj) {
       return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
     }
     /// <summary>
@@ -446,7 +446,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
       return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
     }
-    public List<Innovator.API.icw2elem.ARG_ElemNameIcon> GetSortedContents(Type item) {
+    public List<RenmeNia.API.icw2elem.ARG_ElemNameIcon> GetSortedContents(Type item) {
       return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
     }
     /// <summary>
@@ -473,7 +473,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble {
       return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
     }
-    public Innovator.API.icw2pres.PRPresContext PresentationContext {
+    public RenmeNia.API.icw2pres.PRPresContext PresentationContext {
       get { return ADClientAbleImpl.PresentationContextImpl(this); }
     }
     public List<ARG_AnnotationNode> GetAnnotationTree() {
@@ -515,10 +515,10 @@ namespace RenmeNia.API.impl {
     public List<icw2model.MESection> Section {
       get { return ADClientAbleImpl.SectionImpl(this); }
     }
-    public List<Innovator.API.icw2pres.PRAnalysisDia> StartAnalysisDia {
+    public List<RenmeNia.API.icw2pres.PRAnalysisDia> StartAnalysisDia {
       get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
     }
-    public List<Innovator.API.icw2pres.PRAnalysisDia> EndAnalysisDia {
+    public List<RenmeNia.API.icw2pres.PRAnalysisDia> EndAnalysisDia {
       get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
     }
     /// <summary>
@@ -574,7 +574,7 @@ namespace RenmeNia.API.impl {
     public string DisplayNameShort {
       get { return ELElementImpl.DisplayNameShortImpl(this); }
     }
-    public List<T> GetAssignAbleToVattr<T>(Innovator.API.icw2elem.K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement {
+    public List<T> GetAssignAbleToVattr<T>(RenmeNia.API.icw2elem.K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement {
       return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
     }
     public icw2meta.MM2Classification MetaClassification {
@@ -786,7 +786,7 @@ namespace RenmeNia.API.impl {
     public List<icw2elem.ELM2TypedElementCnstr> GetAttrCnstrEffective(icw2elem.ELM2Attribute refObj) {
       return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
     }
-    public List<Innovator.API.icw2meta.MMStereotypeProperty> GetStereotypeProperty(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
+    public List<RenmeNia.API.icw2meta.MMStereotypeProperty> GetStereotypeProperty(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
       return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
     }
     /// <summary>
@@ -795,28 +795,28 @@ namespace RenmeNia.API.impl {
     public List<T> GetStereoPropValueByPattern<T>(string pattern, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELValueReUseAble {
       return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
     }
-    public List<Innovator.API.icw2meta.MMStereotypeTSOption> GetStereotypeTSOption(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
+    public List<RenmeNia.API.icw2meta.MMStereotypeTSOption> GetStereotypeTSOption(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
       return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
     }
     public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELValueReUseAble {
       return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
     }
-    public List<T> GetSyncedStereotypeAble<T>(Innovator.API.icw2meta.MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMStereotypeAble {
+    public List<T> GetSyncedStereotypeAble<T>(RenmeNia.API.icw2meta.MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMStereotypeAble {
       return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
     }
     public void SetSyncedStereotypeAble(List<icw2meta.MMStereotypeAble> newVal) {
       MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
     }
-    public List<T> GetOutgoingRelatedElementByStereotype<T>(Innovator.API.icw2meta.MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMStereotypeAble {
+    public List<T> GetOutgoingRelatedElementByStereotype<T>(RenmeNia.API.icw2meta.MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMStereotypeAble {
       return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
     }
-    public List<T> GetIncomingRelatedElementByStereotype<T>(Innovator.API.icw2meta.MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMStereotypeAble {
+    public List<T> GetIncomingRelatedElementByStereotype<T>(RenmeNia.API.icw2meta.MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMStereotypeAble {
       return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
     }
-    public List<Innovator.API.icw2meta.ARG_NameValueDefault> GetStereotypePropertyNameValue() {
+    public List<RenmeNia.API.icw2meta.ARG_NameValueDefault> GetStereotypePropertyNameValue() {
       return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
     }
-    public List<Innovator.API.icw2meta.ARG_NameValueDefault> GetStereotypeTSOptionNameValue() {
+    public List<RenmeNia.API.icw2meta.ARG_NameValueDefault> GetStereotypeTSOptionNameValue() {
       return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
     }
     public void AssignStereotypeDlg(icw2elem.ELElement item) {
@@ -853,10 +853,10 @@ namespace RenmeNia.API.impl {
     public List<icw2meta.MMFormat> GetOwnedFormat(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
       return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
     }
-    public List<T> GetOwnedStereotypePropertyValSpec<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2elem.ELValSpec {
+    public List<T> GetOwnedStereotypePropertyValSpec<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValSpec {
       return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
     }
-    public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2elem.ELValSpec {
+    public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValSpec {
       return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
     }
     public icw2meta.ADSyncedElement OwnedSyncedElement {
@@ -911,7 +911,7 @@ namespace RenmeNia.API.impl {
     public string FindDlgName {
       get { return ADFindAbleImpl.FindDlgNameImpl(this); }
     }
-    public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2elem.ELValueReUseAble {
+    public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValueReUseAble {
       return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
     }
     public void SetValueReUseAble(List<icw2elem.ELValueReUseAble> newVal) {
@@ -964,10 +964,10 @@ namespace RenmeNia.API.impl {
     /// <summary>
     /// The constraint and comment members forward to their helpers unchanged.
     /// </summary>
-    public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.MEConstraint {
+    public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEConstraint {
       return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
     }
-    public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2model.MEConstraintAssign {
+    public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEConstraintAssign {
       return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
     }
     public List<icw2model.MEComment> AssignedComment {
@@ -1055,7 +1055,7 @@ namespace RenmeNia.API.impl {
     public List<icw2meta.MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags) {
       return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
     }
-    public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2elem.ELValueReUseAble {
+    public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValueReUseAble {
       return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
     }
     public List<icw2meta.ARG_NameValueDefault> GetLabelNameValue() {
@@ -1067,7 +1067,7 @@ namespace RenmeNia.API.impl {
     public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
       MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
     }
-    public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2elem.ELValSpec {
+    public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELValSpec {
       return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
     }
     /// <summary>
@@ -1093,7 +1093,7 @@ namespace RenmeNia.API.impl {
       get { return ELNamedElementImpl.NameImpl(this); }
       set { ELNamedElementImpl.SetNameImpl(this, value); }
     }
-    public Innovator.API.icw2elem.K_NAME NameKind {
+    public RenmeNia.API.icw2elem.K_NAME NameKind {
       get { return ELNamedElementImpl.NameKindImpl(this); }
       set { ELNamedElementImpl.SetNameKindImpl(this, value); }
     }
@@ -1118,7 +1118,7 @@ namespace RenmeNia.API.impl {
     public void Rename(string name, bool checkCnstr) {
       ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
     }
-    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2elem.ELDependency {
+    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELDependency {
       return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
     }
     internal ARG_BPProperty GetBPProperty() {
@@ -1168,7 +1168,7 @@ namespace RenmeNia.API.impl {
     internal ARG_DTreeOut GetDTree(ELElement item) {
       return ADClientAbleImpl.GetDTreeImpl(this, item);
     }
-    internal icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(icw2elem.ELM2Class ohFolder, Innovator.API.icw2elem.K_CONTASGN role, Type kVOcl, icw2elem.K_VATTR kVAttr) {
+    internal icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(icw2elem.ELM2Class ohFolder, RenmeNia.API.icw2elem.K_CONTASGN role, Type kVOcl, icw2elem.K_VATTR kVAttr) {
       return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
     }
     internal ARG_Info GetInfo(icw2elem.ELElement ohRef, icw2elem.K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {

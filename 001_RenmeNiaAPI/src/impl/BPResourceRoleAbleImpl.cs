@@ -62,7 +62,7 @@ namespace RenmeNia.API.impl
 		{//#RTValue_implementation
 			// The context supplies both the connection and the login, so every request goes to the
 			// session this element belongs to.
-			SrvId.SrvIdContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 
 			SrvMemTelegram tlg = new SrvMemTelegram(SrvDataTelegram.DataTelType.eOCL, SrvDataTelegram.DataTelTab.ELElement);
@@ -166,7 +166,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static List< T> GetResourceAssignedImpl<T>( BPResourceRoleAble id, params K_CONTROL_OPTION[] behaviourFlags) where T : MERefAbleAsResource
 		{//#directly_in_code_declaration
-			SrvId.SrvIdContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 
 			// send and recieve
@@ -251,7 +251,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static List< T> GetResourceRoleByRACITypeImpl<T>( BPResourceRoleAble id, K_BP_ACTIVITYRESOURCE_RACI_TYPE kind, params K_CONTROL_OPTION[] behaviourFlags) where T : BPResourceRole
 		{//#directly_in_code_implementation
-			SrvId.SrvIdContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 
 			// send and recieve
@@ -314,7 +314,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static List< T> GetResourceRoleImpl<T>( BPResourceRoleAble id, params K_CONTROL_OPTION[] behaviourFlags) where T : BPResourceRole
 		{//#directly_in_code_implementation
-			SrvId.SrvIdContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 
 			// send and recieve

@@ -53,7 +53,7 @@ namespace RenmeNia.API.impl
             SrvConnection connection = id.Context.Connection;
             // This is a ViewReq telegram, unlike the ExcoReq used by AddDiaNodesImpl. It carries
             // no command sequence id or name, so it is not tied to an undoable command.
-            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvConstants.ExcoTxn.PRES);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // The field order is class tag, command, login id, then object id. The server reads
             // the fields by position, so they must not be reordered.
             telegram.PutEnum(K_VOCL.BSDia);
@@ -110,7 +110,7 @@ namespace RenmeNia.API.impl
             SrvConnection connection = id.Context.Connection;
             // The transaction class is PRES, the same as the view requests. Only the telegram type
             // changes.
-            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ExcoReq, SrvConstants.ExcoTxn.PRES);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ExcoReq, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             telegram.PutEnum(K_VOCL.BSDia);
             telegram.PutEnum(K_CMD.AddDiaNodesCmd);
             // The sequence id and name are written as the first two fields after the command. The
@@ -179,7 +179,7 @@ namespace RenmeNia.API.impl
         {
             SrvConnection connection = id.Context.Connection;
             // A view request with no command sequence fields, so it is not recorded as a change.
-            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvConstants.ExcoTxn.PRES);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.ViewReq, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // The class tag is ELElement, not BSDia. The server handles this through its generic
             // element view, and the target type and view kind are carried in ARG_View.
             telegram.PutEnum(K_VOCL.ELElement);

@@ -19,7 +19,7 @@ namespace RenmeNia.API.impl
     /// in the section comment above it, so behaviour is shared with every other element type that
     /// uses the same helpers. Any change in meaning belongs in those helpers, not here.
     /// </summary>
-    internal class BSPseudoStateImpl:RenmeNia.API.SrvId, RenmeNia.API.icw2bs.BSPseudoState
+    internal class BSPseudoStateImpl:RenmeNia.API.impl.SrvId, RenmeNia.API.icw2bs.BSPseudoState
     {
     
         // BSVertex
@@ -1761,7 +1761,7 @@ namespace RenmeNia.API.impl
         /// The only state is the SrvId passed to the base class. Every member above works through
         /// it by handing this instance to a helper.
         /// </summary>
-        internal BSPseudoStateImpl(RenmeNia.API.SrvId id) : base(id)
+        internal BSPseudoStateImpl(RenmeNia.API.impl.SrvId id) : base(id)
         {
         }
 

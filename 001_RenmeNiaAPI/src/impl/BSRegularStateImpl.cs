@@ -29,7 +29,7 @@ namespace RenmeNia.API.impl
    ///    communicate with the server through the local socket connection.
    ///  </para>
    /// </summary>
-   internal class BSRegularStateImpl : RenmeNia.API.srv.SrvId, icw2bs.BSRegularState
+   internal class BSRegularStateImpl : RenmeNia.API.impl.SrvId, icw2bs.BSRegularState
    {
       public System.Collections.Generic.List<T> GetUsedInItemAwareElement<T>(params icw2elem.K_CONTROL_OPTION [] behaviourFlags)
         where T : BPItemAwareElement

@@ -1031,6 +1031,57 @@ namespace RenmeNia.API.impl {
       return rplTelegram.GetSequenceId<ELValSpecELElement>(id.Context);
     }
 
+    // </GetValSpecElement()>
+    internal static List<T> GetValSpecElementImpl<T>(ELElement id, params K_CONTROL_OPTION[] behaviourFlags)
+     where  T:ELValSpecELElement
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.Command);
+      telegram.PutEnum <K_VOCL> (K_VOCL.ELElement);
+      telegram.PutEnum <K_CMD> (K_CMD.ViewReq);
+      ADLogin login = null;
+      if (id.Context.Login != null) {
+        login = id.Context.Login.AsExcellence.LoginId;
+      }
+      telegram.PutId<ADLogin>(login);
+      telegram.PutId<ELElement>(id);
+      ARG_View arg = new ARG_View();
+      arg.VoclTrg = typeof(T);
+      arg.VWhat = K_VW2.ValSpecElement; // K_VW2.ValSpecElement
+      arg.IsExact = false;
+      arg.SortIt = false;
+      arg.Cmp = (int)K_TRANSLATION_OPTION.K_TRANSLATE_IF_REQUESTED;
+      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+        if (flag == K_CONTROL_OPTION.ExactReturnType) {
+          arg.IsExact = true;
+        }
+        if (flag == K_CONTROL_OPTION.Unsorted) {
+          throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, flag));
+        }
+        else if (flag == K_CONTROL_OPTION.SimplePattern) {
+          throw new System.ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, flag));
+        }
+      }
+      telegram.PutARGHeader(arg);
+      arg.Marshal(telegram);
+      SrvMemTelegram rplTelegram = ((SrvMemTelegram)(con.SendAndReceive(telegram)));
+      return rplTelegram.GetSequenceId<T>(id.Context);
+    }
+
+    // </ElementMappingInformation> the property form reads the mapping information in mode 0
+    internal static string ElementMappingInformationImpl(ELElement id)
+    {
+      return GetElementMappingInformationImpl(id, false);
+    }
+
+    /// <summary>
+    /// Compare value of view requests: the server translates the returned names when the login asks for it.
+    /// </summary>
+    internal enum K_TRANSLATION_OPTION
+    {
+      K_TRANSLATE_IF_REQUESTED = 10000007
+    }
+
     public List<ADNElement> NotificationElement 
     {
       get

@@ -11,7 +11,7 @@ namespace RenmeNia.API.impl {
   /// telegram and block on a server round trip; inherited element behaviour is forwarded to the
   /// shared static helpers of the other element kinds.
   /// </summary>
-  internal class ELNamespaceAsgnAbleImpl : SrvId, ELNamespaceAsgnAble {
+  internal class ELNamespaceAsgnAbleImpl : ELNamedElementImpl, ELNamespaceAsgnAble {
 
     public K_VISIBILITY Visibility {
       get {

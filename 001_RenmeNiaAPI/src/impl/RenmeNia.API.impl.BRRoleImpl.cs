@@ -75,8 +75,8 @@ namespace RenmeNia.API.impl
       arg1.Cmp = 10000007;
       // The header must be written before the argument body. The receiving side reads the header
       // first to learn what kind of argument follows.
-      tel.PutARGHeader((IARG) arg1);
-      arg1.Marshal((ISrvTelegramProvider) tel);
+      tel.PutARGHeader(arg1);
+      arg1.Marshal(tel);
       // The call blocks until the server replies. The reply is cast straight to SrvMemTelegram, so
       // any other reply type throws an InvalidCastException here. Ids in the reply are turned into
       // element objects within the role's context.
@@ -117,8 +117,8 @@ namespace RenmeNia.API.impl
       // not the other makes the two views behave differently.
       arg1.Cmp = 10000007;
       // As before, the header is written before the body.
-      tel.PutARGHeader((IARG) arg1);
-      arg1.Marshal((ISrvTelegramProvider) tel);
+      tel.PutARGHeader(arg1);
+      arg1.Marshal(tel);
       // The reply is decoded as a sequence of ids of the requested type, within the role's
       // context.
       return ((SrvMemTelegram) srv.SendAndReceive((SrvDataTelegram) tel)).GetSequenceId<BROrgUnitRequiresRole>(id.Context);
@@ -1553,13 +1553,13 @@ namespace RenmeNia.API.impl
         argObj = new ARG_BRRole();
         // The argument is registered under its handle before it is unmarshalled. This lets
         // references inside the reply that point back to this handle be resolved.
-        srvMemTelegram.RegisterArg(handle, (IARG) argObj);
+        srvMemTelegram.RegisterArg(handle, argObj);
         // Unmarshalling reads the fields in the order the server wrote them, and uses the context
         // to turn ids into elements.
-        argObj.Unmarshal((ISrvTelegramReceiver) srvMemTelegram, id.Context);
+        argObj.Unmarshal(srvMemTelegram, id.Context);
         // References are resolved only after the whole argument has been read. Doing it earlier
         // could meet handles that are not registered yet.
-        argObj.ResolveReferences((ISrvTelegramReceiver) srvMemTelegram);
+        argObj.ResolveReferences(srvMemTelegram);
       }
       return argObj;
     }
