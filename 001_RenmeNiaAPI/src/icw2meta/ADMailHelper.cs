@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2meta { 
     public static class ADMailHelper { 

@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2meta
 	/// roles, login control and notifications. Members are read through this contract only, so
 	/// their exact effects depend on the implementation behind it.
 	/// </summary>
-	public interface ADModel : MMStereotypeAble
+	public interface ADModel : MMStereotypeAble, ELNamedElement
 	{
 		System.String            Bitmap                         { get; set; }
 		System.String            Purpose                        { get; set; }

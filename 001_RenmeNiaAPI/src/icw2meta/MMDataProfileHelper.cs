@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2meta {
     /// <summary>

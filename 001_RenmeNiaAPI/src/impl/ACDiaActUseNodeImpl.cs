@@ -4,7 +4,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2acdia;
-using System.Drawing;
+using System.Windows;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;
 

@@ -353,7 +353,7 @@ namespace RenmeNia.API.impl
         {
             return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
         }
-        public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2pres.PRPresContent
+        public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
         {
             return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
         }
@@ -412,7 +412,7 @@ namespace RenmeNia.API.impl
         {
             PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
         }
-        public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2pres.PRPresContent
+        public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
         {
             return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
         }

@@ -1,5 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Windows;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2acdia;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2model;
 
 namespace RenmeNia.API.impl
 {

@@ -555,6 +555,127 @@ namespace RenmeNia.API.impl {
       m2attrList.Add (m2attr);
       ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg (id.Context, objList, m2attrList);
     }
+
+    internal static List<T> GetCopyRootImpl<T>(ADModel id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2dg.DGCopyRoot
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+      ADLogin login = null;
+      if (id.Context.Login != null) {
+        login = id.Context.Login.AsExcellence.LoginId;
+      }
+      telegram.PutId<ADLogin>(login);
+      telegram.PutId<ADModel>(id);
+      ARG_View arg = new ARG_View();
+      arg.VoclTrg = typeof(T);
+      arg.VWhat = K_VW2.CopyRoot;
+      arg.IsExact = false;
+      arg.SortIt = false;
+      arg.Cmp = 10000007;
+      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+        if (flag == K_CONTROL_OPTION.ExactReturnType) {
+          arg.IsExact = true;
+        }
+        if (flag == K_CONTROL_OPTION.Unsorted) {
+          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+        }
+        if (flag == K_CONTROL_OPTION.SimplePattern) {
+          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+        }
+      }
+      telegram.PutARGHeader(arg);
+      arg.Marshal(telegram);
+      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+      return reply.GetSequenceId<T>(id.Context);
+    }
+
+    // owned elements of type T: the view of owned elements, typed by T
+    internal static List<T> GetOwnedDocuRootImpl<T>(ADModel id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2dg.DGDocuRoot
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+      ADLogin login = null;
+      if (id.Context.Login != null) {
+        login = id.Context.Login.AsExcellence.LoginId;
+      }
+      telegram.PutId<ADLogin>(login);
+      telegram.PutId<ADModel>(id);
+      ARG_View arg = new ARG_View();
+      arg.VoclTrg = typeof(T);
+      arg.VWhat = K_VW2.OwnedElement;
+      arg.IsExact = false;
+      arg.SortIt = true;
+      arg.Cmp = 10000007;
+      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+        if (flag == K_CONTROL_OPTION.ExactReturnType) {
+          arg.IsExact = true;
+        }
+        if (flag == K_CONTROL_OPTION.Unsorted) {
+          arg.SortIt = false;
+        }
+        if (flag == K_CONTROL_OPTION.SimplePattern) {
+          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+        }
+      }
+      telegram.PutARGHeader(arg);
+      arg.Marshal(telegram);
+      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+      return reply.GetSequenceId<T>(id.Context);
+    }
+
+    internal static RenmeNia.API.icw2dg.DGTreeStructureRoot TreeRootImpl(ADModel id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+      ADLogin login = null;
+      if (id.Context.Login != null) {
+        login = id.Context.Login.AsExcellence.LoginId;
+      }
+      telegram.PutId<ADLogin>(login);
+      telegram.PutId<ADModel>(id);
+      ARG_View arg = new ARG_View();
+      arg.VoclTrg = typeof(RenmeNia.API.icw2dg.DGTreeStructureRoot);
+      arg.VWhat = K_VW2.OwnedTreeStructureRoot;
+      arg.Cmp = 10000007;
+      telegram.PutARGHeader(arg);
+      arg.Marshal(telegram);
+      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+      // Only the first id of the reply is used; an empty reply gives null.
+      List<RenmeNia.API.icw2dg.DGTreeStructureRoot> seq = reply.GetSequenceId<RenmeNia.API.icw2dg.DGTreeStructureRoot>(id.Context);
+      return seq.Count > 0 ? seq[0] : null;
+    }
+
+    // the diff structure root is the owned element of that type
+    internal static RenmeNia.API.icw2dg.DGDiffStructureRoot DiffRootImpl(ADModel id)
+    {
+      SrvConnection con = id.Context.Connection;
+      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+      ADLogin login = null;
+      if (id.Context.Login != null) {
+        login = id.Context.Login.AsExcellence.LoginId;
+      }
+      telegram.PutId<ADLogin>(login);
+      telegram.PutId<ADModel>(id);
+      ARG_View arg = new ARG_View();
+      arg.VoclTrg = typeof(RenmeNia.API.icw2dg.DGDiffStructureRoot);
+      arg.VWhat = K_VW2.OwnedElement;
+      arg.Cmp = 10000007;
+      telegram.PutARGHeader(arg);
+      arg.Marshal(telegram);
+      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+      // Only the first id of the reply is used; an empty reply gives null.
+      List<RenmeNia.API.icw2dg.DGDiffStructureRoot> seq = reply.GetSequenceId<RenmeNia.API.icw2dg.DGDiffStructureRoot>(id.Context);
+      return seq.Count > 0 ? seq[0] : null;
+    }
+
   } //End of the Class ADModelImpl
 
 } //End of namespace RenmeNia.API.impl

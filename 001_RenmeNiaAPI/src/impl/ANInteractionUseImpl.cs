@@ -1,5 +1,5 @@
 using System;
-using System.Drawing;
+using System.Windows;
 
 using System.Collections.Generic;
 
@@ -10,6 +10,10 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2ac;
 
 using RenmeNia.API.icw2be;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2pres;
 
@@ -176,18 +180,16 @@ namespace RenmeNia.API.impl
       
     // ANCallImpl
 
-    public bool IsSynchronous
-    {
-      get
-      {
-        return ANCallImpl.IsSynchronousImpl(this);
-      }
-      set
-      {
-        // The setter sends the new value through the same static method, using its two-argument
-        // overload.
-        ANCallImpl.IsSynchronousImpl(this, value);
-      }
+    public bool IsSynchronous {
+        get {
+            // Synchronous handling is shared with the other call kinds, so it lives in ANCallImpl.
+            return ANCallImpl.IsSynchronousImpl(this);
+        }
+        set {
+            // The setter goes through the shared call helper as well, so any server-side rule for
+            // it is kept in that one place.
+            ANCallImpl.SynchronousImpl(this, value);
+        }
     }
 
 
@@ -1053,14 +1055,8 @@ namespace RenmeNia.API.impl
 
     public bool IsLeaf
     {
-      get
-      {
-        return ELRedefAbleImpl.IsLeafImpl(this);
-      }
-      set
-      {
-        ELRedefAbleImpl.IsLeafImpl(this, value);
-      }
+    	get { return ELRedefAbleImpl.IsLeafImpl(this); }
+    	set { ELRedefAbleImpl.LeafImpl(this, value); }
     }
 
 
@@ -1297,14 +1293,8 @@ namespace RenmeNia.API.impl
 
     public K_VISIBILITY Visibility
     {
-      get
-      {
-        return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
-      }
-      set
-      {
-        ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
-      }
+    	get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+    	set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
     }
 
 

@@ -98,13 +98,8 @@ namespace RenmeNia.API.impl
         /// Beziehungsenden
         /// </summary>
         /// <returns></returns>
-        public List<T> GetAssociationEnd<T>( params K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2class.CLProperty
-        {
-            // Association ends are shared link behaviour, so this goes to ANLinkImpl, not to the
-            // read-link code.
-            return ANLinkImpl.GetAssociationEndImpl<T>( this, behaviourFlags );
-        }
+        public List<T> GetAssociationEnd<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLProperty =>
+            ANLinkImpl.GetAssociationEndImpl<T>(this, behaviourFlags);
 
         /// <summary>
         /// Neue Menge von Beziehungsenden
@@ -1359,21 +1354,19 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// Constraints, die dem Element zugeordnet sind
         /// </summary>
-        public List<T> GetAssignedConstraint<T>( params K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2model.MEConstraint
+        public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEConstraint
         {
-            // Constraints assigned to this element.
-            return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>( this, behaviourFlags );
+        	return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
         }
 
         /// <summary>
         /// Constraint-Assigns, die von dem Element ausgehen
         /// </summary>
-        public List<T> GetConstraintAssign<T>( params K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2model.MEConstraintAssign
+        public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEConstraintAssign
         {
-            // Constraint assignments that start from this element.
-            return MEConstraintAbleImpl.GetConstraintAssignImpl<T>( this, behaviourFlags );
+        	return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
         }
 
 
@@ -2530,10 +2523,10 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// PresentationContext
         /// </summary>
-        public List<T> GetPresContext<T>( params K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2pres.PRPresContext
+        public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : PRPresContext
         {
-            return MEModelElementImpl.GetPresContextImpl<T>( this, behaviourFlags );
+        	return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
         }
 
 
@@ -2576,10 +2569,10 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// PresentationContext-Whereused
         /// </summary>
-        public List<T> GetPRPresContent<T>( params K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2pres.PRPresContent
+        public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : PRPresContent
         {
-            return MEModelElementImpl.GetPRPresContentImpl<T>( this, behaviourFlags );
+        	return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
         }
 
 

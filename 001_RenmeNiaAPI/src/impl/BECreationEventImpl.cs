@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 
 using  RenmeNia.API.srv ;
+using  RenmeNia.API.srv.protocol ;
 using  RenmeNia.API.icw2ia ;
 using  RenmeNia.API.icw2meta ;
 using  RenmeNia.API.icw2elem ;
@@ -454,7 +455,7 @@ namespace RenmeNia.API.impl
       // so the next read goes back through the helper.
       set
       {
-        impl.ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+        impl.ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
       }
     }
 

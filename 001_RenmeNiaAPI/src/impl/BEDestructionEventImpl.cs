@@ -12,6 +12,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {
@@ -375,15 +376,15 @@ namespace RenmeNia.API.impl
 		{
 			get
 			{
-				// The explicit cast to SrvId selects the helper overload taking an id. The getter
-				// and setter both go through it, so reads and writes use the same identity.
-				return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this);
+				// The getter and setter both go to the shared helper with this element, so reads
+				// and writes use the same identity.
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
 			}
 			set
 			{
 				// Assigning Visibility writes through to the repository rather than to a local
 				// field. A later read returns whatever the server then reports.
-				ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 		public string MnClassicTREFName

@@ -9,6 +9,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 
 namespace RenmeNia.API.impl
@@ -465,7 +466,7 @@ namespace RenmeNia.API.impl
 			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
 			// The setter writes straight through to the server. Reading Visibility afterwards
 			// queries again rather than returning the assigned value.
-			set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
 		}
 		
 		public string MnClassicTREFName

@@ -607,10 +607,10 @@ namespace RenmeNia.API.impl
         /*K_VISIBILITY*/
         public K_VISIBILITY Visibility
         {
-            // The explicit cast to SrvId picks the helper overload taking the server id; the
+            // Both accessors go to the shared helper with this element; the
             // setter writes through to the server on every assignment.
-            get { return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this); }
-            set { ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value); }
+            get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+            set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
         }
 
         //----- METHOD ------------------------------------------------------------------

@@ -10,6 +10,7 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {
@@ -380,7 +381,7 @@ namespace RenmeNia.API.impl
 		}
 
         /// <summary>ELNamespaceAssignable.Visibility[K_VISIBILITY]</summary>
-        public K_VISIBILITY Visibility { get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); } }
+        public K_VISIBILITY Visibility { get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); } }
         /// <summary>ELNamespaceAssignable.MnClassicTREFName[String]</summary>
         public string MnClassicTREFName { get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); } }
         /// <summary>ELNamespaceAssignable.GetQualifiedName(ELNamespaceable)String</summary>

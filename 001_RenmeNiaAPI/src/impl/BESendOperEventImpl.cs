@@ -1,6 +1,7 @@
 using System;
 
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2elem;
@@ -176,7 +177,7 @@ internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 	/// Unlike most members here, Visibility has a setter. Both directions go through the same
 	/// helper name, and the overload with a value is the one that writes.
 	/// </summary>
-	public K_VISIBILITY Visibility { get{  return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);   } set{  ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);   } }
+	public K_VISIBILITY Visibility { get{  return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);   } set{  ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);   } }
 	public string MnClassicTREFName { get{  return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this);    } }
 	public string GetQualifiedName(ELNamespaceAble refObj) {return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl(this,refObj);}
 	public string QualifiedTLName { get{  return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this);    } }

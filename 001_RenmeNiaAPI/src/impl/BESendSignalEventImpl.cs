@@ -15,6 +15,7 @@ using System;
 using System.Collections.Generic;
 
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2elem;
@@ -676,15 +677,14 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 		{
 			get
 			{
-				// The cast picks the getter and setter overloads of the shared helper that take
-				// the plain server id.
-				return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId) this);
+				// Getter and setter go to the shared helper with this element.
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
 			}
 			set
 			{
 				// Setting the visibility sends the new value through the shared helper. Whether it
 				// is stored at once is decided by the helper, not by this class.
-				ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId) this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 		

@@ -24,7 +24,6 @@ using static RenmeNia.API.impl.MENamedElementImpl;
 using static RenmeNia.API.impl.MEModelElementImpl;
 using static RenmeNia.API.impl.ADClientAbleImpl;
 using static RenmeNia.API.impl.ADM2AttrModifyAbleImpl;
-using static RenmeNia.API.impl.MENamespaceAsgnAbleImpl;
 
 namespace RenmeNia.API.impl
 {
@@ -458,10 +457,10 @@ namespace RenmeNia.API.impl
 
         public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage
         {
-            return GetSignatureMessageImpl<T>(this, behaviourFlags);
+            return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
         }
 
-        public MENamespaceAble MENamespace => MENamespaceImpl(this);
+        public MENamespaceAble MENamespace => MENamespaceAsgnAbleImpl.MENamespaceImpl(this);
 
         public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble
         {

@@ -4,6 +4,7 @@ using System.Linq;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2dg;
 
 namespace RenmeNia.API.impl
@@ -15,7 +16,7 @@ namespace RenmeNia.API.impl
     /// state and may cost a round trip.
     /// </summary>
     internal class DGCopyRootImpl
-        : SrvId, ELObject, MMMetamodelElement, ADClientAble, ADM2AttrModifyAble, MMLocalizAble,
+        : DGRootImpl, ELObject, MMMetamodelElement, ADClientAble, ADM2AttrModifyAble, MMLocalizAble,
         ELContAsgnAble, ELContainerAble, ELNamedElement, ELNamespaceAsgnAble, ELNamespaceAble, ELDeleteAble, ELElement,
         DGChapter, DGRoot, DGStandardChapter, DGCopyRoot
     {
@@ -219,13 +220,11 @@ namespace RenmeNia.API.impl
             return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
         }
 
-        public List<T> GetOwnedMemberByPath<T>(
-            List<ARG_MemberSpecification> seqSpecification
-            ) where T : ELNamespaceAsgnAble
+        public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
         {
             // The path is the kind of specification GetPath returns, so a result from GetPath can
             // be passed back here to find the same member again.
-            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
         }
 
         public List<T> GetOwnedMember<T>(
@@ -267,12 +266,9 @@ namespace RenmeNia.API.impl
         /// <param name="refObj">locale</param>
         /// <param name="pattern">pattern</param>
         /// <returns>qualification</returns>
-        public bool HasAnyLocalizedName(
-            MMLocale refObj,
-            string pattern
-            )
+        public bool HasAnyLocalizedName
         {
-            return MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this, refObj, pattern);
+            get { return MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this); }
         }
 
         /// <summary>
@@ -282,7 +278,7 @@ namespace RenmeNia.API.impl
         /// <param name="pattern">pattern</param>
         /// <returns>qualification</returns>
         public bool HasLocalizedName(
-            MMLocale refObj,
+            MM2Locale refObj,
             string pattern
             )
         {
@@ -607,11 +603,10 @@ namespace RenmeNia.API.impl
         /// by association kind.
         /// </summary>
         public List<T> GetSelfAndOwnedElementTransitiveDown<T>(
-            K_CONTASGN? kind,
             params K_CONTROL_OPTION[] behaviourFlags
             ) where T : ELContAsgnAble
         {
-            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public List<T> GetOwnedRelshipBinDirWithTarget<T>(
@@ -707,7 +702,7 @@ namespace RenmeNia.API.impl
             {
                 // The setter goes through the same helper as the getter, using the overload that
                 // takes a value, so a write goes straight to the server.
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
 
@@ -766,7 +761,7 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// Gets a path specification that describes how to reach the given element within this namespace
         /// </summary>
-        public List<ARG_MemberSpecification> GetPath(
+        public List<ARG_MemberSpecificationInstance> GetPath(
             ELElement item
         )
         {

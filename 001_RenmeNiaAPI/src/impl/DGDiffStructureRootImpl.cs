@@ -11,6 +11,7 @@ namespace RenmeNia.API.impl {
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2dg;
 	using RenmeNia.API.srv;
+	using RenmeNia.API.srv.protocol;
 
 
 	/// <summary>
@@ -18,7 +19,7 @@ namespace RenmeNia.API.impl {
 	/// forwards this instance to a shared static helper, so behaviour is defined there and changes
 	/// to those helpers affect every class that delegates to them.
 	/// </summary>
-	internal class DGDiffStructureRootImpl: RenmeNia.API.icw2meta.SrvId, RenmeNia.API.icw2dg.DGDiffStructureRoot  {
+	internal class DGDiffStructureRootImpl: DGRootImpl, RenmeNia.API.icw2dg.DGDiffStructureRoot  {
 
 		/*------------------------------------------------------------------
 		|   ADModel :  the logic agent that keeps the instances of a specific
@@ -155,7 +156,7 @@ namespace RenmeNia.API.impl {
 			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T> (this, pattern, behaviourFlags);
 		}
 
-		public List<T> GetOwnedMemberByPath<T>(List<ARG_MemberSpecification> seqSpecification) where T: ELNamespaceAsgnAble {
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification) {
 			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T> (this, seqSpecification);
 		}
 
@@ -175,11 +176,11 @@ namespace RenmeNia.API.impl {
 			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T> (this, behaviourFlags);
 		}
 
-		public bool HasAnyLocalizedName(RenmeNia.API.icw2meta.MMLocale refObj, string pattern) {
-			return MMLocalizAbleImpl.HasAnyLocalizedNameImpl (this, refObj, pattern);
+		public bool HasAnyLocalizedName {
+			get { return MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this); }
 		}
 
-		public bool HasLocalizedName(RenmeNia.API.icw2meta.MMLocale refObj, string pattern) {
+		public bool HasLocalizedName(RenmeNia.API.icw2meta.MM2Locale refObj, string pattern) {
 			return MMLocalizAbleImpl.HasLocalizedNameImpl (this, refObj, pattern);
 		}
 
@@ -341,8 +342,8 @@ namespace RenmeNia.API.impl {
 			return ELContainerAbleImpl.GetRedirectedModelContainerImpl (this, refObj);
 		}
 
-		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(System.Nullable<RenmeNia.API.icw2elem.K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
-			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T> (this, kind, behaviourFlags);
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble {
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T> (this, behaviourFlags);
 		}
 
 		public List<T> GetOwnedRelshipBinDirWithTarget<T>(RenmeNia.API.icw2elem.ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir {
@@ -377,7 +378,7 @@ namespace RenmeNia.API.impl {
 			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl (this); }
 			// Visibility is the only settable property in this class; the setter uses the helper
 			// overload that takes the new value.
-			set { ELNamespaceAsgnAbleImpl.VisibilityImpl (this, value); }
+			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl (this, value); }
 		}
 
 		public string MnClassicTREFName {
@@ -403,7 +404,7 @@ namespace RenmeNia.API.impl {
 			get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl (this); }
 		}
 
-		public List<RenmeNia.API.icw2elem.ARG_MemberSpecification> GetPath(RenmeNia.API.icw2elem.ELElement item) {
+		public List<RenmeNia.API.icw2elem.ARG_MemberSpecificationInstance> GetPath(RenmeNia.API.icw2elem.ELElement item) {
 			return ELNamespaceAsgnAbleImpl.GetPathImpl (this, item);
 		}
 
@@ -431,7 +432,7 @@ namespace RenmeNia.API.impl {
 		/// Fetches this object's structure data in one request and unpacks the reply into a new
 		/// argument object.
 		/// </summary>
-		internal static RenmeNia.API.icw2dg.ARG_DGDiffStructureRoot GetDGDiffStructureRoot(RenmeNia.API.icw2meta.SrvId id) {
+		internal static RenmeNia.API.icw2dg.ARG_DGDiffStructureRoot GetDGDiffStructureRoot(SrvId id) {
 			RenmeNia.API.icw2dg.ARG_DGDiffStructureRoot retVal = default (RenmeNia.API.icw2dg.ARG_DGDiffStructureRoot);
 
 			SrvParamBlock serverIn = new SrvParamBlock ();

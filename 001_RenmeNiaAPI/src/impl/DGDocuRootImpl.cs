@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2dg;
@@ -11,7 +12,7 @@ namespace RenmeNia.API.impl
 	/// Impl helper of the interface that declares it, so behaviour changes belong in those helpers,
 	/// not here.
 	/// </summary>
-	internal class DGDocuRootImpl : SrvId, DGDocuRoot
+	internal class DGDocuRootImpl : DGRootImpl, DGDocuRoot
 	{
 	
 		/// <summary>
@@ -145,9 +146,9 @@ namespace RenmeNia.API.impl
 			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
 		}
 		
-		public List<T> GetOwnedMemberByPath<T>(List<API.icw2elem.ARG_MemberSpecification> seqSpecification) where T : ELNamespaceAsgnAble
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<API.icw2elem.ARG_MemberSpecification> seqSpecification)
 		{
-			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
 		}
 		
 		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
@@ -170,12 +171,12 @@ namespace RenmeNia.API.impl
 			return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
 		}
 		
-		public bool HasAnyLocalizedName(MMLocale refObj, string pattern)
+		public bool HasAnyLocalizedName
 		{
-			return MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this, refObj, pattern);
+			get { return MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this); }
 		}
 		
-		public bool HasLocalizedName(MMLocale refObj, string pattern)
+		public bool HasLocalizedName(MM2Locale refObj, string pattern)
 		{
 			return MMLocalizAbleImpl.HasLocalizedNameImpl(this, refObj, pattern);
 		}
@@ -378,9 +379,9 @@ namespace RenmeNia.API.impl
 			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
 		}
 		
-		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
-			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
 		}
 		
 		public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
@@ -435,7 +436,7 @@ namespace RenmeNia.API.impl
 			// write takes effect on the server, not on this object.
 			set
 			{
-				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 		
@@ -476,7 +477,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 		
-		public List<API.icw2elem.ARG_MemberSpecification> GetPath(ELElement item)
+		public List<API.icw2elem.ARG_MemberSpecificationInstance> GetPath(ELElement item)
 		{
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 		}

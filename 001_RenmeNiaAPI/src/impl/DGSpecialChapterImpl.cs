@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.impl
 {
-  internal class DGSpecialChapterImpl : SrvId, RenmeNia.API.icw2dg.DGSpecialChapter
+  internal class DGSpecialChapterImpl : DGChapterImpl, RenmeNia.API.icw2dg.DGSpecialChapter
   {
     #region IId API
     #region properties
@@ -148,9 +149,9 @@ namespace RenmeNia.API.impl
     }
 
     // Konkrete Bindung für GetOwnedMemberByPath
-    public List<T> GetOwnedMemberByPath<T>(List<ARG_MemberSpecification> seqSpecification) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+    public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
     {
-      return RenmeNia.API.impl.ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+      return RenmeNia.API.impl.ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
     }
 
     // Konkrete Bindung für GetOwnedMember
@@ -178,15 +179,15 @@ namespace RenmeNia.API.impl
     }
 
     // Konkrete Bindung für HasAnyLocalizedName
-    public bool HasAnyLocalizedName(RenmeNia.API.icw2meta.MMLocale refObj, string pattern)
+    public bool HasAnyLocalizedName
     {
       // Localization queries forward to the shared localizable implementation with this element as
       // the subject.
-      return RenmeNia.API.impl.MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this, refObj, pattern);
+      get { return RenmeNia.API.impl.MMLocalizAbleImpl.HasAnyLocalizedNameImpl(this); }
     }
 
     // Konkrete Bindung für HasLocalizedName
-    public bool HasLocalizedName(RenmeNia.API.icw2meta.MMLocale refObj, string pattern)
+    public bool HasLocalizedName(RenmeNia.API.icw2meta.MM2Locale refObj, string pattern)
     {
       return RenmeNia.API.impl.MMLocalizAbleImpl.HasLocalizedNameImpl(this, refObj, pattern);
     }
@@ -382,10 +383,10 @@ namespace RenmeNia.API.impl
     }
 
     // Konkrete Bindung für GetSelfAndOwnedElementTransitiveDown
-    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
     {
       // kind may be null, which the shared implementation receives unchanged.
-      return RenmeNia.API.impl.ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+      return RenmeNia.API.impl.ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
     }
 
     // Konkrete Bindung für GetOwnedRelshipBinDirWithTarget
@@ -439,7 +440,7 @@ namespace RenmeNia.API.impl
       get { return RenmeNia.API.impl.ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
       // The setter forwards the new value to the shared implementation that stores it on the
       // server.
-      set { RenmeNia.API.impl.ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+      set { RenmeNia.API.impl.ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
     }
 
     // Konkrete Bindung für MnClassicTREFName
@@ -473,7 +474,7 @@ namespace RenmeNia.API.impl
     }
 
     // Konkrete Bindung für GetPath
-    public List<ARG_MemberSpecification> GetPath(RenmeNia.API.icw2elem.ELElement item)
+    public List<ARG_MemberSpecificationInstance> GetPath(RenmeNia.API.icw2elem.ELElement item)
     {
       return RenmeNia.API.impl.ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
     }

@@ -180,7 +180,7 @@ namespace RenmeNia.API.impl
     public  K_VISIBILITY Visibility  
     {
      get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
-     set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+     set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
     }
 
 
@@ -212,7 +212,7 @@ namespace RenmeNia.API.impl
     }
 
 
-    public List<ARG_MemberSpecification> GetPath(ELElement item) {
+    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
      return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
     }
 

@@ -951,6 +951,13 @@ namespace RenmeNia.API.impl
 		internal ELContainerAbleImpl(SrvId id) : base(id)
 		{
 		}
+
+    // Owned elements of type T whatever their assignment kind: no kind filter is sent.
+    internal static System.Collections.Generic.List<T> GetOwnedElementDontCareImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+    {
+      return GetOwnedElementImpl<T>(id, null, behaviourFlags);
+    }
+
 	}  //  ELContainerAble
 
 }  //  RenmeNia.API.impl

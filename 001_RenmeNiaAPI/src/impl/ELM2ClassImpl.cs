@@ -2057,7 +2057,7 @@ namespace RenmeNia.API.impl
             return ELClassifierImpl.GetGeneralizationImpl<T>(this, behaviourFlags);
         }
 
-        public List<Innovator.API.icw2bp.BPMaskField> TypedMaskField
+        public List<RenmeNia.API.icw2bp.BPMaskField> TypedMaskField
         {
             get { return ELClassifierImpl.TypedMaskFieldImpl(this); }
         }
@@ -2067,12 +2067,12 @@ namespace RenmeNia.API.impl
             return ELClassifierImpl.GetClassifierViewGroupImpl<T>(this, behaviourFlags);
         }
 
-        public List<Innovator.API.icw2bp.BPItemDefinition> ItemDefinition
+        public List<RenmeNia.API.icw2bp.BPItemDefinition> ItemDefinition
         {
             get { return ELClassifierImpl.ItemDefinitionImpl(this); }
         }
 
-        public List<Innovator.API.icw2class.CLStructureEntry> TypedCLStructureEntry
+        public List<RenmeNia.API.icw2class.CLStructureEntry> TypedCLStructureEntry
         {
             get { return ELClassifierImpl.TypedCLStructureEntryImpl(this); }
         }
@@ -2160,7 +2160,7 @@ namespace RenmeNia.API.impl
             return ELTypeImpl.GetTypedElementImpl<T>(this, behaviourFlags);
         }
 
-        public List<T> GetRaisingAsException<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2class.CLBehavioralFeature
+        public List<T> GetRaisingAsException<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2class.CLBehavioralFeature
         {
             return ELTypeImpl.GetRaisingAsExceptionImpl<T>(this, behaviourFlags);
         }

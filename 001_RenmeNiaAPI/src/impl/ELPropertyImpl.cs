@@ -1125,7 +1125,7 @@ namespace RenmeNia.API.impl
       }
     }
 
-    public List<Innovator.API.icw2elem.ARG_MemberSpecificationInstance> GetPath(ELElement item)
+    public List<RenmeNia.API.icw2elem.ARG_MemberSpecificationInstance> GetPath(ELElement item)
     {
       return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
     }

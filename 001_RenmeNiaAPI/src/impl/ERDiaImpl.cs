@@ -344,6 +344,47 @@ namespace RenmeNia.API.impl
     }
 
     /// <summary>
+    /// The owned entity nodes narrowed to T on the server side, for the notation variants
+    /// (ERDiaChen, ERDiaDSA, ERDiaMartin, ERDiaSERM, ERDiaUML). Same view request as
+    /// OwnedEntityNodeImpl; ExactReturnType and Unsorted are honoured, SimplePattern is rejected.
+    /// </summary>
+    internal static System.Collections.Generic.List<T> GetOwnedEntityNodeImpl<T>(ERDia id, params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ERDiaEntityNode
+    {
+      SrvConnection context = id.Context.Connection;
+      SrvMemTelegram t = new SrvMemTelegram(SrvDataTelegram.DataTelType.Ask, SrvDataTelegram.DataTelTab.COMMAND);
+
+      t.PutEnum(K_VOCL.ELElement);
+      t.PutEnum(K_CMD.ViewReq);
+      icw2meta.ADLogin login = null;
+      if (id.Context.Login != null)
+        login = id.Context.Login.AsExcellence.LoginId;
+      t.PutId(login);
+      t.PutId(id);
+
+      ARG_View info = new ARG_View();
+      info.VoclTrg = typeof(T);
+      info.VWhat = K_VW2.OwnedEntityNode;
+      info.IsExact = false;
+      info.SortIt = true;
+      info.Cmp = 10000007;      // comparison for compound object based on VOcl-order
+      foreach (K_CONTROL_OPTION behaviourFlag in behaviourFlags)
+      {
+        if (behaviourFlag == K_CONTROL_OPTION.Unsorted)
+          info.SortIt = false;
+        else if (behaviourFlag == K_CONTROL_OPTION.ExactReturnType)
+          info.IsExact = true;
+        else if (behaviourFlag == K_CONTROL_OPTION.SimplePattern)
+          throw new System.ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, behaviourFlag));
+      }
+      t.PutARGHeader(info);
+
+      info.Marshal(t);
+
+      return ((SrvMemTelegram)context.SendAndReceive(t)).GetSequenceId<T>(id.Context);
+    }
+
+    /// <summary>
     /// Source side of the composite link to the association defining view nodes of owned 
     /// diagrams.
     /// </summary>

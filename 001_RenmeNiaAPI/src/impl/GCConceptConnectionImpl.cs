@@ -24,7 +24,7 @@ namespace RenmeNia.API.impl
     /// <summary>
     /// Interface GCConceptConnection.
     /// </summary>
-    class GCConceptConnectionImpl : SrvId, RenmeNia.API.icw2gc.GCConceptConnection
+    class GCConceptConnectionImpl : SrvId, RenmeNia.API.icw2gc.GCConceptConnection, MECommentAble, MMCommentContainerAble, MMStereotypeAble, MMTextAble, MMAttachmentAble, MEConstraintAble, MEStereotypeAble
     {
         #region GCConceptConnection implementations
 

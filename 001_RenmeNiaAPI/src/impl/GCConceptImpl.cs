@@ -22,7 +22,7 @@ using System.IO;
 /// <summary>
 /// A concept (in German: 'Begriff') is an abstract or general idea inferred or derived from specific instances, e.g. the concept 'Chair' generalizes chair instances.
 /// </summary>
-internal class GCConceptImpl : SrvId, GCConcept {
+internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereotypeAble, RenmeNia.API.icw2elem.ELPictureAble, RenmeNia.API.icw2meta.ADVersionAble, RenmeNia.API.icw2model.MEPackageAble, RenmeNia.API.icw2model.MECommentAble, RenmeNia.API.icw2meta.ADOptionAble, RenmeNia.API.icw2meta.ADLockAble, RenmeNia.API.icw2meta.ADHistoryAble, RenmeNia.API.icw2elem.ELPackageAble, RenmeNia.API.icw2meta.ADAccessAble, RenmeNia.API.icw2meta.MMTextAble, RenmeNia.API.icw2meta.MMAttachmentAble, RenmeNia.API.icw2bc.BCPropertyAble, RenmeNia.API.icw2model.MERefAbleAsResource {
   #region ConceptShape Impl
   /// <summary>
   /// For Visio shape it is deprecated

@@ -27,7 +27,7 @@ namespace RenmeNia.API.impl
 	/// diagrams) are built here as view requests to the GCNodeServant table. Every other member
 	/// passes this object to a shared static helper and returns that helper's result unchanged.
 	/// </summary>
-	internal class GCNodeImpl : SrvId, GCNode
+	internal class GCNodeImpl : SrvId, GCNode, ADOptionAble, ADLockAble, ADHistoryAble, ELPackageAble, ADAccessAble, MMCommentContainerAble, MMStereotypeAble, MMTextAble, MMAttachmentAble, ADVersionAble, MEPackageAble, MEStereotypeAble, MECommentAble
 	{
 	#region  ... GCNodeServant ...
 

@@ -53,7 +53,7 @@ namespace RenmeNia.API.impl
 				// With a login in a Model context, the flag is read from the full package record
 				// that GetMEPackageImpl fetches. Every other context asks the server for this
 				// single value with an InfoReq.
-				if (id.Context is Innovator.API.srv.Model && id.Context.Login != null)
+				if (id.Context is RenmeNia.API.srv.Model && id.Context.Login != null)
 				{
 					return GetMEPackageImpl(id).IsProtected;
 				}

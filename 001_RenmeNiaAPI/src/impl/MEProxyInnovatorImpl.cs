@@ -234,19 +234,19 @@ namespace RenmeNia.API.impl
  			return MEModelElementImpl.GetPRPresContentImpl< T>(this , behaviourFlags);
 		}
 
-		public List<Innovator.API.icw2ac.ACPartition> ActivityPartition{
+		public List<RenmeNia.API.icw2ac.ACPartition> ActivityPartition{
 			get {
  				return MEModelElementImpl.ActivityPartitionImpl(this);
 			}
 		}
 
-		public List<Innovator.API.icw2ia.IAConsider> Consider{
+		public List<RenmeNia.API.icw2ia.IAConsider> Consider{
 			get {
  				return MEModelElementImpl.ConsiderImpl(this);
 			}
 		}
 
-		public List<Innovator.API.icw2ia.IAIgnore> Ignore{
+		public List<RenmeNia.API.icw2ia.IAIgnore> Ignore{
 			get {
  				return MEModelElementImpl.IgnoreImpl(this);
 			}
@@ -255,7 +255,7 @@ namespace RenmeNia.API.impl
 
 #endregion MEModelElement_implementation
 #region MMCommentContainerAble_implementation
-		public List<Innovator.API.icw2gc.GCConcept> RealizedConcept {
+		public List<RenmeNia.API.icw2gc.GCConcept> RealizedConcept {
 			get {
  				return MMCommentContainerAbleImpl.RealizedConceptImpl(this);
 			}
@@ -272,7 +272,7 @@ namespace RenmeNia.API.impl
  			return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this , behaviourFlags);
 		}
 
-		public List<Innovator.API.icw2gc.GCConceptRealization> OutgoingConceptRealization{
+		public List<RenmeNia.API.icw2gc.GCConceptRealization> OutgoingConceptRealization{
 			get {
  				return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this);
 			}
@@ -355,7 +355,7 @@ namespace RenmeNia.API.impl
  			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this , refObj);
 		}
 
-		public List<Innovator.API.icw2meta.MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags) {
+		public List<RenmeNia.API.icw2meta.MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags) {
  			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this , behaviourFlags);
 		}
 
@@ -363,7 +363,7 @@ namespace RenmeNia.API.impl
  			return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl< T>(this , pattern , behaviourFlags);
 		}
 
-		public List<Innovator.API.icw2meta.MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags) {
+		public List<RenmeNia.API.icw2meta.MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags) {
  			return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this , behaviourFlags);
 		}
 
@@ -371,7 +371,7 @@ namespace RenmeNia.API.impl
  			return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl< T>(this , pattern , behaviourFlags);
 		}
 
-		public List<T> GetSyncedStereotypeAble<T>(Innovator.API.icw2meta.MMStereotype refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble{
+		public List<T> GetSyncedStereotypeAble<T>(RenmeNia.API.icw2meta.MMStereotype refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble{
  			return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl< T>(this , refObj , behaviourFlags);
 		}
 
@@ -379,11 +379,11 @@ namespace RenmeNia.API.impl
  			MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this , newVal);
 		}
 
-		public List<T> GetOutgoingRelatedElementByStereotype<T>(Innovator.API.icw2meta.MMStereotype refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble{
+		public List<T> GetOutgoingRelatedElementByStereotype<T>(RenmeNia.API.icw2meta.MMStereotype refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble{
  			return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl< T>(this , refObj , behaviourFlags);
 		}
 
-		public List<T> GetIncomingRelatedElementByStereotype<T>(Innovator.API.icw2meta.MMStereotype refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble{
+		public List<T> GetIncomingRelatedElementByStereotype<T>(RenmeNia.API.icw2meta.MMStereotype refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble{
  			return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl< T>(this , refObj , behaviourFlags);
 		}
 
@@ -419,7 +419,7 @@ namespace RenmeNia.API.impl
  			MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this , seqName , seqValue , seqDefault , checkCnstr);
 		}
 
-		public List<Innovator.API.icw2meta.MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags) {
+		public List<RenmeNia.API.icw2meta.MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags) {
  			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this , behaviourFlags);
 		}
 
@@ -505,11 +505,11 @@ namespace RenmeNia.API.impl
  			return MMTextAbleImpl.GetFlowExpandedValueImpl(this , refObj , pattern);
 		}
 
-		public List<Innovator.API.icw2meta.MMTextValue> GetOwnedTextValueByPattern(string pattern,params K_CONTROL_OPTION[] behaviourFlags) {
+		public List<RenmeNia.API.icw2meta.MMTextValue> GetOwnedTextValueByPattern(string pattern,params K_CONTROL_OPTION[] behaviourFlags) {
  			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this , pattern , behaviourFlags);
 		}
 
-		public List<Innovator.API.icw2meta.MMText> Text{
+		public List<RenmeNia.API.icw2meta.MMText> Text{
 			get {
  				return MMTextAbleImpl.TextImpl(this);
 			}
@@ -519,7 +519,7 @@ namespace RenmeNia.API.impl
  			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
 		}
 
-		public ARG_Ask GetModifyTextValuesDlgCheck(IList<Innovator.API.icw2meta.MMText> seqText,IList<string> seqValue,IList<bool> seqDefault,bool checkCnstr) {
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<RenmeNia.API.icw2meta.MMText> seqText,IList<string> seqValue,IList<bool> seqDefault,bool checkCnstr) {
  			return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this , seqText , seqValue , seqDefault , checkCnstr);
 		}
 
@@ -531,15 +531,15 @@ namespace RenmeNia.API.impl
  			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
-		public void ModifyFlowDocuments(IList<Innovator.API.icw2meta.MMText> seqText,IList<string> seqRichValue,IList<string> seqPlainValue) {
+		public void ModifyFlowDocuments(IList<RenmeNia.API.icw2meta.MMText> seqText,IList<string> seqRichValue,IList<string> seqPlainValue) {
  			MMTextAbleImpl.ModifyFlowDocumentsImpl(this , seqText , seqRichValue , seqPlainValue);
 		}
 
-		public void ModifyTextValuesDlg(IList<Innovator.API.icw2meta.MMText> seqText,IList<string> seqValue,IList<bool> seqDefault,bool checkCnstr) {
+		public void ModifyTextValuesDlg(IList<RenmeNia.API.icw2meta.MMText> seqText,IList<string> seqValue,IList<bool> seqDefault,bool checkCnstr) {
  			MMTextAbleImpl.ModifyTextValuesDlgImpl(this , seqText , seqValue , seqDefault , checkCnstr);
 		}
 
-		public List<Innovator.API.icw2meta.MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags) {
+		public List<RenmeNia.API.icw2meta.MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags) {
  			return MMTextAbleImpl.GetOwnedTextValueImpl(this , behaviourFlags);
 		}
 
@@ -643,7 +643,7 @@ namespace RenmeNia.API.impl
  			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this , ohMappingPackageType , sRepositoryName , sModelName , kModelType , sMappingName , bIsForwardMapping , iRestriction , iDetailLevel);
 		}
 
-		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : Innovator.API.icw2bp.BPArtifact{
+		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2bp.BPArtifact{
  			return MEStereotypeAbleImpl.GetRepresentingArtifactImpl< T>(this , behaviourFlags);
 		}
 
@@ -668,7 +668,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public List<Innovator.API.icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner{
+		public List<RenmeNia.API.icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner{
 			get {
  				return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);
 			}
@@ -686,7 +686,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public List<Innovator.API.icw2pres.PRAnalysisDia> ApplicableAnalysisDia{
+		public List<RenmeNia.API.icw2pres.PRAnalysisDia> ApplicableAnalysisDia{
 			get {
  				return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);
 			}
@@ -1447,7 +1447,7 @@ namespace RenmeNia.API.impl
 				// naming behaviourFlags. This view has no pattern and its exactness is fixed.
 				// Other flags are accepted and silently ignored.
 				if (flag == K_CONTROL_OPTION.ExactReturnType || flag == K_CONTROL_OPTION.SimplePattern) {
-					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Innovator.Core.Nls.SrvMsgFeatureNotSupported, new object[] { flag }));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, new object[] { flag }));
 				}
 			}
 			request.PutARGHeader(view);
@@ -1623,7 +1623,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public List<Innovator.API.icw2meta.ARG_AnnotationNode> GetAnnotationTree() {
+		public List<RenmeNia.API.icw2meta.ARG_AnnotationNode> GetAnnotationTree() {
  			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
 		}
 
@@ -1665,7 +1665,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public List<Innovator.API.icw2model.MESection> Section{
+		public List<RenmeNia.API.icw2model.MESection> Section{
 			get {
  				return ADClientAbleImpl.SectionImpl(this);
 			}
@@ -1766,7 +1766,7 @@ namespace RenmeNia.API.impl
  			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this , ohCell , strValue , seqValue);
 		}
 
-		public List<ADClientAble> TabCreateTemplate(Innovator.API.icw2meta.MMCreateTemplate ohTmpl,System.Type kVOcl,K_VATTR kVAttr,IList<ADClientAble> seqElem) {
+		public List<ADClientAble> TabCreateTemplate(RenmeNia.API.icw2meta.MMCreateTemplate ohTmpl,System.Type kVOcl,K_VATTR kVAttr,IList<ADClientAble> seqElem) {
  			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this , ohTmpl , kVOcl , kVAttr , seqElem);
 		}
 

@@ -2,8 +2,8 @@ namespace RenmeNia.API.impl {
   using RenmeNia.API.srv.protocol;
   
   internal partial class MMProfileImpl: 
-          Innovator.API.impl.SrvId, 
-          Innovator.API.icw2meta.MMProfile {
+          RenmeNia.API.impl.SrvId, 
+          RenmeNia.API.icw2meta.MMProfile {
       
       /// <summary>
       /// Builds one view request for the engineering sequences owned by the profile, sends it
@@ -12,24 +12,24 @@ namespace RenmeNia.API.impl {
       /// and body, so the Put calls must keep this order.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMEngineeringSequence> 
+                RenmeNia.API.icw2meta.MMEngineeringSequence> 
               GetOwnedEngineeringSequenceImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
         // The first two fields name the vocabulary and the command; the server reads them before
         // any id, so they stay first.
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
         // Stays null when the context has no login; the null is still written below so the field
         // positions after it do not shift.
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           // Only read when a login exists, which keeps a context without a login from failing
           // here.
@@ -39,14 +39,14 @@ namespace RenmeNia.API.impl {
         req_tel.PutId(loginId);
         // The profile whose owned elements are listed; the list returned is scoped to this id.
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // The element type the server should return; it has to match the type argument of
         // GetSequenceId at the end, or the returned ids are read as the wrong type.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMEngineeringSequence);
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMEngineeringSequence);
         // Selects which owned collection is listed; paired with VoclTrg above, each method sets
         // both together.
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedEngineeringSequence;
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedEngineeringSequence;
         // Exact-type matching is never requested; the ExactReturnType option that would ask for it
         // is rejected below instead.
         req_arg.IsExact = false;
@@ -56,35 +56,35 @@ namespace RenmeNia.API.impl {
         // Same constant as in every other request in this class.
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           // Flags are handled one at a time in argument order. Unsorted repeated is harmless, and
           // any option not tested here is ignored without error. A null array passed explicitly
           // makes the foreach throw NullReferenceException before anything is sent.
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             // Only switches sorting off; no flag switches it back on.
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             // Rejected on the client before any data goes out, so an unsupported option never
             // reaches the server. An Unsorted seen earlier in the array has already changed
             // req_arg, but the request is discarded with the exception.
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             // Pattern matching is refused the same way, reporting the offending option in the
             // localised message.
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
@@ -95,12 +95,12 @@ namespace RenmeNia.API.impl {
         req_arg.Marshal(req_tel);
         // Blocking round trip; any connection failure surfaces here as an exception from the
         // connection, and no partial list is returned.
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         // The response is reached through object and cast to the in-memory telegram type; a
         // response of any other concrete type would raise InvalidCastException here.
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMEngineeringSequence>(
+                RenmeNia.API.icw2meta.MMEngineeringSequence>(
                         id.Context);
       }
       
@@ -109,9 +109,9 @@ namespace RenmeNia.API.impl {
       /// straight to the static implementation.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMMenu> 
+                RenmeNia.API.icw2meta.MMMenu> 
               GetOwnedMenu(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedMenuImpl (this, behaviourFlags);
       }
@@ -121,20 +121,20 @@ namespace RenmeNia.API.impl {
       /// and the view selector: menus owned by the profile.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMMenu> 
+                RenmeNia.API.icw2meta.MMMenu> 
               GetOwnedMenuImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           // Login id is only read when a login is present; otherwise a null id is sent in its
           // slot.
@@ -142,49 +142,49 @@ namespace RenmeNia.API.impl {
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Target type and selector must change together with the type argument of GetSequenceId
         // below.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMMenu);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedMenu;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMMenu);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedMenu;
         req_arg.IsExact = false;
         // Sorted unless an Unsorted flag is given.
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             // Unsupported options throw before the telegram is sent.
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         // Ids are turned into typed elements bound to the same context the request used.
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMMenu>(
+                RenmeNia.API.icw2meta.MMMenu>(
                         id.Context);
       }
       
@@ -192,9 +192,9 @@ namespace RenmeNia.API.impl {
       /// Public entry for the profile's owned labels.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMLabel> 
+                RenmeNia.API.icw2meta.MMLabel> 
               GetOwnedLabel(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedLabelImpl (this, behaviourFlags);
       }
@@ -204,66 +204,66 @@ namespace RenmeNia.API.impl {
       /// owned-element queries.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMLabel> 
+                RenmeNia.API.icw2meta.MMLabel> 
               GetOwnedLabelImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Type and selector form a pair; changing one without the other yields a mismatched list.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMLabel);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedLabel;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMLabel);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedLabel;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             // ExactReturnType and SimplePattern are both refused with ArgumentOutOfRangeException
             // naming behaviourFlags.
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMLabel>(
+                RenmeNia.API.icw2meta.MMLabel>(
                         id.Context);
       }
       
@@ -271,9 +271,9 @@ namespace RenmeNia.API.impl {
       /// Public entry for the profile's owned texts.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMText> 
+                RenmeNia.API.icw2meta.MMText> 
               GetOwnedText(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedTextImpl (this, behaviourFlags);
       }
@@ -282,65 +282,65 @@ namespace RenmeNia.API.impl {
       /// Texts owned by the profile; same layout and flag rules as above.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMText> 
+                RenmeNia.API.icw2meta.MMText> 
               GetOwnedTextImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Must match the MMText type argument used when reading the response.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMText);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedText;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMText);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedText;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             // Rejected on the client side; nothing is sent.
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMText>(
+                RenmeNia.API.icw2meta.MMText>(
                         id.Context);
       }
       
@@ -349,7 +349,7 @@ namespace RenmeNia.API.impl {
       /// and builds a new list, so read it once into a local when it is used repeatedly.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMProfileApplication> 
+                RenmeNia.API.icw2meta.MMProfileApplication> 
               ProfileApplication {
         get {
           return ProfileApplicationImpl (this);
@@ -362,27 +362,27 @@ namespace RenmeNia.API.impl {
       /// SortIt false.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMProfileApplication> 
+                RenmeNia.API.icw2meta.MMProfileApplication> 
               ProfileApplicationImpl(
-                      Innovator.API.icw2meta.MMProfile id) {
+                      RenmeNia.API.icw2meta.MMProfile id) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMProfileApplication);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.ProfileApplication;
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMProfileApplication);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.ProfileApplication;
         req_arg.IsExact = false;
         // Fixed to false here, whereas the other queries default to true and only clear it on
         // Unsorted.
@@ -391,10 +391,10 @@ namespace RenmeNia.API.impl {
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMProfileApplication>(
+                RenmeNia.API.icw2meta.MMProfileApplication>(
                         id.Context);
       }
       
@@ -402,9 +402,9 @@ namespace RenmeNia.API.impl {
       /// Public entry for the profile's owned formats.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMFormat> 
+                RenmeNia.API.icw2meta.MMFormat> 
               GetOwnedFormat(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedFormatImpl (this, behaviourFlags);
       }
@@ -413,64 +413,64 @@ namespace RenmeNia.API.impl {
       /// Formats owned by the profile; same layout and flag rules as above.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMFormat> 
+                RenmeNia.API.icw2meta.MMFormat> 
               GetOwnedFormatImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Must match the MMFormat type argument used when reading the response.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMFormat);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedFormat;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMFormat);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedFormat;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMFormat>(
+                RenmeNia.API.icw2meta.MMFormat>(
                         id.Context);
       }
       
@@ -478,9 +478,9 @@ namespace RenmeNia.API.impl {
       /// Public entry for the profile's owned font colours.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMFontColor> 
+                RenmeNia.API.icw2meta.MMFontColor> 
               GetOwnedFontColor(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedFontColorImpl (this, behaviourFlags);
       }
@@ -489,64 +489,64 @@ namespace RenmeNia.API.impl {
       /// Font colours owned by the profile; same layout and flag rules as above.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2meta.MMFontColor> 
+                RenmeNia.API.icw2meta.MMFontColor> 
               GetOwnedFontColorImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Must match the MMFontColor type argument used when reading the response.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2meta.MMFontColor);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedFontColor;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMFontColor);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedFontColor;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2meta.MMFontColor>(
+                RenmeNia.API.icw2meta.MMFontColor>(
                         id.Context);
       }
       
@@ -555,9 +555,9 @@ namespace RenmeNia.API.impl {
       /// than the meta one.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGTitle> 
+                RenmeNia.API.icw2dg.DGTitle> 
               GetOwnedTitle(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedTitleImpl (this, behaviourFlags);
       }
@@ -567,64 +567,64 @@ namespace RenmeNia.API.impl {
       /// the dg namespace.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGTitle> 
+                RenmeNia.API.icw2dg.DGTitle> 
               GetOwnedTitleImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Must match the DGTitle type argument used when reading the response.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2dg.DGTitle);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedTitle;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2dg.DGTitle);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedTitle;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2dg.DGTitle>(
+                RenmeNia.API.icw2dg.DGTitle>(
                         id.Context);
       }
       
@@ -632,9 +632,9 @@ namespace RenmeNia.API.impl {
       /// Public entry for the profile's owned headers.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGHeader> 
+                RenmeNia.API.icw2dg.DGHeader> 
               GetOwnedHeader(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedHeaderImpl (this, behaviourFlags);
       }
@@ -643,64 +643,64 @@ namespace RenmeNia.API.impl {
       /// Headers owned by the profile; same layout and flag rules as above.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGHeader> 
+                RenmeNia.API.icw2dg.DGHeader> 
               GetOwnedHeaderImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Must match the DGHeader type argument used when reading the response.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2dg.DGHeader);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedHeader;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2dg.DGHeader);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedHeader;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2dg.DGHeader>(
+                RenmeNia.API.icw2dg.DGHeader>(
                         id.Context);
       }
       
@@ -708,9 +708,9 @@ namespace RenmeNia.API.impl {
       /// Public entry for the profile's owned footers.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGFooter> 
+                RenmeNia.API.icw2dg.DGFooter> 
               GetOwnedFooter(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedFooterImpl (this, behaviourFlags);
       }
@@ -719,64 +719,64 @@ namespace RenmeNia.API.impl {
       /// Footers owned by the profile; same layout and flag rules as above.
       /// </summary>
       internal static System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGFooter> 
+                RenmeNia.API.icw2dg.DGFooter> 
               GetOwnedFooterImpl(
-                      Innovator.API.icw2meta.MMProfile id, 
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      RenmeNia.API.icw2meta.MMProfile id, 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         // init
-        Innovator.API.srv.SrvConnection scon = id.Context.Connection;
+        RenmeNia.API.srv.SrvConnection scon = id.Context.Connection;
         SrvMemTelegram req_tel = 
                 new SrvMemTelegram(
                   SrvDataTelegram.DataTelType.Request, 
                   SrvDataTelegram.DataTelTab.ELPersistentListTab);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-        req_tel.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-        Innovator.API.icw2meta.ADLogin loginId = null;
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+        req_tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+        RenmeNia.API.icw2meta.ADLogin loginId = null;
         if (id.Context.Login != null) {
           loginId = (id.Context.Login.AsExcellence).LoginId;
         }
         req_tel.PutId(loginId);
         req_tel.PutId(id);
-        Innovator.API.icw2elem.ARG_View req_arg = 
-                new Innovator.API.icw2elem.ARG_View();
+        RenmeNia.API.icw2elem.ARG_View req_arg = 
+                new RenmeNia.API.icw2elem.ARG_View();
         // Must match the DGFooter type argument used when reading the response.
-        req_arg.VoclTrg = typeof(Innovator.API.icw2dg.DGFooter);
-        req_arg.VWhat = Innovator.API.icw2elem.K_VW2.OwnedFooter;
+        req_arg.VoclTrg = typeof(RenmeNia.API.icw2dg.DGFooter);
+        req_arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedFooter;
         req_arg.IsExact = false;
         req_arg.SortIt = true;
         req_arg.Cmp = 10000007;
         // behaviourFlags
-        foreach(Innovator.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
+        foreach(RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlags_tmp in 
                 behaviourFlags) {
           if (behaviourFlags_tmp == 
-                Innovator.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
+                RenmeNia.API.icw2elem.K_CONTROL_OPTION.Unsorted) {
             req_arg.SortIt = false;
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType) {
             throw new System.ArgumentOutOfRangeException(
                     "behaviourFlags", 
-                    Innovator.API.util.InoNls.Msg(
-                      Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+                    RenmeNia.API.util.InoNls.Msg(
+                      RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                       behaviourFlags_tmp));
           }
           else if (behaviourFlags_tmp == 
-                     Innovator.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
+                     RenmeNia.API.icw2elem.K_CONTROL_OPTION.SimplePattern) {
             throw new System.ArgumentOutOfRangeException(
               "behaviourFlags", 
-              Innovator.API.util.InoNls.Msg(
-                Innovator.Core.Nls.SrvMsgFeatureNotSupported, 
+              RenmeNia.API.util.InoNls.Msg(
+                RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, 
                 behaviourFlags_tmp));
           }
         }
         // send
         req_tel.PutARGHeader(req_arg);
         req_arg.Marshal(req_tel);
-        Innovator.API.srv.protocol.SrvDataTelegram res_tel = 
+        RenmeNia.API.srv.protocol.SrvDataTelegram res_tel = 
                 scon.SendAndReceive(req_tel);
         return ((SrvMemTelegram)(object)res_tel).GetSequenceId<
-                Innovator.API.icw2dg.DGFooter>(
+                RenmeNia.API.icw2dg.DGFooter>(
                         id.Context);
       }
       
@@ -785,9 +785,9 @@ namespace RenmeNia.API.impl {
       /// static implementation.
       /// </summary>
       public System.Collections.Generic.List<
-                Innovator.API.icw2dg.DGConfig> 
+                RenmeNia.API.icw2dg.DGConfig> 
               GetOwnedConfig(
-                      params Innovator.API.icw2elem.K_CONTROL_OPTION[] 
+                      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                               behaviourFlags) {
         return GetOwnedConfigImpl (this, behaviourFlags);
       }

@@ -912,6 +912,39 @@ namespace RenmeNia.API.impl
 			return result;
 		}
 		/// <summary>
+		/// Get owned dia notes of type T: the OwnedDiaNote view with the caller's target type and
+		/// flags.
+		/// </summary>
+		internal static System.Collections.Generic.List<T> GetOwnedDiaNoteImpl<T>(RenmeNia.API.icw2pres.PRDia id, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRDiaNote
+		{
+			RenmeNia.API.srv.SrvConnection srvConnection = id.Context.Connection;
+			RenmeNia.API.srv.protocol.SrvMemTelegram dtPdu = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.ICW2, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SERVICE);
+			dtPdu.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+			dtPdu.PutEnum<RenmeNia.API.icw2elem.K_CMD>(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+
+            // put login-object
+            RenmeNia.API.icw2meta.ADLogin _loginObject = null;
+            if (id.Context.Login != null)
+                _loginObject = id.Context.Login.AsExcellence.LoginId;
+            dtPdu.PutId<RenmeNia.API.icw2meta.ADLogin>(_loginObject);
+			dtPdu.PutId<RenmeNia.API.icw2pres.PRDia>(id);
+			RenmeNia.API.icw2elem.ARG_View argView = new RenmeNia.API.icw2elem.ARG_View();
+			argView.VoclTrg = typeof(T);
+			argView.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnedDiaNote;
+			argView.IsExact = false;
+			argView.SortIt = false;
+			argView.Cmp = 10000007;
+			foreach (RenmeNia.API.icw2elem.K_CONTROL_OPTION behaviourFlag in behaviourFlags)
+			{
+				if (behaviourFlag == RenmeNia.API.icw2elem.K_CONTROL_OPTION.ExactReturnType)
+					argView.IsExact = true;
+			}
+			dtPdu.PutARGHeader(argView);
+			argView.Marshal(dtPdu);
+			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
+			return trgPdu.GetSequenceId<T>(id.Context);
+		}
+		/// <summary>
 		/// Get owned callout node.
 		/// </summary>
 		/// <value>List[PRDiaCalloutNode]</value>

@@ -461,6 +461,36 @@ namespace RenmeNia.API.impl
       return prPresElement;
     }
 
+    /// <summary>
+    /// The container without a reference: the same view request as GetPresContainerImpl, with
+    /// no OhRef. Returns null when the server finds no container.
+    /// </summary>
+    internal static RenmeNia.API.icw2pres.PRPresElement PresContainerImpl(
+      RenmeNia.API.icw2pres.PRDiaNode id)
+    {
+      RenmeNia.API.srv.SrvConnection connection = ((SrvId) id).Context.Connection;
+      RenmeNia.API.srv.protocol.SrvMemTelegram memTelegram = new RenmeNia.API.srv.protocol.SrvMemTelegram((RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType) 7, (RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab) 70);
+      memTelegram.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+      memTelegram.PutEnum<RenmeNia.API.icw2elem.K_CMD>(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+      RenmeNia.API.icw2meta.ADLogin id1 = (RenmeNia.API.icw2meta.ADLogin) null;
+      if (((SrvId) id).Context.Login != null)
+        id1 = ((SrvId) id).Context.Login.AsExcellence.LoginId;
+      memTelegram.PutId<RenmeNia.API.icw2meta.ADLogin>(id1);
+      memTelegram.PutId<RenmeNia.API.icw2pres.PRDiaNode>(id);
+      RenmeNia.API.icw2elem.ARG_View argView = new RenmeNia.API.icw2elem.ARG_View();
+      argView.VoclTrg = typeof (RenmeNia.API.icw2pres.PRPresElement);
+      argView.VWhat = RenmeNia.API.icw2elem.K_VW2.PresContainer;
+      argView.Cmp = 10000007;
+      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
+      RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
+      RenmeNia.API.icw2pres.PRPresElement prPresElement = (RenmeNia.API.icw2pres.PRPresElement) null;
+      List<RenmeNia.API.icw2pres.PRPresElement> sequenceId = memTelegramOut.GetSequenceId<RenmeNia.API.icw2pres.PRPresElement>(((SrvId) id).Context);
+      if (sequenceId.Count > 0)
+        prPresElement = sequenceId[0];
+      return prPresElement;
+    }
+
     public RenmeNia.API.icw2pres.ARG_XClientOut GetXClientNode(
       string nameLabel,
       bool dispCompleteness,

@@ -1597,6 +1597,91 @@ namespace RenmeNia.API.impl
 
         #endregion OwnedFooterText
 
+        #region Format
+
+        /// <summary>
+        /// The page format of the older page setup calls: the same attribute as ContextFormat.
+        /// </summary>
+        internal static string FormatImpl(PRPresContext id)
+        {
+            return ContextFormatImpl(id);
+        }
+
+        #endregion Format
+
+        #region GetLayout
+
+        /// <summary>
+        /// Reads format, orientation, margins and page counts in one LayoutReq. Returns null when
+        /// the reply has no argument header, as GetPageViewImpl does.
+        /// </summary>
+        internal static ARG_PRPresContextLayout GetLayoutImpl(PRPresContext id)
+        {
+            var connection = id.Context.Connection;
+            var request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.Tab);
+
+            request.PutEnum<K_VOCL>(K_VOCL.PRPresContext);
+            request.PutEnum<K_CMD>(K_CMD.LayoutReq);
+
+            ADLogin ohLogin = null;
+
+            if (id.Context.Login != null)
+                ohLogin = id.Context.Login.AsExcellence.LoginId;
+
+            request.PutId<ADLogin>(ohLogin);
+
+            request.PutId<PRPresContext>(id);
+            var response = (SrvMemTelegram)connection.SendAndReceive(request);
+            ARG_PRPresContextLayout result = null;
+            K_ARGTAG argKeyTag;
+            int argId;
+
+            if (response.GetARGHeader(out argKeyTag, out argId))
+            {
+                result = new ARG_PRPresContextLayout();
+                response.RegisterArg(argId, result);
+                result.Unmarshal(response, id.Context);
+                result.ResolveReferences(response);
+            }
+
+            return result;
+        }
+
+        #endregion GetLayout
+
+        #region Layout
+
+        /// <summary>
+        /// Sets format, orientation, margins and page counts in one LayoutCmd; a Cmd telegram like
+        /// PageViewImpl.
+        /// </summary>
+        internal static void LayoutImpl(PRPresContext id, string format, K_ORIENTATION orientation, int marginLeft, int marginRight, int marginTop, int marginBottom, int horPage, int verPage)
+        {
+            var connection = id.Context.Connection;
+            var request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Tab);
+
+            request.PutEnum<K_VOCL>(K_VOCL.PRPresContext);
+            request.PutEnum<K_CMD>(K_CMD.LayoutCmd);
+            request.PutTString(id.Context.CommandSequenceId);
+            request.PutTString(id.Context.CommandSequenceName);
+
+            ADLogin ohLogin = null;
+
+            if (id.Context.Login != null)
+                ohLogin = id.Context.Login.AsExcellence.LoginId;
+
+            request.PutId<ADLogin>(ohLogin);
+
+            request.PutId<PRPresContext>(id);
+
+            var arg = new ARG_PRPresContextLayout(format, orientation, marginLeft, marginRight, marginTop, marginBottom, horPage, verPage);
+            request.PutARGHeader(arg);
+            arg.Marshal(request);
+            connection.SendAndReceive(request);
+        }
+
+        #endregion Layout
+
         #endregion Relationship access methods
 
         #region From PRPresElement

@@ -16,7 +16,7 @@ namespace RenmeNia.API.impl
 	/// Server-backed table presentation. Most members forward to shared static helpers; the
 	/// table-specific queries build their own request blocks.
 	/// </summary>
-	internal class PRTableImpl : SrvId, PRTable, ELPackageAble, ELNamespaceAsgnAble,
+	internal class PRTableImpl : PRPresContextImpl, PRTable, ELPackageAble, ELNamespaceAsgnAble,
 		ELNamedElement, PRPresContext, PRPresElement, ELContainerAble, ELDeleteAble,
 		ELContAsgnAble, MMFormatAble, ADClientAble, ADM2AttrModifyAble, ADFindAble, ELElement,
 		ELObject
@@ -328,7 +328,7 @@ namespace RenmeNia.API.impl
 
 	    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: PRPresContent { return PRPresContextImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags); }
 
-	    public K_VISIBILITY Visibility { get{ return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } set{ ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); } }
+	    public K_VISIBILITY Visibility { get{ return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } set{ ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); } }
 
 	    public string MnClassicTREFName { get{ return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); } }
 
@@ -340,7 +340,7 @@ namespace RenmeNia.API.impl
 
 	    public string NamespaceName { get{ return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); } }
 
-	    public List<ARG_MemberSpecification> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
+	    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
 
 	    public void Rename(string name, bool checkCnstr) { ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr); }
 
@@ -398,7 +398,7 @@ namespace RenmeNia.API.impl
 
 	    public ELM2Class MetaClass { get{ return ELObjectImpl.MetaClassImpl(this); } }
 
-	    public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: PRPresContent { return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags); }
+	    public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: PRPresContent { return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags); }
 
 	    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: PRPresContent { return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags); }
 
@@ -406,7 +406,7 @@ namespace RenmeNia.API.impl
 
 	    public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj) { return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj); }
 
-	    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags); }
+	    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags); }
 
 	    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T: ELRelshipBinDir { return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags); }
 
@@ -418,7 +418,7 @@ namespace RenmeNia.API.impl
 
 	    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELDependency { return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags); }
 
-	    public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile); }
+	    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile); }
 
 	    public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, List<MMFormatAble> seqRules) { MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules); }
 

@@ -4,10 +4,11 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
+using System.Windows;
 
 namespace RenmeNia.API.impl
 {
@@ -16,7 +17,7 @@ namespace RenmeNia.API.impl
     /// here; every other element operation is forwarded to the shared static helpers, so changes to
     /// that behaviour belong there.
     /// </summary>
-    internal class PRTableRowImpl : SrvId, PRTableRow
+    internal class PRTableRowImpl : PRPresContentImpl, PRTableRow
     {
         #region PRPresContent Members
 
@@ -231,9 +232,9 @@ namespace RenmeNia.API.impl
             }
         }
 
-        public ELContainerAble GetModelContainer(Type kind, Type mode)
+        public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode)
         {
-            return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
+            return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
         }
 
         public void SetTextCoord(Point posNode, Point sizNode)
@@ -307,10 +308,10 @@ namespace RenmeNia.API.impl
         /// helper.
         /// </summary>
         public List<T> GetPresentationOfLogic<T>(
-            params K_CONTROL_OPTION[] behaviourFlags)
+            MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
             where T : PRPresContent
         {
-            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
         }
 
         public List<T> GetOwnedPresContentElement<T>(
@@ -333,11 +334,10 @@ namespace RenmeNia.API.impl
         }
 
         public List<T> GetSelfAndOwnedElementTransitiveDown<T>(
-            K_CONTASGN? kind,
             params K_CONTROL_OPTION[] behaviourFlags)
             where T : ELContAsgnAble
         {
-            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public List<T> GetOwnedRelshipBinDirWithTarget<T>(
@@ -426,7 +426,7 @@ namespace RenmeNia.API.impl
             }
         }
 
-        public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
+        public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
         {
             return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
         }

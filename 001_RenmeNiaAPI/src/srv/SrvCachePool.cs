@@ -20,13 +20,13 @@ namespace RenmeNia.API.srv
 	/// call of disable or enable, a new entry will be created with the global state, 
 	/// enabled or disabled.
 	/// </summary>
-	internal class SrvCachePool
+	public class SrvCachePool
 	{
 
 		/// <summary>
-		/// The cache used for a null context; each pool (one per server connection) has its own.
+		/// Static, so the default cache used for a null context is shared by all pool instances.
 		/// </summary>
-		private SrvDataTelegramCache defCache = null;
+		private static SrvDataTelegramCache defCache = null;
 
 		private Map<SrvContext, SrvDataTelegramCache> pool;
 
@@ -163,7 +163,7 @@ namespace RenmeNia.API.srv
 		/// <see cref="net.InoTelegram"/>
 		/// <see cref="CachePolicy.DISABLE"/>
 		/// <since> Version 1.0.0</since>
-		public virtual SrvTelegram GetEntry(SrvContext ctx, SrvDataTelegram tel)
+		internal virtual SrvTelegram GetEntry(SrvContext ctx, SrvDataTelegram tel)
 		{
 			SrvDataTelegram value = null;
 			// The global flag is checked first, so a global disable hides all entries, even those
@@ -198,7 +198,7 @@ namespace RenmeNia.API.srv
 		/// <param name="dataTel"> the telegram which should be cached</param>
 		/// <see cref="net.InoTelegram"/>
 		/// <since> Version 1.0.0</since>
-		public virtual void PutEntry(SrvContext ctx, SrvDataTelegram tel, SrvDataTelegram dataTel)
+		internal virtual void PutEntry(SrvContext ctx, SrvDataTelegram tel, SrvDataTelegram dataTel)
 		{
 			if (!isEnabled)
 				return;

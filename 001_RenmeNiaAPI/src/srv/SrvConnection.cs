@@ -30,7 +30,7 @@ namespace RenmeNia.API.srv
         public LicenseServer LicSrv { get; }
 
         /// <summary>Caches replies per context (and one cache for calls without a context).</summary>
-        internal SrvCachePool CachePool { get; } = new SrvCachePool();
+        public SrvCachePool CachePool { get; } = new SrvCachePool();
 
         public string Host => _srvCon.HostName;
         public string RepositoryName => _srvCon.RepositoryName;

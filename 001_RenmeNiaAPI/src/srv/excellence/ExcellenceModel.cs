@@ -502,10 +502,9 @@ namespace RenmeNia.API.srv.excellence
                 loginName = inoUser.SystemLoginName;
             }
 
-            // Passes the current connection id. This is null when there is no login or when the id
-            // is not an ADConnectID. The superuser flag passed on is the one from the license
-            // server check, not the asSu argument.
-            var login = SrvInternalCmds.Connect(this, Login?.AsExcellence.LoginId as ADConnectID, Name, ModelType, loginName, true, asSu2, cookie);
+            // Passes the current connection id. This is null when there is no login. The superuser
+            // flag passed on is the one from the license server check, not the asSu argument.
+            var login = SrvInternalCmds.Connect(this, Login?.AsExcellence.LoginId, Name, ModelType, loginName, true, asSu2, cookie);
             Login = new ExcellenceLogin(login, false, false);
 
             // Only the superuser path skips registration. LoginSuperUser reaches it only when a
@@ -732,7 +731,7 @@ namespace RenmeNia.API.srv.excellence
             // Removal from Server.Models happens first, so it is not undone if DeleteByName
             // throws. The deletion runs under the server's login, not this model's login.
             Server.Models.Remove(this);
-            SrvInternalCmds.DeleteByName(Server, (ADConnectID)Server.Login.AsExcellence.LoginId, ModelType, Name, pwd);
+            SrvInternalCmds.DeleteByName(Server, Server.Login.AsExcellence.LoginId, ModelType, Name, pwd);
         }
 
         public override void Rename(string newName, bool useRepAdmin = false)
@@ -745,7 +744,7 @@ namespace RenmeNia.API.srv.excellence
                 Exception e = null;
                 try
                 {
-                    ADModelHelper.ModifyName(Server, (ADConnectID)Server.Login.AsExcellence.LoginId, K_ADMODEL.INOX, Name, null, newName);
+                    ADModelHelper.ModifyName(Server, Server.Login.AsExcellence.LoginId, K_ADMODEL.INOX, Name, null, newName);
                 }
                 catch (Exception ex)
                 {
