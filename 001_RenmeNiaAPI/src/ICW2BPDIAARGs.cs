@@ -57,7 +57,7 @@ namespace RenmeNia.API
 				OnFramePositionSpecification = onFramePositionSpecification;
 				HasEmbeddedContent = hasEmbeddedContent;
 			}
-			public virtual void Marshal(object obj)
+			public override void Marshal(object obj)
 			{
 				// Any object other than a SrvMemTelegram, including null, is ignored without an
 				// exception, so nothing at all is written for this record.
@@ -103,7 +103,7 @@ namespace RenmeNia.API
 			/// This mirrors Marshal field for field, except for the tag. Reading starts at the
 			/// owner id, so the tag must already have been consumed before this method is called.
 			/// </summary>
-			public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+			public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 			{
 				// Any object other than a SrvMemTelegram leaves every property at its previous
 				// value. This is the default value when the instance came from the parameterless
@@ -144,7 +144,7 @@ namespace RenmeNia.API
 			/// This does nothing. The owner is already resolved during Unmarshal, and no other
 			/// field holds a reference.
 			/// </summary>
-			public virtual void ResolveReferences(object obj) { }
+			public override void ResolveReferences(object obj) { }
 		}
 		/// <summary>
 		/// This has the same fields and wire order as ARG_BPDiaItemNode and differs only in the tag
@@ -197,7 +197,7 @@ namespace RenmeNia.API
 				OnFramePositionSpecification = onFramePositionSpecification;
 				HasEmbeddedContent = hasEmbeddedContent;
 			}
-			public virtual void Marshal(object obj)
+			public override void Marshal(object obj)
 			{
 				// Any object other than a SrvMemTelegram, including null, is ignored without an
 				// exception, so nothing is written.
@@ -237,7 +237,7 @@ namespace RenmeNia.API
 			/// Reading starts at the owner id, so the tag must already have been consumed. The
 			/// order below must match Marshal exactly.
 			/// </summary>
-			public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+			public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 			{
 				// Any object other than a SrvMemTelegram leaves all properties unchanged.
 				SrvMemTelegram tg = obj as SrvMemTelegram;
@@ -269,7 +269,7 @@ namespace RenmeNia.API
 			/// <summary>
 			/// This does nothing. The only reference, the owner, is already resolved in Unmarshal.
 			/// </summary>
-			public virtual void ResolveReferences(object obj) { }
+			public override void ResolveReferences(object obj) { }
 		}
 		/// <summary>
 		/// This record carries the common node fields and adds IsMasterView and SyncState. Both
@@ -330,7 +330,7 @@ namespace RenmeNia.API
 				IsMasterView = isMasterView;
 				SyncState = syncState;
 			}
-			public virtual void Marshal(object obj)
+			public override void Marshal(object obj)
 			{
 				// Any object other than a SrvMemTelegram, including null, is ignored without an
 				// exception.
@@ -372,7 +372,7 @@ namespace RenmeNia.API
 			/// Reading starts at the owner id, so the tag must already have been consumed. The
 			/// order must match Marshal exactly, including the two trailing view fields.
 			/// </summary>
-			public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+			public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 			{
 				// Any object other than a SrvMemTelegram leaves all properties unchanged.
 				SrvMemTelegram tg = obj as SrvMemTelegram;
@@ -407,7 +407,7 @@ namespace RenmeNia.API
 			/// <summary>
 			/// This does nothing. The owner is already resolved in Unmarshal.
 			/// </summary>
-			public virtual void ResolveReferences(object obj) { }
+			public override void ResolveReferences(object obj) { }
 		}
 		/// <summary>
 		/// This has the same fields and wire order as the item and data node records. Only the tag
@@ -460,7 +460,7 @@ namespace RenmeNia.API
 				OnFramePositionSpecification = onFramePositionSpecification;
 				HasEmbeddedContent = hasEmbeddedContent;
 			}
-			public virtual void Marshal(object obj)
+			public override void Marshal(object obj)
 			{
 				// Any object other than a SrvMemTelegram, including null, is ignored without an
 				// exception.
@@ -498,7 +498,7 @@ namespace RenmeNia.API
 			/// Reading starts at the owner id, so the tag must already have been consumed. The
 			/// order must match Marshal exactly.
 			/// </summary>
-			public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+			public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 			{
 				// Any object other than a SrvMemTelegram leaves all properties unchanged.
 				SrvMemTelegram tg = obj as SrvMemTelegram;
@@ -530,7 +530,7 @@ namespace RenmeNia.API
 			/// <summary>
 			/// This does nothing. The owner is already resolved in Unmarshal.
 			/// </summary>
-			public virtual void ResolveReferences(object obj) { }
+			public override void ResolveReferences(object obj) { }
 		}
 	}
 }

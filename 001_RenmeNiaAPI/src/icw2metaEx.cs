@@ -32,7 +32,7 @@ namespace RenmeNia.API {
 			/// Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
 			/// no error is raised. The same holds for every Marshal and Unmarshal in this file.
 			/// </summary>
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API {
 			/// later field. If the telegram is not a SrvMemTelegram, the object keeps its current
 			/// values.
 			/// </summary>
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -63,7 +63,7 @@ namespace RenmeNia.API {
 		    /// References are resolved during Unmarshal through srvctx, so this has nothing to do.
 		    /// The same holds for every class in this file.
 		    /// </summary>
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -109,7 +109,7 @@ namespace RenmeNia.API {
 			public K_OFFICE OfficeKind { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -135,7 +135,7 @@ namespace RenmeNia.API {
 			/// The order must mirror Marshal field for field: owner, sort order, assign kind, size,
 			/// hash, status, name, name kind, visibility, file name, max size, office kind.
 			/// </summary>
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -154,7 +154,7 @@ namespace RenmeNia.API {
 				OfficeKind = mem_tg.GetEnum<K_OFFICE>();
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -199,7 +199,7 @@ namespace RenmeNia.API {
 			public K_OFFICE OfficeKind { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -218,7 +218,7 @@ namespace RenmeNia.API {
 				mem_tg.PutTLong(MaxFileSize);
 				mem_tg.PutEnum(OfficeKind);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -237,7 +237,7 @@ namespace RenmeNia.API {
 				OfficeKind = mem_tg.GetEnum<K_OFFICE>();
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -269,7 +269,7 @@ namespace RenmeNia.API {
 			public string StrName { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -281,7 +281,7 @@ namespace RenmeNia.API {
 				mem_tg.PutId(OhTypeSystem);
 				mem_tg.PutTString(StrName);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -293,7 +293,7 @@ namespace RenmeNia.API {
 				StrName = mem_tg.GetTString();
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -346,7 +346,7 @@ namespace RenmeNia.API {
 			public bool IsStatic { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -367,7 +367,7 @@ namespace RenmeNia.API {
 				mem_tg.PutTBoolean(IsLeaf);
 				mem_tg.PutTBoolean(IsStatic);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -387,7 +387,7 @@ namespace RenmeNia.API {
 				IsStatic = mem_tg.GetTBoolean();
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -435,7 +435,7 @@ namespace RenmeNia.API {
 			public int Scale { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -454,7 +454,7 @@ namespace RenmeNia.API {
 				mem_tg.PutTBoolean(UseAllValuesAsList);
 				mem_tg.PutTInteger(Scale);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -473,7 +473,7 @@ namespace RenmeNia.API {
 				Scale = mem_tg.GetTInteger();
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -521,7 +521,7 @@ namespace RenmeNia.API {
 			public MMTypeSystem OhTypeSystem { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -541,7 +541,7 @@ namespace RenmeNia.API {
 				mem_tg.PutTInteger(Scale);
 				mem_tg.PutId(OhTypeSystem);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -561,7 +561,7 @@ namespace RenmeNia.API {
 				OhTypeSystem = mem_tg.GetId<MMTypeSystem>(srvctx);
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -592,7 +592,7 @@ namespace RenmeNia.API {
 			public MMCreateTemplate OhTmpl { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -604,7 +604,7 @@ namespace RenmeNia.API {
 				mem_tg.PutTString(StrMsg);
 				mem_tg.PutId(OhTmpl);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -618,7 +618,7 @@ namespace RenmeNia.API {
 				OhTmpl = mem_tg.GetId<MMCreateTemplate>(srvctx);
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 
@@ -661,7 +661,7 @@ namespace RenmeNia.API {
 			public Point Offset { get; set; }
 			#endregion Properties
 			#region Overrides of SrvMarshalAble
-			public virtual void Marshal(object obj) {
+			public override void Marshal(object obj) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -675,7 +675,7 @@ namespace RenmeNia.API {
 				mem_tg.PutTPoint(Size);
 				mem_tg.PutTPoint(Offset);
 			}
-			public virtual void Unmarshal(object obj, SrvContext srvctx) {
+			public override void Unmarshal(object obj, SrvContext srvctx) {
 				SrvMemTelegram mem_tg = obj as SrvMemTelegram;
 				if (mem_tg == null) {
 					return;
@@ -689,7 +689,7 @@ namespace RenmeNia.API {
 				Offset = mem_tg.GetTPoint();
 			}
 
-		    public virtual void ResolveReferences(object obj)
+		    public override void ResolveReferences(object obj)
 		    {
 		    }
 

@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2ac
 			IsReadOnly = isReadOnly;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any object other than a SrvMemTelegram is ignored and nothing is written, not even
 			// the tag.
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutTBoolean(IsReadOnly);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Any object other than a SrvMemTelegram leaves every property unchanged.
 			var tl = obj as SrvMemTelegram;
@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2ac
 			IsReadOnly = tl.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

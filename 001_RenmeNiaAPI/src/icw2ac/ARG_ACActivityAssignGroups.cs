@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2ac
 			SeqGroup = seqGroup;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutSequenceId<ACActivityGroup>(SeqGroup);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2ac
 			SeqGroup = tl.GetSequenceId<ACActivityGroup>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

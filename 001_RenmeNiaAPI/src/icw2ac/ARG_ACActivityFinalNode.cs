@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2ac
 			IsLeaf = isLeaf;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutTBoolean(IsLeaf);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2ac
 			IsLeaf = tl.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2ac
 			SeqNode = seqNode;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutSequenceId<ACActivityNode>(SeqNode);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2ac
 			SeqNode = tl.GetSequenceId<ACActivityNode>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -35,7 +35,7 @@ public class ARG_ACActivityNodesAndGroups: impl.SrvMarshalAble<ARG_ACActivityNod
         SeqGroup = seqGroup;
     }
     
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -52,7 +52,7 @@ public class ARG_ACActivityNodesAndGroups: impl.SrvMarshalAble<ARG_ACActivityNod
     /// Unmarshal replaces both lists with the ones it reads rather than adding to the existing
     /// ones.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -64,7 +64,7 @@ public class ARG_ACActivityNodesAndGroups: impl.SrvMarshalAble<ARG_ACActivityNod
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

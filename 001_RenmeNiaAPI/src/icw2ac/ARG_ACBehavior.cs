@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2ac
 			Oh = oh;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutId(Oh);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2ac
 			Oh = tl.GetId<BEBehavior>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2ac
 			IsControlType = isControlType;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutTBoolean(IsControlType);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ac
 			IsControlType = tl.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2ac
 			OhType = ohType;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutId(OhType);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2ac
 			OhType = tl.GetId<ELType>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

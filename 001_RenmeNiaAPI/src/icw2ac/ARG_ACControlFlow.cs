@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2ac
 			OhTarget = ohTarget;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutId(OhTarget);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2ac
 			OhTarget = tl.GetId<ACActivityNode>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2ac
 			IsControlType = isControlType;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2ac
 			tl.PutTBoolean(IsControlType);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tl = obj as SrvMemTelegram;
 			if (tl == null)
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2ac
 			IsControlType = tl.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

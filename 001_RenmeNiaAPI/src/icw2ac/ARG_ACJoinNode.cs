@@ -68,7 +68,7 @@ public class ARG_ACJoinNode: impl.SrvMarshalAble<ARG_ACJoinNode>
     /// Writes nothing when the object is not a SrvMemTelegram; otherwise writes the tag first, then
     /// each field in declaration order.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -111,7 +111,7 @@ public class ARG_ACJoinNode: impl.SrvMarshalAble<ARG_ACJoinNode>
     /// Reads fields in exactly the order Marshal wrote them; a swapped or missing read shifts every
     /// later field onto the wrong value.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -152,7 +152,7 @@ public class ARG_ACJoinNode: impl.SrvMarshalAble<ARG_ACJoinNode>
     /// <summary>
     /// Empty because ids are already resolved during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

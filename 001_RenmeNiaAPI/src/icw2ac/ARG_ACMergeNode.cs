@@ -61,7 +61,7 @@ public class ARG_ACMergeNode: impl.SrvMarshalAble<ARG_ACMergeNode>
     /// <summary>
     /// Leaves the telegram untouched if the object is not a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -98,7 +98,7 @@ public class ARG_ACMergeNode: impl.SrvMarshalAble<ARG_ACMergeNode>
     /// <summary>
     /// Read order must mirror Marshal field for field, or each later value is misread.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -131,7 +131,7 @@ public class ARG_ACMergeNode: impl.SrvMarshalAble<ARG_ACMergeNode>
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

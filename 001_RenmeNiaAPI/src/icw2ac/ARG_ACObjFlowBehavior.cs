@@ -40,7 +40,7 @@ public class ARG_ACObjFlowBehavior: impl.SrvMarshalAble<ARG_ACObjFlowBehavior>
     /// <summary>
     /// Only the tag differs from ARG_ACObjNodeSelBehavior; the field layout is identical.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -62,7 +62,7 @@ public class ARG_ACObjFlowBehavior: impl.SrvMarshalAble<ARG_ACObjFlowBehavior>
     /// <summary>
     /// Reads the five fields back in the order Marshal wrote them.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -81,7 +81,7 @@ public class ARG_ACObjFlowBehavior: impl.SrvMarshalAble<ARG_ACObjFlowBehavior>
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

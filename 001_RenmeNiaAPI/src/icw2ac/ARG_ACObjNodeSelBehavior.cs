@@ -40,7 +40,7 @@ public class ARG_ACObjNodeSelBehavior: impl.SrvMarshalAble<ARG_ACObjNodeSelBehav
     /// <summary>
     /// The tag alone tells this record apart from ARG_ACObjFlowBehavior on the wire.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -62,7 +62,7 @@ public class ARG_ACObjNodeSelBehavior: impl.SrvMarshalAble<ARG_ACObjNodeSelBehav
     /// <summary>
     /// Read order must match Marshal; changing one side alone misaligns the later fields.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -81,7 +81,7 @@ public class ARG_ACObjNodeSelBehavior: impl.SrvMarshalAble<ARG_ACObjNodeSelBehav
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

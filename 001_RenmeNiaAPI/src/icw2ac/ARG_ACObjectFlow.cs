@@ -73,7 +73,7 @@ public class ARG_ACObjectFlow: impl.SrvMarshalAble<ARG_ACObjectFlow>
     /// <summary>
     /// The order of writes is the wire format; Unmarshal reads the same sequence.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -121,7 +121,7 @@ public class ARG_ACObjectFlow: impl.SrvMarshalAble<ARG_ACObjectFlow>
     /// Field order must match Marshal exactly; both methods return without change for an object
     /// that is not a SrvMemTelegram.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -161,7 +161,7 @@ public class ARG_ACObjectFlow: impl.SrvMarshalAble<ARG_ACObjectFlow>
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

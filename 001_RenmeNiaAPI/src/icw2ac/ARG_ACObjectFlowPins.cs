@@ -26,7 +26,7 @@ public class ARG_ACObjectFlowPins: impl.SrvMarshalAble<ARG_ACObjectFlowPins>
         OhTarget = ohTarget;
     }
     
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -42,7 +42,7 @@ public class ARG_ACObjectFlowPins: impl.SrvMarshalAble<ARG_ACObjectFlowPins>
     /// <summary>
     /// Source is read before target, matching Marshal; swapping them would reverse the flow.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -54,7 +54,7 @@ public class ARG_ACObjectFlowPins: impl.SrvMarshalAble<ARG_ACObjectFlowPins>
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

@@ -72,7 +72,7 @@ public class ARG_ACParamNode: impl.SrvMarshalAble<ARG_ACParamNode>
     /// The write order here is this record's own and must not be aligned with ARG_ACJoinNode;
     /// Unmarshal mirrors it.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -117,7 +117,7 @@ public class ARG_ACParamNode: impl.SrvMarshalAble<ARG_ACParamNode>
     /// Reads fields in this record's own order, owner first; copying the join node's order would
     /// misread every field.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -156,7 +156,7 @@ public class ARG_ACParamNode: impl.SrvMarshalAble<ARG_ACParamNode>
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

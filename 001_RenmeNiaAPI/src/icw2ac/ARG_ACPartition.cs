@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2ac
 
 		#region Transcribe Methods
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2ac
 			telegram.PutEnum<K_AC_PARTITION_PRESENTATION>(Presentation);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2ac
 			Presentation = telegram.GetEnum<K_AC_PARTITION_PRESENTATION>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -39,7 +39,7 @@ public class ARG_ACPartitionInsertAtSelection: impl.SrvMarshalAble<ARG_ACPartiti
     /// Writes the template id, then the selection ids, then the insert kind; Unmarshal reads them
     /// in the same order.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -57,7 +57,7 @@ public class ARG_ACPartitionInsertAtSelection: impl.SrvMarshalAble<ARG_ACPartiti
     /// <summary>
     /// Replaces the selection list with the one read, and resolves the ids through srvctx.
     /// </summary>
-    public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(object obj, srv.SrvContext srvctx)
     {
         srv.protocol.SrvMemTelegram srvmemtel = obj as srv.protocol.SrvMemTelegram;
         if (srvmemtel == null)
@@ -71,7 +71,7 @@ public class ARG_ACPartitionInsertAtSelection: impl.SrvMarshalAble<ARG_ACPartiti
     
     }
     
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2ac
 
 		#region Transcribe Methods
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			// A non-telegram argument is ignored and nothing is written, with no error raised.
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2ac
 			telegram.PutEnum<K_AC_PARTITION_PRESENTATION>(KPres);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2ac
 			KPres = telegram.GetEnum<K_AC_PARTITION_PRESENTATION>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

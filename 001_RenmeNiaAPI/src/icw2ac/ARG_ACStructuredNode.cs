@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2ac
 
 		#region Transcribe Methods
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2ac
 			telegram.PutEnum<K_EXPANSION>(ExpansionMode);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2ac
 			ExpansionMode = telegram.GetEnum<K_EXPANSION>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2ac
 
 		#region Transcribe Methods
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2ac
 			telegram.PutTBoolean(IsUnique);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2ac
 			IsUnique = telegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2ac
 
 		#region Transcribe Methods
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2ac
 			telegram.PutTBoolean(IsUnmarshall);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ac
 			IsUnmarshall = telegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2ac
         /// the same order, so adding, removing or reordering a field here means the same change
         /// there.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var tg = obj as SrvMemTelegram;
             // Anything other than an SrvMemTelegram is ignored and nothing is written.
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2ac
         /// Reads the fields in exactly the order Marshal wrote them; a single mismatch shifts every
         /// later field onto the wrong value.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var tg = obj as SrvMemTelegram;
             // Anything other than an SrvMemTelegram leaves every property unchanged.
@@ -165,6 +165,6 @@ namespace RenmeNia.API.icw2ac
         /// <summary>
         /// Nothing to resolve: Unmarshal has already turned the ids into elements.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2ac
 
 		#region Transcribe Methods
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2ac
 			telegram.PutId<MMStereotype>(OhStereoPref);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2ac
 			OhStereoPref = telegram.GetId<MMStereotype>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

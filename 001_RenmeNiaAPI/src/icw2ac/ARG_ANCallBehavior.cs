@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2ac
         /// The field order here must match Unmarshal exactly; the tag goes first and is not read
         /// back by Unmarshal.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var tg = obj as SrvMemTelegram;
             // Anything other than an SrvMemTelegram is ignored and nothing is written.
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2ac
         /// Reads the fields in the order Marshal wrote them, resolving ids through srvctx; anything
         /// other than an SrvMemTelegram leaves the record unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var tg = obj as SrvMemTelegram;
             if (tg == null) return;
@@ -132,6 +132,6 @@ namespace RenmeNia.API.icw2ac
         /// <summary>
         /// Nothing to resolve, because the ids are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

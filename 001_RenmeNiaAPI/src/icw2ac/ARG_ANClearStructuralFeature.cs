@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2ac
         /// Writes nothing when obj is not a SrvMemTelegram, so the caller gets no error and an
         /// empty message.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2ac
         /// shifts every later field. It leaves the record unchanged when obj is not a
         /// SrvMemTelegram.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2ac
         /// <summary>
         /// Has an empty body. The element references are already resolved inside Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Writes nothing when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2ac
 		/// Reads the fields in the same order Marshal writes them. A mismatch misreads every field
 		/// after it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Has an empty body, because Unmarshal already resolves the references.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

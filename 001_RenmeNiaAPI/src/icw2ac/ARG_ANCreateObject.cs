@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2ac
 		}
 
 		// Methods
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2ac
 		/// Mirrors Marshal field for field. OhOwner, OhStereotype and OhClassifier are resolved
 		/// through srvctx.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Has an empty body, because references are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

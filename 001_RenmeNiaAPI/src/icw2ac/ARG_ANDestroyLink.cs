@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2ac
 		}
 		
 		// Methods
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2ac
 		/// Reads the fields in the same order Marshal writes them. It leaves the record unchanged
 		/// when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Has an empty body, because references are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

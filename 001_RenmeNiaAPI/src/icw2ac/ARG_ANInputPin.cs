@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2ac
 			this.IsControl = isControl;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Mirrors Marshal. It leaves the record unchanged when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Has an empty body, because references are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2ac
 			this.OhStereoPref = ohStereoPref;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2ac
 		/// Reads the container, sort order, name, control flag, type, assignment kind and
 		/// stereotype, in the order Marshal writes them.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2ac
 		/// <summary>
 		/// Has an empty body, because ids are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2ac
     /// Returns without writing for a non-SrvMemTelegram argument. Otherwise it writes the tag and
     /// then the fields in declaration order.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ANRaiseException);
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Must read the same sequence Marshal writes. The tag is not read here.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       Name = telegram.GetTString();
@@ -117,6 +117,6 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Has an empty body, so nothing remains to resolve after Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {}
+    public override void ResolveReferences(object obj) {}
   } // class ARG_ANRaiseException
 } // namespace RenmeNia.API.icw2ac

@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2ac {
 		}
 		
 		/// <summary>Marshal the content of this object into the specified telegram.</summary>
-		public virtual void Marshal(
+		public override void Marshal(
 				Object obj) {
 			// Only a SrvMemTelegram can be written to. Any other object, or null, makes the cast
 			// yield null, and the method then returns without writing anything and without an
@@ -204,7 +204,7 @@ namespace RenmeNia.API.icw2ac {
 		}
 		
 		/// <summary>Unmarshal the content of this object from the specified telegram.</summary>
-		public virtual void Unmarshal(
+		public override void Unmarshal(
 				Object obj,
 				SrvContext srvctx) {
 			// A non-telegram argument leaves every property as it was before the call, so a
@@ -236,7 +236,7 @@ namespace RenmeNia.API.icw2ac {
 		/// Unmarshal. Any reference added later that is not resolved there would need handling
 		/// here.
 		/// </summary>
-		public virtual void ResolveReferences(
+		public override void ResolveReferences(
 				Object obj) {
 		}
 		

@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2ac
     /// Returns without writing when obj is not a SrvMemTelegram. The ANReply tag precedes the
     /// fields.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ANReply);
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2ac
     /// Reads the fields in the same order Marshal writes them, with references looked up through
     /// srvctx. The tag is not read here.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       Name = telegram.GetTString();
@@ -121,6 +121,6 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Has an empty body, so there is no reference resolution after reading.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {}
+    public override void ResolveReferences(object obj) {}
   } // class ARG_ANReply
 } // namespace RenmeNia.API.icw2ac

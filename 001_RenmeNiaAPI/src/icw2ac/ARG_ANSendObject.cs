@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2ac {
 		}
 		
 		/// <summary>Marshal the content of this object into the specified telegram.</summary>
-		public virtual void Marshal(
+		public override void Marshal(
 				Object obj) {
 			// Only a SrvMemTelegram can be written to. Any other object, or null, makes the method
 			// return without writing anything and without an error.
@@ -206,7 +206,7 @@ namespace RenmeNia.API.icw2ac {
 		}
 		
 		/// <summary>Unmarshal the content of this object from the specified telegram.</summary>
-		public virtual void Unmarshal(
+		public override void Unmarshal(
 				Object obj,
 				SrvContext srvctx) {
 			// A non-telegram argument leaves every property as it was.
@@ -233,7 +233,7 @@ namespace RenmeNia.API.icw2ac {
 		/// <summary>
 		/// This does nothing, because both references are resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(
+		public override void ResolveReferences(
 				Object obj) {
 		}
 		

@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Writes nothing unless obj is a SrvMemTelegram. The ANUnmarshall tag comes first.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ANUnmarshall);
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Reads in Marshal's order. OhUnmarshallType must be read last to line up with the writer.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       Name = telegram.GetTString();
@@ -126,6 +126,6 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Has an empty body, so no deferred resolution takes place.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {}
+    public override void ResolveReferences(object obj) {}
   } // class ARG_ANUnmarshall
 } // namespace RenmeNia.API.icw2ac

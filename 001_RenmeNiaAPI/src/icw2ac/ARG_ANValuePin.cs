@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2ac
     /// Skips writing entirely when obj is not a SrvMemTelegram. Otherwise it writes the ANValuePin
     /// tag and then every property in declaration order.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ANValuePin);
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2ac
     /// The mirror of Marshal, reading the same sequence after the tag. A mismatch surfaces as wrong
     /// values or a misread type, not as a named-field error.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       Lower = telegram.GetTString();
@@ -170,6 +170,6 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Has an empty body, so ids are already turned into objects during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {}
+    public override void ResolveReferences(object obj) {}
   } // class ARG_ANValuePin
 } // namespace RenmeNia.API.icw2ac

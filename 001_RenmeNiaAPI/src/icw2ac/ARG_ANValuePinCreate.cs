@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2ac
     /// Does nothing unless obj is a SrvMemTelegram. The tag goes first, then the nine fields in
     /// declaration order.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ANValuePinCreate);
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2ac
     /// Reads in exactly the order Marshal writes. Inserting, removing or reordering a field on one
     /// side only shifts every later read. The tag is not read here.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       OhContainer = telegram.GetId<ELContainerAble>(srvctx);
@@ -101,6 +101,6 @@ namespace RenmeNia.API.icw2ac
     /// <summary>
     /// Has an empty body, so no reference is resolved after unmarshalling.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {}
+    public override void ResolveReferences(object obj) {}
   } // class ARG_ANValuePinCreate
 } // namespace RenmeNia.API.icw2ac

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2ac {
       OhDecisionInput = ohDecisionInput;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       // Anything other than a SrvMemTelegram is ignored and nothing is written. The caller gets no
       // signal that the record was skipped.
       var t = obj as SrvMemTelegram;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutId<BEBehavior>(OhDecisionInput);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       // If obj is not a SrvMemTelegram, this returns early and every property keeps its previous
       // value.
       var t = obj as SrvMemTelegram;
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2ac {
     /// <summary>
     /// This is intentionally empty, because all references are resolved during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   [Serializable]
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2ac {
       IsLeaf = isLeaf;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutTBoolean(IsLeaf);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2ac {
       IsLeaf = t.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   [Serializable]
@@ -184,7 +184,7 @@ namespace RenmeNia.API.icw2ac {
       OhExceptionInput = ohExceptionInput;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -204,7 +204,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutId<ACObjectNode>(OhExceptionInput);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -223,7 +223,7 @@ namespace RenmeNia.API.icw2ac {
       OhExceptionInput = t.GetId<ACObjectNode>(srvctx);
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   [Serializable]
@@ -259,7 +259,7 @@ namespace RenmeNia.API.icw2ac {
       IsLeaf = isLeaf;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -279,7 +279,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutTBoolean(IsLeaf);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -298,7 +298,7 @@ namespace RenmeNia.API.icw2ac {
       IsLeaf = t.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   [Serializable]
@@ -336,7 +336,7 @@ namespace RenmeNia.API.icw2ac {
       Orientation = orientation;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -359,7 +359,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutEnum<K_ORIENTATION>(Orientation);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -380,7 +380,7 @@ namespace RenmeNia.API.icw2ac {
       Orientation = t.GetEnum<K_ORIENTATION>();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   [Serializable]
@@ -416,7 +416,7 @@ namespace RenmeNia.API.icw2ac {
       IsLeaf = isLeaf;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -436,7 +436,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutTBoolean(IsLeaf);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -455,7 +455,7 @@ namespace RenmeNia.API.icw2ac {
       IsLeaf = t.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   [Serializable]
@@ -489,7 +489,7 @@ namespace RenmeNia.API.icw2ac {
       IsMapped = isMapped;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -510,7 +510,7 @@ namespace RenmeNia.API.icw2ac {
       t.PutTBoolean(IsMapped);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       var t = obj as SrvMemTelegram;
       if (t == null) {
         return;
@@ -529,6 +529,6 @@ namespace RenmeNia.API.icw2ac {
       IsMapped = t.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 }

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    // A non-telegram argument, or null, is silently ignored. Nothing is written and no exception is
    // thrown, so the caller gets an empty message rather than an error.
    SrvMemTelegram teg = obj as SrvMemTelegram;
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    // As in Marshal, any other object type leaves every property at its current value, which for a
    // default-constructed record means null, zero and false.
    SrvMemTelegram teg = obj as SrvMemTelegram;
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -185,7 +185,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -215,7 +215,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -275,7 +275,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -302,7 +302,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -323,7 +323,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -363,7 +363,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -381,7 +381,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -395,7 +395,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -472,7 +472,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -505,7 +505,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -531,7 +531,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -565,7 +565,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -581,7 +581,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -593,7 +593,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
  /// <summary>
@@ -647,7 +647,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Marshals the values of this object to the special telegram object.
-  public virtual void Marshal(object obj){
+  public override void Marshal(object obj){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -670,7 +670,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Unmarshals the values of this object from the special telegram object.
-  public virtual void Unmarshal(object obj, SrvContext srvctx){
+  public override void Unmarshal(object obj, SrvContext srvctx){
    SrvMemTelegram teg = obj as SrvMemTelegram;
    if (teg == null)
     return;
@@ -689,7 +689,7 @@ namespace RenmeNia.API.icw2ac
   }
 
   //  Converts object id to IELObject references.
-  public virtual void ResolveReferences(object obj){ }
+  public override void ResolveReferences(object obj){ }
  }
 
 }

@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2acdia
         /// Writes the ACDia tag and then every field. It returns silently if the argument is not a
         /// SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var tel = obj as SrvMemTelegram;
 
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2acdia
         /// Mirrors Marshal field for field, without reading the tag. Any change in the order or
         /// width of one field corrupts every field read after it.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) 
+        public override void Unmarshal(Object obj, SrvContext srvctx) 
         {
             var tel = obj as SrvMemTelegram;
 
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2acdia
         /// <summary>
         /// No deferred reference resolution is needed for this type.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {}
+        public override void ResolveReferences(Object obj) {}
 
     }
 }

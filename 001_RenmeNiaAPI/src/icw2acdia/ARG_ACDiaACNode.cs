@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2acdia
         /// Writes the ACDiaACNode tag and then all fields. Nothing is written when the argument is
         /// not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var tel = obj as SrvMemTelegram;
 
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2acdia
         /// Reads the fields back in Marshal's order. The tag has already been consumed by the
         /// caller. A non-telegram argument leaves the object unchanged.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) 
+        public override void Unmarshal(Object obj, SrvContext srvctx) 
         {
             var tel = obj as SrvMemTelegram;
 
@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2acdia
         /// <summary>
         /// All references are resolved during Unmarshal, so nothing is left to do here.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {}
+        public override void ResolveReferences(Object obj) {}
 
     }
 }

@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2acdia
         /// Writes the ACDiaActNode tag and then all fields. Nothing is written when the argument is
         /// not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var tel = obj as SrvMemTelegram;
 
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2acdia
         /// Reads the fields in Marshal's order, without reading the tag. A non-telegram argument
         /// leaves every property unchanged.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) 
+        public override void Unmarshal(Object obj, SrvContext srvctx) 
         {
             var tel = obj as SrvMemTelegram;
 
@@ -170,7 +170,7 @@ namespace RenmeNia.API.icw2acdia
         /// <summary>
         /// Nothing is resolved after reading; references are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {}
+        public override void ResolveReferences(Object obj) {}
 
     }
 }

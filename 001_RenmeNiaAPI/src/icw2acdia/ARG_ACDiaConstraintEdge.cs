@@ -351,7 +351,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Writes the edge to a SrvMemTelegram. For any other argument, including null, it silently
 		/// writes nothing.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = obj as SrvMemTelegram;
 			if (memTelegram == null)
@@ -410,7 +410,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Reads the 31 values in Marshal's order, starting just after the tag. A non-telegram
 		/// argument returns at once and leaves all properties unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = obj as SrvMemTelegram;
 			if (memTelegram == null)
@@ -456,7 +456,7 @@ namespace RenmeNia.API.icw2acdia
 		/// <summary>
 		/// Intentionally empty. The owner, source and target are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	} //ARG_ACDiaConstraintEdge

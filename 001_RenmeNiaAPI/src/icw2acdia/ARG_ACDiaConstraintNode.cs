@@ -241,7 +241,7 @@ namespace RenmeNia.API.icw2acdia
 		/// without an error and nothing is written, so a caller passing the wrong stream type gets
 		/// an empty result rather than an exception.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = obj as SrvMemTelegram;
 			if (memTelegram == null)
@@ -283,7 +283,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Reads the 20 values in the same order Marshal wrote them, starting right after the tag.
 		/// A non-telegram argument returns at once and leaves all properties as they were.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = obj as SrvMemTelegram;
 			if (memTelegram == null)
@@ -319,7 +319,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Intentionally empty. The owner reference is already resolved during Unmarshal through
 		/// the server context, so there is nothing left to do afterwards.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	} //ARG_ACDiaConstraintNode

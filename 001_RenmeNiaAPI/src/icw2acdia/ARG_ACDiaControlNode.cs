@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2acdia
 		/// in the same order, so any field added, removed or moved here has to change in both
 		/// methods at once.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than a SrvMemTelegram is ignored and nothing is written, so a wrong
 			// argument type fails silently.
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Reads the fields back in exactly the order Marshal wrote them; a read out of order
 		/// shifts every later field and puts values of the wrong kind into them.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// A non-telegram argument leaves every property at its previous value.
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -148,7 +148,7 @@ namespace RenmeNia.API.icw2acdia
 		/// No references are resolved after reading; the owner is already resolved during
 		/// Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -468,7 +468,7 @@ namespace RenmeNia.API.icw2acdia
 		/// one; the stream carries no field names, so any reordering, addition or removal must be
 		/// mirrored on the reading side or every later value is misread.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than a SrvMemTelegram, including null, makes this a silent no-op with
 			// nothing written and no error raised.
@@ -525,7 +525,7 @@ namespace RenmeNia.API.icw2acdia
 		/// checked, so a stream written with another field order yields wrong values rather than an
 		/// error.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram argument leaves every property unchanged rather than failing.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -569,7 +569,7 @@ namespace RenmeNia.API.icw2acdia
 		/// No references are resolved here; the ids are already turned into objects while Unmarshal
 		/// reads them.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Writes a tag and then every field in a fixed order that Unmarshal reads in the same
 		/// sequence; when adding a field, put it in the same slot in both methods.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than a SrvMemTelegram is skipped without writing anything.
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Reads the fields in exactly the order Marshal wrote them; a mismatch shifts all later
 		/// fields.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// A non-telegram argument leaves the properties unchanged.
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -196,7 +196,7 @@ namespace RenmeNia.API.icw2acdia
 		/// <summary>
 		/// Nothing is left to resolve after reading; all ids were already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

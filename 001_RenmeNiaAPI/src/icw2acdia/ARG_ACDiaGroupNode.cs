@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Writes the tag and then the fields in a fixed order that Unmarshal mirrors; change both
 		/// methods together.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any object that is not a SrvMemTelegram writes nothing.
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2acdia
 		/// <summary>
 		/// Reads in the same order Marshal writes; any mismatch misreads every later field.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// A non-telegram argument leaves the existing values in place.
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -141,7 +141,7 @@ namespace RenmeNia.API.icw2acdia
 		/// <summary>
 		/// No references are resolved after reading; the owner is already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -313,7 +313,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Same layout as the pre-node record; only the tag differs. Any field change must be made
 		/// in Marshal and Unmarshal alike.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A null or non-telegram argument writes nothing.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -346,7 +346,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Reads in the exact write order after the tag; it does no validation, so a mismatched
 		/// stream gives wrong values rather than an error.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram argument leaves the record untouched.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -377,7 +377,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Nothing is deferred to this call; the owner id is already resolved while Unmarshal reads
 		/// it.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -314,7 +314,7 @@ namespace RenmeNia.API.icw2acdia
 		/// The first twelve fields after the tag match the exception record's layout; node fields
 		/// follow. Reading relies entirely on this fixed order, since no names or lengths are sent.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Silently does nothing for a null or non-telegram argument.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -348,7 +348,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Must mirror Marshal field for field; the tag is not read here and must already have been
 		/// consumed before this call.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null) { return; }
@@ -380,7 +380,7 @@ namespace RenmeNia.API.icw2acdia
 		/// No work is done here because the only reference, the owner, is resolved during
 		/// Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -235,7 +235,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Writes the box to a SrvMemTelegram. Any other argument, including null, writes nothing
 		/// and raises no error.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = obj as SrvMemTelegram;
 			if (memTelegram == null)
@@ -274,7 +274,7 @@ namespace RenmeNia.API.icw2acdia
 		/// Reads the values in Marshal's order, starting after the tag that the caller has already
 		/// consumed. A non-telegram argument returns without changing anything.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = obj as SrvMemTelegram;
 			if (memTelegram == null)
@@ -308,7 +308,7 @@ namespace RenmeNia.API.icw2acdia
 		/// <summary>
 		/// Intentionally empty. The owner is already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	} //ARG_ACDiaValSpecNode

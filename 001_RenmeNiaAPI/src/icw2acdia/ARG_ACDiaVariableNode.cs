@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2acdia
     /// Writes the tag first, then every field in declaration order. Any object that is not a
     /// SrvMemTelegram is ignored silently and nothing is written.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram mt;
 
@@ -153,7 +153,7 @@ namespace RenmeNia.API.icw2acdia
     /// Expects the telegram to stand just past this argument's tag. The reads must match Marshal
     /// call for call: an extra or missing read shifts every later field.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram mt;
 
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2acdia
     /// Left empty because this node writes no references that are resolved later. It pops nothing
     /// from the telegram's reference queue.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

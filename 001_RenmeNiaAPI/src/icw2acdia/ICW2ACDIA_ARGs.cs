@@ -54,7 +54,7 @@ public class ARG_ACDiaDecisionInputBehavior : SrvMarshalAble<ARG_ACDiaDecisionIn
   /// and with the same Put/Get kinds. Adding, removing or reordering a field here without the same
   /// change in Unmarshal shifts every later read.
   /// </summary>
-  public virtual void Marshal(Object obj)
+  public override void Marshal(Object obj)
   {
     // A message of any type other than SrvMemTelegram, or null, is skipped without error and
     // nothing is written.
@@ -97,7 +97,7 @@ public class ARG_ACDiaDecisionInputBehavior : SrvMarshalAble<ARG_ACDiaDecisionIn
   /// Reads the fields in the same order Marshal writes them, without the leading ARG tag. Nothing
   /// here reads that tag, so the caller has to consume it before this runs.
   /// </summary>
-  public virtual void Unmarshal(Object obj, SrvContext srvctx)
+  public override void Unmarshal(Object obj, SrvContext srvctx)
   {
     // As in Marshal, any other message type or null leaves every property unchanged, at the values
     // set by the constructor or a previous read.
@@ -132,7 +132,7 @@ public class ARG_ACDiaDecisionInputBehavior : SrvMarshalAble<ARG_ACDiaDecisionIn
   /// <summary>
   /// The owner is already resolved in Unmarshal, so there is nothing left to fix up after the read.
   /// </summary>
-  public virtual void ResolveReferences(Object obj)
+  public override void ResolveReferences(Object obj)
   {
   }
 }
@@ -172,7 +172,7 @@ public class ARG_ACDiaFlowSelBehavior : SrvMarshalAble<ARG_ACDiaFlowSelBehavior>
     OhOwner=ohOwner; ContSortOrder=contSortOrder; AsgnKind=asgnKind; PresColor=presColor; HashCode=hashCode; Opacity=opacity; TextPosition=textPosition; TextSize=textSize; IsPositioned=isPositioned; PresentationLevel=presentationLevel; TextHorizontalAlignment=textHorizontalAlignment; TextVerticalAlignment=textVerticalAlignment; Position=position; Size=size; Orientation=orientation; IsExpanded=isExpanded; TextPositionSpecification=textPositionSpecification; NodeHeightSpecification=nodeHeightSpecification; OnFramePositionSpecification=onFramePositionSpecification; HasEmbeddedContent=hasEmbeddedContent; 
   }
   
-  public virtual void Marshal(Object obj)
+  public override void Marshal(Object obj)
   {
     SrvMemTelegram telegram = obj as SrvMemTelegram;
     if (telegram==null) return;
@@ -201,7 +201,7 @@ public class ARG_ACDiaFlowSelBehavior : SrvMarshalAble<ARG_ACDiaFlowSelBehavior>
     telegram.PutTBoolean(HasEmbeddedContent);
   }
 
-  public virtual void Unmarshal(Object obj, SrvContext srvctx)
+  public override void Unmarshal(Object obj, SrvContext srvctx)
   {
     SrvMemTelegram telegram = obj as SrvMemTelegram;
     if (telegram==null) return;
@@ -228,7 +228,7 @@ public class ARG_ACDiaFlowSelBehavior : SrvMarshalAble<ARG_ACDiaFlowSelBehavior>
     HasEmbeddedContent = telegram.GetTBoolean();
   }
   
-  public virtual void ResolveReferences(Object obj)
+  public override void ResolveReferences(Object obj)
   {
   }
 }
@@ -267,7 +267,7 @@ public class ARG_ACDiaFlowTransBehavior : SrvMarshalAble<ARG_ACDiaFlowTransBehav
     OhOwner=ohOwner; ContSortOrder=contSortOrder; AsgnKind=asgnKind; PresColor=presColor; HashCode=hashCode; Opacity=opacity; TextPosition=textPosition; TextSize=textSize; IsPositioned=isPositioned; PresentationLevel=presentationLevel; TextHorizontalAlignment=textHorizontalAlignment; TextVerticalAlignment=textVerticalAlignment; Position=position; Size=size; Orientation=orientation; IsExpanded=isExpanded; TextPositionSpecification=textPositionSpecification; NodeHeightSpecification=nodeHeightSpecification; OnFramePositionSpecification=onFramePositionSpecification; HasEmbeddedContent=hasEmbeddedContent; 
   }
   
-  public virtual void Marshal(Object obj)
+  public override void Marshal(Object obj)
   {
     SrvMemTelegram telegram = obj as SrvMemTelegram;
     if (telegram==null) return;
@@ -296,7 +296,7 @@ public class ARG_ACDiaFlowTransBehavior : SrvMarshalAble<ARG_ACDiaFlowTransBehav
     telegram.PutTBoolean(HasEmbeddedContent);
   }
 
-  public virtual void Unmarshal(Object obj, SrvContext srvctx)
+  public override void Unmarshal(Object obj, SrvContext srvctx)
   {
     SrvMemTelegram telegram = obj as SrvMemTelegram;
     if (telegram==null) return;
@@ -324,7 +324,7 @@ public class ARG_ACDiaFlowTransBehavior : SrvMarshalAble<ARG_ACDiaFlowTransBehav
     HasEmbeddedContent = telegram.GetTBoolean();
   }
   
-  public virtual void ResolveReferences(Object obj)
+  public override void ResolveReferences(Object obj)
   {
   }
 }
@@ -363,7 +363,7 @@ public class ARG_ACDiaNodeSelBehavior : SrvMarshalAble<ARG_ACDiaNodeSelBehavior>
     OhOwner=ohOwner; ContSortOrder=contSortOrder; AsgnKind=asgnKind; PresColor=presColor; HashCode=hashCode; Opacity=opacity; TextPosition=textPosition; TextSize=textSize; IsPositioned=isPositioned; PresentationLevel=presentationLevel; TextHorizontalAlignment=textHorizontalAlignment; TextVerticalAlignment=textVerticalAlignment; Position=position; Size=size; Orientation=orientation; IsExpanded=isExpanded; TextPositionSpecification=textPositionSpecification; NodeHeightSpecification=nodeHeightSpecification; OnFramePositionSpecification=onFramePositionSpecification; HasEmbeddedContent=hasEmbeddedContent; 
   }
   
-  public virtual void Marshal(Object obj)
+  public override void Marshal(Object obj)
   {
     SrvMemTelegram telegram = obj as SrvMemTelegram;
     if (telegram==null) return;
@@ -392,7 +392,7 @@ public class ARG_ACDiaNodeSelBehavior : SrvMarshalAble<ARG_ACDiaNodeSelBehavior>
     telegram.PutTBoolean(HasEmbeddedContent);
   }
 
-  public virtual void Unmarshal(Object obj, SrvContext srvctx)
+  public override void Unmarshal(Object obj, SrvContext srvctx)
   {
     SrvMemTelegram telegram = obj as SrvMemTelegram;
     if (telegram==null) return;
@@ -420,7 +420,7 @@ public class ARG_ACDiaNodeSelBehavior : SrvMarshalAble<ARG_ACDiaNodeSelBehavior>
     HasEmbeddedContent = telegram.GetTBoolean();
   }
   
-  public virtual void ResolveReferences(Object obj)
+  public override void ResolveReferences(Object obj)
   {
   }
 }

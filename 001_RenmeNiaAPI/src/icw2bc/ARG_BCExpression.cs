@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2bc
         /// Writes the tag first and then the fields. Anything other than a SrvMemTelegram is
         /// ignored without error and nothing is written.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var tel = obj as SrvMemTelegram;
 
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2bc
         /// the caller must already have consumed it. A non-telegram argument leaves the object
         /// unchanged.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) 
+        public override void Unmarshal(Object obj, SrvContext srvctx) 
         {
             var tel = obj as SrvMemTelegram;
 
@@ -164,7 +164,7 @@ namespace RenmeNia.API.icw2bc
         /// This type has nothing to resolve after unmarshalling; references are resolved while
         /// reading.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {}
+        public override void ResolveReferences(Object obj) {}
 
     }
 }

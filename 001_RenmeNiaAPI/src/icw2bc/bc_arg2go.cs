@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2bc
     /// Anything other than a memory telegram is silently ignored and nothing is written. The tag is
     /// written first, and the fields follow in a fixed order.
     /// </summary>
-    public virtual void Marshal(Object obj) {
+    public override void Marshal(Object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if(tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.BCTerm);
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2bc
     /// Reads the fields in exactly the order Marshal writes them, without reading the tag.
     /// Reordering a single line shifts every later field.
     /// </summary>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+    public override void Unmarshal(Object obj, SrvContext srvctx) {
       SrvMemTelegram tel= obj as SrvMemTelegram;
       if(tel == null) return;
       ElementColor = tel.GetTString();
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2bc
    /// This method has an empty body, so the references resolved during Unmarshal are left as they
    /// are.
    /// </summary>
-   public virtual void ResolveReferences(Object obj) {
+   public override void ResolveReferences(Object obj) {
    }
   }
 
@@ -217,7 +217,7 @@ namespace RenmeNia.API.icw2bc
     /// Writes the property-set tag, then the fields in this fixed order. Unmarshal has to mirror
     /// the sequence one for one.
     /// </summary>
-    public virtual void Marshal(Object obj) {
+    public override void Marshal(Object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if(tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.BCPropertySet);
@@ -242,7 +242,7 @@ namespace RenmeNia.API.icw2bc
     /// Mirrors Marshal field for field. A field added to one method must be added at the same
     /// position in the other.
     /// </summary>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+    public override void Unmarshal(Object obj, SrvContext srvctx) {
       SrvMemTelegram tel= obj as SrvMemTelegram;
       if(tel == null) return;
       HistoryValue = tel.GetTString();
@@ -260,7 +260,7 @@ namespace RenmeNia.API.icw2bc
       BusinessIdentifier = tel.GetTString();
       ArbitraryOrder = tel.GetTLong();
     }
-   public virtual void ResolveReferences(Object obj) {
+   public override void ResolveReferences(Object obj) {
    }
   }
 
@@ -334,7 +334,7 @@ namespace RenmeNia.API.icw2bc
     /// Writes the property tag and then fourteen fields. The default value is written last and read
     /// last.
     /// </summary>
-    public virtual void Marshal(Object obj) {
+    public override void Marshal(Object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if(tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.BCProperty);
@@ -358,7 +358,7 @@ namespace RenmeNia.API.icw2bc
     /// Field order must match Marshal exactly. Visibility is read after ArbitraryOrder, not after
     /// AsgnKind.
     /// </summary>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+    public override void Unmarshal(Object obj, SrvContext srvctx) {
       SrvMemTelegram tel= obj as SrvMemTelegram;
       if(tel == null) return;
       ElementColor = tel.GetTString();
@@ -376,7 +376,7 @@ namespace RenmeNia.API.icw2bc
       Visibility = (K_VISIBILITY)tel.GetEnum<K_VISIBILITY>();
       PropertyDefaultValue = tel.GetTString();
     }
-   public virtual void ResolveReferences(Object obj) {
+   public override void ResolveReferences(Object obj) {
    }
   }
 
@@ -426,7 +426,7 @@ namespace RenmeNia.API.icw2bc
     /// Writes the tag, then the two strings, the owner id, the sort order, the assignment kind, and
     /// finally the referenced property-set id.
     /// </summary>
-    public virtual void Marshal(Object obj) {
+    public override void Marshal(Object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if(tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.BCPropertySetRefElem);
@@ -442,7 +442,7 @@ namespace RenmeNia.API.icw2bc
     /// The referenced property set is read last and cast to BCPropertySet. It must stay the final
     /// GetId, because it is the final PutId.
     /// </summary>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+    public override void Unmarshal(Object obj, SrvContext srvctx) {
       SrvMemTelegram tel= obj as SrvMemTelegram;
       if(tel == null) return;
       HistoryValue = tel.GetTString();
@@ -452,7 +452,7 @@ namespace RenmeNia.API.icw2bc
       AsgnKind = (K_CONTASGN)tel.GetEnum<K_CONTASGN>();
       OhPropertySet = (BCPropertySet)tel.GetId<BCPropertySet>(srvctx);
     }
-   public virtual void ResolveReferences(Object obj) {
+   public override void ResolveReferences(Object obj) {
    }
   }
 
@@ -505,7 +505,7 @@ namespace RenmeNia.API.icw2bc
     /// Same layout as the property-set reference, followed by one trailing string for the reference
     /// value.
     /// </summary>
-    public virtual void Marshal(Object obj) {
+    public override void Marshal(Object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if(tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.BCPropertyRefElem);
@@ -521,7 +521,7 @@ namespace RenmeNia.API.icw2bc
     /// <summary>
     /// Reads the property id and then the reference value, in the same order Marshal wrote them.
     /// </summary>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+    public override void Unmarshal(Object obj, SrvContext srvctx) {
       SrvMemTelegram tel= obj as SrvMemTelegram;
       if(tel == null) return;
       HistoryValue = tel.GetTString();
@@ -532,7 +532,7 @@ namespace RenmeNia.API.icw2bc
       OhProperty = (BCProperty)tel.GetId<BCProperty>(srvctx);
       PropertyReferenceValue = tel.GetTString();
     }
-   public virtual void ResolveReferences(Object obj) {
+   public override void ResolveReferences(Object obj) {
    }
   }
 

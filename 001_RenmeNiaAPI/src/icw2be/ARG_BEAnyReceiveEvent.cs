@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2be
     /// Put arguments in telegram.
     /// </summary>
     /// <param name="obj"></param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram memTelegram = obj as SrvMemTelegram;
       // Any other telegram type is ignored without error, and nothing is written.
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2be
     /// Get result values from answer telegram.
     /// </summary>
     /// <param name="obj"></param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram memTelegram = obj as SrvMemTelegram;
       // Without a memory telegram nothing is read, and the properties stay unchanged.
@@ -173,7 +173,7 @@ namespace RenmeNia.API.icw2be
     /// Resolve IMarshalAble references.
     /// </summary>
     /// <param name="obj"></param>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion Marshalling code.

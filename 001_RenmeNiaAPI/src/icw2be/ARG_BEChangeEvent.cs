@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2be
     /// Put arguments in telegram.
     /// </summary>
     /// <param name="obj"></param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram memTelegram = obj as SrvMemTelegram;
       // Any other telegram type is ignored without error, and nothing at all is written.
@@ -162,7 +162,7 @@ namespace RenmeNia.API.icw2be
     /// Get result values from answer telegram.
     /// </summary>
     /// <param name="obj"></param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram memTelegram = obj as SrvMemTelegram;
       // Without a memory telegram nothing is read, and all properties keep their earlier values.
@@ -195,7 +195,7 @@ namespace RenmeNia.API.icw2be
     /// Resolve IMarshalAble references.
     /// </summary>
     /// <param name="obj"></param>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion Marshalling code.

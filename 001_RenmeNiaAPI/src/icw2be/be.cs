@@ -314,7 +314,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Marshal state to SrvTelegram
 		/// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			// A non-telegram or null target is ignored silently and nothing is written.
@@ -356,7 +356,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Unmarshal telegram to state
 		/// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 				K_ARGTAG tag = K_ARGTAG.NULL;
 				int argId = 0;
@@ -412,7 +412,7 @@ namespace RenmeNia.API.icw2be
         /// This resolves only the nested parameter records. The record's own fields hold no
         /// deferred references here. Null entries and a null list are skipped.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -492,7 +492,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Marshal state to SrvTelegram
 		/// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -522,7 +522,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Unmarshal telegram to state
 		/// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 				K_ARGTAG tag = K_ARGTAG.NULL;
 				int argId = 0;
@@ -559,7 +559,7 @@ namespace RenmeNia.API.icw2be
         /// Only the nested value infos can hold references. The locked ids were already resolved
         /// against the context in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -616,7 +616,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Marshal state to SrvTelegram
 		/// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -635,7 +635,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Unmarshal telegram to state
 		/// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -650,7 +650,7 @@ namespace RenmeNia.API.icw2be
         /// <summary>
         /// Empty because this record holds only strings.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 		
@@ -827,7 +827,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Marshal state to SrvTelegram
 		/// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -866,7 +866,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Unmarshal telegram to state
 		/// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -902,7 +902,7 @@ namespace RenmeNia.API.icw2be
         /// <summary>
         /// Empty because the ids are resolved against the context as they are read.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 		
@@ -1037,7 +1037,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Marshal state to SrvTelegram
 		/// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -1068,7 +1068,7 @@ namespace RenmeNia.API.icw2be
 		/// <summary>
 		/// Unmarshal telegram to state
 		/// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) 
@@ -1098,7 +1098,7 @@ namespace RenmeNia.API.icw2be
         /// <summary>
         /// Empty because the owner and stereotype ids are resolved directly in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 		

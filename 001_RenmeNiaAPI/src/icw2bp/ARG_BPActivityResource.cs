@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes only to a SrvMemTelegram. The tag comes first, then the common fields, then the
 		/// resource fields.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads in exactly the order Marshal writes, skipping the tag, which the caller has
 		/// already read. Ids are resolved through srvctx.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Empty, because all references are resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes the tag followed by thirteen fields in a fixed order. Returns silently when obj
 		/// is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads fields in the same order Marshal wrote them. Changing one side alone misreads
 		/// every later value.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -115,7 +115,7 @@ namespace RenmeNia.API.icw2bp
 			ArbitraryOrder = memTelegram.GetTLong();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

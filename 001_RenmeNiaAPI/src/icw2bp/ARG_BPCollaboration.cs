@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes the tag and then fifteen fields. Returns without output when obj is not a
 		/// SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2bp
 		/// Mirrors Marshal exactly. Any change in field order or value type has to be made on both
 		/// sides.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2bp
 			CreateOrientation = memTelegram.GetEnum<K_ORIENTATION>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2bp
 		/// field for field, because the stream carries no field names. If the argument is not a
 		/// SrvMemTelegram, nothing is written and no error is raised.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2bp
 		/// Moving, adding or dropping a line on one side only makes every later field read the
 		/// wrong bytes.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -237,7 +237,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Left empty because Unmarshal already resolves references through srvctx.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

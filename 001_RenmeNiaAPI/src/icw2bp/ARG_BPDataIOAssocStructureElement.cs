@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2bp
 		/// The wire body is a single identifier after the tag, and a null reference is passed to
 		/// PutId as is.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2bp
 			srvTg.PutId(PartOfStructure);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Left empty because the only reference is resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

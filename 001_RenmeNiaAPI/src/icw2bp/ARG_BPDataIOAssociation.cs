@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2bp
 		/// followed directly by the stereotype identifier. Marshal and Unmarshal must agree on that
 		/// shorter layout.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2bp
 		/// Mirrors Marshal's thirteen fields in the same order, so any reordering breaks every read
 		/// that follows.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Empty because references are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

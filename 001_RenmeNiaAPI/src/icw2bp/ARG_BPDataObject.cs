@@ -106,7 +106,7 @@ public class ARG_BPDataObject : RenmeNia.API.impl.SrvMarshalAble<ARG_BPDataObjec
 	/// <summary>
 	/// Writes nothing when obj is not a SrvMemTelegram, so a wrong argument type passes silently.
 	/// </summary>
-	public virtual void Marshal(System.Object obj)
+	public override void Marshal(System.Object obj)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -143,7 +143,7 @@ public class ARG_BPDataObject : RenmeNia.API.impl.SrvMarshalAble<ARG_BPDataObjec
 	/// Reads fields in exactly the order Marshal writes them; one field out of place misreads all
 	/// the fields after it.
 	/// </summary>
-	public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+	public override void Unmarshal(System.Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -173,7 +173,7 @@ public class ARG_BPDataObject : RenmeNia.API.impl.SrvMarshalAble<ARG_BPDataObjec
     /// <summary>
     /// Has no references left to resolve, because ids are already resolved in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 	{
 
 	}

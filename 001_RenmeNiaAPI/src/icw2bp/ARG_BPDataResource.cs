@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes the record tag, then the fields in a fixed order. Anything other than an
 		/// SrvMemTelegram is ignored without an error.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads the fields in exactly the order Marshal wrote them. The tag is not read here, so
 		/// the caller must already have consumed it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -171,7 +171,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Has nothing to do because this record holds no nested argument records.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

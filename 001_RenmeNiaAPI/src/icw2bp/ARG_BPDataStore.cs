@@ -110,7 +110,7 @@ public class ARG_BPDataStore : RenmeNia.API.impl.SrvMarshalAble<ARG_BPDataStore>
 	/// <summary>
 	/// Returns without writing when obj is not a SrvMemTelegram.
 	/// </summary>
-	public virtual void Marshal(System.Object obj)
+	public override void Marshal(System.Object obj)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -146,7 +146,7 @@ public class ARG_BPDataStore : RenmeNia.API.impl.SrvMarshalAble<ARG_BPDataStore>
 	/// <summary>
 	/// Mirrors Marshal field for field; a reordered or missing read shifts every later value.
 	/// </summary>
-	public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+	public override void Unmarshal(System.Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -174,7 +174,7 @@ public class ARG_BPDataStore : RenmeNia.API.impl.SrvMarshalAble<ARG_BPDataStore>
 		this.Capacity = tg.GetTString();
 	}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 	{
 
 	}

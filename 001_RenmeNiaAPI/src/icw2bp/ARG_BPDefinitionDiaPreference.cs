@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Writes only the tag and the identifier of the diagram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2bp
             rt.PutARGTag(this, K_ARGTAG.BPDefinitionDiaPreference);
             rt.PutId(DiaCurrent);
         }
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2bp
 
             DiaCurrent = rt.GetId<RenmeNia.API.icw2meta.ADClientAble>(srvctx);
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

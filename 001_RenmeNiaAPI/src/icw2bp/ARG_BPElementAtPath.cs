@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2bp
         }
 
         // Methods
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             if (!(obj is SrvMemTelegram ostrm))
                 return;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2bp
             ostrm.PutEnum(AnimationInfo);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             // Only a SrvMemTelegram is read; any other object leaves the record unchanged.
             if (!(obj is SrvMemTelegram istrm))
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2bp
             AnimationInfo = istrm.GetEnum<K_BP_PATHELEM_ANIM_INFO>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2bp
 		/// BusinessIdentifier and ArbitraryOrder come after IsMapped, so the code cannot be copied
 		/// between these classes without reordering.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads in the escalation's own order, which ends with EscalationCode. It must stay in
 		/// step with Marshal.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -178,7 +178,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Empty because ids are resolved inline in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

@@ -67,7 +67,7 @@ public class ARG_BPEventDefinition : SrvMarshalAble<ARG_BPEventDefinition> {
   /// Writes the tag, then the fields in a fixed order. Unmarshal reads the same order without a
   /// tag.
   /// </summary>
-  public virtual void Marshal(object obj) {
+  public override void Marshal(object obj) {
     var telegram = obj as SrvMemTelegram;
     // Nothing is written when the argument is not a telegram.
     if (telegram == null)
@@ -101,7 +101,7 @@ public class ARG_BPEventDefinition : SrvMarshalAble<ARG_BPEventDefinition> {
   /// Reads positionally in Marshal's order, after the tag. Non-telegram input leaves the object
   /// untouched.
   /// </summary>
-  public virtual void Unmarshal(object obj, SrvContext srvctx) {
+  public override void Unmarshal(object obj, SrvContext srvctx) {
     var telegram = obj as SrvMemTelegram;
     if (telegram == null)
       return;
@@ -127,6 +127,6 @@ public class ARG_BPEventDefinition : SrvMarshalAble<ARG_BPEventDefinition> {
     EventExpression     = telegram.GetTString();
   }
 
-  public virtual void ResolveReferences(object obj) {
+  public override void ResolveReferences(object obj) {
   }
 }

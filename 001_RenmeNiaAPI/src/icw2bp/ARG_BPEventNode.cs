@@ -78,7 +78,7 @@ public class ARG_BPEventNode : SrvMarshalAble<ARG_BPEventNode> {
   /// Tag first, then fields in declaration order. This order is the wire contract that Unmarshal
   /// mirrors one for one.
   /// </summary>
-  public virtual void Marshal(object obj) {
+  public override void Marshal(object obj) {
     var telegram = obj as SrvMemTelegram;
     // Silently writes nothing for any argument that is not a memory telegram.
     if (telegram == null)
@@ -120,7 +120,7 @@ public class ARG_BPEventNode : SrvMarshalAble<ARG_BPEventNode> {
   /// Mirrors Marshal field for field, skipping the tag. Any Put added there needs a Get at the same
   /// position here.
   /// </summary>
-  public virtual void Unmarshal(object obj, SrvContext srvctx) {
+  public override void Unmarshal(object obj, SrvContext srvctx) {
     var telegram = obj as SrvMemTelegram;
     if (telegram == null)
       return;
@@ -150,6 +150,6 @@ public class ARG_BPEventNode : SrvMarshalAble<ARG_BPEventNode> {
     LocalEventDefinitionType = telegram.GetEnum<K_BP_EVENTDEFINITION_TYPE>();
   }
 
-  public virtual void ResolveReferences(object obj) {
+  public override void ResolveReferences(object obj) {
   }
 }

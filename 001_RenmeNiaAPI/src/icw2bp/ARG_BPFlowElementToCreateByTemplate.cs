@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2bp
 		/// Order on the wire is template node, selection, then point; Unmarshal must read them back
 		/// in that order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2bp
             rt.PutId(OhSel);
             rt.PutTPoint(Position);
         }
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2bp
             OhSel = rt.GetId<RenmeNia.API.icw2meta.ADClientAble>(srvctx);
             Position = rt.GetTPoint();
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2bp
         /// Writes the gateway into a server message. Any other object type, or null, writes
         /// nothing.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
 
@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Mirrors Marshal field for field. Object references are resolved from ids through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
             
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Left empty because the ids were already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         { }
     }
 }

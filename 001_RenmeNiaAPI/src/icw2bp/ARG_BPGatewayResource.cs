@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Does nothing when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram;
 			telegram = obj as SrvMemTelegram;
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Leaves the fields unchanged when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram;
 			telegram = obj as SrvMemTelegram;
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Has nothing to do, because the references are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2bp
         /// Writes this task into a server message. Anything other than a SrvMemTelegram, including
         /// null, is silently ignored and nothing is written.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
 
@@ -173,7 +173,7 @@ namespace RenmeNia.API.icw2bp
         /// Reads fields in exactly the order Marshal wrote them. A wrong or missing SrvMemTelegram
         /// leaves every property unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
             
@@ -214,7 +214,7 @@ namespace RenmeNia.API.icw2bp
         /// No references need resolving after Unmarshal, because the ids were already resolved
         /// through the SrvContext.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         { }
     }
 }

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2bp
 		/// Does nothing unless obj is a SrvMemTelegram. The BPGlobalTaskResource tag comes first,
 		/// so an activity resource reader won't be picked for this record.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads the fields back in the same order Marshal wrote them. Adding or moving a field on
 		/// one side breaks every field after it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Nothing to do, because GetId has already resolved the ids.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -81,7 +81,7 @@ public class ARG_BPInputSet : RenmeNia.API.impl.SrvMarshalAble<ARG_BPInputSet>
 	/// <summary>
 	/// Returns without writing when obj is not a SrvMemTelegram.
 	/// </summary>
-	public virtual void Marshal(System.Object obj)
+	public override void Marshal(System.Object obj)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -109,7 +109,7 @@ public class ARG_BPInputSet : RenmeNia.API.impl.SrvMarshalAble<ARG_BPInputSet>
 	/// <summary>
 	/// Reads in the same owner-first order as Marshal; ids are resolved through srvctx.
 	/// </summary>
-	public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+	public override void Unmarshal(System.Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -129,7 +129,7 @@ public class ARG_BPInputSet : RenmeNia.API.impl.SrvMarshalAble<ARG_BPInputSet>
 		this.ArbitraryOrder = tg.GetTLong();
 	}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 	{
 
 	}

@@ -33,7 +33,7 @@ public class ARG_BPItemAwareElementAndStructure : RenmeNia.API.impl.SrvMarshalAb
 	/// <summary>
 	/// Returns without writing when obj is not a SrvMemTelegram.
 	/// </summary>
-	public virtual void Marshal(System.Object obj)
+	public override void Marshal(System.Object obj)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -47,7 +47,7 @@ public class ARG_BPItemAwareElementAndStructure : RenmeNia.API.impl.SrvMarshalAb
 	/// Both ids are resolved through srvctx in the same order they were written: element first,
 	/// then structure.
 	/// </summary>
-	public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+	public override void Unmarshal(System.Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -56,7 +56,7 @@ public class ARG_BPItemAwareElementAndStructure : RenmeNia.API.impl.SrvMarshalAb
 		this.OhStructure = tg.GetId<RenmeNia.API.icw2elem.ELClassifier>(srvctx);
 	}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 	{
 
 	}

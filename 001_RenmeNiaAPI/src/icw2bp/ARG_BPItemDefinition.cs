@@ -110,7 +110,7 @@ public class ARG_BPItemDefinition : RenmeNia.API.impl.SrvMarshalAble<ARG_BPItemD
 	/// <summary>
 	/// Returns without writing when obj is not a SrvMemTelegram.
 	/// </summary>
-	public virtual void Marshal(System.Object obj)
+	public override void Marshal(System.Object obj)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -147,7 +147,7 @@ public class ARG_BPItemDefinition : RenmeNia.API.impl.SrvMarshalAble<ARG_BPItemD
 	/// Reads in the same order as Marshal; any change to one method must be repeated in the other
 	/// at the same position.
 	/// </summary>
-	public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+	public override void Unmarshal(System.Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -175,7 +175,7 @@ public class ARG_BPItemDefinition : RenmeNia.API.impl.SrvMarshalAble<ARG_BPItemD
 		this.IsCollection = tg.GetTBoolean();
 	}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 	{
 
 	}

@@ -52,7 +52,7 @@ public class ARG_BPItemDefinitionCreateForStructureElement : RenmeNia.API.impl.S
 	/// owner ids, so swapping a pair would still compile but assign them to the wrong definition on
 	/// the other side.
 	/// </summary>
-	public virtual void Marshal(System.Object obj)
+	public override void Marshal(System.Object obj)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -70,7 +70,7 @@ public class ARG_BPItemDefinitionCreateForStructureElement : RenmeNia.API.impl.S
 	/// Must read in the same order as Marshal; the matching types of each pair hide an order
 	/// mistake from the compiler.
 	/// </summary>
-	public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+	public override void Unmarshal(System.Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram tg = obj as SrvMemTelegram;
 		if (tg == null)
@@ -83,7 +83,7 @@ public class ARG_BPItemDefinitionCreateForStructureElement : RenmeNia.API.impl.S
 		this.OwnerStructureDefinition = tg.GetId<RenmeNia.API.icw2model.MEHierarchyAble>(srvctx);
 	}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 	{
 
 	}

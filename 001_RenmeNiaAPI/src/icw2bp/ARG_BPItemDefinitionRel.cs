@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2bp
 			this.ArbitraryOrder = arbitraryOrder;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads back the layout Marshal wrote, with no tag. Returns silently when obj is not a
 		/// SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2bp
 			ArbitraryOrder = memTelegram.GetTLong();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

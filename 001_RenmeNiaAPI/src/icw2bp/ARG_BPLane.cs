@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2bp
         }
 
         // Methods
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             if (!(obj is SrvMemTelegram ostrm))
                 return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2bp
             ostrm.PutEnum(LaneMaintenanceType);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             // A stream of any other type is ignored and no field is changed.
             if (!(obj is SrvMemTelegram istrm))
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2bp
             LaneMaintenanceType = istrm.GetEnum<K_BP_LANESET_TYPE>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

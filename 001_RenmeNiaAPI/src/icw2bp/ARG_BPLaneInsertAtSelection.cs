@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2bp
 
 
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             if (!(obj is SrvMemTelegram ostrm))
                 return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2bp
 
 
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram istrm))
                 return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2bp
 
 
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Does nothing when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram;
 			telegram = obj as SrvMemTelegram;
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Leaves the fields unchanged when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram;
 			telegram = obj as SrvMemTelegram;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Has nothing to do, because both id fields are resolved inside Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

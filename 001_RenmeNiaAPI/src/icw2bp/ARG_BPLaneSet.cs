@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2bp
         }
 
         // Methods
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             if (!(obj is SrvMemTelegram ostrm))
                 return;
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2bp
             ostrm.PutEnum(LaneMaintenanceType);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             // Only a SrvMemTelegram is read; any other object leaves the record unchanged.
             if (!(obj is SrvMemTelegram istrm))
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2bp
             LaneMaintenanceType = istrm.GetEnum<K_BP_LANESET_TYPE>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

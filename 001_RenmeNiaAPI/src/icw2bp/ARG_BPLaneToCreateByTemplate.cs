@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes the lane, then the selection, then the point, and Unmarshal reads them in that
 		/// same order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2bp
             rt.PutId(OhSel);
             rt.PutTPoint(Position);
         }
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2bp
             OhSel = rt.GetId<RenmeNia.API.icw2meta.ADClientAble>(srvctx);
             Position = rt.GetTPoint();
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2bp
 		/// then adds four more at the end. The two layouts are still separate wire formats, each
 		/// marked by its own tag.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Must mirror Marshal exactly. Any change on one side only shifts every field after it.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -200,7 +200,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Left empty because references are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

@@ -89,7 +89,7 @@ public class ARG_BPMaskTask : SrvMarshalAble<ARG_BPMaskTask> {
   /// Writes the argument tag first and then each field in a fixed sequence. Adding, removing or
   /// reordering a Put here requires the same change at the same position in Unmarshal.
   /// </summary>
-  public virtual void Marshal(object obj) {
+  public override void Marshal(object obj) {
     var telegram = obj as SrvMemTelegram;
     // A non-telegram argument writes nothing, and no error is raised.
     if (telegram == null)
@@ -142,7 +142,7 @@ public class ARG_BPMaskTask : SrvMarshalAble<ARG_BPMaskTask> {
   /// Reads fields in exactly the sequence Marshal wrote them, starting after the tag. A
   /// non-telegram argument leaves every property unchanged.
   /// </summary>
-  public virtual void Unmarshal(object obj, SrvContext srvctx) {
+  public override void Unmarshal(object obj, SrvContext srvctx) {
     var telegram = obj as SrvMemTelegram;
     if (telegram == null)
       return;
@@ -179,6 +179,6 @@ public class ARG_BPMaskTask : SrvMarshalAble<ARG_BPMaskTask> {
     UseCallActivity       = telegram.GetTBoolean();
   }
 
-  public virtual void ResolveReferences(object obj) {
+  public override void ResolveReferences(object obj) {
   }
 }

@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Writes the message element into a server message. Null or another type writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
 
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Reads in Marshal's order. The owner and stereotype ids are resolved through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
             
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Left empty because the ids were already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         { }
     }
 }

@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Writes the message flow into a server message. Null or another type writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
 
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Reads in Marshal's order. The three object references come back through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
             
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Left empty because the ids were already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         { }
     }
 }

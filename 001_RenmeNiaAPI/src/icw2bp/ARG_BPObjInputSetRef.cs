@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2bp
 			this.IsOptional = isOptional;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads back in the same seven-field order. A wrong carrier type leaves every property at
 		/// its default.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2bp
 			IsOptional = memTelegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes nothing when obj is not a SrvMemTelegram, so a wrong carrier gives an empty
 		/// argument without any error.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads the fields in exactly the order Marshal wrote them. Inserting or moving one field
 		/// shifts every value after it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2bp
 			ArbitraryOrder = memTelegram.GetTLong();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

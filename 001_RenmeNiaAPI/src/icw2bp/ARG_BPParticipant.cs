@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2bp
 		/// Does nothing unless obj is a SrvMemTelegram. The tag is written first so the reader can
 		/// tell which argument record follows, then the fields in declaration order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2bp
 		/// caller has already read. Any field added to Marshal needs a matching read at the same
 		/// position here.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Has no references to resolve, since ids are already resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2bp
 		/// Returns without writing unless obj is a SrvMemTelegram. The tag is written before the
 		/// fields.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Must read the fields in the same order Marshal wrote them, beginning after the tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// No work is needed; references come back resolved from GetId.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2bp
         }
 
         // Methods
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             // Any other stream type is ignored silently, so nothing is written and no error is
             // raised.
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2bp
             ostrm.PutTLong(AnimSpeed);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram istrm))
                 return;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2bp
             AnimSpeed = istrm.GetTLong();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

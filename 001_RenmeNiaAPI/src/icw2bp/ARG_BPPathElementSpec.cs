@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Writes the element identifier followed by the animation info enum.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2bp
             rt.PutId(Element);
             rt.PutEnum(Info);
         }
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2bp
             Element = rt.GetId<BPPathAble>(srvctx);
             Info = rt.GetEnum<K_BP_PATHELEM_ANIM_INFO>();
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

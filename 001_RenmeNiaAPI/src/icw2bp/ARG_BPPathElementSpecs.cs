@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2bp
 		/// Assumes Seq is not null, because the parameterless constructor always creates it,
 		/// although the other constructor can take null.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2bp
 		/// Reads the header count, then for each entry reads its tag and registers the new record
 		/// under its id before reading its fields. If the header read fails, Seq is left unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG argtag = K_ARGTAG.NULL;
             Int32    id     = 0;
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Passes reference resolution on to each non-null element. A null Seq is skipped.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 

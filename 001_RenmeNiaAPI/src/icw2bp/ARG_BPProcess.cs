@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2bp
 		/// Field order here is the protocol. Adding, removing or reordering a field means Unmarshal
 		/// has to be changed the same way, otherwise every field after that point is read wrongly.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2bp
 		/// Mirrors Marshal field for field. The tag has to be read by the caller before this method
 		/// runs.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2bp
             IsClosed = rt.GetTBoolean();
             CreateOrientation = rt.GetEnum<K_ORIENTATION>();
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2bp
         {
             OhProcess = ohProcess;
         }
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Reads back the single identifier that Marshal wrote after the tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2bp
 
             OhProcess = rt.GetId<BPProcess>(srvctx);
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

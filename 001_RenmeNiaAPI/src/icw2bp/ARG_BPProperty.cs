@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2bp
 		/// Ignores anything other than a SrvMemTelegram. The tag is written first, then the fields
 		/// in declaration order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2bp
 		/// Mirrors Marshal field for field. A mismatch in order or in the type of any Get call
 		/// misreads everything that follows.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memTelegram = (obj as SrvMemTelegram);
 			if (memTelegram == null) return;
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2bp
 			IsStateReused = memTelegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

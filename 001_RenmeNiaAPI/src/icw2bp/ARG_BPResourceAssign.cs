@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2bp
 
 
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             if (!(obj is SrvMemTelegram ostrm))
                 return;
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2bp
 
 
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram istrm))
                 return;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2bp
 
 
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2bp
 		/// Does nothing when obj is not a SrvMemTelegram, so a wrong argument writes nothing and
 		/// raises no error.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram;
 			telegram = obj as SrvMemTelegram;
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Does nothing when obj is not a SrvMemTelegram, so the fields keep their current values.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram;
 			telegram = obj as SrvMemTelegram;
@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Has nothing to do, because Unmarshal already resolves both id fields through srvctx.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Writes the flow into a server message. Null or a non-SrvMemTelegram writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
 
@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2bp
         /// Reads in the exact order Marshal writes. A wrong message type leaves the object
         /// untouched.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvmsg = obj as SrvMemTelegram;
             
@@ -165,7 +165,7 @@ namespace RenmeNia.API.icw2bp
         /// <summary>
         /// Left empty because the ids were already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         { }
     }
 }

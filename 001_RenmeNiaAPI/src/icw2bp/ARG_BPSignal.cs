@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2bp
 		/// Same layout as the escalation without a trailing code. The order still differs from the
 		/// event definitions.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -141,7 +141,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Each read must match the Marshal line at the same position.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Nothing is deferred, because ids are resolved through srvctx while reading.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

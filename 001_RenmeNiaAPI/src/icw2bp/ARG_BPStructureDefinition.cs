@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// The body is only the classifier identifier after the tag.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2bp
 			srvTg.PutId(Structure);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			
 			SrvMemTelegram srvTg;
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Has nothing to do, because the single reference is resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 

@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2bp
 		/// The common fields are written in the same order as in the other element records, and
 		/// OhTarget comes last.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2bp
             // The target goes after the common fields; Unmarshal reads it last.
             rt.PutId(OhTarget);
         }
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram rt = obj as SrvMemTelegram;
 
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2bp
             ArbitraryOrder = rt.GetTLong();
             OhTarget = rt.GetId<RenmeNia.API.icw2elem.ELElement>(srvctx);
         }
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
         {
         }
 	}

@@ -72,7 +72,7 @@ public class ARG_BPTimerEventDefinition : SrvMarshalAble<ARG_BPTimerEventDefinit
   /// Same leading field order as the event definition, then the two timer fields. Keep the shared
   /// prefix aligned with that class when editing either one.
   /// </summary>
-  public virtual void Marshal(object obj) {
+  public override void Marshal(object obj) {
     var telegram = obj as SrvMemTelegram;
     // No output when the argument is not a memory telegram.
     if (telegram == null)
@@ -105,7 +105,7 @@ public class ARG_BPTimerEventDefinition : SrvMarshalAble<ARG_BPTimerEventDefinit
   /// <summary>
   /// Mirrors Marshal's order after the tag. Reading stops after the time expression.
   /// </summary>
-  public virtual void Unmarshal(object obj, SrvContext srvctx) {
+  public override void Unmarshal(object obj, SrvContext srvctx) {
     var telegram = obj as SrvMemTelegram;
     if (telegram == null)
       return;
@@ -133,6 +133,6 @@ public class ARG_BPTimerEventDefinition : SrvMarshalAble<ARG_BPTimerEventDefinit
     TimeExpression      = telegram.GetTString();
   }
 
-  public virtual void ResolveReferences(object obj) {
+  public override void ResolveReferences(object obj) {
   }
 }

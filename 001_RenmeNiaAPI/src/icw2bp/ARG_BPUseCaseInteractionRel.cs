@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2bp
 		/// Writes nothing if obj is not a SrvMemTelegram. The tag comes first, then the fields in
 		/// the order shown.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2bp
 		/// Mirrors Marshal field for field, starting after the tag. Reordering either side makes
 		/// every later field read the wrong value.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2bp
 		/// <summary>
 		/// Left empty because ids are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2bp
         }
 
         // Methods
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             if (!(obj is SrvMemTelegram ostrm))
                 return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2bp
             ostrm.PutTLong(ArbitraryOrder);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             // A stream of any other type leaves every property at its previous value.
             if (!(obj is SrvMemTelegram istrm))
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2bp
             ArbitraryOrder = istrm.GetTLong();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2bp {
     /// Marshals the data into a byte stream.
     /// </summary>
     /// <param name="obj">The object that represents the byte stream.</param>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       // Any object that is not a SrvMemTelegram, including null, makes Marshal return without
       // writing anything and without an error.
       var sNd = obj as SrvMemTelegram;
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2bp {
     /// </summary>
     /// <param name="obj">The object that represents the byte stream.</param>
     /// <param name="srvctx">The service context</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       // Unmarshal does not read a tag. It expects the stream to be positioned just after the tag,
       // at the lane id.
       var sNd = obj as SrvMemTelegram;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2bp {
     /// Resolves the references to other objects.
     /// </summary>
     /// <param name="obj">The object that represents the marshal object.</param>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 
@@ -240,7 +240,7 @@ namespace RenmeNia.API.icw2bp {
     /// Marshals the data into a byte stream.
     /// </summary>
     /// <param name="obj">The object that represents the byte stream.</param>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       // If obj is not a SrvMemTelegram, nothing is written and the caller gets no signal.
       var sNd = obj as SrvMemTelegram;
       if(sNd == null) {
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2bp {
     /// </summary>
     /// <param name="obj">The object that represents the byte stream.</param>
     /// <param name="srvctx">The service context</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       // Reading starts after the tag, which the caller is expected to have consumed. Each Get must
       // mirror the Put order in Marshal exactly.
       var sNd = obj as SrvMemTelegram;
@@ -324,7 +324,7 @@ namespace RenmeNia.API.icw2bp {
     /// Resolves the references to other objects.
     /// </summary>
     /// <param name="obj">The object that represents the marshal object.</param>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 
@@ -419,7 +419,7 @@ namespace RenmeNia.API.icw2bp {
     /// Marshals the data into a byte stream.
     /// </summary>
     /// <param name="obj">The object that represents the byte stream.</param>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       // An argument that is not a SrvMemTelegram is skipped without error, the same as in the
       // other argument types.
       var sNd = obj as SrvMemTelegram;
@@ -450,7 +450,7 @@ namespace RenmeNia.API.icw2bp {
     /// </summary>
     /// <param name="obj">The object that represents the byte stream.</param>
     /// <param name="srvctx">The service context</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       // The Get sequence below must match the Put sequence in Marshal one for one, starting after
       // the tag.
       var sNd = obj as SrvMemTelegram;
@@ -475,7 +475,7 @@ namespace RenmeNia.API.icw2bp {
     /// Resolves the references to other objects.
     /// </summary>
     /// <param name="obj">The object that represents the marshal object.</param>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Marshal Method.</summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			// Anything other than a SrvMemTelegram makes this a silent no-op, so nothing at all is
 			// written, not even the argument tag.
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Unmarshal Method.</summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			// A non-SrvMemTelegram argument returns at once and leaves every property at its
 			// previous value.
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2bp
 		/// Nothing here resolves references. GetId in Unmarshal already returns the resolved
 		/// objects.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			//--- Begin user code: ARG_BPError.ResolveReferences
 			//--- End user code: ARG_BPError.ResolveReferences
@@ -236,7 +236,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Marshal Method.</summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			// Anything other than a SrvMemTelegram makes this a silent no-op, so nothing at all is
 			// written, not even the argument tag.
@@ -266,7 +266,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Unmarshal Method.</summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			// A non-SrvMemTelegram argument returns at once and leaves every property unchanged.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -289,7 +289,7 @@ namespace RenmeNia.API.icw2bp
 			this.ArbitraryOrder = tel.GetTLong();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			//--- Begin user code: ARG_BPOperation.ResolveReferences
 			//--- End user code: ARG_BPOperation.ResolveReferences
@@ -383,7 +383,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Marshal Method.</summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			// Anything other than a SrvMemTelegram makes this a silent no-op.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -419,7 +419,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Unmarshal Method.</summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			// A non-SrvMemTelegram argument returns at once and leaves every property unchanged.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -447,7 +447,7 @@ namespace RenmeNia.API.icw2bp
 			this.ArbitraryOrder = tel.GetTLong();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			//--- Begin user code: ARG_BPInterface.ResolveReferences
 			//--- End user code: ARG_BPInterface.ResolveReferences
@@ -531,7 +531,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Marshal Method.</summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			// Anything other than a SrvMemTelegram makes this a silent no-op.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -562,7 +562,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Unmarshal Method.</summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			// A non-SrvMemTelegram argument returns at once and leaves every property unchanged.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -587,7 +587,7 @@ namespace RenmeNia.API.icw2bp
 			this.SecurityLevel = tel.GetTInteger();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			//--- Begin user code: ARG_BPEndPoint.ResolveReferences
 			//--- End user code: ARG_BPEndPoint.ResolveReferences
@@ -645,7 +645,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Marshal Method.</summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			// Anything other than a SrvMemTelegram makes this a silent no-op.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -665,7 +665,7 @@ namespace RenmeNia.API.icw2bp
 		}
 
 		/// <summary>Unmarshal Method.</summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			// A non-SrvMemTelegram argument returns at once and leaves every property unchanged.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -683,7 +683,7 @@ namespace RenmeNia.API.icw2bp
 			this.DontMoveMaster = tel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			//--- Begin user code: ARG_BPDiaNewDefinition.ResolveReferences
 			//--- End user code: ARG_BPDiaNewDefinition.ResolveReferences

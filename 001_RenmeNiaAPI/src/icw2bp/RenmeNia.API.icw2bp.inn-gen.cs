@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Marshales this ARG 
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         // If the argument is not a SrvMemTelegram, or is null, this returns without writing
         // anything, not even the tag, and raises no error.
@@ -155,7 +155,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Unmarshales this ARG
       /// </summary>
-      public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+      public override void Unmarshal(object obj, srv.SrvContext srvctx)
       {
         // Unmarshal does not read the ARG tag that Marshal writes first, so the tag must already
         // be consumed before this is called. Reading starts directly at ElementColor.
@@ -186,7 +186,7 @@ namespace RenmeNia.API.icw2bp
         this.AssociationDirection= t.GetEnum<K_BP_ASSOCIATION_DIRECTION>();
       }
 
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
 
       }
@@ -298,7 +298,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Marshales this ARG 
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var t= obj as srv.protocol.SrvMemTelegram;
         if (t == null) { return; }
@@ -326,7 +326,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Unmarshales this ARG
       /// </summary>
-      public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+      public override void Unmarshal(object obj, srv.SrvContext srvctx)
       {
         // If the argument is not a SrvMemTelegram, this returns and leaves every property as it
         // was.
@@ -351,7 +351,7 @@ namespace RenmeNia.API.icw2bp
         this.GroupingCriterion= t.GetTString();
       }
 
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
 
       }
@@ -469,7 +469,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Marshales this ARG 
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var t= obj as srv.protocol.SrvMemTelegram;
         if (t == null) { return; }
@@ -496,7 +496,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Unmarshales this ARG
       /// </summary>
-      public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+      public override void Unmarshal(object obj, srv.SrvContext srvctx)
       {
         // If the argument is not a SrvMemTelegram, this returns without change. The tag is
         // expected to be consumed already.
@@ -523,7 +523,7 @@ namespace RenmeNia.API.icw2bp
         this.AssociationDirection= t.GetEnum<K_BP_ASSOCIATION_DIRECTION>();
       }
 
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
 
       }
@@ -581,7 +581,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Marshales this ARG 
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var t= obj as srv.protocol.SrvMemTelegram;
         if (t == null) { return; }
@@ -599,7 +599,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Unmarshales this ARG
       /// </summary>
-      public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+      public override void Unmarshal(object obj, srv.SrvContext srvctx)
       {
         // If the argument is not a SrvMemTelegram, nothing is read and the properties keep their
         // previous values.
@@ -614,7 +614,7 @@ namespace RenmeNia.API.icw2bp
         this.OhCallAbleProcessElement= t.GetId<BPCallAbleProcessElement>(srvctx);
       }
 
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
 
       }
@@ -648,7 +648,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Marshales this ARG 
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var t= obj as srv.protocol.SrvMemTelegram;
         if (t == null) { return; }
@@ -660,7 +660,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Unmarshales this ARG
       /// </summary>
-      public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+      public override void Unmarshal(object obj, srv.SrvContext srvctx)
       {
         var t= obj as srv.protocol.SrvMemTelegram;
         if (t == null) { return; }
@@ -668,7 +668,7 @@ namespace RenmeNia.API.icw2bp
         this.RefCall= t.GetId<BPTaskNode>(srvctx);
       }
 
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
 
       }
@@ -846,7 +846,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Marshales this ARG 
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var t= obj as srv.protocol.SrvMemTelegram;
         if (t == null) { return; }
@@ -888,7 +888,7 @@ namespace RenmeNia.API.icw2bp
       /// <summary>
       /// Unmarshales this ARG
       /// </summary>
-      public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+      public override void Unmarshal(object obj, srv.SrvContext srvctx)
       {
         // If the argument is not a SrvMemTelegram, this returns without change. The tag is
         // expected to be consumed before this is called.
@@ -927,7 +927,7 @@ namespace RenmeNia.API.icw2bp
         this.CostsPerExecution= t.GetTInteger();
       }
 
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
 
       }

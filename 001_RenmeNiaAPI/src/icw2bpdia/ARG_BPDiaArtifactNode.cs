@@ -253,7 +253,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Writes the tag, then twenty fields in the order Unmarshal reads them. Any change in
         /// order or count has to be mirrored there.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // Anything that is not a SrvMemTelegram, null included, is ignored and nothing is
@@ -294,7 +294,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Reads the fields in the same order Marshal writes them, starting after the tag. A
         /// mismatch silently assigns values to the wrong properties.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // If the argument is not a SrvMemTelegram, every property keeps its previous value.
@@ -329,7 +329,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// Does nothing. The owner reference is already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion MARSHALL/UNMARSHALL methods

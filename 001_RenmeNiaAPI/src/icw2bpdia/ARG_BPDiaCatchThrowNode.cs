@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Does nothing for anything but a SrvMemTelegram. The catch/throw tag comes first, then
 		/// each field in declaration order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			if (!(obj is SrvMemTelegram m)) return;
 			m.PutARGTag(this, K_ARGTAG.BPDiaCatchThrowNode);
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Must mirror Marshal's order field by field. A wrong order shows up only as wrong values,
 		/// not as an error. When obj is not a telegram, nothing is read or assigned.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			if (!(obj is SrvMemTelegram m)) return;
 			// The id is turned back into an owner object through srvctx.
@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// Empty, because nothing is left to resolve after reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

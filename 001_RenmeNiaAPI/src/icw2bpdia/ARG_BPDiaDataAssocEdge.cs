@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Writes nothing when the argument is not a SrvMemTelegram. The caller gets no error, and
         /// the message simply lacks this record.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram srvTelegram;
             srvTelegram = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// A non-telegram argument leaves every property as it was, not reset to defaults.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram srvTelegram;
             srvTelegram = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -238,7 +238,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Does nothing. Object references are already resolved from ids inside Unmarshal, so there
         /// is no second pass.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -217,7 +217,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Writes the tag and then every property in a fixed order that Unmarshal reads back one to
         /// one. A field added here must be added at the same place in Unmarshal.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             // Any argument other than a SrvMemTelegram writes nothing and raises no error.
             SrvMemTelegram link =  obj as SrvMemTelegram;
@@ -272,7 +272,7 @@ namespace RenmeNia.API.icw2bpdia
         /// field names, so a change to the order or type of one step in either method must be made
         /// in the other as well. If it is not, every later value is read from the wrong position.
         /// </summary>
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             // Any argument other than a SrvMemTelegram returns at once and leaves every property
             // as it was, so no error reports the missing read.
@@ -326,7 +326,7 @@ namespace RenmeNia.API.icw2bpdia
             this.TargetTextVerticalAlignment = link.GetEnum<K_VER_ALIGN>();
         }
 
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion

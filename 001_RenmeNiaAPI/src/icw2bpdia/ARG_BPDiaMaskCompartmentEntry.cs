@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// A non-telegram argument returns silently and writes nothing, not even the tag.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram srvTelegram;
             srvTelegram = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// A non-telegram argument leaves every property untouched.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram srvTelegram;
             srvTelegram = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -171,7 +171,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// Does nothing. The single reference is resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

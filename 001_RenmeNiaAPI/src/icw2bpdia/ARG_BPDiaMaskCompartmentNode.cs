@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// A non-telegram argument returns silently, so the message then lacks this record.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram srvTelegram;
             srvTelegram = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// A non-telegram argument leaves every property unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram srvTelegram;
             srvTelegram = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -186,7 +186,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// Does nothing. The owner reference is already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

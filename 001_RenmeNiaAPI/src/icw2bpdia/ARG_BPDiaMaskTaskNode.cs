@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Writes nothing when obj is not a SrvMemTelegram. Otherwise the tag goes first so the
 		/// reader can pick this type before any field value is read.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			if (!(obj is SrvMemTelegram m)) return;
 			m.PutARGTag(this, K_ARGTAG.BPDiaMaskTaskNode);
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// the wrong property. When obj is not a SrvMemTelegram, the properties keep their prior
 		/// values.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			if (!(obj is SrvMemTelegram m)) return;
 			// The owner id can only be resolved here, where srvctx is at hand, which is why this
@@ -182,7 +182,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// Has nothing to do, since the owner is already resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -217,7 +217,7 @@ namespace RenmeNia.API.icw2bpdia
         }
         /// <summary>Marshals this object to the specified object.</summary>
         /// <param name="obj">The object.</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Marshal writes only to a SrvMemTelegram. Any other argument, including null, returns
             // with nothing written and no error.
@@ -285,7 +285,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>Unmarshals this object from the specified object.</summary>
         /// <param name="obj">The object.</param>
         /// <param name="srvctx">The server context.</param>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             // A non-telegram argument leaves every property unchanged, with no error raised.
             var telegram = obj as srv.protocol.SrvMemTelegram;
@@ -331,7 +331,7 @@ namespace RenmeNia.API.icw2bpdia
         }
         /// <summary>Resolves the references.</summary>
         /// <param name="obj">The object.</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

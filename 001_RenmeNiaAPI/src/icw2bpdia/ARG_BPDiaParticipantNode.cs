@@ -255,7 +255,7 @@ namespace RenmeNia.API.icw2bpdia
         /// field added, removed or moved here must get the same change in Unmarshal, or every field
         /// after it is read from the wrong bytes.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // Anything that is not a SrvMemTelegram, null included, is ignored and nothing is
@@ -299,7 +299,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Reads the fields in the same order Marshal writes them, starting right after the tag. A
         /// wrong order does not fail here. It silently puts values into the wrong properties.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // If the argument is not a SrvMemTelegram, every property keeps its previous value.
@@ -335,7 +335,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// Does nothing. All references are already resolved in Unmarshal through srvctx.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion MARSHALL/UNMARSHALL methods

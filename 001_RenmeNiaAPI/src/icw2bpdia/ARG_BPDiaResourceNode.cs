@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Does nothing when obj is not a SrvMemTelegram. The resource tag is written before the
 		/// fields so the receiver knows which type's layout follows.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			if (!(obj is SrvMemTelegram m)) return;
 			m.PutARGTag(this, K_ARGTAG.BPDiaResourceNode);
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// fail at once; it assigns the following values to the wrong properties. A non-telegram
 		/// obj leaves the object unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			if (!(obj is SrvMemTelegram m)) return;
 			// Resolving the id needs srvctx, which Marshal has no use for.
@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// Left empty, because the owner reference is complete once Unmarshal has run.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

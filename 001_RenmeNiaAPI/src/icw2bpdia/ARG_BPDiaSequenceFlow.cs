@@ -217,7 +217,7 @@ namespace RenmeNia.API.icw2bpdia
         }
         /// <summary>Marshals this object to the specified object.</summary>
         /// <param name="obj">The object.</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Marshal writes only to a SrvMemTelegram. Anything else, including null, returns with
             // nothing written.
@@ -276,7 +276,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>Unmarshals this object from the specified object.</summary>
         /// <param name="obj">The object.</param>
         /// <param name="srvctx">The server context.</param>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             // A non-telegram argument returns at once and every property keeps its value.
             var telegram = obj as srv.protocol.SrvMemTelegram;
@@ -320,7 +320,7 @@ namespace RenmeNia.API.icw2bpdia
         }
         /// <summary>Resolves the references.</summary>
         /// <param name="obj">The object.</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -377,7 +377,7 @@ namespace RenmeNia.API.icw2bpdia
         /// records. A change in order or count must be made in Unmarshal too, or every later field
         /// is misread.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // Anything that is not a SrvMemTelegram, null included, is ignored and nothing is
@@ -438,7 +438,7 @@ namespace RenmeNia.API.icw2bpdia
         /// Reads the fields in exactly the order Marshal writes them, starting after the tag. A
         /// mismatch throws no error here. It shifts values into the wrong properties.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // If the argument is not a SrvMemTelegram, every property keeps its previous value.
@@ -487,7 +487,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>
         /// Does nothing. The ids are already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion MARSHALL/UNMARSHALL methods

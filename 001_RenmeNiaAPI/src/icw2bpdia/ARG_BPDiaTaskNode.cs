@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2bpdia
         }
         /// <summary>Marshals this object to the specified object.</summary>
         /// <param name="obj">The object.</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Marshal writes only to a SrvMemTelegram. Any other object, including null, makes it
             // return silently with nothing written, so the caller gets no sign that no data went
@@ -195,7 +195,7 @@ namespace RenmeNia.API.icw2bpdia
         /// <summary>Unmarshals this object from the specified object.</summary>
         /// <param name="obj">The object.</param>
         /// <param name="srvctx">The server context.</param>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             // For a non-telegram argument this returns at once, like Marshal, and every property
             // keeps its earlier value.
@@ -228,7 +228,7 @@ namespace RenmeNia.API.icw2bpdia
         }
         /// <summary>Resolves the references.</summary>
         /// <param name="obj">The object.</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Anything that is not a SrvMemTelegram is ignored silently, so nothing is written and no
 		/// error is raised. The tag always comes first, ahead of the values.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Reads the values in the order Marshal writes them, minus the tag, which the caller has
 		/// already consumed. A non-telegram argument leaves every property at its current value.
 		/// </summary>
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// No references need resolving after Unmarshal, since the ids are already resolved through
 		/// srvctx while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.OhCollaboration = ohCollaboration;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -134,14 +134,14 @@ namespace RenmeNia.API.icw2bpdia
 			e.PutId<BPCollaboration>(this.OhCollaboration);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
 			this.OhCollaboration = e.GetId<BPCollaboration>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -196,7 +196,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.IsExpanded = isExpanded;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -210,7 +210,7 @@ namespace RenmeNia.API.icw2bpdia
 			e.PutTBoolean(this.IsExpanded);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -221,7 +221,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.IsExpanded = e.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -251,7 +251,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.KDisp = kDisp;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -259,14 +259,14 @@ namespace RenmeNia.API.icw2bpdia
 			e.PutEnum<K_BP_DISP_DIA>(this.KDisp);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
 			this.KDisp = e.GetEnum<K_BP_DISP_DIA>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -522,7 +522,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.IsMasterDia = isMasterDia;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -577,7 +577,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// straight at OhOwner. The caller must have consumed the tag already. If it has not, every
 		/// value read here is offset by one.
 		/// </summary>
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -619,7 +619,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.IsMasterDia = e.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -783,7 +783,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.HasEmbeddedContent = hasEmbeddedContent;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -815,7 +815,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// Reads the 20 values in Marshal's order. The tag is expected to be consumed already.
 		/// </summary>
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -841,7 +841,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.HasEmbeddedContent = e.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -874,7 +874,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.OhView = ohView;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -884,7 +884,7 @@ namespace RenmeNia.API.icw2bpdia
 			e.PutId<BPDiaViewNode>(this.OhView);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -892,7 +892,7 @@ namespace RenmeNia.API.icw2bpdia
 			this.OhView = e.GetId<BPDiaViewNode>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -907,7 +907,7 @@ namespace RenmeNia.API.icw2bpdia
 		{
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var e = obj as SrvMemTelegram;
 			if (e==null) return;
@@ -917,11 +917,11 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// This is intentionally empty because Marshal writes nothing after the tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

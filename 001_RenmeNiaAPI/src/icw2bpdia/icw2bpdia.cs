@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Writes the edge in a fixed order that Unmarshal reads back in the same order. Anything
 		/// other than a SrvMemTelegram is silently ignored and nothing is written.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			// A non-telegram argument leaves the message untouched rather than throwing, so a
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// name; reordering, adding or removing a field on one side only shifts every later value
 		/// onto the wrong property.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram argument returns early and leaves every property at its previous
 			// value.
@@ -237,7 +237,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Empty: owner, source and target are already resolved during Unmarshal through the
 		/// SrvContext, so no second pass is needed.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -324,7 +324,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Writes the node in a fixed order that Unmarshal reads back in the same order; anything
 		/// other than a SrvMemTelegram is ignored.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -362,7 +362,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Must stay in step with Marshal; a change in one method without the other shifts every
 		/// later field.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -396,7 +396,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// Empty: the only reference, the owner, is resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -482,7 +482,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Writes the node in a fixed order that Unmarshal reads back in the same order; anything
 		/// other than a SrvMemTelegram is ignored.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -518,7 +518,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// Must stay in step with Marshal; a change in one method without the other shifts every
 		/// later field.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -550,7 +550,7 @@ namespace RenmeNia.API.icw2bpdia
 		/// <summary>
 		/// Empty: the owner reference is resolved during Unmarshal through the SrvContext.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2br
     /// <summary>
     /// Non-telegram arguments are ignored without error.
     /// </summary>
-    public virtual void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
       b.PutARGTag(this, K_ARGTAG.BRCostCenter);
       b.PutTString(ElementColor);
       b.PutTString(Name);
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2br
     /// <summary>
     /// Must read in the same order Marshal writes; ids are resolved through srvctx.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
       ElementColor = b.GetTString();
       Name = b.GetTString();
       NameKind = b.GetEnum<K_NAME>();
@@ -79,6 +79,6 @@ namespace RenmeNia.API.icw2br
       SecurityLevel = b.GetTInteger();
       ShortDescription = b.GetTString();
     }
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 }

@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BROrgUnitMemberRel>.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A null or non-telegram argument writes nothing and raises no error.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BROrgUnitMemberRel>.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Any argument but a SrvMemTelegram leaves the object unchanged.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BROrgUnitMemberRel>.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

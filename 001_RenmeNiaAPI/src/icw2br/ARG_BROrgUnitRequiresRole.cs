@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BROrgUnitRequiresRole>.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Only a SrvMemTelegram is written to; any other argument, null included, returns
             // without output or error.
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BROrgUnitRequiresRole>.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // A non-telegram argument leaves the object as it was.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BROrgUnitRequiresRole>.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRPersonContactData>.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Only a SrvMemTelegram is written; null or other types are silently skipped.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRPersonContactData>.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // A wrong or null argument returns without changing any property.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRPersonContactData>.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRPersonInRole>.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Anything other than a SrvMemTelegram, including null, is silently ignored.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRPersonInRole>.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Non-telegram input returns early with all properties untouched.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRPersonInRole>.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2br
     /// Anything other than a SrvMemTelegram is ignored silently, so nothing is written and no error
     /// is raised.
     /// </summary>
-    public virtual void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
       // The tag goes first so the receiver can tell which argument record follows.
       b.PutARGTag(this, K_ARGTAG.BRResourceCL);
       b.PutTString(ElementColor);
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2br
     /// Reads fields in the same order Marshal writes them; reordering either side alone shifts
     /// every later field.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
       ElementColor = b.GetTString();
       Name = b.GetTString();
       NameKind = b.GetEnum<K_NAME>();
@@ -95,6 +95,6 @@ namespace RenmeNia.API.icw2br
       IsLeaf = b.GetTBoolean();
       IsAbstract = b.GetTBoolean();
     }
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 }

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2br
     /// Field order here differs from the other resource records, so it cannot be copied between
     /// them; Unmarshal must mirror exactly this sequence.
     /// </summary>
-    public virtual void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
       b.PutARGTag(this, K_ARGTAG.BRResourceHierRel);
       b.PutId(OhOwner);
       b.PutTInteger(ContSortOrder);
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2br
       b.PutTLong(ArbitraryOrder);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
       OhOwner = b.GetId<ELContainerAble>(srvctx);
       ContSortOrder = b.GetTInteger();
       AsgnKind = b.GetEnum<K_CONTASGN>();
@@ -67,6 +67,6 @@ namespace RenmeNia.API.icw2br
       BusinessIdentifier = b.GetTString();
       ArbitraryOrder = b.GetTLong();
     }
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 }

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2br
     /// <summary>
     /// The tag selects this record type; the fields after it must stay in step with Unmarshal.
     /// </summary>
-    public virtual void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Marshal(object obj) { if (!(obj is SrvMemTelegram b)) return;
       b.PutARGTag(this, K_ARGTAG.BRResourceNamedRel);
       b.PutTString(ElementColor);
       b.PutTString(Name);
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2br
     /// Mirror of Marshal; each read consumes the next field, so a missing or extra read misaligns
     /// everything after it.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
+    public override void Unmarshal(object obj, SrvContext srvctx) { if (!(obj is SrvMemTelegram b)) return;
       ElementColor = b.GetTString();
       Name = b.GetTString();
       NameKind = b.GetEnum<K_NAME>();
@@ -79,6 +79,6 @@ namespace RenmeNia.API.icw2br
       ReverseName = b.GetTString();
       RelType = b.GetEnum<K_BR_RESOURCEREL_TYPE>();
     }
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 }

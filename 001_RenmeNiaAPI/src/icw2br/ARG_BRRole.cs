@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRRole>.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Anything but a SrvMemTelegram, null included, is ignored silently.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRRole>.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // A wrong or null argument leaves every property unchanged.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -175,7 +175,7 @@ namespace RenmeNia.API.icw2br
         /// <summary>
         ///  Inherits from RenmeNia.API.impl.SrvMarshalAble<ARG_BRRole>.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -354,7 +354,7 @@ public class ARG_BRResource : SrvMarshalAble<ARG_BRResource>
   /// between. Adding, removing or reordering a property here needs the same change in Unmarshal, or
   /// every later field is read from the wrong position.
   /// </summary>
-  public virtual void Marshal(object obj)
+  public override void Marshal(object obj)
   {
     var tel = obj as SrvMemTelegram;
     // Any argument that is not a SrvMemTelegram, null included, returns without writing anything
@@ -392,7 +392,7 @@ public class ARG_BRResource : SrvMarshalAble<ARG_BRResource>
   /// Mirrors Marshal field for field. Reference fields are resolved through srvctx as they are
   /// read.
   /// </summary>
-  public virtual void Unmarshal(object obj, SrvContext srvctx)
+  public override void Unmarshal(object obj, SrvContext srvctx)
   {
     var tel = obj as SrvMemTelegram;
     // A non-telegram argument leaves every property at its current value.
@@ -424,7 +424,7 @@ public class ARG_BRResource : SrvMarshalAble<ARG_BRResource>
   /// <summary>
   /// Left empty because Unmarshal already resolves its two references while reading.
   /// </summary>
-  public virtual void ResolveReferences(object obj)
+  public override void ResolveReferences(object obj)
   {
   }
 }

@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2br {
         /// change at the same position in Unmarshal, or every later field is misread. If obj is not
         /// an SrvMemTelegram, this returns without writing anything, not even the tag.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -185,7 +185,7 @@ namespace RenmeNia.API.icw2br {
         /// is not an SrvMemTelegram, this returns and leaves every property as it was, so a
         /// default-constructed record keeps its default values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -222,7 +222,7 @@ namespace RenmeNia.API.icw2br {
 	    this.BirthDate = tgram.GetTTimestamp();
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
 
     }
@@ -328,7 +328,7 @@ namespace RenmeNia.API.icw2br {
         /// Writes the BRTechnical tag, then 20 values in the order Unmarshal reads them. The two
         /// methods have to change together. A non-telegram argument writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -361,7 +361,7 @@ namespace RenmeNia.API.icw2br {
         /// Reads the 20 fields in Marshal order. If obj is not a telegram, the properties are left
         /// untouched.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -389,7 +389,7 @@ namespace RenmeNia.API.icw2br {
 	    this.URI = tgram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
 
     }
@@ -494,7 +494,7 @@ namespace RenmeNia.API.icw2br {
         /// Writes the BROrgUnit tag, then 20 values. The order must stay identical to Unmarshal. A
         /// non-telegram argument writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -527,7 +527,7 @@ namespace RenmeNia.API.icw2br {
         /// Reads the 20 fields in Marshal order. A non-telegram argument leaves the record
         /// unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -555,7 +555,7 @@ namespace RenmeNia.API.icw2br {
 	    this.URI = tgram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
 
     }
@@ -646,7 +646,7 @@ namespace RenmeNia.API.icw2br {
         /// Writes the BRLocation tag, then 16 values. Unmarshal must read them in the same order. A
         /// non-telegram argument writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -677,7 +677,7 @@ namespace RenmeNia.API.icw2br {
         /// Reads the 16 fields in Marshal order. A non-telegram argument leaves the record
         /// unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -701,7 +701,7 @@ namespace RenmeNia.API.icw2br {
 	    this.LocationAddress = tgram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
 
     }
@@ -748,7 +748,7 @@ namespace RenmeNia.API.icw2br {
         /// AsgnKind and the location id. Unmarshal reads them in that order. A non-telegram
         /// argument writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -767,7 +767,7 @@ namespace RenmeNia.API.icw2br {
         /// Reads the five values in Marshal order. Both ids are resolved through srvctx. A
         /// non-telegram argument leaves the record unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tgram = obj as SrvMemTelegram;
             if (tgram == null) {
                 return;
@@ -779,7 +779,7 @@ namespace RenmeNia.API.icw2br {
 	    this.OhLocation = tgram.GetId<BRLocation>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
 
     }

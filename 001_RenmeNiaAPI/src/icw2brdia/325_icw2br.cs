@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2brdia
 			OhNodeTrg = ohNodeTrg;
 			IfExistsDontAdd = ifExistsDontAdd;
 		}
-		public virtual void Marshal(System.Object obj)
+		public override void Marshal(System.Object obj)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2brdia
 			tl.PutTBoolean(this.IfExistsDontAdd);
 		}
 
-		public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+		public override void Unmarshal(System.Object obj, SrvContext srvctx)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2brdia
 			this.IfExistsDontAdd = tl.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(System.Object obj) { }
+		public override void ResolveReferences(System.Object obj) { }
 
 	}
 
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2brdia
 			Position = position;
 			Size = size;
 		}
-		public virtual void Marshal(System.Object obj)
+		public override void Marshal(System.Object obj)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -175,7 +175,7 @@ namespace RenmeNia.API.icw2brdia
 			tl.PutTPoint(this.Size);
 		}
 
-		public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+		public override void Unmarshal(System.Object obj, SrvContext srvctx)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -186,7 +186,7 @@ namespace RenmeNia.API.icw2brdia
 			this.Size = tl.GetTPoint();
 		}
 
-		public virtual void ResolveReferences(System.Object obj) { }
+		public override void ResolveReferences(System.Object obj) { }
 
 	}
 
@@ -218,7 +218,7 @@ namespace RenmeNia.API.icw2brdia
 			IsDirParent = isDirParent;
 			AddNode = addNode;
 		}
-		public virtual void Marshal(System.Object obj)
+		public override void Marshal(System.Object obj)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -229,7 +229,7 @@ namespace RenmeNia.API.icw2brdia
 			tl.PutTBoolean(this.AddNode);
 		}
 
-		public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+		public override void Unmarshal(System.Object obj, SrvContext srvctx)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -239,7 +239,7 @@ namespace RenmeNia.API.icw2brdia
 			this.AddNode = tl.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(System.Object obj) { }
+		public override void ResolveReferences(System.Object obj) { }
 
 	}
 }

@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2brdia
 		/// <summary>
 		/// Writes to a server telegram only; any other object is ignored without error.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -204,7 +204,7 @@ namespace RenmeNia.API.icw2brdia
 		/// Expects the tag to have been consumed already and reads the remaining fields in Marshal
 		/// order.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -237,7 +237,7 @@ namespace RenmeNia.API.icw2brdia
 		/// <summary>
 		/// Left empty because references are resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -254,7 +254,7 @@ namespace RenmeNia.API.icw2brdia
         /// Writes the edge to a server telegram; any other object type is ignored and nothing is
         /// written.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram smt = obj as SrvMemTelegram;
             if (smt == null)
@@ -313,7 +313,7 @@ namespace RenmeNia.API.icw2brdia
         /// Reads the fields in Marshal order; the tag written first by Marshal is expected to have
         /// been consumed already.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram smt = obj as SrvMemTelegram;
             if (smt == null)
@@ -360,7 +360,7 @@ namespace RenmeNia.API.icw2brdia
         /// <summary>
         /// Left empty because the owner, source and target are all resolved while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -182,7 +182,7 @@ namespace RenmeNia.API.icw2brdia
 		/// Writes the tag and then every property in declaration order. Any object that is not a
 		/// SrvMemTelegram is ignored and nothing is written.
 		/// </summary>
-		public virtual void Marshal( object obj )
+		public override void Marshal( object obj )
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if( telegram == null ) return;
@@ -234,7 +234,7 @@ namespace RenmeNia.API.icw2brdia
 		/// the caller must already have consumed it. Any object that is not a SrvMemTelegram leaves
 		/// the instance unchanged.
 		/// </summary>
-		public virtual void Unmarshal( object obj, SrvContext srvctx )
+		public override void Unmarshal( object obj, SrvContext srvctx )
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if( telegram == null ) return;
@@ -278,7 +278,7 @@ namespace RenmeNia.API.icw2brdia
 		/// Intentionally empty. This class only transmits ids and plain values, so Unmarshal pushes
 		/// no pending references that would have to be popped here.
 		/// </summary>
-		public virtual void ResolveReferences( object obj )
+		public override void ResolveReferences( object obj )
 		{
 		}
 

@@ -170,7 +170,7 @@ namespace RenmeNia.API.icw2brdia
 		/// Writes the node to a server telegram; any other object type is silently ignored and
 		/// nothing is written.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -210,7 +210,7 @@ namespace RenmeNia.API.icw2brdia
 		/// Reads fields in exactly the order Marshal wrote them; inserting, removing or reordering
 		/// a field on one side only shifts every later value.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2brdia
 		/// <summary>
 		/// Left empty because the owner is already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

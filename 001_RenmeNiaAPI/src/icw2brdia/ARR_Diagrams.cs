@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2brdia {
 		/// Does nothing when the argument is not a SrvMemTelegram, so a wrong message type produces
 		/// no output and no error.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = (obj as SrvMemTelegram);
 			if (tel == null)
 				return;
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2brdia {
 		/// removing or reordering a field on one side without the other shifts every later value
 		/// and misreads the rest of the message.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = (obj as SrvMemTelegram);
 			if (tel == null)
 				return;
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2brdia {
 		/// Empty: references are already resolved during Unmarshal through the server context, so
 		/// nothing is left to do here.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	
@@ -251,7 +251,7 @@ namespace RenmeNia.API.icw2brdia {
 			this.ArrangeType = arrangeType;
 		}
 		
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = (obj as SrvMemTelegram);
 			if (tel == null)
 				return;
@@ -287,7 +287,7 @@ namespace RenmeNia.API.icw2brdia {
 		/// <summary>
 		/// Must stay in step with Marshal field for field; the tag written there is not read here.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = (obj as SrvMemTelegram);
 			if (tel == null)
 				return;
@@ -315,7 +315,7 @@ namespace RenmeNia.API.icw2brdia {
 			this.ArrangeType = tel.GetEnum<K_NODE_ARRANGE_TYPE>();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	
@@ -399,7 +399,7 @@ namespace RenmeNia.API.icw2brdia {
 			this.Lane = lane;
 		}
 		
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = (obj as SrvMemTelegram);
 			if (tel == null)
 				return;
@@ -451,7 +451,7 @@ namespace RenmeNia.API.icw2brdia {
 		/// Reads back what Marshal wrote, without the tag; source and target ids are resolved
 		/// against the server context just like the owner.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = (obj as SrvMemTelegram);
 			if (tel == null)
 				return;
@@ -494,7 +494,7 @@ namespace RenmeNia.API.icw2brdia {
 		/// <summary>
 		/// Empty for the same reason as the other records: ids are resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2bs
 		/// removing a Put here without the matching Get in Unmarshal shifts every later field on
 		/// the receiving side.
 		/// </summary>
-		public virtual void Marshal(System.Object obj)
+		public override void Marshal(System.Object obj)
 		{
 			var tl = (obj as SrvMemTelegram);
 			// Anything other than a SrvMemTelegram is ignored without a write, so a wrong argument
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2bs
 		/// here, so the caller must already have consumed it. Object references are resolved
 		/// through srvctx.
 		/// </summary>
-		public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+		public override void Unmarshal(System.Object obj, SrvContext srvctx)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2bs
 		/// Nothing to resolve after reading, since the references are resolved by GetId while
 		/// reading.
 		/// </summary>
-		public virtual void ResolveReferences(System.Object obj) { }
+		public override void ResolveReferences(System.Object obj) { }
 
 	}
 
@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2bs
 			OhTarget = ohTarget;
 			Guard = guard;
 		}
-		public virtual void Marshal(System.Object obj)
+		public override void Marshal(System.Object obj)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -186,7 +186,7 @@ namespace RenmeNia.API.icw2bs
 			tl.PutTString(this.Guard);
 		}
 
-		public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+		public override void Unmarshal(System.Object obj, SrvContext srvctx)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -206,7 +206,7 @@ namespace RenmeNia.API.icw2bs
 			this.Guard = tl.GetTString();
 		}
 
-		public virtual void ResolveReferences(System.Object obj) { }
+		public override void ResolveReferences(System.Object obj) { }
 
 	}
 
@@ -248,7 +248,7 @@ namespace RenmeNia.API.icw2bs
 			ArbitraryOrder = arbitraryOrder;
 			Visibility = visibility;
 		}
-		public virtual void Marshal(System.Object obj)
+		public override void Marshal(System.Object obj)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -269,7 +269,7 @@ namespace RenmeNia.API.icw2bs
 			tl.PutEnum<K_VISIBILITY>(this.Visibility);
 		}
 
-		public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+		public override void Unmarshal(System.Object obj, SrvContext srvctx)
 		{
 			var tl = (obj as SrvMemTelegram);
 			if ((tl == null)) { return; }
@@ -288,7 +288,7 @@ namespace RenmeNia.API.icw2bs
 			this.Visibility = tl.GetEnum<K_VISIBILITY>();
 		}
 
-		public virtual void ResolveReferences(System.Object obj) { }
+		public override void ResolveReferences(System.Object obj) { }
 
 	}
 

@@ -142,7 +142,7 @@ public class ARG_BSFinalState : SrvMarshalAble<ARG_BSFinalState>{
 		/// Writes the tag, then each field in a fixed order. A value that is not a SrvMemTelegram
 		/// is ignored.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if (mt == null) {
 				return;
@@ -177,7 +177,7 @@ public class ARG_BSFinalState : SrvMarshalAble<ARG_BSFinalState>{
 		/// <summary>
 		/// Reads the fields back in the order Marshal wrote them, starting after the tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if (mt == null) {
 				return;
@@ -205,7 +205,7 @@ public class ARG_BSFinalState : SrvMarshalAble<ARG_BSFinalState>{
 		/// <summary>
 		/// Nothing to resolve, because identifiers become objects during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 
 }

@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2bsdia
         /// <summary>
         /// marshal argument data
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A non-telegram target writes nothing, not even the tag.
             SrvMemTelegram me = obj as SrvMemTelegram;
@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2bsdia
         /// <summary>
         /// unmarshal argument data
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // The fields are read in exactly Marshal's order. The tag is read by the caller
             // beforehand.
@@ -317,7 +317,7 @@ namespace RenmeNia.API.icw2bsdia
         /// <summary>
         /// resolve  references for aggregated objects sent via  telegram 
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Marshalling method
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Any argument other than a SrvMemTelegram, null included, makes this method do
             // nothing.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Unmarshalling method
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // If the argument is not a telegram, the properties keep their earlier values.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -195,7 +195,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Resolvereferences method
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
     }
 }

@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Marshalling method
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Any argument that is not a SrvMemTelegram, including null, is ignored without an
             // error and nothing is written.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
@@ -166,7 +166,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Unmarshalling method
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // As in Marshal, an argument that is not a telegram leaves every property as it was.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -200,7 +200,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Resolvereferences method
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
     }
 }

@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Marshalling method
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Anything other than a SrvMemTelegram, null included, is skipped without an error.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Unmarshalling method
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // If the argument is not a telegram the record is left unchanged.
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -194,7 +194,7 @@ namespace RenmeNia.API.icw2bsdia {
         /// <summary>
         /// Resolvereferences method
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
     }
 }

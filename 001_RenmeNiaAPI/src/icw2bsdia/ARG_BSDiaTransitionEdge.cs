@@ -248,7 +248,7 @@ public class ARG_BSDiaTransitionEdge : SrvMarshalAble<ARG_BSDiaTransitionEdge>{
 		/// Writes the record as one argument block. A value that is not a SrvMemTelegram is ignored
 		/// and nothing is written.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if (mt == null) {
 				return;
@@ -303,7 +303,7 @@ public class ARG_BSDiaTransitionEdge : SrvMarshalAble<ARG_BSDiaTransitionEdge>{
 		/// Reads the fields in the same order Marshal wrote them, starting after the tag. A value
 		/// that is not a SrvMemTelegram leaves the record unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if (mt == null) {
 				return;
@@ -347,7 +347,7 @@ public class ARG_BSDiaTransitionEdge : SrvMarshalAble<ARG_BSDiaTransitionEdge>{
 		/// Nothing to resolve here, because identifiers are already turned into objects during
 		/// Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 
 }

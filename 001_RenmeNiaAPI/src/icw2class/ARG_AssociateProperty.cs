@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2class
         /// Sends two identities and a flag. The record holds no nested records, so
         /// ResolveReferences stays empty.
         /// </summary>
-        public virtual void Marshal(System.Object obj)
+        public override void Marshal(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Reads the diagram before the property, matching the order in Marshal.
         /// </summary>
-        public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+        public override void Unmarshal(System.Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2class
             this.MakeOneWay = telegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(System.Object obj)
+        public override void ResolveReferences(System.Object obj)
         {
         }
 

@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The field order starts with the template-bound flag and must match Unmarshal one for one.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Any object other than an SrvMemTelegram writes nothing.
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Reads the fields in the order Marshal writes them; the tag is consumed before this call.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {          
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Holds no nested arguments, so there is nothing to resolve.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

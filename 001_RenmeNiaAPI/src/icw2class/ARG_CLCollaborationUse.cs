@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The order starts with history, color and name and must match Unmarshal exactly.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Any object other than an SrvMemTelegram writes nothing.
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Reads the fields in Marshal's order; the tag is read by the caller.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {          
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -115,7 +115,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// There are no nested arguments to resolve.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

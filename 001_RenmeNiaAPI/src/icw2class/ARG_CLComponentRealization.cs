@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2class
     /// The field order must stay the same as in Unmarshal, because the telegram carries no field
     /// names.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Any object other than an SrvMemTelegram writes nothing.
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2class
     /// The tag has already been read by the caller; this reads the fields in the order Marshal
     /// wrote them.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {          
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// No nested arguments, so there is nothing left to resolve.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The nested argument is written after the simple fields, behind its own header.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2class
     /// Reads the nested argument only if its header says one is present; otherwise the field
     /// becomes null.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {      
       K_ARGTAG argtag;
       int  argline;
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Passes reference resolution on to the nested argument, if there is one.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // - Custom Arg -

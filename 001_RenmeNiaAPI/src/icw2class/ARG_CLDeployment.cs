@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Writes the fields in declaration order; Unmarshal and the server must use the same sequence.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Any object other than an SrvMemTelegram writes nothing.
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2class
     /// Reads the fields in the same order Marshal writes them; any shift misreads every later
     /// field.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {          
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// There are no nested arguments to resolve.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

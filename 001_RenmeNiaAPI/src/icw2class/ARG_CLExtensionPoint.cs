@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// The tag goes first, followed by twelve fields whose order must match Unmarshal exactly.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Anything that is not a SrvMemTelegram, null included, makes this a silent no-op.
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2class
         /// Starts reading after the tag, at HistoryValue, and follows the write order of Marshal
         /// one field at a time.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (a == null)
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Nothing to resolve afterwards, since Unmarshal already maps ids to objects.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2class
         /// read back identically. Adding, removing or reordering a field here without the same
         /// change in Unmarshal shifts every later value read.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Any object other than a SrvMemTelegram, including null, is ignored without an error
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2class
         /// Reads the fields in exactly the order Marshal wrote them; the telegram is consumed
         /// sequentially, so one mismatch corrupts all following properties.
         /// </summary>
-        public virtual void Unmarshal(object obj,
+        public override void Unmarshal(object obj,
                                        RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Has nothing to do, because references are already resolved while reading in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Tag first, then twelve fields in the order Unmarshal reads them.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram a = obj as SrvMemTelegram;
             // Does nothing if the argument is not a SrvMemTelegram.
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Reads from Name onward, after the tag, in exactly the order Marshal wrote.
         /// </summary>
-        public virtual void Unmarshal(object obj,
+        public override void Unmarshal(object obj,
                                         SrvContext srvctx)
         {
             SrvMemTelegram a = obj as SrvMemTelegram;
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// No follow-up work, since references are resolved while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

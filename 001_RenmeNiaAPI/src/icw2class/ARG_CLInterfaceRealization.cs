@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2class
     /// Writes the tag, then the fields; the server reads them by position, so the order here must
     /// match Unmarshal and the server side exactly.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Anything other than an SrvMemTelegram is ignored silently and nothing is written.
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2class
     /// Reads the fields back in the same order Marshal writes them; the tag itself is not read
     /// here, so it must already be consumed by the caller.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {          
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Nothing to do, because this argument holds no nested argument objects.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2class
         /// same order with no field markers, so any change to this order must be made in both
         /// methods.
         /// </summary>
-        public virtual void Marshal(System.Object obj)
+        public override void Marshal(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -162,7 +162,7 @@ namespace RenmeNia.API.icw2class
         /// This must be the exact mirror of Marshal. Reading one field type in the wrong place
         /// shifts every field after it.
         /// </summary>
-        public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+        public override void Unmarshal(System.Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -196,7 +196,7 @@ namespace RenmeNia.API.icw2class
         /// Does nothing because this record holds no nested argument records, only identities that
         /// are already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(System.Object obj)
+        public override void ResolveReferences(System.Object obj)
         {
         }
 

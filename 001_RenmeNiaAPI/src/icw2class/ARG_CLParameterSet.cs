@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2class
         /// Field order here differs from ARG_CLParameter even though many fields share names. Each
         /// record's Marshal and Unmarshal pair has to match only itself.
         /// </summary>
-        public virtual void Marshal(System.Object obj)
+        public override void Marshal(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2class
         /// Reads fields in exactly the order Marshal writes them; the two methods must change
         /// together.
         /// </summary>
-        public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+        public override void Unmarshal(System.Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Empty because there are no nested argument records to resolve.
         /// </summary>
-        public virtual void ResolveReferences(System.Object obj)
+        public override void ResolveReferences(System.Object obj)
         {
         }
 

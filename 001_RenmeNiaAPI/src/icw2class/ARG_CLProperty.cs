@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2class
         /// Writes the tag followed by 24 fields. Unmarshal must read the same fields in the same
         /// order.
         /// </summary>
-        public virtual void Marshal(System.Object obj)
+        public override void Marshal(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Must mirror Marshal field by field. A single mismatch shifts every field read after it.
         /// </summary>
-        public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+        public override void Unmarshal(System.Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -209,7 +209,7 @@ namespace RenmeNia.API.icw2class
         /// Empty because the only references this record holds are identities that are already
         /// resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(System.Object obj)
+        public override void ResolveReferences(System.Object obj)
         {
         }
 

@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2class
         /// The nested template record is written inline, between StrType and StrLower. Its position
         /// in the stream is part of the format.
         /// </summary>
-        public virtual void Marshal(System.Object obj)
+        public override void Marshal(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// tag and lid are filled by GetARGHeader. Only lid is used afterwards.
         /// </summary>
-        public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+        public override void Unmarshal(System.Object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             System.Int32 lid = 0;
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2class
         /// Passes resolution down to the nested template, which passes it on to its parameters. A
         /// null ValTmpl has nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences(System.Object obj)
+        public override void ResolveReferences(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((this.ValTmpl != null))

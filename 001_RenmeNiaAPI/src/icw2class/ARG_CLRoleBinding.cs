@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// OhRole must stay after OhTarget, both here and in Unmarshal.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Any object other than an SrvMemTelegram writes nothing.
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Reads the fields in the order Marshal writes them.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {          
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// No nested arguments, so there is nothing to resolve.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

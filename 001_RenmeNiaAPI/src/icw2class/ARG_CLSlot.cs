@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// The tag comes first, then eleven fields; this order is the contract with Unmarshal.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Non-telegram input, null included, is ignored without writing anything.
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Begins after the tag at ElementColor and must mirror Marshal field by field.
         /// </summary>
-        public virtual void Unmarshal(object obj,
+        public override void Unmarshal(object obj,
                                         RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Nothing is left to resolve after Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

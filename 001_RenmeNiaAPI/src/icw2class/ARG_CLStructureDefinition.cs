@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2class
 			this.SecurityLevel = securityLevel;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2class
 			t.PutTInteger(this.SecurityLevel);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			// Nothing is read from a non telegram argument, so every property keeps its current
@@ -182,7 +182,7 @@ namespace RenmeNia.API.icw2class
 			this.SecurityLevel = t.GetTInteger();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

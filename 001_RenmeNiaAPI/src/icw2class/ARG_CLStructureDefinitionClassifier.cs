@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Writes the tag followed by the single classifier id.
     /// </summary>
-    public virtual void Marshal ( object obj )
+    public override void Marshal ( object obj )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       // Any object other than an SrvMemTelegram writes nothing.
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// Reads the classifier id and resolves it through the server context.
     /// </summary>
-    public virtual void Unmarshal ( object obj, SrvContext srvctx )
+    public override void Unmarshal ( object obj, SrvContext srvctx )
     {      
       SrvMemTelegram theTelegram = obj as SrvMemTelegram;
       if ( theTelegram == null )
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// There are no nested arguments to resolve.
     /// </summary>
-    public virtual void ResolveReferences ( object obj )
+    public override void ResolveReferences ( object obj )
     {
     }
     #endregion SrvMarshalAble IMPLEMENTATION

@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2class
 			this.IsNavigableAssocEnd = isNavigableAssocEnd;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2class
 			t.PutTBoolean(this.IsNavigableAssocEnd);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			// A non telegram argument is ignored and the object stays unchanged.
@@ -204,7 +204,7 @@ namespace RenmeNia.API.icw2class
 			this.IsNavigableAssocEnd = t.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2class
 			this.IsMapped = isMapped;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -139,7 +139,7 @@ namespace RenmeNia.API.icw2class
 			t.PutTBoolean(this.IsMapped);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			// A non telegram argument leaves every property unchanged.
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2class
 			this.IsMapped = t.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

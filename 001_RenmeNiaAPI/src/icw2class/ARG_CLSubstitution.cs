@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2class
         /// Tag first, then twelve fields. The order differs from CLInclude, so code written for one
         /// record cannot read the other.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Silently skips anything that is not a SrvMemTelegram.
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Starts after the tag and follows the Marshal order exactly, ending with OhTarget.
         /// </summary>
-        public virtual void Unmarshal(object obj,
+        public override void Unmarshal(object obj,
                                        RenmeNia.API.srv.SrvContext srvctx)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram a = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// No work remains, because Unmarshal already resolves every id.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2class
 			this.StrValue = strValue;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2class
 			t.PutTString(this.StrValue);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2class
 			this.StrValue = t.GetTString();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

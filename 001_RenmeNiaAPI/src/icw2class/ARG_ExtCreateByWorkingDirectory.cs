@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
         // ARG tag 
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         // The tag is read for each element but not checked. Only the id is used, to register the
         // element.
         K_ARGTAG tag = K_ARGTAG.NULL;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
         // The telegram is passed on to each element so that it can pop its own references in list
         // order.
         SrvMemTelegram me = obj as SrvMemTelegram;

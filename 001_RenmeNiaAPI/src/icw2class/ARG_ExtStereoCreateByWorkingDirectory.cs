@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         // A non-telegram target writes nothing, including the tag.
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         // Reads follow Marshal's order. The tag is consumed by the owning sequence reader before
         // this call.
         SrvMemTelegram me = obj as SrvMemTelegram;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
     }
  }
 }

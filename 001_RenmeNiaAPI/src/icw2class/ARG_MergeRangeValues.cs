@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2class
 			this.SeqValue = seqValue;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2class
 			t.PutSequenceId<ELValSpec>(this.SeqValue);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2class
 			this.SeqValue = t.GetSequenceId<ELValSpec>(srvctx);
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2class
         /// Writes the tag, then strings, references and flags; Unmarshal reads the same three
         /// sequences in this order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram a = obj as SrvMemTelegram;
             if (a == null)
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2class
             a.PutSequenceId<CLInstSpec>(SeqOHVal);
             a.PutSequenceTBoolean(SeqBoolVal);
         }
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram a = obj as SrvMemTelegram;
             if (a == null)
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2class
             SeqOHVal = a.GetSequenceId<CLInstSpec>(srvctx);
             SeqBoolVal = a.GetSequenceTBoolean();
         }
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

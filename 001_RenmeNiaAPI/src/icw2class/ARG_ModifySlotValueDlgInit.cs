@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2class
         /// Fixed layout: tag, then scalars and sequences interleaved exactly as Unmarshal expects
         /// them.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram a = obj as SrvMemTelegram;
             if (a == null)
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2class
         /// Replaces every list with the one read from the telegram, so lists created by the
         /// constructor are dropped.
         /// </summary>
-        public virtual void Unmarshal(object obj, 
+        public override void Unmarshal(object obj, 
                                        SrvContext srvctx)
         {
             SrvMemTelegram a = obj as SrvMemTelegram;
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// No work needed, since sequences of references are already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

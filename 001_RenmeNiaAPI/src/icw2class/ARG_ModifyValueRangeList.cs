@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2class
 			this.SeqValues = seqValues;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			// A non telegram argument makes this a no-op.
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2class
 			t.PutSequenceTString(this.SeqValues);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2class
 			this.SeqValues = t.GetSequenceTString();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

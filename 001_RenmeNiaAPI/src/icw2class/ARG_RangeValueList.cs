@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2class
 			this.IsSortAble = isSortAble;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			// Anything other than a SrvMemTelegram is ignored silently, writing no tag and no
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2class
 			t.PutTBoolean(this.IsSortAble);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2class
 		/// <summary>
 		/// Left empty because references are already resolved by GetId in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 
 		}

@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         // Anything that is not a SrvMemTelegram is ignored silently, and nothing is written.
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         // Fields are read in the same order Marshal writes them. The tag is not read here, because
         // the caller reads it before this instance is created.
         SrvMemTelegram me = obj as SrvMemTelegram;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
     }
  }
 }

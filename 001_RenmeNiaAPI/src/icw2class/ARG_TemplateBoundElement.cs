@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2class
 
         #region ISrvMarshalObject Implementation
 
-        public virtual void Marshal(System.Object obj)
+        public override void Marshal(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             if ((telegram == null))
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// tag and lid are filled for each element by GetARGTag, and only lid is used.
         /// </summary>
-        public virtual void Unmarshal(System.Object obj, SrvContext srvctx)
+        public override void Unmarshal(System.Object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             System.Int32 lid = 0;
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2class
             }
         }
 
-        public virtual void ResolveReferences(System.Object obj)
+        public override void ResolveReferences(System.Object obj)
         {
             SrvMemTelegram telegram = (obj as SrvMemTelegram);
             // Checks for null because SeqPar may have been set to null through the property or the

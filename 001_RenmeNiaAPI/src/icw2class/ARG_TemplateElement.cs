@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         // Non-telegram targets are ignored, and no tag is written for them.
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         // The tag is read for each element and then discarded. Only the id matters, for
         // registration.
         K_ARGTAG tag = K_ARGTAG.NULL;
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
         // Each parameter pops its own ValStereo reference, so the list order here must match the
         // order of the pushes.
         SrvMemTelegram me = obj as SrvMemTelegram;

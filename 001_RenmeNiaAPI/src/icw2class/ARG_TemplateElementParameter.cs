@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         // A non-telegram target writes nothing.
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
         // object ohPar
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
         SrvMemTelegram me = obj as SrvMemTelegram;
         // This pop pairs with the single push in Unmarshal, and it consumes references in the
         // order they were pushed.

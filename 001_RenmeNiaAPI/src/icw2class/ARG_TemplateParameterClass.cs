@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
         // ARG tag 
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
         // object ohClass
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
         SrvMemTelegram me = obj as SrvMemTelegram;
         // This pop pairs with the push in Unmarshal. Calling it without that earlier push would
         // take another object's reference.

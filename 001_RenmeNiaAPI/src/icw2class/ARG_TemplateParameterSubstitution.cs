@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// marshal argument data
     /// </summary>
-    public virtual void Marshal(object obj) { 
+    public override void Marshal(object obj) { 
         // A non-telegram target writes nothing.
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// unmarshal argument data
     /// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx) { 
+	public override void Unmarshal(object obj, SrvContext srvctx) { 
         // Fields are read in Marshal's order. The tag is read by the caller before this runs.
         SrvMemTelegram me = obj as SrvMemTelegram;
         if (me == null) return;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2class
 	/// <summary>
     /// resolve  references for aggregated objects sent via  telegram 
     /// </summary>
-    public virtual void ResolveReferences(object obj){ 
+    public override void ResolveReferences(object obj){ 
     }
  }
 }

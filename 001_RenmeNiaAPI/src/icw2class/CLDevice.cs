@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2class
         /// Marshal and Unmarshal must read and write the fields in the same order; a telegram of
         /// any other type is ignored without error.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var inTel = obj as SrvMemTelegram;
             if (inTel == null)
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2class
 			inTel.PutTBoolean(MakeOneWay);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var outTel = obj as SrvMemTelegram;
             if (outTel == null)
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2class
 			MakeOneWay = outTel.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 		}
     }
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2class
         /// Field order is template id, template string, parameter ids, parameter names; Unmarshal
         /// reads them in the same order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var inTel = obj as SrvMemTelegram;
             if (inTel == null)
@@ -130,7 +130,7 @@ namespace RenmeNia.API.icw2class
 			inTel.PutSequenceTString(SeqParName);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var outTel = obj as SrvMemTelegram;
             if (outTel == null)
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2class
 			SeqParName = outTel.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 		}
     }
@@ -232,7 +232,7 @@ namespace RenmeNia.API.icw2class
         /// Writes all eighteen fields in declaration order after the tag; adding or moving a field
         /// needs the same change in Unmarshal.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var inTel = obj as SrvMemTelegram;
             if (inTel == null)
@@ -266,7 +266,7 @@ namespace RenmeNia.API.icw2class
         /// Reads the fields in exactly the order Marshal writes them; any mismatch shifts every
         /// later value.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var outTel = obj as SrvMemTelegram;
             if (outTel == null)
@@ -292,7 +292,7 @@ namespace RenmeNia.API.icw2class
 			Scale = outTel.GetTInteger();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 		}
     }
@@ -369,7 +369,7 @@ namespace RenmeNia.API.icw2class
         /// Same field order as ARG_CLPrimitiveType up to Declaration, under a different tag, with
         /// nothing after it.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var inTel = obj as SrvMemTelegram;
             if (inTel == null)
@@ -398,7 +398,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// Mirrors Marshal; the read ends after Declaration.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var outTel = obj as SrvMemTelegram;
             if (outTel == null)
@@ -422,7 +422,7 @@ namespace RenmeNia.API.icw2class
 			Declaration = outTel.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 		}
     }

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2class {
 		/// Writes this command as a tagged argument. Anything other than a SrvMemTelegram is
 		/// ignored without error, and nothing is written.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2class {
 		/// Reads fields in exactly the order Marshal writes them. The tag is not read here, so the
 		/// caller has already consumed it before dispatching to this type.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG valTag = K_ARGTAG.NULL;
 			int valArgId = 0;
 
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2class {
 			OverrideNewerServerVersion = m.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			// ValFile is null when the header said no file was sent, so there is nothing to
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2class {
 			this.VersionCurrent = versionCurrent;
 		}
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2class {
 			m.PutTLong(VersionCurrent);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG valTag = K_ARGTAG.NULL;
 			int valArgId = 0;
 
@@ -153,7 +153,7 @@ namespace RenmeNia.API.icw2class {
 			VersionCurrent = m.GetTLong();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(ValFile != null) {
@@ -180,7 +180,7 @@ namespace RenmeNia.API.icw2class {
 		/// A single boolean follows the tag; there are no nested arguments, so ResolveReferences
 		/// has nothing to do.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -192,7 +192,7 @@ namespace RenmeNia.API.icw2class {
 			m.PutTBoolean(CheckOutForConsolidation);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2class {
 			CheckOutForConsolidation = m.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 
@@ -294,7 +294,7 @@ namespace RenmeNia.API.icw2class {
 			this.FileName = fileName;
 		}
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -362,7 +362,7 @@ namespace RenmeNia.API.icw2class {
 		/// This mirrors Marshal field by field. A mismatch does not raise an error here; it just
 		/// shifts every value that comes after it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -420,7 +420,7 @@ namespace RenmeNia.API.icw2class {
 			FileName = m.GetTString();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 
@@ -474,7 +474,7 @@ namespace RenmeNia.API.icw2class {
 			this.OhTarget = ohTarget;
 		}
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -509,7 +509,7 @@ namespace RenmeNia.API.icw2class {
 			m.PutId<ELElement>(OhTarget);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -541,7 +541,7 @@ namespace RenmeNia.API.icw2class {
 			OhTarget = m.GetId<ELElement>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 
@@ -606,7 +606,7 @@ namespace RenmeNia.API.icw2class {
 			this.Declaration = declaration;
 		}
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -649,7 +649,7 @@ namespace RenmeNia.API.icw2class {
 			m.PutTString(Declaration);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -689,7 +689,7 @@ namespace RenmeNia.API.icw2class {
 			Declaration = m.GetTString();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 
@@ -752,7 +752,7 @@ namespace RenmeNia.API.icw2class {
 			this.IsAbstract = isAbstract;
 		}
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -792,7 +792,7 @@ namespace RenmeNia.API.icw2class {
 			m.PutTBoolean(IsAbstract);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -830,7 +830,7 @@ namespace RenmeNia.API.icw2class {
 			IsAbstract = m.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 
@@ -884,7 +884,7 @@ namespace RenmeNia.API.icw2class {
 			this.Visibility = visibility;
 		}
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -919,7 +919,7 @@ namespace RenmeNia.API.icw2class {
 			m.PutEnum<K_VISIBILITY>(Visibility);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 
 			if(m == null) {
@@ -951,7 +951,7 @@ namespace RenmeNia.API.icw2class {
 			Visibility = m.GetEnum<K_VISIBILITY>();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

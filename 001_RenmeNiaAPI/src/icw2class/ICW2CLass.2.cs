@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2class
             IsConjugated = isConjugated;
         }
 
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2class
             tel.PutTBoolean( IsConjugated );
         }
 
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2class
         /// <summary>
         /// A port holds no nested records, so there is nothing further to resolve.
         /// </summary>
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 
@@ -200,7 +200,7 @@ namespace RenmeNia.API.icw2class
             IdModel = idModel;
         }
 
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -232,7 +232,7 @@ namespace RenmeNia.API.icw2class
             tel.PutTLong( IdModel );
         }
 
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             K_ARGTAG mtag = K_ARGTAG.NULL;
             int maddr = 0;
@@ -285,7 +285,7 @@ namespace RenmeNia.API.icw2class
             IdModel = tel.GetTLong();
         }
 
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
             // Unlike Marshal and Unmarshal, this does not return when obj is not a telegram; tel
             // is then null and is passed on to the nested records as is.
@@ -337,7 +337,7 @@ namespace RenmeNia.API.icw2class
             IdStereoPar = idStereoPar;
         }
 
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -360,7 +360,7 @@ namespace RenmeNia.API.icw2class
             tel.PutTLong( IdStereoPar );
         }
 
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             K_ARGTAG mtag = K_ARGTAG.NULL;
             int maddr = 0;
@@ -391,7 +391,7 @@ namespace RenmeNia.API.icw2class
         /// Only the nested template record can hold references, so resolution is passed to it
         /// alone.
         /// </summary>
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( ValTmpl != null )
@@ -450,7 +450,7 @@ namespace RenmeNia.API.icw2class
             IsQuery = isQuery;
         }
 
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -475,7 +475,7 @@ namespace RenmeNia.API.icw2class
             tel.PutTBoolean( IsQuery );
         }
 
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -499,7 +499,7 @@ namespace RenmeNia.API.icw2class
             IsQuery = tel.GetTBoolean();
         }
 
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 
@@ -553,7 +553,7 @@ namespace RenmeNia.API.icw2class
             OhSignal = ohSignal;
         }
 
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -579,7 +579,7 @@ namespace RenmeNia.API.icw2class
             tel.PutId<CLSignal>( OhSignal );
         }
 
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -602,7 +602,7 @@ namespace RenmeNia.API.icw2class
             OhSignal = tel.GetId<CLSignal>( srvctx );
         }
 
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 
@@ -631,7 +631,7 @@ namespace RenmeNia.API.icw2class
             SeqCL = seqCL;
         }
 
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -641,7 +641,7 @@ namespace RenmeNia.API.icw2class
             tel.PutSequenceId<CLClassifier>( SeqCL );
         }
 
-        public virtual void Unmarshal( object obj, SrvContext srvctx )
+        public override void Unmarshal( object obj, SrvContext srvctx )
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if ( tel == null )
@@ -652,7 +652,7 @@ namespace RenmeNia.API.icw2class
             SeqCL = tel.GetSequenceId<CLClassifier>( srvctx );
         }
 
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 

@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2class
     /// ARG tag comes first so the reader can choose the record type and register its id before
     /// reading the fields.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -197,7 +197,7 @@ namespace RenmeNia.API.icw2class
     /// this instance before calling Unmarshal, as the sequence loops in this file do. If obj is not
     /// a SrvMemTelegram, the properties keep their current values.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -226,7 +226,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// This record holds no nested ARG records, so there is nothing to resolve after reading.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }
@@ -393,7 +393,7 @@ namespace RenmeNia.API.icw2class
     /// The tag is CLAssocClass. A reader that sees this tag expects exactly the nineteen fields
     /// below, in this order.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -425,7 +425,7 @@ namespace RenmeNia.API.icw2class
     /// The caller has already read the ARG tag. This method reads only the fields, in the same
     /// order that Marshal wrote them.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -454,7 +454,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// There are no nested ARG records, so there are no references to resolve.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }
@@ -558,7 +558,7 @@ namespace RenmeNia.API.icw2class
     /// The tag is CLGeneralization. The ten fields follow in the order of the constructor
     /// parameters.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -581,7 +581,7 @@ namespace RenmeNia.API.icw2class
     /// The caller has already consumed the ARG tag. The order of the fields below must match
     /// Marshal.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -599,7 +599,7 @@ namespace RenmeNia.API.icw2class
       this.OhTarget = memc.GetId<RenmeNia.API.icw2elem.ELElement>(srvctx);
       this.IsSubstitutable = memc.GetTBoolean();
     }
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }
@@ -719,7 +719,7 @@ namespace RenmeNia.API.icw2class
     /// must read them back with GetTLong, or the widths do not match and the fields after them are
     /// misread.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -745,7 +745,7 @@ namespace RenmeNia.API.icw2class
     /// The caller has already read the ARG tag. The fields are read in the same order and with the
     /// same Get kinds that Marshal used.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -769,7 +769,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// This record holds no nested ARG records.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }
@@ -816,7 +816,7 @@ namespace RenmeNia.API.icw2class
     /// The selection goes on the wire as a sequence of ids and is resolved back to objects on
     /// reading.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -828,7 +828,7 @@ namespace RenmeNia.API.icw2class
     /// The caller has already read the ARG tag. The whole list is replaced by the one built from
     /// the telegram.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -839,7 +839,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The selection holds ids only, with no nested ARG records, so there is nothing to resolve.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }
@@ -909,7 +909,7 @@ namespace RenmeNia.API.icw2class
     /// Plain strings are written as a TString sequence. Nested records are written as a sequence
     /// header holding the count, followed by each record with its own ARG tag.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -930,7 +930,7 @@ namespace RenmeNia.API.icw2class
     /// The local tag and id variables take the ARG header of each nested record. Only the id is
     /// used, and only to register the nested instance.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -983,7 +983,7 @@ namespace RenmeNia.API.icw2class
     /// This runs after reading and passes the call on to each nested record. Null lists and null
     /// entries are skipped, and obj is passed on even when it is not a telegram.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (this.SeqStereotype != null) { for (int i = 0; i < SeqStereotype.Count; i++) { if (SeqStereotype[i] != null) SeqStereotype[i].ResolveReferences(memc); } }
@@ -1030,7 +1030,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The selected files go on the wire as a sequence of ids.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -1042,7 +1042,7 @@ namespace RenmeNia.API.icw2class
     /// The caller has already read the ARG tag. SeqSel is replaced by the list of ids resolved
     /// through srvctx.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -1053,7 +1053,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The selection holds ids only, with no nested ARG records.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }
@@ -1115,7 +1115,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The wire order is Root id, then the nested map sequence, then the file name strings.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -1136,7 +1136,7 @@ namespace RenmeNia.API.icw2class
     /// The caller has already read the ARG tag. The local tag and id variables take the header of
     /// each nested pair.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -1170,7 +1170,7 @@ namespace RenmeNia.API.icw2class
     /// This passes the call on to each pair once reading is done, skipping a null list and null
     /// entries.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (this.SeqExtStereoMap != null) { for (int i = 0; i < SeqExtStereoMap.Count; i++) { if (SeqExtStereoMap[i] != null) SeqExtStereoMap[i].ResolveReferences(memc); } }
@@ -1220,7 +1220,7 @@ namespace RenmeNia.API.icw2class
     /// This record is nested in ARG_CreateByWorkingDirectoryOclCmd and is written with its own tag.
     /// The outer reader consumes that tag before it calls Unmarshal.
     /// </summary>
-    public virtual void Marshal(System.Object obj)
+    public override void Marshal(System.Object obj)
     {
       RenmeNia.API.srv.protocol.SrvMemTelegram memc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memc == null) return;
@@ -1234,7 +1234,7 @@ namespace RenmeNia.API.icw2class
     /// The ARG tag is not read here. The outer loop has already read it and registered this
     /// instance.
     /// </summary>
-    public virtual void Unmarshal(
+    public override void Unmarshal(
         System.Object obj,
         RenmeNia.API.srv.SrvContext srvctx)
     {
@@ -1246,7 +1246,7 @@ namespace RenmeNia.API.icw2class
     /// <summary>
     /// The pair holds a string and an id only, so there is nothing further to resolve.
     /// </summary>
-    public virtual void ResolveReferences(System.Object obj)
+    public override void ResolveReferences(System.Object obj)
     {
     }
   }

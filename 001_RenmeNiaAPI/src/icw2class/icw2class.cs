@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2class
 			this.EnumValue = enumValue;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any argument that is not an SrvMemTelegram, null included, makes this a silent
 			// no-op, and no tag or field is written.
@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutTString(this.EnumValue);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Reading starts at the first field, not at an argument tag; Marshal writes
 			// K_ARGTAG.CLEnumLiteral first, but this method never reads it. Anything that is not
@@ -181,7 +181,7 @@ namespace RenmeNia.API.icw2class
 		/// <summary>
 		/// This does nothing; every reference is already resolved in Unmarshal through the context.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -222,7 +222,7 @@ namespace RenmeNia.API.icw2class
 			this.KSide = kSide;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -237,7 +237,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutEnum(this.KSide);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -251,7 +251,7 @@ namespace RenmeNia.API.icw2class
 			this.KSide = srvMemTelegram.GetEnum<K_SIDE>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -362,7 +362,7 @@ namespace RenmeNia.API.icw2class
 			this.IsStatic = isStatic;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -387,7 +387,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutTBoolean(this.IsStatic);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -413,7 +413,7 @@ namespace RenmeNia.API.icw2class
 			this.IsStatic = srvMemTelegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -521,7 +521,7 @@ namespace RenmeNia.API.icw2class
 			this.OhRole = ohRole;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -544,7 +544,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutId(this.OhRole);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -569,7 +569,7 @@ namespace RenmeNia.API.icw2class
 			this.OhRole = srvMemTelegram.GetId<CLConnectAbleElement>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -701,7 +701,7 @@ namespace RenmeNia.API.icw2class
 			this.Declaration = declaration;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -729,7 +729,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutTString(this.Declaration);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -756,7 +756,7 @@ namespace RenmeNia.API.icw2class
 			this.Declaration = srvMemTelegram.GetTString();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -895,7 +895,7 @@ namespace RenmeNia.API.icw2class
 			this.IsActive = isActive;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -924,7 +924,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutTBoolean(this.IsActive);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -951,7 +951,7 @@ namespace RenmeNia.API.icw2class
 			this.IsActive = srvMemTelegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -1105,7 +1105,7 @@ namespace RenmeNia.API.icw2class
 			this.IsIndirectlyInstantiated = isIndirectlyInstantiated;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -1138,7 +1138,7 @@ namespace RenmeNia.API.icw2class
 			srvMemTelegram.PutTBoolean(this.IsIndirectlyInstantiated);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
 			if (srvMemTelegram == null)
@@ -1169,7 +1169,7 @@ namespace RenmeNia.API.icw2class
 			this.IsIndirectlyInstantiated = srvMemTelegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Wird bei der Serialisierung gebraucht
 		/// </summary>
 		/// <param name="obj">Das SrvMemTelegram Objekt</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// A null or foreign message object means nothing is written.
 			SrvMemTelegram msg = obj as SrvMemTelegram;
 			if(msg == null) return;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// </summary>
 		/// <param name="obj">Das SrvMemTelegram Objekt</param>
 		/// <param name="srvctx">Der SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			// Ignored silently if the object is not a SrvMemTelegram; the fields stay unchanged.
 			SrvMemTelegram msg = obj as SrvMemTelegram;
 			if(msg == null) return;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Wird bei der Rückwandlung zu Argumenten gebraucht
 		/// </summary>
 		/// <param name="obj">Das SrvMemTelegram Objekt</param>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			//keine Referenzen vorhanden
 		}
 	}

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Does nothing for anything other than a SrvMemTelegram; no tag or field is written then.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Reads the fields in the order Marshal wrote them, after the tag. Reordering either side
 		/// shifts every later value.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2cldia {
 			AddNode = tmTelegram.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

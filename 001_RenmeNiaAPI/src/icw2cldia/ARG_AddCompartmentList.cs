@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Does nothing for anything other than a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Mirrors Marshal field for field; the tag has already been consumed before this runs.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2cldia {
 			SeqSel = tmTelegram.GetSequenceId<ADClientAble>(srvctx);
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

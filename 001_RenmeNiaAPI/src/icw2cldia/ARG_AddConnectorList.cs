@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2cldia
 
         #region ISrvMarshalAble
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2cldia
             instance.PutTBoolean(AddNode);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Left empty; the node and the connectors are resolved through srvctx in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 

@@ -32,7 +32,7 @@ public class ARG_AddContentNode : SrvMarshalAble<ARG_AddContentNode>
 		PtPos = ptPos;
 	}
 
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -50,7 +50,7 @@ public class ARG_AddContentNode : SrvMarshalAble<ARG_AddContentNode>
     /// Reads fields in the same order Marshal writes them; anything other than a SrvMemTelegram
     /// leaves the object unchanged.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -63,7 +63,7 @@ public class ARG_AddContentNode : SrvMarshalAble<ARG_AddContentNode>
 		PtPos = srvMemTelegram.GetTPoint();
     }
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

@@ -37,7 +37,7 @@ public class ARG_AddNestedHierNode : SrvMarshalAble<ARG_AddNestedHierNode>
     /// <summary>
     /// Field order here is the wire format; Unmarshal must read in exactly the same sequence.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -52,7 +52,7 @@ public class ARG_AddNestedHierNode : SrvMarshalAble<ARG_AddNestedHierNode>
     /// <summary>
     /// Both points are read with the same call, so only their order tells position from size.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -63,7 +63,7 @@ public class ARG_AddNestedHierNode : SrvMarshalAble<ARG_AddNestedHierNode>
 		PtSize = srvMemTelegram.GetTPoint();
     }
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Does nothing for anything other than a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Reads back in the same order Marshal wrote; any change has to be made on both sides
 		/// together.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2cldia {
 			AddNode = tmTelegram.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

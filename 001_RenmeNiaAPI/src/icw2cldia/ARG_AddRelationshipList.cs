@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Does nothing for anything other than a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Must read the two sequences in the same order they were written, because nothing on the
 		/// wire tells them apart.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2cldia {
 			AddNode = tmTelegram.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

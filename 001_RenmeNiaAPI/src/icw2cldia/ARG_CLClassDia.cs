@@ -334,7 +334,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Does nothing for anything other than a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -383,7 +383,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Mirrors Marshal in order and encoding. A mismatch in any field misreads every field
 		/// after it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -424,7 +424,7 @@ namespace RenmeNia.API.icw2cldia {
 			IsMapped = tmTelegram.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2cldia
         /// reordering a field here needs the same change in Unmarshal and on the server side, or
         /// every later field is read at the wrong offset.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -198,7 +198,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Reads the fields back in exactly the order Marshal wrote them, starting after the tag.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -248,7 +248,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Left empty because both object references are already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 

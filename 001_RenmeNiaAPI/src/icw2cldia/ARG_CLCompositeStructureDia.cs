@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2cldia
         /// Writes the tag and then the 32 fields in declaration order. Unmarshal and the server
         /// depend on this exact order and on the value form of each field.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -190,7 +190,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Reads the fields back in exactly the order Marshal wrote them, starting after the tag.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -240,7 +240,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Left empty because both references are already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 

@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2cldia
         /// Writes the tag, then the 32 fields in declaration order. Any change here must be
         /// mirrored in Unmarshal and on the server, since position alone identifies each value.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2cldia
         /// Reads fields in exactly the order Marshal wrote them after the tag; the tag itself is
         /// not read here.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram instance = obj as SrvMemTelegram;
 
@@ -238,7 +238,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Left empty because references are already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
 

@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2cldia
 		}
 
 		// marshalling: *************************************************************************************************
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any argument that is not a SrvMemTelegram writes nothing and raises no error.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Reads in Marshal's exact order; a non-telegram argument leaves every property unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -159,6 +159,6 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Left empty: the only reference, the owner, is already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) { }
+		public override void ResolveReferences(object obj) { }
 	}
 }

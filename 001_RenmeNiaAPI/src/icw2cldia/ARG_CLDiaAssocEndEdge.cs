@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2cldia
         /// Does nothing when obj is not an SrvMemTelegram. The write order below is the format that
         /// Unmarshal relies on.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             if (memtel == null) return;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2cldia
         /// Reads after the tag, in the order Marshal writes. If obj is not an SrvMemTelegram, the
         /// call returns and the properties keep their previous values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             if (memtel == null) return;
@@ -211,6 +211,6 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Does nothing. All references are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

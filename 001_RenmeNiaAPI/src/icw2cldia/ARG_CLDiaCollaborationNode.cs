@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2cldia
 	/// for one. Adding, removing or reordering a field here without the same change in Unmarshal
 	/// shifts every later field.
 	/// </summary>
-	public virtual void Marshal(object obj)
+	public override void Marshal(object obj)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // Any argument that is not a SrvMemTelegram, null included, writes nothing and raises no
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2cldia
 	/// Reads no tag and starts at the owner id, so the telegram must already be positioned past the
 	/// tag when this is called.
 	/// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx)
+	public override void Unmarshal(object obj, SrvContext srvctx)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // For a non-telegram argument, nothing is read and every property keeps its previous value.
@@ -158,7 +158,7 @@ namespace RenmeNia.API.icw2cldia
 	/// <summary>
 	/// Does nothing. References are resolved inside Unmarshal instead.
 	/// </summary>
-	public virtual void ResolveReferences(object obj)
+	public override void ResolveReferences(object obj)
 	{
 	}
     }

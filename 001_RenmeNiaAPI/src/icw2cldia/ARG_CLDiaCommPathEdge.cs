@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <param name="obj">
 		/// Das zu exportierende Objekt.
 		/// </param>
-		public virtual void Marshal (object obj)
+		public override void Marshal (object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -197,7 +197,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <param name="srvctx">
 		/// Der benutzte Server-Kontext.
 		/// </param>
-		public virtual void Unmarshal (object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal (object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -253,7 +253,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <param name="obj">
 		/// Das zu importierende Objekt.
 		/// </param>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 		}
 

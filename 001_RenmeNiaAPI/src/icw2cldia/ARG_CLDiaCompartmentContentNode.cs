@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2cldia
 	/// Same twenty fields in the same order as the collaboration and connector records. Only the
 	/// tag at the start differs.
 	/// </summary>
-	public virtual void Marshal(object obj)
+	public override void Marshal(object obj)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // Any argument that is not a SrvMemTelegram, null included, writes nothing and raises no
@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2cldia
 	/// Reads no tag and starts at the owner id. Each read must mirror the matching write in
 	/// Marshal, including the type, so a point is not taken as an integer.
 	/// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx)
+	public override void Unmarshal(object obj, SrvContext srvctx)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // For a non-telegram argument, nothing is read and every property keeps its previous value.
@@ -156,7 +156,7 @@ namespace RenmeNia.API.icw2cldia
 	/// <summary>
 	/// Does nothing. The only reference, the owner, is resolved in Unmarshal.
 	/// </summary>
-	public virtual void ResolveReferences(object obj)
+	public override void ResolveReferences(object obj)
 	{
 	}
     }

@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2cldia
 	/// The first twenty fields match the other node records in type and order. The three
 	/// compartment fields are written only after them.
 	/// </summary>
-	public virtual void Marshal(object obj)
+	public override void Marshal(object obj)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // Any argument that is not a SrvMemTelegram, null included, writes nothing and raises no
@@ -139,7 +139,7 @@ namespace RenmeNia.API.icw2cldia
 	/// Reads no tag and starts at the owner id. The read order must match Marshal field for field,
 	/// or every later value is taken from the wrong slot.
 	/// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx)
+	public override void Unmarshal(object obj, SrvContext srvctx)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // For a non-telegram argument, nothing is read and every property keeps its previous value.
@@ -174,7 +174,7 @@ namespace RenmeNia.API.icw2cldia
 	/// <summary>
 	/// Does nothing. Both ids are already resolved in Unmarshal.
 	/// </summary>
-	public virtual void ResolveReferences(object obj)
+	public override void ResolveReferences(object obj)
 	{
 	}
     }

@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2cldia
 	/// Writes the connector tag, then the twenty shared node fields. Their order is fixed by
 	/// Unmarshal, which reads them back one for one.
 	/// </summary>
-	public virtual void Marshal(object obj)
+	public override void Marshal(object obj)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // Any argument that is not a SrvMemTelegram, null included, writes nothing and raises no
@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2cldia
 	/// Reads no tag and starts at the owner id. Changing the order or type of any read
 	/// desynchronises all fields after it.
 	/// </summary>
-	public virtual void Unmarshal(object obj, SrvContext srvctx)
+	public override void Unmarshal(object obj, SrvContext srvctx)
 	{
 	  SrvMemTelegram tele = obj as SrvMemTelegram;
 	  // For a non-telegram argument, nothing is read and every property keeps its previous value.
@@ -156,7 +156,7 @@ namespace RenmeNia.API.icw2cldia
 	/// <summary>
 	/// Does nothing. The owner is already resolved during Unmarshal.
 	/// </summary>
-	public virtual void ResolveReferences(object obj)
+	public override void ResolveReferences(object obj)
 	{
 	}
     }

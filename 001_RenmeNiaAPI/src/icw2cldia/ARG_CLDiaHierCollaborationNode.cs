@@ -89,7 +89,7 @@ public class ARG_CLDiaHierCollaborationNode : SrvMarshalAble<ARG_CLDiaHierCollab
     /// The order of these calls is the wire format. Adding, removing or reordering a field here
     /// needs the same change in Unmarshal, or every later field is read into the wrong property.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -128,7 +128,7 @@ public class ARG_CLDiaHierCollaborationNode : SrvMarshalAble<ARG_CLDiaHierCollab
     /// Mirrors Marshal field for field; a telegram of another type leaves every property at its
     /// previous value.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -159,7 +159,7 @@ public class ARG_CLDiaHierCollaborationNode : SrvMarshalAble<ARG_CLDiaHierCollab
 		IsOpen = srvMemTelegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

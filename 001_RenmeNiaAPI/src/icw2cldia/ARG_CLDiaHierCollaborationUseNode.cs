@@ -88,7 +88,7 @@ public class ARG_CLDiaHierCollaborationUseNode : SrvMarshalAble<ARG_CLDiaHierCol
     /// The write order is the wire format. Any change must be made in Unmarshal too, and is best
     /// kept matching the sibling node arguments that share this layout.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -126,7 +126,7 @@ public class ARG_CLDiaHierCollaborationUseNode : SrvMarshalAble<ARG_CLDiaHierCol
     /// Must read in exactly the order Marshal writes; a telegram of another type makes this a
     /// no-op.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -156,7 +156,7 @@ public class ARG_CLDiaHierCollaborationUseNode : SrvMarshalAble<ARG_CLDiaHierCol
 		IsOpen = srvMemTelegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

@@ -89,7 +89,7 @@ public class ARG_CLDiaHierCompStructNode : SrvMarshalAble<ARG_CLDiaHierCompStruc
     /// The sequence of Put calls defines the wire layout. Keep it in step with Unmarshal and with
     /// the sibling classes that share it.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -127,7 +127,7 @@ public class ARG_CLDiaHierCompStructNode : SrvMarshalAble<ARG_CLDiaHierCompStruc
     /// Reads fields back in Marshal's order; nothing happens for objects that are not a
     /// SrvMemTelegram.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
 		if (obj is not SrvMemTelegram srvMemTelegram)
 		{
@@ -157,7 +157,7 @@ public class ARG_CLDiaHierCompStructNode : SrvMarshalAble<ARG_CLDiaHierCompStruc
 		IsOpen = srvMemTelegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 }

@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Writes the tag and then all twenty-one fields. Anything that is not an SrvMemTelegram is
 		/// ignored silently, with nothing written.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2cldia
 		/// same wire type, such as the two trailing booleans, would go unnoticed but put the values
 		/// in the wrong properties.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Does nothing, because the only reference, the owner, is already resolved while
 		/// unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{;}
 	}
 }

@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Writes the tag and then all twenty-one fields. If obj is not an SrvMemTelegram, it
 		/// returns without writing.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -130,7 +130,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Must read in the same order Marshal writes, one read per put. An extra or missing read
 		/// shifts every later field.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -164,7 +164,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Intentionally empty, because the owner is already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{;}
 	}
 }

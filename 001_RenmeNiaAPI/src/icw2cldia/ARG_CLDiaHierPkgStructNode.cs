@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2cldia
         /// Does nothing when obj is not an SrvMemTelegram, so nothing is written and no error is
         /// raised. Any field added here must also be added to Unmarshal at the same position.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             if (memtel == null) return;
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2cldia
         /// Reads the fields in exactly the order Marshal writes them, after the tag. If obj is not
         /// an SrvMemTelegram, the call returns and every property keeps its previous value.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             if (memtel == null) return;
@@ -153,6 +153,6 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Does nothing. The owner reference is already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

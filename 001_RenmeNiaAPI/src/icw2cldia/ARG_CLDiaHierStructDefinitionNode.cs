@@ -116,7 +116,7 @@ public class ARG_CLDiaHierStructDefinitionNode: RenmeNia.API.impl.SrvMarshalAble
 
     #region "methods"
     // NOTE: Marshal and unmarshal fields in the same order as they appear in the telegram!
-  public virtual void Marshal(object obj)
+  public override void Marshal(object obj)
   {
     // Marshal takes a plain object to fit the shared marshalling signature; only an SrvMemTelegram
     // is written to.
@@ -163,7 +163,7 @@ public class ARG_CLDiaHierStructDefinitionNode: RenmeNia.API.impl.SrvMarshalAble
   /// Must read in exactly the order Marshal writes, without the tag. Each Get advances the
   /// telegram, so a skipped read shifts all later fields.
   /// </summary>
-  public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+  public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
   {
     RenmeNia.API.srv.protocol.SrvMemTelegram telegram;
     
@@ -202,7 +202,7 @@ public class ARG_CLDiaHierStructDefinitionNode: RenmeNia.API.impl.SrvMarshalAble
   /// <summary>
   /// Nothing is left to resolve here, since the owner is looked up while unmarshalling.
   /// </summary>
-  public virtual void ResolveReferences(object obj)
+  public override void ResolveReferences(object obj)
   {
   }
     #endregion

@@ -116,7 +116,7 @@ public class ARG_CLDiaHierStructEntryNode: RenmeNia.API.impl.SrvMarshalAble<ARG_
 
     #region "methods"
     // NOTE: Marshal and unmarshal fields in the same order as they appear in the telegram!
-  public virtual void Marshal(object obj)
+  public override void Marshal(object obj)
   {
     // Marshal takes a plain object for the shared marshalling signature; only an SrvMemTelegram is
     // used.
@@ -162,7 +162,7 @@ public class ARG_CLDiaHierStructEntryNode: RenmeNia.API.impl.SrvMarshalAble<ARG_
   /// Reads in the same sequence Marshal writes, minus the tag. Each Get advances the telegram, so
   /// one misplaced read corrupts every field after it.
   /// </summary>
-  public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+  public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
   {
     RenmeNia.API.srv.protocol.SrvMemTelegram telegram;
     
@@ -201,7 +201,7 @@ public class ARG_CLDiaHierStructEntryNode: RenmeNia.API.impl.SrvMarshalAble<ARG_
   /// <summary>
   /// Has nothing to do, as the owner is already resolved while unmarshalling.
   /// </summary>
-  public virtual void ResolveReferences(object obj)
+  public override void ResolveReferences(object obj)
   {
   }
     #endregion

@@ -116,7 +116,7 @@ public class ARG_CLDiaHierStructGroupNode: RenmeNia.API.impl.SrvMarshalAble<ARG_
 
     #region "methods"
     // NOTE: Marshal and unmarshal fields in the same order as they appear in the telegram!
-  public virtual void Marshal(object obj)
+  public override void Marshal(object obj)
   {
     // Marshal accepts a plain object to suit the shared marshalling signature; only an
     // SrvMemTelegram gets written.
@@ -163,7 +163,7 @@ public class ARG_CLDiaHierStructGroupNode: RenmeNia.API.impl.SrvMarshalAble<ARG_
   /// Mirrors Marshal field for field, minus the tag. Each Get advances the telegram, so any change
   /// here must be made to Marshal too.
   /// </summary>
-  public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+  public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
   {
     RenmeNia.API.srv.protocol.SrvMemTelegram telegram;
     
@@ -202,7 +202,7 @@ public class ARG_CLDiaHierStructGroupNode: RenmeNia.API.impl.SrvMarshalAble<ARG_
   /// <summary>
   /// Empty, because the owner reference is already resolved during Unmarshal.
   /// </summary>
-  public virtual void ResolveReferences(object obj)
+  public override void ResolveReferences(object obj)
   {
   }
     #endregion

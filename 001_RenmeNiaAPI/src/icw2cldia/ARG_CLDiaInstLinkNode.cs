@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Writes the tag and then twenty fields. If obj is not an SrvMemTelegram, nothing is
 		/// written.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Reads the twenty fields in the same order Marshal writes them. Both methods must change
 		/// together.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Does nothing, because the owner is already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{;}
 	}
 }

@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Writes the tag and then all the fields. Anything that is not an SrvMemTelegram is
 		/// ignored without error.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Reads each field in Marshal's order. A mismatch only shows up as wrong values, because
 		/// the same wire types repeat.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Left empty, because no unresolved references remain after Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{;}
 	}
 }

@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Returns without writing when the argument is not a SrvMemTelegram, leaving the message
 		/// without this record.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram Tp = obj as SrvMemTelegram;
 			if (Tp == null) return;
             
@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Starts at the owner id, not at the tag, so the caller is expected to have read and
 		/// dispatched on the tag already.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram Tp = obj as SrvMemTelegram;
 			if (Tp == null) return;
             
@@ -190,6 +190,6 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Left empty because ids are resolved through the server context while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) { }
+		public override void ResolveReferences(object obj) { }
 	}
 }

@@ -174,7 +174,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Writes the node to a SrvMemTelegram. Any other object is ignored without an error, and
         /// nothing is written to it.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The argument tag comes first and marks the record as an ownership node. Unmarshal
@@ -211,7 +211,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Reads the values back in the order Marshal wrote them. If the object is not a
         /// SrvMemTelegram, the properties keep their current values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The owner id is resolved through srvctx, so the result depends on what that context
@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// This method is empty, because the container does not have any references.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// Writes the package node to a SrvMemTelegram. Any other object is ignored silently.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The tag identifies a package node. Unmarshal begins reading at the owner id, after
@@ -214,7 +214,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Mirrors Marshal field for field. If the object is not a SrvMemTelegram, the object is
         /// left unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The owner is rebuilt from its id through srvctx.
@@ -245,7 +245,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// This method is empty, because the container does not have any references.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -256,7 +256,7 @@ namespace RenmeNia.API.icw2cldia
         /// Writes the tag first, then every property in the same order Unmarshal reads them; any
         /// change to the sequence here must be made in Unmarshal as well.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var outtel = obj as SrvMemTelegram;
             // Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
@@ -295,7 +295,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Reads the fields in exactly the order Marshal wrote them, starting right after the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var intel = obj as SrvMemTelegram;
             // A non-telegram argument leaves every property at its current value.
@@ -329,7 +329,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Has nothing to do, because the owner is already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

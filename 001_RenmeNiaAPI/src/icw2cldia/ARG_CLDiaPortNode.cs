@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// Writes the port node to a SrvMemTelegram. Any other object is skipped without notice.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The tag identifies a port node. Unmarshal does not read the tag and begins at the
@@ -203,7 +203,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Reads in exactly the order Marshal wrote. If the object is not a SrvMemTelegram, the
         /// properties are left as they were.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The owner id is turned back into an object through srvctx.
@@ -233,7 +233,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// This method is empty, because the container does not have any references.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

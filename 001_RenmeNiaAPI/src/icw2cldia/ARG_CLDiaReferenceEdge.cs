@@ -186,7 +186,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Wird bei der Serialisierung gebraucht
         /// </summary>
         /// <param name="obj">Das SrvMemTelegram Objekt</param>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             // Anything that is not a SrvMemTelegram, including null, makes Marshal write nothing
             // at all, not even the ARG tag.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -239,7 +239,7 @@ namespace RenmeNia.API.icw2cldia {
         /// </summary>
         /// <param name="obj">Das SrvMemTelegram Objekt</param>
         /// <param name="srvctx">Der SrvContext</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             // As in Marshal, a wrong message type is ignored silently, and every property keeps
             // whatever value it had before.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -287,7 +287,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Wird bei der Rückwandlung zu Argumenten gebraucht
         /// </summary>
         /// <param name="obj">Das SrvMemTelegram Objekt</param>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
            
         }
     }

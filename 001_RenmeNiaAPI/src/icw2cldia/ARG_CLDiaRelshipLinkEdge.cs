@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Writes nothing when the argument is not a SrvMemTelegram, so a wrong carrier type leaves
 		/// the message silently empty rather than failing.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram Tp = obj as SrvMemTelegram;
 			if (Tp == null) return;
             
@@ -153,7 +153,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// Does not read the tag that Marshal writes, so the caller must already have consumed it
 		/// before calling this.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram Tp = obj as SrvMemTelegram;
 			if (Tp == null) return;
             
@@ -196,6 +196,6 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Nothing to resolve here, because ids are already turned into objects during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) { }
+		public override void ResolveReferences(object obj) { }
 	}
 }

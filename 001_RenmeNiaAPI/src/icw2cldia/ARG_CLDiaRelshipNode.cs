@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// Writes the relationship node to a SrvMemTelegram. Any other object is skipped silently.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The tag identifies a relationship node. Unmarshal begins after it, at the owner id.
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2cldia {
         /// Reads in exactly the order Marshal wrote. If the object is not a SrvMemTelegram, the
         /// object is left unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             if(!(obj is SrvMemTelegram srvMemTelegram))
                 return;
             // The owner is looked up from its id through srvctx.
@@ -232,7 +232,7 @@ namespace RenmeNia.API.icw2cldia {
         /// <summary>
         /// This method is empty, because the container does not have any references.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

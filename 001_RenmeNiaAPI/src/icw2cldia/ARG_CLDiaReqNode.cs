@@ -117,7 +117,7 @@ public class ARG_CLDiaReqNode: RenmeNia.API.impl.SrvMarshalAble<ARG_CLDiaReqNode
 
     #region "methods"
     // NOTE: Marshal and unmarshal fields in the same order as they appear in the telegram!
-  public virtual void Marshal(object obj)
+  public override void Marshal(object obj)
   {
     // Marshal takes a plain object so it fits the shared marshalling signature; only an
     // SrvMemTelegram is written to.
@@ -168,7 +168,7 @@ public class ARG_CLDiaReqNode: RenmeNia.API.impl.SrvMarshalAble<ARG_CLDiaReqNode
   /// before this is called. Each Get advances the telegram, so one missing or extra read shifts
   /// every later field.
   /// </summary>
-  public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+  public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
   {
     RenmeNia.API.srv.protocol.SrvMemTelegram telegram;
     
@@ -207,7 +207,7 @@ public class ARG_CLDiaReqNode: RenmeNia.API.impl.SrvMarshalAble<ARG_CLDiaReqNode
   /// <summary>
   /// Left empty because the owner is already resolved while unmarshalling.
   /// </summary>
-  public virtual void ResolveReferences(object obj)
+  public override void ResolveReferences(object obj)
   {
   }
     #endregion

@@ -257,7 +257,7 @@ namespace RenmeNia.API.icw2cldia
         /// adding, removing or reordering a field here without the same change in Unmarshal shifts
         /// every later value on the reading side.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var outtel = obj as SrvMemTelegram;
             // Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
@@ -296,7 +296,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Reads the fields in exactly the order Marshal wrote them, starting right after the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var intel = obj as SrvMemTelegram;
             // A non-telegram argument leaves every property at its current value.
@@ -331,7 +331,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Has nothing to do, because the owner is already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -267,7 +267,7 @@ namespace RenmeNia.API.icw2cldia
         /// Same field sequence as the other node records, plus IsOpen as the final value; Unmarshal
         /// must keep IsOpen last as well, or it and the booleans before it get swapped.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var outtel = obj as SrvMemTelegram;
             // Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
@@ -310,7 +310,7 @@ namespace RenmeNia.API.icw2cldia
         /// Reads the fields in exactly the order Marshal wrote them, starting right after the tag
         /// and ending with IsOpen.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var intel = obj as SrvMemTelegram;
             // A non-telegram argument leaves every property at its current value.
@@ -345,7 +345,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Has nothing to do, because the owner is already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

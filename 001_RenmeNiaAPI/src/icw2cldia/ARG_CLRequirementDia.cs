@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2cldia
 		}
 
 		// marshalling: *************************************************************************************************
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any argument that is not a SrvMemTelegram writes nothing and raises no error.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -180,7 +180,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Reads the fields back in Marshal's order, tag excluded. A non-telegram argument leaves
 		/// every property unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -226,6 +226,6 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Left empty: the owner and stereotype are already resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) { }
+		public override void ResolveReferences(object obj) { }
 	}
 }

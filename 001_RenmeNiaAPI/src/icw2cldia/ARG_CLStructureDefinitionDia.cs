@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2cldia
 		}
 
 		// marshalling: *************************************************************************************************
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any argument that is not a SrvMemTelegram writes nothing and raises no error.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -177,7 +177,7 @@ namespace RenmeNia.API.icw2cldia
 		/// Reads in Marshal's order, starting after the tag. A non-telegram argument returns
 		/// without touching any property.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -223,6 +223,6 @@ namespace RenmeNia.API.icw2cldia
 		/// <summary>
 		/// Nothing to do here: the ids are already turned back into objects while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) { }
+		public override void ResolveReferences(object obj) { }
 	}
 }

@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Does nothing for anything other than a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2cldia {
 		/// <summary>
 		/// Reads the sequence, then the flag, matching the write order.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tmTelegram = obj as SrvMemTelegram;
 			if (tmTelegram == null)
 				return;
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2cldia {
 			SubtractNodesFromSource = tmTelegram.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

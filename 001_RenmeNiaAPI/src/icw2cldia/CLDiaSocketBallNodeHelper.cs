@@ -141,7 +141,7 @@ namespace RenmeNia.API.icw2cldia
     /// <moddate>6/6/2019</moddate>
     /// <summary>copies parameter data to telegram for sending.</summary>
     /// <param name="obj">telegram to be used</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       // A non-telegram argument makes Marshal return silently, writing nothing.
       SrvMemTelegram tgn = obj as SrvMemTelegram;
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2cldia
     /// <summary>copies received telegram content to parameters.</summary>
     /// <param name="obj">telegram received.</param>
     /// <param name="srvctx">service context for server side</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       // tag is written by GetARGTag but never checked, so an entry of the wrong kind is not caught
       // here.
@@ -207,7 +207,7 @@ namespace RenmeNia.API.icw2cldia
     /// <moddate>6/6/2019</moddate>
     /// <summary>resolves references recursively.</summary>
     /// <param name="obj">telegram received.</param>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
       // ResolveReferences passes the telegram on to each entry; a cast result of null is passed on
       // unchanged.
@@ -264,7 +264,7 @@ namespace RenmeNia.API.icw2cldia
     /// <moddate>6/6/2019</moddate>
     /// <summary>copies parameter data to telegram for sending.</summary>
     /// <param name="obj">telegram to be used</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       // A non-telegram argument writes nothing.
       SrvMemTelegram tgn = obj as SrvMemTelegram;
@@ -281,7 +281,7 @@ namespace RenmeNia.API.icw2cldia
     /// <summary>copies received telegram content to parameters.</summary>
     /// <param name="obj">telegram received.</param>
     /// <param name="srvctx">service context for server side</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       // A non-telegram argument leaves SeqNode as it was.
       SrvMemTelegram tgn = obj as SrvMemTelegram;
@@ -296,7 +296,7 @@ namespace RenmeNia.API.icw2cldia
     /// <moddate>6/6/2019</moddate>
     /// <summary>resolves references recursively.</summary>
     /// <param name="obj">telegram received.</param>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }
@@ -364,7 +364,7 @@ namespace RenmeNia.API.icw2cldia
     /// <moddate>5/29/2019</moddate>
     /// <summary>copies parameter data to telegram for sending.</summary>
     /// <param name="obj">telegram to be used</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       // A non-telegram argument writes nothing.
       SrvMemTelegram tgn = obj as SrvMemTelegram;
@@ -389,7 +389,7 @@ namespace RenmeNia.API.icw2cldia
     /// <summary>copies received telegram content to parameters.</summary>
     /// <param name="obj">telegram received.</param>
     /// <param name="srvctx">service context for server side</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       // The read order must mirror Marshal: three ids, then the enum, then the string.
       SrvMemTelegram tgn = obj as SrvMemTelegram;
@@ -412,7 +412,7 @@ namespace RenmeNia.API.icw2cldia
     /// <moddate>5/29/2019</moddate>
     /// <summary>resolves references recursively.</summary>
     /// <param name="obj">telegram received.</param>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }

@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2cldia
         /// Writes this edge into a SrvMemTelegram. Any other argument, or null, is ignored and
         /// nothing is written.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var tgm = obj as srv.protocol.SrvMemTelegram;
 
@@ -196,7 +196,7 @@ namespace RenmeNia.API.icw2cldia
         /// For example, reading Opacity before HashCode would take a string where an integer is
         /// expected.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             var tgm = obj as srv.protocol.SrvMemTelegram;
 
@@ -246,7 +246,7 @@ namespace RenmeNia.API.icw2cldia
         /// Does nothing here. The three object references are already returned as objects by GetId
         /// while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { return; }
+        public override void ResolveReferences(object obj) { return; }
         #endregion
         
     }
@@ -384,7 +384,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Writes this edge into a SrvMemTelegram. Any other argument, or null, is ignored.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var tgm = obj as srv.protocol.SrvMemTelegram;
 
@@ -431,7 +431,7 @@ namespace RenmeNia.API.icw2cldia
         /// Mirrors Marshal value by value. Any change to the order or types must be made in both
         /// methods together.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             var tgm = obj as srv.protocol.SrvMemTelegram;
 
@@ -477,7 +477,7 @@ namespace RenmeNia.API.icw2cldia
         /// <summary>
         /// Does nothing, because the references were already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { return; }
+        public override void ResolveReferences(object obj) { return; }
         #endregion
         
     }

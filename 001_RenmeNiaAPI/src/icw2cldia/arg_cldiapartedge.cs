@@ -251,7 +251,7 @@ namespace RenmeNia.API.icw2cldia
 
 		#region SrvMarshalAble<ARG_CLDiaPartEdge> members
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// first cast as SrvMemTelegram
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
@@ -294,7 +294,7 @@ namespace RenmeNia.API.icw2cldia
 			srvmem.PutEnum<K_VER_ALIGN>(TargetTextVerticalAlignment);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// first cast as SrvMemTelegram
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
@@ -337,7 +337,7 @@ namespace RenmeNia.API.icw2cldia
 			TargetTextVerticalAlignment = srvmem.GetEnum<K_VER_ALIGN>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2cldia
       HasEmbeddedContent = hasEmbeddedContent;
     }
 
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       // Anything that is not a SrvMemTelegram is ignored without a signal, so nothing is written
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2cldia
       telegram.PutTBoolean(HasEmbeddedContent);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       // A null or non-telegram argument leaves every property at its current value and throws
@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2cldia
     /// There is nothing to resolve here, because ids are already turned into objects during
     /// Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   // ===================================================================================
@@ -179,7 +179,7 @@ namespace RenmeNia.API.icw2cldia
       SeqElem = seqElem;
     }
 
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -191,7 +191,7 @@ namespace RenmeNia.API.icw2cldia
       telegram.PutSequenceId<MEModelElement>(SeqElem);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2cldia
       SeqElem = telegram.GetSequenceId<MEModelElement>(srvctx);
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   // ===================================================================================
@@ -262,7 +262,7 @@ namespace RenmeNia.API.icw2cldia
       IsOpen = isOpen;
     }
 
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -296,7 +296,7 @@ namespace RenmeNia.API.icw2cldia
       telegram.PutTBoolean(IsOpen);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -325,7 +325,7 @@ namespace RenmeNia.API.icw2cldia
       IsOpen = telegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   // ===================================================================================
@@ -383,7 +383,7 @@ namespace RenmeNia.API.icw2cldia
       HasEmbeddedContent = hasEmbeddedContent;
     }
 
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -413,7 +413,7 @@ namespace RenmeNia.API.icw2cldia
       telegram.PutTBoolean(HasEmbeddedContent);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -440,7 +440,7 @@ namespace RenmeNia.API.icw2cldia
       HasEmbeddedContent = telegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 
   // ===================================================================================
@@ -467,7 +467,7 @@ namespace RenmeNia.API.icw2cldia
       AddNode = addNode;
     }
 
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -479,7 +479,7 @@ namespace RenmeNia.API.icw2cldia
       telegram.PutTBoolean(AddNode);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -490,6 +490,6 @@ namespace RenmeNia.API.icw2cldia
       AddNode = telegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   }
 }

@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes the tag, then all fields in the order Unmarshal expects.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Returns without writing when the target is not a SrvMemTelegram.
 			if(stlg == null)
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2db {
 		/// Reads the fields back in the same order Marshal wrote them; any change must be made to
 		/// both methods together.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Properties stay untouched if the message is not a SrvMemTelegram.
 			if(stlg == null)
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// No deferred resolution; ids are resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes nothing when the argument is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			tel.PutARGTag(this, osm.K_ARGTAG.DBConnection);
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Must read in the same sequence Marshal writes, from HistoryValue through Filter.
 		/// </summary>
-		public virtual void Unmarshal(object obj,SrvContext srvctx) {
+		public override void Unmarshal(object obj,SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			HistoryValue = tel.GetTString(); 
@@ -158,7 +158,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Left empty because owner ids are already resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj){
+		public override void ResolveReferences(object obj){
 		}
 
 		#endregion

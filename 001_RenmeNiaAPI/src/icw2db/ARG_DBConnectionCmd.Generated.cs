@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2db {
 
 		#region Implementierung von ISrvMarshalAble
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			tel.PutARGTag(this, osm.K_ARGTAG.DBConnectionCmd);
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2db {
 			}
 		}
 
-		public virtual void Unmarshal(object obj,SrvContext srvctx) {
+		public override void Unmarshal(object obj,SrvContext srvctx) {
 			osm.K_ARGTAG tag = osm.K_ARGTAG.NULL;
 			int oid = 0;
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2db {
 			}
 		}
 
-		public virtual void ResolveReferences(object obj){
+		public override void ResolveReferences(object obj){
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			// Resolution is passed on to the nested record only when one was read.
 			if( ValDBConnection != null) {

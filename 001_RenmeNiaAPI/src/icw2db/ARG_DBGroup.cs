@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes the tag, then the fields in the order Unmarshal expects.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Ignores anything other than a SrvMemTelegram.
 			if(stlg == null)
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Reads fields back in Marshal's order; keep both methods in step.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Properties stay unchanged for a non-telegram message.
 			if(stlg == null)
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// No deferred references; ids are resolved while reading.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

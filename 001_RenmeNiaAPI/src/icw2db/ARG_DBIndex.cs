@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2db {
 		/// Writes the tag first, then every property in a fixed order that Unmarshal reads back one
 		/// for one.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Anything other than a SrvMemTelegram is ignored and nothing is written.
 			if(stlg == null)
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2db {
 		/// Reads fields in exactly the order Marshal wrote them; adding, removing or swapping one
 		/// here without doing the same in Marshal shifts every later field.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Leaves all properties unchanged when the message is not a SrvMemTelegram.
 			if(stlg == null)
@@ -115,7 +115,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Nothing to resolve here, since the id fields are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

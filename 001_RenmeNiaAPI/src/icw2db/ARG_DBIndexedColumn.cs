@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes the tag, then the fields in the same sequence Unmarshal reads them.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Non-telegram targets are ignored silently.
 			if(stlg == null)
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Field order must mirror Marshal exactly; the tag is not read here.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			if(stlg == null)
 				return;
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// No deferred references; ids are resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

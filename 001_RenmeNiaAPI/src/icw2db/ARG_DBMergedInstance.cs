@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Returns at once if the carrier is not a SrvMemTelegram.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// The tag must already be read; an owner id is resolved through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2db
             AsgnKind = msg.GetEnum<K_CONTASGN>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

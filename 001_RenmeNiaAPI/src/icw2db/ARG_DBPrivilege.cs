@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes the tag, then the fields in the sequence Unmarshal reads them.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Returns without writing when the target is not a SrvMemTelegram.
 			if(stlg == null)
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Mirrors Marshal's field order exactly; the tag is not read here.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Leaves the record unchanged for a non-telegram message.
 			if(stlg == null)
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Nothing to resolve; ids are resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

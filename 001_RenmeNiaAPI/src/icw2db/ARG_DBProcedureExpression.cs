@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A null or foreign carrier returns at once and leaves the telegram untouched.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// The caller must have consumed the tag already; reading starts at the first field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2db
             OhScopeTypeSystem = msg.GetId<MMTypeSystem>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Anything other than a SrvMemTelegram is ignored silently, so a wrong carrier writes
             // nothing and raises no error.
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2db
         /// Reads start after the tag, so the caller must already have taken the tag off the
         /// telegram.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// Nothing to resolve here, because ids are already turned into objects while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

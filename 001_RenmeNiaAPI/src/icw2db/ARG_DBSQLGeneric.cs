@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Nothing is written unless the carrier is a SrvMemTelegram.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// Expects the tag to be read already and the fields to arrive in Marshal order.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2db
             IsMapped = msg.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

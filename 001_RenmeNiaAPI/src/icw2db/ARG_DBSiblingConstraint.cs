@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Nothing is written when the carrier is not a SrvMemTelegram.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// Reading starts after the tag and must match the Marshal order field by field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -146,7 +146,7 @@ namespace RenmeNia.API.icw2db
             SiblingKind = msg.GetEnum<K_GENERAL_KIND>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2db
             msg.PutSequenceTString(SeqName);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2db
             SeqName = msg.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

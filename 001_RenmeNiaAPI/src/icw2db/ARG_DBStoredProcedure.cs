@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Returns without writing when the carrier is not a SrvMemTelegram.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// Reading begins after the tag and must follow the Marshal order exactly.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2db
             IsQuery = msg.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2db {
 		/// Does nothing when the argument is not a SrvMemTelegram, so a wrong carrier type writes
 		/// nothing and raises no error.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			// The tag comes first so the receiver can tell which record type follows.
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2db {
 		/// Reads back in exactly the order Marshal wrote, so adding, removing or reordering a field
 		/// here needs the same change in Marshal.
 		/// </summary>
-		public virtual void Unmarshal(object obj,SrvContext srvctx) {
+		public override void Unmarshal(object obj,SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			HistoryValue = tel.GetTString(); 
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2db {
 		/// Left empty because this record holds no nested argument records, only ids and plain
 		/// values.
 		/// </summary>
-		public virtual void ResolveReferences(object obj){
+		public override void ResolveReferences(object obj){
 		}
 
 		#endregion

@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // marshal to arg server
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       // If obj is not a SrvMemTelegram (or is null), the method returns without writing anything
       // and without raising an error.
@@ -166,7 +166,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // unmarshal from arg server
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       // If obj is not a SrvMemTelegram, nothing is read and every property keeps its current
       // value.
@@ -205,7 +205,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // resolve internal references
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }
@@ -337,7 +337,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // marshal to arg server
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -376,7 +376,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // unmarshal from arg server
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -411,7 +411,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // resolve internal references
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }
@@ -490,7 +490,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // marshal to arg server
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -513,7 +513,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // unmarshal from arg server
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -534,7 +534,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // resolve internal references
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }
@@ -578,7 +578,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // marshal to arg server
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -590,7 +590,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // unmarshal from arg server
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -601,7 +601,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // resolve internal references
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }
@@ -645,7 +645,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // marshal to arg server
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -657,7 +657,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // unmarshal from arg server
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -668,7 +668,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // resolve internal references
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }
@@ -744,7 +744,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // marshal to arg server
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -767,7 +767,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // unmarshal from arg server
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram vm = obj as SrvMemTelegram;
       if (null == vm) return;
@@ -787,7 +787,7 @@ namespace RenmeNia.API.icw2db
     }
 
     // resolve internal references
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }

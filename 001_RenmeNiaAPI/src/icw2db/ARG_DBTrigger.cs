@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2db
 
         //Public Methods -------------------------------------------------------
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A carrier that is not a SrvMemTelegram is ignored without an error.
             SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2db
         /// <summary>
         /// The tag must already be consumed; the reads must keep the Marshal order.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msg = obj as SrvMemTelegram;
             if (msg == null)
@@ -179,7 +179,7 @@ namespace RenmeNia.API.icw2db
             NewTable = msg.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

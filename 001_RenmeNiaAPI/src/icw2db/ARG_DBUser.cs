@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes the tag and then the fields in the order Unmarshal reads them.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Non-telegram targets are ignored without error.
 			if(stlg == null)
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Must read fields in exactly the order Marshal wrote them; the tag is not read here.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram stlg = obj as SrvMemTelegram;
 			// Leaves the record unchanged for a non-telegram message.
 			if(stlg == null)
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Nothing to resolve; ids are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Writes nothing when the argument is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			tel.PutARGTag(this, osm.K_ARGTAG.ModifyDBConnection);
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Mirrors the write order of Marshal field by field.
 		/// </summary>
-		public virtual void Unmarshal(object obj,SrvContext srvctx) {
+		public override void Unmarshal(object obj,SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			Name = tel.GetTString(); 
@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Left empty because this record holds no references that need resolving.
 		/// </summary>
-		public virtual void ResolveReferences(object obj){
+		public override void ResolveReferences(object obj){
 		}
 
 		#endregion

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2db {
 
 		#region Implementierung von ISrvMarshalAble
 
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			tel.PutARGTag(this, osm.K_ARGTAG.SplitOclCmd);
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2db {
 			tel.PutSequenceId<DBMergedTable>(MergedTables);
 		}
 
-		public virtual void Unmarshal(object obj,SrvContext srvctx) {
+		public override void Unmarshal(object obj,SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			NewTable = tel.GetId<DBMergedTable>(srvctx); 
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Left empty because both fields are already resolved to elements while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj){
+		public override void ResolveReferences(object obj){
 		}
 
 		#endregion

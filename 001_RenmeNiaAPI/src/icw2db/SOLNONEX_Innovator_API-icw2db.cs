@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2db {
 		/// and no error is raised, so a caller that passes the wrong object gets an empty message
 		/// with no warning.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			// A null or non-telegram argument ends the call silently, and the other record classes
 			// return the same way.
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2db {
 		/// order. A value read with the wrong getter or out of place shifts every later field and
 		/// misreads the rest of the record.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			// When obj is not a telegram, every property keeps its earlier value and no error is
 			// reported.
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2db {
 			this.IsProtected = arg_tel.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	#endregion ARG_DBPackage
@@ -158,7 +158,7 @@ namespace RenmeNia.API.icw2db {
 		/// This writes the table tag and then fourteen values, returning silently for a
 		/// non-telegram argument.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -187,7 +187,7 @@ namespace RenmeNia.API.icw2db {
 		/// This reads fourteen values in the order Marshal writes them, starting with ElementColor
 		/// right after the tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -208,7 +208,7 @@ namespace RenmeNia.API.icw2db {
 			this.SecurityLevel = arg_tel.GetTInteger();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	#endregion ARG_DBTable
@@ -280,7 +280,7 @@ namespace RenmeNia.API.icw2db {
 		/// This writes twenty-one values after the tag, and the count and order must match the
 		/// reads in Unmarshal.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -316,7 +316,7 @@ namespace RenmeNia.API.icw2db {
 		/// This mirrors Marshal starting from OhOwner. Both id reads, the owner first and the
 		/// stereotype near the end, resolve through srvctx.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -344,7 +344,7 @@ namespace RenmeNia.API.icw2db {
 			this.SecurityLevel = arg_tel.GetTInteger();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	#endregion ARG_DBView
@@ -416,7 +416,7 @@ namespace RenmeNia.API.icw2db {
 		/// The layout begins with the same seven common fields as the package and table records.
 		/// Multiplicity, expression and join settings follow.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -451,7 +451,7 @@ namespace RenmeNia.API.icw2db {
 		/// This reads twenty-one values. JoinKind is last, so any mismatch earlier in the sequence
 		/// shows up there first.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -479,7 +479,7 @@ namespace RenmeNia.API.icw2db {
 			this.JoinKind = arg_tel.GetEnum<RenmeNia.API.icw2elem.K_JOIN_KIND>();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	#endregion ARG_DBViewFrom
@@ -547,7 +547,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Same layout as ARG_DBViewFrom. The telegram bytes differ only in the tag.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -582,7 +582,7 @@ namespace RenmeNia.API.icw2db {
 		/// <summary>
 		/// Reads must stay in step with Marshal above, with ids resolved through srvctx.
 		/// </summary>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram arg_tel = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if(arg_tel == null) {
 				return;
@@ -610,7 +610,7 @@ namespace RenmeNia.API.icw2db {
 			this.JoinKind = arg_tel.GetEnum<RenmeNia.API.icw2elem.K_JOIN_KIND>();
 		}
 		
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 	#endregion ARG_DBViewSubselectFrom

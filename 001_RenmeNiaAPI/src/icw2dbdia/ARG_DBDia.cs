@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2dbdia {
         /// <summary>
         /// Any object that is not a SrvMemTelegram is ignored without error, so nothing is written.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram request = obj as SrvMemTelegram;
             if (request == null) {
                 return;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2dbdia {
         /// The reads must match Marshal one for one. A missed or extra read shifts every later
         /// field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
              SrvMemTelegram answer = obj as SrvMemTelegram;
             if (answer == null) {
                 return;
@@ -146,7 +146,7 @@ namespace RenmeNia.API.icw2dbdia {
         /// There is nothing to resolve, because the only reference, the owner, is already resolved
         /// while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 
@@ -242,7 +242,7 @@ namespace RenmeNia.API.icw2dbdia {
         /// <summary>
         /// Any object that is not a SrvMemTelegram is ignored without error, so nothing is written.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram request = obj as SrvMemTelegram;
             if (request == null) {
                 return;
@@ -294,7 +294,7 @@ namespace RenmeNia.API.icw2dbdia {
         /// The reads must match Marshal one for one. A missed or extra read shifts every later
         /// field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
              SrvMemTelegram answer = obj as SrvMemTelegram;
             if (answer == null) {
                 return;
@@ -341,7 +341,7 @@ namespace RenmeNia.API.icw2dbdia {
         /// There is nothing to resolve, because the owner and stereotype ids are already resolved
         /// while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
 
         }
     }

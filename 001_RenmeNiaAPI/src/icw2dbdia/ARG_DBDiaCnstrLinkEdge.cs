@@ -248,7 +248,7 @@ namespace RenmeNia.API.icw2dbdia
         /// Serializes a ARG_DBDiaCnstrLinkEdge instance to the specified obj.
         /// </summary>
         /// <param name="obj">An instance of SrvMemTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any argument that is not a SrvMemTelegram is ignored without error, so a wrong
             // argument type leaves the telegram untouched and nothing is written.
@@ -322,7 +322,7 @@ namespace RenmeNia.API.icw2dbdia
         /// </summary>
         /// <param name="obj">An instance of SrvMemTelegram</param>
         /// <param name="srvctx">An instance of <see cref="SrvContext"/>.</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // If the argument is not a SrvMemTelegram, this returns without reading, so every
             // property keeps whatever value it had before the call.
@@ -380,7 +380,7 @@ namespace RenmeNia.API.icw2dbdia
         /// Resolves references of the ARG_DBDiaCnstrLinkEdge instance; there are none to resolve.
         /// </summary>
         /// <param name="obj">An instance of SrvMemTelegram</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -170,7 +170,7 @@ namespace RenmeNia.API.icw2dbdia
         /// Serializes a ARG_DBDiaCnstrNode instance to the specified obj.
         /// </summary>
         /// <param name="obj">An instance of SrvMemTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // If the argument is not a SrvMemTelegram, this returns without writing anything.
             SrvMemTelegram target = obj as SrvMemTelegram;
@@ -216,7 +216,7 @@ namespace RenmeNia.API.icw2dbdia
         /// </summary>
         /// <param name="obj">An instance of SrvMemTelegram</param>
         /// <param name="srvctx">An instance of <see cref="SrvContext"/>.</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // A non-telegram argument is ignored here and leaves every property unchanged.
             SrvMemTelegram source = obj as SrvMemTelegram;
@@ -258,7 +258,7 @@ namespace RenmeNia.API.icw2dbdia
         /// Resolves references of the ARG_DBDiaCnstrNode instance; there are none to resolve.
         /// </summary>
         /// <param name="obj">An instance of SrvMemTelegram</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

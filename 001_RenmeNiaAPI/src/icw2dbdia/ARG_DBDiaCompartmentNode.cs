@@ -193,7 +193,7 @@ namespace RenmeNia.API.icw2dbdia
         /// Serializes a ARG_DBDiaCompartmentNode instance to the specified obj.
         /// </summary>
         /// <param name="obj">An instance of <see cref="SrvMemTelegram"/>.</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // If the argument is not a SrvMemTelegram, the method returns without writing
             // anything.
@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2dbdia
         /// </summary>
         /// <param name="obj">An instance of <see cref="SrvMemTelegram"/>.</param>
         /// <param name="srvctx">An instance of <see cref="SrvContext"/>.</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // If the argument is not a SrvMemTelegram, this returns without reading, and every
             // property keeps its earlier value.
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2dbdia
         /// Resolves references of the ARG_DBDiaCompartmentNode instance; there are none to resolve.
         /// </summary>
         /// <param name="obj">An instance of <see cref="SrvMemTelegram"/>.</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2dbdia
 			HasEmbeddedContent = hasEmbeddedContent;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tg = obj as SrvMemTelegram;
             if (tg == null)
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2dbdia
 		/// Reads only up to HasEmbeddedContent. Reading an IsOpen value here would consume a value
 		/// that belongs to whatever comes next in the telegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -146,7 +146,7 @@ namespace RenmeNia.API.icw2dbdia
 			HasEmbeddedContent = tg.GetTBoolean();
 		}
 		
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 
 		}

@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2dbdia
 			TargetTextVerticalAlignment = targetTextVerticalAlignment;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tg = obj as SrvMemTelegram;
             if (tg == null)
@@ -171,7 +171,7 @@ namespace RenmeNia.API.icw2dbdia
 		/// Must mirror Marshal field for field. Any pair of neighbouring fields of the same type
 		/// that is swapped here would be read back into the wrong property with no error.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -212,7 +212,7 @@ namespace RenmeNia.API.icw2dbdia
 			TargetTextVerticalAlignment = tg.GetEnum<K_VER_ALIGN>();
 		}
 		
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 
 		}

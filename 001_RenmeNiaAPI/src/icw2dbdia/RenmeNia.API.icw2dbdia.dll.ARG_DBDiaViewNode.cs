@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2dbdia
 		/// Does nothing when the argument is not a SrvMemTelegram, so a wrong carrier is skipped
 		/// without an error and without writing anything.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tg = obj as SrvMemTelegram;
             if (tg == null)
@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2dbdia
 		/// Fills the fields from the telegram in the order Marshal wrote them. When the argument is
 		/// not a SrvMemTelegram, it returns and leaves every field as it was.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2dbdia
 		/// <summary>
 		/// Left empty; references are resolved in Unmarshal through srvctx instead.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 
 		}

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2dbdia
 			SeqCard = seqCard;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tg = obj as SrvMemTelegram;
             if (tg == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2dbdia
 			tg.PutSequenceTInteger(SeqCard);
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2dbdia
 			SeqCard = tg.GetSequenceTInteger();
 		}
 		
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 
 		}

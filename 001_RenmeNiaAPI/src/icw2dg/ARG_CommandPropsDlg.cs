@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2dg
 		}
 		#endregion
 		#region ARG-Methoden
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
       {
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -165,7 +165,7 @@ namespace RenmeNia.API.icw2dg
 			argSrvMemTelegram.PutSequenceTString(ColorLabelsList);
 			argSrvMemTelegram.PutTBoolean(ShowActiveSmartIcons);
 			}
-      public virtual void Unmarshal(object obj,SrvContext srvctx)
+      public override void Unmarshal(object obj,SrvContext srvctx)
 		{
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2dg
 			ColorLabelsList = argSrvMemTelegram.GetSequenceTString();
 			ShowActiveSmartIcons = argSrvMemTelegram.GetTBoolean();
 		}
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

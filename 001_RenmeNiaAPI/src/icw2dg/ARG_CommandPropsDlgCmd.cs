@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2dg
 		}
 		#endregion
 		#region ARG-Methoden
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
       {
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2dg
 			argSrvMemTelegram.PutTString(XSLStyleSheet);
 			argSrvMemTelegram.PutTString(ColorLabel);
 			}
-      public virtual void Unmarshal(object obj,SrvContext srvctx)
+      public override void Unmarshal(object obj,SrvContext srvctx)
 		{
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2dg
 			XSLStyleSheet = argSrvMemTelegram.GetTString();
 			ColorLabel = argSrvMemTelegram.GetTString();
 		}
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2dg
 		}
 		#endregion
 		#region ARG-Methoden
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
       {
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2dg
 			else
 				argSrvMemTelegram.PutEnum(K_VOCL.NULL);
 			}
-      public virtual void Unmarshal(object obj,SrvContext srvctx)
+      public override void Unmarshal(object obj,SrvContext srvctx)
 		{
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2dg
 			// K_VOCL member survive a round trip.
 			VOcl = M2TypeHelper.GetTypeOf(argSrvMemTelegram.GetEnum<K_VOCL>());
 		}
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -260,7 +260,7 @@ namespace RenmeNia.API.icw2dg
 		}
 		#endregion
 		#region ARG-Methoden
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
       {
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -310,7 +310,7 @@ namespace RenmeNia.API.icw2dg
 			argSrvMemTelegram.PutTString(WordTOTField);
 			argSrvMemTelegram.PutTBoolean(ShowActiveSmartIcons);
 			}
-      public virtual void Unmarshal(object obj,SrvContext srvctx)
+      public override void Unmarshal(object obj,SrvContext srvctx)
 		{
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -351,7 +351,7 @@ namespace RenmeNia.API.icw2dg
       /// <summary>
       /// Nothing is left to resolve here, because the ids were already looked up during Unmarshal.
       /// </summary>
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

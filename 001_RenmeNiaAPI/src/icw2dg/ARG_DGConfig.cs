@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2dg
         /// Marshal values of this instance into telegram object <paramref name="obj"/>
         /// </summary>
         /// <param name="obj">Telegram object of type <see cref="SrvMemTelegram"/></param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any object other than a SrvMemTelegram, including null, makes this a silent no-op
             // and nothing is written.
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2dg
         /// Extract values from telegram object <paramref name="obj"/> to properties values of this instance   
         /// </summary>
         /// <param name="obj">Telegram object of type <see cref="SrvMemTelegram"/></param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // If the object is not a telegram, nothing is read and the properties keep their
             // earlier values.
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2dg
         /// For future use
         /// </summary>
         /// <param name="obj"></param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

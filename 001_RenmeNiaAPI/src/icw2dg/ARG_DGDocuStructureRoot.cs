@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2dg
         /// Marshal values of this instance into telegram object <paramref name="obj"/>
         /// </summary>
         /// <param name="obj">Telegram object of type <see cref="SrvMemTelegram"/></param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any object other than a SrvMemTelegram, including null, makes this a silent no-op.
             SrvMemTelegram tp = obj as SrvMemTelegram;
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2dg
         /// Extract values from telegram object <paramref name="obj"/> to properties values of this instance   
         /// </summary>
         /// <param name="obj">Telegram object of type <see cref="SrvMemTelegram"/></param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // If the object is not a telegram, the properties keep their previous values.
             SrvMemTelegram tp = obj as SrvMemTelegram;
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2dg
         /// For future use
         /// </summary>
         /// <param name="obj"></param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

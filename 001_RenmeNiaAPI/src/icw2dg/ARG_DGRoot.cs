@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2dg {
 		/// Any object that is not a SrvMemTelegram is silently ignored, so nothing is written and
 		/// no error is raised.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram SMorg = obj as SrvMemTelegram;
 			if (SMorg == null) return;
 			// The tag goes first so the reading side can pick ARG_DGRoot before reading fields.
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2dg {
 		/// Inserting, dropping or reordering a field on one side shifts every later value on the
 		/// other.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram STgm = obj as SrvMemTelegram;
 			if (STgm == null) return;
 			Name					= STgm.GetTString			();
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2dg {
 		/// Empty: owner references are already resolved during Unmarshal through the server
 		/// context.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

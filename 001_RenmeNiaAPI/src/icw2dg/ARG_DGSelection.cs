@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2dg {
 		/// A non-telegram argument writes nothing. The tag is written first so the receiver can
 		/// select this record type.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram SMorg = obj as SrvMemTelegram;
 			if (SMorg == null) return;
 			SMorg.PutARGTag(this, K_ARGTAG.DGSelection);
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2dg {
 		/// Must mirror Marshal field for field. Both identifiers are resolved through srvctx while
 		/// reading.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram STgm = obj as SrvMemTelegram;
 			if (STgm == null) return;
 			OhOwner					= STgm.GetId<ELContainerAble>		(srvctx);
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2dg {
 		/// <summary>
 		/// Empty: both identifiers are resolved while reading, so nothing remains here.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

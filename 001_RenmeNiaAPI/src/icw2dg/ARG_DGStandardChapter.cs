@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2dg {
 		/// The DGStandardChapter tag decides which record type the reader expects, so it must match
 		/// the field list that follows.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram SMorg = obj as SrvMemTelegram;
 			if (SMorg == null) return;
 			SMorg.PutARGTag(this, K_ARGTAG.DGStandardChapter);
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2dg {
 		/// Reads fields back in Marshal's order. It is a no-op when the argument is not a
 		/// SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram STgm = obj as SrvMemTelegram;
 			if (STgm == null) return;
 			Name					= STgm.GetTString			();
@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2dg {
 		/// <summary>
 		/// Empty: there are no references to fix up after reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

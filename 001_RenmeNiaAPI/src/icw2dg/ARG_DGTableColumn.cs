@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2dg {
         /// Interface method Marshal, IArgMarshalable
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
 
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2dg {
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
         /// <param name="srvctx">SrvContext</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             // A non-telegram argument leaves every property as it was, with no error. The same
             // holds for Marshal, which then writes nothing.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2dg {
         /// Interface method ResolveReferences, IArgMarshalable
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
     }    // end of class ARG_DGTableColumn
 

@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2dg
         /// Interface method Marshal, IArgMarshalable
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
 
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2dg
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
         /// <param name="srvctx">SrvContext</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             // Any argument other than a telegram is ignored without error, and the properties keep
             // their earlier values.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2dg
         /// Interface method ResolveReferences, IArgMarshalable
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
     }    // end of class ARG_DGTableProperties
 

@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2dg {
 		/// Nothing is written for a non-telegram argument. Field order after the tag must match
 		/// Unmarshal exactly.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram SMorg = obj as SrvMemTelegram;
 			if (SMorg == null) return;
 			// The DGTemplate tag must precede the fields so the receiver builds this type and not
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2dg {
 		/// <summary>
 		/// The reading order mirrors Marshal. The owner identifier is resolved through srvctx.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram STgm = obj as SrvMemTelegram;
 			if (STgm == null) return;
 			Name					= STgm.GetTString			();
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2dg {
 		/// <summary>
 		/// Empty: the owner is resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2dg {
 		/// A non-telegram argument writes nothing. The tag comes first and the fields follow in the
 		/// order Unmarshal reads them.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram SMorg = obj as SrvMemTelegram;
 			if (SMorg == null) return;
 			SMorg.PutARGTag(this, K_ARGTAG.DGTitle);
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2dg {
 		/// <summary>
 		/// Reads in Marshal's order. The owner identifier is resolved via srvctx.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram STgm = obj as SrvMemTelegram;
 			if (STgm == null) return;
 			OhOwner				= STgm.GetId<ELContainerAble>		(srvctx);
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2dg {
 		/// <summary>
 		/// Empty: there is nothing left to resolve after reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

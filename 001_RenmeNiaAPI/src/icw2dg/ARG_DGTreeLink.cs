@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2dg
         /// Interface method Marshal, IArgMarshalable
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
 
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2dg
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
         /// <param name="srvctx">SrvContext</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             // The read order mirrors Marshal field for field. Any skipped Get shifts all the
             // fields that follow.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -166,7 +166,7 @@ namespace RenmeNia.API.icw2dg
         /// Interface method ResolveReferences, IArgMarshalable
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
     }    // end of class ARG_DGTreeLink
 

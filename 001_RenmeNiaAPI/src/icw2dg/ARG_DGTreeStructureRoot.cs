@@ -231,7 +231,7 @@ namespace RenmeNia.API.icw2dg
 		/// </summary>
 		/// <param name="obj">srvmemtelegram</param>
 		/// <returns>void</returns>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram st = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
 			if (st == null) return;
@@ -295,7 +295,7 @@ namespace RenmeNia.API.icw2dg
 		/// <param name="obj">srvmemtelegram</param>
 		/// <param name="srvctx">srvcontext</param>
 		/// <returns>void</returns>
-		public virtual void Unmarshal(Object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(Object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// A buffer of any other type is ignored and the fields keep their current values.
 			RenmeNia.API.srv.protocol.SrvMemTelegram st = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -351,7 +351,7 @@ namespace RenmeNia.API.icw2dg
 		/// </summary>
 		/// <param name="obj">object</param>
 		/// <returns>void</returns>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

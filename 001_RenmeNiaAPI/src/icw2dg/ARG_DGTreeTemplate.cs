@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2dg
         /// Interface method Marshal, IArgMarshalable
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
 
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2dg
         /// </summary>
         /// <param name="obj">object SrvMemTelegram</param>
         /// <param name="srvctx">SrvContext</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
 
@@ -204,7 +204,7 @@ namespace RenmeNia.API.icw2dg
         /// Interface method ResolveReferences, IArgMarshalable
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
     }    // end of class ARG_DGTreeTemplate
 

@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2dg
 		/// </summary>
 		/// <param name="obj">srvmemtelegram</param>
 		/// <returns>void</returns>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram st = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
 			if (st == null) return;
@@ -361,7 +361,7 @@ namespace RenmeNia.API.icw2dg
 		/// <param name="obj">srvmemtelegram</param>
 		/// <param name="srvctx">srvcontext</param>
 		/// <returns>void</returns>
-		public virtual void Unmarshal(Object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(Object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// Any object that is not a telegram leaves all fields unchanged.
 			RenmeNia.API.srv.protocol.SrvMemTelegram st = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
@@ -430,7 +430,7 @@ namespace RenmeNia.API.icw2dg
 		/// </summary>
 		/// <param name="obj">object</param>
 		/// <returns>void</returns>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

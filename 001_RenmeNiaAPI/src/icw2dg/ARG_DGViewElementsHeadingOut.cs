@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2dg
 		/// </summary>
 		/// <param name="obj">srvmemtelegram</param>
 		/// <returns>void</returns>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram st = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
 			if (st == null) return;
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2dg
 		/// <param name="obj">srvmemtelegram</param>
 		/// <param name="srvctx">srvcontext</param>
 		/// <returns>void</returns>
-		public virtual void Unmarshal(Object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(Object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram st = (obj as RenmeNia.API.srv.protocol.SrvMemTelegram);
 			if (st == null) return;
@@ -153,7 +153,7 @@ namespace RenmeNia.API.icw2dg
 		/// </summary>
 		/// <param name="obj">object</param>
 		/// <returns>void</returns>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2dg
     /// <summary>
     /// Marshal the object into the Server Data Telegram.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram memTel = obj as SrvMemTelegram;
       if (memTel == null) return;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2dg
     /// <summary>
     /// Unmarshal the Server Data Telegram to the object.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram memTel = obj as SrvMemTelegram;
       if (memTel == null) return;
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2dg
     /// <summary>
     /// Resolves internal references.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }

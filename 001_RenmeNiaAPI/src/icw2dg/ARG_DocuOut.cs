@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2dg
 		}
 		#endregion
 		#region ARG-Methoden
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
       {
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			if (argSrvMemTelegram==null) return;
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2dg
 					ParamValues[i].Marshal(argSrvMemTelegram);
 				}		
 			}
-      public virtual void Unmarshal(object obj,SrvContext srvctx)
+      public override void Unmarshal(object obj,SrvContext srvctx)
 		{
 			K_ARGTAG kArgTag=K_ARGTAG.NULL;
 			int nArgLen=0;
@@ -267,7 +267,7 @@ namespace RenmeNia.API.icw2dg
       /// This pass runs after Unmarshal and passes the same telegram down to every child that is
       /// present. Null children and null list elements are skipped here, unlike in Marshal.
       /// </summary>
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram argSrvMemTelegram =obj as SrvMemTelegram; 
 			

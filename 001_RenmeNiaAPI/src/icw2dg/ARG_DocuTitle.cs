@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2dg
     /// <summary>
     /// Marshal the object into the Server Data Telegram.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       // A non-telegram argument is ignored silently, so nothing is written and no error is raised.
       SrvMemTelegram memTel = obj as SrvMemTelegram;
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2dg
     /// <summary>
     /// Unmarshal the Server Data Telegram to the object.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram memTel = obj as SrvMemTelegram;
       if (memTel == null) return;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2dg
     /// <summary>
     /// Resolves internal references.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }

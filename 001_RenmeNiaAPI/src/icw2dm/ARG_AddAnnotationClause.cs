@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Wire layout is tag, clause id, name. Unmarshal reads the same two fields back.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// The field order must match Marshal exactly.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve after Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2dm {
 		/// The tag goes first, then the fields in declaration order. Unmarshal depends on this
 		/// order.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Mirrors Marshal field for field. Inserting a field here without inserting it there
 		/// breaks every read after it.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve, because Unmarshal already maps the id to an object.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Writes the tag, then the fields in declaration order. Reordering them breaks Unmarshal.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Reads in the same order as Marshal.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. The tag comes before the fields
         /// so the receiver can pick this record type.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DMConditional);
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dm
         /// Reads in the same order Marshal writes. Color is read before history here, unlike the
         /// group record, so field order cannot be copied from one record to another.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             OhOwner = memobj.GetId<ELContainerAble>(srvctx);
@@ -58,6 +58,6 @@ namespace RenmeNia.API.icw2dm
             HistoryValue = memobj.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

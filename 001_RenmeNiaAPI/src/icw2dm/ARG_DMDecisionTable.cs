@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2dm {
 		/// BuiltinAggregation is always written, even when HitPolicy makes it irrelevant. The
 		/// telegram layout therefore never changes shape.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Reads the nine fields in the same order as Marshal. BuiltinAggregation is read whether
 		/// or not it applies.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. The DMFilter tag alone tells
         /// this record apart from the conditional one on the wire.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DMFilter);
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dm
         /// Reads must mirror Marshal exactly: owner, sort order, assignment kind, color, then
         /// history.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             OhOwner = memobj.GetId<ELContainerAble>(srvctx);
@@ -58,6 +58,6 @@ namespace RenmeNia.API.icw2dm
             HistoryValue = memobj.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2dm {
 		/// here. The documented limits are 0 to 999999 for a function and 0 to 29999 for a
 		/// decision.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Reads in the same order as Marshal. FunctionKind is the final value read.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Left empty, because ids are resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. The tag goes first so the reader
         /// can tell which record follows.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DMGroup);
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2dm
         /// swapped on one side shifts every later read. Leaves all properties untouched when the
         /// target is not a SrvMemTelegram.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             HistoryValue = memobj.GetTString();
@@ -95,6 +95,6 @@ namespace RenmeNia.API.icw2dm
         /// <summary>
         /// Left empty: the references are already resolved inside Unmarshal through the context.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

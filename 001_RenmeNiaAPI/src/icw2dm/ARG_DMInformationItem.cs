@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="obj">
         /// The object, the content gets inserted.<br/>
         /// </param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             //### begin empty_Marshal_0x50D0A3CE0063.body preserve=no ###//
             SrvMemTelegram srvDatTlg = obj as SrvMemTelegram;
@@ -192,7 +192,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="srvctx">
         /// The <c>SrvContext</c>.<br/>
         /// </param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             //### begin empty_Unmarshal_0x50D0A3CE0063.body preserve=no ###//
             SrvMemTelegram srvDatTlg = obj as SrvMemTelegram;
@@ -227,7 +227,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="obj">
         /// The object, the content gets read from.<br/>
         /// </param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             //### begin empty_ResolveReferences_0x50D0A3CE0063.body preserve=yes ###//
             //### end empty_ResolveReferences_0x50D0A3CE0063.body ###//

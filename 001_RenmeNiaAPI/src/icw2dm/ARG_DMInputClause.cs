@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Every field is always written, including ValueRangeKind when it was not given, so the
 		/// layout has a fixed field count.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Reads the nine fields in Marshal's order. The received ValueRangeKind cannot show
 		/// whether it was originally omitted.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

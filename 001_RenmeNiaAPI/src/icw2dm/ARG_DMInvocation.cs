@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Writes the tag and six fields. ContSortOrder is passed through unchecked.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Reads back in the order Marshal wrote. OhCalledFunction is resolved as a DMExpression.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. The two iterator fields go after
         /// history, so the shared prefix stays the same as in the simpler records.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DMIterator);
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2dm
         /// <summary>
         /// Reads in Marshal's order. The iterator kind and variable are read last.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             OhOwner = memobj.GetId<ELContainerAble>(srvctx);
@@ -65,6 +65,6 @@ namespace RenmeNia.API.icw2dm
             IteratorVariable = memobj.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

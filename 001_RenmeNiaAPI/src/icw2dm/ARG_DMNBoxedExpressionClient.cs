@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="obj">
         /// The object, the content gets inserted.<br/>
         /// </param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             //### begin empty_Marshal_0x4E5B77C60351.body preserve=no ###//
             SrvMemTelegram srvDatTlg = obj as SrvMemTelegram;
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="srvctx">
         /// The <c>SrvContext</c>.<br/>
         /// </param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             //### begin empty_Unmarshal_0x4E5B77C60351.body preserve=no ###//
             K_ARGTAG srvTag  = K_ARGTAG.NULL;
@@ -207,7 +207,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="obj">
         /// The object, the content gets read from.<br/>
         /// </param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             //### begin empty_ResolveReferences_0x4E5B77C60351.body preserve=no ###//
 

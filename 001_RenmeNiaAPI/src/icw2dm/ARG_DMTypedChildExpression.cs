@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. Name, name kind and visibility
         /// come right after the assignment kind, not at the end.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DMTypedChildExpression);
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2dm
         /// Reads in Marshal's order. Because the name fields sit in the middle, the color and
         /// history positions differ from ARG_DMChildExpression.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             OhOwner = memobj.GetId<ELContainerAble>(srvctx);
@@ -70,6 +70,6 @@ namespace RenmeNia.API.icw2dm
             HistoryValue = memobj.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

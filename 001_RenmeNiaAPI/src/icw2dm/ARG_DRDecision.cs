@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. Question and allowed answers are
         /// appended after the flags, so the first twelve fields follow the input-data layout.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DRDecision);
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2dm
         /// Reads in exactly Marshal's order. Owner and stereotype are resolved through the server
         /// context. The last two strings are the question and the allowed answers.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             ElementColor = memobj.GetTString();
@@ -96,6 +96,6 @@ namespace RenmeNia.API.icw2dm
             AllowedAnswers = memobj.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2dm
 		/// <summary>
 		/// Silently returns if the argument is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 
 		{
 
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2dm
 		/// <summary>
 		/// Reads in write order; tag already consumed.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 
 		{
 
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2dm
 
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. The order starts with color and
         /// name, unlike ARG_DMGroup, which starts with history.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.DRInputData);
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2dm
         /// Reads in the same order Marshal writes. Owner and stereotype are identifiers resolved
         /// against the server context.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             ElementColor = memobj.GetTString();
@@ -87,6 +87,6 @@ namespace RenmeNia.API.icw2dm
             IsMapped = memobj.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2dm
 		/// Writes nothing if the target is not a SrvMemTelegram, so a wrong message type is
 		/// silently ignored rather than reported.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 
 		{
 
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2dm
 		/// Reads the fields in the order Marshal wrote them; the tag is not read here, so it must
 		/// already have been consumed by the caller.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 
 		{
 
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2dm
 		/// <summary>
 		/// Empty because every field is read directly; no deferred references are pushed.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

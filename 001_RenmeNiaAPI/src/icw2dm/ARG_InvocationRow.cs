@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Wire order is parameter id, text, flow text, referenced id. Both ids have the same type,
 		/// so swapping them would not fail on read. It would only mix up the roles.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Mirrors Marshal. OhPar is read first and OhRef last.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

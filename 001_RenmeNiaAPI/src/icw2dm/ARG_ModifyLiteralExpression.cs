@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="obj">
         /// The object, the content gets inserted.<br/>
         /// </param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             //### begin empty_Marshal_0x50B262210100.body preserve=no ###//
             SrvMemTelegram srvDatTlg = obj as SrvMemTelegram;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="srvctx">
         /// The <c>SrvContext</c>.<br/>
         /// </param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             //### begin empty_Unmarshal_0x50B262210100.body preserve=no ###//
             SrvMemTelegram srvDatTlg = obj as SrvMemTelegram;
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2dm
         /// <param name="obj">
         /// The object, the content gets read from.<br/>
         /// </param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             //### begin empty_ResolveReferences_0x50B262210100.body preserve=yes ###//
             //### end empty_ResolveReferences_0x50B262210100.body ###//

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Writes the tag, then the container id, then the flag, which is the order Unmarshal
 		/// expects.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Reads the container id before the flag, matching Marshal.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve after Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Writes the tag first so the receiver can tell which argument record follows. Anything
 		/// other than a SrvMemTelegram is ignored and nothing is written.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2dm {
 		/// Reads fields in exactly the order Marshal wrote them. A mismatch would shift every later
 		/// field. Anything other than a SrvMemTelegram leaves the record unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// No references to resolve, because the ids are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2dm {
 		/// The container id is written before the called function id. Swapping them would make the
 		/// receiver read each id as the other role.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram dest = obj as SrvMemTelegram;
 			if (dest == null) {
 				return;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// The two ids are read in the same order as Marshal, container first.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram src = obj as SrvMemTelegram;
 			if (src == null) {
 				return;
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2dm {
 		/// <summary>
 		/// Nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2dm
         /// Writes nothing when the target is not a SrvMemTelegram. The order is container
         /// identifier, iterator kind, then the maintaining flag.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             memobj.PutARGTag(this, K_ARGTAG.NewDMIterator);
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2dm
         /// Must read the three fields in the order Marshal writes them. The container is resolved
         /// through the context.
         /// </summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if (!(obj is SrvMemTelegram memobj)) return;
             OhContainer = memobj.GetId<ELContainerAble>(srvctx);
@@ -50,6 +50,6 @@ namespace RenmeNia.API.icw2dm
             IsMaintaining = memobj.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2dm
 
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 
 		{
 
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dm
 
 
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 
 		{
 
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2dm
 
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

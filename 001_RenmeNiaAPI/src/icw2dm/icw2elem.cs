@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2dm
       OhParameter = ohParameter;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       // A non-telegram argument, including null, writes nothing and raises no error, so the caller
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutId(OhParameter);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       // On a non-telegram argument the properties keep whatever values they already had; nothing
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2dm
     /// Empty here, and in every record of this file: references are already resolved while reading,
     /// through the context passed to Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2dm
       StrText = strText;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(StrText);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2dm
       StrText = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2dm
       StrFlowText = strFlowText;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -156,7 +156,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(StrFlowText);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -165,7 +165,7 @@ namespace RenmeNia.API.icw2dm
       StrFlowText = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -190,7 +190,7 @@ namespace RenmeNia.API.icw2dm
       StrFlowText = strFlowText;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -201,7 +201,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(StrFlowText);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -210,7 +210,7 @@ namespace RenmeNia.API.icw2dm
       StrFlowText = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -241,7 +241,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = historyValue;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -258,7 +258,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(HistoryValue);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -272,7 +272,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -291,7 +291,7 @@ namespace RenmeNia.API.icw2dm
       OhExpr = ohExpr;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -300,14 +300,14 @@ namespace RenmeNia.API.icw2dm
       telegram.PutId(OhExpr);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       OhExpr = telegram.GetId<RenmeNia.API.icw2dm.DMLiteralExpression>(srvctx);
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -338,7 +338,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = historyValue;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -350,7 +350,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(HistoryValue);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -361,7 +361,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -383,7 +383,7 @@ namespace RenmeNia.API.icw2dm
       IsMaintaining = isMaintaining;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -394,7 +394,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTBoolean(IsMaintaining);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -402,7 +402,7 @@ namespace RenmeNia.API.icw2dm
       IsMaintaining = telegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -433,7 +433,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = historyValue;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -445,7 +445,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(HistoryValue);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -456,7 +456,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -475,7 +475,7 @@ namespace RenmeNia.API.icw2dm
       IsMaintaining = isMaintaining;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -484,14 +484,14 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTBoolean(IsMaintaining);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       IsMaintaining = telegram.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -510,7 +510,7 @@ namespace RenmeNia.API.icw2dm
       OhEntry = ohEntry;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -519,14 +519,14 @@ namespace RenmeNia.API.icw2dm
       telegram.PutId(OhEntry);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
       OhEntry = telegram.GetId<RenmeNia.API.icw2dm.DMContextEntry>(srvctx);
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -557,7 +557,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = historyValue;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -569,7 +569,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(HistoryValue);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -580,7 +580,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -611,7 +611,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = historyValue;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -623,7 +623,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(HistoryValue);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -634,7 +634,7 @@ namespace RenmeNia.API.icw2dm
       HistoryValue = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -671,7 +671,7 @@ namespace RenmeNia.API.icw2dm
       AsgnKind = asgnKind;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -689,7 +689,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutEnum(AsgnKind);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -702,7 +702,7 @@ namespace RenmeNia.API.icw2dm
       AsgnKind = telegram.GetEnum<K_CONTASGN>();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }
@@ -736,7 +736,7 @@ namespace RenmeNia.API.icw2dm
       StringValue = stringValue;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -753,7 +753,7 @@ namespace RenmeNia.API.icw2dm
       telegram.PutTString(StringValue);
     }
 
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null) return;
@@ -766,7 +766,7 @@ namespace RenmeNia.API.icw2dm
       StringValue = telegram.GetTString();
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }

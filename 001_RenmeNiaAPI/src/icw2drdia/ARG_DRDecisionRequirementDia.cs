@@ -154,7 +154,7 @@ namespace RenmeNia.API.icw2drdia
         /// Every field is written in a fixed order that Unmarshal mirrors one for one. Inserting or
         /// reordering a field shifts all later reads.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -200,7 +200,7 @@ namespace RenmeNia.API.icw2drdia
         /// Reads the fields in exactly the order Marshal writes them. There are no references, so
         /// ResolveReferences has nothing to do.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -242,7 +242,7 @@ namespace RenmeNia.API.icw2drdia
             this.IsMapped = tel.GetTBoolean();
         } // Unmarshal
         
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             // void
         } // ResolveReferences

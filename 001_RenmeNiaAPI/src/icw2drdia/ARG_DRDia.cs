@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2drdia
 			HasEmbeddedContent = hasEmbeddedContent;
 			IsOpen = isOpen;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			// A message that is not an SrvMemTelegram is ignored and nothing is written, so the
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2drdia
 			tgm.PutTBoolean(HasEmbeddedContent);
 			tgm.PutTBoolean(IsOpen);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			// Any other message type leaves every property at its current value, so a
@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2drdia
 		/// Empty: the owner is already resolved through the server context in Unmarshal, so there
 		/// is nothing left to resolve afterwards.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -250,7 +250,7 @@ namespace RenmeNia.API.icw2drdia
 			HasEmbeddedContent = hasEmbeddedContent;
 			IsOpen = isOpen;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			if(tgm == null)
@@ -280,7 +280,7 @@ namespace RenmeNia.API.icw2drdia
 			tgm.PutTBoolean(HasEmbeddedContent);
 			tgm.PutTBoolean(IsOpen);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			// A message of another type is skipped silently and all properties keep their values.
@@ -314,7 +314,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>
 		/// Empty: the owner was resolved through the server context during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -395,7 +395,7 @@ namespace RenmeNia.API.icw2drdia
 			HasEmbeddedContent = hasEmbeddedContent;
 			IsOpen = isOpen;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			if(tgm == null)
@@ -424,7 +424,7 @@ namespace RenmeNia.API.icw2drdia
 			tgm.PutTBoolean(HasEmbeddedContent);
 			tgm.PutTBoolean(IsOpen);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			// Other message types leave the record unchanged.
@@ -457,7 +457,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>
 		/// Empty: no references remain after Unmarshal resolves the owner.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -538,7 +538,7 @@ namespace RenmeNia.API.icw2drdia
 			HasEmbeddedContent = hasEmbeddedContent;
 			IsOpen = isOpen;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			if(tgm == null)
@@ -568,7 +568,7 @@ namespace RenmeNia.API.icw2drdia
 			tgm.PutTBoolean(HasEmbeddedContent);
 			tgm.PutTBoolean(IsOpen);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgm = obj as SrvMemTelegram;
 			// Other message types leave the record unchanged.
@@ -601,7 +601,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>
 		/// Empty: the owner is resolved during Unmarshal, so nothing is deferred to this step.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>This method encodes the ARG into the given telegram obj.
 		/// </summary>
 		/// <param name="obj">Telegram object</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than an SrvMemTelegram is ignored without error, so nothing is
 			// written.
@@ -193,7 +193,7 @@ namespace RenmeNia.API.icw2drdia
 		/// </summary>
 		/// <param name="obj">Telegram object</param>
 		/// <param name="srvctx">Service context</param>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// A non-telegram argument leaves every property unchanged.
 			if (!(obj is SrvMemTelegram tg))
@@ -229,7 +229,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>This method resolves references (symbolic IDs) that are contained in the ARG. It is called after Unmarshal().
 		/// </summary>
 		/// <param name="obj">Telegram object</param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

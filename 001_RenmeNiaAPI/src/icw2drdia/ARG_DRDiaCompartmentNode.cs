@@ -164,7 +164,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>This method encodes the ARG into the given telegram obj.
 		/// </summary>
 		/// <param name="obj">Telegram object</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			if (!(obj is SrvMemTelegram tg))
 			{
@@ -211,7 +211,7 @@ namespace RenmeNia.API.icw2drdia
 		/// </summary>
 		/// <param name="obj">Telegram object</param>
 		/// <param name="srvctx">Service context</param>
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// A non-telegram argument leaves every property unchanged.
 			if (!(obj is SrvMemTelegram tg))
@@ -252,7 +252,7 @@ namespace RenmeNia.API.icw2drdia
 		/// <summary>This method resolves references (symbolic IDs) that are contained in the ARG. It is called after Unmarshal().
 		/// </summary>
 		/// <param name="obj">Telegram object</param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -193,7 +193,7 @@ namespace RenmeNia.API.icw2drdia {
     /// <summary>
     /// streams out the communication object
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
 
       // Only a SrvMemTelegram can carry this message; any other object, or null, makes the call
       // return without writing anything.
@@ -242,7 +242,7 @@ namespace RenmeNia.API.icw2drdia {
     /// <summary>
     /// reads from the communication object
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
 
       // As in Marshal, a stream that is not a SrvMemTelegram leaves all properties unchanged.
       SrvMemTelegram mt = obj as SrvMemTelegram;
@@ -279,7 +279,7 @@ namespace RenmeNia.API.icw2drdia {
     /// <summary>
     /// resolves references after unmarshaling; this object holds none
     /// </summary>
-    public virtual void ResolveReferences(Object obj) {
+    public override void ResolveReferences(Object obj) {
  
      
     }

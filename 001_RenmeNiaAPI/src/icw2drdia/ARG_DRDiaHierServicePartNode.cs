@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2drdia
       /// Writes the ARG tag and then each field in a fixed order. Any object other than a
       /// SrvMemTelegram is ignored and nothing is written.
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var wostream = obj as SrvMemTelegram;
         if (wostream == null)
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2drdia
       /// Reads the fields in exactly the order Marshal writes them. Reading out of order shifts
       /// every value after the mistake. A non-telegram argument leaves all properties unchanged.
       /// </summary>
-      public virtual void Unmarshal(object obj, SrvContext srvctx)
+      public override void Unmarshal(object obj, SrvContext srvctx)
       {
         var wistream = obj as SrvMemTelegram;
         if (wistream == null)
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2drdia
       /// <summary>
       /// Does nothing. The owner is already resolved during Unmarshal.
       /// </summary>
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
       }
 		  #endregion

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2drdia
       /// Writes the ARG tag and then each field in order. Any object other than a SrvMemTelegram is
       /// ignored and nothing is written.
       /// </summary>
-      public virtual void Marshal(object obj)
+      public override void Marshal(object obj)
       {
         var wostream = obj as SrvMemTelegram;
         if (wostream == null)
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2drdia
       /// Reads the fields in the order Marshal writes them, with the same wire type for each. A
       /// non-telegram argument leaves all properties unchanged.
       /// </summary>
-      public virtual void Unmarshal(object obj, SrvContext srvctx)
+      public override void Unmarshal(object obj, SrvContext srvctx)
       {
         var wistream = obj as SrvMemTelegram;
         if (wistream == null)
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2drdia
       /// <summary>
       /// Does nothing. The owner is already resolved during Unmarshal.
       /// </summary>
-      public virtual void ResolveReferences(object obj)
+      public override void ResolveReferences(object obj)
       {
       }
 		  #endregion

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2elem
 			this.TxtCaption=txtCaption;
 			this.TxtAsk=txtAsk;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.Ask);
@@ -35,13 +35,13 @@ namespace RenmeNia.API.icw2elem
  			tel.PutTString(TxtCaption);
  			tel.PutTString(TxtAsk);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.MsgError=tel.GetTString();
  			this.TxtCaption=tel.GetTString();
  			this.TxtAsk=tel.GetTString();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -23,7 +23,7 @@ namespace RenmeNia.API.icw2elem
 			this.KVOcl = kVOcl;
 			this.ClientId = clientId;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ClientIdSpec);
@@ -33,12 +33,12 @@ namespace RenmeNia.API.icw2elem
  			// Written as a long and read back into an int through GetTLong.
  			tel.PutTLong(ClientId);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.KVOcl = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
  			this.ClientId = tel.GetTLong();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

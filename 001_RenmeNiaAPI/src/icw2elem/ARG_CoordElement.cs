@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2elem
 		#endregion //Constructor
 
 		#region ISrvMarshalAble Member
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2elem
 			telegram.PutTPoint(this.SizNode);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2elem
 			this.SizNode	= telegram.GetTPoint();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			//Do nothing
 		}

@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2elem
 		#endregion //Constructor
 
 		#region ISrvMarshalAble Member
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2elem
 			telegram.PutTString(this.StrBitmap);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2elem
 			this.StrBitmap	= telegram.GetTString();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			//Do nothing
 		}

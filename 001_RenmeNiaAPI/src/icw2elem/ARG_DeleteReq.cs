@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2elem {
         /// Writes nothing unless the target is a SrvMemTelegram. The tag is written first, and
         /// Unmarshal does not read it, so the caller must consume it before dispatching here.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2elem {
         /// Reads the fields back in the order Marshal wrote them. Each nested record carries its
         /// own tag and sequence number.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             K_ARGTAG argTag = K_ARGTAG.NULL;
             int seqNr = 0;
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2elem {
         /// Only the nested records carry references. The delete-able ids are already resolved
         /// through the context during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram cc =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Tolerates a null list and null entries.

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2elem {
         /// The tag comes first, then the ids, then the flag. Changing this order breaks existing
         /// readers.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             SrvMemTelegram tgbuf = obj as SrvMemTelegram;
             if (tgbuf == null) { return; }
 
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Expects the tag to have been consumed already by the caller.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             SrvMemTelegram tgbuf = obj as SrvMemTelegram;
             if (tgbuf == null) { return; }
 
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Nothing to resolve, because ids are mapped through the context while reading.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Order: tag, selection ids, target id.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// The caller has consumed the tag. The selection is read before the target.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Ids are resolved through srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

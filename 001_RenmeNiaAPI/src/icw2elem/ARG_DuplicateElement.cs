@@ -16,12 +16,12 @@ namespace RenmeNia.API.icw2elem
 		/// <summary>
 		/// Anything other than an SrvMemTelegram is ignored silently, so nothing is written.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.DuplicateElement);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {}
-		public virtual void ResolveReferences(object obj) {}
+		public override void Unmarshal(object obj, SrvContext srvctx) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Order: tag, owner id, sort order, assignment kind, target id, flag.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Reads the fields in Marshal's order. The caller has consumed the tag.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// There are no references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2elem {
         /// Wire order: tag, owner id, sort order, assignment kind, name, name kind, visibility,
         /// language kind, separator. Unmarshal must read the same sequence, less the tag.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2elem {
         /// The caller has consumed the tag. Each read must mirror a write in Marshal, or every
         /// later field shifts.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// The owner is already resolved by GetId during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2elem
 			this.NameKind = nameKind;
 			this.Visibility = visibility;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ELNamespaceAsgnAble);
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2elem
  			tel.PutEnum(NameKind);
  			tel.PutEnum(Visibility);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.OhOwner = tel.GetId<ELContainerAble>(srvctx);
@@ -61,6 +61,6 @@ namespace RenmeNia.API.icw2elem
  			this.NameKind = tel.GetEnum<K_NAME>();
  			this.Visibility = tel.GetEnum<K_VISIBILITY>();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

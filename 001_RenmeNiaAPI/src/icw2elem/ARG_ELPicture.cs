@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Order: tag, owner id, sort order, assignment kind, raw value, hash string, locale id.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2elem {
         /// Reads the fields in Marshal's order without the tag. The two id fields are resolved
         /// through srvctx.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Ids are resolved as they are read, so nothing remains to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

@@ -22,19 +22,19 @@ namespace RenmeNia.API.icw2elem
 			this.OhNew = ohNew;
 			this.KSide = kSide;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ELReconnect);
  			tel.PutId(OhNew);
  			tel.PutEnum(KSide);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.OhNew = tel.GetId<ELElement>(srvctx);
  			this.KSide = tel.GetEnum<K_SIDE>();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2elem {
         /// value, UUID string, translated element id. There are three consecutive strings, so the
         /// order matters most here.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2elem {
         /// Mirrors Marshal without the tag. Reordering the three string reads corrupts the data
         /// silently.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Ids are resolved as they are read.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2elem
 			this.StrName = strName;
 			this.StrIcon = strIcon;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ElemNameIcon);
@@ -34,13 +34,13 @@ namespace RenmeNia.API.icw2elem
  			tel.PutTString(StrName);
  			tel.PutTString(StrIcon);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.OhElem = tel.GetId<ELContAsgnAble>(srvctx);
  			this.StrName = tel.GetTString();
  			this.StrIcon = tel.GetTString();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2elem
 				outMsg.PutTString(this.NamespaceName);
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int refId = 0;
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2elem
 			this.DisplayFont = inMsg.GetTString();
 			this.NamespaceName = inMsg.GetTString();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			// Only the lock cache can hold nested references; the strings and the unit id cannot.

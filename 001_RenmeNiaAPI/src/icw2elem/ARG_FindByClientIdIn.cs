@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2elem
 		public ARG_FindByClientIdIn(List<ARG_ClientIdSpec> seqId) {
 			this.SeqId=seqId;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.FindByClientIdIn);
@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2elem
  			tel.PutSequenceARGHeader(SeqId.Count);
  			for (int i=0; i<SeqId.Count; ++i) if (SeqId[i]!=null) SeqId[i].Marshal(tel);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG tmpArgTag=K_ARGTAG.NULL;
 			int tmpArgNr=0; bool tmpArgOk;
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2elem
  				}
  			}
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			for (int i=0; SeqId!=null && i<SeqId.Count; ++i) if (SeqId[i]!=null) SeqId[i].ResolveReferences(tel);
 		}

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2elem
 			this.SeqAll=seqAll;
 			this.SeqElem=seqElem;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.HyperlinkReferenceAbleList);
@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2elem
  			// Unmarshal.
  			tel.PutSequenceREF<ARG_HyperlinkReferenceAble>(SeqElem);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG tmpArgTag=K_ARGTAG.NULL;
 			int tmpArgNr=0; bool tmpArgOk;
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2elem
  				}
  			}
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			for (int i=0; SeqAll!=null && i<SeqAll.Count; ++i) if (SeqAll[i]!=null) SeqAll[i].ResolveReferences(tel);
 			// Pops one reference per placeholder, in list order. This relies on the references

@@ -59,7 +59,7 @@ public class ARG_Info : SrvMarshalAble<ARG_Info> {
 
   //***** generated methods *****
 
-  public virtual void Marshal(object obj) {
+  public override void Marshal(object obj) {
     SrvMemTelegram srvtoken = obj as SrvMemTelegram;
     // Anything other than SrvMemTelegram is ignored without notice.
     if (srvtoken == null) { return; }
@@ -71,7 +71,7 @@ public class ARG_Info : SrvMarshalAble<ARG_Info> {
     srvtoken.PutSequenceTPoint(this.SeqPoint);
   }
 
-  public virtual void Unmarshal(object obj, SrvContext srvctx) {
+  public override void Unmarshal(object obj, SrvContext srvctx) {
     SrvMemTelegram srvtoken = obj as SrvMemTelegram;
     if (srvtoken == null) { return; }
     // The reader gets no tag here. The caller has already taken it through the header.
@@ -84,7 +84,7 @@ public class ARG_Info : SrvMarshalAble<ARG_Info> {
   /// <summary>
   /// Has nothing to resolve, because the record holds no element ids.
   /// </summary>
-  public virtual void ResolveReferences(object obj) {
+  public override void ResolveReferences(object obj) {
   }
 
  // ARG_Info

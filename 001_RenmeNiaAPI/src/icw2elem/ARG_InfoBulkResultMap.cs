@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2elem
 		#endregion //Constructor
 
 		#region ISrvMarshalAble Member
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2elem
 			}
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			K_ARGTAG tagValResult = K_ARGTAG.NULL;
 			int seqValResult = 0;
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2elem
 			}
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (this.ValResult != null)

@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2elem
 		/// The write order must match Unmarshal exactly, because fields carry no names. Reordering
 		/// one side alone shifts every later field.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.InfoIn);
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2elem
 		/// Reads the fields in Marshal's order, without the tag. The tag is read before this method
 		/// is called.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.OhRef = tel.GetId<ELElement>(srvctx);
@@ -73,6 +73,6 @@ namespace RenmeNia.API.icw2elem
  			this.SelLimit = tel.GetTInteger();
  			this.UseTranslation = tel.GetTInteger();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Writes the tag, then the enum. Unmarshal reads only the enum.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// The tag must already have been read by the caller.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// There are no references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

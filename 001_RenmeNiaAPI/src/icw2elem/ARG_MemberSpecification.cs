@@ -22,7 +22,7 @@ namespace RenmeNia.API.icw2elem
 			this.Name = name;
 			this.Vocl = vocl;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.MemberSpecification);
@@ -30,12 +30,12 @@ namespace RenmeNia.API.icw2elem
  			// Vocl must be non-null and named after a K_VOCL member, or Enum.Parse throws.
  			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.Name = tel.GetTString();
  			this.Vocl = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

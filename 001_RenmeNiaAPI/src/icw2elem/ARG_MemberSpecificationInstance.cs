@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2elem
 			this.Vocl = vocl;
 			this.OhOpt = ohOpt;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.MemberSpecificationInstance);
@@ -36,13 +36,13 @@ namespace RenmeNia.API.icw2elem
  			// The element sent is the one named by OhOpt.
  			tel.PutId(OhOpt);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.Name = tel.GetTString();
  			this.Vocl = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
  			this.OhOpt = tel.GetId<ELElement>(srvctx);
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

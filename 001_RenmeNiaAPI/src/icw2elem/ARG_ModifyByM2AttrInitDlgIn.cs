@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2elem {
         /// Order: tag, attribute set, selection ids. This is the reverse of the constructor's
         /// parameter order.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Reads the enum before the ids, matching Marshal. The caller has consumed the tag.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// There are no references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

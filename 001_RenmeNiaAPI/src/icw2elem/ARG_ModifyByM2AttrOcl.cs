@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2elem {
         /// Order: tag, selection ids, attribute header and then each attribute record. Each nested
         /// record writes its own tag.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2elem {
         /// Reads the selection, then the nested records. Each record is tagged and registered by
         /// sequence number.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             K_ARGTAG argTag = K_ARGTAG.NULL;
             int seqNr = 0;
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Only the nested attribute records hold references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram cc =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // resolve references for the InnovatorM2Attributes

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Order: tag, folder id, role, OCL kind, attribute kind.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// The caller has consumed the tag.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// There are no references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

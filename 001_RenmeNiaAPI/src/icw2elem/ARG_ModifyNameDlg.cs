@@ -22,7 +22,7 @@ namespace RenmeNia.API.icw2elem
 			this.Name = name;
 			this.CheckCnstr = checkCnstr;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ModifyNameDlg);
@@ -30,12 +30,12 @@ namespace RenmeNia.API.icw2elem
  			// The flag follows the name. Swapping these two lines breaks the reader.
  			tel.PutTBoolean(CheckCnstr);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.Name = tel.GetTString();
  			this.CheckCnstr = tel.GetTBoolean();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2elem
 			this.SeqType=seqType;
 			this.SeqTypeName=seqTypeName;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ModifyTypedElementDeclarationOut);
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2elem
  			tel.PutSequenceId<ELType>(SeqType);
  			tel.PutSequenceTString(SeqTypeName);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.StrName = tel.GetTString();
@@ -110,6 +110,6 @@ namespace RenmeNia.API.icw2elem
  			this.SeqType = tel.GetSequenceId<ELType>(srvctx);
  			this.SeqTypeName = tel.GetSequenceTString();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

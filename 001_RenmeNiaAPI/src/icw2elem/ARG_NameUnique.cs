@@ -18,18 +18,18 @@ namespace RenmeNia.API.icw2elem
 		public ARG_NameUnique(string nameStart) {
 			this.NameStart = nameStart;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.NameUnique);
  			// NameStart is the only field written after the tag.
  			tel.PutTString(NameStart);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.NameStart = tel.GetTString();
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2elem
 		#endregion //Constructor
 
 		#region ISrvMarshalAble Member
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2elem
 			telegram.PutSequenceTBoolean(this.SeqSel);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2elem
 			this.SeqSel	= telegram.GetSequenceTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			//Do nothing
 		}

@@ -21,7 +21,7 @@ namespace RenmeNia.API.icw2elem
 		public ARG_OwnedMemberPath(List<ARG_MemberSpecification> seqSpecification) {
 			this.SeqSpecification=seqSpecification;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.OwnedMemberPath);
@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2elem
  			tel.PutSequenceARGHeader(SeqSpecification.Count);
  			for (int i=0; i<SeqSpecification.Count; ++i) if (SeqSpecification[i]!=null) SeqSpecification[i].Marshal(tel);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG tmpArgTag=K_ARGTAG.NULL;
 			int tmpArgNr=0; bool tmpArgOk;
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2elem
 		/// Passes reference resolution on to every nested record. A null list or null entries are
 		/// skipped.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			for (int i=0; SeqSpecification!=null && i<SeqSpecification.Count; ++i) if (SeqSpecification[i]!=null) SeqSpecification[i].ResolveReferences(tel);
 		}

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Order: tag, picture id, byte sequence.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// The tag has already been consumed. The id is read before the bytes.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// There are no references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

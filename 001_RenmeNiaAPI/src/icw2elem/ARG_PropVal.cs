@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Order: tag, integers, strings, instance ids. Each list is written as its own sequence.
         /// </summary>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Replaces all three lists with those read, in the same order as Marshal.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
                 obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (tgbuf == null) { return; }
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2elem {
         /// <summary>
         /// Instance ids are resolved while reading.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) { }
+        public override void ResolveReferences(Object obj) { }
         #endregion implementation of ISrvMarshalAble
     }
 }

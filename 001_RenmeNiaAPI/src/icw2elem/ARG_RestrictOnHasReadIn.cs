@@ -24,7 +24,7 @@ namespace RenmeNia.API.icw2elem
 			this.OhRef = ohRef;
 			this.SeqRestrict=seqRestrict;
 		}
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.RestrictOnHasReadIn);
@@ -33,12 +33,12 @@ namespace RenmeNia.API.icw2elem
  			// built from the telegram.
  			tel.PutSequenceId<ELElement>(SeqRestrict);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			this.OhRef = tel.GetId<ELElement>(srvctx);
  			this.SeqRestrict = tel.GetSequenceId<ELElement>(srvctx);
 		}
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 	}
 }

@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2elem
 		#endregion //Constructor
 
 		#region ISrvMarshalAble Member
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2elem
 			telegram.PutTBoolean(this.IsActualSVG);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2elem
 			this.IsActualSVG	= telegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			//Do nothing
 		}

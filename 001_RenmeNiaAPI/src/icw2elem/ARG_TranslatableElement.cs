@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2elem
         /// null entries too, but nulls are skipped in the loop, so the element count written can
         /// fall below the header.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2elem
         /// Reads each property's tag, creates the instance, and registers it under its reference id
         /// before unmarshalling it. That order lets later references in the telegram resolve to it.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG kArgtag = K_ARGTAG.NULL;
             int argRef = 0;
@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2elem
         /// Runs after unmarshalling to let each property pop its deferred reference, in the same
         /// order as they were read.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null != this.SeqProp)

@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2elem
         /// The field order here must match Unmarshal exactly. ValElem is sent as a reference, not
         /// inline.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2elem
         /// ValElem cannot be read yet, so a reference slot is pushed. ResolveReferences fills it
         /// later.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2elem
         /// Pops in the same order the slots were pushed during Unmarshal. Calling this without a
         /// prior Unmarshal on the same telegram breaks that pairing.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             this.ValElem = (ARG_TranslatableElement)tel.PopReference();

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2elem
         /// Writes the id, the language, the locale, then the sequence. Null entries are counted in
         /// the header but not written.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2elem
         /// Each property is created and registered under its reference id before its body is read,
         /// so references to it can be resolved later.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG kArgtag = K_ARGTAG.NULL;
             int argRef = 0;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2elem
         /// <summary>
         /// Lets each translation property take back its deferred reference, in sequence order.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null != this.SeqTrans)

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2elem
         /// <summary>
         /// ValProp is written as a reference after the three inline fields.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2elem
         /// The reference to ValProp is deferred by pushing a slot. The value stays null until
         /// ResolveReferences runs.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (null == tel) { return; }
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2elem
         /// <summary>
         /// Must be called once per earlier PushReference, in matching order.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             this.ValProp = (ARG_TranslatableProperty)tel.PopReference();

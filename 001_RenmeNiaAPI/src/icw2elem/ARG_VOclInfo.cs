@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2elem
 				outMsg.PutTString(this.Name);
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			if (inMsg == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2elem
 			this.Vocl = M2TypeHelper.GetTypeOf(inMsg.GetEnum<K_VOCL>());
 			this.Name = inMsg.GetTString();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// no next level ARGs to resolve.
 		}

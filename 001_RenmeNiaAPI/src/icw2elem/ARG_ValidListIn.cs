@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2elem
 				outMsg.PutSequenceId<ELElement>(this.Seq);
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			if (inMsg == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2elem
 			// The context decides how each id maps back to an element.
 			this.Seq = inMsg.GetSequenceId<ELElement>(srvctx);
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// no next level ARGs to resolve.
 		}

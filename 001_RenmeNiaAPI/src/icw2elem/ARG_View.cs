@@ -107,7 +107,7 @@ public class ARG_View : SrvMarshalAble<ARG_View> {
   /// <summary>
   /// View definition
   /// </summary>
-  public virtual void Marshal(object obj) {
+  public override void Marshal(object obj) {
     SrvMemTelegram srvtoken = obj as SrvMemTelegram;
     if (srvtoken == null) { return; }
     srvtoken.PutARGTag(this, K_ARGTAG.View);
@@ -132,7 +132,7 @@ public class ARG_View : SrvMarshalAble<ARG_View> {
   /// <summary>
   /// View definition
   /// </summary>
-  public virtual void Unmarshal(object obj, SrvContext srvctx) {
+  public override void Unmarshal(object obj, SrvContext srvctx) {
     SrvMemTelegram srvtoken = obj as SrvMemTelegram;
     if (srvtoken == null) { return; }
     this.OhRef = srvtoken.GetId<ELElement>(srvctx);
@@ -155,7 +155,7 @@ public class ARG_View : SrvMarshalAble<ARG_View> {
   /// <summary>
   /// View definition
   /// </summary>
-  public virtual void ResolveReferences(object obj) {
+  public override void ResolveReferences(object obj) {
   }
 
  // ARG_View

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int refId = 0;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2elem
 				this.ValView = null;
 			}
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			// Only the view can hold references to other arguments; the element list cannot.

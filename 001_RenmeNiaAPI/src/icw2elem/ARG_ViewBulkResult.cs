@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int refId = 0;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			if (this.ValView != null)

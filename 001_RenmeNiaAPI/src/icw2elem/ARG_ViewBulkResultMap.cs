@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2elem
 		#endregion //Constructor
 
 		#region ISrvMarshalAble Member
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2elem
 			telegram.PutSequenceId<ELElement>(this.SeqResult);
 		}
 
-		public virtual void Unmarshal(object obj , SrvContext srvctx)
+		public override void Unmarshal(object obj , SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2elem
 			this.SeqResult	= telegram.GetSequenceId<ELElement>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			//Do nothing
 		}

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int refId = 0;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			for (int i = 0; this.SeqViewBulk != null && i < this.SeqViewBulk.Count; i++)

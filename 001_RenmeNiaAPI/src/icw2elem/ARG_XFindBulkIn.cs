@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		#region interface Marshalable
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram outMsg = obj as SrvMemTelegram;
 			if (outMsg == null)
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int refId = 0;
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2elem
 				}
 			}
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram inMsg = obj as SrvMemTelegram;
 			// Each term resolves its own references; the selected elements are ids and need none.

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2elem
         /// nothing is written and no error is raised, so the caller gets an empty message without
         /// noticing.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2elem
         /// argument is not a SrvMemTelegram, the method returns and the properties keep their
         /// earlier values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2elem
         /// Empty here, as in every record in this file. Ids are already resolved during Unmarshal,
         /// so there is nothing left to fix up afterwards.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutTString(this.Body);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -187,7 +187,7 @@ namespace RenmeNia.API.icw2elem
             this.Body = mt.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -230,7 +230,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -245,7 +245,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutTString(this.StringValue);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -259,7 +259,7 @@ namespace RenmeNia.API.icw2elem
             this.StringValue = mt.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -306,7 +306,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -323,7 +323,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutTLong(this.LongValue);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -339,7 +339,7 @@ namespace RenmeNia.API.icw2elem
             this.LongValue = mt.GetTLong();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -370,7 +370,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -381,7 +381,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutEnum<K_CONTASGN>(this.AsgnKind);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -391,7 +391,7 @@ namespace RenmeNia.API.icw2elem
             this.AsgnKind = mt.GetEnum<K_CONTASGN>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -422,7 +422,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -433,7 +433,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutEnum<K_CONTASGN>(this.AsgnKind);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -443,7 +443,7 @@ namespace RenmeNia.API.icw2elem
             this.AsgnKind = mt.GetEnum<K_CONTASGN>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -486,7 +486,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -503,7 +503,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutId<ELElement>(this.OhElement);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -517,7 +517,7 @@ namespace RenmeNia.API.icw2elem
             this.OhElement = mt.GetId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -561,7 +561,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -578,7 +578,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutId<ELValSpecNull>(this.OhValSpecNull);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -592,7 +592,7 @@ namespace RenmeNia.API.icw2elem
             this.OhValSpecNull = mt.GetId<ELValSpecNull>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -635,7 +635,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -650,7 +650,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutId<ELValSpecUnlimNat>(this.OhValSpecUnlimNat);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -664,7 +664,7 @@ namespace RenmeNia.API.icw2elem
             this.OhValSpecUnlimNat = mt.GetId<ELValSpecUnlimNat>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -704,7 +704,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -718,7 +718,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutEnum<K_VISIBILITY>(this.Visibility);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -731,7 +731,7 @@ namespace RenmeNia.API.icw2elem
             this.Visibility = mt.GetEnum<K_VISIBILITY>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -771,7 +771,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -785,7 +785,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutEnum<K_VISIBILITY>(this.Visibility);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -798,7 +798,7 @@ namespace RenmeNia.API.icw2elem
             this.Visibility = mt.GetEnum<K_VISIBILITY>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -841,7 +841,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -856,7 +856,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutTString(this.StringValue);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -870,7 +870,7 @@ namespace RenmeNia.API.icw2elem
             this.StringValue = mt.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -913,7 +913,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -928,7 +928,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutTString(this.StringValue);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -942,7 +942,7 @@ namespace RenmeNia.API.icw2elem
             this.StringValue = mt.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -979,7 +979,7 @@ namespace RenmeNia.API.icw2elem
 
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -994,7 +994,7 @@ namespace RenmeNia.API.icw2elem
             mt.PutTString(this.Bitmap);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram mt = obj as SrvMemTelegram;
             if (mt == null)
@@ -1006,7 +1006,7 @@ namespace RenmeNia.API.icw2elem
             this.Bitmap = mt.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

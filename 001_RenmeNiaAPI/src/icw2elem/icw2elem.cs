@@ -662,7 +662,7 @@ namespace RenmeNia.API.icw2elem
 			SeqContent = seqContent;
 		}
 		/// <summary>Serialize object in order to send it via the network.</summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -682,7 +682,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		/// <summary>Deserialization of object after receiving it via the network.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, srv.SrvContext srvctx)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -713,7 +713,7 @@ namespace RenmeNia.API.icw2elem
 		/// written: PopReference hands out the next pending object, so the slots are filled
 		/// strictly from index 0 upward.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			// The null check covers instances built through the parameterized constructor with a
@@ -745,7 +745,7 @@ namespace RenmeNia.API.icw2elem
 			StrIcon = strIcon;
 		}
 		/// <summary>Serialize object in order to send it via the network.</summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -759,7 +759,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		/// <summary>Deserialization of object after receiving it via the network.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, srv.SrvContext srvctx)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -771,7 +771,7 @@ namespace RenmeNia.API.icw2elem
 			StrIcon = memTelegram.GetTString();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -809,7 +809,7 @@ namespace RenmeNia.API.icw2elem
 			SeqStr = seqStr;
 		}
 		/// <summary>Serialize object in order to send it via the network.</summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -824,7 +824,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		/// <summary>Deserialization of object after receiving it via the network.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, srv.SrvContext srvctx)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -835,7 +835,7 @@ namespace RenmeNia.API.icw2elem
 			SeqStr = memTelegram.GetSequenceTString();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -1013,7 +1013,7 @@ namespace RenmeNia.API.icw2elem
 			OhAttr = ohAttr;
 		}
 		/// <summary>Serialize object in order to send it via the network.</summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -1053,7 +1053,7 @@ namespace RenmeNia.API.icw2elem
 		}
 
 		/// <summary>Deserialization of object after receiving it via the network.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, srv.SrvContext srvctx)
 		{
 			srv.protocol.SrvMemTelegram memTelegram = obj as srv.protocol.SrvMemTelegram;
 			if (memTelegram == null)
@@ -1086,7 +1086,7 @@ namespace RenmeNia.API.icw2elem
 			OhAttr = memTelegram.GetId<ELM2Attribute>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

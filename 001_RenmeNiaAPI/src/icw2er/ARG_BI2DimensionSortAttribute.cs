@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2er
 		/// same fields in the same order, so adding, removing or moving a field here needs the
 		/// matching change there.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memtel = obj as SrvMemTelegram;
 			// Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
@@ -166,7 +166,7 @@ namespace RenmeNia.API.icw2er
 		/// Reads fields in exactly the order Marshal writes them; a mismatch shifts every later
 		/// field and mixes up their types.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memtel = obj as SrvMemTelegram;
 			if (memtel == null) return;
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2er
 			this.IsAscending = memtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -183,7 +183,7 @@ namespace RenmeNia.API.icw2er
 		/// Same field order as Unmarshal; IsLeaf and IsAbstract sit between Visibility and the
 		/// expressions, unlike the attribute records, so the layouts are not interchangeable.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memtel = obj as SrvMemTelegram;
 			// Anything other than a SrvMemTelegram is ignored silently, so nothing is written.
@@ -216,7 +216,7 @@ namespace RenmeNia.API.icw2er
 		/// Reads fields in exactly the order Marshal writes them; a mismatch shifts every later
 		/// field and mixes up their types.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memtel = obj as SrvMemTelegram;
 			if (memtel == null) return;
@@ -245,7 +245,7 @@ namespace RenmeNia.API.icw2er
 			this.HasAll = memtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

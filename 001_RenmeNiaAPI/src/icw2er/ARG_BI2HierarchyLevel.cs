@@ -219,7 +219,7 @@ namespace RenmeNia.API.icw2er
 		/// Unlike the other records, names, color, multiplicity bounds and flags come before the
 		/// owner id; Unmarshal must follow this exact order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram memtel = obj as SrvMemTelegram;
 			// Anything other than a SrvMemTelegram is ignored silently, so nothing is written.
@@ -260,7 +260,7 @@ namespace RenmeNia.API.icw2er
 		/// Reads fields in exactly the order Marshal writes them; a mismatch shifts every later
 		/// field and mixes up their types.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memtel = obj as SrvMemTelegram;
 			if (memtel == null) return;
@@ -292,7 +292,7 @@ namespace RenmeNia.API.icw2er
 			this.IsRecursive = memtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2er {
     /// <summary>
     /// Returns without writing when obj is not a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal( object obj) {
+    public override void Marshal( object obj) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2er {
     /// Mirrors Marshal exactly; each getter takes the next value, so a type or order mismatch
     /// corrupts every field after it.
     /// </summary>
-    public virtual void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
+    public override void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2er {
       this.IsRequirementElement = memTgrm.GetTBoolean();
       this.IsMapped = memTgrm.GetTBoolean();
     }
-    public virtual void ResolveReferences( object obj) {
+    public override void ResolveReferences( object obj) {
     }
   }
 }

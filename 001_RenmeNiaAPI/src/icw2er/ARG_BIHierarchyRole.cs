@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2er {
     /// <summary>
     /// Returns without writing when obj is not a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal( object obj) {
+    public override void Marshal( object obj) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2er {
     /// Reads in the same order Marshal writes, name block first; owner and stereotype ids are
     /// resolved through srvctx.
     /// </summary>
-    public virtual void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
+    public override void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2er {
       // out of step.
       this.Suffix = memTgrm.GetTString();
     }
-    public virtual void ResolveReferences( object obj) {
+    public override void ResolveReferences( object obj) {
     }
   }
 }

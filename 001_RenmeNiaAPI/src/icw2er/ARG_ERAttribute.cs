@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2er {
 
 		/// <summary>Marshals this object into a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to marshal into.</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// Writes nothing when not given a SrvMemTelegram.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
 			if (tgram == null) {
@@ -177,7 +177,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>Unmarshals this object from a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to unmarshal from.</param>
 		/// <param name="srvctx">The context of the server (see <see cref="SrvContext"/>).</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			// A non-telegram argument leaves the properties as they were.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
 			if (tgram == null) {
@@ -217,7 +217,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>
 		/// No second pass is needed, since references resolve during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2er {
     /// <summary>
     /// Returns without writing when obj is not a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal( object obj) {
+    public override void Marshal( object obj) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2er {
     /// Reads in the same order Marshal writes: color, owner, sort order, assignment kind,
     /// stereotype, flags, name block, then body, language and level.
     /// </summary>
-    public virtual void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
+    public override void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2er {
       // being raised.
       this.SecurityLevel = memTgrm.GetTInteger();
     }
-    public virtual void ResolveReferences( object obj) {
+    public override void ResolveReferences( object obj) {
     }
   }
 }

@@ -208,7 +208,7 @@ namespace RenmeNia.API.icw2er
 		/// Überschreiben des Standardverhaltens.
 		/// <p><b> Serialisieren des Programmarguments </b></p>
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any other telegram type makes Marshal a silent no-op, so nothing is written and no
 			// error is raised.
@@ -249,7 +249,7 @@ namespace RenmeNia.API.icw2er
 		/// 
 		/// <p><b> Deserialisieren des Programmarguments. </b></p>
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// As in Marshal, a non-SrvMemTelegram argument leaves the object unchanged.
 			var memTel = obj as SrvMemTelegram;
@@ -285,7 +285,7 @@ namespace RenmeNia.API.icw2er
 		/// Überschreiben des Standardverhaltens.
 		/// Resolve-Phase zum Schutz von Markierungszyklen.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

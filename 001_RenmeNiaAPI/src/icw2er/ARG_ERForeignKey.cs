@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2er {
     /// <summary>
     /// Returns without writing when obj is not a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal( object obj) {
+    public override void Marshal( object obj) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2er {
     /// Must mirror Marshal field by field; ids are turned back into objects through srvctx, so the
     /// reader needs a context for the same model.
     /// </summary>
-    public virtual void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
+    public override void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2er {
       // owner and stereotype.
       this.OhUniqueKey = memTgrm.GetId<RenmeNia.API.icw2im.IMUniqueKey>(srvctx);
     }
-    public virtual void ResolveReferences( object obj) {
+    public override void ResolveReferences( object obj) {
     }
   }
 }

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2er
             this.IsSubstitutable = isSubstitutable;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any other object type causes a silent return without writing.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2er
             t.PutTBoolean(this.IsSubstitutable);
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -107,6 +107,6 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// Empty because the references are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2er
             this.IsMapped = isMapped;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Other object types cause a silent return without writing.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// Mirrors Marshal field for field, without reading the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -130,6 +130,6 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// Empty because the references are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

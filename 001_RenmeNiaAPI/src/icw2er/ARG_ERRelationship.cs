@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2er
             this.HasWeakEntity = hasWeakEntity;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Only a SrvMemTelegram is written to; any other object leaves the message unchanged.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2er
         /// Mirrors Marshal field by field but does not read the type tag, which the caller handles
         /// before this runs.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -156,6 +156,6 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// No work is left here because the references are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

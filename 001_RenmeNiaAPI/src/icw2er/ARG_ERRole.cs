@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2er
         /// This layout resembles the attribute argument but is not the same: here the stereotype,
         /// color, flags and history come right after the owner data, before the name.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Other object types are ignored without writing anything.
             SrvMemTelegram t = obj as SrvMemTelegram;
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// Reads in the same order Marshal writes; a change to one list must be made to the other.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -193,6 +193,6 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// Empty because the ids have already been resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2er {
     /// Writes nothing when obj is not a SrvMemTelegram; the call returns silently instead of
     /// failing.
     /// </summary>
-    public virtual void Marshal( object obj) {
+    public override void Marshal( object obj) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2er {
     /// Reads fields in exactly the order Marshal wrote them; reordering, adding or dropping one
     /// here without the same change in Marshal shifts every later field.
     /// </summary>
-    public virtual void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
+    public override void Unmarshal( object obj, RenmeNia.API.srv.SrvContext srvctx) {
       RenmeNia.API.srv.protocol.SrvMemTelegram memTgrm = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
       if (memTgrm == null)
         return;
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2er {
       this.IsMapped = memTgrm.GetTBoolean();
       this.KeyKind = memTgrm.GetEnum<RenmeNia.API.icw2elem.K_KEY_KIND>();
     }
-    public virtual void ResolveReferences( object obj) {
+    public override void ResolveReferences( object obj) {
     }
   }
 }

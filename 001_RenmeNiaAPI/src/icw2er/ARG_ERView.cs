@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2er {
 
 		/// <summary>Marshals this object into a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to marshal into.</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// Any argument that is not a SrvMemTelegram, including null, makes this a silent
 			// no-op; nothing is written and no error is raised.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>Unmarshals this object from a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to unmarshal from.</param>
 		/// <param name="srvctx">The context of the server (see <see cref="SrvContext"/>).</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			// A non-telegram argument leaves every property unchanged.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
 			if (tgram == null) {
@@ -205,7 +205,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>
 		/// No deferred references to fix up; ids are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

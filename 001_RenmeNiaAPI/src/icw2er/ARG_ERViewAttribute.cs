@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2er
             this.DefaultSetting = defaultSetting;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Anything other than a SrvMemTelegram is ignored without error, so nothing is written
             // and no tag is emitted for such an argument.
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2er
         /// Reads fields in exactly the order Marshal writes them; any difference between the two
         /// lists makes the later values land in the wrong properties.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -231,6 +231,6 @@ namespace RenmeNia.API.icw2er
         /// <summary>
         /// Left empty because ids are already resolved while Unmarshal runs.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2er {
 
 		/// <summary>Marshals this object into a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to marshal into.</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// Silently does nothing unless given a SrvMemTelegram.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
 			if (tgram == null) {
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>Unmarshals this object from a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to unmarshal from.</param>
 		/// <param name="srvctx">The context of the server (see <see cref="SrvContext"/>).</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			// Silently does nothing unless given a SrvMemTelegram; properties keep their previous
 			// values.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
@@ -187,7 +187,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>
 		/// Nothing to resolve afterwards, because references are looked up inside Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2er {
 
 		/// <summary>Marshals this object into a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to marshal into.</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// Any non-telegram argument is ignored without error.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
 			if (tgram == null) {
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>Unmarshals this object from a SrvMemTelegram.</summary>
 		/// <param name="obj">The SrvMemTelegram to unmarshal from.</param>
 		/// <param name="srvctx">The context of the server (see <see cref="SrvContext"/>).</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			// A non-telegram argument leaves the object untouched.
 			SrvMemTelegram tgram = obj as SrvMemTelegram;
 			if (tgram == null) {
@@ -187,7 +187,7 @@ namespace RenmeNia.API.icw2er {
 		/// <summary>
 		/// No post-read fixups are needed; ids are resolved inline.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2er
             this.Maintain = Maintain;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2er
             t.PutTBoolean(this.Maintain);
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             SrvMemTelegram t = obj as SrvMemTelegram;
             if (t == null) return;
@@ -60,6 +60,6 @@ namespace RenmeNia.API.icw2er
             this.Maintain = t.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

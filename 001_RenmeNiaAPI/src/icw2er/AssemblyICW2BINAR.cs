@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2er {
 		/// here needs the same change there and on the server side. Otherwise every later field is
 		/// read from the wrong position.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			// The tag tells the receiver which parameter set follows. It must match this class, or
@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2er {
 		/// tag, which this method never reads. If obj is not a SrvMemTelegram it returns without
 		/// touching any property, so the instance keeps its earlier values.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			this.HistoryValue = telegram.GetTString();
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2er {
 		/// Has no body. References are already resolved during Unmarshal through srvctx, so nothing
 		/// remains to fix up here.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}
@@ -222,7 +222,7 @@ namespace RenmeNia.API.icw2er {
 			this.IsMapped = isMapped;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			// The hierarchy attribute and sort attribute sets use an identical field sequence.
@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2er {
 			telegram.PutTBoolean(this.IsMapped);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			this.HistoryValue = telegram.GetTString();
@@ -261,7 +261,7 @@ namespace RenmeNia.API.icw2er {
 			this.IsMapped = telegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}
@@ -316,7 +316,7 @@ namespace RenmeNia.API.icw2er {
 			this.IsMapped = isMapped;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			// This field sequence is the same as in ARG_BIHierarchyAttribute. Only the K_ARGTAG
@@ -337,7 +337,7 @@ namespace RenmeNia.API.icw2er {
 			telegram.PutTBoolean(this.IsMapped);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			this.HistoryValue = telegram.GetTString();
@@ -355,7 +355,7 @@ namespace RenmeNia.API.icw2er {
 			this.IsMapped = telegram.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}
@@ -460,7 +460,7 @@ namespace RenmeNia.API.icw2er {
 		/// sequence. Any new field must be appended at matching positions on both sides and on the
 		/// server.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			telegram.PutARGTag(this, K_ARGTAG.BI2Cube);
@@ -494,7 +494,7 @@ namespace RenmeNia.API.icw2er {
 		/// fields than this list would leave the read misaligned from the first missing field
 		/// onward.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			this.OhOwner = telegram.GetId<ELContainerAble>(srvctx);
@@ -522,7 +522,7 @@ namespace RenmeNia.API.icw2er {
 			this.SecurityLevel = telegram.GetTInteger();
 		}
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}
@@ -588,7 +588,7 @@ namespace RenmeNia.API.icw2er {
 		/// The dimension layout puts the stereotype, color and flags before the name. The dimension
 		/// tree reference goes last. Unmarshal reads in this same order.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			telegram.PutARGTag(this, K_ARGTAG.BI2CubeDimension);
@@ -610,7 +610,7 @@ namespace RenmeNia.API.icw2er {
 		/// OhDimensionTree is read last and resolved through srvctx like the other object
 		/// references. Moving it changes which bytes every later read sees.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram telegram = (obj as SrvMemTelegram);
 			if (telegram == null) return;
 			this.OhOwner = telegram.GetId<ELContainerAble>(srvctx);
@@ -627,7 +627,7 @@ namespace RenmeNia.API.icw2er {
 			this.OhDimensionTree = telegram.GetId<BI2DimensionTree>(srvctx);
 		}
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}

@@ -137,7 +137,7 @@ public ARG_ERDiaCubeDimensionNode(
 }
 
 
-public virtual void Marshal(
+public override void Marshal(
 	object obj
 ) {
 	SrvMemTelegram sMT;
@@ -198,7 +198,7 @@ public virtual void Marshal(
 		this.IsOpen);
 }
 
-public virtual void Unmarshal(
+public override void Unmarshal(
 	object obj,
 	SrvContext srvctx
 ) {
@@ -263,7 +263,7 @@ public virtual void Unmarshal(
 /// References are left as read; owner ids are already resolved during Unmarshal through the server
 /// context.
 /// </summary>
-public virtual void ResolveReferences(
+public override void ResolveReferences(
 	object obj
 ) {}
 
@@ -392,7 +392,7 @@ public ARG_ERDiaHierHierarchyNode(
 }
 
 
-public virtual void Marshal(
+public override void Marshal(
 	object obj
 ) {
 	SrvMemTelegram sMT;
@@ -449,7 +449,7 @@ public virtual void Marshal(
 		this.IsOpen);
 }
 
-public virtual void Unmarshal(
+public override void Unmarshal(
 	object obj,
 	SrvContext srvctx
 ) {
@@ -509,7 +509,7 @@ public virtual void Unmarshal(
 /// <summary>
 /// References are left as read; the owner id is already resolved during Unmarshal.
 /// </summary>
-public virtual void ResolveReferences(
+public override void ResolveReferences(
 	object obj
 ) {}
 
@@ -692,7 +692,7 @@ public ARG_ERDiaRoleEdge(
 }
 
 
-public virtual void Marshal(
+public override void Marshal(
 	object obj
 ) {
 	SrvMemTelegram sMT;
@@ -779,7 +779,7 @@ public virtual void Marshal(
 		this.TargetTextVerticalAlignment);
 }
 
-public virtual void Unmarshal(
+public override void Unmarshal(
 	object obj,
 	SrvContext srvctx
 ) {
@@ -864,7 +864,7 @@ public virtual void Unmarshal(
 /// References are left as read, since owner, source and target ids are resolved during Unmarshal
 /// through the server context.
 /// </summary>
-public virtual void ResolveReferences(
+public override void ResolveReferences(
 	object obj
 ) {}
 

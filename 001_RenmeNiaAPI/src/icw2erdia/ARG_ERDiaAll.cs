@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Silently does nothing for any other telegram type.
             SrvMemTelegram arg = obj as SrvMemTelegram;
@@ -299,7 +299,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // The tag has already been read by the caller; reading starts at the owner id.
             SrvMemTelegram arg = obj as SrvMemTelegram;
@@ -349,7 +349,7 @@ namespace RenmeNia.API.icw2erdia
         /// <summary>
         /// Ids are resolved in Unmarshal, so no reference work is left here.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			// Null or non-telegram input is ignored and nothing is written.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
 
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			// A non-telegram argument returns at once without changing any property.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
 
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void ResolveReferences(Object obj) { }
+		public override void ResolveReferences(Object obj) { }
 
 		/*----------------------------------------------------------------------*/
 	}

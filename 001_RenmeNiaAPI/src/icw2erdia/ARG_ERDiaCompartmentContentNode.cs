@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			// Any argument that is not a SrvMemTelegram is skipped silently and nothing is
 			// written.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			// A non-telegram argument returns early and leaves all properties as they were.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
 
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void ResolveReferences(Object obj) { }
+		public override void ResolveReferences(Object obj) { }
 
 		/*----------------------------------------------------------------------*/
 	}

@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Writes the tag first and then every field in fixed order. Any object that is not a
     /// SrvMemTelegram, null included, is ignored without any error and nothing is written.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Reads the fields in exactly the order Marshal writes them, starting after the tag. A
     /// non-telegram argument leaves the record unchanged.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -155,7 +155,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Empty: the ids are already resolved during Unmarshal through srvctx, so nothing is left for
     /// this step to do.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }

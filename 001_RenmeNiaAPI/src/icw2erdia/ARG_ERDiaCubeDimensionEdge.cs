@@ -249,7 +249,7 @@ namespace RenmeNia.API.icw2erdia
 		/// Writes nothing when the argument is not a SrvMemTelegram, so a wrong stream type leaves
 		/// no trace rather than raising an error.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram sMTs = obj as SrvMemTelegram;
 			if (sMTs == null)
@@ -298,14 +298,14 @@ namespace RenmeNia.API.icw2erdia
 		/// <summary>
 		/// Intentionally empty, because the ids are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
 		/// <summary>
 		/// Mirrors Marshal field for field, assuming the record tag has already been read.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Any other stream type leaves every property at its current value.
 			SrvMemTelegram sMTs = obj as SrvMemTelegram;

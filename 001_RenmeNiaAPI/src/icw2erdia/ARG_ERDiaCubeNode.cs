@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Writes the tag and then the fields in fixed order. An argument that is not a telegram is
     /// skipped without notice.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Reads in the same sequence Marshal writes, after the tag. A null or foreign argument leaves
     /// every property as it was.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2erdia {
     /// <summary>
     /// Empty: the id reference was already turned into an object in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
 
     }

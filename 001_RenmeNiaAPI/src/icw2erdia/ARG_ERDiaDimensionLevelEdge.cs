@@ -226,7 +226,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Writes nothing when the argument is not a SrvMemTelegram, so a wrong stream type leaves
         /// the message without this record and raises no error.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tm = obj as SrvMemTelegram;
             if(null == tm)
                 return;
@@ -275,7 +275,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Reads fields in exactly the order Marshal writes them, starting after the tag. The tag
         /// is not read here, so it is consumed before this method is called.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tm = obj as SrvMemTelegram;
             if(null == tm)
                 return;
@@ -316,7 +316,7 @@ namespace RenmeNia.API.icw2erdia {
         /// <summary>
         /// Empty because all references are already resolved by GetId during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Writes the tag and then the 21 fields positionally. Nothing is written unless the argument
     /// is a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Must read in the exact order Marshal writes. Adding, removing or reordering a field on only
     /// one side corrupts every field after it.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2erdia {
     /// <summary>
     /// Empty, because the single reference is resolved through srvctx during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
 
     }

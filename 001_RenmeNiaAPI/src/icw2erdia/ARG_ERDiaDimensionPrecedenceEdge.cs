@@ -247,7 +247,7 @@ namespace RenmeNia.API.icw2erdia
 		/// <summary>
 		/// Silently does nothing when the argument is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram sMTs = obj as SrvMemTelegram;
 			if (sMTs == null)
@@ -296,7 +296,7 @@ namespace RenmeNia.API.icw2erdia
 		/// <summary>
 		/// Left empty because id lookup already happens in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -304,7 +304,7 @@ namespace RenmeNia.API.icw2erdia
 		/// Reads fields in the order Marshal wrote them; it expects the record tag to have been
 		/// consumed before it is called.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// With a stream of another type the record keeps whatever values it already had.
 			SrvMemTelegram sMTs = obj as SrvMemTelegram;

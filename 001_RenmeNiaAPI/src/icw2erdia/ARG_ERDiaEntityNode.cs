@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any argument other than a SrvMemTelegram is ignored and nothing at all is written.
             SrvMemTelegram arg = obj as SrvMemTelegram;
@@ -211,7 +211,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Unmarshal reads no tag; the caller must have consumed it before passing the
             // telegram.
@@ -251,7 +251,7 @@ namespace RenmeNia.API.icw2erdia
         /// <summary>
         /// Nothing is left to bind, because the owner id is already resolved.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -192,7 +192,7 @@ namespace RenmeNia.API.icw2erdia
 		} // ctor
 
 		///<inheritdoc />
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A null or non-telegram argument returns quietly and writes nothing, so a wrong
 			// stream type goes unnoticed here.
@@ -242,7 +242,7 @@ namespace RenmeNia.API.icw2erdia
 			mo.PutEnum<K_VER_ALIGN>(this.TargetTextVerticalAlignment);
 		} // Marshal
 		///<inheritdoc />
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Leaves every property unchanged when the argument is not a SrvMemTelegram, null
 			// included.
@@ -296,7 +296,7 @@ namespace RenmeNia.API.icw2erdia
 			this.TargetTextVerticalAlignment = mo.GetEnum<K_VER_ALIGN>();
 		} // Unmarshal
 		///<inheritdoc />
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// nothing to do here...
 		} // ResolveReferences

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			// A null or non-telegram argument returns silently and writes nothing.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
 
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			// A non-telegram argument leaves this object untouched.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
 
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void ResolveReferences(Object obj) { }
+		public override void ResolveReferences(Object obj) { }
 
 		/*----------------------------------------------------------------------*/
 	}

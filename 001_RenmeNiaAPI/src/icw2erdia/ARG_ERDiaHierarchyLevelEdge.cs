@@ -225,7 +225,7 @@ namespace RenmeNia.API.icw2erdia {
         /// <summary>
         /// Silently writes nothing unless the argument is a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tm = obj as SrvMemTelegram;
             if(null == tm)
                 return;
@@ -274,7 +274,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Mirrors Marshal field by field, beginning after the tag, which is not read here and must
         /// already have been consumed by the caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tm = obj as SrvMemTelegram;
             if(null == tm)
                 return;
@@ -315,7 +315,7 @@ namespace RenmeNia.API.icw2erdia {
         /// <summary>
         /// No work is left because GetId already resolved the references during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

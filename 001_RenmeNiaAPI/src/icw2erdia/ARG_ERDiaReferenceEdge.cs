@@ -264,7 +264,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Copy this argument into a memory telegram.
         /// </summary>
         /// <param name="obj">Expected: The memory telegram</param>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             // Any argument that is not a SrvMemTelegram, including null, makes this method return
             // without writing anything and without raising an error. A caller that passes the
             // wrong object gets no field data in the telegram and no sign that nothing was
@@ -329,7 +329,7 @@ namespace RenmeNia.API.icw2erdia {
         /// </summary>
         /// <param name="obj">Expected: The memory telegram</param>
         /// <param name="srvctx">The service context.</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             // A wrong-typed or null argument leaves every property at its previous value, because
             // this method returns before any read. A reused instance is therefore not reset.
             SrvMemTelegram memt = obj as SrvMemTelegram;
@@ -381,7 +381,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Resolve references after restoring the argument.
         /// </summary>
         /// <param name="obj">The client object.</param>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             //do nothing
         }
         #endregion

@@ -193,7 +193,7 @@ namespace RenmeNia.API.icw2erdia
 		} // ctor
 
 		///<inheritdoc />
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Any argument that is not a SrvMemTelegram, including null, makes this a silent
 			// no-op, so nothing is written and the caller gets no error.
@@ -244,7 +244,7 @@ namespace RenmeNia.API.icw2erdia
 			mo.PutEnum<K_VER_ALIGN>(this.TargetTextVerticalAlignment);
 		} // Marshal
 		///<inheritdoc />
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram or null argument returns without touching any property, so the record
 			// keeps whatever values it had before the call.
@@ -300,7 +300,7 @@ namespace RenmeNia.API.icw2erdia
 			this.TargetTextVerticalAlignment = mo.GetEnum<K_VER_ALIGN>();
 		} // Unmarshal
 		///<inheritdoc />
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// nothing to do here...
 		} // ResolveReferences

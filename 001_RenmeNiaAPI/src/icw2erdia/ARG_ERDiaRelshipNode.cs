@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			// Anything other than a SrvMemTelegram is ignored without error, and nothing is
 			// written.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			// As with Marshal, a non-telegram argument leaves every property unchanged.
 			var tgram = obj as SrvMemTelegram; if(tgram == null) return;
 
@@ -136,7 +136,7 @@ namespace RenmeNia.API.icw2erdia {
 
 		/*----------------------------------------------------------------------*/
 
-		public virtual void ResolveReferences(Object obj) { }
+		public override void ResolveReferences(Object obj) { }
 
 		/*----------------------------------------------------------------------*/
 	}

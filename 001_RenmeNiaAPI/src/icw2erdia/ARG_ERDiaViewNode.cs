@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Writes the ERDiaViewNode tag and then the fields by position. An argument that is not a
     /// SrvMemTelegram writes nothing.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2erdia {
     /// Mirrors Marshal field for field. A read out of order takes the bytes of a neighbouring
     /// value, for example an enum decoded from a boolean's slot.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       var m = obj as SrvMemTelegram;
       if (m == null) return;
@@ -139,7 +139,7 @@ namespace RenmeNia.API.icw2erdia {
     /// <summary>
     /// Empty, because the owner id is resolved directly in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
 
     }

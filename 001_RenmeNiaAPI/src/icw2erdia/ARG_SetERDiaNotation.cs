@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A non-telegram argument writes nothing, so the server would receive a call with no
             // argument body.
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // The caller must have consumed the tag already; only the one enum value is read here.
             SrvMemTelegram arg = obj as SrvMemTelegram;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2erdia
         /// <summary>
         /// There are no object references to bind.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any argument other than a SrvMemTelegram leaves the telegram unchanged.
             SrvMemTelegram arg = obj as SrvMemTelegram;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2erdia
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Nothing is written back if obj is not a telegram; KSERM keeps its old value.
             SrvMemTelegram arg = obj as SrvMemTelegram;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2erdia
         /// <summary>
         /// A plain enum value has no references to bind.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -153,7 +153,7 @@ namespace RenmeNia.API.icw2erdia {
             TargetTextVerticalAlignment = targetTextVerticalAlignment;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             // Anything other than a memory telegram is ignored silently, so nothing is written and
             // no error reaches the caller.
@@ -202,7 +202,7 @@ namespace RenmeNia.API.icw2erdia {
             memtel.PutEnum<K_VER_ALIGN>(TargetTextVerticalAlignment);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             // A non-telegram argument leaves every property at its current value, which after the
             // parameterless constructor means defaults.
@@ -255,7 +255,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Nothing to resolve here because the id reads in Unmarshal already look up the referenced
         /// objects through the server context.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 
@@ -410,7 +410,7 @@ namespace RenmeNia.API.icw2erdia {
             TargetTextVerticalAlignment = targetTextVerticalAlignment;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             // Anything other than a memory telegram is ignored silently, so nothing is written and
             // no error reaches the caller.
@@ -459,7 +459,7 @@ namespace RenmeNia.API.icw2erdia {
             memtel.PutEnum<K_VER_ALIGN>(TargetTextVerticalAlignment);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
             // A non-telegram argument leaves every property at its current value, which after the
             // parameterless constructor means defaults.
@@ -512,7 +512,7 @@ namespace RenmeNia.API.icw2erdia {
         /// Nothing to resolve here because the id reads in Unmarshal already look up the referenced
         /// objects through the server context.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

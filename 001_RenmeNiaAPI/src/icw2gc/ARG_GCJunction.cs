@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2gc
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any argument other than a SrvMemTelegram is ignored and nothing at all is written,
             // not even the tag.
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2gc
         /// <following>
         /// See also method of  'SrvMarshalAble' , which this object implements.
         /// </following>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Unmarshal reads no tag, so the caller must already have consumed it before handing
             // over the telegram.
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2gc
         /// <summary>
         /// Nothing to bind here, because ids are already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

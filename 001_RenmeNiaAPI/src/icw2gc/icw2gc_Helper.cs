@@ -222,7 +222,7 @@ namespace RenmeNia.API.icw2gc
         /// marshal this object into members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -242,7 +242,7 @@ namespace RenmeNia.API.icw2gc
         /// unmarshal this object from members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -259,7 +259,7 @@ namespace RenmeNia.API.icw2gc
         /// resolve references in this argument after it has been unmarshaled and filled with ids
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }
@@ -336,7 +336,7 @@ namespace RenmeNia.API.icw2gc
         /// marshal this object into members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -367,7 +367,7 @@ namespace RenmeNia.API.icw2gc
         /// unmarshal this object from members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -396,7 +396,7 @@ namespace RenmeNia.API.icw2gc
         /// resolve references in this argument after it has been unmarshaled and filled with ids
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }
@@ -439,7 +439,7 @@ namespace RenmeNia.API.icw2gc
         /// marshal this object into members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -459,7 +459,7 @@ namespace RenmeNia.API.icw2gc
         /// unmarshal this object from members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -478,7 +478,7 @@ namespace RenmeNia.API.icw2gc
         /// resolve references in this argument after it has been unmarshaled and filled with ids
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }
@@ -504,7 +504,7 @@ namespace RenmeNia.API.icw2gc
         /// marshal this object into members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -521,7 +521,7 @@ namespace RenmeNia.API.icw2gc
         /// unmarshal this object from members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
         }
 
@@ -529,7 +529,7 @@ namespace RenmeNia.API.icw2gc
         /// resolve references in this argument after it has been unmarshaled and filled with ids
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }
@@ -624,7 +624,7 @@ namespace RenmeNia.API.icw2gc
         /// marshal this object into members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -659,7 +659,7 @@ namespace RenmeNia.API.icw2gc
         /// unmarshal this object from members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -692,7 +692,7 @@ namespace RenmeNia.API.icw2gc
         /// resolve references in this argument after it has been unmarshaled and filled with ids
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }
@@ -762,7 +762,7 @@ namespace RenmeNia.API.icw2gc
         /// marshal this object into members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -791,7 +791,7 @@ namespace RenmeNia.API.icw2gc
         /// unmarshal this object from members of given message object.
         /// </summary>
         /// <param name="obj">SrvDataTelegram</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // verify arguments
             SrvMemTelegram theMes = obj as SrvMemTelegram;
@@ -819,7 +819,7 @@ namespace RenmeNia.API.icw2gc
         /// resolve references in this argument after it has been unmarshaled and filled with ids
         /// </summary>
         /// <param name="obj">object</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

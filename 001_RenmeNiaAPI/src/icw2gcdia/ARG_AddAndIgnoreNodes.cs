@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2gcdia
       this.SeqIgnore = seqIgnore;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2gcdia
       tel.PutSequenceId(SeqIgnore);
     }
 
-    public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(Object obj, srv.SrvContext srvctx)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2gcdia
       this.SeqIgnore = tel.GetSequenceId<RenmeNia.API.icw2gc.GCNode>(srvctx);
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }

@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2gcdia
       this.SeqIgnored = seqIgnored;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2gcdia
       tel.PutSequenceREF(SeqIgnored);
     }
 
-    public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(Object obj, srv.SrvContext srvctx)
     {
       K_ARGTAG theArgtag = K_ARGTAG.NULL;
       int theArg = 0;
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2gcdia
       }
     }
 
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       for (int i = 0; (this.SeqEntry != null) && (i < this.SeqEntry.Count); i++)

@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2gcdia {
 
     #region ISrvMarshalAble
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null)
         return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2gcdia {
       telegram.PutREF(ValTrg);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null)
         return;
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2gcdia {
       this.ValTrg = null; telegram.PushReference();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
 
       // The pops must follow the same source-then-target order as the pushes in Unmarshal, or the

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2gcdia {
 
     #region ISrvMarshalAble
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       srv.protocol.SrvMemTelegram telegram = obj as srv.protocol.SrvMemTelegram;
       if (telegram == null)
         return;
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2gcdia {
       telegram.PutSequenceTLong(SeqStereo);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       srv.protocol.SrvMemTelegram telegram = obj as srv.protocol.SrvMemTelegram;
       if (telegram == null)
         return;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2gcdia {
       this.SeqStereo = telegram.GetSequenceTLong();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
 
     #endregion

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Writes the tag, the two layouts, and then a count header followed by each layer as a
         /// nested record.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMM mm = obj as SrvMM;
             if (mm == null) return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Reads fields in the order Marshal writes them. The tag of this record is consumed by the
         /// caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG KArgTag = K_ARGTAG.NULL;
             int KArgTagIndex = 0;
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Passes reference resolution on to each non-null layer. A null SeqLayer is treated as
         /// empty.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMM mm = obj as SrvMM;
             for (int iSeqLayer = 0; SeqLayer != null && iSeqLayer < SeqLayer.Count; iSeqLayer++)

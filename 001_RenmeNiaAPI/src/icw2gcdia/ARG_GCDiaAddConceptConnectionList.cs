@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2gcdia
 
         #region Marshalling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMM mm = obj as SrvMM;
             if (mm == null) return;
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2gcdia
             mm.PutTBoolean(IsDirParent); 
             mm.PutTBoolean(AddNode); 
         }
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMM mm = obj as SrvMM;
             if (mm == null) return;
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2gcdia
         /// <summary>
         /// Only ids are held here, with no nested argument records, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

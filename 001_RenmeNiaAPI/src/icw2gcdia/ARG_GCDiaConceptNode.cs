@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2gcdia
       this.ArrangeType = arrangeType;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       // Anything other than a SrvMemTelegram is ignored, so nothing is written and no error is
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2gcdia
       tel.PutEnum(this.ArrangeType);
     }
 
-    public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(Object obj, srv.SrvContext srvctx)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
@@ -131,7 +131,7 @@ namespace RenmeNia.API.icw2gcdia
     /// Left empty because the owner is resolved during Unmarshal and no fields are read back from
     /// the reference stack.
     /// </summary>
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }

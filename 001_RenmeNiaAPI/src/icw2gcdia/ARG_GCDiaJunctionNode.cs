@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2gcdia {
     /// Anything other than a telegram is ignored silently, so a wrong argument writes nothing
     /// rather than throwing.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null)
         return;
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2gcdia {
     /// Reads fields in exactly the order Marshal writes them; adding, removing or reordering a
     /// field means changing both methods together.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null)
         return;
@@ -170,7 +170,7 @@ namespace RenmeNia.API.icw2gcdia {
     /// Empty because every field is read in full during Unmarshal and none waits for a later
     /// reference.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
 
     #endregion

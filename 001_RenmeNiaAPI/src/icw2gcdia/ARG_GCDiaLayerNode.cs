@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2gcdia {
     /// <summary>
     /// A non-telegram argument returns without writing anything.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null)
         return;
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2gcdia {
     /// <summary>
     /// Field order has to mirror Marshal exactly, as one shifted read misaligns every later value.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (telegram == null)
         return;
@@ -164,7 +164,7 @@ namespace RenmeNia.API.icw2gcdia {
     /// <summary>
     /// Nothing is left pending after Unmarshal, so nothing needs resolving.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
 
     #endregion

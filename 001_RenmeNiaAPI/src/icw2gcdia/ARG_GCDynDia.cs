@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2gcdia
       this.DynamicPathLength = dynamicPathLength;
     }
 
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2gcdia
       tel.PutTInteger(this.DynamicPathLength);
     }
 
-    public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+    public override void Unmarshal(Object obj, srv.SrvContext srvctx)
     {
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
@@ -181,7 +181,7 @@ namespace RenmeNia.API.icw2gcdia
     /// Left empty because both referenced entries, owner and stereotype, are already resolved
     /// during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
   }

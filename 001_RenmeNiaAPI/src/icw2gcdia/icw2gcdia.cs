@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2gcdia
         /// argument is ignored without any error, so nothing is written and the caller gets no
         /// signal.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2gcdia
         /// unchanged. Otherwise SeqNodes is replaced by the list read from the telegram, so
         /// references held to the old list no longer see updates.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion
@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2gcdia
         /// both TPoints at steps 3 and 5 with the offset flag between them, so moving the boolean
         /// shifts which point is read as which.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -166,7 +166,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Reads back the seven values in Marshal's order. Ids are resolved through srvctx, while
         /// plain values need no context.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion
@@ -226,7 +226,7 @@ namespace RenmeNia.API.icw2gcdia
         /// <summary>
         /// The flag goes first, then the stereotype id. Unmarshal expects that exact order.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -244,7 +244,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Reads the flag and then the stereotype id in Marshal's order. A non-telegram argument
         /// leaves both unchanged.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -256,7 +256,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion
@@ -381,7 +381,7 @@ namespace RenmeNia.API.icw2gcdia
         /// dropping or swapping one step shifts every later value. Any change here must be made on
         /// both sides at once.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -462,7 +462,7 @@ namespace RenmeNia.API.icw2gcdia
         /// while the other ints use TInteger, so reading them with GetTInteger would misalign
         /// everything after step 15 even though the properties are int.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -536,7 +536,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion
@@ -598,7 +598,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Writes the tag, four ids, the edge type, then the step points last. The variable-length
         /// sequence sits at the end, after all fixed-size values.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -624,7 +624,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Same order as Marshal. SeqStep is replaced by whatever list the telegram yields. A
         /// non-telegram argument leaves all six properties untouched.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -644,7 +644,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion
@@ -771,7 +771,7 @@ namespace RenmeNia.API.icw2gcdia
         /// matter as much as the order. Point-valued text positions and sizes take one TPoint each,
         /// and the two PRPresContent ids are adjacent at steps 13 and 14.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -848,7 +848,7 @@ namespace RenmeNia.API.icw2gcdia
         /// 8 is silent because both have the same kind. Swapping position and size would not fail,
         /// only give wrong values.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -918,7 +918,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion
@@ -960,7 +960,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Writes the node id and then the point. The tag comes first, as in every argument class
         /// here.
         /// </summary>
-        public virtual void Marshal( object obj )
+        public override void Marshal( object obj )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -978,7 +978,7 @@ namespace RenmeNia.API.icw2gcdia
         /// Reads the node id through srvctx, then the point, matching Marshal. A non-telegram
         /// argument leaves Node and Pos as they were.
         /// </summary>
-        public virtual void Unmarshal( object obj, srv.SrvContext srvctx )
+        public override void Unmarshal( object obj, srv.SrvContext srvctx )
         {			
             srv.protocol.SrvMemTelegram srvTelegram = obj as srv.protocol.SrvMemTelegram;
             if( srvTelegram == null ) return;
@@ -990,7 +990,7 @@ namespace RenmeNia.API.icw2gcdia
         }
 
         // Referenzielle Integrität herstellen
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
         #endregion

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag and then the fields; the field order must stay exactly as Unmarshal reads
         /// it.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
             // Write arguments to telegram
         {
             SrvMemTelegram outTel = obj as SrvMemTelegram;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Reads the fields back in the Marshal order, starting after the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
             // Get arguments from the input telegram
         {
             SrvMemTelegram inTel = obj as SrvMemTelegram;
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Empty because this record holds no escape-aliased references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
             // Resolve escape-aliased references after unmarshaling
         {
         }

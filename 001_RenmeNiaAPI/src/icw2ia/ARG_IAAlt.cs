@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Writes the tag and then the eleven fields; this order has to match Unmarshal exactly.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
             // Write arguments to telegram
         {
             SrvMemTelegram outTel = obj as SrvMemTelegram;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Reads fields in the same order Marshal writes them, starting after the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
             // Get arguments from the input telegram
         {
             SrvMemTelegram inTel = obj as SrvMemTelegram;
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Empty because there are no aliased references to fix up after unmarshaling.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
             // Resolve escape-aliased references after unmarshaling
         {
         }

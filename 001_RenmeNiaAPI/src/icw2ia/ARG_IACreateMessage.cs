@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2ia
     /// Writes the tag and then every field in a fixed order that Unmarshal must read back in the
     /// same order, or every later field is misread.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // Anything other than a SrvMemTelegram is ignored without error, so nothing is written.
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Reads fields in exactly the order Marshal writes them, starting after the argument tag.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// No references are left to resolve, since Unmarshal already resolves ids through the context.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

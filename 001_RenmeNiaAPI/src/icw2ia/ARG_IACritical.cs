@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Field order here is the wire layout and must match Unmarshal one to one.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // A non-telegram target leaves the call with nothing written.
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Reads the same eleven fields in the order Marshal wrote them.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Intentionally empty, because ids are resolved while unmarshalling.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// The write order is the wire layout; Unmarshal must mirror it field by field.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // Silently writes nothing unless the target is a SrvMemTelegram.
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Reads the fields in the exact order written, with the send end before the receive end.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -140,7 +140,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Nothing is left to resolve here, since GetId has already resolved the references.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

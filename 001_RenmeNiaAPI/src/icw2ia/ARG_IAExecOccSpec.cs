@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Writes the fields in a fixed order that Unmarshal must mirror exactly.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // Returns with nothing written unless it is given a SrvMemTelegram.
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Reads the fields back in the written order, beginning with the covered element id.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Left empty because references are resolved during unmarshalling.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// The sequence of Put calls defines the telegram layout shared with Unmarshal.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // A target of any other type is ignored and nothing is written.
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ia
     /// Reads the fields in the same order Marshal writes them; adding a field means changing both
     /// methods.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Nothing to do here, since ids were resolved during unmarshalling.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

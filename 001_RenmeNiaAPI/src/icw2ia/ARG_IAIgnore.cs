@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// The field order is the wire layout and must match Unmarshal.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // Returns without writing anything unless the target is a SrvMemTelegram.
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Reads the same eleven fields in the written order.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Left empty; there are no deferred references to resolve.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

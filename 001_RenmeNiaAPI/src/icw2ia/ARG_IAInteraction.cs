@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2ia
     /// Writes the common fields first and then the interaction fields, in an order Unmarshal must
     /// mirror.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tg;
 
       // Silently writes nothing when the target is not a SrvMemTelegram.
@@ -156,7 +156,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Reads the nineteen fields back in the exact order Marshal wrote them.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tg;
       if((tg = obj as SrvMemTelegram)==null) return;
 
@@ -185,7 +185,7 @@ namespace RenmeNia.API.icw2ia
     /// <summary>
     /// Empty, because the owner and stereotype ids are resolved while unmarshalling.
     /// </summary>
-    public virtual void ResolveReferences(object obj) { ;
+    public override void ResolveReferences(object obj) { ;
     }
   }
 }

@@ -48,7 +48,7 @@
       /// <summary>
       ///  this method writes the argument into the telegram.
       /// </summary>    
-      public virtual void Marshal(Object obj) {
+      public override void Marshal(Object obj) {
         // A telegram of any other type makes this a silent no-op, so nothing is written and no
         // error is raised.
         SrvMemTelegram aSrvMemTelegram = obj as SrvMemTelegram;
@@ -81,7 +81,7 @@
       /// <summary>
       ///  this method reads the argument from the telegram.
       /// </summary>    
-      public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+      public override void Unmarshal(Object obj, SrvContext srvctx) {
         // A telegram of any other type leaves every property at its previous value.
         SrvMemTelegram aSrvMemTelegram = obj as SrvMemTelegram;
         if (aSrvMemTelegram == null) {
@@ -108,7 +108,7 @@
       /// <summary>
       /// This step does nothing, because ids are already resolved during Unmarshal.
       /// </summary>
-      public virtual void ResolveReferences(object obj) {
+      public override void ResolveReferences(object obj) {
         
       }
     }

@@ -46,7 +46,7 @@
       /// <summary>
       ///  this method writes the argument into the telegram.
       /// </summary>    
-      public virtual void Marshal(Object obj) {
+      public override void Marshal(Object obj) {
         // A telegram of any other type makes this a silent no-op.
         SrvMemTelegram aSrvMemTelegram = obj as SrvMemTelegram;
         if (aSrvMemTelegram == null) {
@@ -72,7 +72,7 @@
       /// <summary>
       ///  this method reads the argument from the telegram.
       /// </summary>    
-      public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+      public override void Unmarshal(Object obj, SrvContext srvctx) {
         // A telegram of any other type leaves the properties unchanged.
         SrvMemTelegram aSrvMemTelegram = obj as SrvMemTelegram;
         if (aSrvMemTelegram == null) {
@@ -96,7 +96,7 @@
       /// <summary>
       /// This step does nothing, because references are resolved during Unmarshal.
       /// </summary>
-      public virtual void ResolveReferences(object obj) {
+      public override void ResolveReferences(object obj) {
         
       }
     }

@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal must read the same fields in
         /// the same order, so any field added, removed or moved here has to change there too.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, is ignored and nothing is
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2ia
         /// Reads no tag and starts directly at HistoryValue. It mirrors Marshal's field order after
         /// the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -170,7 +170,7 @@ namespace RenmeNia.API.icw2ia
         /// Has nothing to resolve, because the references are already resolved through srvctx while
         /// reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal must read the same fields in
         /// the same order, so a change here needs the same change there.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, is silently skipped.
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2ia
         /// Starts reading at HistoryValue, with no tag read. It must stay in step with Marshal
         /// field for field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -151,7 +151,7 @@ namespace RenmeNia.API.icw2ia
         /// Has nothing to resolve, because the owner and stereotype are looked up through srvctx
         /// while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal reads the same sequence, so
         /// the two methods must change together.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, causes an immediate
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Reads no tag and starts at HistoryValue. It must keep Marshal's order exactly.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Has nothing to resolve, because all ids are resolved through srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal reads the same sequence, so
         /// any change must be made in both methods.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, is ignored.
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Starts at HistoryValue and reads no tag. It must keep the same field order as Marshal.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Has nothing to resolve, because ids are resolved through srvctx while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal reads the same sequence, so
         /// the two methods must be edited together.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, causes a return with
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Reads no tag and begins at HistoryValue, in Marshal's order.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2ia
         /// Has nothing to resolve, because the message ends and other ids are resolved through
         /// srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal reads exactly this sequence,
         /// so both methods must change together.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, is silently skipped.
@@ -150,7 +150,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Reads no tag and starts at OhCovers. It must keep Marshal's order field for field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2ia
         /// Has nothing to resolve, because OhCovers and the other ids are resolved through srvctx
         /// while reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag, then each field in a fixed order. Unmarshal reads the same sequence, so
         /// any change must be mirrored there.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             // Any argument that is not a SrvMemTelegram, including null, is ignored.
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Starts at HistoryValue with no tag read. It must follow Marshal's order exactly.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ms = obj as SrvMemTelegram;
             if (ms == null)
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Has nothing to resolve, because ids are resolved through srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -115,7 +115,7 @@ namespace RenmeNia.API.icw2ia
         /// Writes the tag and then the twelve fields. Any field added, removed or reordered here
         /// must change in Unmarshal in the same way, or every later field is read out of place.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMM mm = obj as SrvMM;
             // Any object that is not an SrvMemTelegram is ignored silently, so nothing is written.
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Reads the fields in exactly the order Marshal writes them, and starts after the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMM mm = obj as SrvMM;
             if (mm == null) return;
@@ -162,7 +162,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// This record holds no nested argument records, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2ia
             this.IsMapped = isMapped;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             // If obj is not a telegram, including null, the method returns without writing
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutTBoolean (this.IsMapped);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Does nothing. Every reference is already resolved by GetId during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }
@@ -197,7 +197,7 @@ namespace RenmeNia.API.icw2ia
             this.OhFinish = ohFinish;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
@@ -226,7 +226,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutId <IAExecOccSpec> (this.OhFinish);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -259,7 +259,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Does nothing. References are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }
@@ -316,7 +316,7 @@ namespace RenmeNia.API.icw2ia
             this.IsMapped = isMapped;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
@@ -342,7 +342,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutTBoolean (this.IsMapped);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -365,7 +365,7 @@ namespace RenmeNia.API.icw2ia
             this.IsMapped = memtel.GetTBoolean ();
         }
 
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }
@@ -435,7 +435,7 @@ namespace RenmeNia.API.icw2ia
             this.IsAsynchron = isAsynchron;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
@@ -464,7 +464,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutTBoolean (this.IsAsynchron);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -494,7 +494,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Does nothing. References are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }
@@ -551,7 +551,7 @@ namespace RenmeNia.API.icw2ia
             this.IsMapped = isMapped;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
@@ -574,7 +574,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutTBoolean (this.IsMapped);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -597,7 +597,7 @@ namespace RenmeNia.API.icw2ia
             this.IsMapped = memtel.GetTBoolean ();
         }
 
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }
@@ -671,7 +671,7 @@ namespace RenmeNia.API.icw2ia
             this.MaxBound = maxBound;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
@@ -703,7 +703,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutTString (this.MaxBound);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -734,7 +734,7 @@ namespace RenmeNia.API.icw2ia
         /// <summary>
         /// Does nothing. References are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }
@@ -797,7 +797,7 @@ namespace RenmeNia.API.icw2ia
             this.Setting = setting;
         }
 
-        public virtual void Marshal (
+        public override void Marshal (
             object obj)
         {
             SrvMemTelegram memtel = obj as SrvMemTelegram;
@@ -825,7 +825,7 @@ namespace RenmeNia.API.icw2ia
             memtel.PutTBoolean (this.Setting);
         }
 
-        public virtual void Unmarshal (
+        public override void Unmarshal (
             object obj, 
             SrvContext srvctx)
         {
@@ -849,7 +849,7 @@ namespace RenmeNia.API.icw2ia
             this.Setting = memtel.GetTBoolean ();
         }
 
-        public virtual void ResolveReferences (
+        public override void ResolveReferences (
             object obj)
         {
         }

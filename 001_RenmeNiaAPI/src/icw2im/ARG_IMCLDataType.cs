@@ -182,7 +182,7 @@ public ARG_IMCLDataType(bool isInvisibleTemplateBoundElement, RenmeNia.API.icw2e
     ; Declaration = declaration
     ;
 }
-/** @fn public virtual void Marshal(object obj)
+/** @fn public override void Marshal(object obj)
 *  \~english
 *  @brief Internal marshaling function which writes datatype's members to telegram buffer.
 *  @param [in,out]  obj is the telegram buffer where datatype is written into.
@@ -190,7 +190,7 @@ public ARG_IMCLDataType(bool isInvisibleTemplateBoundElement, RenmeNia.API.icw2e
 *  @brief Interne Marshaling-Methode, die die Datentypmember in den Telegrammpufffer schreibt.
 *  @param [in,out]  obj  ist der Telegrammpuffer, wo der Datentyp hinein geschrieben wird.
 */
-public virtual void Marshal(object obj) 
+public override void Marshal(object obj) 
 {
 	// A buffer of any other type is ignored silently, so nothing is written and no error is
 	// raised.
@@ -227,7 +227,7 @@ public virtual void Marshal(object obj)
 	pTelegram.PutTString(this.Declaration);
 }
 
-/** @fn public virtual void Unmarshal(object obj)
+/** @fn public override void Unmarshal(object obj)
 *  \~english
 *  @brief Internal unmarshaling function which reads datatype's members from telegram buffer.
 *  @param [in,out]  obj is the telegram buffer where datatype is read from.
@@ -236,7 +236,7 @@ public virtual void Marshal(object obj)
 
 *  @param [in,out]  obj  ist der Telegrammpuffer, wo der Datentyp heraus gelesen wird.
 */
-public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 {
 	RenmeNia.API.srv.protocol.SrvMemTelegram pTelegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 	if (pTelegram==null) 
@@ -264,7 +264,7 @@ public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 	this.Declaration = pTelegram.GetTString();
 }
 
-/** @fn public virtual void ResolveReferences(object obj)
+/** @fn public override void ResolveReferences(object obj)
 *  \~english
 *  @brief Resolve references function of datatype.
 *         This function is used to resolve the references of the created datatype an to put the

@@ -46,7 +46,7 @@ public ARG_SetNull(bool setNull)
     SetNull = setNull
     ;
 }
-/** @fn public virtual void Marshal(object obj)
+/** @fn public override void Marshal(object obj)
 *  \~english
 *  @brief Internal marshaling function which writes datatype's members to telegram buffer.
 *  @param [in,out]  obj is the telegram buffer where datatype is written into.
@@ -54,7 +54,7 @@ public ARG_SetNull(bool setNull)
 *  @brief Interne Marshaling-Methode, die die Datentypmember in den Telegrammpufffer schreibt.
 *  @param [in,out]  obj  ist der Telegrammpuffer, wo der Datentyp hinein geschrieben wird.
 */
-public virtual void Marshal(object obj) 
+public override void Marshal(object obj) 
 {
 	// A buffer of any other type is ignored silently, so nothing is written and no error is
 	// raised.
@@ -69,7 +69,7 @@ public virtual void Marshal(object obj)
 	pTelegram.PutTBoolean(this.SetNull);
 }
 
-/** @fn public virtual void Unmarshal(object obj)
+/** @fn public override void Unmarshal(object obj)
 *  \~english
 *  @brief Internal unmarshaling function which reads datatype's members from telegram buffer.
 *  @param [in,out]  obj is the telegram buffer where datatype is read from.
@@ -78,7 +78,7 @@ public virtual void Marshal(object obj)
 
 *  @param [in,out]  obj  ist der Telegrammpuffer, wo der Datentyp heraus gelesen wird.
 */
-public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 {
 	RenmeNia.API.srv.protocol.SrvMemTelegram pTelegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 	if (pTelegram==null) 
@@ -90,7 +90,7 @@ public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 	this.SetNull = pTelegram.GetTBoolean();
 }
 
-/** @fn public virtual void ResolveReferences(object obj)
+/** @fn public override void ResolveReferences(object obj)
 *  \~english
 *  @brief Resolve references function of datatype.
 *         This function is used to resolve the references of the created datatype an to put the

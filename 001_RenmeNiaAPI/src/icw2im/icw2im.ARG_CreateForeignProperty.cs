@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Marshal
-      public virtual void Marshal(Object obj)
+      public override void Marshal(Object obj)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if(msg == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2im
 
 
       //UnMarshal
-      public virtual void Unmarshal(Object obj, SrvContext srvctx)
+      public override void Unmarshal(Object obj, SrvContext srvctx)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if (msg == null)
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Resolve references
-      public virtual void ResolveReferences(Object obj)
+      public override void ResolveReferences(Object obj)
       {
       }
    }//ARG_CreateForeignProperty

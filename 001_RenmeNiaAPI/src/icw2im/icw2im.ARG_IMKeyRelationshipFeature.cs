@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Marshal
-      public virtual void Marshal(Object obj)
+      public override void Marshal(Object obj)
       {
          // A message of any other type is ignored without error, so nothing is written.
          SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2im
 
 
       //UnMarshal
-      public virtual void Unmarshal(Object obj, SrvContext srvctx)
+      public override void Unmarshal(Object obj, SrvContext srvctx)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if (msg == null)
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Resolve references
-      public virtual void ResolveReferences(Object obj)
+      public override void ResolveReferences(Object obj)
       {
       }
    }//ARG_IMKeyRelationshipFeature

@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Marshal
-      public virtual void Marshal(Object obj)
+      public override void Marshal(Object obj)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if(msg == null)
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2im
 
 
       //UnMarshal
-      public virtual void Unmarshal(Object obj, SrvContext srvctx)
+      public override void Unmarshal(Object obj, SrvContext srvctx)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if (msg == null)
@@ -139,7 +139,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Resolve references
-      public virtual void ResolveReferences(Object obj)
+      public override void ResolveReferences(Object obj)
       {
       }
    }//ARG_IMTrigger

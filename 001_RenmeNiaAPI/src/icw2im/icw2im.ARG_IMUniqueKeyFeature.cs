@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Marshal
-      public virtual void Marshal(Object obj)
+      public override void Marshal(Object obj)
       {
          // A message of any other type is ignored without error.
          SrvMemTelegram msg = obj as SrvMemTelegram;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2im
 
 
       //UnMarshal
-      public virtual void Unmarshal(Object obj, SrvContext srvctx)
+      public override void Unmarshal(Object obj, SrvContext srvctx)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if (msg == null)
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Resolve references
-      public virtual void ResolveReferences(Object obj)
+      public override void ResolveReferences(Object obj)
       {
       }
    }//ARG_IMUniqueKeyFeature

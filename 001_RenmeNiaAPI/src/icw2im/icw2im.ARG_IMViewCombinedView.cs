@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Marshal
-      public virtual void Marshal(Object obj)
+      public override void Marshal(Object obj)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if(msg == null)
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2im
 
 
       //UnMarshal
-      public virtual void Unmarshal(Object obj, SrvContext srvctx)
+      public override void Unmarshal(Object obj, SrvContext srvctx)
       {
          K_ARGTAG argtag = K_ARGTAG.NULL;
          int handle = 0;
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Resolve references
-      public virtual void ResolveReferences(Object obj)
+      public override void ResolveReferences(Object obj)
       {
          // Passes the message down to every nested argument; null lists and null entries are
          // skipped.

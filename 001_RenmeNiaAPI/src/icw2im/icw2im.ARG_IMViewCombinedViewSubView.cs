@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Marshal
-      public virtual void Marshal(Object obj)
+      public override void Marshal(Object obj)
       {
          SrvMemTelegram msg = obj as SrvMemTelegram;
          if(msg == null)
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2im
 
 
       //UnMarshal
-      public virtual void Unmarshal(Object obj, SrvContext srvctx)
+      public override void Unmarshal(Object obj, SrvContext srvctx)
       {
          K_ARGTAG argtag = K_ARGTAG.NULL;
          int handle = 0;
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2im
 
 
       //Resolve references
-      public virtual void ResolveReferences(Object obj)
+      public override void ResolveReferences(Object obj)
       {
          // Resolution runs on every nested feature that is not null.
          SrvMemTelegram srvmsg = obj as SrvMemTelegram;

@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2imdia
         /// Writes tag, selection ids, presentation kind, then both flags; Unmarshal reads the same
         /// order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2imdia
             _SrvMemTelegram.PutTBoolean(this._addNode);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2imdia
         /// Empty because ids are resolved during Unmarshal through the context; no references are
         /// pushed.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2meta
 		/// error. The order of the Put calls is the wire format and must match the order of the Get
 		/// calls in Unmarshal exactly.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2meta
 		/// Reads the fields back in the order Marshal wrote them, starting after this message's
 		/// tag. Reordering or dropping a Get shifts every later field.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int versionarg = 0;
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2meta
 		/// Passes reference resolution on to the nested entries. A null list or null entries are
 		/// skipped.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			for (int ia = 0; SeqOhString != null && ia < SeqOhString.Count; ia++)
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -203,7 +203,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutEnum<K_CONTASGN>(AsgnKind);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -215,7 +215,7 @@ namespace RenmeNia.API.icw2meta
 			AsgnKind = da.GetEnum<K_CONTASGN>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -258,7 +258,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -273,7 +273,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutId<MM2TypedElement>(OhProperty);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2meta
 			OhProperty = da.GetId<MM2TypedElement>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -336,7 +336,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -352,7 +352,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutTBoolean(ShowSyncedPropertysFirst);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -366,7 +366,7 @@ namespace RenmeNia.API.icw2meta
 			ShowSyncedPropertysFirst = da.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -410,7 +410,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -425,7 +425,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutId<MM2TypedElement>(SourceProperty);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -438,7 +438,7 @@ namespace RenmeNia.API.icw2meta
 			SourceProperty = da.GetId<MM2TypedElement>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -484,7 +484,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -507,7 +507,7 @@ namespace RenmeNia.API.icw2meta
 			}
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int versionarg = 0;
@@ -543,7 +543,7 @@ namespace RenmeNia.API.icw2meta
 		/// Only the nested entries are visited. The id sequences read in Unmarshal are looked up
 		/// through srvctx at read time.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			for (int ia = 0; SeqItem != null && ia < SeqItem.Count; ia++)
@@ -578,7 +578,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -590,7 +590,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutSequenceId<MMSyncedProperty>(SeqProp);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -600,7 +600,7 @@ namespace RenmeNia.API.icw2meta
 			SeqProp = da.GetSequenceId<MMSyncedProperty>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -637,7 +637,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -651,7 +651,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutEnum<K_CONTASGN>(AsgnKind);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -663,7 +663,7 @@ namespace RenmeNia.API.icw2meta
 			AsgnKind = da.GetEnum<K_CONTASGN>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -700,7 +700,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -714,7 +714,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutEnum<K_CONTASGN>(AsgnKind);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -726,7 +726,7 @@ namespace RenmeNia.API.icw2meta
 			AsgnKind = da.GetEnum<K_CONTASGN>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -829,7 +829,7 @@ namespace RenmeNia.API.icw2meta
 		/// Thirteen fields follow the tag. Their order here is the format Unmarshal relies on, and
 		/// a new field must be added at the same position on both sides.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -854,7 +854,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutEnum<K_DISP_BROWSER>(DisplayInModelBrowser);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -876,7 +876,7 @@ namespace RenmeNia.API.icw2meta
 			DisplayInModelBrowser = da.GetEnum<K_DISP_BROWSER>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -908,7 +908,7 @@ namespace RenmeNia.API.icw2meta
 		{
 			get;set;
 		}
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 
@@ -921,7 +921,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutId<MMStereotype>(OhStereo);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			RenmeNia.API.srv.protocol.SrvMemTelegram da = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (da == null)
@@ -932,7 +932,7 @@ namespace RenmeNia.API.icw2meta
 			OhStereo = da.GetId<MMStereotype>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
         /// Writes tag, property reference, then value string; the reading side relies on this
         /// order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
             _SrvMemTelegram.PutTString(this._strValue);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Pops the one slot pushed by Unmarshal for this object.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             this._valProp = ((ARG_ExportProperty)(_SrvMemTelegram.PopReference()));

@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
         /// Unlike most siblings, the string is written before the reference; the reader follows
         /// this order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
             _SrvMemTelegram.PutREF(this._valProp);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Fills the property slot pushed in Unmarshal; it is null until this runs.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             this._valProp = ((ARG_ElemProp)(_SrvMemTelegram.PopReference()));

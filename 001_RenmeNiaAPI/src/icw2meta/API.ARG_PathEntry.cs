@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Writes tag, item reference, then the inverse flag; Unmarshal reads the same order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
             _SrvMemTelegram.PutTBoolean(this._isInverse);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The popped object must be an ARG_PathStereotype or the cast throws.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             this._valItem = ((ARG_PathStereotype)(_SrvMemTelegram.PopReference()));

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Writes tag, language reference, then name; Unmarshal must read in this same order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
             _SrvMemTelegram.PutTString(this._strName);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2meta
         /// Must run after Unmarshal; the cast fails if the popped object is not an
         /// ARG_TextTransLang.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             this._valLang = ((ARG_TextTransLang)(_SrvMemTelegram.PopReference()));

@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2meta
         /// Field order written here must match the read order in Unmarshal exactly; the receiver
         /// reads positionally after the tag.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Anything other than a SrvMemTelegram is silently ignored and nothing is written.
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2meta
             _SrvMemTelegram.PutTBoolean(this._isTranslation);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2meta
         /// Pops in the same order Unmarshal pushed: text first, then language. Swapping them would
         /// cast the wrong object and fail.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             this._valText = ((ARG_TextTransText)(_SrvMemTelegram.PopReference()));

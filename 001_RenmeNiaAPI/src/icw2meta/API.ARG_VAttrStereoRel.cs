@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
             this._seqStereo = seqStereo;
         }
         
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta
             _SrvMemTelegram.PutSequenceREF<ARG_StereoRel>(this._seqStereo);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             if ((_SrvMemTelegram == default(SrvMemTelegram)))
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2meta
         /// Pops one reference per list entry in index order; the null check keeps a list set to
         /// null from throwing.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram _SrvMemTelegram = (obj as SrvMemTelegram);
             for (int iC = 0; ((this._seqStereo != null) 

@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
             NotifyOnAnyChanges = notifyOnAnyChanges;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             // Any object other than a SrvMemTelegram is ignored silently and nothing is written.
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutTBoolean(NotifyOnAnyChanges);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             // When the object is not a telegram the properties keep the values they already had.
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
         /// Every class here leaves this empty, because all references are already resolved through
         /// srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2meta
             SeqMsg = seqMsg;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutSequenceTString(SeqMsg);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -115,7 +115,7 @@ namespace RenmeNia.API.icw2meta
             SeqMsg = srvtel.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2meta
             OhVerify = ohVerify;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutId(OhVerify);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -166,7 +166,7 @@ namespace RenmeNia.API.icw2meta
             OhVerify = srvtel.GetId<MMVerify>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -197,7 +197,7 @@ namespace RenmeNia.API.icw2meta
             OhMenuItem = ohMenuItem;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -208,7 +208,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutId(OhMenuItem);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -218,7 +218,7 @@ namespace RenmeNia.API.icw2meta
             OhMenuItem = srvtel.GetId<MMMenuItem>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -249,7 +249,7 @@ namespace RenmeNia.API.icw2meta
             StrIcon = strIcon;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -273,7 +273,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutTString(StrIcon);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2meta
             StrIcon = srvtel.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -319,7 +319,7 @@ namespace RenmeNia.API.icw2meta
             SelectionNames = selectionNames;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -331,7 +331,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutSequenceTString(SelectionNames);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -342,7 +342,7 @@ namespace RenmeNia.API.icw2meta
             SelectionNames = srvtel.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -382,7 +382,7 @@ namespace RenmeNia.API.icw2meta
             SeqSel = seqSel;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -397,7 +397,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutSequenceTBoolean(SeqSel);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -409,7 +409,7 @@ namespace RenmeNia.API.icw2meta
             SeqSel = srvtel.GetSequenceTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -435,7 +435,7 @@ namespace RenmeNia.API.icw2meta
             SeqMenu = seqMenu;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -444,7 +444,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutSequenceTString(SeqMenu);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -452,7 +452,7 @@ namespace RenmeNia.API.icw2meta
             SeqMenu = srvtel.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -478,7 +478,7 @@ namespace RenmeNia.API.icw2meta
             IgnoreIt = ignoreIt;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -487,7 +487,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutTBoolean(IgnoreIt);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -495,7 +495,7 @@ namespace RenmeNia.API.icw2meta
             IgnoreIt = srvtel.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -527,7 +527,7 @@ namespace RenmeNia.API.icw2meta
             Visibility = visibility;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -539,7 +539,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutEnum(Visibility);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -550,7 +550,7 @@ namespace RenmeNia.API.icw2meta
             Visibility = srvtel.GetEnum<K_VISIBILITY>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }
@@ -588,7 +588,7 @@ namespace RenmeNia.API.icw2meta
             SeqName = seqName;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -601,7 +601,7 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutSequenceTString(SeqName);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -615,7 +615,7 @@ namespace RenmeNia.API.icw2meta
             SeqName = srvtel.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }    
@@ -637,7 +637,7 @@ namespace RenmeNia.API.icw2meta
             SeqComp = seqComp;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
@@ -645,14 +645,14 @@ namespace RenmeNia.API.icw2meta
             srvtel.PutSequenceEnum(SeqComp);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvtel = obj as SrvMemTelegram;
             if (srvtel == null) return;
             SeqComp = srvtel.GetSequenceEnum<K_INNOVATOR_COMPONENT>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
         /// Unmarshal does not read it, because the caller consumes the tag before calling
         /// Unmarshal.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta
         /// Reading starts after the tag. Owner and locale arrive as ids and are turned into objects
         /// through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// No nested arguments are present, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -148,7 +148,7 @@ namespace RenmeNia.API.icw2meta
             ValMatrix = valMatrix;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG argTag = K_ARGTAG.NULL;
             int argNo = 0;
@@ -199,7 +199,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Only the optional matrix holds nested arguments that need resolving.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ValMatrix != null)
@@ -235,7 +235,7 @@ namespace RenmeNia.API.icw2meta
             IsName = isName;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -249,7 +249,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutTBoolean(IsName);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -260,7 +260,7 @@ namespace RenmeNia.API.icw2meta
             IsName = ob.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -296,7 +296,7 @@ namespace RenmeNia.API.icw2meta
             SeqTrans = seqTrans;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -318,7 +318,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG argTag = K_ARGTAG.NULL;
             int argNo = 0;
@@ -354,7 +354,7 @@ namespace RenmeNia.API.icw2meta
         /// Called after Unmarshal so nested translations can resolve their references against the
         /// same telegram.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             for (int seq = 0; SeqTrans != null && seq < SeqTrans.Count; ++seq)
@@ -418,7 +418,7 @@ namespace RenmeNia.API.icw2meta
             OhLocale = ohLocale;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -437,7 +437,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutId<ELM2Locale>(OhLocale);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -455,7 +455,7 @@ namespace RenmeNia.API.icw2meta
             OhLocale = ob.GetId<ELM2Locale>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -511,7 +511,7 @@ namespace RenmeNia.API.icw2meta
             OhLocale = ohLocale;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -530,7 +530,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutId<ELM2Locale>(OhLocale);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -548,7 +548,7 @@ namespace RenmeNia.API.icw2meta
             OhLocale = ob.GetId<ELM2Locale>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -603,7 +603,7 @@ namespace RenmeNia.API.icw2meta
             OhLocale = ohLocale;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -622,7 +622,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutId<ELM2Locale>(OhLocale);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -640,7 +640,7 @@ namespace RenmeNia.API.icw2meta
             OhLocale = ob.GetId<ELM2Locale>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -678,7 +678,7 @@ namespace RenmeNia.API.icw2meta
             SeqLang = seqLang;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -718,7 +718,7 @@ namespace RenmeNia.API.icw2meta
         /// Each block is read as a count header followed by that many tagged items. The argTag and
         /// argNo values are reused across all three blocks.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG argTag = K_ARGTAG.NULL;
             int argNo = 0;
@@ -781,7 +781,7 @@ namespace RenmeNia.API.icw2meta
         /// Runs after Unmarshal and passes the telegram down to every nested item. Null lists and
         /// null items are skipped.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             for (int seq = 0; SeqElem != null && seq < SeqElem.Count; ++seq)
@@ -835,7 +835,7 @@ namespace RenmeNia.API.icw2meta
             SeqLang = seqLang;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -847,7 +847,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutSequenceId<MM2Locale>(SeqLang);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -858,7 +858,7 @@ namespace RenmeNia.API.icw2meta
             SeqLang = ob.GetSequenceId<MM2Locale>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 
@@ -898,7 +898,7 @@ namespace RenmeNia.API.icw2meta
             WithDiaContentText = withDiaContentText;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -912,7 +912,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutTBoolean(WithDiaContentText);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram ob = obj as SrvMemTelegram;
             if (ob == null)
@@ -926,7 +926,7 @@ namespace RenmeNia.API.icw2meta
             WithDiaContentText = ob.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

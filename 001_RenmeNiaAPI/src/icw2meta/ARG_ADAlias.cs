@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta {
         /// Writes the tag, the owner id, and then the remaining fields in declaration order. A
         /// non-telegram argument writes nothing.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta {
         /// Mirrors Marshal field by field. The caller has already read the tag, so reading it here
         /// would shift every later field.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta {
             this.IsDefault = tel.GetTBoolean();
         }
         
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

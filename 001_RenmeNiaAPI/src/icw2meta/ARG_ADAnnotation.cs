@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
 			this.IsOpen = isOpen;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// No nested arguments, so no references to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			
 		}

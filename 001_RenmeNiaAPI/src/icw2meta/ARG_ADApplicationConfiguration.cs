@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta {
         /// security level, mode mask, purpose, config, hash. Reordering here without changing
         /// Unmarshal corrupts every later field.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2meta {
         /// Reads the fields in exactly the order Marshal wrote them. The caller must already have
         /// read the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2meta {
         /// Nothing to do here, because the owner comes back through GetId and no nested arguments
         /// are held.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

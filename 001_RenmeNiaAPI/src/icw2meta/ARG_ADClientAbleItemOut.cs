@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshaling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
         /// Fields are read in the same order Marshal writes them: id, name, bitmap, then the two
         /// flags.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// No deferred references to link, because the item id is resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

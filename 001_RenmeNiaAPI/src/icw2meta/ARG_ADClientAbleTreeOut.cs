@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta
             this.OhSel = ohSel;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId<ADClientAble>(this.OhSel);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
             this.OhSel = telegram.GetId<ADClientAble>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             if (this.Tree != null && !this.Tree.IsEmpty())
                 this.Tree.ResolveReferences(obj);

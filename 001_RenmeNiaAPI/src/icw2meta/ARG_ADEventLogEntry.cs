@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The field order must mirror Unmarshal, and the owner is sent as an id.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads the container header, then note, user, timestamp and kind, in Marshal's order.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2meta
             this.EventKind = telegram.GetEnum<K_LOG_EVENT>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

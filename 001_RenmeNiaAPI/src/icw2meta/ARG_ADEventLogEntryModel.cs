@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
         /// The field order matches ARG_ADEventLogEntry up to the event kind, and the model name is
         /// written last.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads the same prefix as the plain entry record and then the trailing model name.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2meta
             this.LocalModelName = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

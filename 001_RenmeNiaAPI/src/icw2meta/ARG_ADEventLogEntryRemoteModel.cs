@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta {
         /// Writes the tag first and then the fields in declaration order. Any other object than a
         /// SrvMemTelegram leaves the telegram untouched.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta {
         /// Reads the fields in the exact order Marshal wrote them. The tag is not read here, so the
         /// caller must consume it first.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta {
         /// Nothing to do here, because the owner comes back through GetId and no nested arguments
         /// are held.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The string comes before the enum. Unmarshal depends on this order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The caller has already consumed the tag that Marshal writes.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Empty because there are no nested records to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
 			Visibility = visibility;
 		}
 		
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -65,7 +65,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			
 			srvTelegram.PutEnum<K_VISIBILITY>(Visibility);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -82,7 +82,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			// Last field; anything added after it must also be written at the end of Marshal.
 			Visibility = srvTelegram.GetEnum<K_VISIBILITY>();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
             UseRecentChangeSet = useRecentChangeSet;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram pkg = obj as SrvMemTelegram;
             // Anything other than a SrvMemTelegram is ignored silently, leaving the object
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
             pkg.PutTBoolean(UseRecentChangeSet);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram pkg = obj as SrvMemTelegram;
             if(pkg == null)
@@ -81,6 +81,6 @@ namespace RenmeNia.API.icw2meta
             UseRecentChangeSet = pkg.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
     }
 }

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2meta
             this.IsReadOnly = isReadOnly;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTBoolean(this.IsReadOnly);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta
             this.IsReadOnly = telegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Stellt die Methode zum Marshalling
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) { return; }
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Stellt die Methode zum Unmarshalling
         /// </summary> 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) { return; }
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Löst alle Referenzen auf
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

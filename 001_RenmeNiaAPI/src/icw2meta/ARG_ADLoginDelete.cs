@@ -23,20 +23,20 @@ namespace RenmeNia.API.icw2meta {
     /// <summary>
     /// Vocl must be non-null, and its Name must be a K_VOCL member name, or Enum.Parse throws.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.ADLoginDelete);
       tx.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name));
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.Vocl = M2TypeHelper.GetTypeOf(rx.GetEnum<K_VOCL>());
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
             this.RecentRole = recentRole;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutTString(RecentRole);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2meta
             RecentRole = tmg.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

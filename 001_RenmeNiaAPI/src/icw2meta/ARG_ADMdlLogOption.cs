@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
             this.LoginKind = loginKind;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutEnum<K_LOGINKIND>(LoginKind);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
             LoginKind = tmg.GetEnum<K_LOGINKIND>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

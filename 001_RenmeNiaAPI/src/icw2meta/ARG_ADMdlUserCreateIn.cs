@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2meta
 		/// appropriate Innovator server protocol. The name is sent as a tagged string argument
 		/// identified by K_ARGTAG.ADMdlUserCreateIn.
 		/// </remarks>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A non-telegram or null destination is ignored silently, so nothing is written and no
 			// error reaches the caller.
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2meta
 		/// This method deserializes the Name property from the server telegram buffer using the
 		/// appropriate Innovator server protocol. The name is retrieved as a string.
 		/// </remarks>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// As in Marshal, an unsupported source leaves Name unchanged instead of failing;
 			// srvctx is not needed for a plain string.
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2meta
 		/// No reference resolution is performed, as the Name property is a simple string value
 		/// that does not contain references to other objects.
 		/// </remarks>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	} // ARG_ADMdlUserCreateIn

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             this.IsInactive = isInactive;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutTBoolean(IsInactive);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2meta
             IsInactive = tmg.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

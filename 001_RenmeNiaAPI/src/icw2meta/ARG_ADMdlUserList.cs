@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshaling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceTString(this.SeqName);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Empty because ids are resolved directly in Unmarshal and no references are pushed.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

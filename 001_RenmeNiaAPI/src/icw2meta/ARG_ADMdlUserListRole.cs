@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2meta {
       this.SeqName = seqName;
       this.RecentRole = recentRole;
     }
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta {
       pkg.PutTString(this.RecentRole);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta {
       RecentRole = pkg.GetTString();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
 
   } // ARG_ADMdlUserListRole
 }

@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
 			SeqNameAddOn = seqNameAddOn;
 		}
 		
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -71,7 +71,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			
 			srvTelegram.PutSequenceTString(SeqNameAddOn);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -88,7 +88,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			// Replaces the list with the one read from the telegram.
 			SeqNameAddOn = srvTelegram.GetSequenceTString();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

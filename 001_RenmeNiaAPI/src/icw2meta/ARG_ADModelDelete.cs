@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion ARG - constructor
 
 		#region IMarshalAble - Marshal
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
         }
 		#endregion IMarshalAble - Marshal
 		#region IMarshalAble - Unmarshal
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2meta
 
 		#endregion IMarshalAble - Unmarshal
 		#region ResolveReferences
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 		#endregion ResolveReferences

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
 			TextValue = textValue;
 		}
 		
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -65,7 +65,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			
 			srvTelegram.PutTString(TextValue);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -81,7 +81,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			
 			TextValue = srvTelegram.GetTString();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
             this.RecentRole = recentRole ;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads the fields back in the order Marshal wrote them. The srvctx argument is needed to
         /// resolve the owner id.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2meta
             this.RecentRole = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

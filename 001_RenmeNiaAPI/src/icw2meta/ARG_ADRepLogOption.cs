@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
             this.Warning = warning ;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
         /// The header fields are read in the same order Marshal wrote them, and the warning string
         /// comes last.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
             this.Warning = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

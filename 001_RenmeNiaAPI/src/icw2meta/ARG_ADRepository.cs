@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
         /// Writes the ADRepository tag and then the fields. Any object that is not a SrvMemTelegram
         /// is ignored without writing anything.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads the fields in the exact order Marshal wrote them. The tag is not read here, so the
         /// caller must already have consumed it.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // If the buffer is not a SrvMemTelegram, every property keeps its current value.
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2meta
             this.InactivityTimeLimitRepository = telegram.GetTLong();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

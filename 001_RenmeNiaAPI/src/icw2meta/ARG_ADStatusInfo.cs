@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Marshal( Object obj )
+    public override void Marshal( Object obj )
     {
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;
       if ( SrvMemTg == null ) {
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Unmarshal( Object obj, // where to get data from
+    public override void Unmarshal( Object obj, // where to get data from
                                    SrvContext srvctx )
     {
       // Reading starts after the tag, which the caller has already consumed.
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalable" />
-    public virtual void ResolveReferences( Object obj )
+    public override void ResolveReferences( Object obj )
     {
     }
 

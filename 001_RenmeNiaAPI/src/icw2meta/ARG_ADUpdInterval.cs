@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
         /// Apart from its tag, this writes the same layout as ARG_ADUpdTime. Only the tag tells the
         /// two records apart.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads the fields in Marshal's order. The owner id is resolved through srvctx.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
             this.Minute = telegram.GetTInteger();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
         /// Changing the field order here without changing it in Unmarshal breaks decoding of every
         /// field after the change.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads the container header first, then hour, then minute.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
             this.Minute = telegram.GetTInteger();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

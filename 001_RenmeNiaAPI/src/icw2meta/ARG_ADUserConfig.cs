@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqValue = seqValue;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceTString(this.SeqValue);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqValue = telegram.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

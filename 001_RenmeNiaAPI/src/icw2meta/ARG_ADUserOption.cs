@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
 			OhLoginAble = ohLoginAble;
 		}
 		
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -72,7 +72,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			// values and this id on one side only.
 			srvTelegram.PutId<ADLoginAble>(OhLoginAble);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -90,7 +90,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			
 			OhLoginAble = srvTelegram.GetId<ADLoginAble>(srvctx);
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

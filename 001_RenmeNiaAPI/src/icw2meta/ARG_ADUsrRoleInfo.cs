@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta {
     /// CntLog is sent as a TInteger and Mask as a TLong, even though both are int. Unmarshal must
     /// use the matching getters.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.ADUsrRoleInfo);
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta {
       tx.PutTLong(this.Mask);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.Role = rx.GetId<ADUsrRole>(srvctx);
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta {
       this.Mask = rx.GetTLong();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

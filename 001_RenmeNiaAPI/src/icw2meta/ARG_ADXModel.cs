@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2meta
 		/// Writes nothing when obj is not a SrvMemTelegram; the silent return means a wrong carrier
 		/// yields an empty argument instead of an exception.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -192,7 +192,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 		/// Reads the fields in exactly the order Marshal writes them; returns without changing any
 		/// property when obj is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -257,7 +257,7 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 		/// <summary>
 		/// Empty: all references are already resolved by GetId during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

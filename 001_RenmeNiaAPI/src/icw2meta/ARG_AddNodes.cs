@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
 			Offset							= offset;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			info.PutARGTag(this, K_ARGTAG.AddNodes);
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
 			info.PutTPoint(Size)																						;
 			info.PutTPoint(Offset)																						;
 		}
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			// Turns the enum back into a type, reversing the Name parse in Marshal.
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2meta
 			Offset							= info.GetTPoint()															;
 		}		
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}

@@ -31,7 +31,7 @@ public class ARG_AnnotatedElement
 		this.KVOcl = kVOcl;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_AnnotatedElementObject = obj as SrvMemTelegram;
 		if (ARG_AnnotatedElementObject == null) 
@@ -51,7 +51,7 @@ public class ARG_AnnotatedElement
 		ARG_AnnotatedElementObject.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram ARG_AnnotatedElementObject = obj as SrvMemTelegram;
 		if (ARG_AnnotatedElementObject == null) 
@@ -69,7 +69,7 @@ public class ARG_AnnotatedElement
 		this.KVOcl = M2TypeHelper.GetTypeOf(ARG_AnnotatedElementObject.GetEnum<K_VOCL>());
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 	}
 

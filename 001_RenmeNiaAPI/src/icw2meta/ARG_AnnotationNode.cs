@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="obj">
 		///   <para>Excellence-Server-Datenpuffer.</para>
 		/// </param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram wptele = obj as SrvMemTelegram; if (wptele == null) {
 				return;
 			}
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="srvctx">
 		///   <para>Der Kontext der API-Verbindung.</para>
 		/// </param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG __argtag = K_ARGTAG.NULL;
 			int __argid = 0;
 			// Anything but a memory telegram is silently ignored and leaves the fields untouched.
@@ -155,7 +155,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="obj">
 		///   <para>Excellence-Server-Datenpuffer.</para>
 		/// </param>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram rptele = obj as SrvMemTelegram;
 			// The null checks allow resolving after an unmarshal that replaced or left lists
 			// unset.

@@ -77,7 +77,7 @@ public int LOpMode
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -105,7 +105,7 @@ public int LOpMode
   /// Reads the fields back in the same order Marshal wrote them; the tag must already have been
   /// consumed.
   /// </summary>
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -127,7 +127,7 @@ public int LOpMode
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
 
   }//ResolveReferences

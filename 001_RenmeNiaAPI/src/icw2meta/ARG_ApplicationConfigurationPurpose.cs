@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta {
         #endregion
 
         #region implementation of ISrvMarshalable
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {
             }
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Passes resolution down to each entry, skipping nulls.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
             if (this.SeqEntry != null) {
             	for (int i=0; i<this.SeqEntry.Count; i++) {

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqAssigned = seqAssigned;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceTBoolean(this.SeqAssigned);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqAssigned = telegram.GetSequenceTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
         public List<string> MappingName { get; set; }
         public List<string> MappingDirection { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceTString(MappingDirection);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
             MappingDirection = telegram.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

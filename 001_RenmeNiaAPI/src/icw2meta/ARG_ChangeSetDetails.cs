@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2meta
 
     #region ISrvMarshalAble Members
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             icw2elem.K_ARGTAG tp = icw2elem.K_ARGTAG.NULL;
             int obid = 0; 
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Resolution is passed down to both parts, skipping any that were not sent.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
 

@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta
 			this.OhActiveSet = ohActiveSet;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			K_ARGTAG argTag = K_ARGTAG.NULL;
 			int iRef=0;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}		
 		
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			// Only the nested change-set properties need resolving; OhActiveSet is already an

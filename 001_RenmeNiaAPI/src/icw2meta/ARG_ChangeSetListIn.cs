@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
 			this.ValEnd = valEnd;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			K_ARGTAG argTag = K_ARGTAG.NULL;
 			int iRef=0;
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}		
 		
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			// Either period may be null, so each is checked separately before resolving.

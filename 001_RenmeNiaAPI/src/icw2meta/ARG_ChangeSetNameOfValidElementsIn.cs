@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqId = seqId;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			K_ARGTAG argTag = K_ARGTAG.NULL;
 			int iRef=0;
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
 						
 		}		
 		
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			// Guards against a null SeqId, which the one-argument constructor allows.

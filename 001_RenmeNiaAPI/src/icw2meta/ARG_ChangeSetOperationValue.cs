@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta {
             /// Writes the tag first, then every field in declaration order; Unmarshal reads no tag
             /// because the caller has already consumed it to choose this type.
             /// </summary>
-            public virtual void Marshal(Object obj)
+            public override void Marshal(Object obj)
             {
                 // Any argument that is not a SrvMemTelegram is ignored silently and nothing is
                 // written.
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2meta {
                 tg.PutId<ADCSInstance>(OhCSInst);
         }
 
-            public virtual void Unmarshal(Object obj, SrvContext srvctx)
+            public override void Unmarshal(Object obj, SrvContext srvctx)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2meta {
         OhCSInst = tg.GetId<ADCSInstance>(srvctx);
         }
 
-            public virtual void ResolveReferences(Object obj)
+            public override void ResolveReferences(Object obj)
             {
             }
 

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta {
                 this.SeqInst = seqInst;
             }
 
-            public virtual void Marshal(Object obj)
+            public override void Marshal(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta {
                 }
             }
 
-            public virtual void Unmarshal(Object obj, SrvContext srvctx)
+            public override void Unmarshal(Object obj, SrvContext srvctx)
             {
                 K_ARGTAG tag = K_ARGTAG.NULL;
                 int serial = 0;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2meta {
                 }
             }
 
-            public virtual void ResolveReferences(Object obj)
+            public override void ResolveReferences(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 // The null check on SeqInst guards against a list set to null through the property

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
 			this.LToTime = lToTime;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Only timestamps, so there is nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			
 		}

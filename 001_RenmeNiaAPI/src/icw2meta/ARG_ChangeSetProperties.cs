@@ -50,7 +50,7 @@ public class ARG_ChangeSetProperties
 		this.IsSealed = isSealed;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_ChangeSetPropertiesObject = obj as SrvMemTelegram;
 		if (ARG_ChangeSetPropertiesObject == null) 
@@ -81,7 +81,7 @@ public class ARG_ChangeSetProperties
 		ARG_ChangeSetPropertiesObject.PutTBoolean(IsSealed); 
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram ARG_ChangeSetPropertiesObject = obj as SrvMemTelegram;
 		if (ARG_ChangeSetPropertiesObject == null) 
@@ -108,7 +108,7 @@ public class ARG_ChangeSetProperties
 		this.IsSealed = ARG_ChangeSetPropertiesObject.GetTBoolean(); 
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 	}
 

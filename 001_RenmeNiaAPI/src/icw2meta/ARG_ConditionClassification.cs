@@ -76,7 +76,7 @@ public string StrBitmap
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -101,7 +101,7 @@ public string StrBitmap
   /// <summary>
   /// Expects the tag to have been consumed already and reads the four fields in order.
   /// </summary>
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -123,7 +123,7 @@ public string StrBitmap
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
 
   }//ResolveReferences

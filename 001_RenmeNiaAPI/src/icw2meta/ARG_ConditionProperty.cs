@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2meta
     ///   Marshals the object to the telegram.
     /// </summary>
     /// <param name="obj">The telegram object.</param>
-    public virtual void Marshal
+    public override void Marshal
       (
       Object obj
       )
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2meta
     /// </summary>
     /// <param name="obj">The telegram object.</param>
     /// <param name="srvctx">The service context to use for identification.</param>
-    public virtual void Unmarshal
+    public override void Unmarshal
       (
       Object       obj
       , SrvContext srvctx
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2meta
     ///   Applies the unmarshalled references to the object.
     /// </summary>
     /// <param name="obj">The telegram object.</param>
-    public virtual void ResolveReferences
+    public override void ResolveReferences
       (
       Object obj
       )

@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
         /// not read it back, so whoever reads the message consumes the tag before calling
         /// Unmarshal.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads fields in exactly the order Marshal wrote them. Ids are resolved through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Nothing to resolve, because this record holds no nested records.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

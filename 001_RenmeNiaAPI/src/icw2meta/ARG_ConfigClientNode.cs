@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta {
                 this.IdxFont = idxFont;
             }
 
-            public virtual void Marshal(Object obj)
+            public override void Marshal(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta {
                 tg.PutTInteger(IdxFont);
             }
 
-            public virtual void Unmarshal(Object obj, SrvContext srvctx)
+            public override void Unmarshal(Object obj, SrvContext srvctx)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2meta {
                 IdxFont = tg.GetTInteger();
             }
 
-            public virtual void ResolveReferences(Object obj)
+            public override void ResolveReferences(Object obj)
             {
             }
         }

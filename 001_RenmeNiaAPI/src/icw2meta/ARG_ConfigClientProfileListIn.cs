@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="obj">
 		///   <para>Excellence-Server-Datenpuffer.</para>
 		/// </param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram wptele = obj as SrvMemTelegram; if (wptele == null) {
 				return;
 			}
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="srvctx">
 		///   <para>Der Kontext der API-Verbindung.</para>
 		/// </param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram rptele = obj as SrvMemTelegram; if (rptele == null) {
 				return;
 			}
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="obj">
 		///   <para>Excellence-Server-Datenpuffer.</para>
 		/// </param>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="obj">
 		///   <para>Excellence-Server-Datenpuffer.</para>
 		/// </param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram wptele = obj as SrvMemTelegram; if (wptele == null) {
 				return;
 			}
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="srvctx">
 		///   <para>Der Kontext der API-Verbindung.</para>
 		/// </param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			K_ARGTAG __argtag = K_ARGTAG.NULL;
 			int __argid = 0;
 			SrvMemTelegram rptele = obj as SrvMemTelegram; if (rptele == null) {
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <param name="obj">
 		///   <para>Excellence-Server-Datenpuffer.</para>
 		/// </param>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			SrvMemTelegram rptele = obj as SrvMemTelegram;
 			// Resolution is delegated to each item; null items are skipped.
 			for (int __seq1 = 0; SeqProfile != null && __seq1 < SeqProfile.Count; __seq1++) {

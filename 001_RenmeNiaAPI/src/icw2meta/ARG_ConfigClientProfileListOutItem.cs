@@ -36,7 +36,7 @@ public class ARG_ConfigClientProfileListOutItem
 		this.HasEntry = hasEntry;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_ConfigClientProfileListOutItemObject = obj as SrvMemTelegram;
 		if (ARG_ConfigClientProfileListOutItemObject == null) 
@@ -56,7 +56,7 @@ public class ARG_ConfigClientProfileListOutItem
 		ARG_ConfigClientProfileListOutItemObject.PutTBoolean(HasEntry); 
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram ARG_ConfigClientProfileListOutItemObject = obj as SrvMemTelegram;
 		if (ARG_ConfigClientProfileListOutItemObject == null) 
@@ -74,7 +74,7 @@ public class ARG_ConfigClientProfileListOutItem
 		this.HasEntry = ARG_ConfigClientProfileListOutItemObject.GetTBoolean(); 
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 	}
 

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
             this.CopyText = copyText;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTBoolean(this.CopyText);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta
             this.CopyText = telegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

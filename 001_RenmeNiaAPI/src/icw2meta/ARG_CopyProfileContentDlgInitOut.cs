@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqName = seqName;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutSequenceTString(this.SeqName);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqName = srvmt.GetSequenceTString();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

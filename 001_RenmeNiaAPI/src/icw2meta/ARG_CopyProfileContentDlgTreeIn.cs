@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
 			this.OhSrcStereo = ohSrcStereo;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutId(this.OhSrcStereo);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
 			this.OhSrcStereo = srvmt.GetId<MMStereotype>(srvctx);
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqProfile = seqProfile;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId<MMProfile>(this.SeqProfile);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqProfile = telegram.GetSequenceId<MMProfile>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqElem = seqElem;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2meta
 		/// Nothing to resolve: all fields are ids or a string, which GetId and GetTString produce
 		/// directly.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			
 		}

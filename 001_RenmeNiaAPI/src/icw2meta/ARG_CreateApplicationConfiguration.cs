@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta {
         /// LOpMode is written as a TLong although it is an int, and Unmarshal must read it with
         /// GetTLong to match.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta {
             tel.PutTLong(this.LOpMode);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to do here, because this argument holds only scalar fields.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

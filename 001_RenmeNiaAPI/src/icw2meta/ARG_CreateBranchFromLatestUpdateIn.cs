@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
         /// Writes nothing when the target is not a SrvMemTelegram, so a wrong carrier yields an
         /// empty message rather than an error.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
         }
 		#endregion IMarshalAble - Marshal
 		#region IMarshalAble - Unmarshal
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
 
 		#endregion IMarshalAble - Unmarshal
 		#region ResolveReferences
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 		#endregion ResolveReferences

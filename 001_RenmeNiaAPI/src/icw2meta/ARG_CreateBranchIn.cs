@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
         /// The Put order here must match the Get order in Unmarshal field for field, since nothing
         /// in the message names the fields.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads the fields back in exactly the order Marshal wrote them, with the tag already
         /// consumed by the caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta
 
 		#endregion IMarshalAble - Unmarshal
 		#region ResolveReferences
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
         }
 		#endregion ResolveReferences

@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2meta
 			KVOclPres						= kVOclPres;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			// The order is container, template, SeqOh, SeqReq, the two points, then model and
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2meta
 				Enum.Parse(typeof(K_VOCL),KVOclPres.Name))
 				)																											;
 		}
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			OhContainer						= info.GetId<ELContainerAble>(srvctx)										;
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2meta
 			KVOclPres						= M2TypeHelper.GetTypeOf(info.GetEnum<K_VOCL>())							;
 		}		
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The enum is written first and must also be read first in Unmarshal.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads back in Marshal's order: kind, note, model name, repository name.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
             this.StrRepName = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
             this.Name = name;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTString(this.Name);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
             this.Name = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -49,7 +49,7 @@ public class ARG_DTreeItemOut
 		this.KindsMfy = kindsMfy;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_DTreeItemOutObject = obj as SrvMemTelegram;
 		if (ARG_DTreeItemOutObject == null) 
@@ -87,7 +87,7 @@ public class ARG_DTreeItemOut
 		ARG_DTreeItemOutObject.PutSequenceEnum(KindsMfy);
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram ARG_DTreeItemOutObject = obj as SrvMemTelegram;
 		if (ARG_DTreeItemOutObject == null) 
@@ -115,7 +115,7 @@ public class ARG_DTreeItemOut
 		this.KindsMfy = ARG_DTreeItemOutObject.GetSequenceEnum<K_MODIFY>();
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 	}
 

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
 			this.OhSel = ohSel;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}		
 		
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			// Empty trees are skipped; only a non-null, non-empty tree has references to resolve.

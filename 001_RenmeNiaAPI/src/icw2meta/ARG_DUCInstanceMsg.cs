@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTString(this.Msg);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
             this.Msg = srvMemTelegram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

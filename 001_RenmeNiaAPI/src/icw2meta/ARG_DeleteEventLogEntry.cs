@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2meta
             this.AllModelEvent = allModelEvent ;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The flags are read back in the same order they were written.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
             this.AllModelEvent = telegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqPropValue = seqPropValue;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int num = -1;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Passes resolution on to every nested edit; a null list or null entries are skipped.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             for (int i = 0; SeqPropValue != null && i < SeqPropValue.Count; i++)

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta {
         /// Marschaller
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Any argument that is not a SrvMemTelegram makes Marshal do nothing.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // if no Telegram, no need to marshal, as this is used as parameter
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta {
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
         /// <param name="srvctx">Server Context or null</param>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // The caller has already read this object's tag and registered it, so reading starts
             // at the element id.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2meta {
         /// ResolveReferences
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
     }
 }

@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2meta {
         /// Marschaller
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Any argument that is not a SrvMemTelegram, including null, turns Marshal into a
             // no-op.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
@@ -216,7 +216,7 @@ namespace RenmeNia.API.icw2meta {
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
         /// <param name="srvctx">Server Context or null</param>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // The tag value read for each entry is not checked. Only the id is used, to register
             // the new object.
             K_ARGTAG artag;
@@ -361,7 +361,7 @@ namespace RenmeNia.API.icw2meta {
         /// ResolveReferences
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
             // The telegram is passed on even when the cast gives null. The nested entries decide
             // what to do with it.
             SrvMemTelegram telegram = obj as SrvMemTelegram;

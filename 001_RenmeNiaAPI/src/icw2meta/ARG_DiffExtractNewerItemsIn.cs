@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta {
         /// Marschaller
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Any argument that is not a SrvMemTelegram makes Marshal do nothing.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // if no Telegram, no need to marshal, as this is used as parameter
@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2meta {
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
         /// <param name="srvctx">Server Context or null</param>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // The entry tag read in the loops is not checked. Only the id is used.
             K_ARGTAG artag;
             int argid;
@@ -230,7 +230,7 @@ namespace RenmeNia.API.icw2meta {
         /// ResolveReferences
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
             // The telegram is passed on as is, even if the cast gave null.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // ***************************************

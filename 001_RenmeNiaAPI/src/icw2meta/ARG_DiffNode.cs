@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshaling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG kArgtag = K_ARGTAG.NULL;
             int num = 0;
@@ -178,7 +178,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // SeqOrder references must be popped before the nested items resolve, matching the

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
     /// このオブジェクトの各フィールドをマーシャリング(直列化)します
     /// </summary>
     /// <param name="obj">オブジェクト</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       var srvmtg = obj as SrvMemTelegram;
       if (srvmtg == null) return;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
     /// </summary>
     /// <param name="obj">オブジェクト</param>
     /// <param name="srvctx">InnovatorServerのコンテキスト情報</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       var srvmtg = obj as SrvMemTelegram;
       if (srvmtg == null) return;
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2meta
     /// このオブジェクトの各フィールドが依存する各オブジェクトを登録します
     /// </summary>
     /// <param name="obj">オブジェクト</param>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
   }

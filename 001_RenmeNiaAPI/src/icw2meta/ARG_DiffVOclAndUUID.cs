@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta {
         /// Marschaller
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // Any argument that is not a SrvMemTelegram makes Marshal do nothing.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // if no Telegram, no need to marshal, as this is used as parameter
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta {
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
         /// <param name="srvctx">Server Context or null</param>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             // The tag was read by the caller, so this method starts at the K_VOCL value.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // if no Telegram, no need to marshal, as this methode called due to TelegramTag
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2meta {
         /// ResolveReferences
         /// </summary>
         /// <param name="obj">SrvMemTelegram or null</param>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
     }
 }

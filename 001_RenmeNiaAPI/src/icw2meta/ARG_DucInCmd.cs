@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta {
     /// SeqDelete goes out as plain ids, while SeqNode goes out as full nested arguments, each with
     /// its own tag. SeqNode must be non-null.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.DucInCmd);
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta {
     /// SeqDelete is replaced by the list GetSequenceId returns. Nodes are each registered under
     /// their tag number before they are unmarshalled.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       K_ARGTAG _Dummy_;
       int _Dummy2_;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta {
     /// Only SeqNode needs this second pass, because the delete ids were already mapped to objects
     /// during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       for (int i = 0; this.SeqNode != null && i < this.SeqNode.Count; i++) {
         if (null != this.SeqNode[i])

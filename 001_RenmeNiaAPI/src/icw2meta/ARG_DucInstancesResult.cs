@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta {
     /// All three lists must be non-null. The sequence order here must match Unmarshal exactly,
     /// since nothing in the telegram marks which sequence is which.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.DucInstancesResult);
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta {
     /// before the item's own fields are read. When a header read fails, that list is left unchanged
     /// and the next header is read.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       K_ARGTAG _Dummy_;
       int _Dummy2_;
@@ -102,7 +102,7 @@ namespace RenmeNia.API.icw2meta {
     /// <summary>
     /// Resolves created, then modified, then failed entries. Null lists and null slots are skipped.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       for (int i = 0; this.SeqCreated != null && i < this.SeqCreated.Count; i++) {
         if (null != this.SeqCreated[i])

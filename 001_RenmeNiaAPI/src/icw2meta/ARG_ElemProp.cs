@@ -76,7 +76,7 @@ public List<ARG_ElemProp> SeqValue
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -98,7 +98,7 @@ public List<ARG_ElemProp> SeqValue
 
   }//Marshal
 
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -129,7 +129,7 @@ public List<ARG_ElemProp> SeqValue
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
 

@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2meta {
     /// ElementType must be non-null, and its Name must be a K_VOCL member name, or Enum.Parse
     /// throws.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.ElementHits);
@@ -34,14 +34,14 @@ namespace RenmeNia.API.icw2meta {
       tx.PutTLong(this.Hits);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.ElementType = M2TypeHelper.GetTypeOf(rx.GetEnum<K_VOCL>());
       this.Hits = rx.GetTLong();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
         ///     marshal
         /// </summary>
         /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
-        public virtual void Marshal(Object obj)   {
+        public override void Marshal(Object obj)   {
             SrvMemTelegram  e = obj as SrvMemTelegram;
             if (e == null)  return; 
 
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
         /// </summary>
         /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
         /// <param name="srvctx"> context </param>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)    
+        public override void Unmarshal(Object obj, SrvContext srvctx)    
         {
             // tag and argref receive each member's ARG header inside the loop below.
             K_ARGTAG    tag         = K_ARGTAG.NULL;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
         ///     resolve references
         /// </summary>
         /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
-        public virtual void ResolveReferences(Object obj) // hook , if datatype ohOwner contains references
+        public override void ResolveReferences(Object obj) // hook , if datatype ohOwner contains references
         {
             // The telegram, or null, is passed on to each member; null members and a null list are
             // both skipped.

@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region Marshalling
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2meta
 		/// Reads fields in exactly the order Marshal writes them; the tag is consumed by the
 		/// caller.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta
 			KVOclEdge = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
 		/// Field order on the wire is source, target, relationship; Unmarshal must read in the same
 		/// order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// No tag is read here; the caller has already consumed it before creating this record.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Holds only ids read directly, so there is nothing to resolve afterwards.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

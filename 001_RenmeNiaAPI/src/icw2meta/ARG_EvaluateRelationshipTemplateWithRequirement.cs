@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
 		/// Each requirement id follows its own element, and OhRelReq comes after the template; the
 		/// reader depends on this exact interleaving.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2meta
 		/// Must mirror Marshal field for field; adding a field to one side only shifts every later
 		/// read.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2meta
 			KVOclEdge = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

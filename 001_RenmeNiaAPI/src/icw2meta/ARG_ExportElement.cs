@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region operations
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2meta
 
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG kArgTag = K_ARGTAG.NULL;	// Tag der jeweils folgenden Argumente
 			int argID = 0;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2meta
 			}
 
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 

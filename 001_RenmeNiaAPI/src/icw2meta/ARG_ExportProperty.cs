@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region operations
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 			telegram.PutTString(this.StrDefault);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Nothing is resolved here because this record holds no deferred references.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

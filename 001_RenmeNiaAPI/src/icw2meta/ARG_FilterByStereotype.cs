@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqFilter = seqFilter;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             for (int i = 0; this.SeqFilter != null && i < this.SeqFilter.Count; i++)
             {

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqItems = seqItems;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId<ELElement>(this.SeqItems);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqItems = telegram.GetSequenceId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqNmSp = seqNmSp ;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Each read replaces the whole list instead of adding to it.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqNmSp = telegram.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

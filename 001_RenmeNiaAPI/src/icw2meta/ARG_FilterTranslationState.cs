@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta {
         #endregion
 
         #region implementation of ISrvMarshalable
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta {
             tel.PutSequenceId<ELElement>(this.UpToDateTranslations);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to do here, because elements are looked up by id when read.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// The element id sequence comes before the flag, and Unmarshal reads them in that order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta {
             tel.PutTBoolean(this.FilterUnit);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to do here, because the elements are looked up by id when read.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

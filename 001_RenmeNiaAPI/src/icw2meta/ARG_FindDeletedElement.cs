@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta {
             /// Field order here is the wire format; Unmarshal reads the same ten fields in the same
             /// order.
             /// </summary>
-            public virtual void Marshal(Object obj)
+            public override void Marshal(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta {
                 tg.PutTString(StrDeletedBy);
             }
 
-            public virtual void Unmarshal(Object obj, SrvContext srvctx)
+            public override void Unmarshal(Object obj, SrvContext srvctx)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2meta {
             /// <summary>
             /// No nested records are held, so there are no references to resolve.
             /// </summary>
-            public virtual void ResolveReferences(Object obj)
+            public override void ResolveReferences(Object obj)
             {
             }
         }

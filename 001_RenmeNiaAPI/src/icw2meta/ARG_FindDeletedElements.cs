@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2meta
 
     #region ISrvMarshalAble Members
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
 
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             icw2elem.K_ARGTAG tp = icw2elem.K_ARGTAG.NULL;
             int obid = 0; 
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta
             this.IncompleteResult = tlg.GetTBoolean(); 
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
 

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
 
     #region ISrvMarshalAble Members
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
 
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             if (tlg == null) 
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2meta
             this.LEndTime = tlg.GetTTimestamp(); 
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
             this.EngSeq = engSeq;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId<MMEngineeringSequence>(this.EngSeq);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
             this.EngSeq = telegram.GetId<MMEngineeringSequence>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

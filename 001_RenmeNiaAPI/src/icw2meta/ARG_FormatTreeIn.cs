@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
 			this.WithImport = withImport;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTBoolean(this.WithImport);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
 			this.WithImport = srvmt.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The sequence comes before the enum, and Unmarshal must keep that order.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The caller has already consumed the tag written by Marshal.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
             this.CmdKind = f.GetEnum<K_CMD>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -37,7 +37,7 @@ public class ARG_GetPossiblePathsIn : SrvMarshalAble<ARG_GetPossiblePathsIn>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -52,7 +52,7 @@ public class ARG_GetPossiblePathsIn : SrvMarshalAble<ARG_GetPossiblePathsIn>
     /// <summary>
     /// Start and end are read in the same order they are written, then the hop limit and type list.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -61,7 +61,7 @@ public class ARG_GetPossiblePathsIn : SrvMarshalAble<ARG_GetPossiblePathsIn>
         this.MaxHop = m.GetTInteger();
         this.SeqType = m.GetSequenceK_VOCL();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta {
     /// VoclM2Class must be non-null. Its simple Name must also match a K_VOCL member, or Enum.Parse
     /// throws. For example, a type named ELElement needs a K_VOCL.ELElement member.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.GetStereotype);
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta {
     /// The Type is rebuilt from the K_VOCL value through M2TypeHelper. Only the type's simple name
     /// crosses the wire, not the Type itself.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.NameProfile = rx.GetTString();
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta {
       this.VoclM2Class = M2TypeHelper.GetTypeOf(rx.GetEnum<K_VOCL>());
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta {
     /// VoclM2Class must be non-null, and its simple Name must be a K_VOCL member name, or
     /// Enum.Parse throws.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.GetTemplate);
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta {
     /// <summary>
     /// The Type is rebuilt from the enum value, so the name mapping must hold in both directions.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.NameProfile = rx.GetTString();
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta {
       this.VoclM2Class = M2TypeHelper.GetTypeOf(rx.GetEnum<K_VOCL>());
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

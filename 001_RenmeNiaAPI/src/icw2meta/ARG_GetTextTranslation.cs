@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {
         /// Writes the element id, then the fields in declaration order. The two booleans sit first
         /// and last, so moving either one shifts every string between them.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Mirrors Marshal field by field. The caller must already have read the tag.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to do here, because the element comes back through GetId.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

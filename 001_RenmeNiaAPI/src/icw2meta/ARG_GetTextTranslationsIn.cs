@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta {
         #endregion
 
         #region implementation of ISrvMarshalable
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta {
             tel.PutSequenceId<MMTextAble>(this.SeqElem);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to do here, because the ids are looked up through srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta {
         /// Writes each sequence as a count header followed by its non-null items. Null items are
         /// counted but write nothing, which leaves the header larger than the data.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta {
             }
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2meta {
         /// Passes resolution down to every non-null item in the three lists. A null list is
         /// skipped.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
             if (this.SeqLang != null) {
             	for (int i=0; i<this.SeqLang.Count; i++) {

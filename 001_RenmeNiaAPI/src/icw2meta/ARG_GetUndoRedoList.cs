@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta {
       this.SeqRedo = seqRedo;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta {
       pkg.PutSequenceTString(this.SeqRedo);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -49,6 +49,6 @@ namespace RenmeNia.API.icw2meta {
       this.SeqRedo = pkg.GetSequenceTString();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   } // ARG_GetUndoRedoList
 }

@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2meta {
       this.CntMaxRedo = cntMaxRedo;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta {
       pkg.PutTInteger(CntMaxRedo);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -40,6 +40,6 @@ namespace RenmeNia.API.icw2meta {
       this.CntMaxRedo = pkg.GetTInteger();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   } // ARG_GetUndoRedoListIn
 }

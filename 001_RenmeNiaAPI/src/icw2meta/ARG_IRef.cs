@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqViewSpec = seqViewSpec;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads fields in Marshal's order. The record tag was read by the caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int seqnbr = 0;
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2meta
         /// Runs after the whole message is read, passing the telegram down to nested records. Null
         /// entries are skipped.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (this.ValRestrictOut != null) 

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta {
             /// Writes the class spec behind an optional header, then the stereotype list, then the
             /// flag.
             /// </summary>
-            public virtual void Marshal(Object obj)
+            public override void Marshal(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta {
                 tg.PutTBoolean(UseNotMode);
             }
 
-            public virtual void Unmarshal(Object obj, SrvContext srvctx)
+            public override void Unmarshal(Object obj, SrvContext srvctx)
             {
                 K_ARGTAG tag = K_ARGTAG.NULL;
                 int serial = 0;
@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2meta {
             /// Resolves nested records in the same order they were read: the class spec first, then
             /// each stereotype spec.
             /// </summary>
-            public virtual void ResolveReferences(Object obj)
+            public override void ResolveReferences(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (this.ValM2ClassSpec != null)

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
             this.UseAndMode = useAndMode;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The caller has consumed this record's tag. Reads fields in Marshal's order.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int seqnbr = 0;
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Passes resolution down to each non-null classification spec.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (this.SeqClassSpec != null)

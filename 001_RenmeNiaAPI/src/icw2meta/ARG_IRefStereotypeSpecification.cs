@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region operations
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
 
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Nothing is resolved here because this record holds only strings and a flag.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             this.Mode = mode;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads fields in Marshal's order. The tag was consumed by the caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int seqnbr = 0;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2meta
         /// Only the restrictions hold nested records. RefEl was already resolved through srvctx in
         /// Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (this.ValRestrictIn != null) 

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta {
 			}
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			K_ARGTAG kargtag = K_ARGTAG.NULL; /* local variable */
 			int argId = 0; /* local variable */
 
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <summary>
 		/// Only the nested value can hold references. When it is null there is nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			SrvMemTelegram srvmt = obj as SrvMemTelegram; /* local variable */
 
 			if(ValValue != null) {

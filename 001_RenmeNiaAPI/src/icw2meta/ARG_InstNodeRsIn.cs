@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutREF(ValValue);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta {
 		 * Die Funktion unmarshal erzeugt Referenzen, die jetzt aufzulösen sind.
 		 * Der Rückgabewert ist leer.
 		 */
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			SrvMemTelegram srvmt = obj as SrvMemTelegram; /* local variable */
 
 			// This runs after reading has finished, when the referenced node can be handed back.

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutSequenceREF(SeqValue);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta {
 		 * Die Funktion unmarshal erzeugt Referenzen, die jetzt aufzulösen sind.
 		 * Der Rückgabewert ist leer.
 		 */
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			SrvMemTelegram srvmt = obj as SrvMemTelegram; /* local variable */
 
 			// One reference is taken per placeholder, in list order. A sequence of 3 takes three,

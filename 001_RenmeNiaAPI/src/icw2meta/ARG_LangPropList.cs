@@ -58,7 +58,7 @@ public List<ARG_LangProp> SeqProp
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -82,7 +82,7 @@ public List<ARG_LangProp> SeqProp
 
   }//Marshal
 
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -116,7 +116,7 @@ public List<ARG_LangProp> SeqProp
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
 

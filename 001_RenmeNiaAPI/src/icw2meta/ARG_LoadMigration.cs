@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2meta
 
         public string Name { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // The cast to SrvMemTelegram fails quietly: any other carrier, or null, returns
             // without writing anything, so nothing is put into the message.
@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTString(Name);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
             Name = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Stellt die Methode zum Marshalling
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A call with anything other than a SrvMemTelegram writes nothing and does not throw.
             SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Stellt die Methode zum Unmarshalling
         /// </summary> 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) { return; }
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Löst alle Referenzen auf
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

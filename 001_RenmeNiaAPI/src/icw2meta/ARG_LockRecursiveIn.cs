@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Stellt die Methode zum Marshalling
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) { return; }
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Stellt die Methode zum Unmarshalling
         /// </summary> 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) { return; }
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Löst alle Referenzen auf
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -24,17 +24,17 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Writes the tag followed by one enum value. Unmarshal reads just that value.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.M2AttrCnstrInit);
             mtg.PutEnum<K_VATTR>(VAttr);
         }
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             VAttr = mtg.GetEnum<K_VATTR>();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

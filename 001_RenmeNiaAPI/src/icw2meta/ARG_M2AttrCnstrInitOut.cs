@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Fourteen fields in a fixed order. Unmarshal must read them in exactly this sequence.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.M2AttrCnstrInitOut);
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads fields back in the same order Marshal wrote them. Only SeqOwnLocked needs srvctx
         /// to resolve its ids.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             IsProtected = mtg.GetTBoolean();
@@ -104,6 +104,6 @@ namespace RenmeNia.API.icw2meta
             SeqRegExp = mtg.GetSequenceTString();
             HasMinMax = mtg.GetTBoolean();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTBoolean(this.IsSortAble);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG kArgtag = K_ARGTAG.NULL;
             int num = 0;
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2meta
             this.IsSortAble = srvMemTelegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // Visits items in list order so that each nested carrier pops its own references in

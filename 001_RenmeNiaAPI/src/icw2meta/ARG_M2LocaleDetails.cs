@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta {
     /// Does nothing if obj is not a SrvMemTelegram. The tag goes first, and Unmarshal does not read
     /// it back: whoever reads this argument consumes the tag before calling Unmarshal.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.M2LocaleDetails);
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2meta {
     /// Reads the fields in exactly the order Marshal wrote them. The element ids are turned into
     /// objects through srvctx.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.OhTrans = rx.GetId<ADTranslationAble>(srvctx);
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta {
     /// <summary>
     /// Nothing to do here, because the ids were already turned into objects during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

@@ -43,7 +43,7 @@ public class ARG_MM2ClassificationConstraint : SrvMarshalAble<ARG_MM2Classificat
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -64,7 +64,7 @@ public class ARG_MM2ClassificationConstraint : SrvMarshalAble<ARG_MM2Classificat
     /// <summary>
     /// Mirrors Marshal field for field; any change to one order must be made to the other.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -77,7 +77,7 @@ public class ARG_MM2ClassificationConstraint : SrvMarshalAble<ARG_MM2Classificat
         this.Multiplicity = m.GetEnum<K_CONTENT_MULTIPLICITY>();
         this.InverseMultiplicity = m.GetEnum<K_CONTENT_MULTIPLICITY>();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

@@ -34,7 +34,7 @@ public class ARG_MM2FontColor : SrvMarshalAble<ARG_MM2FontColor>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -48,7 +48,7 @@ public class ARG_MM2FontColor : SrvMarshalAble<ARG_MM2FontColor>
     /// Owner, sort order, assignment kind and font-colour property, in the same order Marshal
     /// writes them.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -57,7 +57,7 @@ public class ARG_MM2FontColor : SrvMarshalAble<ARG_MM2FontColor>
         this.AsgnKind = m.GetEnum<K_CONTASGN>();
         this.FontColorProperty = m.GetEnum<K_FONTCOL>();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

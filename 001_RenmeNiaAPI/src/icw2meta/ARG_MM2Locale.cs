@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
         ///     marshal
         /// </summary>
         /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
-        public virtual void Marshal(Object obj)   {
+        public override void Marshal(Object obj)   {
             // Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
             // no error is raised.
             SrvMemTelegram  e = obj as SrvMemTelegram;
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
         /// </summary>
         /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
         /// <param name="srvctx"> context </param>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)    
+        public override void Unmarshal(Object obj, SrvContext srvctx)    
         {
             // A non-telegram argument leaves the object unchanged, keeping whatever defaults or
             // earlier values it had.
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
         ///     resolve references
         /// </summary>
         /// <param name="obj"> transport object, eg: SrvMemTelegram</param>
-        public virtual void ResolveReferences(Object obj) // hook , if datatype ohOwner contains references
+        public override void ResolveReferences(Object obj) // hook , if datatype ohOwner contains references
         {
         }
         #endregion // ISrvMarshalAble

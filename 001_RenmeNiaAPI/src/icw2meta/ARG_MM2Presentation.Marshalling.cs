@@ -54,7 +54,7 @@ public class ARG_MM2Presentation : SrvMarshalAble<ARG_MM2Presentation>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -77,7 +77,7 @@ public class ARG_MM2Presentation : SrvMarshalAble<ARG_MM2Presentation>
     /// Eleven fields read in the same order Marshal writes them; the two booleans sit next to each
     /// other and are told apart only by position.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -93,7 +93,7 @@ public class ARG_MM2Presentation : SrvMarshalAble<ARG_MM2Presentation>
         this.Scale = m.GetTInteger();
         this.PresentationProperty = m.GetEnum<K_PRESENTATION>();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

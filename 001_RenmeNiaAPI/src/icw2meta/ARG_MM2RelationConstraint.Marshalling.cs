@@ -39,7 +39,7 @@ public class ARG_MM2RelationConstraint : SrvMarshalAble<ARG_MM2RelationConstrain
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -57,7 +57,7 @@ public class ARG_MM2RelationConstraint : SrvMarshalAble<ARG_MM2RelationConstrain
     /// Reads in exactly the order Marshal writes; reordering the three classification ids silently
     /// swaps their roles.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -68,7 +68,7 @@ public class ARG_MM2RelationConstraint : SrvMarshalAble<ARG_MM2RelationConstrain
         this.OhTargetClassification = m.GetId<MM2Classification>(srvctx);
         this.OhRelationClassification = m.GetId<MM2Classification>(srvctx);
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

@@ -39,7 +39,7 @@ public class ARG_MMAddItem : SrvMarshalAble<ARG_MMAddItem>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -55,7 +55,7 @@ public class ARG_MMAddItem : SrvMarshalAble<ARG_MMAddItem>
     /// Reads the same six fields in the same order Marshal writes them; the leading tag is expected
     /// to be consumed by the caller.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -66,7 +66,7 @@ public class ARG_MMAddItem : SrvMarshalAble<ARG_MMAddItem>
         this.NameKind = m.GetEnum<K_NAME>();
         this.Visibility = m.GetEnum<K_VISIBILITY>();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

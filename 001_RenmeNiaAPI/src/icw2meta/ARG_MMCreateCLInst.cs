@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		/// Placement fields come before the name here, the reverse of ARG_MMCreateTemplate; keep
 		/// each record's own order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
 		/// Must read the same eight fields in the same order; the final flags are IsLeaf then
 		/// IsAbstract.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2meta
 			IsAbstract = tel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

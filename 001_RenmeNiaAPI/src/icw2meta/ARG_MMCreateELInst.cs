@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta
 		/// Three fields in a fixed order; the tag written first identifies the record to the
 		/// reader.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Reads owner, sort order and assignment kind in the order Marshal writes them.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
 			AsgnKind = tel.GetEnum<K_CONTASGN>();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

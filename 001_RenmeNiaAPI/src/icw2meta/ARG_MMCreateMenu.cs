@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
 		/// The three single ids come before the class sequence and the flag; Unmarshal reads in
 		/// that order.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// SeqOh is replaced by the list read from the telegram, not merged with existing entries.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2meta
 			UseDefaultMenu = tel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

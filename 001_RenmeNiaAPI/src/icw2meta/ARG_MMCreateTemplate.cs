@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
 		/// Order is name, name kind, owner, sort order, assignment kind, visibility, then the two
 		/// flags; Unmarshal reads the same sequence.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta
 		/// The two booleans are told apart by position only, so swapping them on one side swaps
 		/// their meaning silently.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2meta
 			UseExecAsAccess = tel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -24,7 +24,7 @@ namespace RenmeNia.API.icw2meta
 			this.KindMenu = kindMenu;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutEnum<K_MENU>(this.KindMenu);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 			this.KindMenu = srvmt.GetEnum<K_MENU>();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

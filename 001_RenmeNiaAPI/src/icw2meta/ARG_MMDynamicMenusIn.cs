@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqKindMenu = seqKindMenu;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutSequenceEnum<K_MENU>(this.SeqKindMenu);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqKindMenu = srvmt.GetSequenceEnum<K_MENU>();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region Marshalling
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Both sequences are replaced by what the telegram holds, whatever the constructor set.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2meta
 			CheckName = tel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -33,7 +33,7 @@ public class ARG_MMEvalVerify : SrvMarshalAble<ARG_MMEvalVerify>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         // Anything other than a SrvMemTelegram is silently ignored, so nothing is written and no
         // error is raised.
@@ -47,14 +47,14 @@ public class ARG_MMEvalVerify : SrvMarshalAble<ARG_MMEvalVerify>
     /// Reads fields in exactly the order Marshal writes them; the tag written by Marshal is not
     /// read here, so the caller must consume it before calling.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
         this.SeqSel = m.GetSequenceId<ADClientAble>(srvctx);
         this.IsBrowser = m.GetTBoolean();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

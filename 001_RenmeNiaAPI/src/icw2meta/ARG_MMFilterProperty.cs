@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// marshal ARG_MMFilterProperty
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// unmarshal ARG_MMFilterProperty
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// resolve references for ARG_MMFilterProperty
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
 			this.StrMsg = strMsg;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTString(this.StrMsg);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
 			this.StrMsg = srvmt.GetTString();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -40,7 +40,7 @@ public class ARG_MMMenuItem : SrvMarshalAble<ARG_MMMenuItem>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -62,7 +62,7 @@ public class ARG_MMMenuItem : SrvMarshalAble<ARG_MMMenuItem>
     /// Field order must stay identical to Marshal; adding or moving a field on one side only shifts
     /// every later read.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -76,7 +76,7 @@ public class ARG_MMMenuItem : SrvMarshalAble<ARG_MMMenuItem>
         this.VOclPresentation = M2TypeHelper.GetTypeOf(m.GetEnum<K_VOCL>());
         this.HasSeparator = m.GetTBoolean();
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

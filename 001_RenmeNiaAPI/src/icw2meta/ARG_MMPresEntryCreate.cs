@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshal arguments.
 		/// This method is called internally by the SrvTelegram serializer code. Do not call this method directly.
 		/// </summary>
-		public virtual void Marshal(
+		public override void Marshal(
 			object obj)
 		{
 			SrvMemTelegram memTeleg = obj as SrvMemTelegram;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshal arguments.
 		/// This method is called internally by the SrvTelegram serializer code. Do not call this method directly.
 		/// </summary>
-		public virtual void Unmarshal(
+		public override void Unmarshal(
 			object obj,
 			SrvContext srvctx)
 		{
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2meta
 		/// Resolve references after unmarshaling has been done.
 		/// This method is called internally by the SrvTelegram serializer code. Do not call this method directly.
 		/// </summary>
-		public virtual void ResolveReferences(
+		public override void ResolveReferences(
 			object obj)
 		{
 		}

@@ -26,19 +26,19 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The profile id comes first, then the stereotype id. Unmarshal reads them in that order.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.MMProfileStereotype);
             mtg.PutId<MMProfile>(OhProfile);
             mtg.PutId<MMStereotype>(OhStereotype);
         }
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             OhProfile = mtg.GetId<MMProfile>(srvctx);
             OhStereotype = mtg.GetId<MMStereotype>(srvctx);
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

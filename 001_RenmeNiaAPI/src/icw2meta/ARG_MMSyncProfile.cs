@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
         /// Does nothing when obj is not a SrvMemTelegram. Field order here must match Unmarshal one
         /// to one.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.MMSyncProfile);
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads fields in the same order Marshal wrote them. Ids are resolved through srvctx.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             HistoryValue = mtg.GetTString();
@@ -90,6 +90,6 @@ namespace RenmeNia.API.icw2meta
             VersionTime = mtg.GetTTimestamp();
             VersionCount = mtg.GetTLong();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// marshal ARG_MMTSTypeMapping
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// unmarshal ARG_MMTSTypeMapping
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// resolve references for ARG_MMTSTypeMapping
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Serialize this object (that means marshal all containing ids and procedure arguments).
 		/// </summary>
 		/// <param name="obj">An object (type SrvMemTelegram, but declared as object to avoid referencing the core dll)</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2meta {
 			telegram.PutEnum<K_TEXT_VISIBILITY>(this.TextVisibility);
 			telegram.PutTBoolean(this.IsTextLocalizAble);
 		}
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2meta {
 			this.TextVisibility = telegram.GetEnum<K_TEXT_VISIBILITY>();
 			this.IsTextLocalizAble = telegram.GetTBoolean();
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Serialize this object (that means marshal all containing ids and procedure arguments).
 		/// </summary>
 		/// <param name="obj">An object (type SrvMemTelegram, but declared as object to avoid referencing the core dll)</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta {
 			telegram.PutTString(this.Preset);
 			telegram.PutTBoolean(this.UseInDocumentation);
 		}
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {
 			this.Preset = telegram.GetTString();
 			this.UseInDocumentation = telegram.GetTBoolean();
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Serialize this object (that means marshal all containing ids and procedure arguments).
 		/// </summary>
 		/// <param name="obj">An object (type SrvMemTelegram, but declared as object to avoid referencing the core dll)</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta {
 			telegram.PutTString(this.Preset);
 			telegram.PutTBoolean(this.UseInDocumentation);
 		}
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta {
 			this.Preset = telegram.GetTString();
 			this.UseInDocumentation = telegram.GetTBoolean();
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

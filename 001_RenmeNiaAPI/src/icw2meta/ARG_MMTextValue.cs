@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Serialize this object (that means marshal all containing ids and procedure arguments).
 		/// </summary>
 		/// <param name="obj">An object (type SrvMemTelegram, but declared as object to avoid referencing the core dll)</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta {
 			telegram.PutTString(this.StringValue);
 			telegram.PutTString(this.FlowDocumentValue);
 		}
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta {
 			this.StringValue = telegram.GetTString();
 			this.FlowDocumentValue = telegram.GetTString();
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

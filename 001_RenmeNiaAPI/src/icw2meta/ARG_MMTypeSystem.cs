@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// marshal ARG_MMTypeSystem
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A non-telegram argument makes this a silent no-op, and nothing is written. The same
 			// holds for every Marshal and Unmarshal in these records.
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// unmarshal ARG_MMTypeSystem
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// resolve references for ARG_MMTypeSystem
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

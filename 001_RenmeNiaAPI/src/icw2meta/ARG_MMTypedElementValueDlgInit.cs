@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region Marshalling
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
 			for (int i = 0; i < SeqItem.Count; i++) if (SeqItem[i] != null) SeqItem[i].Marshal(tel);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			var kArgTag = K_ARGTAG.NULL;
 			var argTagNo = 0;
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2meta
 		/// Only the nested items need a second pass; the scalar fields and locked ids are complete
 		/// once Unmarshal ends.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			var tel = obj as SrvMemTelegram;
 			if (SeqItem != null) for (int i = 0; i < SeqItem.Count; i++) if (SeqItem[i] != null) SeqItem[i].ResolveReferences(tel);

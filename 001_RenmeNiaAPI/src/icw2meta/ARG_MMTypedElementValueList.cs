@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
             this.CheckCnstr = checkCnstr;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTBoolean(this.CheckCnstr);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2meta
             this.CheckCnstr = telegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             for (int i = 0; this.SeqValue != null && i < this.SeqValue.Count; i++)
             {

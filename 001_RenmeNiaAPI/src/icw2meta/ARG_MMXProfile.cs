@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
         /// Does nothing when obj is not a SrvMemTelegram. The tag goes first so the receiver can
         /// tell which record follows.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.MMXProfile);
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads the fields back in exactly the order Marshal wrote them. Moving one line shifts
         /// every value that comes after it.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             HistoryValue = mtg.GetTString();
@@ -99,6 +99,6 @@ namespace RenmeNia.API.icw2meta
             VersionCount = mtg.GetTLong();
             InnovatorComponentMask = mtg.GetTLong();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -21,7 +21,7 @@ namespace RenmeNia.API.icw2meta
 
     #region ISrvMarshalAble Members
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
 
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             if (tlg == null) 
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Nothing to resolve, because no references are carried.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 		
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutSequenceTString(SeqVersion);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2meta {
 		 * Die Funktion unmarshal erzeugt Referenzen, die jetzt aufzulösen sind.
 		 * Der Rückgabewert ist leer.
 		 */
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			// Diese Klasse enthaelt keine Referenzen
 		}
 		#endregion

@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
             this.UseRecentChangeSet = useRecentChangeSet;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutTBoolean(UseRecentChangeSet);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2meta
             UseRecentChangeSet = tmg.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
 			File = file;
 		}
 		
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
@@ -42,14 +42,14 @@ SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) ret
 			// The stream must still be readable when Marshal runs.
 			srvTelegram.PutTFile(File);
 		}
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 SrvMemTelegram srvTelegram = obj as SrvMemTelegram; if (srvTelegram == null) return;
 			
 			// The stream is created on the reading side; whoever takes this record must close it.
 			File = srvTelegram.GetTFile();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion ARG - constructor
 
 		#region IMarshalAble - Marshal
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
         }
 		#endregion IMarshalAble - Marshal
 		#region IMarshalAble - Unmarshal
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
 			K_ARGTAG kTag = K_ARGTAG.NULL;
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2meta
         /// Passes reference resolution on to each non-null alias; the null check on the list covers
         /// records whose list was never set.
         /// </summary>
-        public virtual void ResolveReferences( object obj )
+        public override void ResolveReferences( object obj )
         {
 			SrvMemTelegram srvMem = obj as SrvMemTelegram;
 

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
         #region IProtocolSpecialization Members
 
         /// <summary>Marshal an object of this class.</summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if ((!(obj is RenmeNia.API.srv.protocol.SrvMemTelegram obj_) ))
                 return;
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Unmarshal an object of this class.</summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL; int count = 0;
 
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Resolves references to other objects.</summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram obj_ = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // SeqValues may be null after Unmarshal, so the loop checks it before counting.

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
         #region IProtocolSpecialization Members
 
         /// <summary>Marshal an object of this class.</summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if ((!(obj is RenmeNia.API.srv.protocol.SrvMemTelegram obj_) ))
                 return;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Unmarshal an object of this class.</summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             // Unmarshal reads no tag of its own; the caller has already consumed it to pick this
             // type.
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Resolves references to other objects.</summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram obj_ = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Only the nested argument elements are walked; the id sequence SeqOwnLocked is not

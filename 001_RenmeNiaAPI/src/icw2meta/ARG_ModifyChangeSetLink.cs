@@ -24,7 +24,7 @@ namespace RenmeNia.API.icw2meta
 
     #region ISrvMarshalAble Members
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
 
         }
 
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
         {
             srv.protocol.SrvMemTelegram tlg = obj as srv.protocol.SrvMemTelegram;
             if (tlg == null) 
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Both fields are strings, so the resolve pass is empty.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Serialize this object (that means marshal all containing ids and procedure arguments).
 		/// </summary>
 		/// <param name="obj">An object (type SrvMemTelegram, but declared as object to avoid referencing the core dll)</param>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta {
 			telegram.PutTString(this.StrFont);
 			telegram.PutTBoolean(this.IsChangeable);
 		}
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
 			RenmeNia.API.srv.protocol.SrvMemTelegram telegram = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (telegram == null) {
 				return;
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta {
 			this.StrFont = telegram.GetTString();
 			this.IsChangeable = telegram.GetTBoolean();
 		}
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Marshal( Object obj )
+    public override void Marshal( Object obj )
     {
       // Nothing is written unless the target is a telegram.
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Unmarshal( Object obj, // where to get data from
+    public override void Unmarshal( Object obj, // where to get data from
                                    SrvContext srvctx )
     {
       // Filled in by GetARGTag for each nested record. Only the serial is used afterwards.
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalable" />
-    public virtual void ResolveReferences( Object obj )
+    public override void ResolveReferences( Object obj )
     {
       // No telegram check is made here. A null telegram is passed on to each nested record.
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;

@@ -28,7 +28,7 @@ public class ARG_ModifyDialogFolderTabEntry
 		this.SeqAttrVal = seqAttrVal;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_ModifyDialogFolderTabEntryObject = obj as SrvMemTelegram;
 		if (ARG_ModifyDialogFolderTabEntryObject == null) 
@@ -53,7 +53,7 @@ public class ARG_ModifyDialogFolderTabEntry
 
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		K_ARGTAG argTag = K_ARGTAG.NULL;
 		int objRef = 0;
@@ -87,7 +87,7 @@ public class ARG_ModifyDialogFolderTabEntry
 
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 		SrvMemTelegram ARG_ModifyDialogFolderTabEntryObject = obj as SrvMemTelegram;
 		// The null check sits in the loop condition because the constructor or a caller may have

@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
 		/// Writes the tag first, then every field in the order Unmarshal reads them; changing
 		/// either order alone breaks the other side.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta
 		/// Reads fields in the same order Marshal wrote them; the leading tag is read outside this
 		/// method before it is called.
 		/// </summary>
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tagG = K_ARGTAG.NULL;
 			Int32 nrArg = 0;
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2meta
 		/// Only the nested records can hold references to resolve; the flat fields need no second
 		/// pass.
 		/// </summary>
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			// The null checks cover lists that the field constructor was given as null.

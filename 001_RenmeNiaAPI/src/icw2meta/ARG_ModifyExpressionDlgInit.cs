@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Marshal( Object obj )
+    public override void Marshal( Object obj )
     {
       // Anything that is not a telegram is ignored silently, and nothing is written.
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Unmarshal( Object obj, // where to get data from
+    public override void Unmarshal( Object obj, // where to get data from
                                    SrvContext srvctx )
     {
       // Unmarshal does not read the tag. Whoever dispatches on the tag has already consumed it
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalable" />
-    public virtual void ResolveReferences( Object obj )
+    public override void ResolveReferences( Object obj )
     {
     }
 

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// marshal ARG_ModifyFilterDlg
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// unmarshal ARG_ModifyFilterDlg
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// The tag is read only to advance past it. The handle registers each nested entry.
 			K_ARGTAG tag = K_ARGTAG.NULL;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// resolve references for ARG_ModifyFilterDlg
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// Resolution is forwarded to the nested entries. A null Seq is tolerated.
 			SrvMemTelegram m = obj as SrvMemTelegram;

@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// marshal ARG_ModifyFilterDlgInitOut
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// unmarshal ARG_ModifyFilterDlgInitOut
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// The tag is read only to consume it. The handle is used to register each nested
 			// record.
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// resolve references for ARG_ModifyFilterDlgInitOut
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// Resolution is forwarded to each non-null nested entry. A null Seq is tolerated here.
 			SrvMemTelegram m = obj as SrvMemTelegram;

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqPlainValue = seqPlainValue;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutSequenceTString(SeqPlainValue);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
             SeqPlainValue = tmg.GetSequenceTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Marshalling method.<br></br>
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) return;
 
@@ -154,7 +154,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Unmarshalling method.<br></br>
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) return;
 
@@ -177,7 +177,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Reference Resolver. <br></br>
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

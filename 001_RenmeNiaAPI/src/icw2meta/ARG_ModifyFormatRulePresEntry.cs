@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 		
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutEnum(KIgnore);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2meta {
 		 * Die Funktion unmarshal erzeugt Referenzen, die jetzt aufzulösen sind.
 		 * Der Rückgabewert ist leer.
 		 */
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			// Diese Klasse enthaelt keine Referenzen
 		}
 		#endregion

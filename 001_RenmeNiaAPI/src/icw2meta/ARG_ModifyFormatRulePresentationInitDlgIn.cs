@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
 			this.WithImport = withImport;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTBoolean(this.WithImport);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
 			this.WithImport = srvmt.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqEntry = seqEntry;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2meta
 		
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argtag = K_ARGTAG.NULL;
 			int objectId = 0;
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 		

@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqEntry = seqEntry;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2meta
 		
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argtag = K_ARGTAG.NULL;
 			int objectId = 0;
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 		

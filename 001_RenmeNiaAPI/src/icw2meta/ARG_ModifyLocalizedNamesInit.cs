@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta
         /// Writes the tag and then the three strings. Unmarshal reads them back in the same order,
         /// so swapping two lines would swap the names on the receiving side.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.ModifyLocalizedNamesInit);
@@ -38,13 +38,13 @@ namespace RenmeNia.API.icw2meta
             mtg.PutTString(NameEn);
             mtg.PutTString(NameElem);
         }
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             NameDe = mtg.GetTString();
             NameEn = mtg.GetTString();
             NameElem = mtg.GetTString();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

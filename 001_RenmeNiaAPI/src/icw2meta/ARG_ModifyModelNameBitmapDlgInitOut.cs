@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta {
     /// The lockable elements go out as a sequence of ids only. The receiver maps them back to
     /// objects through srvctx.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.ModifyModelNameBitmapDlgInitOut);
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta {
     /// <summary>
     /// Same order as Marshal. SeqOwnLocked is replaced by whatever list GetSequenceId returns.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.IsProtected = rx.GetTBoolean();
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta {
       this.StrBitmap = rx.GetTString();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta
 		/// All strings go through PutTString in a fixed order; adding a field means adding it at
 		/// the same position in Unmarshal.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Reads the same fixed sequence Marshal writes, beginning after the tag.
 		/// </summary>
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Holds no nested records, so nothing is resolved here.
 		/// </summary>
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

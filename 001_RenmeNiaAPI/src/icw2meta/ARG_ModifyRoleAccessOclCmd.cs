@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqSel = seqSel;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId<ADClientAble>(this.SeqSel);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqSel = telegram.GetSequenceId<ADClientAble>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

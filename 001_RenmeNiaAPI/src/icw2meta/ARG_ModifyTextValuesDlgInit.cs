@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqElem = seqElem;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutSequenceId<MMTextAble>(SeqElem);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Nothing to resolve, since every field arrives complete from Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2meta
         public string StrUUID { get; set; }
         public string StrValue { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTString(StrValue);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
             StrValue = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshals this instance to the given telegram.
 		/// </summary>
 		/// <param name="obj">An instance of SrvMemTelegram.</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -153,7 +153,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">The obj.</param>
 		/// <param name="srvctx">The srvctx.</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -179,7 +179,7 @@ namespace RenmeNia.API.icw2meta
 		/// Resolves the references.
 		/// </summary>
 		/// <param name="obj">The obj.</param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	} // end of ARG_ModifyTypedElementOrderDlgInitOut

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region operations
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
 
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Nothing is resolved here because all fields are read directly.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

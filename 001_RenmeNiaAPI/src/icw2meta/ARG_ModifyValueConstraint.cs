@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
             this.StrRegExp = strRegExp;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTString(this.StrRegExp);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
             this.StrRegExp = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

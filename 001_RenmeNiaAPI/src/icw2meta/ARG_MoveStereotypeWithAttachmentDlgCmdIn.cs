@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
         /// The order is stereotype sequence, profile id, MoveAll flag, element sequence. Unmarshal
         /// must keep this order.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.MoveStereotypeWithAttachmentDlgCmdIn);
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
             mtg.PutTBoolean(MoveAll);
             mtg.PutSequenceId<ADClientAble>(SeqElem);
         }
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             SeqStereo = mtg.GetSequenceId<MMStereotype>(srvctx);
@@ -56,6 +56,6 @@ namespace RenmeNia.API.icw2meta
             MoveAll = mtg.GetTBoolean();
             SeqElem = mtg.GetSequenceId<ADClientAble>(srvctx);
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Scalars go first, then the sequences. Unmarshal must keep exactly this order.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.MoveStereotypeWithAttachmentDlgInitOut);
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
         /// Each id sequence is resolved through srvctx. The string and boolean sequences need no
         /// context.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             IsProtected = mtg.GetTBoolean();
@@ -70,6 +70,6 @@ namespace RenmeNia.API.icw2meta
             SeqName = mtg.GetSequenceTString();
             SeqIsLocked = mtg.GetSequenceTBoolean();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -31,19 +31,19 @@ namespace RenmeNia.API.icw2meta
         /// The sequence is written before the profile id, which is the reverse of
         /// ARG_ProfileRedefiningStereotypes. Keep this order in step with Unmarshal.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.MoveStereotypeWithAttachmentDlgReqIn);
             mtg.PutSequenceId<MMStereotype>(SeqStereo);
             mtg.PutId<MMProfile>(OhProfile);
         }
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             SeqStereo = mtg.GetSequenceId<MMStereotype>(srvctx);
             OhProfile = mtg.GetId<MMProfile>(srvctx);
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta {
     /// Only the ids of the selected elements are written, so the receiver must be able to resolve
     /// them through its own srvctx.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.MultiVersion);
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta {
       tx.PutSequenceId<ELElement>(this.SeqSel);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.Purpose = rx.GetEnum<K_INSTPURPOSE>();
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {
       this.SeqSel = rx.GetSequenceId<ELElement>(srvctx);
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

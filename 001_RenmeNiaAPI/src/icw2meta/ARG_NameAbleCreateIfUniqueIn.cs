@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqSel = seqSel;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             for (int i = 0; this.SeqCbCreate != null && i < this.SeqCbCreate.Count; i++)
             {

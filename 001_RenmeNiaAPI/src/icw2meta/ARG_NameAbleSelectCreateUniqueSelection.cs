@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
         #region IProtocolSpecialization Members
 
         /// <summary>Marshal an object of this class.</summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A target other than SrvMemTelegram is ignored silently and nothing is written.
             if ((!(obj is RenmeNia.API.srv.protocol.SrvMemTelegram obj_) ))
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Unmarshal an object of this class.</summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             if ((!(obj is RenmeNia.API.srv.protocol.SrvMemTelegram obj_) ))
                 return;
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Resolves references to other objects.</summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
         #endregion

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
         #region IProtocolSpecialization Members
 
         /// <summary>Marshal an object of this class.</summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if ((!(obj is RenmeNia.API.srv.protocol.SrvMemTelegram obj_) ))
                 return;
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Unmarshal an object of this class.</summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             // The per-element tag is read only to stay in step; elements are always built as
             // ARG_PropVal.
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Resolves references to other objects.</summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram obj_ = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Both lists are null-checked, since the full constructor accepts null lists.

@@ -46,7 +46,7 @@ public class ARG_NameAbleSelectDlgNode : SrvMarshalAble<ARG_NameAbleSelectDlgNod
 		this.IsDiffLeaf = isDiffLeaf;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_NameAbleSelectDlgNodeObject = obj as SrvMemTelegram;
 		if (ARG_NameAbleSelectDlgNodeObject == null) 
@@ -75,7 +75,7 @@ public class ARG_NameAbleSelectDlgNode : SrvMarshalAble<ARG_NameAbleSelectDlgNod
 		ARG_NameAbleSelectDlgNodeObject.PutTBoolean(IsDiffLeaf); 
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram ARG_NameAbleSelectDlgNodeObject = obj as SrvMemTelegram;
 		if (ARG_NameAbleSelectDlgNodeObject == null) 
@@ -104,7 +104,7 @@ public class ARG_NameAbleSelectDlgNode : SrvMarshalAble<ARG_NameAbleSelectDlgNod
 		this.IsDiffLeaf = ARG_NameAbleSelectDlgNodeObject.GetTBoolean(); 
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 	}
 

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
         public ELContainerAble OhContainer { get; set; }
         public List<ELElement> SeqSel { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId(SeqSel);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2meta
             SeqSel = telegram.GetSequenceId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
         public ELContainerAble OhContainer { get; set; }
         public ELElement OhRequirement { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId(OhRequirement);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // A non-telegram argument leaves all three properties unchanged.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
             OhRequirement = telegram.GetId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
         public MMStereotype OhStereotype { get; set; }
         public List<ELElement> SeqSel { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId(SeqSel);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
             SeqSel = telegram.GetSequenceId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
         public List<ELElement> SeqSel { get; set; }
         public ELElement OhRequirement { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId(OhRequirement);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2meta
             OhRequirement = telegram.GetId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

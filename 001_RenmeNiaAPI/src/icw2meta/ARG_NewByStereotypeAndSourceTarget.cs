@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
         public ELContainerAble OhSource { get; set; }
         public ELElement OhTarget { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId(OhTarget);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // A non-telegram argument is ignored without error and the properties keep their prior
             // values.
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
             OhTarget = telegram.GetId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta
 			OhRequirement					= ohRequirement;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			// The tag is written only here. Unmarshal does not read it, so whoever dispatches on
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
 		/// Reads the fields in the same order Marshal wrote them: template, container, selection,
 		/// requirement.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			OhTemplate						= info.GetId<MMCreateTemplate>(srvctx)										;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2meta
 			OhRequirement					= info.GetId<ELElement>(srvctx)												;
 		}		
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
         public MMCreateTemplate OhTemplate { get; set; }
         public List<ELElement> SeqSel { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId(SeqSel);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta
             SeqSel = telegram.GetSequenceId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

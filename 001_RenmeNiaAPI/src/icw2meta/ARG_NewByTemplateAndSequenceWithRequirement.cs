@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta
 			OhRequirement					= ohRequirement;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			// Any field added later must be written and read at the same position in both methods,
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Like Marshal, this assumes the tag has already been read by the caller.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			OhTemplate						= info.GetId<MMCreateTemplate>(srvctx)										;
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2meta
 			OhRequirement					= info.GetId<ELElement>(srvctx)												;
 		}		
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

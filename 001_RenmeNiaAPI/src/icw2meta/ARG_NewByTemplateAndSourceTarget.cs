@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
         public ELContainerAble OhSource { get; set; }
         public ELElement OhTarget { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId(OhTarget);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Ids resolve through srvctx; a wrong order here would mistype each reference.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             OhTarget = telegram.GetId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
         public ELElement OhTarget { get; set; }
         public ELElement OhRequirement { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId(OhRequirement);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Anything other than a SrvMemTelegram leaves the fields untouched.
             SrvMemTelegram telegram = obj as SrvMemTelegram;
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
             OhRequirement = telegram.GetId<ELElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta {
     /// Both lists must be non-null, because their Count is written. The element sequence has to be
     /// written before the user sequence, since Unmarshal reads them in that order.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.NotifyConfiguration);
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta {
     /// register it under the tag's number and unmarshal it. If a header read fails, that list keeps
     /// its previous value, and reading continues with the next header.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       K_ARGTAG _Dummy_;
       int _Dummy2_;
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2meta {
     /// <summary>
     /// Resolves nested element entries before user entries, skipping null slots and null lists.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       for (int i = 0; this.SeqInoElement != null && i < this.SeqInoElement.Count; i++) {
         if (null != this.SeqInoElement[i])

@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG kArgtag = K_ARGTAG.NULL;
             int num = 0;
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             // Nested items resolve in list order so that their pops line up with the order of the

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta {
     /// The header carries SeqItems.Count, so SeqItems must not be null here. The constructor that
     /// takes arguments does not replace a null list.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.NotifyCounters);
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2meta {
     /// numeric part registers the new item with rx before its fields are read, so references to it
     /// can be resolved later. If the header read fails, SeqItems keeps its previous value.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       K_ARGTAG _Dummy_;
       int _Dummy2_;
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2meta {
     /// Second pass after every argument in the telegram has been unmarshalled and registered. It is
     /// delegated to each non-null item.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       for (int i = 0; this.SeqItems != null && i < this.SeqItems.Count; i++) {
         if (null != this.SeqItems[i])

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2meta {
     /// The int LatestOpId is written as a TLong and read back with GetTLong, so both sides must
     /// keep the same wire type.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.NotifyCountersIn);
@@ -33,14 +33,14 @@ namespace RenmeNia.API.icw2meta {
       tx.PutTLong(this.LatestOpId);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram rx = obj as SrvMemTelegram;
       if (null == rx) return;
       this.StartTime = rx.GetTTimestamp();
       this.LatestOpId = rx.GetTLong();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   }
 }

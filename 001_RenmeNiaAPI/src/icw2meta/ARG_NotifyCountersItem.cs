@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads the fields in exactly the order Marshal wrote them. Swapping two strings would not
         /// fail; it would just mix up their values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Empty because this carrier has only value fields.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

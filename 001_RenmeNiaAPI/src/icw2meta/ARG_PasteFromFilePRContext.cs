@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
         public bool CheckConstraint { get; set; }
         public Point Pos { get; set; }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTPoint(Pos);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return;
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
             Pos = telegram.GetTPoint();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
     }

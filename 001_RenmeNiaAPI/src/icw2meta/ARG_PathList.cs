@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Marshalling method.<br></br>
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null) return;
 
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Unmarshalling method.<br></br>
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             K_ARGTAG n_argtag = K_ARGTAG.NULL;
             Int32 i_arghdr = 0;
             
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Reference Resolver. <br></br>
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             // Resolution is delegated to each entry in list order, which keeps the pops in the
             // same order as the reads.

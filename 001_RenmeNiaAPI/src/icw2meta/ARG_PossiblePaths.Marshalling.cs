@@ -34,7 +34,7 @@ public class ARG_PossiblePaths : SrvMarshalAble<ARG_PossiblePaths>
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -52,7 +52,7 @@ public class ARG_PossiblePaths : SrvMarshalAble<ARG_PossiblePaths>
             if(SeqStereo[i] != null) SeqStereo[i].Marshal(m);
         }
     }
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         // Tag and id are only carried between calls; the tag value read is not checked against the
         // expected element kind.
@@ -97,7 +97,7 @@ public class ARG_PossiblePaths : SrvMarshalAble<ARG_PossiblePaths>
     /// Resolution runs after the whole telegram is read, so every nested argument is already
     /// registered; it is delegated to each non-null element.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(this.SeqPath != null && SeqPath != null)

@@ -35,14 +35,14 @@ namespace RenmeNia.API.icw2meta
         /// The profile id is written before the stereotype sequence. Unmarshal depends on that
         /// order.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.ProfileRedefiningStereotypes);
             mtg.PutId<MMProfile>(OhProfile);
             mtg.PutSequenceId<MMStereotype>(SeqStereo);
         }
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             OhProfile = mtg.GetId<MMProfile>(srvctx);
@@ -50,6 +50,6 @@ namespace RenmeNia.API.icw2meta
             // existing one.
             SeqStereo = mtg.GetSequenceId<MMStereotype>(srvctx);
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -33,7 +33,7 @@ public class ARG_ProfileRelationStereotypes : SrvMarshalAble<ARG_ProfileRelation
     //-----------------------------------------------------------
     // Serialisation - functions
     #region Serialisation - Functions
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
@@ -44,14 +44,14 @@ public class ARG_ProfileRelationStereotypes : SrvMarshalAble<ARG_ProfileRelation
     /// <summary>
     /// Profile id first, then the stereotype id sequence, matching the write order in Marshal.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
         this.OhProfile = m.GetId<MMProfile>(srvctx);
         this.SeqStereo = m.GetSequenceId<MMStereotype>(srvctx);
     }
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
     #endregion

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
 
         #region marshling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTBoolean(this.NotificationExpander);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram srvMemTelegram = obj as SrvMemTelegram;
             if (srvMemTelegram == null)
@@ -91,7 +91,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Nothing to resolve, because this carrier holds only flags and no references.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 			this.NameIsResetableToDefault = nameIsResetableToDefault;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// A non-SrvMemTelegram argument leaves every field untouched.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			Int32 handle = 0;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2meta
 		/// Nested values resolve their references only after the whole message has been read; null
 		/// members are skipped.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			

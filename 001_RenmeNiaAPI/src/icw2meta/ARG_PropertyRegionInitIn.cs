@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqSel = seqSel;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{}
 	}
 }

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
 			this.Picture = picture;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{}
 	}
 }

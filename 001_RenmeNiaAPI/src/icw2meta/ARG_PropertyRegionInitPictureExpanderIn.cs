@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqSel = seqSel;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{}
 	}
 }

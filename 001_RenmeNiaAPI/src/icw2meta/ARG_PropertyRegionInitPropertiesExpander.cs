@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
         #region IProtocolSpecialization Members
 
         /// <summary>Marshal an object of this class.</summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             if ((!(obj is RenmeNia.API.srv.protocol.SrvMemTelegram obj_) ))
                 return;
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Unmarshal an object of this class.</summary>
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(object obj, srv.SrvContext srvctx)
         {
             // The caller has already read this argument's own tag; tags read here belong to the
             // nested elements.
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>Resolves references to other objects.</summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             RenmeNia.API.srv.protocol.SrvMemTelegram obj_ = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             // Only nested arguments are walked; SeqOwnLocked holds ids only.

@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
 			Pos								= pos;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			// The fields go out as id, side, point. Unmarshal reads them in this exact order.
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// OhNew is resolved through srvctx. Side and Pos are read as plain values.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			OhNew							= info.GetId<ADClientAble>(srvctx)											;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
 			Pos								= info.GetTPoint()															;
 		}		
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	}
 }

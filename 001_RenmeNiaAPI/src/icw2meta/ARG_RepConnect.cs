@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
         /// The field order must match Unmarshal, because the tag is followed only by field values
         /// in sequence.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceTByte(this.Bytes);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
             this.Bytes = telegram.GetSequenceTByte();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

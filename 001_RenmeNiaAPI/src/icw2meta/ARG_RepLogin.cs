@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta
             this.Display = display ;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// The read order must mirror Marshal: password, user name, host, display.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) return ;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
             this.Display = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshals this instance to the given telegram.
 		/// </summary>
 		/// <param name="obj">An instance of SrvMemTelegram.</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">The obj.</param>
 		/// <param name="srvctx">The srvctx.</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 
@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2meta
 		/// Resolves the references.
 		/// </summary>
 		/// <param name="obj">The obj.</param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	} // end of ARG_ReplaceUsedStereotypeDlgInitOut

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqAble = seqAble;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutSequenceId<ADExecuteAble>(this.SeqAble);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqAble = telegram.GetSequenceId<ADExecuteAble>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

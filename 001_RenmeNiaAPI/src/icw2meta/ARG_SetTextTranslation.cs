@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta {
         /// Writes the text value id, then the flow translation before the plain one, matching
         /// Unmarshal.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta {
             tel.PutTString(this.StrPlainTrans);
         }
         
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
             if (tel == null)
                 return;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to do here, because the value comes back through GetId.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
         #endregion
     }

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta
             this.OhMM2TypedElement = ohMM2TypedElement;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId<MM2TypedElement>(this.OhMM2TypedElement);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
             this.OhMM2TypedElement = telegram.GetId<MM2TypedElement>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region operations
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 			telegram.PutREF(ValRel);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
 			ValRel = null;       // siehe Anmerkung unter "Unmarshal (hier: ARG_XStatus)"
 			telegram.PushReference();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			// Pops must follow the push order in Unmarshal; swapping two of these lines would swap

@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
         /// Writes the seven sequences one after another. Unmarshal reads them back in the same
         /// order.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             mtg.PutARGTag(this, K_ARGTAG.StereotypeList);
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
         /// Each list is replaced by the sequence read from the telegram. Their lengths are only as
         /// consistent as the sender kept them.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             var mtg = obj as SrvMemTelegram;if (mtg == null) return;
             SeqStereo = mtg.GetSequenceId<MMStereotype>(srvctx);
@@ -78,6 +78,6 @@ namespace RenmeNia.API.icw2meta
             SeqUsed = mtg.GetSequenceTBoolean();
             SeqVOcl = mtg.GetSequenceK_VOCL();
         }
-        public virtual void ResolveReferences(Object obj){}
+        public override void ResolveReferences(Object obj){}
     }
 }

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
 			SeqSrcTrgRel					= seqSrcTrgRel;
 		}
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			info.PutARGTag(this,K_ARGTAG.StereotypeRelationsOut)										;
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
 				if(SeqSrcTrgRel[i] != null) SeqSrcTrgRel[i].Marshal(info)							;
 			}
 		}
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			// These locals are filled by GetARGTag for each item, but only argId is used, to
 			// register the item.
 			K_ARGTAG argTag = K_ARGTAG.NULL; int argId=0;
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
 		/// Run after all Unmarshal calls, so references between the registered arguments can be
 		/// looked up.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			SrvMemTelegram info = obj as SrvMemTelegram;
 			for (int i=0; SeqStereo != null && i<SeqStereo.Count; i++) {
 				if(SeqStereo[i]	!= null) SeqStereo[i].ResolveReferences(info)						;

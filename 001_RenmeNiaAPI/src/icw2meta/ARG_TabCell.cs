@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2meta
 		/// Twenty-one fields follow the tag in a fixed order; inserting or reordering one here
 		/// shifts every later field on the reading side.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2meta
 		/// Reads the fields in the order Marshal writes them, resolving the three id fields through
 		/// srvctx.
 		/// </summary>
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2meta
 			StrUUIDConcept = tlg.GetTString ();
 			StrStereoConnect = tlg.GetTString ();
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

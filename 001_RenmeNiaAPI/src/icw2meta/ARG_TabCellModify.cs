@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// The cell id is written before the value so the reader knows the target cell first.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
 		/// Ids are resolved through srvctx while reading, so the context must know the objects
 		/// being sent.
 		/// </summary>
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
 			StrValue = tlg.GetTString ();
 			SeqValue = tlg.GetSequenceId<ADClientAble> (srvctx);
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

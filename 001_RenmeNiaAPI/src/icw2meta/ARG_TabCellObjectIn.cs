@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Order is cell id, pattern, then the name flag; Unmarshal must match it.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutTString (StrPattern);
 			tlg.PutTBoolean (WithName);
 		}
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
 			StrPattern = tlg.GetTString ();
 			WithName = tlg.GetTBoolean ();
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
 		/// Each list carries its own length, so the lists are not forced to match in count on the
 		/// wire.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Read order matches Marshal: objects, names, then namespace names.
 		/// </summary>
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2meta
 			SeqName = tlg.GetSequenceTString ();
 			SeqNameNsp = tlg.GetSequenceTString ();
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

@@ -26,7 +26,7 @@ public class ARG_TabColor
 		this.StrColor = strColor;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_TabColorObject = obj as SrvMemTelegram;
 		if (ARG_TabColorObject == null) 
@@ -41,7 +41,7 @@ public class ARG_TabColor
 		ARG_TabColorObject.PutTString(StrColor); 
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		SrvMemTelegram ARG_TabColorObject = obj as SrvMemTelegram;
 		if (ARG_TabColorObject == null) 
@@ -54,7 +54,7 @@ public class ARG_TabColor
 		this.StrColor = ARG_TabColorObject.GetTString(); 
 	}
 
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 	}
 

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// The element type travels as a K_VOCL value named after the Type, not as the Type itself.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutTString (StrPattern);
 			tlg.PutTBoolean (WithName);
 		}
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
 			StrPattern = tlg.GetTString ();
 			WithName = tlg.GetTBoolean ();
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// The template id comes before the type enum; the reader expects exactly this order.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutEnum<K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
 			tlg.PutTString (StrComment);
 		}
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2meta
 			KVOcl = M2TypeHelper.GetTypeOf (tlg.GetEnum<K_VOCL> ());
 			StrComment = tlg.GetTString ();
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqPropHidden = seqPropHidden;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null)
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{}
 	}
 }

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqCell = seqCell;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			K_ARGTAG argTag = K_ARGTAG.NULL;
 			int iRef=0;
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2meta
 						
 		}		
 		
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			// The null check sits in the loop condition because SeqCell may be null after a

@@ -42,7 +42,7 @@ public class ARG_TabRow
 		this.ValSub = valSub;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_TabRowObject = obj as SrvMemTelegram;
 		if (ARG_TabRowObject == null) 
@@ -86,7 +86,7 @@ public class ARG_TabRow
 			ValSub.Marshal(ARG_TabRowObject);
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		K_ARGTAG argTag = K_ARGTAG.NULL;
 		int objRef = 0;
@@ -158,7 +158,7 @@ public class ARG_TabRow
 	/// <summary>
 	/// Cells, colours and then the sub-list are resolved in the order they were read.
 	/// </summary>
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 		SrvMemTelegram ARG_TabRowObject = obj as SrvMemTelegram;
 		for(int i = 0; SeqCell != null && i < SeqCell.Count; i++)

@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2meta
 		/// The first field after the tag is the type enum, so a failing Enum.Parse aborts the
 		/// message after the tag has already been written.
 		/// </summary>
-		public virtual void Marshal (Object obj)
+		public override void Marshal (Object obj)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
 		/// Reads the fields in Marshal's order, starting with the type enum converted back to a
 		/// Type.
 		/// </summary>
-		public virtual void Unmarshal (Object obj, SrvContext srvctx)
+		public override void Unmarshal (Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tlg = obj as SrvMemTelegram;
 			if (tlg == null)
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2meta
 			StrColorLabel = tlg.GetTString ();
 			WantText = tlg.GetTBoolean ();
 		}
-		public virtual void ResolveReferences (Object obj)
+		public override void ResolveReferences (Object obj)
 		{
 		}
 	}

@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
             this.HasAccess = hasAccess;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutTBoolean(HasAccess);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2meta
             HasAccess = tmg.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -73,7 +73,7 @@ public List<ARG_TextTransTextValue> SeqValue
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -101,7 +101,7 @@ public List<ARG_TextTransTextValue> SeqValue
 
   }//Marshal
 
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -147,7 +147,7 @@ public List<ARG_TextTransTextValue> SeqValue
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
 

@@ -65,7 +65,7 @@ public bool IsModelLocale
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -88,7 +88,7 @@ public bool IsModelLocale
   /// <summary>
   /// A non-telegram argument leaves every field at its earlier value.
   /// </summary>
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -108,7 +108,7 @@ public bool IsModelLocale
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
 
   }//ResolveReferences

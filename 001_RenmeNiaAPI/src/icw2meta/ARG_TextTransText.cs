@@ -73,7 +73,7 @@ public List<ARG_TextTransTextName> SeqTrans
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -102,7 +102,7 @@ public List<ARG_TextTransTextName> SeqTrans
 
   }//Marshal
 
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -142,7 +142,7 @@ public List<ARG_TextTransTextName> SeqTrans
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
 

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqSel = seqSel;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutSequenceId(this.SeqSel);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
 			this.SeqSel = srvmt.GetSequenceId<MMStereotypeAble>(srvctx);
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// marshal ARG_TransformInstanceIn
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// unmarshal ARG_TransformInstanceIn
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if (m == null) return;
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// resolve references for ARG_TransformInstanceIn
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

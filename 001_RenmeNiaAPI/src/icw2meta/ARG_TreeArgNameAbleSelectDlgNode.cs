@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
 			this.List = list;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			K_ARGTAG argTag = K_ARGTAG.NULL;
 			int iRef=0;
@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2meta
 						
 		}		
 		
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			// Only the tree and the two ARG lists hold nested arguments; id fields need no

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutREF(ValNamespace);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2meta {
 		 * Die Funktion unmarshal erzeugt Referenzen, die jetzt aufzulösen sind.
 		 * Der Rückgabewert ist leer.
 		 */
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			SrvMemTelegram srvmt = obj as SrvMemTelegram; /* local variable */
 
 			// The pops correspond one to one with the pushes in Unmarshal. If the two lines are

@@ -59,7 +59,7 @@ public List<ARG_TypeNamespace> SeqProfile
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -77,7 +77,7 @@ public List<ARG_TypeNamespace> SeqProfile
 
   }//Marshal
 
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -105,7 +105,7 @@ public List<ARG_TypeNamespace> SeqProfile
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
 

@@ -56,7 +56,7 @@ public string StrNamespace
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     // Anything other than a SrvMemTelegram is ignored, so nothing at all is written for it.
     SrvMemTelegram tg = obj as SrvMemTelegram;
@@ -79,7 +79,7 @@ public string StrNamespace
   /// The tag written by Marshal is not read here, so the caller must consume it before calling this
   /// method.
   /// </summary>
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -98,7 +98,7 @@ public string StrNamespace
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
 
   }//ResolveReferences

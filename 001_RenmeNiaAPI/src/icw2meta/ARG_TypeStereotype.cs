@@ -82,7 +82,7 @@ public int IdStereo
   // ISrvMarshalable impl
   //*************************************************************************
 
-  public virtual void Marshal (object obj)
+  public override void Marshal (object obj)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -111,7 +111,7 @@ public int IdStereo
   /// Expects the reader to sit just after the tag, because this method does not read the tag
   /// itself.
   /// </summary>
-  public virtual void Unmarshal (object obj, SrvContext srvctx)
+  public override void Unmarshal (object obj, SrvContext srvctx)
   {
     SrvMemTelegram tg = obj as SrvMemTelegram;
     if (tg != null)
@@ -135,7 +135,7 @@ public int IdStereo
   /// <summary>
   /// @exclude
   /// </summary>
-  public virtual void ResolveReferences (object obj)
+  public override void ResolveReferences (object obj)
   {
 
   }//ResolveReferences

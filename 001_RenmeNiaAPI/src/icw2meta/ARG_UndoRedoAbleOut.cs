@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2meta {
       this.EnableRedo = enableRedo;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2meta {
       pkg.PutTBoolean(EnableRedo);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram pkg = obj as SrvMemTelegram;
       if(pkg == null)
         return;
@@ -42,6 +42,6 @@ namespace RenmeNia.API.icw2meta {
       this.EnableRedo = pkg.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) { }
+    public override void ResolveReferences(object obj) { }
   } // ARG_UndoRedoAbleOut
 }

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqProp = seqProp;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             for (int i = 0; this.SeqProp != null && i < this.SeqProp.Count; i++)
             {

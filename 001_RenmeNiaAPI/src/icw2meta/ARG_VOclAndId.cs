@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
 			this.ClientId = clientId;		
 		}
 		
-		public virtual void Marshal(object obj) 
+		public override void Marshal(object obj) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 			
 		}
 		
-		public virtual void Unmarshal(object obj, SrvContext srvctx) 
+		public override void Unmarshal(object obj, SrvContext srvctx) 
 		{
 			SrvMemTelegram mt = obj as SrvMemTelegram;
 			if(mt == null)
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// No nested arguments to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) 
+		public override void ResolveReferences(object obj) 
 		{
 			
 		}

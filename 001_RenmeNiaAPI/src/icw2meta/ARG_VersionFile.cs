@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2meta
 			this.Complete = complete;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTBoolean(this.Complete);
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if (srvmt == null)
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// No nested arguments exist, so there is nothing to resolve.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2meta
             this.ModeVersion = modeVersion;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads fields in Marshal's order. The record tag was read by the caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int seqnbr = 0;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Only InfoModel needs resolving. Sel was resolved through srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (this.InfoModel != null) 

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Writes the tag and then the single enum.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// Reads only the enum, because the tag was consumed by the caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
             this.KLocation = f.GetEnum<K_CLIENT_LOCATION>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Marshal( Object obj )
+    public override void Marshal( Object obj )
     {
       // Nothing is written for targets that are not telegrams.
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Unmarshal( Object obj, // where to get data from
+    public override void Unmarshal( Object obj, // where to get data from
                                    SrvContext srvctx )
     {
       // The tag has already been consumed. The enum is read first and then the ID, matching the
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalable" />
-    public virtual void ResolveReferences( Object obj )
+    public override void ResolveReferences( Object obj )
     {
     }
 

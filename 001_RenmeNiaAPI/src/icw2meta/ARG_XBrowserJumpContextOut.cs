@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Marshal( Object obj )
+    public override void Marshal( Object obj )
     {
       // Input that is not a telegram is ignored.
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Unmarshal( Object obj, // where to get data from
+    public override void Unmarshal( Object obj, // where to get data from
                                    SrvContext srvctx )
     {
       // IDs are resolved through srvctx. This is why Unmarshal needs the context but Marshal does
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalable" />
-    public virtual void ResolveReferences( Object obj )
+    public override void ResolveReferences( Object obj )
     {
     }
 

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Marshal( Object obj )
+    public override void Marshal( Object obj )
     {
       // Nothing is written unless the target is a telegram.
       SrvMemTelegram SrvMemTg = obj as SrvMemTelegram;
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalAble" />
-    public virtual void Unmarshal( Object obj, // where to get data from
+    public override void Unmarshal( Object obj, // where to get data from
                                    SrvContext srvctx )
     {
       // The tag is already consumed, and a single enum follows it.
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
     }
 
     /// <seealso cref="SrvMarshalable" />
-    public virtual void ResolveReferences( Object obj )
+    public override void ResolveReferences( Object obj )
     {
     }
 

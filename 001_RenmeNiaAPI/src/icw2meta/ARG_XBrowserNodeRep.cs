@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2meta {
                 this.IsNotActive = isNotActive;
             }
 
-            public virtual void Marshal(Object obj)
+            public override void Marshal(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 if (tg == null)
@@ -184,7 +184,7 @@ namespace RenmeNia.API.icw2meta {
                 tg.PutTBoolean(IsNotActive);
             }
 
-            public virtual void Unmarshal(Object obj, SrvContext srvctx)
+            public override void Unmarshal(Object obj, SrvContext srvctx)
             {
                 K_ARGTAG tag = K_ARGTAG.NULL;
                 int serial = 0;
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2meta {
             /// Pops must come in the order of the pushes in Unmarshal: image, then container, then
             /// one per content slot. Moving any pop shifts every later one onto the wrong object.
             /// </summary>
-            public virtual void ResolveReferences(Object obj)
+            public override void ResolveReferences(Object obj)
             {
                 SrvMemTelegram tg = obj as SrvMemTelegram;
                 // A failed cast throws if the reference stack is out of step.

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2meta
             this.SeqElement = seqElement;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (f == null) return;
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2meta
         /// Reads the five parts in Marshal's order. The record's own tag was consumed by the
         /// caller.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int seqnbr = 0;
@@ -175,7 +175,7 @@ namespace RenmeNia.API.icw2meta
         /// Runs after the whole message has been read. It walks each record list and skips null
         /// lists and null entries.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram f = obj as SrvMemTelegram;
             if (this.SeqNode != null)

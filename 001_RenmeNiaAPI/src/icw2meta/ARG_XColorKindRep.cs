@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region operations
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2meta
 			telegram.PutREF(ValColor);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (null == telegram) return;
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2meta
 			ValColor = null;       // siehe Anmerkung unter "Unmarshal (hier: ARG_XStatus)"
 			telegram.PushReference();
 		}
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			// This pop relies on the push made in Unmarshal being the next one pending for this

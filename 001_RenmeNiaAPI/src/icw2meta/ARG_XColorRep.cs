@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
 
 		/// <summary>Implementation for Interface Method: Marshal</summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A telegram of any other type is ignored and nothing is written.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>Implementation for Interface Method: Unmarshal</summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj,SrvContext srvctx)
+		public override void Unmarshal(object obj,SrvContext srvctx)
 		{
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel == null) return;
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2meta
 
 		/// <summary>Implementation for Interface Method: ResolveReferences</summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion

@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
             this.Purpose = purpose;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
             tmg.PutTString(Purpose);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
             Purpose = tmg.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

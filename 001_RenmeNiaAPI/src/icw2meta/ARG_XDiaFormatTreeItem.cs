@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta {
 
 		#region SrvMarshalAble
 		
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			if(!(obj is SrvMemTelegram srvmt)) {
 				return;
 			}
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta {
 			}
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+		public override void Unmarshal(Object obj, SrvContext srvctx) {
 			K_ARGTAG kargtag = K_ARGTAG.NULL; /* local variable */
 			int argId = 0; /* local variable */
 
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2meta {
 		/// The nested entries were read inline, so each one resolves its own references in list
 		/// order.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			SrvMemTelegram srvmt = obj as SrvMemTelegram; /* local variable */
 
 			for(int xLoop = 0; SeqEntry != null && xLoop < SeqEntry.Count; xLoop++) {

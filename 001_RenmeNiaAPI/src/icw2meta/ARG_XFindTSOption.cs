@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2meta
             this.OhTS = ohTS;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutId<MMTypeSystem>(this.OhTS);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2meta
             this.OhTS = telegram.GetId<MMTypeSystem>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

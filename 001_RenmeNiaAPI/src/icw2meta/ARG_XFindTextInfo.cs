@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2meta
             this.DispName = dispName;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutTString(this.DispName);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2meta
             this.DispName = telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2meta
             this.KType = kType;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2meta
             telegram.PutEnum<K_TYPE>(this.KType);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2meta
             this.KType = telegram.GetEnum<K_TYPE>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -39,7 +39,7 @@ public class ARG_XTabElemContentType
 		this.SeqTemplate = seqTemplate;
 	}
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		SrvMemTelegram ARG_XTabElemContentTypeObject = obj as SrvMemTelegram;
 		if (ARG_XTabElemContentTypeObject == null) 
@@ -87,7 +87,7 @@ public class ARG_XTabElemContentType
 
 	}
 
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		K_ARGTAG argTag = K_ARGTAG.NULL;
 		int objRef = 0;
@@ -157,7 +157,7 @@ public class ARG_XTabElemContentType
 	/// References are resolved only after every list has been read, so an element can refer to one
 	/// that appears later in the telegram.
 	/// </summary>
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 		SrvMemTelegram ARG_XTabElemContentTypeObject = obj as SrvMemTelegram;
 		for(int i = 0; SeqCol != null && i < SeqCol.Count; i++)

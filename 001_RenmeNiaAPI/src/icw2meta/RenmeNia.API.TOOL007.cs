@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region Methods.
 		// x9 impl.SrvMarshalAbleMethod virtual public void Marshal(object obj);
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tlg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (tlg == null) { return; }
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		// x9 impl.SrvMarshalAbleMethod virtual public void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx);
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			var argtag = RenmeNia.API.icw2elem.K_ARGTAG.NULL;
 			var index = 0;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		// x9 impl.SrvMarshalAbleMethod virtual public void ResolveReferences(object obj)
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			var tlg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			// <no use="">ARG_ModifyByM2AttrInitDlg</no>

@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2meta
 
 		#region Methods.
 		// x9 impl.SrvMarshalAbleMethod virtual public void Marshal(object obj);
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than a SrvMemTelegram is ignored silently, and nothing is written.
 			var tlg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		// x9 impl.SrvMarshalAbleMethod virtual public void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx);
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			// These hold the tag and registry index of the element being read. They are
 			// overwritten for each element.
@@ -367,7 +367,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		// x9 impl.SrvMarshalAbleMethod virtual public void ResolveReferences(object obj)
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// Resolution runs only after the whole message has been read, so references can point
 			// to arguments that appear later in it.

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2meta
 		#region Methods.
 		// x9 impl.SrvMarshalAbleMethod virtual public void Marshal(object obj);
 		// x31 REDUNDANTBLOCK 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			var tlg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (tlg == null) { return; }
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		// x9 impl.SrvMarshalAbleMethod virtual public void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx);
-		public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
+		public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx)
 		{
 			var tlg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 			if (tlg == null) { return; }
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		// x9 impl.SrvMarshalAbleMethod virtual public void ResolveReferences(object obj)
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// There is nothing to resolve, since the ids are already turned into objects while
 			// reading.

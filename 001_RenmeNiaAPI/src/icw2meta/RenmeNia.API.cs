@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2meta {
         /// removing or reordering a field here without the same change in Unmarshal shifts every
         /// later read.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2meta {
         /// Reads the fields in exactly the order Marshal wrote them. The caller has already
         /// consumed the tag and must run ResolveReferences afterwards to fill SeqOrder.
         /// </summary>
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.icw2elem.K_ARGTAG loc_tag = RenmeNia.API.icw2elem.K_ARGTAG.NULL;
             int loc_arg = 0;
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -235,7 +235,7 @@ namespace RenmeNia.API.icw2meta {
         /// in sequence, so this order has to match the order in which they were queued while
         /// reading. Swapping the loops would hand nodes to the wrong slots.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;            
             for( int i = 0; this.SeqProp != null && i < this.SeqProp.Count; i++ ) {
                 if( this.SeqProp[i] != null ) {
@@ -279,7 +279,7 @@ namespace RenmeNia.API.icw2meta {
             Mode = mode;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -289,7 +289,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutEnum(this.Mode);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -300,7 +300,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Nothing to resolve, because the only field is an enum value.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_ExtractRepReq
     
@@ -336,7 +336,7 @@ namespace RenmeNia.API.icw2meta {
             ValUUIDImportOptions = valUUIDImportOptions;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -353,7 +353,7 @@ namespace RenmeNia.API.icw2meta {
                 ValUUIDImportOptions.Marshal(desc);
             }
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.icw2elem.K_ARGTAG loc_tag = RenmeNia.API.icw2elem.K_ARGTAG.NULL;
             int loc_arg = 0;
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -379,7 +379,7 @@ namespace RenmeNia.API.icw2meta {
         /// Passes resolution on to the options when they are present. The version list holds plain
         /// strings and needs nothing.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             
             if( ValUUIDImportOptions != null ) {
@@ -417,7 +417,7 @@ namespace RenmeNia.API.icw2meta {
             ValUUIDImportOptions = valUUIDImportOptions;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -434,7 +434,7 @@ namespace RenmeNia.API.icw2meta {
                 ValUUIDImportOptions.Marshal(desc);
             }
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.icw2elem.K_ARGTAG loc_tag = RenmeNia.API.icw2elem.K_ARGTAG.NULL;
             int loc_arg = 0;
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -454,7 +454,7 @@ namespace RenmeNia.API.icw2meta {
                 ValUUIDImportOptions = null;
             }
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             
             if( ValUUIDImportOptions != null ) {
@@ -489,7 +489,7 @@ namespace RenmeNia.API.icw2meta {
             Purpose = purpose;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -501,7 +501,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutEnum(this.Purpose);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -511,7 +511,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.Purpose = desc.GetEnum<RenmeNia.API.icw2elem.K_INSTPURPOSE>();
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_LoadConfig
     
@@ -542,7 +542,7 @@ namespace RenmeNia.API.icw2meta {
             Purpose = purpose;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -554,7 +554,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutEnum(this.Purpose);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -564,7 +564,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.Purpose = desc.GetEnum<RenmeNia.API.icw2elem.K_INSTPURPOSE>();
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_LoadUserConfig
     
@@ -594,7 +594,7 @@ namespace RenmeNia.API.icw2meta {
             StrBitmap = strBitmap;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -606,7 +606,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutTString(this.StrBitmap);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -616,7 +616,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.StrBitmap = desc.GetTString();
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_ModifyModelNameBitmap
     
@@ -656,7 +656,7 @@ namespace RenmeNia.API.icw2meta {
             CheckConstraint = checkConstraint;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -671,7 +671,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutTBoolean(CheckConstraint);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -687,7 +687,7 @@ namespace RenmeNia.API.icw2meta {
         /// Nothing to resolve, because the elements are looked up by id in Unmarshal and need no
         /// deferred references.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_Paste
     
@@ -724,7 +724,7 @@ namespace RenmeNia.API.icw2meta {
             CheckConstraint = checkConstraint;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -738,7 +738,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutTBoolean(CheckConstraint);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -750,7 +750,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.CheckConstraint = desc.GetTBoolean();
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_PasteFromFile
     
@@ -795,7 +795,7 @@ namespace RenmeNia.API.icw2meta {
             SeqSel = seqSel;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -811,7 +811,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutSequenceId(SeqSel);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -827,7 +827,7 @@ namespace RenmeNia.API.icw2meta {
             // with the result.
             this.SeqSel = desc.GetSequenceId<RenmeNia.API.icw2meta.ADVersionAble>(srvctx);
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_SaveConfig
     
@@ -887,7 +887,7 @@ namespace RenmeNia.API.icw2meta {
             IsVisible = isVisible;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -909,7 +909,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutTBoolean(this.IsVisible);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -927,7 +927,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.IsVisible = desc.GetTBoolean();
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_NameValueDefault
     
@@ -976,7 +976,7 @@ namespace RenmeNia.API.icw2meta {
             CheckCnstr = checkCnstr;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -992,7 +992,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutTBoolean(CheckCnstr);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -1006,7 +1006,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.CheckCnstr = desc.GetTBoolean();
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     } // ARG_ModifyTypedElementValuesByName
     
@@ -1029,7 +1029,7 @@ namespace RenmeNia.API.icw2meta {
             OhItem = ohItem;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -1039,7 +1039,7 @@ namespace RenmeNia.API.icw2meta {
             
             desc.PutId(this.OhItem);
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -1047,7 +1047,7 @@ namespace RenmeNia.API.icw2meta {
             
             this.OhItem = desc.GetId<RenmeNia.API.icw2meta.MMMenuItem>(srvctx);
         }
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
     
@@ -1072,7 +1072,7 @@ namespace RenmeNia.API.icw2meta {
             Seq = seq;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (desc == null) {
                 return;
@@ -1088,7 +1088,7 @@ namespace RenmeNia.API.icw2meta {
                 }
             }
         }
-        public virtual void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, RenmeNia.API.srv.SrvContext srvctx) {
             RenmeNia.API.icw2elem.K_ARGTAG loc_tag = RenmeNia.API.icw2elem.K_ARGTAG.NULL;
             int loc_arg = 0;
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -1113,7 +1113,7 @@ namespace RenmeNia.API.icw2meta {
         /// <summary>
         /// Each item resolves its own references. Null items are skipped.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram desc = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;            
             for( int i = 0; this.Seq != null && i < this.Seq.Count; i++ ) {
                 if( this.Seq[i] != null ) {

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int UNUSED = 0;  
@@ -171,7 +171,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 
@@ -235,7 +235,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -258,7 +258,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -273,7 +273,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -321,7 +321,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -342,7 +342,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -357,7 +357,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -405,7 +405,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -426,7 +426,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -439,7 +439,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -487,7 +487,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -507,7 +507,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -520,7 +520,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -582,7 +582,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -605,7 +605,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -620,7 +620,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -675,7 +675,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -696,7 +696,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -710,7 +710,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -779,7 +779,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -804,7 +804,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -822,7 +822,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -863,7 +863,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -883,7 +883,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -895,7 +895,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -978,7 +978,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1004,7 +1004,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1024,7 +1024,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -1073,7 +1073,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1094,7 +1094,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1107,7 +1107,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 
@@ -1172,7 +1172,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1207,7 +1207,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int UNUSED = 0;  
@@ -1276,7 +1276,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 
@@ -1353,7 +1353,7 @@ namespace RenmeNia.API.icw2meta
 		/// Server Packet: Marshalling
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1376,7 +1376,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj">SrvMemTelegram</param>
 		/// <param name="srvctx">SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram par = obj as SrvMemTelegram;
 			if(par == null) return;
@@ -1393,7 +1393,7 @@ namespace RenmeNia.API.icw2meta
 		/// No doc yet.
 		/// </summary>
 		/// <param name="obj"></param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

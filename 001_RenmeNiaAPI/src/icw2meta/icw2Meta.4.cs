@@ -477,7 +477,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Marshalling-Logik für ARG_MM2Attribute
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything that is not a SrvMemTelegram, including null, is ignored and nothing is
 			// written.
@@ -573,7 +573,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Unmarshalling-Logik für ARG_MM2Attribute
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Reading assumes the ARG tag has already been consumed by the caller, as
 			// ARG_ClientSchema does before calling Unmarshal on each element.
@@ -647,7 +647,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Referenz-Auflösungslogik für ARG_MM2Attribute
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -697,7 +697,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Marshalling-Logik für ARG_ClientSchema
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -729,7 +729,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Unmarshalling-Logik für ARG_ClientSchema
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// argTag is read only to advance past each element's tag; argID is the one used, for
 			// registration.
@@ -780,7 +780,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Referenz-Auflösungslogik für ARG_ClientSchema
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// The cast result is passed on even if it is null; each element decides what to do
 			// with it.
@@ -842,7 +842,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Marshalling-Logik für ARG_ClientSchemaIn
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -857,7 +857,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Unmarshalling-Logik für ARG_ClientSchemaIn
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -870,7 +870,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Referenz-Auflösungslogik für ARG_ClientSchemaIn
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -949,7 +949,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Marshalling-Logik für ARG_MM2Schema
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -971,7 +971,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Unmarshalling-Logik für ARG_MM2Schema
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -990,7 +990,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Referenz-Auflösungslogik für ARG_MM2Schema
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}
@@ -1069,7 +1069,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Marshalling-Logik für ARG_MM2Package
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -1091,7 +1091,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Unmarshalling-Logik für ARG_MM2Package
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tgMem = obj as SrvMemTelegram;
 			if(tgMem == null)
@@ -1110,7 +1110,7 @@ namespace RenmeNia.API.icw2meta
 		/// <summary>
 		/// Realisiert die klassenspezifische Referenz-Auflösungslogik für ARG_MM2Package
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Does nothing when the target is not a SrvMemTelegram, so passing any other object
 		/// silently produces no output.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 			if (srvmem == null) {
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2meta {
 
 		}
 
-		public virtual void Unmarshal(Object obj , SrvContext srvctx) {
+		public override void Unmarshal(Object obj , SrvContext srvctx) {
 
 			// The writer's tag and this method's field order must match exactly: the reader
 			// consumes values positionally, so adding, removing or reordering a field here without
@@ -189,7 +189,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Only the nested filter can hold deferred references here; the ids and sequences were
 		/// already resolved against the context during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 
@@ -228,7 +228,7 @@ namespace RenmeNia.API.icw2meta {
 		public List<Type> SeqTypeConform {get;set;}
 		public List<MMStereotype> SeqStereoEqual {get;set;}
 		public List<MMStereotype> SeqStereoConform {get;set;}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 			if (srvmem == null) {
@@ -249,7 +249,7 @@ namespace RenmeNia.API.icw2meta {
 
 		}
 
-		public virtual void Unmarshal(Object obj , SrvContext srvctx) {
+		public override void Unmarshal(Object obj , SrvContext srvctx) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 			if (srvmem == null) {
@@ -269,7 +269,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <summary>
 		/// Nothing to resolve: the filter holds no nested argument objects.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}
@@ -297,7 +297,7 @@ namespace RenmeNia.API.icw2meta {
 		public K_RESULTCONTENT KMode {get;set;}
 		public ARG_XBrowserFilter ValFilter {get;set;}
 		public ADClientAble OhSection {get;set;}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 			if (srvmem == null) {
@@ -323,7 +323,7 @@ namespace RenmeNia.API.icw2meta {
 
 		}
 
-		public virtual void Unmarshal(Object obj , SrvContext srvctx) {
+		public override void Unmarshal(Object obj , SrvContext srvctx) {
 
 			K_ARGTAG argtag;
 			int argidx;
@@ -354,7 +354,7 @@ namespace RenmeNia.API.icw2meta {
 
 		}
 
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 
@@ -387,7 +387,7 @@ namespace RenmeNia.API.icw2meta {
 		public List<ADClientAble> SeqModel {get;set;}
 		public List<ADClientAble> SeqPresentation {get;set;}
 		public ADClientAble OhContext {get;set;}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 			if (srvmem == null) {
@@ -410,7 +410,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Reads the location, both sequences and the context in the same order Marshal writes them
 		/// after its tag.
 		/// </summary>
-		public virtual void Unmarshal(Object obj , SrvContext srvctx) {
+		public override void Unmarshal(Object obj , SrvContext srvctx) {
 
 			SrvMemTelegram srvmem = obj as SrvMemTelegram;
 			if (srvmem == null) {
@@ -430,7 +430,7 @@ namespace RenmeNia.API.icw2meta {
 		/// <summary>
 		/// No nested argument objects, so there is nothing to resolve after unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 
 	}

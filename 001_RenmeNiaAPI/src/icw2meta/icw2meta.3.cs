@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Writes the ARG tag first and then every field. If the argument is not a SrvMemTelegram,
 		/// nothing is written, silently and without any error.
 		/// </summary>
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			// The object is cast with 'as', so any other type becomes null and is handled by the
 			// early return below.
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
@@ -125,7 +125,7 @@ namespace RenmeNia.API.icw2meta {
 		/// Does not read the ARG tag. The caller must already have consumed it, as the sequence
 		/// readers in the Out classes do before calling Unmarshal.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -155,7 +155,7 @@ namespace RenmeNia.API.icw2meta {
 			IsSyncAble = tel.GetTBoolean();
 			IsDenormalizedRType = tel.GetTBoolean();
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_MM2Association
 
@@ -179,7 +179,7 @@ namespace RenmeNia.API.icw2meta {
 			this.SeqElem = seqElem;
 			this.SeqInfoProp = seqInfoProp;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -205,7 +205,7 @@ namespace RenmeNia.API.icw2meta {
 		/// fields. Registering before Unmarshal lets references to that id be resolved later in
 		/// ResolveReferences.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			icw2elem.K_ARGTAG argtag = icw2elem.K_ARGTAG.NULL;
 			int argid = 0;
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
@@ -245,7 +245,7 @@ namespace RenmeNia.API.icw2meta {
 		/// each element. Null lists and null elements are skipped. If obj is not a telegram, null
 		/// is passed on.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			for (int i = 0; SeqElem != null && i < SeqElem.Count; i++) {
 				if (SeqElem[i] != null) {
@@ -273,7 +273,7 @@ namespace RenmeNia.API.icw2meta {
 		public ARG_GetInfoPropertiesForImpactAnalysisIn(List<icw2elem.ELElement> seqElem) {
 			this.SeqElem = seqElem;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -283,14 +283,14 @@ namespace RenmeNia.API.icw2meta {
 			// in its SrvContext.
 			tel.PutSequenceId<icw2elem.ELElement>(SeqElem);
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
 			} //end if
 			SeqElem = tel.GetSequenceId<icw2elem.ELElement>(srvctx);
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_GetInfoPropertiesForImpactAnalysisIn
 
@@ -311,7 +311,7 @@ namespace RenmeNia.API.icw2meta {
 			this.SeqClass = seqClass;
 			this.SeqViewAttr = seqViewAttr;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -331,7 +331,7 @@ namespace RenmeNia.API.icw2meta {
 				} //end if
 			} //end for
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			icw2elem.K_ARGTAG argtag = icw2elem.K_ARGTAG.NULL;
 			int argid = 0;
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
@@ -363,7 +363,7 @@ namespace RenmeNia.API.icw2meta {
 				} //end for
 			}
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			for (int i = 0; SeqClass != null && i < SeqClass.Count; i++) {
 				if (SeqClass[i] != null) {
@@ -391,7 +391,7 @@ namespace RenmeNia.API.icw2meta {
 		public ARG_GetViewAttributesForImpactAnalysisIn(List<Type> seqVOcl) {
 			this.SeqVOcl = seqVOcl;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -399,14 +399,14 @@ namespace RenmeNia.API.icw2meta {
 			tel.PutARGTag(this, icw2elem.K_ARGTAG.GetViewAttributesForImpactAnalysisIn);
 			tel.PutSequenceK_VOCL(SeqVOcl);
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
 			} //end if
 			SeqVOcl = tel.GetSequenceK_VOCL();
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_GetViewAttributesForImpactAnalysisIn
 
@@ -440,7 +440,7 @@ namespace RenmeNia.API.icw2meta {
 			this.ShowRedefined = showRedefined;
 			this.UseRedefined = useRedefined;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -460,7 +460,7 @@ namespace RenmeNia.API.icw2meta {
 			tel.PutTBoolean(ShowRedefined);
 			tel.PutTBoolean(UseRedefined);
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -474,7 +474,7 @@ namespace RenmeNia.API.icw2meta {
 			ShowRedefined = tel.GetTBoolean();
 			UseRedefined = tel.GetTBoolean();
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_ModifyTypedElementValidListDlgInitOut
 
@@ -492,7 +492,7 @@ namespace RenmeNia.API.icw2meta {
 			this.SeqSel = seqSel;
 			this.OhProfile = ohProfile;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -501,7 +501,7 @@ namespace RenmeNia.API.icw2meta {
 			tel.PutSequenceId<MM2Classification>(SeqSel);
 			tel.PutId<MMProfile>(OhProfile);
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -509,7 +509,7 @@ namespace RenmeNia.API.icw2meta {
 			SeqSel = tel.GetSequenceId<MM2Classification>(srvctx);
 			OhProfile = tel.GetId<MMProfile>(srvctx);
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_ModifyTypedElementValidListDlgInit
 
@@ -536,7 +536,7 @@ namespace RenmeNia.API.icw2meta {
 			this.OhProfile = ohProfile;
 			this.UseRedefined = useRedefined;
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -549,7 +549,7 @@ namespace RenmeNia.API.icw2meta {
 			tel.PutId<MMProfile>(OhProfile);
 			tel.PutTBoolean(UseRedefined);
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -560,7 +560,7 @@ namespace RenmeNia.API.icw2meta {
 			OhProfile = tel.GetId<MMProfile>(srvctx);
 			UseRedefined = tel.GetTBoolean();
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_ModifyTypedElementValueList
 
@@ -593,7 +593,7 @@ namespace RenmeNia.API.icw2meta {
 				this.Kind = (icw2elem.K_COMPARTMENT) kind;
 			}
 		}
-		public virtual void Marshal(Object obj) {
+		public override void Marshal(Object obj) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -607,7 +607,7 @@ namespace RenmeNia.API.icw2meta {
 			tel.PutEnum<icw2elem.K_VISIBILITY>(Visibility);
 			tel.PutEnum<icw2elem.K_COMPARTMENT>(Kind);
 		}
-		public virtual void Unmarshal(Object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(Object obj, srv.SrvContext srvctx) {
 			protocol.SrvMemTelegram tel = obj as protocol.SrvMemTelegram;
 			if (tel == null) {
 				return;
@@ -620,7 +620,7 @@ namespace RenmeNia.API.icw2meta {
 			Visibility = tel.GetEnum<icw2elem.K_VISIBILITY>();
 			Kind = tel.GetEnum<icw2elem.K_COMPARTMENT>();
 		}
-		public virtual void ResolveReferences(Object obj) {
+		public override void ResolveReferences(Object obj) {
 		}
 	} //end class ARG_MM2CLCompartment
 

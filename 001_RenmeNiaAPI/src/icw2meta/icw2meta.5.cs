@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2meta
         /// The write order here is the wire format. Unmarshal reads the same fields in the same
         /// order, minus the tag, which the caller consumes. Any change must be mirrored there.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -89,7 +89,7 @@ namespace RenmeNia.API.icw2meta
         /// Expects the caller to have already consumed this record's tag. Does nothing if obj is
         /// not a SrvMemTelegram.
         /// </summary>
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             K_ARGTAG tgType = K_ARGTAG.NULL;
             int iArgID = 0;
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2meta
         /// color, then whatever the nested SeqAttr entries pushed. Reordering these lines, or
         /// skipping one, shifts every later reference onto the wrong field and the casts can throw.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             //ValFont
@@ -347,7 +347,7 @@ namespace RenmeNia.API.icw2meta
             NameModel = nameModel;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -358,7 +358,7 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutTString(NameModel);
         }
 
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -371,7 +371,7 @@ namespace RenmeNia.API.icw2meta
         /// <summary>
         /// There is nothing to resolve, because this record holds no references.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     } //class ARG_XFindSqlIntelliSenseElement
@@ -534,7 +534,7 @@ namespace RenmeNia.API.icw2meta
             IsTechnicalOnly = isTechnicalOnly;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -552,7 +552,7 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutTBoolean(IsTechnicalOnly);
         }
 
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             K_ARGTAG tgType = K_ARGTAG.NULL;
             int iArgID = 0;
@@ -580,7 +580,7 @@ namespace RenmeNia.API.icw2meta
         /// This record pops nothing itself and only forwards to the inline value, whose pushes
         /// happened during its own Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             //ValValue
@@ -624,7 +624,7 @@ namespace RenmeNia.API.icw2meta
             IsRequiredForCreate = isRequiredForCreate;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -638,7 +638,7 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutTBoolean(IsRequiredForCreate);
         }
 
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -654,7 +654,7 @@ namespace RenmeNia.API.icw2meta
             IsRequiredForCreate = argTelegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             //ValValue
@@ -698,7 +698,7 @@ namespace RenmeNia.API.icw2meta
             IsRequiredForCreate = isRequiredForCreate;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -712,7 +712,7 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutTBoolean(IsRequiredForCreate);
         }
 
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -737,7 +737,7 @@ namespace RenmeNia.API.icw2meta
             IsRequiredForCreate = argTelegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             //SeqValue
@@ -780,7 +780,7 @@ namespace RenmeNia.API.icw2meta
             SeqElement = seqElement;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -793,7 +793,7 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutSequenceREF<ARG_NotifyConfigurationInoElement>(SeqElement);
         }
 
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -814,7 +814,7 @@ namespace RenmeNia.API.icw2meta
             }
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             //SeqElement
@@ -884,7 +884,7 @@ namespace RenmeNia.API.icw2meta
             IsDefault = isDefault;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -905,7 +905,7 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutTBoolean(IsDefault);
         }
 
-        public virtual void Unmarshal(Object obj, srv.SrvContext srvctx)
+        public override void Unmarshal(Object obj, srv.SrvContext srvctx)
         {
             SrvMemTelegram argTelegram = obj as SrvMemTelegram;
             if (argTelegram == null)
@@ -928,7 +928,7 @@ namespace RenmeNia.API.icw2meta
             IsDefault = argTelegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     } //class ARG_XDiaFormatPresEntry

@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Unmarshal starts after the tag of this object, which the caller has already read;
 			// only nested elements read their own tags here.
@@ -170,7 +170,7 @@ namespace RenmeNia.API.icw2meta
     /// Walks the nested cells and colours only; OhElem has already been resolved by GetId during
     /// Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (this.SeqCell!=null)
@@ -227,7 +227,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -248,7 +248,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -266,7 +266,7 @@ namespace RenmeNia.API.icw2meta
     /// <summary>
     /// Empty because this class holds no nested arguments; ids are resolved directly in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 		}
     
@@ -299,7 +299,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -337,7 +337,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			icw2elem.K_ARGTAG kInTg = icw2elem.K_ARGTAG.NULL; 
 			int intlen = 0;
@@ -391,7 +391,7 @@ namespace RenmeNia.API.icw2meta
       
 		}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (this.ValElement != null)
@@ -448,7 +448,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -474,7 +474,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			icw2elem.K_ARGTAG kInTg = icw2elem.K_ARGTAG.NULL; 
 			int intlen = 0;
@@ -503,7 +503,7 @@ namespace RenmeNia.API.icw2meta
       
 		}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (this.SeqRows!=null)
@@ -556,7 +556,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -598,7 +598,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			icw2elem.K_ARGTAG kInTg = icw2elem.K_ARGTAG.NULL; 
 			int intlen = 0;
@@ -661,7 +661,7 @@ namespace RenmeNia.API.icw2meta
       
 		}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (this.SeqCell!=null)
@@ -727,7 +727,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -747,7 +747,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -763,7 +763,7 @@ namespace RenmeNia.API.icw2meta
       
 		}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 		}
     
@@ -791,7 +791,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -816,7 +816,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			icw2elem.K_ARGTAG kInTg = icw2elem.K_ARGTAG.NULL; 
 			int intlen = 0;
@@ -844,7 +844,7 @@ namespace RenmeNia.API.icw2meta
       
 		}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (this.Seq!=null)
@@ -897,7 +897,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -920,7 +920,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -938,7 +938,7 @@ namespace RenmeNia.API.icw2meta
       
 		}
 
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 		}
     
@@ -973,7 +973,7 @@ namespace RenmeNia.API.icw2meta
 		/// Marshaling class => Telegram
 		/// </summary>
 		/// <param name="obj">Telegram you need to put this instance inside</param>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -996,7 +996,7 @@ namespace RenmeNia.API.icw2meta
 		/// Unmarshaling Telegram => class 
 		/// </summary>
 		/// <param name="obj">Telegram</param>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram tg = obj as SrvMemTelegram;
 			if (tg == null)
@@ -1017,7 +1017,7 @@ namespace RenmeNia.API.icw2meta
     /// <summary>
     /// Empty because template and elements are ids already resolved in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
 		{
 		}
     

@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			// A target that is not a SrvMemTelegram is ignored and nothing is written. The same
 			// early return appears in every Marshal and Unmarshal in this file.
 			SrvMemTelegram m = obj as SrvMemTelegram;
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
 		/// taken it from the telegram, so the remaining reads start at SeqElem and follow Marshal's
 		/// write order field by field.
 		/// </summary>
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int argId = 0;
 			SrvMemTelegram m = obj as SrvMemTelegram;
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2meta
 		/// References are resolved in a second pass after the whole telegram has been unmarshalled.
 		/// Only the optional period carries anything to resolve, and a null period is skipped.
 		/// </summary>
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(this.ValPeriod != null) {
 				this.ValPeriod.ResolveReferences( m );
@@ -156,7 +156,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -175,7 +175,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTString( this.Bitmap );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -197,7 +197,7 @@ namespace RenmeNia.API.icw2meta
 		/// Nothing here needs a second pass, because owner references are already resolved during
 		/// Unmarshal through srvctx.
 		/// </summary>
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -231,7 +231,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -244,7 +244,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTString( this.PropertyStringValue );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -256,7 +256,7 @@ namespace RenmeNia.API.icw2meta
 			this.PropertyStringValue = m.GetTString();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -290,7 +290,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -303,7 +303,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutId( this.OhCSInstance );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -315,7 +315,7 @@ namespace RenmeNia.API.icw2meta
 			this.OhCSInstance = m.GetId<ADCSInstance>( srvctx );
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -350,7 +350,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -363,7 +363,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTLong( this.PropertyLongValue );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -375,7 +375,7 @@ namespace RenmeNia.API.icw2meta
 			this.PropertyLongValue = m.GetTLong();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -412,7 +412,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -428,7 +428,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTString( this.UserName );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -441,7 +441,7 @@ namespace RenmeNia.API.icw2meta
 			this.UserName = m.GetTString();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -476,7 +476,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -489,7 +489,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTString( this.MM2TypedStringValue );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -501,7 +501,7 @@ namespace RenmeNia.API.icw2meta
 			this.MM2TypedStringValue = m.GetTString();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -536,7 +536,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -549,7 +549,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutId( this.OhCSEnumMember );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -562,7 +562,7 @@ namespace RenmeNia.API.icw2meta
 			this.OhCSEnumMember = m.GetId<ADCSInstance>( srvctx );
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -596,7 +596,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -609,7 +609,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTString( this.Name );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -621,7 +621,7 @@ namespace RenmeNia.API.icw2meta
 			this.Name = m.GetTString();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -656,7 +656,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -669,7 +669,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutTLong( this.ConditionId );
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -681,7 +681,7 @@ namespace RenmeNia.API.icw2meta
 			this.ConditionId = m.GetTLong();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 
@@ -720,7 +720,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 
-		public virtual void Marshal(object obj)	{
+		public override void Marshal(object obj)	{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			if(m == null) {
 				return;
@@ -739,7 +739,7 @@ namespace RenmeNia.API.icw2meta
 			}
 		}
 
-		public virtual void Unmarshal( object obj, SrvContext srvctx )	{
+		public override void Unmarshal( object obj, SrvContext srvctx )	{
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int argId = 0;
 			SrvMemTelegram m = obj as SrvMemTelegram;
@@ -773,7 +773,7 @@ namespace RenmeNia.API.icw2meta
 			}
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// The null check on SeqNode lets this pass run even when no list was set. Null entries
 			// are skipped one by one.

@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// If the argument is not a SrvMemTelegram, the method writes nothing and returns
 			// without an error. A caller that passes the wrong object gets no signal.
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Reading starts at the first field and not at the tag, because the tag has already
 			// been consumed by the caller. If the argument is not a SrvMemTelegram, the properties
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -181,7 +181,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// tag and arg only receive what GetARGTag delivers for each nested entry. Only arg is
 			// used afterwards; tag is not checked.
@@ -221,7 +221,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// The telegram is passed on even when the cast yields null. The nested
 			// ResolveReferences calls receive it unchanged.
@@ -290,7 +290,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -315,7 +315,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// tag is filled by GetARGTag and never checked. arg is the number each nested value is
 			// registered under.
@@ -353,7 +353,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// The telegram is forwarded as is, even if it is null, to each non-null parameter
 			// value.
@@ -418,7 +418,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -435,7 +435,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -451,7 +451,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -505,7 +505,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -526,7 +526,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// Only arg is used; tag receives each value's tag but is not compared.
 			K_ARGTAG tag = K_ARGTAG.NULL; int arg = 0;
@@ -558,7 +558,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// Null entries are skipped while each entry's references are resolved, with the
 			// telegram passed through.
@@ -623,7 +623,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -642,7 +642,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -657,7 +657,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -717,7 +717,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -736,7 +736,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -750,7 +750,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -805,7 +805,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -823,7 +823,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -836,7 +836,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -887,7 +887,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -904,7 +904,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -916,7 +916,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -971,7 +971,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -988,7 +988,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1001,7 +1001,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -1056,7 +1056,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1074,7 +1074,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1087,7 +1087,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -1158,7 +1158,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1181,7 +1181,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1198,7 +1198,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -1252,7 +1252,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1268,7 +1268,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1282,7 +1282,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}
@@ -1333,7 +1333,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1349,7 +1349,7 @@ namespace RenmeNia.API.icw2meta
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <param name="srvctx"><c>SrvContext</c> object</param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram t = obj as SrvMemTelegram;
 			if (t == null) return;
@@ -1361,7 +1361,7 @@ namespace RenmeNia.API.icw2meta
 		/// </summary>
 		/// <param name="obj"><c>SrvMemTelegram</c> object </param>
 		/// <exception cref="Exception">exception</exception>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 			// no references to resolve in this class
 		}

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			// Any argument that is not a SrvMemTelegram, including null, makes this a no-op and
 			// writes nothing.
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2meta
 		/// Expects the telegram to be positioned just past this record's ARG tag. The Get calls
 		/// mirror Marshal field for field; reordering either side shifts every later field.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2meta
 		/// This record holds no nested ARG records, so there is nothing to resolve after
 		/// unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutTBoolean(IsSingle);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2meta
 			IsSingle = tel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -190,7 +190,7 @@ namespace RenmeNia.API.icw2meta
 			}
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			// kTag is read but not checked; only isn gets used, to register each element under its
 			// sequence number.
@@ -225,7 +225,7 @@ namespace RenmeNia.API.icw2meta
 		/// Forwards to each element so that nested records can resolve their references. A null Seq
 		/// or null entries are passed over.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{			
 			// No null check on tel here; the elements receive whatever this cast yields.
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -275,7 +275,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -295,7 +295,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutEnum<K_ENGINEERING>(EngineeringKind);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -309,7 +309,7 @@ namespace RenmeNia.API.icw2meta
 			EngineeringKind = tel.GetEnum<K_ENGINEERING>();
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -354,7 +354,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -371,7 +371,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutSequenceTString(SeqClassPath);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -386,7 +386,7 @@ namespace RenmeNia.API.icw2meta
 			SeqClassPath = tel.GetSequenceTString();
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -433,7 +433,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -452,7 +452,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutEnum<K_ENGINEERING>(KindEngineering);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -469,7 +469,7 @@ namespace RenmeNia.API.icw2meta
 			KindEngineering = tel.GetEnum<K_ENGINEERING>();
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -509,7 +509,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -524,7 +524,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutTBoolean(WithDialog);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -535,7 +535,7 @@ namespace RenmeNia.API.icw2meta
 			WaitForSignal = tel.GetTBoolean();
 			WithDialog = tel.GetTBoolean();
 		}
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -585,7 +585,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion
 
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -606,7 +606,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutTString(WorkingDirectory);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -624,7 +624,7 @@ namespace RenmeNia.API.icw2meta
 			WorkingDirectory = tel.GetTString();
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -656,7 +656,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -666,7 +666,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutSequenceId<MMFormatAble>(SeqAble);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -675,7 +675,7 @@ namespace RenmeNia.API.icw2meta
 			SeqAble = tel.GetSequenceId<MMFormatAble>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -711,7 +711,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -724,7 +724,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutId<MMFormatAble>(OhFormatAble);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -734,7 +734,7 @@ namespace RenmeNia.API.icw2meta
 			OhFormatAble = tel.GetId<MMFormatAble>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -770,7 +770,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -783,7 +783,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutId<MM2Class>(OhClass);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -793,7 +793,7 @@ namespace RenmeNia.API.icw2meta
 			OhClass = tel.GetId<MM2Class>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion
@@ -828,7 +828,7 @@ namespace RenmeNia.API.icw2meta
 		#endregion "construction and destruction"
 		
 		#region interface implementation
-		public virtual void Marshal(object obj)						
+		public override void Marshal(object obj)						
 		{									
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -841,7 +841,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutId<MM2Attribute>(OhRoleAttribute);
 		}
 								
-		public virtual void Unmarshal(object obj, SrvContext srvctx)	
+		public override void Unmarshal(object obj, SrvContext srvctx)	
 		{	
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if ( tel == null ) return;
@@ -851,7 +851,7 @@ namespace RenmeNia.API.icw2meta
 			OhRoleAttribute = tel.GetId<MM2Attribute>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)		
+		public override void ResolveReferences(object obj)		
 		{								
 		}								
 		#endregion

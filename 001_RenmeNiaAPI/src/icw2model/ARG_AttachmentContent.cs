@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// The header is always written, and its null case is what lets Unmarshal leave ValFile null.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.AttachmentContent);
@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2model {
       if (ValFile != null) ValFile.Marshal(tel);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       K_ARGTAG argkind = K_ARGTAG.NULL;
       int id = 0;
       SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2model {
       }
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (ValFile != null) ValFile.ResolveReferences(tel);
     }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2model {
     /// The element goes out as an id only. The file gets a header even when null, so the reader can
     /// tell absent from present.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.AttachmentFile);
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2model {
       if (ValFile != null) ValFile.Marshal(tel);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       K_ARGTAG argkind = K_ARGTAG.NULL;
       int id = 0;
       SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Only the nested file can hold references; the element id needs no second pass.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (ValFile != null) ValFile.ResolveReferences(tel);
     }

@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2model {
     /// Anything other than a SrvMemTelegram is ignored silently. The tag goes first, then the two
     /// strings in the order Unmarshal reads them back.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.BuildProxyConnectionCmd);
@@ -43,14 +43,14 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Reads the fields without a tag, so the caller must already have consumed the tag or header.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       ProxyBuildInformation = tel.GetTString();
       MappingName = tel.GetTString();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
 
   }

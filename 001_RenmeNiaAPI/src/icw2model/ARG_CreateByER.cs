@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2model {
         /// Writes the first id and then the second. The reader has no other way to tell the two ids
         /// apart than their position.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2model {
             telegram.PutId(OhERElement); 
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2model {
             OhERElement = telegram.GetId<MENamedElement>(srvctx); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2model {
         /// The order is dependency, source, target. Source and target differ only by position in
         /// the stream.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2model {
         /// Each id is resolved through the server context to the element type declared for its
         /// position.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2model {
             OhTarget = telegram.GetId<ELNamedElement>(srvctx); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2model
 			SeqTarget                         = seqTarget                         ;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2model
 			}
 		}
 
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -148,7 +148,7 @@ namespace RenmeNia.API.icw2model
 			}
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

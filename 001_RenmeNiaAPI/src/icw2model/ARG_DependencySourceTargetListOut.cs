@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2model
 			Seq                               = seq                               ;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2model
 		/// Seq is replaced only when a sequence header is read. Otherwise it keeps its earlier
 		/// value.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			K_ARGTAG total = K_ARGTAG.NULL;
 			Int32    nr    = 0 ;
@@ -83,7 +83,7 @@ namespace RenmeNia.API.icw2model
 		/// Passes reference resolution on to each element that is not null. A null Seq is handled
 		/// by the loop condition.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			for (global::System.Int32 i = 0; Seq != null && i < Seq.Count; i++)

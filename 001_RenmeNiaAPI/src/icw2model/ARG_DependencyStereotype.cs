@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2model {
             SeqDepModel = seqDepModel;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2model {
             } 
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int refId = 0;
 
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2model {
         /// Passes resolution on to every nested record in both lists after all of them have been
         /// loaded.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             var telegram = obj as SrvMemTelegram;
             for(int i = 0; SeqDep != null && i < SeqDep.Count; i++) { 
                 if (SeqDep[i] != null) { SeqDep[i].ResolveReferences(telegram); } 

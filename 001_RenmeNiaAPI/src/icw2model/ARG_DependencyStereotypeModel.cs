@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2model {
         /// Three id sequences are followed by one string sequence. Unmarshal must read the lists in
         /// this order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2model {
         /// Every list is replaced with the one read from the telegram. No nested records are
         /// involved, so ResolveReferences has nothing to do.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2model {
             SeqTmplName = telegram.GetSequenceTString(); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
 
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
 
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2model {
         }
 
         /// <inheritdoc />
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             // Any object other than a SrvMemTelegram, including null, makes this a silent no-op
             // with nothing written.
             protocol.SrvMemTelegram tg = obj as protocol.SrvMemTelegram;
@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2model {
         }
 
         /// <inheritdoc />
-        public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+        public override void Unmarshal(object obj, srv.SrvContext srvctx) {
             protocol.SrvMemTelegram tg = obj as protocol.SrvMemTelegram;
             if (tg == null)
                 return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
         }
 
         /// <inheritdoc />
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

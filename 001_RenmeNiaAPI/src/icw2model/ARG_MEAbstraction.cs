@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2model
 		/// Writes the tag first and then the twelve fields in declaration order. Unmarshal must
 		/// read them in the same sequence.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2model
 		/// Reads the fields back in the order they were written, and returns without reading
 		/// anything if the object is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2model
 		/// Has nothing to do, because every reference is resolved by id while the fields are being
 		/// read.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

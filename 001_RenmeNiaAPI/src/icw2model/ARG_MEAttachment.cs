@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2model {
     /// The order here must match Unmarshal field by field, because the telegram carries no field
     /// names.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.MEAttachment);
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2model {
     /// The owner is resolved through srvctx. Reading stops being aligned if any getter differs in
     /// kind from the matching put.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       HistoryValue = tel.GetTString();
@@ -145,7 +145,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Nothing nested here, so there are no references left to resolve.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
 
   }

@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
     /// Both element references go out as ids. The boolean is last, and the read order in Unmarshal
     /// mirrors this exactly.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.MEAttachmentAssign);
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Both ids resolve through srvctx; the stored fields hold whatever GetId returns for them.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       OhOwner = tel.GetId<RenmeNia.API.icw2elem.ELContainerAble>(srvctx);
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2model {
       IsDefaultAttachment = tel.GetTBoolean();
     }
 
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
 
   }

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2model
             this.Body = body;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2model
         /// Reads in Marshal order. Note, UsrName and Body are all strings, so a misplaced read
         /// produces wrong text instead of an exception.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2model
             Body = tgm.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -30,7 +30,7 @@ namespace RenmeNia.API.icw2model
             this.OhCommentAble = ohCommentAble;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model
         /// The commentable element is resolved through srvctx after the placement fields, in the
         /// same order Marshal writes them.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2model
             OhCommentAble = tgm.GetId<MECommentAble>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2model {
 		/// Writes the tag and then every field in declaration order; a non-telegram argument is
 		/// ignored.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			m.PutARGTag(this, a.K_ARGTAG.MEConfigurationManagement );
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2model {
 		/// Must mirror Marshal field by field after the tag; the record carries no count or length,
 		/// so a mismatch is not detected.
 		/// </summary>
-		public virtual void Unmarshal(object obj, c.SrvContext srvctx) {
+		public override void Unmarshal(object obj, c.SrvContext srvctx) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			ElementColor = m.GetTString();
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Empty, as ids are resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2model
         /// A non-telegram argument returns without writing anything, so the caller gets no error
         /// and no data.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2model
         /// Mirrors Marshal field by field. A swap of two fields of the same wire type, such as the
         /// two booleans or two strings, reads without error but gives wrong values.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2model
             SecurityLevel = tgm.GetTInteger();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

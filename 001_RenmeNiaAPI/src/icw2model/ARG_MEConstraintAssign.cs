@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2model
             this.OhConstraintAble = ohConstraintAble;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2model
         /// Both ids are resolved through srvctx. The element id is read last, matching its place in
         /// Marshal.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2model
             OhConstraintAble = tgm.GetId<MEConstraintAble>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

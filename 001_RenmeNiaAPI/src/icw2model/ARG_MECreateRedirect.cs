@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2model
 		/// Writes nothing when the object is not a SrvMemTelegram. The tag goes first so that the
 		/// reader can tell which argument type follows before it reads any field.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2model
 		/// Reads the fields in exactly the order Marshal wrote them. A field added in one method
 		/// and not the other shifts every later read.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -204,7 +204,7 @@ namespace RenmeNia.API.icw2model
 		/// <summary>
 		/// Has nothing to do, because this argument holds no nested argument objects.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2model
 		/// Writes the tag first and then the twelve fields in the order they are declared.
 		/// Unmarshal must mirror this sequence exactly.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2model
 		/// Reads the fields in the same order they were written, and returns without reading
 		/// anything if the object is not a SrvMemTelegram.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2model
 		/// Has nothing to do, because every reference is resolved by id while the fields are being
 		/// read.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

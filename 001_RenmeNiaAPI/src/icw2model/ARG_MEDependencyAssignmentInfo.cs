@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2model
 			OhDependency                      = ohDependency                      ;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2model
 		/// Source and target are both ELElement and are read back by position only. Keep this order
 		/// matched with Marshal.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2model
 			}
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2model
 			OhTransitiveParent                = ohTransitiveParent                ;
 		}
 
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2model
 		/// Replaces both lists with the sequences that were read, and the lists set up by the
 		/// default constructor are dropped.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null) return;
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2model
 			}
 		}
 
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 	}

@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
     /// Unlike ARG_MEUsage there is no Name or NameKind, and OhTarget comes before Visibility; the
     /// two orders are not interchangeable.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.MEElementImport);
       telegram.PutTString(this.HistoryValue);
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Reads the fields in the order Marshal wrote them, with OhTarget before Visibility.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.HistoryValue = telegram.GetTString();
       this.OhOwner = telegram.GetId<ELContainerAble>(srvctx);
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Has nothing to do, because this argument holds no nested arguments.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   } // ARG_MEElementImport
 

@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2model {
 		/// Writes the tag first, then the fields in a fixed order that Unmarshal reads back
 		/// positionally. Any other object than a SrvMemTelegram is silently ignored.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			// The tag goes in before any field, and Unmarshal does not read it back, so the tag
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2model {
 		/// an order mismatch shifts every later value. A non-telegram argument leaves the record
 		/// unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, c.SrvContext srvctx) {
+		public override void Unmarshal(object obj, c.SrvContext srvctx) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			IsComplete = m.GetTBoolean();
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Intentionally empty; references are already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Same field order as the forward record; only the tag tells the two apart on the wire.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			m.PutARGTag(this, a.K_ARGTAG.MEMappingConfigurationPackageReverse );
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2model {
 		/// Must mirror Marshal field by field after the tag; a non-telegram argument leaves the
 		/// record unchanged.
 		/// </summary>
-		public virtual void Unmarshal(object obj, c.SrvContext srvctx) {
+		public override void Unmarshal(object obj, c.SrvContext srvctx) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			ElementColor = m.GetTString();
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Empty, as ids are resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

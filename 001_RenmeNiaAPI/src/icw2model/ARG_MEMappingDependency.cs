@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2model {
     /// Uses the same field order as ARG_MEUsage, with IsMaintaining appended last, so both sides
     /// must agree on this trailing boolean.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.MEMappingDependency);
       telegram.PutTString(this.HistoryValue);
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2model {
     /// Reads the fields in the same order Marshal wrote them; any change there must be mirrored
     /// here.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.HistoryValue = telegram.GetTString();
       this.OhOwner = telegram.GetId<ELContainerAble>(srvctx);
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Has nothing to do, because this argument holds no nested arguments.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   } // ARG_MEMappingDependency
 

@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2model
 		/// Marshals the argument package to a memory telegram by specifying the target via an object
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// This package holds only identifiers and a sequence of identifiers, so no object data
 			// is written.
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2model
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
 		/// <param name="srvctx">The target SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A source that is not a telegram leaves the properties unchanged, and the list
 			// created by the constructor stays in place.
@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2model
 		/// Resolves references and connects to sub objects.
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 
 		#endregion
 	}

@@ -141,7 +141,7 @@ namespace RenmeNia.API.icw2model
 		/// Marshals the argument package to a memory telegram by specifying the target via an object
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// The telegram is positional: the tag comes first, then each field in the fixed order
 			// that Unmarshal reads back.
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2model
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
 		/// <param name="srvctx">The target SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A source that is not a telegram leaves every property unchanged.
 			SrvMemTelegram mmt = obj as SrvMemTelegram;
@@ -206,7 +206,7 @@ namespace RenmeNia.API.icw2model
 		/// Resolves references and connects to sub objects.
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 
 		#endregion
 	}

@@ -148,7 +148,7 @@ namespace RenmeNia.API.icw2model
 		/// Marshals the argument package to a memory telegram by specifying the target via an object
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// The layout is the same as the forward type; only the tag written below tells the two
 			// apart.
@@ -183,7 +183,7 @@ namespace RenmeNia.API.icw2model
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
 		/// <param name="srvctx">The target SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A source that is not a telegram leaves every property unchanged.
 			SrvMemTelegram mmt = obj as SrvMemTelegram;
@@ -213,7 +213,7 @@ namespace RenmeNia.API.icw2model
 		/// Resolves references and connects to sub objects.
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 
 		#endregion
 	}

@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2model {
     /// ElementColor comes first here and HistoryValue sits after NameKind; this order differs from
     /// the other element arguments, and Unmarshal must match it exactly.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.MEModel);
       telegram.PutTString(this.ElementColor);
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Reads the fields in exactly the order Marshal wrote them.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.ElementColor = telegram.GetTString();
       this.OhOwner = telegram.GetId<ELContainerAble>(srvctx);
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Has nothing to do, because this argument holds no nested arguments.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   } // ARG_MEModel
 

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Writes nothing when the argument is not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2model
         /// Must mirror Marshal field for field. A swap between two fields of the same kind, such as
         /// two strings, would not fail; it would just silently exchange their values.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2model
             this.IsProtected = oh_telegram.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

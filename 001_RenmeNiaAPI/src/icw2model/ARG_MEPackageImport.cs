@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Writes nothing when the argument is not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// The read order here, starting with HistoryValue, must match Marshal exactly.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2model
             this.Visibility = oh_telegram.GetEnum<K_VISIBILITY>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// A non-telegram argument writes nothing.
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			// The tag Marshal writes is consumed by the caller, not here.
 			if (tgm == null) return;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// A non-telegram argument makes this a silent no-op.
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			// No tag is read here; the caller consumes it before dispatching.
 			if (tgm == null) return;
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

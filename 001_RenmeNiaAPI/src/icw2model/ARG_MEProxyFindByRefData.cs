@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Writes nothing when the argument is not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Reads the fields in the same order Marshal wrote them.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -66,7 +66,7 @@ namespace RenmeNia.API.icw2model
             this.OhTransitiveOwner = oh_telegram.GetId<MEPackage>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -23,7 +23,7 @@ namespace RenmeNia.API.icw2model
         /// Writes nothing when the argument is not a SrvMemTelegram. The UUID string is written
         /// before the owner id.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Reads the UUID and then the owner id, the same order as Marshal.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2model
             this.OhTransitiveOwner = oh_telegram.GetId<MEPackage>(srvctx);
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// Any object that is not a SrvMemTelegram makes this a silent no-op; nothing is
 			// written and no error is raised.
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			// Unmarshal reads no tag; the caller has already consumed the one Marshal wrote.
 			if (tgm == null) return;
@@ -134,7 +134,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

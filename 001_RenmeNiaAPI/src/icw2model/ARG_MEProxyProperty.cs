@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2model {
     /// ElemType and ElemKind are TInteger but ElemId is TLong. The two nested values each get their
     /// own header so either one may be absent.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.MEProxyProperty);
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2model {
       if (ValProxyStubInfo != null) ValProxyStubInfo.Marshal(tel);
     }
 
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       K_ARGTAG argkind = K_ARGTAG.NULL;
       int id = 0;
       SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Resolves only the nested values that were actually present.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if (ValProxyEnvironment != null) ValProxyEnvironment.ResolveReferences(tel);
       if (ValProxyStubInfo != null) ValProxyStubInfo.ResolveReferences(tel);

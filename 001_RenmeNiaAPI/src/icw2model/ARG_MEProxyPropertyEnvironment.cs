@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
         /// All three sequences are written before the two single ids. Unmarshal reads them back in
         /// the same order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2model {
             telegram.PutId(OhPackageParent); 
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2model {
             OhPackageParent = telegram.GetId<MEMappingPackageContent>(srvctx); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2model
             this.IDetailLevel = iDetailLevel;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2model
         /// Reads back in exactly the order Marshal writes. A telegram of any other type is silently
         /// ignored and leaves the fields unchanged.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2model
             IDetailLevel = tgm.GetEnum<K_PROXY_DETAILLEVEL>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2model {
             MappingID = mappingID;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2model {
             telegram.PutTString(MappingID); 
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             K_ARGTAG tag = K_ARGTAG.NULL;
             int refId = 0;
 
@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2model {
         /// Runs after loading finishes and passes resolution down to the nested records. The null
         /// checks cover a list that was never filled.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (ValStubPackageData != null) { ValStubPackageData.ResolveReferences(telegram); } 
             for(int i = 0; SeqPath != null && i < SeqPath.Count; i++) { 

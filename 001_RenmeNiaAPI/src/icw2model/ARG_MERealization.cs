@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			// A non-telegram argument writes nothing.
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			// The caller has already read the tag.
 			if (tgm == null) return;
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

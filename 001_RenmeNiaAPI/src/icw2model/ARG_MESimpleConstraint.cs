@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model
             this.Language = language;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2model
         /// Reads the same thirteen fields in the same order as Marshal. Ids come back through
         /// srvctx and need the matching session context.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2model
             Language = tgm.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

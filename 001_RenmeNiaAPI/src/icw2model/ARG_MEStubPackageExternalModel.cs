@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Writes nothing when the argument is not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Must read in Marshal's order, with the four strings in the same sequence.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2model
             this.HREF = oh_telegram.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Writes nothing when the argument is not a SrvMemTelegram.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Must read in Marshal's order, including the three trailing stub fields.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2model
             this.ModelType = oh_telegram.GetEnum<K_ADMODEL>();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

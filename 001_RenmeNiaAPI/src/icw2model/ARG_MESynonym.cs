@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2model {
         /// <summary>
         /// Field order here must match Unmarshal: owner id, sort order, assignment kind.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2model {
         /// The tag written by Marshal is expected to be consumed already by the caller. Reading
         /// starts at the owner id.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2model {
             AsgnKind = telegram.GetEnum<K_CONTASGN>(); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

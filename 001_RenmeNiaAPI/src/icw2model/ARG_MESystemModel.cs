@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2model
         /// Writes nothing when the target is not a SrvMemTelegram, so the caller must pass a
         /// telegram or get an empty record with no error.
         /// </summary>
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2model
         /// Reads the fields in exactly the order Marshal wrote them. If the argument is not a
         /// SrvMemTelegram, it returns and leaves the properties untouched.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram oh_telegram = (obj as SrvMemTelegram);
             if (oh_telegram == null)
@@ -105,7 +105,7 @@ namespace RenmeNia.API.icw2model
         /// <summary>
         /// Left empty because the references are already resolved during Unmarshal through srvctx.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2model {
 		/// Writes the tag and then every field in declaration order; a non-telegram argument is
 		/// ignored.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			m.PutARGTag(this, a.K_ARGTAG.MESystemModelManagement );
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2model {
 		/// Reads in the same order Marshal writes, starting after the tag; a misplaced read shifts
 		/// all later values.
 		/// </summary>
-		public virtual void Unmarshal(object obj, c.SrvContext srvctx) {
+		public override void Unmarshal(object obj, c.SrvContext srvctx) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			ElementColor = m.GetTString();
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Empty, as ids are resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2model
             this.Max = max;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2model
         /// Mirrors Marshal. Since all trailing fields are strings, a wrong order here would not
         /// fail at read time and would only show up as swapped values.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram tgm = obj as SrvMemTelegram;
             if (tgm == null) return;
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2model
             Max = tgm.GetTString();
         }
 
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

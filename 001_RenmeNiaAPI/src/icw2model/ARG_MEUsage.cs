@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2model {
     /// the same order, so adding, removing or reordering a field must be done in both methods at
     /// once.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       // Any object that is not a SrvMemTelegram is ignored without writing anything.
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.MEUsage);
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2model {
     /// Reads the fields in exactly the order Marshal wrote them; the tag itself is not read here,
     /// as the caller has already consumed it.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.HistoryValue = telegram.GetTString();
       this.OhOwner = telegram.GetId<ELContainerAble>(srvctx);
@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Has nothing to do, because this argument holds no nested arguments.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   } // ARG_MEUsage
 

@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2model {
         /// Writes nothing when the argument is not a SrvMemTelegram. Otherwise it writes the tag,
         /// then the eleven fields in declaration order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2model {
         /// Reads the fields in exactly the order Marshal wrote them. Swapping two reads of the same
         /// kind, such as the two booleans, would silently exchange their values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2model {
             Visibility = telegram.GetEnum<K_VISIBILITY>(); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

@@ -96,7 +96,7 @@ namespace RenmeNia.API.icw2model
 		/// Marshals the argument package to a memory telegram by specifying the target via an object
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A target that is not a SrvMemTelegram is skipped silently.
 			SrvMemTelegram mmt = obj as SrvMemTelegram;
@@ -132,7 +132,7 @@ namespace RenmeNia.API.icw2model
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
 		/// <param name="srvctx">The target SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// These locals receive the header's tag and position for each optional nested package.
 			K_ARGTAG argTag_Generic = K_ARGTAG.NULL;
@@ -180,7 +180,7 @@ namespace RenmeNia.API.icw2model
 		/// Resolves references and connects to sub objects.
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			// The call is passed on to the nested packages, which may be null.
 			SrvMemTelegram mmt = obj as SrvMemTelegram;

@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2model
 		/// Marshals the argument package to a memory telegram by specifying the target via an object
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// A target that is not a SrvMemTelegram is ignored.
 			SrvMemTelegram mmt = obj as SrvMemTelegram;
@@ -81,7 +81,7 @@ namespace RenmeNia.API.icw2model
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
 		/// <param name="srvctx">The target SrvContext</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A source that is not a telegram leaves the properties unchanged.
 			SrvMemTelegram mmt = obj as SrvMemTelegram;
@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2model
 		/// Resolves references and connects to sub objects.
 		/// </summary>
 		/// <param name="obj">The object is a SrvMemTelegram</param>
-		public virtual void ResolveReferences(object obj) {}
+		public override void ResolveReferences(object obj) {}
 
 		#endregion
 	}

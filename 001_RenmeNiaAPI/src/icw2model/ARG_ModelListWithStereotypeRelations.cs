@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2model {
       this.ValStRel = valStRel;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ModelListWithStereotypeRelations);
       // Model ids are written as a sequence of TLong values.
@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2model {
       if (this.ValStRel!=null)
         this.ValStRel.Marshal(telegram);
     }
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       K_ARGTAG tag = K_ARGTAG.NULL; int tagSeqNr = 0;
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.SeqModel = telegram.GetSequenceTLong();
@@ -55,7 +55,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Passes the resolve call on to the nested argument, if there is one.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (this.ValStRel!=null)
         this.ValStRel.ResolveReferences(telegram);

@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2model {
       this.ValStRel = valStRel;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ModelWithStereotypeRelations);
       // The model id is written as a TLong.
@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2model {
       if (this.ValStRel!=null)
         this.ValStRel.Marshal(telegram);
     }
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       K_ARGTAG tag = K_ARGTAG.NULL; int tagSeqNr = 0;
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.IdModel = telegram.GetTLong();
@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Passes the resolve call on to the nested argument, if there is one.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       if (this.ValStRel!=null)
         this.ValStRel.ResolveReferences(telegram);

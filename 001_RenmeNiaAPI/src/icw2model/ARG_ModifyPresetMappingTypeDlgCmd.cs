@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2model {
     /// The options and the values go out as two separate sequences, and nothing here checks that
     /// their lengths are equal.
     /// </summary>
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.ModifyPresetMappingTypeDlgCmd);
       telegram.PutSequenceEnum<K_OPTION>(this.SeqOption);
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// The lists read back replace the current ones.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.SeqOption = telegram.GetSequenceEnum<K_OPTION>();
       this.SeqValues = telegram.GetSequenceTString();
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Has nothing to do, because this argument holds no nested arguments.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   } // ARG_ModifyPresetMappingTypeDlgCmd
 

@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Writes all seven values before all seven flags; Unmarshal relies on this grouping.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			m.PutARGTag(this, a.K_ARGTAG.ModifyProxyInnovatorCmd );
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2model {
 		/// Reads the values and then the flags in Marshal's order; srvctx is not used because
 		/// nothing here is an element reference.
 		/// </summary>
-		public virtual void Unmarshal(object obj, c.SrvContext srvctx) {
+		public override void Unmarshal(object obj, c.SrvContext srvctx) {
 			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
 			if (m == null) return;
 			ValElemDisplayName = m.GetTString();
@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Empty; this record holds no element references.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

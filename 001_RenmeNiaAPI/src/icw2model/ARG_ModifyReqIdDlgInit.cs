@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
 
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			// The caller consumes the tag before this runs.
 			if (tgm == null) return;
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

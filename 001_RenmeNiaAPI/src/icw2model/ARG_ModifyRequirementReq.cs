@@ -39,7 +39,7 @@ namespace RenmeNia.API.icw2model {
 		}
 
 		// Marshal
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram tgm = (obj as SrvMemTelegram);
 			if (tgm == null) return;
 
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2model {
 		} // end marshal
 
 		// Unmarshal
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			// Filled by GetARGTag for each nested item; only the number is used, for registration.
 			K_ARGTAG tmpArgTag = K_ARGTAG.NULL; // tmp
 			int tmpArgNr = 0;
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2model {
 		} // end Unmarshal
 
 		// Resolve References
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 			var tgm = obj as SrvMemTelegram;
 			// Unmarshal may leave SeqValue as it was, and the argument constructor can set it to
 			// null, so it is checked before use.

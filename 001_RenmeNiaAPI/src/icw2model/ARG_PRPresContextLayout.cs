@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2model {
         /// The order is format, orientation, the left/right/top/bottom margins, then horizontal and
         /// vertical pages. Unmarshal depends on this order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2model {
             telegram.PutTInteger(VerPage); 
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2model {
             VerPage = telegram.GetTInteger(); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

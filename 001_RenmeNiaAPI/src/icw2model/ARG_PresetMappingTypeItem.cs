@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2model {
         /// The single value is written before the value list. Unmarshal reads them in the same
         /// order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
             telegram.PutSequenceTString(SeqValues); 
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             var telegram = obj as SrvMemTelegram;
             if (telegram == null) {return;}
 
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2model {
             SeqValues = telegram.GetSequenceTString(); 
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

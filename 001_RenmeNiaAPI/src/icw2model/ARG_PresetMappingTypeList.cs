@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2model {
       this.SeqMapping = seqMapping;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.PresetMappingTypeList);
       telegram.PutTBoolean(this.IsProtected);
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2model {
           this.SeqMapping[i].Marshal(telegram);
       }
     }
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       K_ARGTAG tag = K_ARGTAG.NULL; int tagSeqNr = 0;
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.IsProtected = telegram.GetTBoolean();
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Passes the resolve call on to each item that is not null.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram;
       for (int i = 0; (this.SeqMapping!=null)&&(i<this.SeqMapping.Count); i++) {
         if (this.SeqMapping[i]!=null)

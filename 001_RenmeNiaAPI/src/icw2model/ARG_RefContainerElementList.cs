@@ -26,14 +26,14 @@ namespace RenmeNia.API.icw2model {
       this.SeqElem = seqElem;
     }
 
-    public virtual void Marshal(object obj) {
+    public override void Marshal(object obj) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       telegram.PutARGTag(this, K_ARGTAG.RefContainerElementList);
       telegram.PutId<MEReferenceContainerAble>(this.OhCont);
       // The list goes out as a sequence of element ids.
       telegram.PutSequenceId<ADReferenceAble>(this.SeqElem);
     }
-    public virtual void Unmarshal(object obj, SrvContext srvctx) {
+    public override void Unmarshal(object obj, SrvContext srvctx) {
       SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) return;
       this.OhCont = telegram.GetId<MEReferenceContainerAble>(srvctx);
       // The list read back replaces the current one rather than being added to it.
@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2model {
     /// <summary>
     /// Has nothing to do, because only ids are held here.
     /// </summary>
-    public virtual void ResolveReferences(object obj) {
+    public override void ResolveReferences(object obj) {
     }
   } // ARG_RefContainerElementList
 

@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2model
 	/// Writes the tag first, then the fields; Unmarshal reads the same fields in the same order and
 	/// does not read the tag, so that tag must already be consumed by the caller.
 	/// </summary>
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2model
 	/// Field order must match Marshal exactly: StrReqId, then CheckCnstr. Any change here needs the
 	/// same change on the other side of the protocol.
 	/// </summary>
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2model
 		StrReqId = tg.GetTString();
 		CheckCnstr = tg.GetTBoolean();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -147,7 +147,7 @@ namespace RenmeNia.API.icw2model
 			SeqValue[__i].Marshal(tg);
 		}
 	}
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		K_ARGTAG __argtag = K_ARGTAG.NULL;
 		int __referenceId = 0;
@@ -188,7 +188,7 @@ namespace RenmeNia.API.icw2model
 	/// Passes resolution down to each nested command, because those may hold references that can
 	/// only be bound once the whole telegram is read.
 	/// </summary>
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (SeqValue != null)
@@ -307,7 +307,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -338,7 +338,7 @@ namespace RenmeNia.API.icw2model
 	/// Reads the fields in the order Marshal wrote them; an unknown id comes back as whatever GetId
 	/// yields for the given context.
 	/// </summary>
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -360,7 +360,7 @@ namespace RenmeNia.API.icw2model
 		ReqId = tg.GetTString();
 		ReqSource = tg.GetTString();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -451,7 +451,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -477,7 +477,7 @@ namespace RenmeNia.API.icw2model
 	/// <summary>
 	/// Must mirror Marshal field for field; OhTarget is read last.
 	/// </summary>
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -497,7 +497,7 @@ namespace RenmeNia.API.icw2model
 		Visibility = tg.GetEnum<K_VISIBILITY>();
 		OhTarget = tg.GetId<ELElement>(srvctx);
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -537,7 +537,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -551,7 +551,7 @@ namespace RenmeNia.API.icw2model
 		tg.PutId<MESection>(OhParent);
 		tg.PutTString(NameSection);
 	}
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -562,7 +562,7 @@ namespace RenmeNia.API.icw2model
 		OhParent = tg.GetId<MESection>(srvctx);
 		NameSection = tg.GetTString();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -596,7 +596,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -608,7 +608,7 @@ namespace RenmeNia.API.icw2model
 		tg.PutId<MESection>(OhSection);
 		tg.PutTString(StrName);
 	}
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -618,7 +618,7 @@ namespace RenmeNia.API.icw2model
 		OhSection = tg.GetId<MESection>(srvctx);
 		StrName = tg.GetTString();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -652,7 +652,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -681,7 +681,7 @@ namespace RenmeNia.API.icw2model
 			ValExpandedLists.Marshal(tg);
 		}
 	}
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		K_ARGTAG __argtag = K_ARGTAG.NULL;
 		int __referenceId = 0;
@@ -721,7 +721,7 @@ namespace RenmeNia.API.icw2model
 	/// <summary>
 	/// Only the nested arguments are visited; a null member is skipped.
 	/// </summary>
-	public virtual void ResolveReferences(Object obj)
+	public override void ResolveReferences(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (ValXBrowser!=null) ValXBrowser.ResolveReferences(tg);
@@ -776,7 +776,7 @@ namespace RenmeNia.API.icw2model
 	/// <summary>
 	/// Each list travels as a sequence of ids, in the order SeqAdd, SeqRemove, SeqContainer.
 	/// </summary>
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -788,7 +788,7 @@ namespace RenmeNia.API.icw2model
 		tg.PutSequenceId<ADClientAble>(SeqRemove);
 		tg.PutSequenceId<ADClientAble>(SeqContainer);
 	}
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -801,7 +801,7 @@ namespace RenmeNia.API.icw2model
 		SeqRemove = tg.GetSequenceId<ADClientAble>(srvctx);
 		SeqContainer = tg.GetSequenceId<ADClientAble>(srvctx);
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -840,7 +840,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -852,7 +852,7 @@ namespace RenmeNia.API.icw2model
 		tg.PutSequenceId<ADClientAble>(SeqPart);
 		tg.PutTBoolean(WithHier);
 	}
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -862,7 +862,7 @@ namespace RenmeNia.API.icw2model
 		SeqPart = tg.GetSequenceId<ADClientAble>(srvctx);
 		WithHier = tg.GetTBoolean();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 	/// <summary>
@@ -937,7 +937,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -960,7 +960,7 @@ namespace RenmeNia.API.icw2model
 	/// <summary>
 	/// Must read the nine fields in the order Marshal wrote them.
 	/// </summary>
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -977,7 +977,7 @@ namespace RenmeNia.API.icw2model
 		SecurityLevel = tg.GetTInteger();
 		ElementColor = tg.GetTString();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 
 
@@ -1059,7 +1059,7 @@ namespace RenmeNia.API.icw2model
 	}
 
 
-	public virtual void Marshal(Object obj)
+	public override void Marshal(Object obj)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -1083,7 +1083,7 @@ namespace RenmeNia.API.icw2model
 	/// <summary>
 	/// Reads Language and Body last, mirroring Marshal.
 	/// </summary>
-	public virtual void Unmarshal(Object obj, SrvContext srvctx)
+	public override void Unmarshal(Object obj, SrvContext srvctx)
 	{
 		RenmeNia.API.srv.protocol.SrvMemTelegram tg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
 		if (tg == null)
@@ -1101,6 +1101,6 @@ namespace RenmeNia.API.icw2model
 		Language = tg.GetTString();
 		Body = tg.GetTString();
 	}
-	public virtual void ResolveReferences(Object obj) { }
+	public override void ResolveReferences(Object obj) { }
 }
 }

@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2pres
             SeqAdd = seqAdd;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -87,7 +87,7 @@ namespace RenmeNia.API.icw2pres
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag__ = K_ARGTAG.NULL;
             int idhand__ = 0;
@@ -124,7 +124,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Only the entries are walked. The scalar fields hold no references to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             for (int i__ = 0; SeqAdd != null && i__ < SeqAdd.Count; i__++)

@@ -77,7 +77,7 @@ namespace RenmeNia.API.icw2pres
         #region PUBLIC METHODS ----------------------------------------------
 
         // for rationale see interface IServerMarshalable
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2pres
         }
 
         // for rationale see interface IServerUnmarshalable
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2pres
         }
 
         // for rationale see interface IServerResolvable
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2pres
             IsSourceSide = isSourceSide;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(IsSourceSide);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Left empty because the ids are already turned into objects by GetId during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2pres
             KVOclEdge = kVOclEdge;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Left empty because both fields are complete once Unmarshal has run.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

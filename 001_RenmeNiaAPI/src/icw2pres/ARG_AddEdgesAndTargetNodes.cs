@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2pres
             IsSourceSide = isSourceSide;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(IsSourceSide);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2pres
             IsSourceSide = pvmem__.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -35,7 +35,7 @@ namespace RenmeNia.API.icw2pres {
         /**
          * <summary><para>Store ARG data into a SrvMemTelegram.</para></summary> 
          */
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram msg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (msg == null) return;
             // The tag precedes the three enums so the reader knows which record follows.
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2pres {
         /**
          * <summary><para>Restore ARG data from a SrvMemTelegram.</para></summary> 
          */
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram msg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (msg == null) return;
             // The tag was consumed by the caller; reading starts directly at the first enum.
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2pres {
             this.KMaint = msg.GetEnum<K_COMPMAINT>();
         }
 
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
 
         #endregion

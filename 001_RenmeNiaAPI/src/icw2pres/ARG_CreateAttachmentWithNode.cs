@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2pres
 
         /// <summary>Marshal "ARG_CreateAttachmentWithNode"</summary>
         /// <param name="obj" >The object with values to marshal. &nbsp;</param>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null)
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>Unmarshal "ARG_CreateAttachmentWithNode"</summary>
         /// <param name="obj" >The object with values to unmarshal. &nbsp;</param>
         /// <param name="srvctx" >The server context. &nbsp;</param>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Tag and index are filled by GetARGHeader; their starting values are not used for
             // anything.
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2pres
 
         /// <summary>ResolveReferences "ARG_CreateAttachmentWithNode"</summary>
         /// <param name="obj" >The object with values to marshal. &nbsp;</param>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             // Unlike Marshal and Unmarshal, this method does not return early for a non telegram
             // argument; the null telegram is passed on to the file.

@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2pres {
             KVOclPres = kVOclPres;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.DiaDrop);
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2pres {
                 memTelegram.PutEnum(K_VOCL.NULL);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var memTelegram = obj as SrvMemTelegram;
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2pres {
             KVOclPres = M2TypeHelper.GetTypeOf(memTelegram.GetEnum<K_VOCL>());
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         public List<ADClientAble> SeqSel {
             get; set;

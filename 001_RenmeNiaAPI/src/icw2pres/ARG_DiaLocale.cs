@@ -23,7 +23,7 @@ namespace RenmeNia.API.icw2pres {
             KLocale = kLocale;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.DiaLocale);
@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutEnum(KLocale);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var memTelegram = obj as SrvMemTelegram;
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2pres {
             KLocale = memTelegram.GetEnum<K_LOCALE>();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         public PRDia OhDia {
             get; set;

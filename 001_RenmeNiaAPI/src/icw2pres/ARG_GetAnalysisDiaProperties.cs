@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2pres {
         /// If obj is not a SrvMemTelegram, nothing is written. Otherwise the tag comes first and is
         /// followed by the fields in declaration order.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram smt = (obj as SrvMemTelegram);
             if (smt == null) { return; }
 
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2pres {
         /// The read order must mirror Marshal field by field. If obj is not a SrvMemTelegram, it
         /// returns early and leaves all fields unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram smt = (obj as SrvMemTelegram);
             if (smt == null) { return; }
 
@@ -143,7 +143,7 @@ namespace RenmeNia.API.icw2pres {
             SeqEnd = smt.GetSequenceId<ADClientAble>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

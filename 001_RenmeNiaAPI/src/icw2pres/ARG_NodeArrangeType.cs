@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2pres {
         /**
          * <summary><para>Store ARG data into a SrvMemTelegram.</para></summary> 
          */
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             // A non-telegram argument is ignored silently, so nothing is written and no error is
             // raised.
             RenmeNia.API.srv.protocol.SrvMemTelegram msg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2pres {
         /**
          * <summary><para>Restore ARG data from a SrvMemTelegram.</para></summary> 
          */
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram msg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (msg == null) return;
             // No tag is read here; the caller has already consumed it to choose this type.
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2pres {
         /// <summary>
         /// Nothing to resolve, since this record holds no deferred references.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
 
         #endregion

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2pres
         }
         /* u = 02-0000-0c08dfd7ca-ffbe */
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2pres
         }
         /* u = 02-0000-0c08dfdc13-f073 */
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2pres
         }
         /* u = 02-0000-0c08dfe28d-3523 */
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             for (int i = 0; Seq != null && i < Seq.Count; i++)

@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0c08df95e4-7aeb*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0c08ded29f-0fcb*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -48,6 +48,6 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0c08dee88b-72a2*/
 
-        public virtual void ResolveReferences(object obj) {}
+        public override void ResolveReferences(object obj) {}
     }
 }

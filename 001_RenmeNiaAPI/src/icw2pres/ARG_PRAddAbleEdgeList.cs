@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2pres {
             SeqEdge = seqEdge;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.PRAddAbleEdgeList);
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2pres {
                 if ((ARG_PRAddAbleEdgeEntry)SeqEdge[i] != null) ((ARG_PRAddAbleEdgeEntry)SeqEdge[i]).Marshal(memTelegram);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var tag = K_ARGTAG.NULL;
@@ -65,7 +65,7 @@ namespace RenmeNia.API.icw2pres {
         /// Resolves each nested entry after the whole telegram is read; the node id was already
         /// resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             for (var i = 0; SeqEdge != null && i < SeqEdge.Count; i++)
                 if ((ARG_PRAddAbleEdgeEntry)SeqEdge[i] != null)

@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2pres {
         /// If obj is not a SrvMemTelegram, nothing is written. Otherwise the tag comes first and
         /// the fields follow in a fixed order that must match Unmarshal exactly.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram smt = (obj as SrvMemTelegram);
             if (smt == null) { return; }
 
@@ -233,7 +233,7 @@ namespace RenmeNia.API.icw2pres {
         /// Reads fields in the same order as Marshal, starting after the tag. If obj is not a
         /// SrvMemTelegram, it returns early and the object is left unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram smt = (obj as SrvMemTelegram);
             if (smt == null) { return; }
 
@@ -291,7 +291,7 @@ namespace RenmeNia.API.icw2pres {
         /// Left empty because the owner and stereotype references are already resolved through
         /// srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

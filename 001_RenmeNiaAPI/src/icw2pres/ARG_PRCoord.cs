@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2pres
             SeqOrder = seqOrder;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -76,7 +76,7 @@ namespace RenmeNia.API.icw2pres
             }
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag__ = K_ARGTAG.NULL;
             int idhand__ = 0;
@@ -129,7 +129,7 @@ namespace RenmeNia.API.icw2pres
             }
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             // The null checks cover lists set to null through a property or the constructor.

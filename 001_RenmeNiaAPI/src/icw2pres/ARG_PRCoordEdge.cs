@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2pres
             SetStep = setStep;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(SetStep);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -99,7 +99,7 @@ namespace RenmeNia.API.icw2pres
             SetStep = pvmem__.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

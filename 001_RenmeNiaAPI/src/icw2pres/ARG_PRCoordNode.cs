@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2pres
             SetTextSize = setTextSize;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(SetTextSize);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2pres
             SetTextSize = pvmem__.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

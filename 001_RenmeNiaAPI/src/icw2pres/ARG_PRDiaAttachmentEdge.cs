@@ -139,7 +139,7 @@ namespace RenmeNia.API.icw2pres
         #region PUBLIC METHODS ----------------------------------------------
 
         // for rationale see interface IServerMarshalable
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any argument that is not a SrvMemTelegram makes this call do nothing, so the edge is
             // silently left out.
@@ -190,7 +190,7 @@ namespace RenmeNia.API.icw2pres
         }
 
         // for rationale see interface IServerUnmarshalable
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Unmarshal reads no tag; the tag written by PutARGTag must already have been consumed
             // by the caller.
@@ -234,7 +234,7 @@ namespace RenmeNia.API.icw2pres
         }
 
         // for rationale see interface IServerResolvable
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             
         }

@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0d0c0ee52a-74fd*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0d0c0ee52d-c7d0*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -62,6 +62,6 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0d0c0ee530-8d5b*/
 
-        public virtual void ResolveReferences(object obj) {}
+        public override void ResolveReferences(object obj) {}
     }
 }

@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2pres
     /// Writes the PRDiaEdgeSeg tag and then the shared fields. Any change here must be matched in
     /// Unmarshal, because the reader depends on position.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram mb = obj as SrvMemTelegram;
       if (null == mb) { return; }
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2pres
     /// Reads the same fields in the same order, without the tag. A non-telegram argument returns
     /// and leaves the properties unchanged.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram mb = obj as SrvMemTelegram;
       if (null == mb) { return; }
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2pres
     /// <summary>
     /// Does nothing, because the owner id is already resolved during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 

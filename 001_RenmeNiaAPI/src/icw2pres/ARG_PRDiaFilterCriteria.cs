@@ -37,7 +37,7 @@ namespace RenmeNia.API.icw2pres
             HideAttachments = hideAttachments;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(HideAttachments);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2pres
             HideAttachments = pvmem__.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2pres
         #region PUBLIC METHODS ----------------------------------------------
 
         // for rationale see interface IServerMarshalable
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Any argument that is not a SrvMemTelegram makes this call do nothing, so a wrong
             // caller type fails silently and the message goes out without this argument.
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2pres
         }
 
         // for rationale see interface IServerUnmarshalable
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Unmarshal reads no tag; the caller is expected to have consumed the tag written by
             // PutARGTag before handing the telegram over.
@@ -199,7 +199,7 @@ namespace RenmeNia.API.icw2pres
         }
 
         // for rationale see interface IServerResolvable
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0d0c0ed271-33dd*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // The twenty fields after the tag are a fixed positional layout with no per-field
             // headers; Unmarshal must read them in exactly this order and with the same Put/Get
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0d0c0ed272-5bc2*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -142,6 +142,6 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-0d0c0ed273-2115*/
 
-        public virtual void ResolveReferences(object obj) {}
+        public override void ResolveReferences(object obj) {}
     }
 }

@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2pres
     /// Writes the tag and then all fields in a fixed order. Anything other than an SrvMemTelegram
     /// makes this a silent no-op, so a wrong argument type writes nothing and raises no error.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram mb = obj as SrvMemTelegram;
       if (null == mb) { return; }
@@ -177,7 +177,7 @@ namespace RenmeNia.API.icw2pres
     /// Reads the fields in the same order Marshal writes them, without the tag. A non-telegram
     /// argument leaves every property as it was.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram mb = obj as SrvMemTelegram;
       if (null == mb) { return; }
@@ -220,7 +220,7 @@ namespace RenmeNia.API.icw2pres
     /// <summary>
     /// Does nothing, because the ids are already resolved in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 

@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2pres
     /// Writes the PRDiaSegNode tag, the shared block and then the node block. Unmarshal must read
     /// them in exactly this order.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       SrvMemTelegram mb = obj as SrvMemTelegram;
       if (null == mb) { return; }
@@ -130,7 +130,7 @@ namespace RenmeNia.API.icw2pres
     /// Mirrors Marshal from the owner onward. A non-telegram argument leaves every property
     /// untouched.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       SrvMemTelegram mb = obj as SrvMemTelegram;
       if (null == mb) { return; }
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2pres
     /// <summary>
     /// Does nothing, because the owner id is already resolved in Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     }
 

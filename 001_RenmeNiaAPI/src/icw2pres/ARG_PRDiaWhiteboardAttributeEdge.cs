@@ -119,7 +119,7 @@ namespace RenmeNia.API.icw2pres {
         /// SrvMemTelegram, nothing is written and no error is raised, so a wrong argument type
         /// fails silently.
         /// </summary>
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             SrvMemTelegram smt = (obj as SrvMemTelegram);
             if (smt == null) { return; }
 
@@ -178,7 +178,7 @@ namespace RenmeNia.API.icw2pres {
         /// If obj is not a SrvMemTelegram, it returns without reading and every property keeps its
         /// previous value.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx) {
+        public override void Unmarshal(object obj, SrvContext srvctx) {
             SrvMemTelegram smt = (obj as SrvMemTelegram);
             if (smt == null) { return; }
 
@@ -221,7 +221,7 @@ namespace RenmeNia.API.icw2pres {
         /// <summary>
         /// Left empty because all references are already resolved through srvctx during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
         }
     }
 }

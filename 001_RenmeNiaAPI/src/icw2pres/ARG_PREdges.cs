@@ -29,7 +29,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-850bc3245a-837a*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-850bc32669-2ec2*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -52,6 +52,6 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-850bc327db-1f93*/
 
-        public virtual void ResolveReferences(object obj) {}
+        public override void ResolveReferences(object obj) {}
     }
 }

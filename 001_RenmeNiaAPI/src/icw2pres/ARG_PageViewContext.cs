@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2pres
 
         #region Marshalling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tlgSend = obj as SrvMemTelegram;
             if (tlgSend == null) return;
@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2pres
         /// Reads the fields in exactly the order Marshal writes them; reordering either side breaks
         /// the other.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // argtag is read but not used; the header and footer are always built as
             // ARG_PageViewTextLine.
@@ -159,7 +159,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Passes resolution down to the nested objects; the other fields hold no references.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram tlgRecv = obj as SrvMemTelegram;
             if (ValHeader != null)

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2pres {
             LineColor = lineColor;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.PageViewTextLine);
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutTString(LineColor);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var memTelegram = obj as SrvMemTelegram;
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2pres {
             LineColor = memTelegram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         public string TextString {
             get; set;

@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2pres
 
         #region Marshalling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tlgSend = obj as SrvMemTelegram;
             if (tlgSend == null) return;
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2pres
             tlgSend.PutTString(StrColor);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram tlgRecv = obj as SrvMemTelegram;
             if (tlgRecv == null) return;
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Holds no nested ARG, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         #endregion
 

@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2pres {
             SeqContent = seqContent;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.ReferenceContextOut);
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutSequenceId(SeqContent);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var memTelegram = obj as SrvMemTelegram;
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2pres {
             SeqContent = memTelegram.GetSequenceId<PRPresContent>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         public ADClientAble OhContext {
             get; set;

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2pres {
             SeqContext = seqContext;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.ReferenceOut);
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2pres {
                 if ((ARG_ReferenceContextOut)SeqContext[i] != null) ((ARG_ReferenceContextOut)SeqContext[i]).Marshal(memTelegram);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var tag = K_ARGTAG.NULL;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2pres {
         /// Passes the telegram down so each context can resolve its own references; the null checks
         /// cover lists that were never filled.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             for (var i = 0; SeqContext != null && i < SeqContext.Count; i++)
                 if ((ARG_ReferenceContextOut)SeqContext[i] != null)

@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-f9ec47481a-5c40*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-f9ec474d7d-ce11*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -47,6 +47,6 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-f9ec475147-8fa7*/
 
-        public virtual void ResolveReferences(object obj) {}
+        public override void ResolveReferences(object obj) {}
     }
 }

@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-f9ec45ac05-8475*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-f9ec45b2de-4a8f*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             if (locSMT == null)
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-f9ec45b92d-8251*/
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram locSMT = obj as SrvMemTelegram;
             for (int i = 0; Seq != null && i < Seq.Count; i++)

@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2pres {
         /**
          * <summary><para>Store ARG data into a SrvMemTelegram.</para></summary> 
          */
-        public virtual void Marshal(Object obj) {
+        public override void Marshal(Object obj) {
             RenmeNia.API.srv.protocol.SrvMemTelegram msg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (msg == null) return;
             // The tag is written before every field so the receiver can create the matching record
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2pres {
         /**
          * <summary><para>Restore ARG data from a SrvMemTelegram.</para></summary> 
          */
-        public virtual void Unmarshal(Object obj, SrvContext srvctx) {
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
             RenmeNia.API.srv.protocol.SrvMemTelegram msg = obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
             if (msg == null) return;
             // Reads must follow the order of Marshal one for one: id, then three groups of flag,
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2pres {
         /// <summary>
         /// No references are deferred by this record, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences(Object obj) {
+        public override void ResolveReferences(Object obj) {
         }
 
         #endregion

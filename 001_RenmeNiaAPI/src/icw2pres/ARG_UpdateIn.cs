@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2pres
 		/// Marshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transport-Objekt</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2pres
 		/// Unmarshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transportobjekt</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argTag; int localid; 
 			
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2pres
 		/// <summary>
 		/// Auflsung alle Referenzen dieses Arguments
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram argTel = obj as SrvMemTelegram;
 
@@ -234,7 +234,7 @@ namespace RenmeNia.API.icw2pres
 		/// Marshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transport-Objekt</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -267,7 +267,7 @@ namespace RenmeNia.API.icw2pres
 		/// Unmarshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transportobjekt</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argTag; int localid; 
 			
@@ -306,7 +306,7 @@ namespace RenmeNia.API.icw2pres
 		/// <summary>
 		/// Auflsung alle Referenzen dieses Arguments
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram argTel = obj as SrvMemTelegram;
 
@@ -389,7 +389,7 @@ namespace RenmeNia.API.icw2pres
 		/// Marshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transport-Objekt</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -433,7 +433,7 @@ namespace RenmeNia.API.icw2pres
 		/// Unmarshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transportobjekt</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argTag; int localid; 
 			
@@ -493,7 +493,7 @@ namespace RenmeNia.API.icw2pres
 		/// <summary>
 		/// Auflsung alle Referenzen dieses Arguments
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram argTel = obj as SrvMemTelegram;
 
@@ -719,7 +719,7 @@ namespace RenmeNia.API.icw2pres
 		/// Marshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transport-Objekt</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -781,7 +781,7 @@ namespace RenmeNia.API.icw2pres
 		/// Unmarshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transportobjekt</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argTag; int localid; 
 			
@@ -843,7 +843,7 @@ namespace RenmeNia.API.icw2pres
 		/// <summary>
 		/// Auflsung alle Referenzen dieses Arguments
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram argTel = obj as SrvMemTelegram;
 
@@ -1136,7 +1136,7 @@ namespace RenmeNia.API.icw2pres
 		/// Marshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transport-Objekt</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -1213,7 +1213,7 @@ namespace RenmeNia.API.icw2pres
 		/// Unmarshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transportobjekt</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			K_ARGTAG argTag; int localid; 
 			
@@ -1290,7 +1290,7 @@ namespace RenmeNia.API.icw2pres
 		/// <summary>
 		/// Auflsung alle Referenzen dieses Arguments
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 			SrvMemTelegram argTel = obj as SrvMemTelegram;
 
@@ -1353,7 +1353,7 @@ namespace RenmeNia.API.icw2pres
 		/// Marshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transport-Objekt</param>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -1376,7 +1376,7 @@ namespace RenmeNia.API.icw2pres
 		/// Unmarshalling der Argument-Attribute
 		/// </summary>
 		/// <param name="obj">das Transportobjekt</param>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			if (telegram == null)
@@ -1393,7 +1393,7 @@ namespace RenmeNia.API.icw2pres
 		/// <summary>
 		/// Auflsung alle Referenzen dieses Arguments
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 		#endregion Serialisierung

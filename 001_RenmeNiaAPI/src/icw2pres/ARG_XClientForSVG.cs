@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2pres
             IsActualSVG = isActualSVG;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(IsActualSVG);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG tag__ = K_ARGTAG.NULL;
             int idhand__ = 0;
@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2pres
             IsActualSVG = pvmem__.GetTBoolean();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null != ValClient)

@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2pres
             KLocale = kLocale;
         }
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutEnum(KLocale);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             var pvmem__ = obj as SrvMemTelegram;
             if (null == pvmem__) return;
@@ -54,7 +54,7 @@ namespace RenmeNia.API.icw2pres
             KLocale = pvmem__.GetEnum<K_LOCALE>();
         }
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

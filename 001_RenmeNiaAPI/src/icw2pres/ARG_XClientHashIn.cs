@@ -24,7 +24,7 @@ namespace RenmeNia.API.icw2pres {
             StrHash = strHash;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             // The tag goes first so the reader can pick the argument type; the field order after
@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutTString(StrHash);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             // Unmarshal reads no tag, because the caller has already read it to choose this type.
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2pres {
             StrHash = memTelegram.GetTString();
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         public string NameLabel {
             get; set;

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2pres
 
         #region Marshalling
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram tlgSend = obj as SrvMemTelegram;
             if (tlgSend == null) return;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2pres
             tlgSend.PutTString(StrHash);
         }
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG argtag = K_ARGTAG.NULL;
             int argserval = 0;
@@ -85,7 +85,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Only the client can hold references; the hash string needs no resolution.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             SrvMemTelegram tlgRecv = obj as SrvMemTelegram;
             if (ValClient != null)

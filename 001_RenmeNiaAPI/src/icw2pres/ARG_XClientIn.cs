@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2pres {
             OhSection = ohSection;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.XClientIn);
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutId(OhSection);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var memTelegram = obj as SrvMemTelegram;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2pres {
             OhSection = memTelegram.GetId<MESection>(srvctx);
         }
 
-        public virtual void ResolveReferences(object obj) { }
+        public override void ResolveReferences(object obj) { }
 
         public string NameLabel {
             get; set;

@@ -36,7 +36,7 @@ namespace RenmeNia.API.icw2pres {
             ContentWithoutReadAccess = contentWithoutReadAccess;
         }
 
-        public virtual void Marshal(object obj) {
+        public override void Marshal(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.XClientOut);
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutTBoolean(ContentWithoutReadAccess);
         }
 
-        public virtual void Unmarshal(
+        public override void Unmarshal(
             object obj,
             SrvContext srvctx) {
             var tag = K_ARGTAG.NULL;
@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2pres {
         /// Runs after the whole telegram is read, so nested arguments can point at objects that
         /// were registered after them.
         /// </summary>
-        public virtual void ResolveReferences(object obj) {
+        public override void ResolveReferences(object obj) {
             var memTelegram = obj as SrvMemTelegram;
             if ((ARG_XPresElementRep)ValPresElement != null)
                 ((ARG_XPresElementRep)ValPresElement).ResolveReferences(memTelegram);

@@ -123,7 +123,7 @@ namespace RenmeNia.API.icw2pres {
 		/// <summary>
 		/// Any object that is not a SrvMemTelegram is ignored, and nothing is written.
 		/// </summary>
-		public virtual void Marshal (object obj) {
+		public override void Marshal (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -201,7 +201,7 @@ namespace RenmeNia.API.icw2pres {
 		/// Reads back exactly the order Marshal writes. Any field added on one side must be added
 		/// at the same position on the other.
 		/// </summary>
-		public virtual void Unmarshal (object obj, SrvContext srvctx) {
+		public override void Unmarshal (object obj, SrvContext srvctx) {
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int id=0;
 			SrvMemTelegram ob = obj as SrvMemTelegram;
@@ -306,7 +306,7 @@ namespace RenmeNia.API.icw2pres {
 		/// entries in SeqImageRep this method pops 2 + 3 = 5 references before the nested lists
 		/// resolve their own.
 		/// </summary>
-		public virtual void ResolveReferences (object obj) {
+		public override void ResolveReferences (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			// ob is not null-checked here, so a telegram of the wrong type throws, unlike Marshal
 			// and Unmarshal.

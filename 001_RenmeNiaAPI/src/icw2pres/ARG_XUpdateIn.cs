@@ -46,7 +46,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-850bdff284-01af*/
 
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // A non-telegram target is ignored silently, so nothing is written and no error
             // reaches the caller.
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-850bdff904-09c9*/
 
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             K_ARGTAG lArgTag = K_ARGTAG.NULL;
             int lId = 0;
@@ -178,7 +178,7 @@ namespace RenmeNia.API.icw2pres
         }
         /*uuid=02-0000-850bdffa0c-e6e6*/
 
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
             // This is a second pass after Unmarshal, once every argument is registered; it only
             // forwards to the nested arguments that are present.

@@ -47,7 +47,7 @@ namespace RenmeNia.API.icw2pres {
 			this.SeqMStr = seqMStr;
 		}
 
-		public virtual void Marshal (object obj) {
+		public override void Marshal (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2pres {
 		/// Field order must match Marshal one for one. SeqVis is read before SeqVStr, and SeqMaint
 		/// before SeqMStr.
 		/// </summary>
-		public virtual void Unmarshal (object obj, SrvContext srvctx) {
+		public override void Unmarshal (object obj, SrvContext srvctx) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2pres {
 		/// There are no references to resolve, but the method stays to satisfy the SrvMarshalAble
 		/// contract.
 		/// </summary>
-		public virtual void ResolveReferences (object obj) {
+		public override void ResolveReferences (object obj) {
 		}
 
 	}
@@ -115,7 +115,7 @@ namespace RenmeNia.API.icw2pres {
 			this.Seq = seq;
 		}
 
-		public virtual void Marshal (object obj) {
+		public override void Marshal (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -133,7 +133,7 @@ namespace RenmeNia.API.icw2pres {
 			}
 		}
 
-		public virtual void Unmarshal (object obj, SrvContext srvctx) {
+		public override void Unmarshal (object obj, SrvContext srvctx) {
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int id=0;
 			SrvMemTelegram ob = obj as SrvMemTelegram;
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2pres {
 		/// <summary>
 		/// Delegates to each entry in order. The entries were registered by id during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences (object obj) {
+		public override void ResolveReferences (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			for (int i=0; Seq != null && i < Seq.Count; i++) {
 				if (Seq [i] != null) {
@@ -207,7 +207,7 @@ namespace RenmeNia.API.icw2pres {
 				this.KVAttr = kVAttr.Value;
 			}
 		}
-		public virtual void Marshal (object obj) {
+		public override void Marshal (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -235,7 +235,7 @@ namespace RenmeNia.API.icw2pres {
 				ob.PutEnum (KVAttr) ;
 			}
 		}
-		public virtual void Unmarshal (object obj, SrvContext srvctx) {
+		public override void Unmarshal (object obj, SrvContext srvctx) {
 			K_ARGTAG tag = K_ARGTAG.NULL;
 			int id=0;
 			SrvMemTelegram ob = obj as SrvMemTelegram;
@@ -272,7 +272,7 @@ namespace RenmeNia.API.icw2pres {
 		/// Only the inline representations can hold references. The model-element ids were already
 		/// resolved through srvctx during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences (object obj) {
+		public override void ResolveReferences (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ValEdgeRep != null) {
 				ValEdgeRep.ResolveReferences (ob) ;
@@ -319,7 +319,7 @@ namespace RenmeNia.API.icw2pres {
 		/// Field order is relation id, name, icon, stereotype id, then item id, name, icon.
 		/// Unmarshal reads the same sequence.
 		/// </summary>
-		public virtual void Marshal (object obj) {
+		public override void Marshal (object obj) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -336,7 +336,7 @@ namespace RenmeNia.API.icw2pres {
 			}
 		}
 
-		public virtual void Unmarshal (object obj, SrvContext srvctx) {
+		public override void Unmarshal (object obj, SrvContext srvctx) {
 			SrvMemTelegram ob = obj as SrvMemTelegram;
 			if (ob == null) {
 				return;
@@ -352,7 +352,7 @@ namespace RenmeNia.API.icw2pres {
 			}
 		}
 
-		public virtual void ResolveReferences (object obj) {
+		public override void ResolveReferences (object obj) {
 		}
 
 	}

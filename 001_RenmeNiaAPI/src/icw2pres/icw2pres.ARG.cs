@@ -193,7 +193,7 @@ public ARG_PRDiaWhiteboard( ELContainerAble OhOwner, int ContSortOrder, K_CONTAS
 	this.IsMapped = IsMapped;
 }
 
-public virtual void Marshal( object obj ) {
+public override void Marshal( object obj ) {
     // Any argument that is not a SrvMemTelegram makes Marshal return without writing anything, not
     // even the tag, and without raising an error.
     SrvMemTelegram srvtg = obj as SrvMemTelegram;
@@ -246,7 +246,7 @@ public virtual void Marshal( object obj ) {
 /// Reads fields in exactly the order Marshal writes them, starting after the tag. A stream that is
 /// not a SrvMemTelegram leaves the object unchanged.
 /// </summary>
-public virtual void Unmarshal( object obj, SrvContext srvctx ) {
+public override void Unmarshal( object obj, SrvContext srvctx ) {
     SrvMemTelegram srvtg = obj as SrvMemTelegram;
     if ( srvtg == null ) return;
     // Object references arrive as ids and are turned back into objects through the given context,
@@ -293,7 +293,7 @@ public virtual void Unmarshal( object obj, SrvContext srvctx ) {
 /// Nothing to do here; the owner and stereotype are already resolved through the context while
 /// unmarshalling.
 /// </summary>
-public virtual void ResolveReferences( object obj ) {
+public override void ResolveReferences( object obj ) {
 }
 
 }
@@ -413,7 +413,7 @@ public ARG_PRDiaWhiteboardNode( ELContainerAble OhOwner, int ContSortOrder, K_CO
 	this.HasEmbeddedContent = HasEmbeddedContent;
 }
 
-public virtual void Marshal( object obj ) {
+public override void Marshal( object obj ) {
     SrvMemTelegram srvtg = obj as SrvMemTelegram;
     if ( srvtg == null ) return;
     // The node tag differs from the diagram and edge tags so the reader can pick the matching
@@ -448,7 +448,7 @@ public virtual void Marshal( object obj ) {
 /// <summary>
 /// Mirrors Marshal field for field; the tag has already been read by the caller.
 /// </summary>
-public virtual void Unmarshal( object obj, SrvContext srvctx ) {
+public override void Unmarshal( object obj, SrvContext srvctx ) {
     SrvMemTelegram srvtg = obj as SrvMemTelegram;
     if ( srvtg == null ) return;
     this.OhOwner = srvtg.GetId<ELContainerAble>(srvctx);
@@ -476,7 +476,7 @@ public virtual void Unmarshal( object obj, SrvContext srvctx ) {
 /// <summary>
 /// Nothing to resolve; the owner id is turned into an object while unmarshalling.
 /// </summary>
-public virtual void ResolveReferences( object obj ) {
+public override void ResolveReferences( object obj ) {
 }
 
 }
@@ -651,7 +651,7 @@ public ARG_PRDiaWhiteboardEdge( ELContainerAble OhOwner, int ContSortOrder, K_CO
 	this.TargetTextVerticalAlignment = TargetTextVerticalAlignment;
 }
 
-public virtual void Marshal( object obj ) {
+public override void Marshal( object obj ) {
     SrvMemTelegram srvtg = obj as SrvMemTelegram;
     if ( srvtg == null ) return;
     // The edge tag tells the reader which of the three record types follows.
@@ -703,7 +703,7 @@ public virtual void Marshal( object obj ) {
 /// Reads the fields in exactly the order Marshal writes them; a mismatch in order or count corrupts
 /// every field after it.
 /// </summary>
-public virtual void Unmarshal( object obj, SrvContext srvctx ) {
+public override void Unmarshal( object obj, SrvContext srvctx ) {
     SrvMemTelegram srvtg = obj as SrvMemTelegram;
     if ( srvtg == null ) return;
     this.OhOwner = srvtg.GetId<ELContainerAble>(srvctx);
@@ -743,7 +743,7 @@ public virtual void Unmarshal( object obj, SrvContext srvctx ) {
 /// Nothing to resolve; owner, source and target are already resolved through the context while
 /// unmarshalling.
 /// </summary>
-public virtual void ResolveReferences( object obj ) {
+public override void ResolveReferences( object obj ) {
 }
 
 }

@@ -146,7 +146,7 @@ namespace RenmeNia.API.icw2pres
         /// Inserting, removing or reordering a single call here shifts every later field for the
         /// receiver.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram msgout = obj as SrvMemTelegram;
             if (msgout == null) return;
@@ -203,7 +203,7 @@ namespace RenmeNia.API.icw2pres
         /// already have consumed to pick this type. If obj is not a SrvMemTelegram, the method
         /// returns at once and leaves every property as it was.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msgin = obj as SrvMemTelegram;
             if (msgin == null) return;
@@ -255,7 +255,7 @@ namespace RenmeNia.API.icw2pres
         /// Left empty on purpose here. Every reference this type holds is already resolved inside
         /// Unmarshal through srvctx, so nothing is left to resolve after reading.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }
@@ -357,7 +357,7 @@ namespace RenmeNia.API.icw2pres
         /// presentation block, then the node's own fields. The order must match Unmarshal one to
         /// one.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram msgout = obj as SrvMemTelegram;
             if (msgout == null) return;
@@ -398,7 +398,7 @@ namespace RenmeNia.API.icw2pres
         /// Mirrors Marshal field by field and does not read the argument tag. If obj is not a
         /// SrvMemTelegram, nothing is read and the properties keep their previous values.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msgin = obj as SrvMemTelegram;
             if (msgin == null) return;
@@ -433,7 +433,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Nothing to resolve. The only reference, the owner, is already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }
@@ -568,7 +568,7 @@ namespace RenmeNia.API.icw2pres
         /// A change to the order here must be applied to Unmarshal as well, and the two edge types
         /// should be kept in step.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram msgout = obj as SrvMemTelegram;
             if (msgout == null) return;
@@ -618,7 +618,7 @@ namespace RenmeNia.API.icw2pres
         /// Reads the same layout as ARG_PRDiaSegEdge, without the tag. Source and target ids are
         /// resolved through srvctx.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msgin = obj as SrvMemTelegram;
             if (msgin == null) return;
@@ -664,7 +664,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Kept empty because all references are already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }
@@ -718,7 +718,7 @@ namespace RenmeNia.API.icw2pres
         /// This is the shortest layout: tag, container id, position point, size point. There is no
         /// container or presentation block here.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             SrvMemTelegram msgout = obj as SrvMemTelegram;
             if (msgout == null) return;
@@ -738,7 +738,7 @@ namespace RenmeNia.API.icw2pres
         /// Does not read the tag. It reads the container id, position and size in Marshal's order.
         /// If obj is not a SrvMemTelegram, it returns and leaves the properties unchanged.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             SrvMemTelegram msgin = obj as SrvMemTelegram;
             if (msgin == null) return;
@@ -752,7 +752,7 @@ namespace RenmeNia.API.icw2pres
         /// <summary>
         /// Empty because the container reference is already resolved in Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
 
         }

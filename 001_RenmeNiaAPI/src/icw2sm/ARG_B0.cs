@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// Any object other than an SrvMemTelegram, including null, makes this a silent no-op.
 			// Nothing is written and no error is raised.
@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves every property at its previous value without
 			// any error.
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument writes nothing.
 			if(sf == null) 
@@ -165,7 +165,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves all properties unchanged.
 			if(sf == null) 
@@ -185,7 +185,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}
@@ -231,7 +231,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument writes nothing.
 			if(sf == null) 
@@ -252,7 +252,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves all properties unchanged.
 			if(sf == null) 
@@ -272,7 +272,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}
@@ -335,7 +335,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument writes nothing.
 			if(sf == null) 
@@ -371,7 +371,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves all properties unchanged.
 			if(sf == null) 
@@ -401,7 +401,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}
@@ -447,7 +447,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument writes nothing.
 			if(sf == null) 
@@ -468,7 +468,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves all properties unchanged.
 			if(sf == null) 
@@ -488,7 +488,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}
@@ -538,7 +538,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument writes nothing.
 			if(sf == null) 
@@ -564,7 +564,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves all properties unchanged.
 			if(sf == null) 
@@ -589,7 +589,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}
@@ -635,7 +635,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Marshal.</summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument writes nothing.
 			if(sf == null) 
@@ -658,7 +658,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 		/// <summary>Unmarshal.</summary>
-		public virtual void Unmarshal(object obj, srv.SrvContext srvctx) {
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
 			SrvMemTelegram sf = obj as SrvMemTelegram;
 			// A non-telegram or null argument leaves all properties unchanged.
 			if(sf == null) 
@@ -678,7 +678,7 @@ namespace RenmeNia.API.icw2sm {
 		}
 
 	    /// <summary>Resolve References.</summary>
-	    public virtual void ResolveReferences(object obj) {
+	    public override void ResolveReferences(object obj) {
 		}
 
 	}

@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2sm
             IsMapped = isMapped;
         }
 
-        public virtual void Marshal(Object obj)
+        public override void Marshal(Object obj)
         {
             // Anything other than a SrvMemTelegram is silently ignored and nothing is written.
             SrvMemTelegram tlg = obj as SrvMemTelegram;
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2sm
             tlg.PutTBoolean(IsMapped);
         }
 
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             // A non-telegram argument leaves the record unchanged.
             SrvMemTelegram tlg = obj as SrvMemTelegram;
@@ -104,7 +104,7 @@ namespace RenmeNia.API.icw2sm
         }
 
         /// <summary>Do nothing.</summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
         }
     }

@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2sm
 			OhTarget = ohTarget;
 		}
 
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than a SrvMemTelegram is ignored without error, so nothing is
 			// written.
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2sm
 			srvTel.PutId<ELElement>(OhTarget);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// As in Marshal, any other carrier leaves every property unchanged.
 			SrvMemTelegram srvTel = obj as SrvMemTelegram;
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2sm
 			OhTarget = srvTel.GetId<ELElement>(srvctx);
 		}
 
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{}
 	}
 }

@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			// Any object that is not a SrvMemTelegram, or null, is ignored without an error, and
 			// nothing at all is written, not even the tag.
@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2sm {
 			srvtel.PutTBoolean(IsMapped);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			// When the argument is not a SrvMemTelegram, the properties keep their earlier values;
 			// the default constructor leaves strings and object references null, numbers zero and
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2sm {
 		/// Every reference is already resolved in Unmarshal through the context, so nothing is left
 		/// to do in this step.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}
@@ -137,7 +137,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			srvtel.PutARGTag(this, K_ARGTAG.SMFinalState);
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2sm {
 			srvtel.PutTBoolean(IsMapped);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			HistoryValue = srvtel.GetTString();
@@ -173,7 +173,7 @@ namespace RenmeNia.API.icw2sm {
 			IsMapped = srvtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}
@@ -212,7 +212,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			srvtel.PutARGTag(this, K_ARGTAG.SMInit);
@@ -229,7 +229,7 @@ namespace RenmeNia.API.icw2sm {
 			srvtel.PutTBoolean(IsMapped);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			HistoryValue = srvtel.GetTString();
@@ -245,7 +245,7 @@ namespace RenmeNia.API.icw2sm {
 			IsMapped = srvtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			srvtel.PutARGTag(this, K_ARGTAG.SMJoinFork);
@@ -307,7 +307,7 @@ namespace RenmeNia.API.icw2sm {
 			srvtel.PutEnum(Orientation);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			HistoryValue = srvtel.GetTString();
@@ -327,7 +327,7 @@ namespace RenmeNia.API.icw2sm {
 			Orientation = srvtel.GetEnum<K_ORIENTATION>();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}
@@ -366,7 +366,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			srvtel.PutARGTag(this, K_ARGTAG.SMJunction);
@@ -383,7 +383,7 @@ namespace RenmeNia.API.icw2sm {
 			srvtel.PutTBoolean(IsMapped);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			HistoryValue = srvtel.GetTString();
@@ -399,7 +399,7 @@ namespace RenmeNia.API.icw2sm {
 			IsMapped = srvtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}
@@ -457,7 +457,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			srvtel.PutARGTag(this, K_ARGTAG.SMProtocolStateMachine);
@@ -487,7 +487,7 @@ namespace RenmeNia.API.icw2sm {
 		/// final, initial, join/fork and junction records, which start with HistoryValue and Name.
 		/// Copying the field order from one of those records would break this message.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			OhOwner = srvtel.GetId<ELContainerAble>(srvctx);
@@ -511,7 +511,7 @@ namespace RenmeNia.API.icw2sm {
 			IsClassifierBehavior = srvtel.GetTBoolean();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}
@@ -534,7 +534,7 @@ namespace RenmeNia.API.icw2sm {
 		#endregion
 
 		#region ISrvMarshalable interface implementation
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			srvtel.PutARGTag(this, K_ARGTAG.SMRegionInsertAtSelection);
@@ -546,7 +546,7 @@ namespace RenmeNia.API.icw2sm {
 			srvtel.PutEnum(KInsertAt);
 		}
 
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram srvtel = obj as SrvMemTelegram;
 			if(srvtel == null) { return; }
 			// Each id is resolved with its own target type, MMCreateTemplate and then SMRegion,
@@ -556,7 +556,7 @@ namespace RenmeNia.API.icw2sm {
 			KInsertAt = srvtel.GetEnum<K_INSERT>();
 		}
 
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 		#endregion
 	}

@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2smdia {
 		/// Writes the SMDia tag followed by the fields. Unmarshal reads the same order, except the
 		/// tag, which the caller consumes.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
 		{
 			SrvMemTelegram memout = obj as SrvMemTelegram;
 			if (memout == null)
@@ -150,7 +150,7 @@ namespace RenmeNia.API.icw2smdia {
 		/// <summary>
 		/// A stream other than a memory telegram leaves all properties unchanged.
 		/// </summary>
-		public virtual void Unmarshal(Object obj, SrvContext srvctx)
+		public override void Unmarshal(Object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram memin = obj as SrvMemTelegram;
 			if (memin == null) {
@@ -186,7 +186,7 @@ namespace RenmeNia.API.icw2smdia {
 		/// <summary>
 		/// Left empty on purpose: Unmarshal pushes no reference slots, so there is nothing to pop.
 		/// </summary>
-		public virtual void ResolveReferences(Object obj)
+		public override void ResolveReferences(Object obj)
 		{
 		}
 		#endregion

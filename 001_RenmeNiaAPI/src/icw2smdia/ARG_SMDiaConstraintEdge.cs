@@ -97,7 +97,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Writes the tag, then every field in a fixed order that Unmarshal must mirror; the shared
 		/// fields come first, then the endpoints, edge types and the source and target label data.
 		/// </summary>
-		public virtual void Marshal (object obj)
+		public override void Marshal (object obj)
 		{
 			SrvMemTelegram stel = (obj as SrvMemTelegram);
 			// Anything other than a SrvMemTelegram is ignored and nothing is written.
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2smdia
     /// Reads the fields in exactly the order Marshal wrote them; any difference corrupts every
     /// later field.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram stel = (obj as SrvMemTelegram);
 			if (stel == null) {
@@ -192,7 +192,7 @@ namespace RenmeNia.API.icw2smdia
 		/// <summary>
 		/// Nothing to resolve here, because ids are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 		}
 	}

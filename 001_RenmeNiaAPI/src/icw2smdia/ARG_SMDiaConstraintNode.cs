@@ -74,7 +74,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Writes the tag, then every field in a fixed order; Unmarshal reads them back in the same
 		/// order, so adding, removing or moving a field means changing both methods together.
 		/// </summary>
-		public virtual void Marshal (object obj)
+		public override void Marshal (object obj)
 		{
 			SrvMemTelegram stel = (obj as SrvMemTelegram);
 			// Anything other than a SrvMemTelegram is ignored and nothing is written.
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2smdia
     /// Reads the fields in exactly the order Marshal wrote them; a mismatch shifts every later
     /// value and misreads the rest of the telegram.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram stel = (obj as SrvMemTelegram);
 			if (stel == null) {
@@ -144,7 +144,7 @@ namespace RenmeNia.API.icw2smdia
 		/// <summary>
 		/// Nothing to resolve here, because ids are already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences (object obj)
+		public override void ResolveReferences (object obj)
 		{
 		}      
   }

@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Writes the tag, then each field in declaration order. A change here needs the same
 		/// change in Unmarshal, or every later field is misread.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
         {
             // Does nothing for objects that are not a SrvMemTelegram.
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2smdia
         /// <summary>
         /// Mirrors the write order of Marshal. The tag is not consumed here.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
             
@@ -214,7 +214,7 @@ namespace RenmeNia.API.icw2smdia
         /// <summary>
         /// Empty, because the owner is already resolved while reading.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
 
         }        

@@ -110,7 +110,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Writes the tag first, then every field in declaration order. Adding, removing or
 		/// reordering a field here without the same change in Unmarshal shifts every later read.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
         {
             // Any argument that is not a SrvMemTelegram is ignored silently, and nothing is
             // written.
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2smdia
         /// Reads fields in exactly the order Marshal wrote them. The tag is not read here, so the
         /// caller must already have consumed it to choose this type.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
             
@@ -220,7 +220,7 @@ namespace RenmeNia.API.icw2smdia
         /// <summary>
         /// Does nothing, because the owner is already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
 
         }        

@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Tag first, then the fields in declaration order. Unmarshal has to mirror this sequence
 		/// exactly.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
         {
             // Does nothing for objects that are not a SrvMemTelegram.
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
@@ -164,7 +164,7 @@ namespace RenmeNia.API.icw2smdia
         /// The field order must match Marshal. The tag is expected to have been read already by
         /// whoever selected this type.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
             
@@ -216,7 +216,7 @@ namespace RenmeNia.API.icw2smdia
         /// <summary>
         /// Left empty, because no reference remains unresolved after Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
 
         }        

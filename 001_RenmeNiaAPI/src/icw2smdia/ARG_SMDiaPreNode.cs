@@ -69,7 +69,7 @@ namespace RenmeNia.API.icw2smdia {
 		/// position alone, so reordering, adding or removing a Put here without the matching Get
 		/// breaks every later field.
 		/// </summary>
-		public virtual void Marshal(object obj) {
+		public override void Marshal(object obj) {
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			// Any object that is not a SrvMemTelegram, including null, is ignored without error
 			// and nothing is written.
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2smdia {
 		/// Must read exactly the sequence Marshal writes, minus the leading tag. A single type or
 		/// order mismatch shifts every following value.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx) {
+		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram telegram = obj as SrvMemTelegram;
 			// A non-telegram object, including null, leaves every property at its current value.
 			if (telegram == null) return;
@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2smdia {
 		/// <summary>
 		/// Does nothing, because the only reference, the owner, is already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj) {
+		public override void ResolveReferences(object obj) {
 		}
 	}
 }

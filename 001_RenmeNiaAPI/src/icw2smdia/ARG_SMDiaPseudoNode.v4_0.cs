@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2smdia {
         /// Writes the tag and then each field in a fixed order. If the object passed is not a
         /// SrvMemTelegram, nothing is written and no error is raised.
         /// </summary>
-        public virtual void Marshal (object obj) {
+        public override void Marshal (object obj) {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) {
                 return;
@@ -139,7 +139,7 @@ namespace RenmeNia.API.icw2smdia {
         /// encoding must be made on both sides, or every later field is read from the wrong
         /// position.
         /// </summary>
-        public virtual void Unmarshal (object obj, SrvContext srvctx)
+        public override void Unmarshal (object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) { return; }
@@ -169,6 +169,6 @@ namespace RenmeNia.API.icw2smdia {
         /// <summary>
         /// This type holds no deferred references, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences (object obj) { }
+        public override void ResolveReferences (object obj) { }
     }
 }

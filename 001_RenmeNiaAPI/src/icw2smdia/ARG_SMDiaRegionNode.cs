@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Writes the tag and then every field; the order here must match Unmarshal exactly, since
 		/// fields carry no names and a moved, added or removed field shifts every later read.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Anything other than a SrvMemTelegram is ignored silently, so nothing is written and
 			// no error is raised.
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Reads the fields back in the same order that Marshal writes them, starting after the
 		/// tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram argument leaves every property unchanged.
 			if (!(obj is SrvMemTelegram r))
@@ -157,7 +157,7 @@ namespace RenmeNia.API.icw2smdia
 		/// <summary>
 		/// Empty because the owner is already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{}
 	}
 }

@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Field order must stay in step with Unmarshal below, since the telegram holds only values
 		/// and a reordering misreads every following field.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Other argument types are skipped without writing anything.
 			if (!(obj is SrvMemTelegram r))
@@ -118,7 +118,7 @@ namespace RenmeNia.API.icw2smdia
 		/// <summary>
 		/// Reads in exactly the order Marshal writes, beginning with the owner id.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram argument leaves the object as it was.
 			if (!(obj is SrvMemTelegram r))
@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2smdia
 		/// <summary>
 		/// Nothing left to resolve, as the owner is looked up while reading.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{}
 	}
 }

@@ -109,7 +109,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Writes the tag first, then the fields in declaration order. Unmarshal must read them in
 		/// the identical order and with identical types.
 		/// </summary>
-		public virtual void Marshal(Object obj)
+		public override void Marshal(Object obj)
         {
             // Does nothing for objects that are not a SrvMemTelegram.
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
@@ -162,7 +162,7 @@ namespace RenmeNia.API.icw2smdia
         /// <summary>
         /// Reads in Marshal's order. The caller must have read the tag before choosing this type.
         /// </summary>
-        public virtual void Unmarshal(Object obj, SrvContext srvctx)
+        public override void Unmarshal(Object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram; if (telegram == null) { return; }
             
@@ -214,7 +214,7 @@ namespace RenmeNia.API.icw2smdia
         /// <summary>
         /// Empty, since Unmarshal already resolves the owner reference.
         /// </summary>
-        public virtual void ResolveReferences(Object obj)
+        public override void ResolveReferences(Object obj)
         {
 
         }        

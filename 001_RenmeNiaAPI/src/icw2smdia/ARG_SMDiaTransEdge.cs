@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2smdia
 		/// The first twelve fields after the tag match the node carriers in type and order; the
 		/// edge-specific fields follow them. Order must match Unmarshal field for field.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			// Other argument types produce no output.
 			if (!(obj is SrvMemTelegram r))
@@ -171,7 +171,7 @@ namespace RenmeNia.API.icw2smdia
 		/// <summary>
 		/// Reads back in the same order as Marshal, starting after the tag.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			// A non-telegram argument leaves all properties unchanged.
 			if (!(obj is SrvMemTelegram r))
@@ -218,7 +218,7 @@ namespace RenmeNia.API.icw2smdia
 		/// Owner, source and target are already resolved while reading, so nothing remains to do
 		/// here.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{}
 	}
 }

@@ -114,7 +114,7 @@ namespace RenmeNia.API.icw2smdia {
         /// Writes the tag and then each field in a fixed order. If the object passed is not a
         /// SrvMemTelegram, nothing is written and no error is raised.
         /// </summary>
-        public virtual void Marshal (object obj) {
+        public override void Marshal (object obj) {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) {
                 return;
@@ -161,7 +161,7 @@ namespace RenmeNia.API.icw2smdia {
         /// reordering a field needs the same change in Marshal, and in both client and server
         /// builds at once.
         /// </summary>
-        public virtual void Unmarshal (object obj, SrvContext srvctx)
+        public override void Unmarshal (object obj, SrvContext srvctx)
         {
             SrvMemTelegram telegram = obj as SrvMemTelegram;
             if (telegram == null) { return; }
@@ -197,6 +197,6 @@ namespace RenmeNia.API.icw2smdia {
         /// <summary>
         /// This type holds no deferred references, so there is nothing to resolve.
         /// </summary>
-        public virtual void ResolveReferences (object obj) { }
+        public override void ResolveReferences (object obj) { }
     }
 }

@@ -237,7 +237,7 @@ namespace RenmeNia.API.icw2sqdia
     /// Marshals the specified object.
     /// </summary>
     /// <param name="obj">The object.</param>
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if( tel == null )
@@ -286,7 +286,7 @@ namespace RenmeNia.API.icw2sqdia
     /// </summary>
     /// <param name="obj">The object.</param>
     /// <param name="srvctx">The srvctx.</param>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if( tel == null )
@@ -325,7 +325,7 @@ namespace RenmeNia.API.icw2sqdia
     /// Resolves the references.
     /// </summary>
     /// <param name="obj">The object.</param>
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
     }
 

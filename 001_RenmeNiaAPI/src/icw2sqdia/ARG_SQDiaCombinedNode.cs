@@ -185,7 +185,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Writes the tag and then twenty fields. Any field added, removed or moved here must be
 		/// changed in the same place in Unmarshal.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			// Any object that is not a SrvMemTelegram is ignored without an error, so nothing is
@@ -223,7 +223,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Reads no tag and starts at the owner id. The read order mirrors Marshal exactly, and a
 		/// mismatch shifts every later value.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if(srvmt==null)
@@ -256,7 +256,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Does nothing, because the owner reference is already resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -120,7 +120,7 @@ namespace RenmeNia.API.icw2sqdia
         /// Writes the constraint-edge tag and then every property in a fixed order. The receiver
         /// reads by position only, so the sequence must match Unmarshal exactly.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Cast generic SrvMemTelegram.
             if (!(obj is SrvMemTelegram)) return;
@@ -172,7 +172,7 @@ namespace RenmeNia.API.icw2sqdia
         /// Reads the values in the order Marshal writes them. The tag has already been consumed by
         /// the caller that chose this type.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Cast generic SrvMemTelegram.
             if (!(obj is SrvMemTelegram)) return;
@@ -221,7 +221,7 @@ namespace RenmeNia.API.icw2sqdia
         /// <summary>
         /// Has nothing to do, because the ids are resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -182,7 +182,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// The write order must stay identical to the read order in Unmarshal, since values are
 		/// read back by position alone.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			// If the argument is not a SrvMemTelegram, the method returns silently without writing
@@ -220,7 +220,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Starts reading at the owner id and does not read the tag. Each read must line up with
 		/// the matching put in Marshal.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if(srvmt==null)
@@ -252,7 +252,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Left empty, because the only reference is already resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

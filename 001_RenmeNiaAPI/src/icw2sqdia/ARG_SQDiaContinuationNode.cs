@@ -183,7 +183,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Puts the tag and then twenty values. Keep this list in the same order as the gets in
 		/// Unmarshal.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			// A non-telegram argument produces no output and raises no error.
@@ -221,7 +221,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// The tag is not read here; reading begins at the owner id. Reordering any read misaligns
 		/// all the following values.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if(srvmt==null)
@@ -254,7 +254,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Intentionally empty. No reference is left to resolve after Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

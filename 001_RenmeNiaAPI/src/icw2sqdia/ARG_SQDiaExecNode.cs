@@ -184,7 +184,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// The fields must be written in exactly the order Unmarshal reads them, because the
 		/// message stores no field names.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			// If the argument is not a SrvMemTelegram, nothing is written and no error is raised.
@@ -221,7 +221,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Reads no tag and begins at the owner id. The reads mirror the puts in Marshal one for
 		/// one.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram srvmt = obj as SrvMemTelegram;
 			if(srvmt==null)
@@ -253,7 +253,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Empty, because the owner has already been resolved while unmarshalling.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 

@@ -277,7 +277,7 @@ namespace RenmeNia.API.icw2sqdia
     /// Writes nothing when the argument is not a SrvMemTelegram; the caller gets no sign that
     /// nothing was written.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       if (obj is not SrvMemTelegram telegram)
       {
@@ -329,7 +329,7 @@ namespace RenmeNia.API.icw2sqdia
     /// Reads the fields in exactly the order Marshal wrote them. If the argument is not a
     /// SrvMemTelegram, the properties are left unchanged.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       if (obj is not SrvMemTelegram telegram)
       {
@@ -376,7 +376,7 @@ namespace RenmeNia.API.icw2sqdia
     /// Empty: this record needs no step after Unmarshal, because ids are already resolved while
     /// reading.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     } // end ResolveReferences
     #endregion implements SrvMarshalAble<ARG_SQDiaMessageEdge>

@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2sqdia
     /// <summary>
     /// Silently writes nothing for anything but a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       if (obj is not SrvMemTelegram telegram)
       {
@@ -199,7 +199,7 @@ namespace RenmeNia.API.icw2sqdia
     /// <summary>
     /// Mirrors Marshal field for field; any other argument type leaves the properties as they were.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       if (obj is not SrvMemTelegram telegram)
       {
@@ -233,7 +233,7 @@ namespace RenmeNia.API.icw2sqdia
     /// <summary>
     /// Empty: the owner is already resolved during Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     } // end ResolveReferences
     #endregion implements SrvMarshalAble<ARG_SQDiaMessageEndNode>

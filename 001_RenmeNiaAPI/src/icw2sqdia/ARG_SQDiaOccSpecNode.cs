@@ -156,7 +156,7 @@ namespace RenmeNia.API.icw2sqdia
     /// <summary>
     /// Writes nothing unless the argument is a SrvMemTelegram.
     /// </summary>
-    public virtual void Marshal(object obj)
+    public override void Marshal(object obj)
     {
       if (obj is not SrvMemTelegram telegram)
       {
@@ -195,7 +195,7 @@ namespace RenmeNia.API.icw2sqdia
     /// <summary>
     /// Reads in Marshal's order; a non-telegram argument leaves the properties unchanged.
     /// </summary>
-    public virtual void Unmarshal(object obj, SrvContext srvctx)
+    public override void Unmarshal(object obj, SrvContext srvctx)
     {
       if (obj is not SrvMemTelegram telegram)
       {
@@ -229,7 +229,7 @@ namespace RenmeNia.API.icw2sqdia
     /// <summary>
     /// Empty: nothing is left to resolve after Unmarshal.
     /// </summary>
-    public virtual void ResolveReferences(object obj)
+    public override void ResolveReferences(object obj)
     {
     } // end ResolveReferences
     #endregion implements SrvMarshalAble<ARG_SQDiaOccSpecNode>

@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Writes the argument tag and then twenty fields in a fixed order. The reader knows no
 		/// field names, so each value is found only by its place in this sequence.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram is ignored without an error and nothing is
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Reads the fields in exactly the order Marshal writes them. Swapping, adding or dropping
 		/// one value on only one side shifts every later read, with no error raised here.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram leaves every field unchanged.
@@ -211,7 +211,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Left empty because the owner is already resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

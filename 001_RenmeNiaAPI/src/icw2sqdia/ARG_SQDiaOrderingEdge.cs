@@ -121,7 +121,7 @@ namespace RenmeNia.API.icw2sqdia
         /// Writes the tag first and then every property. The reader depends on position alone, so
         /// moving, adding or removing one Put shifts every later value.
         /// </summary>
-        public virtual void Marshal(object obj)
+        public override void Marshal(object obj)
         {
             // Cast generic SrvMemTelegram.
             if (!(obj is SrvMemTelegram)) return;
@@ -174,7 +174,7 @@ namespace RenmeNia.API.icw2sqdia
         /// Reads values in exactly the order Marshal writes them. The tag is not read here, so the
         /// caller must already have consumed it to pick this type.
         /// </summary>
-        public virtual void Unmarshal(object obj, SrvContext srvctx)
+        public override void Unmarshal(object obj, SrvContext srvctx)
         {
             // Cast generic SrvMemTelegram.
             if (!(obj is SrvMemTelegram)) return;
@@ -223,7 +223,7 @@ namespace RenmeNia.API.icw2sqdia
         /// <summary>
         /// Has no work to do, because the ids are already resolved during Unmarshal.
         /// </summary>
-        public virtual void ResolveReferences(object obj)
+        public override void ResolveReferences(object obj)
         {
         }
 

@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Writes the tag and then twenty fields in fixed order. The receiver locates each value by
 		/// its place only.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram is skipped without an error or output.
@@ -173,7 +173,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Mirrors Marshal's order exactly. A mismatch shifts all later reads without raising an
 		/// error here.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram leaves the record unchanged.
@@ -208,7 +208,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Left empty since the owner is resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

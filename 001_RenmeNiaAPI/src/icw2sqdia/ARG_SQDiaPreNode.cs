@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Writes the tag and then twenty fields in a fixed sequence. Values are found by their
 		/// place alone, so the order is part of the message format.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram produces no output and no error.
@@ -173,7 +173,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Reads in the same order Marshal writes. Any mismatch misreads every later field without
 		/// an error here.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram leaves all fields as they were.
@@ -208,7 +208,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Empty because the owner reference is resolved during Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

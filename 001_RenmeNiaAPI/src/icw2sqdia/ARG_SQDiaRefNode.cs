@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Writes the tag, then twenty fields in a fixed order. The receiver matches values only by
 		/// their place, not by name.
 		/// </summary>
-		public virtual void Marshal(object obj)
+		public override void Marshal(object obj)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram is skipped without an error and nothing is
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// Must read in exactly the order Marshal writes. A value read out of place shifts every
 		/// later field, and no error is raised here.
 		/// </summary>
-		public virtual void Unmarshal(object obj, SrvContext srvctx)
+		public override void Unmarshal(object obj, SrvContext srvctx)
 		{
 			SrvMemTelegram m = obj as SrvMemTelegram;
 			// Any object other than a SrvMemTelegram leaves the record untouched.
@@ -211,7 +211,7 @@ namespace RenmeNia.API.icw2sqdia
 		/// <summary>
 		/// Nothing to do because the only reference, the owner, is resolved in Unmarshal.
 		/// </summary>
-		public virtual void ResolveReferences(object obj)
+		public override void ResolveReferences(object obj)
 		{
 		}
 	}

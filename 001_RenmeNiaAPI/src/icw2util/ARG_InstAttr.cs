@@ -203,7 +203,7 @@ namespace RenmeNia.API.icw2util
     /// Marshals the specified object.
     /// </summary>
     /// <param name="obj">The object.</param>
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if( tel == null )
@@ -243,7 +243,7 @@ namespace RenmeNia.API.icw2util
     /// </summary>
     /// <param name="obj">The object.</param>
     /// <param name="srvctx">The srvctx.</param>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if( tel == null )
@@ -280,7 +280,7 @@ namespace RenmeNia.API.icw2util
     /// Resolves the references.
     /// </summary>
     /// <param name="obj">The object.</param>
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
       // This must run only after the whole telegram has been unmarshalled, so that the referenced
       // record exists and was registered.

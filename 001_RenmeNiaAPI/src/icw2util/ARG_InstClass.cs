@@ -108,7 +108,7 @@ namespace RenmeNia.API.icw2util
     /// Marshals the specified object.
     /// </summary>
     /// <param name="obj">The object.</param>
-    public virtual void Marshal(Object obj)
+    public override void Marshal(Object obj)
     {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if( tel == null )
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2util
     /// </summary>
     /// <param name="obj">The object.</param>
     /// <param name="srvctx">The srvctx.</param>
-    public virtual void Unmarshal(Object obj, SrvContext srvctx)
+    public override void Unmarshal(Object obj, SrvContext srvctx)
     {
       K_ARGTAG tag = K_ARGTAG.NULL;
       int id = 0;
@@ -181,7 +181,7 @@ namespace RenmeNia.API.icw2util
     /// Resolves the references.
     /// </summary>
     /// <param name="obj">The object.</param>
-    public virtual void ResolveReferences(Object obj)
+    public override void ResolveReferences(Object obj)
     {
       SrvMemTelegram tel = obj as SrvMemTelegram;
       if( ValOrderSequence != null )

@@ -32,7 +32,7 @@ namespace RenmeNia.API.icw2util
 		* 
 		***/
 
-		public virtual void Marshal( object obj ) {
+		public override void Marshal( object obj ) {
 			// Any other carrier is ignored without error.
 			if( !( obj is SrvMemTelegram ) ) return;
 
@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2util
 			telegram.PutTInteger( TimeRepository );
 
 		}
-		public virtual void Unmarshal( object obj, SrvContext srvctx ) {
+		public override void Unmarshal( object obj, SrvContext srvctx ) {
 			if( !( obj is SrvMemTelegram ) ) return;
 
 			SrvMemTelegram telegram = ( SrvMemTelegram ) obj;
@@ -63,7 +63,7 @@ namespace RenmeNia.API.icw2util
 			TimeRepository = telegram.GetTInteger();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2util
 		* 
 		***/
 
-		public virtual void Marshal( object obj ) {
+		public override void Marshal( object obj ) {
 			if( !( obj is SrvMemTelegram ) ) return;
 
 			SrvMemTelegram telegram = ( SrvMemTelegram ) obj;
@@ -64,7 +64,7 @@ namespace RenmeNia.API.icw2util
 
 			telegram.PutTLong( DiskSpaceTotal );
 		}
-		public virtual void Unmarshal( object obj, SrvContext srvctx ) {
+		public override void Unmarshal( object obj, SrvContext srvctx ) {
 			if( !( obj is SrvMemTelegram ) ) return;
 
 			SrvMemTelegram telegram = ( SrvMemTelegram ) obj;
@@ -84,7 +84,7 @@ namespace RenmeNia.API.icw2util
 			DiskSpaceTotal = telegram.GetTLong();
 		}
 
-		public virtual void ResolveReferences( object obj ) {
+		public override void ResolveReferences( object obj ) {
 		}
 	}
 }

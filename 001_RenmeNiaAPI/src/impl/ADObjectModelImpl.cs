@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using System.Linq;
 

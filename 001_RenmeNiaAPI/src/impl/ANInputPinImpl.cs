@@ -12,7 +12,7 @@ namespace RenmeNia.API.impl
     /// request and send it to the server. Every other member passes this instance to a shared
     /// static helper, so this class holds no state beyond the identity inherited from SrvId.
     /// </summary>
-    internal class ANInputPinImpl : SrvId, ANInputPin
+    internal class ANInputPinImpl : SrvId, ANInputPin, ELMultiplicityAble
     {
 
         public ANLinkEndCreationData LinkEndCreationData

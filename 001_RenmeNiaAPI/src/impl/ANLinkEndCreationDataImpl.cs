@@ -15,7 +15,7 @@ namespace RenmeNia.API.impl
     /// handled here. Every other member forwards this element to the shared helper for the
     /// interface that declares it.
     /// </summary>
-    internal class ANLinkEndCreationDataImpl : SrvId, ANLinkEndCreationData
+    internal class ANLinkEndCreationDataImpl : SrvId, ANLinkEndCreationData, ELContAsgnAble, ELUUIDAble
     {
         /// <summary>
         /// Each get and set is a server round trip; nothing is cached.

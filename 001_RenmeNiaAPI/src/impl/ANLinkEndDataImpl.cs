@@ -22,7 +22,7 @@ namespace RenmeNia.API.impl {
   /// `this` to a shared static helper, so the same code serves every element kind that implements
   /// that interface.
   /// </summary>
-  internal class ANLinkEndDataImpl : SrvId, ANLinkEndData {
+  internal class ANLinkEndDataImpl : SrvId, ANLinkEndData, ELContAsgnAble, ELUUIDAble {
 
 		#region Value
     public ANInputPin Value {

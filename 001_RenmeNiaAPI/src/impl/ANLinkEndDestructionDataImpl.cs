@@ -18,7 +18,7 @@ namespace RenmeNia.API.impl {
 	/// and the DestroyAt pin have their own server calls. Every other member forwards to the shared
 	/// helper of the interface that declares it, passing this proxy as the element id.
 	/// </summary>
-	internal class ANLinkEndDestructionDataImpl : SrvId, interfaces.icw2ac.ANLinkEndDestructionData {
+	internal class ANLinkEndDestructionDataImpl : SrvId, interfaces.icw2ac.ANLinkEndDestructionData, ELContAsgnAble, ELUUIDAble {
 		#region Attribute
 		/// <summary>
 		/// Each get or set is a server round trip; the value is never cached in this object.

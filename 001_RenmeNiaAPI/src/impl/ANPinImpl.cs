@@ -26,7 +26,7 @@ namespace RenmeNia.API.impl {
     /// property and method asks the repository server, so each read is a round trip and nothing is
     /// cached here.
     /// </summary>
-    internal class ANPinImpl : SrvId, ANPin {
+    internal class ANPinImpl : SrvId, ANPin, ELMultiplicityAble {
         
         /// <summary>
         /// Reading this property costs one server round trip, and setting it costs another; the

@@ -157,7 +157,7 @@ namespace RenmeNia.API.impl {
 		}
 
 		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification) {
-			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T> (this, seqSpecification);
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl (this, seqSpecification);
 		}
 
 		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T: ELNamespaceAsgnAble {

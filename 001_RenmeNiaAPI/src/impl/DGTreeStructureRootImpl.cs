@@ -61,7 +61,7 @@ namespace RenmeNia.API.impl
       rArg.Cmp = 10000007;
       // The header must go in before Marshal writes the argument body, because the body follows
       // its header in the stream.
-      telegram.PutARGHeader((ARGBase) rArg);
+      telegram.PutARGHeader(rArg);
       rArg.Marshal((SrvTelegram) telegram);
       // The cast assumes the connection answers a memory telegram with a memory telegram. If it
       // returns any other telegram type, this line throws InvalidCastException.
@@ -1155,7 +1155,7 @@ namespace RenmeNia.API.impl
         // The argument is registered under the identifier from the reply before it is
         // unmarshalled. This lets references inside the reply that point back to this identifier
         // resolve to the same instance.
-        srvMemTelegram.RegisterArg(identifier, (ARGBase) dgTreeStructureRoot);
+        srvMemTelegram.RegisterArg(identifier, dgTreeStructureRoot);
         dgTreeStructureRoot.Unmarshal((SrvTelegram) srvMemTelegram, id.Context);
         // References are resolved only after Unmarshal has read the whole argument. Resolving them
         // earlier could meet identifiers that are not registered yet.

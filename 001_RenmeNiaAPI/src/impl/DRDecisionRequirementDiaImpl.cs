@@ -15,18 +15,11 @@ using RenmeNia.API.srv;
 using RenmeNia.API.util;
 using M = RenmeNia.API.icw2model;
 using G = RenmeNia.API.icw2gc;
-using S = RenmeNia.API.icw2sign;
 using C = RenmeNia.API.icw2class;
 using RB = RenmeNia.API;
 using CMD = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using DT = RenmeNia.API.srv.protocol.SrvDataTelegram;
-using RH = RenmeNia.API.srv.protocol.SrvRecord;
 using SRV = RenmeNia.API.srv;
-using SID = RenmeNia.API.srv.protocol.SrvId;
-using ARG = RenmeNia.API.srv.protocol.SrvArg;
-using RPC = RenmeNia.API.srv.protocol.SrvRPC;
-using IX = RenmeNia.API.srv.protocol.SrvIx;
-using IN = RenmeNia.API.srv.protocol.SrvTranslation;
 
 namespace RenmeNia.API.impl {
 /// <summary>
@@ -2708,6 +2701,6 @@ internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<boo
 /// The object holds only the id it is constructed with. All state is read from the server on demand
 /// through the members above.
 /// </summary>
-internal DRDecisionRequirementDiaImpl(SID id) : base(id) { }
+internal DRDecisionRequirementDiaImpl(SrvId id) : base(id) { }
 } // DRDecisionRequirementDiaImpl
 } // namespace RenmeNia.API.impl

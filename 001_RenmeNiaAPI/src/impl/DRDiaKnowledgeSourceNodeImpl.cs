@@ -74,7 +74,7 @@ namespace RenmeNia.API.impl {
     /// The decision-requirement element this node presents, taken from the shared diagram-node
     /// helper.
     /// </summary>
-    public DRDGElement DRGElement {
+    public DRGElement DRGElement {
       get {
         return DRDiaNodeImpl.DRGElementImpl(this);
       }

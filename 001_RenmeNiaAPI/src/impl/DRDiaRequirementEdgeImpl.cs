@@ -34,7 +34,7 @@ namespace RenmeNia.API.impl
 			// The connection is taken from the handle's own context, so the request goes to the
 			// server session that produced this id.
 			SrvConnection srvConnection = id.Context.Connection;
-			SrvMemTelegram outTel = new SrvMemTelegram((SrvDataTelegram.DataTelType)SrvDataTelegram.DataTelType.srvrequest, (SrvDataTelegram.DataTelTab)SrvTelTabs.MORE);
+			SrvMemTelegram outTel = new SrvMemTelegram((SrvDataTelegram.DataTelType)SrvDataTelegram.DataTelType.srvrequest, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			// The header order is fixed: vocabulary class, command, login id, then target id, then
 			// the argument block. The server reads the fields in this order, so reordering these
 			// puts would break the request. The vocabulary is ELElement, not the edge's own class,
@@ -696,7 +696,7 @@ namespace RenmeNia.API.impl
 		internal static ARG_DRDiaRequirementEdge GetDRDiaRequirementEdgeImpl(DRDiaRequirementEdge id)
 		{
 			SrvConnection srvConnection = id.Context.Connection;
-			SrvMemTelegram outTel = new SrvMemTelegram((SrvDataTelegram.DataTelType)SrvDataTelegram.DataTelType.srvrequest, (SrvDataTelegram.DataTelTab)SrvTelTabs.MORE);
+			SrvMemTelegram outTel = new SrvMemTelegram((SrvDataTelegram.DataTelType)SrvDataTelegram.DataTelType.srvrequest, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			outTel.PutEnum<K_VOCL>(K_VOCL.DRDiaRequirementEdge);
 			outTel.PutEnum<K_CMD>(K_CMD.EntModifyReq);
 			ADLogin ohLogin = null;

@@ -30,7 +30,7 @@ namespace RenmeNia.API.impl
 		{
 			// Every request in this class writes the same sequence: vocabulary, command, login id,
 			// container id, and then any arguments. Keep that order when adding fields.
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -92,7 +92,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetOwnedElementTransitiveDownAndUnresolved</summary>
 		internal static System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -143,7 +143,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetRedirectedModelContainer</summary>
 		internal static ELContainerAble GetRedirectedModelContainerImpl(ELContainerAble id, MM2Classification refObj)
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -186,7 +186,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetSelfAndOwnedElement</summary>
 		internal static System.Collections.Generic.List<T> GetSelfAndOwnedElementImpl<T>(ELContainerAble id, System.Nullable<icw2elem.K_CONTASGN> kind, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -243,7 +243,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetSelfAndOwnedElementTransitiveDown</summary>
 		internal static System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDownImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -294,7 +294,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetOwnedRelshipBinDirWithTarget</summary>
 		internal static System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTargetImpl<T>(ELContainerAble id, ELElement refObj, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -346,7 +346,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetOwnedOrReferencedElementTransitiveDown</summary>
 		internal static System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDownImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -396,7 +396,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetSortedContents</summary>
 		internal static System.Collections.Generic.List<ARG_ElemNameIcon> GetSortedContentsImpl(ELContainerAble id, System.Type item)
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELContainerAble);
@@ -457,7 +457,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements SortContents</summary>
 		internal static void SortContentsImpl(ELContainerAble id, System.Collections.Generic.IList<icw2elem.ELElement> seq)
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			// This is an update telegram, unlike the view requests above, so it also carries the
 			// context's command sequence id and name ahead of the login.
@@ -492,7 +492,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetOwnedElement</summary>
 		internal static System.Collections.Generic.List<T> GetOwnedElementImpl<T>(ELContainerAble id, System.Nullable<icw2elem.K_CONTASGN> kind, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -547,7 +547,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetRelshipBinDirSource</summary>
 		internal static System.Collections.Generic.List<T> GetRelshipBinDirSourceImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
@@ -598,7 +598,7 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetClientDependency</summary>
 		internal static System.Collections.Generic.List<T> GetClientDependencyImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
 		{
-			Context ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
 			td.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;

@@ -19,7 +19,7 @@ namespace RenmeNia.API.impl
 	/// the bounds, the operand and the full-record fetch build their own server telegrams. Every
 	/// other member passes this instance to a shared helper and adds nothing of its own.
 	/// </summary>
-	internal class IAConstraintImpl:SrvId,IAConstraint
+	internal class IAConstraintImpl:SrvId,IAConstraint,MMStereotypeAble,ADHistoryAble,MMCommentContainerAble,ADFindAble,ELValueContainerAble
 	{
 		public string MinBound // 最小上限
 		{

@@ -50,9 +50,8 @@ namespace RenmeNia.API.impl {
     /// the server reports none. Every read makes a new server round trip, so the value is not
     /// cached here.
     /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2im.IMUniqueKeyFeature UniqueKeyFeature {
-      get { return UniqueKeyFeatureImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return UniqueKeyFeatureImpl(this);}
     }
 
     /// <summary>
@@ -114,9 +113,8 @@ namespace RenmeNia.API.impl {
     /// Returns the owning key relationship, or null when the server returns no id. It is fetched
     /// anew on every read.
     /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2im.IMKeyRelationship OwningKeyRelationship {
-      get { return OwningKeyRelationshipImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return OwningKeyRelationshipImpl(this);}
     }
 
     /// <summary>
@@ -165,26 +163,23 @@ namespace RenmeNia.API.impl {
     /// <summary>
     /// Handled by the shared key-feature helper, because this element is also a key feature.
     /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2im.IMFeature Feature {
-      get { return IMKeyFeatureImpl.FeatureImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return IMKeyFeatureImpl.FeatureImpl(this); }
     }
 
     /// <summary>
     /// The owning key comes from the key-feature helper. It is separate from the owning key
     /// relationship above.
     /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2im.IMKey OwningKey {
-      get { return IMKeyFeatureImpl.OwningKeyImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return IMKeyFeatureImpl.OwningKeyImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool IsMapped {
       // Reading and writing go through the stereotype-able helper. The getter and setter are
       // separate helper calls, so a write is not cached locally.
-      get { return MEStereotypeAbleImpl.IsMappedImpl(this);}
-      set { MEStereotypeAbleImpl.MappedImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.IsMappedImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MEStereotypeAbleImpl.MappedImpl(this, value);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -204,56 +199,46 @@ namespace RenmeNia.API.impl {
       return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2model.MERequirement> RequirementOfStakeholder {
-      get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);}
-      set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2model.MERequirement> RequirementOfStakeholderOwner {
-      get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2model.MEMappingDependency> ClientMappingDependency {
-      get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner {
-      get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2dm.DRDecision> DecisionMade {
-      get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2dm.DRDecision> DecisionOwned {
-      get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRAnalysisDia> ApplicableAnalysisDia {
-      get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string ElementColor {
-      get { return MEModelElementImpl.ElementColorImpl(this);}
-      set { MEModelElementImpl.SetElementColorImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.ElementColorImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MEModelElementImpl.SetElementColorImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string MEModelName {
-      get { return MEModelElementImpl.MEModelNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.MEModelNameImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DataModelName {
-      get { return MEModelElementImpl.DataModelNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.DataModelNameImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -271,9 +256,8 @@ namespace RenmeNia.API.impl {
       return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2meta.MMTypeSystem> KnownTypeSystems {
-      get { return MEModelElementImpl.KnownTypeSystemsImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.KnownTypeSystemsImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -288,9 +272,8 @@ namespace RenmeNia.API.impl {
       return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2model.MEPackage DataModel {
-      get { return MEModelElementImpl.DataModelImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.DataModelImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -309,25 +292,21 @@ namespace RenmeNia.API.impl {
       return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2ac.ACPartition> ActivityPartition {
-      get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.ActivityPartitionImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2ia.IAConsider> Consider {
-      get { return MEModelElementImpl.ConsiderImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.ConsiderImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2ia.IAIgnore> Ignore {
-      get { return MEModelElementImpl.IgnoreImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MEModelElementImpl.IgnoreImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2gc.GCConcept> RealizedConcept {
-      get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this);}
-      set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -340,9 +319,8 @@ namespace RenmeNia.API.impl {
       return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2gc.GCConceptRealization> OutgoingConceptRealization {
-      get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -425,9 +403,8 @@ namespace RenmeNia.API.impl {
       return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public int ClientKind {
-      get { return ADClientAbleImpl.ClientKindImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADClientAbleImpl.ClientKindImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -436,9 +413,8 @@ namespace RenmeNia.API.impl {
       return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2pres.PRPresContext PresentationContext {
-      get { return ADClientAbleImpl.PresentationContextImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADClientAbleImpl.PresentationContextImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -486,24 +462,20 @@ namespace RenmeNia.API.impl {
       ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2meta.ADAnnotation> Annotation {
-      get { return ADClientAbleImpl.AnnotationImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADClientAbleImpl.AnnotationImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2model.MESection> Section {
-      get { return ADClientAbleImpl.SectionImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADClientAbleImpl.SectionImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRAnalysisDia> StartAnalysisDia {
-      get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRAnalysisDia> EndAnalysisDia {
-      get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
     }
 
     /// <summary>
@@ -515,55 +487,45 @@ namespace RenmeNia.API.impl {
       ELDeleteAbleImpl.DeleteImpl(this);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public int ClientId {
-      get { return ELElementImpl.ClientIdImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.ClientIdImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool IsUnresolved {
-      get { return ELElementImpl.IsUnresolvedImpl(this);}
-      set { ELElementImpl.UnresolvedImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.IsUnresolvedImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { ELElementImpl.UnresolvedImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayBitmap {
-      get { return ELElementImpl.DisplayBitmapImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayBitmapImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayColor {
-      get { return ELElementImpl.DisplayColorImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayColorImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayFont {
-      get { return ELElementImpl.DisplayFontImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayFontImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayNSName {
-      get { return ELElementImpl.DisplayNSNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayNSNameImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayName {
-      get { return ELElementImpl.DisplayNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayNameImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayLine {
-      get { return ELElementImpl.DisplayLineImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayLineImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool IsContainedInProfile {
-      get { return ELElementImpl.IsContainedInProfileImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.IsContainedInProfileImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string QualifiedNamespaceName {
-      get { return ELElementImpl.QualifiedNamespaceNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.QualifiedNamespaceNameImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -571,9 +533,8 @@ namespace RenmeNia.API.impl {
       return ELElementImpl.GetElementMappingInformationImpl(this, mode);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string DisplayNameShort {
-      get { return ELElementImpl.DisplayNameShortImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.DisplayNameShortImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -582,9 +543,8 @@ namespace RenmeNia.API.impl {
       return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.MM2Classification MetaClassification {
-      get { return ELElementImpl.MetaClassificationImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.MetaClassificationImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -605,9 +565,8 @@ namespace RenmeNia.API.impl {
       return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.ADLockAble UnitToLock {
-      get { return ELElementImpl.UnitToLockImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.UnitToLockImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -636,24 +595,20 @@ namespace RenmeNia.API.impl {
       return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplateOfInstance {
-      get { return ELElementImpl.CreateTemplateOfInstanceImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.CreateTemplateOfInstanceImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2elem.ELValSpecELElement> ValSpecElement {
-      get { return ELElementImpl.ValSpecElementImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.ValSpecElementImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2meta.ADNElement> NotificationElement {
-      get { return ELElementImpl.NotificationElementImpl(this); }
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELElementImpl.NotificationElementImpl(this); }
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string MetaName {
-      get { return ELObjectImpl.MetaNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELObjectImpl.MetaNameImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -686,9 +641,8 @@ namespace RenmeNia.API.impl {
       return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2elem.ELM2Class MetaClass {
-      get { return ELObjectImpl.MetaClassImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELObjectImpl.MetaClassImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -806,20 +760,17 @@ namespace RenmeNia.API.impl {
       return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<string> PropValueList {
-      get { return MMStereotypeAbleImpl.PropValueListImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.PropValueListImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string StereotypeName {
-      get { return MMStereotypeAbleImpl.StereotypeNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.StereotypeNameImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string StereotypePropertyInfo {
-      get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);}
-      set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -827,9 +778,8 @@ namespace RenmeNia.API.impl {
       return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool IsCloneAbleElement {
-      get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -847,15 +797,13 @@ namespace RenmeNia.API.impl {
       return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<string> StereotypeTSOptionValueList {
-      get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string StereotypeTSOptionInfo {
-      get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);}
-      set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -965,39 +913,33 @@ namespace RenmeNia.API.impl {
       return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.ADSyncedElement OwnedSyncedElement {
-      get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.ADSyncedElement SyncedElement {
-      get { return MMStereotypeAbleImpl.SyncedElementImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.SyncedElementImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.MMStereotype Stereotype {
-      get { return MMStereotypeAbleImpl.StereotypeImpl(this);}
-      set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.StereotypeImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplate {
-      get { return MMStereotypeAbleImpl.CreateTemplateImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return MMStereotypeAbleImpl.CreateTemplateImpl(this);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public int ContSortOrder {
       // The sort order within the container is read and written through the containment-assignment
       // helper.
-      get { return ELContAsgnAbleImpl.ContSortOrderImpl(this);}
-      set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELContAsgnAbleImpl.ContSortOrderImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind {
-      get { return ELContAsgnAbleImpl.AsgnKindImpl(this);}
-      set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELContAsgnAbleImpl.AsgnKindImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1017,9 +959,8 @@ namespace RenmeNia.API.impl {
       return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2elem.ELElement VersionRoot {
-      get { return ELContAsgnAbleImpl.VersionRootImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELContAsgnAbleImpl.VersionRootImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1031,15 +972,13 @@ namespace RenmeNia.API.impl {
     /// Both getting and setting the owner are passed to the containment helper. Setting the owner
     /// moves the element on the server side, not only in this proxy.
     /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public RenmeNia.API.icw2elem.ELContainerAble Owner {
-      get { return ELContAsgnAbleImpl.OwnerImpl(this);}
-      set { ELContAsgnAbleImpl.SetOwnerImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELContAsgnAbleImpl.OwnerImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { ELContAsgnAbleImpl.SetOwnerImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string FindDlgName {
-      get { return ADFindAbleImpl.FindDlgNameImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ADFindAbleImpl.FindDlgNameImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1056,15 +995,13 @@ namespace RenmeNia.API.impl {
     /// <summary>
     /// The UUID can be written as well as read. Both directions go through the UUID helper.
     /// </summary>
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string UUID {
-      get { return ELUUIDAbleImpl.UUIDImpl(this);}
-      set { ELUUIDAbleImpl.SetUUIDImpl(this, value);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELUUIDAbleImpl.UUIDImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { ELUUIDAbleImpl.SetUUIDImpl(this, value);}
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public string InnoRef {
-      get { return ELUUIDAbleImpl.InnoRefImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELUUIDAbleImpl.InnoRefImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1072,9 +1009,8 @@ namespace RenmeNia.API.impl {
       return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
     }
 
-    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public System.Collections.Generic.List<RenmeNia.API.icw2elem.ELTranslatedValue> TranslatedValue {
-      get { return ELUUIDAbleImpl.TranslatedValueImpl(this);}
+      [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return ELUUIDAbleImpl.TranslatedValueImpl(this);}
     }
 
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

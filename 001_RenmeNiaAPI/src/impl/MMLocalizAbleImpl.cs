@@ -781,7 +781,7 @@ namespace RenmeNia.API.impl
     // owned elements of type T: the view of owned elements, typed by T
     internal static List<T> GetOwnedLocaleNameImpl<T>(MMLocalizAble id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMLocaleName
     {
-      SrvConnection con = id.Context.Connection;
+      srv.SrvConnection con = id.Context.Connection;
       SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
       telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
       telegram.PutEnum<K_CMD>(K_CMD.ViewReq);

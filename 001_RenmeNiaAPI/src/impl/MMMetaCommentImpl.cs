@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using RenmeNia.API.icw2db;
+    using RenmeNia.API.srv.protocol;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.srv;

@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using System;
+    using RenmeNia.API.srv.protocol;
     using System.Collections.Generic;
     using RenmeNia.API;
     using RenmeNia.API.icw2db;

@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using System;
+    using RenmeNia.API.srv.protocol;
     using RenmeNia.API;
     using RenmeNia.API.icw2db;
     using RenmeNia.API.icw2elem;

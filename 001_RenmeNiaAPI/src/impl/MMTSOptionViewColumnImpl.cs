@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.srv.protocol;
 using System.Text;//Stringbuilder
 using System.Collections;//Enumerator
 using System.Collections.Generic;

@@ -344,7 +344,7 @@ namespace RenmeNia.API.impl
       argView.VWhat = RenmeNia.API.icw2elem.K_VW2.Diagram;
       // All view requests in this class send this same Cmp value. Keep it identical across them.
       argView.Cmp = 10000007;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      memTelegram.PutARGHeader(argView);
       argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.icw2pres.PRDia prDia = (RenmeNia.API.icw2pres.PRDia) null;
@@ -378,7 +378,7 @@ namespace RenmeNia.API.impl
       argView.VoclTrg = typeof (RenmeNia.API.icw2pres.PRPresContext);
       argView.VWhat = RenmeNia.API.icw2elem.K_VW2.ExpandedPresContext;
       argView.Cmp = 10000007;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      memTelegram.PutARGHeader(argView);
       argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.icw2pres.PRPresContext prPresContext = (RenmeNia.API.icw2pres.PRPresContext) null;
@@ -413,7 +413,7 @@ namespace RenmeNia.API.impl
       argView.VoclTrg = typeof (RenmeNia.API.icw2pres.PRDiaNode);
       argView.VWhat = RenmeNia.API.icw2elem.K_VW2.ExpandedNodeRoot;
       argView.Cmp = 10000007;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      memTelegram.PutARGHeader(argView);
       argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.icw2pres.PRDiaNode prDiaNode = (RenmeNia.API.icw2pres.PRDiaNode) null;
@@ -451,7 +451,7 @@ namespace RenmeNia.API.impl
       argView.VWhat = RenmeNia.API.icw2elem.K_VW2.PresContainer;
       argView.Cmp = 10000007;
       argView.OhRef = (RenmeNia.API.icw2elem.ELElement) refObj;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      memTelegram.PutARGHeader(argView);
       argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.icw2pres.PRPresElement prPresElement = (RenmeNia.API.icw2pres.PRPresElement) null;
@@ -481,7 +481,7 @@ namespace RenmeNia.API.impl
       argView.VoclTrg = typeof (RenmeNia.API.icw2pres.PRPresElement);
       argView.VWhat = RenmeNia.API.icw2elem.K_VW2.PresContainer;
       argView.Cmp = 10000007;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      memTelegram.PutARGHeader(argView);
       argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.icw2pres.PRPresElement prPresElement = (RenmeNia.API.icw2pres.PRPresElement) null;
@@ -529,7 +529,7 @@ namespace RenmeNia.API.impl
       argClientIn.WithAddAbleEdge = withAddAbleEdge;
       argClientIn.WithAddAbleCompartments = withAddAbleCompartments;
       argClientIn.OhSection = ohSection;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argClientIn);
+      memTelegram.PutARGHeader(argClientIn);
       argClientIn.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       // If the reply carries no ARG header, the method returns null instead of throwing, unlike
@@ -545,7 +545,7 @@ namespace RenmeNia.API.impl
         // The ARG must be registered under its telegram id before Unmarshal. References are
         // resolved only after the whole body has been read, so nested ARGs that point to one
         // another can be linked.
-        memTelegramOut.RegisterArg(id2, (RenmeNia.API.icw2elem.ARG) argClientOut);
+        memTelegramOut.RegisterArg(id2, argClientOut);
         argClientOut.Unmarshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegramOut, ((SrvId) id).Context);
         argClientOut.ResolveReferences((RenmeNia.API.srv.protocol.SrvTelegram) memTelegramOut);
       }
@@ -624,7 +624,7 @@ namespace RenmeNia.API.impl
       RenmeNia.API.icw2elem.ARG_CoordElement argCoordElement = new RenmeNia.API.icw2elem.ARG_CoordElement();
       argCoordElement.PosNode = posNode;
       argCoordElement.SizNode = sizNode;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argCoordElement);
+      memTelegram.PutARGHeader(argCoordElement);
       argCoordElement.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
     }
@@ -697,7 +697,7 @@ namespace RenmeNia.API.impl
       argView.VoclTrg = typeof (RenmeNia.API.icw2pres.PRDiaFrameNode);
       argView.VWhat = RenmeNia.API.icw2elem.K_VW2.OwningFrameNode;
       argView.Cmp = 10000007;
-      memTelegram.PutARGHeader((RenmeNia.API.icw2elem.ARG) argView);
+      memTelegram.PutARGHeader(argView);
       argView.Marshal((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.srv.protocol.SrvMemTelegram memTelegramOut = (RenmeNia.API.srv.protocol.SrvMemTelegram) connection.SendAndReceive((RenmeNia.API.srv.protocol.SrvTelegram) memTelegram);
       RenmeNia.API.icw2pres.PRDiaFrameNode prDiaFrameNode = (RenmeNia.API.icw2pres.PRDiaFrameNode) null;

@@ -40,7 +40,7 @@ namespace RenmeNia.API.impl
             // The data telegram is built in a fixed order: vocabulary class, command, login
             // context, target id, argument header, then the marshalled argument. The server reads
             // fields in this order, so reordering or skipping a Put call corrupts the request.
-            SrvMemTelegram pdt = new SrvMemTelegram((short)SrvDataTelegram.DataTelType.cw2ARG, (short)CW2Header.CW2Type.cw2PR);
+            SrvMemTelegram pdt = new SrvMemTelegram(SrvDataTelegram.DataTelType.cw2ARG, SrvDataTelegram.DataTelTab.CW2);
             // The request goes out under the generic element vocabulary with a view command, not
             // under this edge's own class. The target type is carried separately in the ARG_View
             // argument.
@@ -1259,7 +1259,7 @@ namespace RenmeNia.API.impl
           // This uses the same telegram frame as the owning-note query, but the vocabulary is this
           // edge's own class and the command is EntModifyReq. There is no ARG_View body, only the
           // context id and the subject id.
-          SrvMemTelegram pdt = new SrvMemTelegram((short)SrvDataTelegram.DataTelType.cw2ARG, (short)CW2Header.CW2Type.cw2PR);
+          SrvMemTelegram pdt = new SrvMemTelegram(SrvDataTelegram.DataTelType.cw2ARG, SrvDataTelegram.DataTelTab.CW2);
           pdt.PutEnum(K_VOCL.PRDiaNoteEdge);
           pdt.PutEnum(K_CMD.EntModifyReq);
           // context

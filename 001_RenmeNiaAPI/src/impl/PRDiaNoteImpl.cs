@@ -9,7 +9,7 @@ namespace RenmeNia.API.impl
 	/// ADM2AttrModifyAbleImpl. No state is held here beyond what the base SrvId carries.
 	/// </summary>
 	internal class PRDiaNoteImpl
-		: RenmeNia.API.SrvId,
+		: SrvId,
 		  RenmeNia.API.icw2pres.PRDiaNote
 	{
 		/// <summary>Implementation of attribute TextExpandedValue</summary>
@@ -1565,7 +1565,7 @@ namespace RenmeNia.API.impl
 		/// Wraps an existing server identity. Nothing is fetched at construction, so each property
 		/// read below goes through the helpers or request code every time it is accessed.
 		/// </summary>
-		internal PRDiaNoteImpl(RenmeNia.API.SrvId id)
+		internal PRDiaNoteImpl(SrvId id)
 			: base(id)
 		{
 		}

@@ -1386,6 +1386,46 @@ namespace RenmeNia.API.impl
             return response.GetSequenceId<ELElement>(id.Context);
         }
 
+        /// <summary>
+        /// The same PasteCmd as PasteImpl; the created elements are read as T.
+        /// </summary>
+        internal static List<T> PasteImpl<T>(PRPresContext id, IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint, Point pos)
+            where T : ELElement
+        {
+            var connection = id.Context.Connection;
+            var request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Tab);
+
+            request.PutEnum<K_VOCL>(K_VOCL.PRPresContext);
+            request.PutEnum<K_CMD>(K_CMD.PasteCmd);
+            request.PutTString(id.Context.CommandSequenceId);
+            request.PutTString(id.Context.CommandSequenceName);
+
+            ADLogin ohLogin = null;
+
+            if (id.Context.Login != null)
+                ohLogin = id.Context.Login.AsExcellence.LoginId;
+
+            request.PutId<ADLogin>(ohLogin);
+
+            request.PutId<PRPresContext>(id);
+
+            var arg = new ARG_PastePRContext();
+            if (seqSel != null)
+            {
+                arg.SeqSel.AddRange(seqSel);
+            }
+            if (seqVList != null)
+            {
+                arg.SeqVList.AddRange(seqVList);
+            }
+            arg.CheckConstraint = checkConstraint;
+            arg.Pos = pos;
+            request.PutARGHeader(arg);
+            arg.Marshal(request);
+            var response = (SrvMemTelegram)connection.SendAndReceive(request);
+            return response.GetSequenceId<T>(id.Context);
+        }
+
         #endregion Paste
 
         #region PasteFromFile

@@ -1,8 +1,5 @@
 namespace RenmeNia.API.impl
 {
-    using cr02all = RenmeNia.API.icw2all;
-    using cr02load = RenmeNia.API.icw2load;
-    using cr02pack = RenmeNia.API.icw2pack;
     using System;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
@@ -1526,7 +1523,7 @@ namespace RenmeNia.API.impl
         /// demand.
         /// </summary>
         internal PRPresTextImpl(
-            RenmeNia.API.SrvId id) : 
+            SrvId id) : 
                 base(id)
         {
         }

@@ -6,7 +6,7 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2meta;
 using static RenmeNia.API.srv.protocol.SrvDataTelegram;
-using Point = System.Drawing.Point;
+using Point = System.Windows.Point;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.util;
 
@@ -364,7 +364,15 @@ namespace RenmeNia.API.impl
 
 	    public ELContainerAble Owner { get{ return ELContAsgnAbleImpl.OwnerImpl(this); } }
 
-	    public string Name { get{ return ELNamedElementImpl.NameImpl(this); } }
+	    public string Name { get{ return ELNamedElementImpl.NameImpl(this); } set{ ELNamedElementImpl.SetNameImpl(this, value); } }
+
+	    public K_NAME NameKind { get{ return ELNamedElementImpl.NameKindImpl(this); } set{ ELNamedElementImpl.SetNameKindImpl(this, value); } }
+
+	    public ARG_Ask GetModifyNameDlgCheck(string item) { return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item); }
+
+	    public void ModifyNameDlg(string name, bool checkCnstr) { ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr); }
+
+	    public string SetUniqueName(string nameStart) { return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart); }
 
 	    public string QualifiedDisplayName { get{ return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
 

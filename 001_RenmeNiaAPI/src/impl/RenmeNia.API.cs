@@ -1,5 +1,6 @@
 namespace RenmeNia.API.impl {
     using System.Collections.Generic;
+    using RenmeNia.API.srv.protocol;
     using System.IO;
     using System.ComponentModel;
     using RenmeNia.API;

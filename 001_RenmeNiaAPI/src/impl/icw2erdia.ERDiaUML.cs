@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
 using System;
+using RenmeNia.API.srv.protocol;
 using System.ComponentModel;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;

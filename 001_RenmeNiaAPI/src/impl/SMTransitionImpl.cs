@@ -1,0 +1,1465 @@
+using System;
+using System.Collections.Generic;
+
+using RenmeNia.Core;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2be;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2dm;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
+using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2sm;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.util;
+
+namespace RenmeNia.API.impl
+{
+    /// <summary>
+    /// Client-side handle for one transition. The transition queries are built here as server
+    /// telegrams and shared with SMTransExtImpl and SMTransIntImpl; every shared element feature is
+    /// forwarded to the static helper of the interface that declares it.
+    /// </summary>
+    internal class SMTransitionImpl : SrvId, SMTransition, ADHistoryAble, ELContainerAble, ELDeleteAble, ELElement, ELObject, ADFindAble, ELNamespaceAble, ELNamedElement, MEConstraintAble, MEModelElement, ADClientAble, ADM2AttrModifyAble, MEStereotypeAble, MMCommentContainerAble, MMStereotypeAble, ELContAsgnAble, ELUUIDAble, ELValueContainerAble, METermAble, MECommentAble, MENamespaceAsgnAble, ELNamespaceAsgnAble, MENamedElement, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble
+    {
+        private const int DefaultCompare = 10000007;
+
+        internal SMTransitionImpl(SrvId id) : base(id)
+        {
+        }
+
+        // ---------- request helpers ----------
+
+        private static SrvMemTelegram CreateRequest(SMTransition id, K_CMD command)
+        {
+            var request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.Icw2);
+            request.PutEnum<K_VOCL>(K_VOCL.ELElement);
+            request.PutEnum<K_CMD>(command);
+            ADLogin login = null;
+            if (id.Context.Login != null)
+            {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            request.PutId<ADLogin>(login);
+            request.PutId<SMTransition>(id);
+            return request;
+        }
+
+        private static ARG_Info QueryInfo(SMTransition id, ARG_InfoIn input)
+        {
+            SrvMemTelegram request = CreateRequest(id, K_CMD.InfoReq);
+            request.PutARGHeader(input);
+            input.Marshal(request);
+            var reply = (SrvMemTelegram)id.Context.Connection.SendAndReceive(request);
+            K_ARGTAG tag;
+            int argId;
+            if (!reply.GetARGHeader(out tag, out argId))
+            {
+                throw new SystemException();
+            }
+            var info = new ARG_Info();
+            info.Unmarshal(reply, id.Context);
+            return info;
+        }
+
+        private static List<T> SendView<T>(SMTransition id, K_VW2 what, K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+        {
+            SrvMemTelegram request = CreateRequest(id, K_CMD.ViewReq);
+            var view = new ARG_View();
+            view.VoclTrg = typeof(T);
+            view.VWhat = what;
+            view.IsExact = false;
+            view.SortIt = true;
+            view.Cmp = DefaultCompare;
+            foreach (K_CONTROL_OPTION option in behaviourFlags)
+            {
+                if (option == K_CONTROL_OPTION.Unsorted)
+                {
+                    view.SortIt = false;
+                }
+                if (option == K_CONTROL_OPTION.ExactReturnType || option == K_CONTROL_OPTION.SimplePattern)
+                {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, new object[] { option }));
+                }
+            }
+            request.PutARGHeader(view);
+            view.Marshal(request);
+            return ((SrvMemTelegram)id.Context.Connection.SendAndReceive(request)).GetSequenceId<T>(id.Context);
+        }
+
+        private static T SendViewSingle<T>(SMTransition id, K_VW2 what) where T : class, ELObject
+        {
+            List<T> seq = SendView<T>(id, what, new K_CONTROL_OPTION[0]);
+            return seq.Count > 0 ? seq[0] : null;
+        }
+
+        // ---------- SMTransition ----------
+
+        public bool HasTriggerByRef(MEModelElement refObj)
+        {
+            return HasTriggerByRefImpl(this, refObj);
+        }
+
+        internal static bool HasTriggerByRefImpl(SMTransition id, MEModelElement refObj)
+        {
+            var input = new ARG_InfoIn();
+            input.CWhat = K_CW2.HasTriggerByRef;
+            input.OhRef = refObj;
+            ARG_Info info = QueryInfo(id, input);
+            if (info.SeqBoolean.Count == 0)
+            {
+                throw new SystemException();
+            }
+            return info.SeqBoolean[0];
+        }
+
+        public K_SM_TRANSITION Kind
+        {
+            get { return KindImpl(this); }
+        }
+
+        internal static K_SM_TRANSITION KindImpl(SMTransition id)
+        {
+            var input = new ARG_InfoIn();
+            input.CWhat = K_CW2.Kind;
+            ARG_Info info = QueryInfo(id, input);
+            if (info.SeqLong.Count == 0)
+            {
+                throw new SystemException();
+            }
+            return (K_SM_TRANSITION)info.SeqLong[0];
+        }
+
+        public BEBehavior Effect
+        {
+            get { return EffectImpl(this); }
+        }
+
+        internal static BEBehavior EffectImpl(SMTransition id)
+        {
+            return SendViewSingle<BEBehavior>(id, K_VW2.Effect);
+        }
+
+        public List<BETrigger> GetTrigger(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return GetTriggerImpl(this, behaviourFlags);
+        }
+
+        internal static List<BETrigger> GetTriggerImpl(SMTransition id, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return SendView<BETrigger>(id, K_VW2.Trigger, behaviourFlags);
+        }
+
+        public MESimpleConstraint Guard
+        {
+            get { return GuardImpl(this); }
+        }
+
+        internal static MESimpleConstraint GuardImpl(SMTransition id)
+        {
+            return SendViewSingle<MESimpleConstraint>(id, K_VW2.Guard);
+        }
+
+        public MESimpleConstraint Precondition
+        {
+            get { return PreconditionImpl(this); }
+        }
+
+        internal static MESimpleConstraint PreconditionImpl(SMTransition id)
+        {
+            return SendViewSingle<MESimpleConstraint>(id, K_VW2.Precondition);
+        }
+
+        public MESimpleConstraint Postcondition
+        {
+            get { return PostconditionImpl(this); }
+        }
+
+        internal static MESimpleConstraint PostconditionImpl(SMTransition id)
+        {
+            return SendViewSingle<MESimpleConstraint>(id, K_VW2.Postcondition);
+        }
+
+        public List<MESimpleConstraint> OwnedRule
+        {
+            get { return OwnedRuleImpl(this); }
+        }
+
+        internal static List<MESimpleConstraint> OwnedRuleImpl(SMTransition id)
+        {
+            return SendView<MESimpleConstraint>(id, K_VW2.OwnedRule, new K_CONTROL_OPTION[0]);
+        }
+
+        public DateTime CreateTime
+        {
+        	get { return ADHistoryAbleImpl.CreateTimeImpl(this); }
+        }
+
+        public string Creator
+        {
+        	get { return ADHistoryAbleImpl.CreatorImpl(this); }
+        }
+
+        public string History
+        {
+        	get { return ADHistoryAbleImpl.HistoryImpl(this); }
+        	set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
+        }
+
+        public string Modifier
+        {
+        	get { return ADHistoryAbleImpl.ModifierImpl(this); }
+        }
+
+        public DateTime ModifyTime
+        {
+        	get { return ADHistoryAbleImpl.ModifyTimeImpl(this); }
+        }
+
+        public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+        {
+        	ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+        }
+
+        public System.Collections.Generic.List<T> GetImportedElement<T>(K_VISIBILITY? kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELPackageAble
+        {
+            return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELPackage
+        {
+            return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetMember<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetMemberByPattern<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetOwnedMemberByPattern<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<RenmeNia.API.icw2elem.ELNamespaceAsgnAble> GetOwnedMemberByPath(System.Collections.Generic.IList<RenmeNia.API.icw2elem.ARG_MemberSpecification> seqSpecification)
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+        }
+
+        public System.Collections.Generic.List<T> GetOwnedMember<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELNamespaceAsgnAble
+        {
+            return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetElementImport<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELElementImport
+        {
+            return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetPackageImport<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELPackageImport
+        {
+            return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
+        }
+
+        public System.Collections.Generic.List<T> GetOwnedConstraint<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELConstraint
+        {
+            return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEConstraint
+        {
+        	return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEConstraintAssign
+        {
+        	return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+        }
+
+        public bool IsMapped
+        {
+        	get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
+        	set { MEStereotypeAbleImpl.MappedImpl(this, value); }
+        }
+
+        public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MENamedElement
+        {
+        	return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+        {
+        	return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+        }
+
+        public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : BPArtifact
+        {
+        	return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+        }
+
+        public List<MERequirement> RequirementOfStakeholder
+        {
+        	get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
+        	set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
+        }
+
+        public List<MERequirement> RequirementOfStakeholderOwner
+        {
+        	get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+        }
+
+        public List<MEMappingDependency> ClientMappingDependency
+        {
+        	get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+        }
+
+        public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+        {
+        	get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+        }
+
+        public List<DRDecision> DecisionMade
+        {
+        	get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+        }
+
+        public List<DRDecision> DecisionOwned
+        {
+        	get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+        }
+
+        public List<PRAnalysisDia> ApplicableAnalysisDia
+        {
+        	get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
+        }
+
+        public List<GCConcept> RealizedConcept
+        {
+        	get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+        	set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
+        }
+
+        public void ReplaceRealizedConcepts(IList<ELElement> seq)
+        {
+        	MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+        }
+
+        public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+        }
+
+        public List<GCConceptRealization> OutgoingConceptRealization
+        {
+        	get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
+        }
+
+        public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+        }
+
+        public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+        }
+
+        public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
+        }
+
+        public List<string> PropValueList
+        {
+        	get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
+        }
+
+        public string StereotypeName
+        {
+        	get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); }
+        }
+
+        public string StereotypePropertyInfo
+        {
+        	get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
+        	set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
+        }
+
+        public string GetDisplayType(K_CLIENT_LOCATION? kind)
+        {
+        	return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+        }
+
+        public bool IsCloneAbleElement
+        {
+        	get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
+        }
+
+        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+        }
+
+        public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+        }
+
+        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+        }
+
+        public List<string> StereotypeTSOptionValueList
+        {
+        	get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
+        }
+
+        public string StereotypeTSOptionInfo
+        {
+        	get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
+        	set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
+        }
+
+        public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+        {
+        	return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+        }
+
+        public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValueReUseAble
+        {
+        	return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValueReUseAble
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MMStereotypeAble
+        {
+        	return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+        {
+        	MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+        }
+
+        public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MMStereotypeAble
+        {
+        	return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MMStereotypeAble
+        {
+        	return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+        {
+        	return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+        }
+
+        public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+        {
+        	return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+        }
+
+        public void AssignStereotypeDlg(ELElement item)
+        {
+        	MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
+        }
+
+        public MMStereotypeAble CloneElement()
+        {
+        	return MMStereotypeAbleImpl.CloneElementImpl(this);
+        }
+
+        public void CompletelySynchronizeOthers()
+        {
+        	MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+        }
+
+        public void CompletelySynchronizeThis()
+        {
+        	MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+        }
+
+        public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+        	MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+
+        public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+        	MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+
+        public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValSpec
+        {
+        	return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValSpec
+        {
+        	return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+        }
+
+        public ADSyncedElement OwnedSyncedElement
+        {
+        	get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
+        }
+
+        public ADSyncedElement SyncedElement
+        {
+        	get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
+        }
+
+        public MMStereotype Stereotype
+        {
+        	get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+        	set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
+        }
+
+        public MMCreateTemplate CreateTemplate
+        {
+        	get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); }
+        }
+
+        public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : METerm
+        {
+        	return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+        }
+
+        public void SetTerm(List<METerm> newVal)
+        {
+        	METermAbleImpl.SetTermImpl(this, newVal);
+        }
+
+        public List<MEComment> AssignedComment
+        {
+        	get { return MECommentAbleImpl.AssignedCommentImpl(this); }
+        }
+
+        public List<MECommentAssign> CommentAssign
+        {
+        	get { return MECommentAbleImpl.CommentAssignImpl(this); }
+        }
+
+        public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : IAMessage
+        {
+        	return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+        }
+
+        public MENamespaceAble MENamespace
+        {
+        	get { return MENamespaceAsgnAbleImpl.MENamespaceImpl(this); }
+        }
+
+        public K_VISIBILITY Visibility
+        {
+        	get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+        	set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
+        }
+
+        public string MnClassicTREFName
+        {
+        	get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }
+        }
+
+        public string Separator
+        {
+        	get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }
+        }
+
+        public string NamespaceName
+        {
+        	get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
+        }
+
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+        {
+        	return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+        }
+
+        public string SetUniqueName(string nameStart)
+        {
+        	return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+        }
+
+        public ELNamespaceAble Namespace
+        {
+        	get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }
+        }
+
+        public int ContSortOrder
+        {
+        	get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+        	set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+        }
+
+        public K_CONTASGN AsgnKind
+        {
+        	get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+        	set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+        }
+
+        public bool IsTransitiveChildOf(ELContainerAble refObj)
+        {
+        	return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+        }
+
+        public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContainerAble
+        {
+        	return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContainerAble
+        {
+        	return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+        }
+
+        public ELElement VersionRoot
+        {
+        	get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+        }
+
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+        	return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+
+        public ELContainerAble Owner
+        {
+        	get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+        	set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+        }
+
+        public string UUID
+        {
+        	get { return ELUUIDAbleImpl.UUIDImpl(this); }
+        	set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+        }
+
+        public string InnoRef
+        {
+        	get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+        }
+
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+        	return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+
+        public List<ELTranslatedValue> TranslatedValue
+        {
+        	get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+        }
+
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELM2Attribute
+        {
+        	return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEStereotypeAble
+        {
+        	return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEDependency
+        {
+        	return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public List<MEMappingDependency> MESupplierMappingDependency
+        {
+        	get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }
+        }
+
+        public string ElementColor
+        {
+        	get { return MEModelElementImpl.ElementColorImpl(this); }
+        	set { MEModelElementImpl.SetElementColorImpl(this, value); }
+        }
+
+        public string MEModelName
+        {
+        	get { return MEModelElementImpl.MEModelNameImpl(this); }
+        }
+
+        public string DataModelName
+        {
+        	get { return MEModelElementImpl.DataModelNameImpl(this); }
+        }
+
+        public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+        {
+        	return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+        }
+
+        public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+        {
+        	return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+        }
+
+        public MMStereotype GetFirstValidContentStereotype(Type kind)
+        {
+        	return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+        }
+
+        public List<MMTypeSystem> KnownTypeSystems
+        {
+        	get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
+        }
+
+        public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : MEModelElement
+        {
+        	return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : PRPresContext
+        {
+        	return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+        }
+
+        public MEPackage DataModel
+        {
+        	get { return MEModelElementImpl.DataModelImpl(this); }
+        }
+
+        public string GetPresetMapping(K_ADMODEL item)
+        {
+        	return MEModelElementImpl.GetPresetMappingImpl(this, item);
+        }
+
+        public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+        {
+        	MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+        }
+
+        public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : PRPresContent
+        {
+        	return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+        }
+
+        public List<ACPartition> ActivityPartition
+        {
+        	get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+        }
+
+        public List<IAConsider> Consider
+        {
+        	get { return MEModelElementImpl.ConsiderImpl(this); }
+        }
+
+        public List<IAIgnore> Ignore
+        {
+        	get { return MEModelElementImpl.IgnoreImpl(this); }
+        }
+
+        public int ClientKind
+        {
+        	get { return ADClientAbleImpl.ClientKindImpl(this); }
+        }
+
+        public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ADClientAble
+        {
+        	return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+        }
+
+        public PRPresContext PresentationContext
+        {
+        	get { return ADClientAbleImpl.PresentationContextImpl(this); }
+        }
+
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {
+        	return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+        {
+        	return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+        {
+        	return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+
+        public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+        {
+        	return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {
+        	return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+
+        public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+        {
+        	return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        {
+        	return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        {
+        	return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+
+        public void ModifyExpressionDlg(string item)
+        {
+        	ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+
+        public List<ADAnnotation> Annotation
+        {
+        	get { return ADClientAbleImpl.AnnotationImpl(this); }
+        }
+
+        public List<MESection> Section
+        {
+        	get { return ADClientAbleImpl.SectionImpl(this); }
+        }
+
+        public List<PRAnalysisDia> StartAnalysisDia
+        {
+        	get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+        }
+
+        public List<PRAnalysisDia> EndAnalysisDia
+        {
+        	get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+        }
+
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+        {
+        	return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+        }
+
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+        	return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+        	return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+        {
+        	return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+        }
+
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+        }
+
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+        }
+
+        public ARG_TabCell GetTabCell(ELElement item)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+        }
+
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+
+        public List<ARG_TabType> GetTabElementRelshipTypeList()
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+        }
+
+        public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+
+        public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+
+        public List<ARG_TabType> GetTabElementRowTypeList()
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+        }
+
+        public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+
+        public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+        	return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+
+        public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+        {
+        	return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+
+        public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+        {
+        	ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+        }
+
+        public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+        	ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+        }
+
+        public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+        {
+        	return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+
+        public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+        {
+        	ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+
+        public string Name
+        {
+        	get { return ELNamedElementImpl.NameImpl(this); }
+        	set { ELNamedElementImpl.SetNameImpl(this, value); }
+        }
+
+        public K_NAME NameKind
+        {
+        	get { return ELNamedElementImpl.NameKindImpl(this); }
+        	set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+        }
+
+        public string QualifiedDisplayName
+        {
+        	get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }
+        }
+
+        public string GetQualifiedName(ELNamespaceAble refObj)
+        {
+        	return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+        }
+
+        public string QualifiedTLName
+        {
+        	get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
+        }
+
+        public ARG_Ask GetModifyNameDlgCheck(string item)
+        {
+        	return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+        }
+
+        public void ModifyNameDlg(string name, bool checkCnstr)
+        {
+        	ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+        }
+
+        public void Rename(string name, bool checkCnstr)
+        {
+        	ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+        }
+
+        public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELDependency
+        {
+        	return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public string GetTextExpandedValue(MMText refObj, string pattern)
+        {
+        	return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
+        }
+
+        public string GetTextStringValue(MMText refObj, string pattern)
+        {
+        	return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern);
+        }
+
+        public List<string> URIList
+        {
+        	get { return MMTextAbleImpl.URIListImpl(this); }
+        }
+
+        public string GetFlowValue(MMText refObj, string pattern)
+        {
+        	return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+        }
+
+        public string GetFlowExpandedValue(MMText refObj, string pattern)
+        {
+        	return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+        }
+
+        public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+        }
+
+        public List<MMText> Text
+        {
+        	get { return MMTextAbleImpl.TextImpl(this); }
+        }
+
+        public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+        {
+        	return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+        }
+
+        public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+        	return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+
+        public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+        {
+        	return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+        }
+
+        public ARG_MMTextValueList GetModifyTextValues()
+        {
+        	return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+        }
+
+        public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+        {
+        	MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+        }
+
+        public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+        	MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+        }
+
+        public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+        }
+
+        public bool HasLabel(string pattern)
+        {
+        	return MMLabelAbleImpl.HasLabelImpl(this, pattern);
+        }
+
+        public bool GetLabelBoolValue(MMLabel refObj, string pattern)
+        {
+        	return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+        }
+
+        public string GetLabelColor(string pattern)
+        {
+        	return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
+        }
+
+        public string LabelInfo
+        {
+        	get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+        	set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
+        }
+
+        public int GetLabelLongValue(MMLabel refObj, string pattern)
+        {
+        	return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+        }
+
+        public string GetLabelStringValue(MMLabel refObj, string pattern)
+        {
+        	return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
+        }
+
+        public List<string> GetLabelValueList(bool mode)
+        {
+        	return MMLabelAbleImpl.GetLabelValueListImpl(this, mode);
+        }
+
+        public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+        }
+
+        public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValueReUseAble
+        {
+        	return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public List<ARG_NameValueDefault> GetLabelNameValue()
+        {
+        	return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+        }
+
+        public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+        	MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+
+        public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValSpec
+        {
+        	return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+        }
+
+        public string FindDlgName
+        {
+        	get { return ADFindAbleImpl.FindDlgNameImpl(this); }
+        }
+
+        public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELValueReUseAble
+        {
+        	return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+        }
+
+        public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+        {
+        	ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+        }
+
+        public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+        }
+
+        public MEAttachment DefaultAttachment
+        {
+        	get { return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); }
+        	set { MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value); }
+        }
+
+        public List<MEAttachmentAssign> AttachmentAssign
+        {
+        	get { return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }
+        }
+
+        public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+        	return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContAsgnAble
+        {
+        	return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContAsgnAble
+        {
+        	return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+        	return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContAsgnAble
+        {
+        	return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContAsgnAble
+        {
+        	return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELRelshipBinDir
+        {
+        	return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContAsgnAble
+        {
+        	return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+        	return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+
+        public void SortContents(IList<ELElement> seq)
+        {
+        	ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+
+        public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELContAsgnAble
+        {
+        	return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELRelshipBinDir
+        {
+        	return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELDependency
+        {
+        	return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public void Delete()
+        {
+        	ELDeleteAbleImpl.DeleteImpl(this);
+        }
+
+        public int ClientId
+        {
+        	get { return ELElementImpl.ClientIdImpl(this); }
+        }
+
+        public bool IsUnresolved
+        {
+        	get { return ELElementImpl.IsUnresolvedImpl(this); }
+        	set { ELElementImpl.UnresolvedImpl(this, value); }
+        }
+
+        public string DisplayBitmap
+        {
+        	get { return ELElementImpl.DisplayBitmapImpl(this); }
+        }
+
+        public string DisplayColor
+        {
+        	get { return ELElementImpl.DisplayColorImpl(this); }
+        }
+
+        public string DisplayFont
+        {
+        	get { return ELElementImpl.DisplayFontImpl(this); }
+        }
+
+        public string DisplayNSName
+        {
+        	get { return ELElementImpl.DisplayNSNameImpl(this); }
+        }
+
+        public string DisplayName
+        {
+        	get { return ELElementImpl.DisplayNameImpl(this); }
+        }
+
+        public string DisplayLine
+        {
+        	get { return ELElementImpl.DisplayLineImpl(this); }
+        }
+
+        public bool IsContainedInProfile
+        {
+        	get { return ELElementImpl.IsContainedInProfileImpl(this); }
+        }
+
+        public string QualifiedNamespaceName
+        {
+        	get { return ELElementImpl.QualifiedNamespaceNameImpl(this); }
+        }
+
+        public string GetElementMappingInformation(bool mode)
+        {
+        	return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+
+        public string DisplayNameShort
+        {
+        	get { return ELElementImpl.DisplayNameShortImpl(this); }
+        }
+
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELElement
+        {
+        	return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public MM2Classification MetaClassification
+        {
+        	get { return ELElementImpl.MetaClassificationImpl(this); }
+        }
+
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELObject
+        {
+        	return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELElement
+        {
+        	return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELRelshipBinDir
+        {
+        	return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+        }
+
+        public ADLockAble UnitToLock
+        {
+        	get { return ELElementImpl.UnitToLockImpl(this); }
+        }
+
+        public ARG_ElementCache GetElementCache()
+        {
+        	return ELElementImpl.GetElementCacheImpl(this);
+        }
+
+        public ELElement DuplicateElement()
+        {
+        	return ELElementImpl.DuplicateElementImpl(this);
+        }
+
+        public void LockUnit()
+        {
+        	ELElementImpl.LockUnitImpl(this);
+        }
+
+        public void UnlockUnit()
+        {
+        	ELElementImpl.UnlockUnitImpl(this);
+        }
+
+        public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags)
+        	where T : ELRelshipBinDir
+        {
+        	return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+        }
+
+        public MMCreateTemplate CreateTemplateOfInstance
+        {
+        	get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
+        }
+
+        public List<ELValSpecELElement> ValSpecElement
+        {
+        	get { return ELElementImpl.ValSpecElementImpl(this); }
+        }
+
+        public List<ADNElement> NotificationElement
+        {
+        	get { return ELElementImpl.NotificationElementImpl(this); }
+        }
+
+        public string MetaName
+        {
+        	get { return ELObjectImpl.MetaNameImpl(this); }
+        }
+
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+        	return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+        	return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+        	return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+
+        public int GetVLInfoByVAttr(K_VATTR kind)
+        {
+        	return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+
+        public bool HasRead(ADUsrRole refObj)
+        {
+        	return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+        	return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+
+        public ELM2Class MetaClass
+        {
+        	get { return ELObjectImpl.MetaClassImpl(this); }
+        }
+    }
+}
