@@ -294,5 +294,121 @@ namespace RenmeNia.API.impl
             : base(id)
         {
         }
+        public string DisplayLine
+        {
+            get
+            {
+                return ELElementImpl.DisplayLineImpl(this);
+            }
+        }
+        public string DisplayNameShort
+        {
+            get
+            {
+                return ELElementImpl.DisplayNameShortImpl(this);
+            }
+        }
+        public ELElement DuplicateElement()
+        {
+            return ELElementImpl.DuplicateElementImpl(this);
+        }
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+        {
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+        public ARG_ElementCache GetElementCache()
+        {
+            return ELElementImpl.GetElementCacheImpl(this);
+        }
+        public string GetElementMappingInformation(bool mode)
+        {
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+        {
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+        {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public bool IsUnresolved
+        {
+            get
+            {
+                return ELElementImpl.IsUnresolvedImpl(this);
+            }
+            set
+            {
+                ELElementImpl.UnresolvedImpl(this, value);
+            }
+        }
+        public MM2Classification MetaClassification
+        {
+            get
+            {
+                return ELElementImpl.MetaClassificationImpl(this);
+            }
+        }
+        public List<ADNElement> NotificationElement
+        {
+            get
+            {
+                return ELElementImpl.NotificationElementImpl(this);
+            }
+        }
+        public ADLockAble UnitToLock
+        {
+            get
+            {
+                return ELElementImpl.UnitToLockImpl(this);
+            }
+        }
+        public List<ELValSpecELElement> ValSpecElement
+        {
+            get
+            {
+                return ELElementImpl.ValSpecElementImpl(this);
+            }
+        }
+        public int FileSize {
+        get { return ELFileAbleImpl.FileSizeImpl(this); }
+        set { ELFileAbleImpl.SetFileSizeImpl(this, value); }
+        }
+        public string MD5Hash {
+            get {
+                return ELFileAbleImpl.MD5HashImpl(this);
+            }
+            set {
+                ELFileAbleImpl.SetMD5HashImpl(this, value);
+            }
+        }
+        public int R_FileStatus {
+        get { return ELFileAbleImpl.R_FileStatusImpl(this); }
+        }
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+        public int GetVLInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+        public bool HasRead(ADUsrRole refObj)
+        {
+            return ELObjectImpl.HasReadImpl(this, refObj);
+        }
     }
 }

@@ -496,7 +496,7 @@ namespace RenmeNia.API.impl
       }
     }
 
-    public System.Collections.Generic.List<ARG_MemberSpecification> GetPath(ELElement item)
+    public System.Collections.Generic.List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
     {
       return impl.ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
     }

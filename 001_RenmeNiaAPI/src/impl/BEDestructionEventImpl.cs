@@ -419,7 +419,7 @@ namespace RenmeNia.API.impl
 				return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
 			}
 		}
-		public List<ARG_MemberSpecification> GetPath(ELElement item)
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
 		{
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 		}

@@ -494,7 +494,7 @@ namespace RenmeNia.API.impl
 			get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
 		}
 		
-		public System.Collections.Generic.List<ARG_MemberSpecification> GetPath(ELElement item)
+		public System.Collections.Generic.List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
 		{
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 		}

@@ -646,7 +646,7 @@ namespace RenmeNia.API.impl
         }
 
         /*List<ARG_MemberSpecification>*/
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
         }

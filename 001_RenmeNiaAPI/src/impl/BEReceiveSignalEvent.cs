@@ -394,7 +394,7 @@ namespace RenmeNia.API.impl
         public string NamespaceName { get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); } }
 
         /// <summary>ELNamespaceAssignable.GetPath(ELElement)[<ARG_MemberSpecification>]</summary>
-        public List<ARG_MemberSpecification> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
 
         /// <summary>ELNamespaceAssignable.Rename(String,Boolean)</summary>
         public void Rename(String name, Boolean checkCnstr) { ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr); }

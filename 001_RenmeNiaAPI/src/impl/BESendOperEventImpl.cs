@@ -183,7 +183,7 @@ internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 	public string QualifiedTLName { get{  return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this);    } }
 	public string Separator { get{  return ELNamespaceAsgnAbleImpl.SeparatorImpl(this);    } }
 	public string NamespaceName { get{  return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);    } }
-	public List<ARG_MemberSpecification> GetPath(ELElement item) {return ELNamespaceAsgnAbleImpl.GetPathImpl(this,item);}
+	public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {return ELNamespaceAsgnAbleImpl.GetPathImpl(this,item);}
 	public void Rename(string name, bool checkCnstr) {ELNamespaceAsgnAbleImpl.RenameImpl(this,name,checkCnstr);}
 	public void SetName(string item) {ELNamespaceAsgnAbleImpl.SetNameImpl(this,item);}
 	public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency {return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this,behaviourFlags);}

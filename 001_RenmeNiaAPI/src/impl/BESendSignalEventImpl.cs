@@ -741,7 +741,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 									///	</summary>
 									///	<param name="item"></param>
 									///	<returns></returns>
-		public List<ARG_MemberSpecification>GetPath(ELElement item)
+		public List<ARG_MemberSpecificationInstance>GetPath(ELElement item)
 		{			
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 		}

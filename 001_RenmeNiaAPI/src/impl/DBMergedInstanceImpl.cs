@@ -1317,7 +1317,7 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// internal class doesn´t support public constructor
 		/// </summary>
-		internal DBMergedInstanceImpl(RenmeNia.API.srv.SrvId id) : base(id) { }
+		internal DBMergedInstanceImpl(RenmeNia.API.impl.SrvId id) : base(id) { }
 
         #endregion constructor
     }

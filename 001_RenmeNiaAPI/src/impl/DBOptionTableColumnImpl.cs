@@ -629,7 +629,7 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// The id is passed to SrvId unchanged; this proxy adds no state of its own.
 		/// </summary>
-		internal DBOptionTableColumnImpl( RenmeNia.API.SrvId id)
+		internal DBOptionTableColumnImpl( RenmeNia.API.impl.SrvId id)
 			: base(id)
 		{
 		}

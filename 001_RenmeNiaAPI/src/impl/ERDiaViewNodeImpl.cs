@@ -19,7 +19,7 @@ namespace RenmeNia.API.impl
     /// Each read or write is therefore a round trip, and the result reflects the server at call
     /// time.
     /// </summary>
-    internal class ERDiaViewNodeImpl : RenmeNia.API.srv.SrvId, RenmeNia.API.icw2erdia.ERDiaViewNode, RenmeNia.API.icw2imdia.IMDiaClassifierNode, RenmeNia.API.icw2cldia.CLDiaCompartmentAbleNode, RenmeNia.API.icw2cldia.CLDiaElemNode, RenmeNia.API.icw2pres.PRDiaNode, RenmeNia.API.icw2pres.PRPresContent, RenmeNia.API.icw2pres.PRPresElement, RenmeNia.API.icw2elem.ELContainerAble, RenmeNia.API.icw2elem.ELDeleteAble, RenmeNia.API.icw2elem.ELElement, RenmeNia.API.icw2elem.ELObject, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2elem.ELUUIDAble, RenmeNia.API.icw2meta.MMFormatAble, RenmeNia.API.icw2meta.ADClientAble, RenmeNia.API.icw2meta.ADM2AttrModifyAble
+    internal class ERDiaViewNodeImpl : RenmeNia.API.impl.SrvId, RenmeNia.API.icw2erdia.ERDiaViewNode, RenmeNia.API.icw2imdia.IMDiaClassifierNode, RenmeNia.API.icw2cldia.CLDiaCompartmentAbleNode, RenmeNia.API.icw2cldia.CLDiaElemNode, RenmeNia.API.icw2pres.PRDiaNode, RenmeNia.API.icw2pres.PRPresContent, RenmeNia.API.icw2pres.PRPresElement, RenmeNia.API.icw2elem.ELContainerAble, RenmeNia.API.icw2elem.ELDeleteAble, RenmeNia.API.icw2elem.ELElement, RenmeNia.API.icw2elem.ELObject, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2elem.ELUUIDAble, RenmeNia.API.icw2meta.MMFormatAble, RenmeNia.API.icw2meta.ADClientAble, RenmeNia.API.icw2meta.ADM2AttrModifyAble
     {
         public RenmeNia.API.icw2erdia.ERDia OwningERDiagram { get => OwningERDiagramImpl(this
         ); }

@@ -1310,6 +1310,725 @@ namespace RenmeNia.API.impl
 		{
 		}
 		#endregion Constructor
+		public List<ADUsrRole> AccessRole
+		{
+			get
+			{
+				return ADAccessAbleImpl.AccessRoleImpl(this);
+			}
+			set
+			{
+				ADAccessAbleImpl.SetAccessRoleImpl(this, value);
+			}
+		}
+		public bool HasAccess(ADUsrRole refObj)
+		{
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+		}
+		public List<ADUsrRole> ReadRole
+		{
+			get
+			{
+				return ADAccessAbleImpl.ReadRoleImpl(this);
+			}
+			set
+			{
+				ADAccessAbleImpl.SetReadRoleImpl(this, value);
+			}
+		}
+		public List<ADAnnotation> Annotation
+		{
+			get
+			{
+				return ADClientAbleImpl.AnnotationImpl(this);
+			}
+		}
+		public int ClientKind
+		{
+			get
+			{
+				return ADClientAbleImpl.ClientKindImpl(this);
+			}
+		}
+		public List<PRAnalysisDia> EndAnalysisDia
+		{
+			get
+			{
+				return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+			}
+		}
+		public List<ARG_AnnotationNode> GetAnnotationTree()
+		{
+			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+		}
+		public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+		{
+			return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+		}
+		public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+		{
+			return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+		}
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+		{
+			return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+		}
+		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+		{
+			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+		}
+		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+		{
+			return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+		}
+		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+		}
+		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+		{
+			return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+		}
+		public void ModifyExpressionDlg(string item)
+		{
+			ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+		}
+		public PRPresContext PresentationContext
+		{
+			get
+			{
+				return ADClientAbleImpl.PresentationContextImpl(this);
+			}
+		}
+		public List<MESection> Section
+		{
+			get
+			{
+				return ADClientAbleImpl.SectionImpl(this);
+			}
+		}
+		public List<PRAnalysisDia> StartAnalysisDia
+		{
+			get
+			{
+				return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+			}
+		}
+		public string FindDlgName
+		{
+			get
+			{
+				return ADFindAbleImpl.FindDlgNameImpl(this);
+			}
+		}
+		public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
+		{
+			ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+		}
+		public ARG_LockableCache GetLockableCache()
+		{
+			return ADLockAbleImpl.GetLockableCacheImpl(this);
+		}
+		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+		{
+			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+		}
+		public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+		}
+		public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+		}
+		public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+		{
+			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+		}
+		public ARG_TabCell GetTabCell(ELElement item)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+		}
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+		}
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+		}
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+		}
+		public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+		public List<ARG_TabType> GetTabElementRelshipTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+		}
+		public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+		}
+		public List<ARG_TabType> GetTabElementRowTypeList()
+		{
+			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+		}
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+		{
+			return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+		}
+		public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+		{
+			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+		}
+		public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+		{
+			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+		}
+		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+		{
+			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+		}
+		public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+		{
+			ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+		}
+		public ARG_ModifyOptionDlgInitReq GetModifyOptionDlgInit(K_OPTION kOption)
+		{
+			return ADOptionAbleImpl.GetModifyOptionDlgInitImpl(this, kOption);
+		}
+		public void ModifyOptionDlg(K_OPTION kOption, bool setUserHost, string sValUserHost, int lValUserHost, bool setUser, string sValUser, int lValUser, bool setGeneral, string sValGeneral, int lValGeneral)
+		{
+			ADOptionAbleImpl.ModifyOptionDlgImpl(this, kOption, setUserHost, sValUserHost, lValUserHost, setUser, sValUser, lValUser, setGeneral, sValGeneral, lValGeneral);
+		}
+		public string DiffName
+		{
+			get
+			{
+				return ADVersionAbleImpl.DiffNameImpl(this);
+			}
+		}
+		public List<T> GetTransitiveVersionAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADVersionAble
+		{
+			return ADVersionAbleImpl.GetTransitiveVersionAbleImpl<T>(this, behaviourFlags);
+		}
+		public Stream GetVersionFile(K_INSTPURPOSE purpose, bool complete)
+		{
+			return ADVersionAbleImpl.GetVersionFileImpl(this, purpose, complete);
+		}
+		public bool IsCopyRoot
+		{
+			get
+			{
+				return ADVersionAbleImpl.IsCopyRootImpl(this);
+			}
+		}
+		public bool IsVersionRoot
+		{
+			get
+			{
+				return ADVersionAbleImpl.IsVersionRootImpl(this);
+			}
+		}
+		public int SecurityLevel
+		{
+			get
+			{
+				return ADVersionAbleImpl.SecurityLevelImpl(this);
+			}
+			set
+			{
+				ADVersionAbleImpl.SetSecurityLevelImpl(this, value);
+			}
+		}
+		public List<string> VersionListWithoutOpenInfo
+		{
+			get
+			{
+				return ADVersionAbleImpl.VersionListWithoutOpenInfoImpl(this);
+			}
+		}
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+		{
+			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+		}
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+		public string DisplayLine
+		{
+			get
+			{
+				return ELElementImpl.DisplayLineImpl(this);
+			}
+		}
+		public string DisplayNameShort
+		{
+			get
+			{
+				return ELElementImpl.DisplayNameShortImpl(this);
+			}
+		}
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+		public string GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+		public bool IsUnresolved
+		{
+			get
+			{
+				return ELElementImpl.IsUnresolvedImpl(this);
+			}
+			set
+			{
+				ELElementImpl.UnresolvedImpl(this, value);
+			}
+		}
+		public MM2Classification MetaClassification
+		{
+			get
+			{
+				return ELElementImpl.MetaClassificationImpl(this);
+			}
+		}
+		public List<ADNElement> NotificationElement
+		{
+			get
+			{
+				return ELElementImpl.NotificationElementImpl(this);
+			}
+		}
+		public ADLockAble UnitToLock
+		{
+			get
+			{
+				return ELElementImpl.UnitToLockImpl(this);
+			}
+		}
+		public List<ELValSpecELElement> ValSpecElement
+		{
+			get
+			{
+				return ELElementImpl.ValSpecElementImpl(this);
+			}
+		}
+		public ARG_Ask GetModifyNameDlgCheck(string item)
+		{
+			return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+		}
+		public void ModifyNameDlg(string name, bool checkCnstr)
+		{
+			ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+		}
+		public K_NAME NameKind
+		{
+			get
+			{
+				return ELNamedElementImpl.NameKindImpl(this);
+			}
+			set
+			{
+				ELNamedElementImpl.SetNameKindImpl(this, value);
+			}
+		}
+		public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification)
+		{
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+		}
+		public string SetUniqueName(string nameStart)
+		{
+			return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+		}
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+		public string GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+		public void SetAppliedProfile(List<MMProfile> newVal)
+		{
+			ELPackageImpl.SetAppliedProfileImpl(this, newVal);
+		}
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+		{
+			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+		}
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+		{
+			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+		}
+		public string InnoRef
+		{
+			get
+			{
+				return ELUUIDAbleImpl.InnoRefImpl(this);
+			}
+		}
+		public List<ELTranslatedValue> TranslatedValue
+		{
+			get
+			{
+				return ELUUIDAbleImpl.TranslatedValueImpl(this);
+			}
+		}
+		public string UUID
+		{
+			get
+			{
+				return ELUUIDAbleImpl.UUIDImpl(this);
+			}
+			set
+			{
+				ELUUIDAbleImpl.SetUUIDImpl(this, value);
+			}
+		}
+		public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
+		{
+			return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+		}
+		public List<string> GetCopy(IList<ELElement> seqSel, bool ownedElementTransitive)
+		{
+			return PRPresContextImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
+		}
+		public Stream GetCopyToFile(IList<ELElement> seqSel, bool ownedElementTransitive)
+		{
+			return PRPresContextImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
+		}
+		public List<DGCommand> GetDGCommand(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetDGCommandImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<ARG_GetDocuStructureDataOut> GetDocuStructureData()
+		{
+			return MMProfileImpl.GetDocuStructureDataImpl(this);
+		}
+		public System.Collections.Generic.List<T> GetIgnoredElement<T>(params  K_CONTROL_OPTION[] behaviourFlags) where T : MMMetamodelElement
+		{
+			return MMProfileImpl.GetIgnoredElementImpl<T>(this, behaviourFlags);
+		}
+		public ARG_MMProfileMenuInfo GetInfoMenu(System.Collections.Generic.IList<ELElement> seq)
+		{
+			return MMProfileImpl.GetInfoMenuImpl(this, seq);
+		}
+		public System.Collections.Generic.List<MM2ClassificationConstraint> GetOwnedClassificationConstraint(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedClassificationConstraintImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2dg.DGConfig> 
+				GetOwnedConfig(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedConfigImpl (this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<MMCreateTemplate> GetOwnedCreateTemplate(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedCreateTemplateImpl(this, behaviourFlags);
+		}
+		public List<DGTemplate> GetOwnedDGTemplate(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedDGTemplateImpl(this, behaviourFlags);
+		}
+		public List<DGDocuStructureRoot> GetOwnedDocuStructureRoot(
+			params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedDocuStructureRootImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<MMEngineeringSequence> GetOwnedEngineeringSequence(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedEngineeringSequenceImpl(this, behaviourFlags);
+		}
+		public List<MMFilter> GetOwnedFilter( params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedFilterImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2meta.MMFontColor> 
+				GetOwnedFontColor(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedFontColorImpl (this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2dg.DGFooter> 
+				GetOwnedFooter(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedFooterImpl (this, behaviourFlags);
+		}
+		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2dg.DGHeader> 
+				GetOwnedHeader(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedHeaderImpl (this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2meta.MMLabel> 
+				GetOwnedLabel(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedLabelImpl (this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2meta.MMMenu> 
+				GetOwnedMenu(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedMenuImpl (this, behaviourFlags);
+		}
+		public List<MMRecipe> GetOwnedRecipe(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedRecipeImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<MM2RelationConstraint> GetOwnedRelationConstraint(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedRelationConstraintImpl(this, behaviourFlags);
+		}
+		public List<MMRoleExecution> GetOwnedRoleExecution( params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedRoleExecutionImpl(this, behaviourFlags);
+		}
+		public List<DGSelection> GetOwnedSelection(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedSelectionImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<MMStereotype> GetOwnedStereotype(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedStereotypeImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<CLStructureDefinition> GetOwnedStructureDefinition(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedStructureDefinitionImpl(this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2meta.MMText> 
+				GetOwnedText(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedTextImpl (this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2dg.DGTitle> 
+				GetOwnedTitle(
+						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
+								behaviourFlags) {
+		  return MMProfileImpl.GetOwnedTitleImpl (this, behaviourFlags);
+		}
+		public System.Collections.Generic.List<DGTreeTemplate> GetOwnedTreeTemplate(params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedTreeTemplateImpl(this, behaviourFlags);
+		}
+		public List<MMTypeSystem> GetOwnedTypeSystem(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedTypeSystemImpl(this, behaviourFlags);
+		}
+		public List<MMVerify> GetOwnedVerify(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetOwnedVerifyImpl(this, behaviourFlags);
+		}
+		public ARG_Ask GetProfileApplicationCheck(System.Collections.Generic.IList<ELElement> seq)
+		{
+			return MMProfileImpl.GetProfileApplicationCheckImpl(this, seq);
+		}
+		public ARG_MMProfileApplicationInit GetProfileApplicationDlgInit()
+		{
+			return MMProfileImpl.GetProfileApplicationDlgInitImpl(this);
+		}
+		public string GetProfileLicense
+		{
+			get
+			{
+				return MMProfileImpl.GetProfileLicenseImpl(this);
+			}
+		}
+		public System.Collections.Generic.List<MMStereotype> GetRootStereotype(MM2Class refObj)
+		{
+			return MMProfileImpl.GetRootStereotypeImpl(this, refObj);
+		}
+		public System.Collections.Generic.List<MMStereotype> GetStereotypeByMetaClass(MM2Class refObj, string pattern, System.Type kind, params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetStereotypeByMetaClassImpl(this, refObj, pattern, kind, behaviourFlags);
+		}
+		public System.Collections.Generic.List<MMStereotype> GetStereotypeByMetaClassTransitive(MM2Class refObj, string pattern, System.Type kind, params  K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMProfileImpl.GetStereotypeByMetaClassTransitiveImpl(this, refObj, pattern, kind, behaviourFlags);
+		}
+		public Boolean IsCustom
+		{
+		  get { return ADApplicationConfigurationImpl.IsCustomImpl(this); }
+		}
+		public void ModifyIgnoredElements(System.Collections.Generic.IList<MMMetamodelElement> seqElem, bool ignoreIt)
+		{
+			MMProfileImpl.ModifyIgnoredElementsImpl(this, seqElem, ignoreIt);
+		}
+		public DGTreeStructureRoot OwnedTreeStructureRoot
+		{
+			get
+			{
+				return MMProfileImpl.OwnedTreeStructureRootImpl(this);
+			}
+		}
+		public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint)
+		{
+			return ADModelImpl.PasteImpl(this, seqSel, seqVList, checkConstraint);
+		}
+		public List<ELElement> PasteFromFile(IList<ELElement> seqSel, Stream file, bool checkConstraint)
+		{
+			return ADModelImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
+		}
+		public System.Collections.Generic.List<
+				  RenmeNia.API.icw2meta.MMProfileApplication> 
+				ProfileApplication {
+		  get {
+			return MMProfileImpl.ProfileApplicationImpl (this);
+		  }
+		}
+		public System.Collections.Generic.List<MMProfileApplication> ProfileImported
+		{
+			get
+			{
+				return MMProfileImpl.ProfileImportedImpl(this);
+			}
+		}
+		public void SetProfileApplication(IList<ELElement> seq)
+		{
+			MEModelImpl.SetProfileApplicationImpl(this, seq);
+		}
+		public void SetProfileLicense(string item)
+		{
+			MMProfileImpl.SetProfileLicenseImpl(this, item);
+		}
+		public string GetFlowExpandedValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+		}
+		public string GetFlowValue(MMText refObj, string pattern)
+		{
+			return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+		}
+		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
+		{
+			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+		}
+		public ARG_MMTextValueList GetModifyTextValues()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
+		{
+			return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+		}
+		public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+		}
+		public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+		{
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+		}
+		public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
+		{
+			MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+		}
+		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+		{
+			MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+		}
+		public List<MMText> Text
+		{
+			get
+			{
+				return MMTextAbleImpl.TextImpl(this);
+			}
+		}
 	}
 
 }
