@@ -127,6 +127,89 @@ namespace RenmeNia.API.impl
         }
         #endregion
 
+        #region generic owned-content views
+        // The typed forms of the owned-content views (OwnedActNode ...) as the sub and super group nodes
+        // ask them: T becomes the target class, flags as in GetOwnedGroupNodeImpl.
+        internal static List<T> GetOwnedVariableNodeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaVariableNode
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedVariableNode, behaviourFlags);
+        }
+        internal static List<T> GetOwnedActNodeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaActNode
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedActNode, behaviourFlags);
+        }
+        internal static List<T> GetOwnedObjNodeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaObjNode
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedObjNode, behaviourFlags);
+        }
+        internal static List<T> GetOwnedControlNodeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaControlNode
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedControlNode, behaviourFlags);
+        }
+        internal static List<T> GetOwnedFlowEdgeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaFlowEdge
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedFlowEdge, behaviourFlags);
+        }
+        internal static List<T> GetOwnedExceptionImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaException
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedException, behaviourFlags);
+        }
+        internal static List<T> GetOwnedConstraintEdgeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaConstraintEdge
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedConstraintEdge, behaviourFlags);
+        }
+        internal static List<T> GetOwnedConstraintNodeImpl<T>(ACDiaGroupNode id, params K_CONTROL_OPTION[] behaviourFlags)
+            where T: ACDiaConstraintNode
+        {
+            return GetOwnedViewImpl<T>(id, K_VW2.OwnedConstraintNode, behaviourFlags);
+        }
+
+        private static List<T> GetOwnedViewImpl<T>(ACDiaGroupNode id, K_VW2 what, K_CONTROL_OPTION[] behaviourFlags)
+            where T: ELObject
+        {
+            SrvConnection c = id.Context.Connection;
+            SrvMemTelegram r = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQUEST, SrvDataTelegram.DataTelTab.MM2DATA);
+            r.PutEnum<K_VOCL>(K_VOCL.ELElement);
+            r.PutEnum<K_CMD>(K_CMD.ViewReq);
+            ADLogin ohLogin = null;
+            if (id.Context.Login != null)
+            {
+                ohLogin = id.Context.Login.AsExcellence.LoginId;
+            }
+            r.PutId(ohLogin);
+            r.PutId(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(T);
+            arg.VWhat = what;
+            arg.IsExact = false;
+            arg.SortIt = false;
+            arg.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION flag in behaviourFlags)
+            {
+                if (flag == K_CONTROL_OPTION.ExactReturnType)
+                {
+                    arg.IsExact = true;
+                }
+                if (flag == K_CONTROL_OPTION.Unsorted || flag == K_CONTROL_OPTION.SimplePattern)
+                {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, flag));
+                }
+            }
+            r.PutARGHeader(arg);
+            arg.Marshal(r);
+            SrvMemTelegram z = (SrvMemTelegram) c.SendAndReceive(r);
+            return z.GetSequenceId<T>(id.Context);
+        }
+        #endregion
+
+
         #region Implement interface ACDiaGroupNode
         /// <summary>
         /// Each read of this property makes a new server round trip and returns a new list. Nothing

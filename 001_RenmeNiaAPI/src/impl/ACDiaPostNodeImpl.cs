@@ -50,11 +50,11 @@ namespace RenmeNia.API.impl
             // the target id, then the ARG header and the marshalled argument. The server reads the
             // fields back in that same order, so reordering or dropping any of them breaks
             // decoding.
-            request.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-            request.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
+            request.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+            request.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
             // The login id stays null when the context has no login, and PutId is then given null.
             // With a login present, its Excellence view supplies the id.
-            Innovator.API.icw2meta.ADLogin ohUser = null;
+            RenmeNia.API.icw2meta.ADLogin ohUser = null;
             if ((id.Context.Login != null))
             {
                 ohUser = id.Context.Login.AsExcellence.LoginId;
@@ -63,11 +63,11 @@ namespace RenmeNia.API.impl
             // This is the element the view starts from. Here it is the post node itself, not the
             // owner being looked up.
             request.PutId(id);
-            Innovator.API.icw2elem.ARG_View arg = new Innovator.API.icw2elem.ARG_View();
+            RenmeNia.API.icw2elem.ARG_View arg = new RenmeNia.API.icw2elem.ARG_View();
             // VoclTrg limits the reply to ids of this target type. VWhat selects which relation
             // the server follows from the source element.
-            arg.VoclTrg = typeof(Innovator.API.icw2acdia.ACDiaActNode);
-            arg.VWhat = Innovator.API.icw2elem.K_VW2.OwningActNode;
+            arg.VoclTrg = typeof(RenmeNia.API.icw2acdia.ACDiaActNode);
+            arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwningActNode;
             // The comparison value is sent unchanged. It is the same value used by the owning
             // group node request below.
             arg.Cmp = 10000007;
@@ -78,8 +78,8 @@ namespace RenmeNia.API.impl
             // This call blocks until the server replies. The cast assumes the connection hands
             // back a memory telegram for a memory request, and any other reply type throws
             // InvalidCastException here.
-            Innovator.API.srv.protocol.SrvMemTelegram    response = (Innovator.API.srv.protocol.SrvMemTelegram)(connection.SendAndReceive(request));
-            Innovator.API.icw2acdia.ACDiaActNode resView = null;
+            RenmeNia.API.srv.protocol.SrvMemTelegram    response = (RenmeNia.API.srv.protocol.SrvMemTelegram)(connection.SendAndReceive(request));
+            RenmeNia.API.icw2acdia.ACDiaActNode resView = null;
             // The reply is read as a sequence of ids that are turned into typed objects of the
             // same context. An empty list means there is no owner.
             List<ACDiaActNode> seenSet = response.GetSequenceId<ACDiaActNode>(id.Context);
@@ -111,9 +111,9 @@ namespace RenmeNia.API.impl
         {
                           SrvConnection connection = id.Context.Connection;
             SrvMemTelegram request = new SrvMemTelegram(((SrvDataTelegram.DataTelType)(((short)(7)))), ((SrvDataTelegram.DataTelTab)(((short)(70)))));
-            request.PutEnum(Innovator.API.icw2elem.K_VOCL.ELElement);
-            request.PutEnum(Innovator.API.icw2elem.K_CMD.ViewReq);
-            Innovator.API.icw2meta.ADLogin ohUser = null;
+            request.PutEnum(RenmeNia.API.icw2elem.K_VOCL.ELElement);
+            request.PutEnum(RenmeNia.API.icw2elem.K_CMD.ViewReq);
+            RenmeNia.API.icw2meta.ADLogin ohUser = null;
             if ((id.Context.Login != null))
             {
                 ohUser = id.Context.Login.AsExcellence.LoginId;
@@ -122,16 +122,16 @@ namespace RenmeNia.API.impl
             // login.
             request.PutId(ohUser);
             request.PutId(id);
-            Innovator.API.icw2elem.ARG_View arg = new Innovator.API.icw2elem.ARG_View();
+            RenmeNia.API.icw2elem.ARG_View arg = new RenmeNia.API.icw2elem.ARG_View();
             // The target type and VWhat must name the same relation. A mismatch asks the server
             // for one relation but filters the reply by another type.
-            arg.VoclTrg = typeof(Innovator.API.icw2acdia.ACDiaGroupNode);
-            arg.VWhat = Innovator.API.icw2elem.K_VW2.OwningGroupNode;
+            arg.VoclTrg = typeof(RenmeNia.API.icw2acdia.ACDiaGroupNode);
+            arg.VWhat = RenmeNia.API.icw2elem.K_VW2.OwningGroupNode;
             arg.Cmp = 10000007;
             request.PutARGHeader(arg);
             arg.Marshal(request);
-            Innovator.API.srv.protocol.SrvMemTelegram    response = (Innovator.API.srv.protocol.SrvMemTelegram)(connection.SendAndReceive(request));
-            Innovator.API.icw2acdia.ACDiaGroupNode resView = null;
+            RenmeNia.API.srv.protocol.SrvMemTelegram    response = (RenmeNia.API.srv.protocol.SrvMemTelegram)(connection.SendAndReceive(request));
+            RenmeNia.API.icw2acdia.ACDiaGroupNode resView = null;
             // An empty sequence means no owning group, and the method then returns null.
             List<ACDiaGroupNode> seenSet = response.GetSequenceId<ACDiaGroupNode>(id.Context);
             if ((seenSet.Count > 0))
@@ -1016,14 +1016,14 @@ namespace RenmeNia.API.impl
             // kept as it stands, because the server decides which reply this class and command
             // pair produces.
             request.PutEnum(K_CMD.EntModifyReq);
-            Innovator.API.icw2meta.ADLogin ohUser = null;
+            RenmeNia.API.icw2meta.ADLogin ohUser = null;
             if ((id.Context.Login != null))
             {
                 ohUser = id.Context.Login.AsExcellence.LoginId;
             }
             request.PutId(ohUser);
             request.PutId(id);
-            Innovator.API.srv.protocol.SrvMemTelegram    response = (Innovator.API.srv.protocol.SrvMemTelegram)(connection.SendAndReceive(request));
+            RenmeNia.API.srv.protocol.SrvMemTelegram    response = (RenmeNia.API.srv.protocol.SrvMemTelegram)(connection.SendAndReceive(request));
             ARG_ACDiaPostNode resView = null;
             K_ARGTAG tag;
             int argID;

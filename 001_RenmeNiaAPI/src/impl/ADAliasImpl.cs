@@ -9,7 +9,7 @@ namespace RenmeNia.API.impl;
 /// Handle for an alias element; nearly every member forwards to the shared static helpers of the
 /// interface it implements, passing this handle as the target.
 /// </summary>
-internal class ADAliasImpl : SrvId, ADAlias
+internal class ADAliasImpl : SrvId, ADAlias, RenmeNia.API.icw2elem.ELDeleteAble
 {
     /// <summary>
     /// Wraps an existing server id; the handle holds no state of its own beyond that id.

@@ -17,7 +17,7 @@ namespace RenmeNia.API.impl
   /// id.Context.Connection and nothing is cached here. Members of the shared interfaces are passed
   /// to the matching *Impl helpers with this as the target.
   /// </summary>
-  internal class ADApplicationConfigurationImpl : SrvId, ADApplicationConfiguration
+  internal class ADApplicationConfigurationImpl : SrvId, ADApplicationConfiguration, RenmeNia.API.icw2elem.ELContainerAble, RenmeNia.API.icw2elem.ELNamedElement, RenmeNia.API.icw2elem.ELNamespaceAsgnAble, RenmeNia.API.icw2elem.ELPackageAble, RenmeNia.API.icw2meta.ADAccessAble, RenmeNia.API.icw2meta.ADFindAble, RenmeNia.API.icw2meta.ADHistoryAble, RenmeNia.API.icw2meta.ADLockAble, RenmeNia.API.icw2meta.ADOptionAble, RenmeNia.API.icw2meta.ADVersionAble
   {
     public int OperationModeMaskToCheck
     {

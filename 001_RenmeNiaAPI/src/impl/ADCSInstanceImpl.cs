@@ -10,7 +10,7 @@ namespace RenmeNia.API.impl
 {
      #region implicit constructor and getId
 
-    internal partial class ADCSInstanceImpl : SrvId, RenmeNia.API.icw2meta.ADCSInstance
+    internal partial class ADCSInstanceImpl : SrvId, RenmeNia.API.icw2meta.ADCSInstance, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2elem.ELUUIDAble
     {
 
        /// <summary>

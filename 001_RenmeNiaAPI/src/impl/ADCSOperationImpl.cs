@@ -13,7 +13,7 @@ namespace RenmeNia.API.impl {
     /// base, so every property read makes a fresh server round trip and a repeated read can return
     /// a different result.
     /// </summary>
-    internal class ADCSOperationImpl : SrvId, ADCSOperation {
+    internal class ADCSOperationImpl : SrvId, ADCSOperation, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2elem.ELUUIDAble {
 
         #region DCLLST3_2
 

@@ -12,7 +12,7 @@ namespace RenmeNia.API.impl {
 	/// <summary>
 	/// Implementation of ADDataModel.
 	/// </summary>
-	internal class ADDataModelImpl : SrvId, ADDataModel {
+	internal class ADDataModelImpl : SrvId, ADDataModel, RenmeNia.API.icw2elem.ELPresOptAble {
 		/// <summary>
 		/// Every member of this class passes this object to a shared static helper for the
 		/// interface it belongs to, so behaviour is the same as for other types that use those
@@ -35,10 +35,8 @@ namespace RenmeNia.API.impl {
 		public List<T> GetSelfAndOwnedElementTransitiveDownExcludeProfiles<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble {
 			return ADModelImpl.GetSelfAndOwnedElementTransitiveDownExcludeProfilesImpl<T>(this, kind, behaviourFlags) ;
 		}
-		public List<ARG_StereotypeInfo> GetAllStereotype {
-			get {
-				return ADModelImpl.GetAllStereotypeImpl(this) ;
-			}
+		public List<ARG_StereotypeInfo> GetAllStereotype() {
+			return ADModelImpl.GetAllStereotypeImpl(this) ;
 		}
 		/// <summary>
 		/// The returned strings are what Paste and ImportVersion take in as seqVList.
@@ -151,10 +149,8 @@ namespace RenmeNia.API.impl {
 		public List<T> GetOwnedTextValueByPattern<T>(string pattern,params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue {
 			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags) ;
 		}
-		public ARG_MMTextValueList GetModifyTextValues {
-			get {
-				return MMTextAbleImpl.GetModifyTextValuesImpl(this) ;
-			}
+		public ARG_MMTextValueList GetModifyTextValues() {
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this) ;
 		}
 		/// <summary>
 		/// seqName and seqValue are matched by position, so both lists must be in the same order.
@@ -1019,10 +1015,6 @@ namespace RenmeNia.API.impl {
 		public  ARG_Aliases GetAliases() {
 			return ADModelImpl.GetAliasesImpl(this);
 		}
-		public List<ARG_StereotypeInfo> GetAllStereotype()
-		{
-			return ADModelImpl.GetAllStereotypeImpl(this);
-		}
 		public List<ARG_LoginAllow> GetAllowLogin()
 		{
 			return ADModelImpl.GetAllowLoginImpl(this);
@@ -1789,10 +1781,6 @@ namespace RenmeNia.API.impl {
 		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
 		{
 			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
-		}
-		public ARG_MMTextValueList GetModifyTextValues()
-		{
-			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
 		{

@@ -10,7 +10,7 @@ namespace RenmeNia.API.impl
     /// <summary>
     /// Client-side handle for a generation result; each member call is a server round trip.
     /// </summary>
-    internal class ADGenerationImpl : SrvId, ADGeneration
+    internal class ADGenerationImpl : SrvId, ADGeneration, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2elem.ELDeleteAble, RenmeNia.API.icw2meta.ADClientAble
     {
         #region "ADGeneration Implementation"
         public void ImportContent(Boolean delIt)

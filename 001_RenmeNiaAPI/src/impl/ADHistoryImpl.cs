@@ -11,7 +11,7 @@ namespace RenmeNia.API.impl
     /// Client-side handle for a history record; it has no Delete member, unlike the mail and
     /// generation handles.
     /// </summary>
-    internal class ADHistoryImpl : SrvId, ADHistory
+    internal class ADHistoryImpl : SrvId, ADHistory, RenmeNia.API.icw2elem.ELContAsgnAble
     {
         #region "ADHistory Implementation"
         public ADHistoryAble HistoryAble

@@ -11,7 +11,7 @@ namespace RenmeNia.API.impl
     /// Client-side handle for a mail entry; every member call is a server round trip, and nothing
     /// fetched is cached, so two reads of the same property each cost a request.
     /// </summary>
-    internal class ADMailImpl : SrvId, ADMail
+    internal class ADMailImpl : SrvId, ADMail, RenmeNia.API.icw2elem.ELContAsgnAble
     {
         #region "ADMail Implementation"
 

@@ -14,7 +14,7 @@ namespace RenmeNia.API.impl
    /// static helper of the interface it belongs to, passing this object as the id. Only the owning
    /// model and the full data record build their own server requests here.
    /// </summary>
-   internal class ADModelTranslationImpl : SrvId, RenmeNia.API.icw2meta.ADModelTranslation
+   internal class ADModelTranslationImpl : SrvId, RenmeNia.API.icw2meta.ADModelTranslation, RenmeNia.API.icw2elem.ELNamedElement, RenmeNia.API.icw2elem.ELNamespaceAsgnAble, RenmeNia.API.icw2elem.ELPackageAble, RenmeNia.API.icw2meta.ADAccessAble, RenmeNia.API.icw2meta.ADFindAble, RenmeNia.API.icw2meta.ADHistoryAble, RenmeNia.API.icw2meta.ADLockAble, RenmeNia.API.icw2meta.ADVersionAble
 	{				
 		#region beh_ADModelTranslation_ExcOwningModel
 

@@ -16,7 +16,7 @@ namespace RenmeNia.API.impl {
 	/// *Impl class and passes this as the id, so the behaviour lives in those helpers and this
 	/// class only fixes which helper backs which member.
 	/// </summary>
-	internal class ADObjectModelImpl : SrvId, ADObjectModel, ADModel, MMTextAble, MMLabelAble, MMStereotypeAble, ELPackage, ELNamespaceAble, MMMenuAble, MMFormatAble, ADClientAble, ADM2AttrModifyAble, ADVersionAble, ELGuidAble, ADOptionAble, ADLockAble, ADHistoryAble, ELContainerAble, ELDeleteAble, ADFindAble, ELPackageAble, ELNamespaceAsgnAble, ELContAsgnAble, ELNamedElement, ADAccessAble, ELElement, ELObject {
+	internal class ADObjectModelImpl : SrvId, ADObjectModel, ADModel, MMTextAble, MMLabelAble, MMStereotypeAble, ELPackage, ELNamespaceAble, MMMenuAble, MMFormatAble, ADClientAble, ADM2AttrModifyAble, ADVersionAble, ELGuidAble, ADOptionAble, ADLockAble, ADHistoryAble, ELContainerAble, ELDeleteAble, ADFindAble, ELPackageAble, ELNamespaceAsgnAble, ELContAsgnAble, ELNamedElement, ADAccessAble, ELElement, ELObject, RenmeNia.API.icw2elem.ELPresOptAble {
 
 		#region -----
 
@@ -56,8 +56,8 @@ namespace RenmeNia.API.impl {
 
 		///<summary>Transformation</summary>
 		/// <remarks name="MTRANS.GET_ALL_STEREOTYPES">Returns from all profiles in the model all Stereotypes. Return type is a list of stereotypes with their profile name and their namespace name.</remarks>
-		public System.Collections.Generic.List<ARG_StereotypeInfo> GetAllStereotype {
-			get { return ADModelImpl.GetAllStereotypeImpl(this); }
+		public System.Collections.Generic.List<ARG_StereotypeInfo> GetAllStereotype() {
+			return ADModelImpl.GetAllStereotypeImpl(this);
 		}
 
 		///<summary>Diagramming</summary>
@@ -245,8 +245,8 @@ namespace RenmeNia.API.impl {
 
 		///<summary>Text</summary>
 		/// <remarks name="MTEXT.GET_MODIFY_TEXT_VALUES">Returns a list of MMTextValues (only those ones that can be modified by the user) for each metaclass holding TextValues: AnnotationDef, Attribute, Generalization, MemberModification, Method, Model, OperationModification, Parameter, PropertyModification, RedirectionEntry, State, Stereotype. If the model context is administration or session control, MMTextValues of the MAdmin package can be modified, too (MessengerAdmin, MessengerClose, MessengerReopenModel, MessengerSelectLogin, MessengerCancel, MessengerIdle, MessengerConfigWarning, MessengerErrorButtonHelp, MessengerErrorButtonIgnore, AdmLogExpiredContext, AdmLogExpiredData, AdmLogExpiredModel).</remarks>
-		public ARG_MMTextValueList GetModifyTextValues {
-			get { return MMTextAbleImpl.GetModifyTextValuesImpl(this); }
+		public ARG_MMTextValueList GetModifyTextValues() {
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
 		///<summary>Text</summary>
@@ -1733,10 +1733,6 @@ namespace RenmeNia.API.impl {
 		public  ARG_Aliases GetAliases() {
 			return ADModelImpl.GetAliasesImpl(this);
 		}
-		public List<ARG_StereotypeInfo> GetAllStereotype()
-		{
-			return ADModelImpl.GetAllStereotypeImpl(this);
-		}
 		public List<ARG_LoginAllow> GetAllowLogin()
 		{
 			return ADModelImpl.GetAllowLoginImpl(this);
@@ -1995,10 +1991,6 @@ namespace RenmeNia.API.impl {
 		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
 		{
 			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
-		}
-		public ARG_MMTextValueList GetModifyTextValues()
-		{
-			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
 		{

@@ -105,7 +105,7 @@ namespace RenmeNia.API.impl
         /// Neue Menge von Beziehungsenden
         /// </summary>
         /// <param name="newVal"></param>
-        public void SetAssociationEnd( List<Innovator.API.icw2class.CLProperty> newVal )
+        public void SetAssociationEnd( List<RenmeNia.API.icw2class.CLProperty> newVal )
         {
             // Replaces the whole set of association ends with newVal through the shared link
             // helper.
@@ -2087,7 +2087,7 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// liefert den ersten übereinstimmende boolschen TS-Options-Wert eines Stereotypen
         /// </summary>
-        public bool GetStereotypeTSOptionBoolValue( Innovator.API.icw2meta.MMStereotypeTSOption refObj, string pattern )
+        public bool GetStereotypeTSOptionBoolValue( RenmeNia.API.icw2meta.MMStereotypeTSOption refObj, string pattern )
         {
             return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl( this, refObj, pattern );
         }
@@ -2095,7 +2095,7 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// liefert den ersten übereinstimmende longen TS-Options-Wert eines Stereotypen
         /// </summary>
-        public int GetStereotypeTSOptionLongValue( Innovator.API.icw2meta.MMStereotypeTSOption refObj, string pattern )
+        public int GetStereotypeTSOptionLongValue( RenmeNia.API.icw2meta.MMStereotypeTSOption refObj, string pattern )
         {
             return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl( this, refObj, pattern );
         }
@@ -2103,7 +2103,7 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// liefert den ersten übereinstimmenden stringen TS-Options-Wert eines Stereotypen
         /// </summary>
-        public string GetStereotypeTSOptionStringValue( Innovator.API.icw2meta.MMStereotypeTSOption refObj, string pattern )
+        public string GetStereotypeTSOptionStringValue( RenmeNia.API.icw2meta.MMStereotypeTSOption refObj, string pattern )
         {
             return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl( this, refObj, pattern );
         }
@@ -2187,8 +2187,8 @@ namespace RenmeNia.API.impl
         /// Hinweise: spezielles Verhalten in Synchronisation innerhalb
         ///    von synchronisierten Elementen, wie auch Bidirektionalen Synchroniserungen
         /// </summary>
-        public List<T> GetSyncedStereotypeAble<T>( Innovator.API.icw2meta.MMStereotype refObj, params  K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2meta.MMStereotypeAble
+        public List<T> GetSyncedStereotypeAble<T>( RenmeNia.API.icw2meta.MMStereotype refObj, params  K_CONTROL_OPTION[] behaviourFlags )
+            where T : RenmeNia.API.icw2meta.MMStereotypeAble
         {
             // Elements synced to this one for the given stereotype.
             return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>( this, refObj, behaviourFlags );
@@ -2209,8 +2209,8 @@ namespace RenmeNia.API.impl
         /// 
         /// Anwendung: z.B. Connection, Association
         /// </summary>
-        public List<T> GetOutgoingRelatedElementByStereotype<T>( Innovator.API.icw2meta.MMStereotype refObj, params  K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2meta.MMStereotypeAble
+        public List<T> GetOutgoingRelatedElementByStereotype<T>( RenmeNia.API.icw2meta.MMStereotype refObj, params  K_CONTROL_OPTION[] behaviourFlags )
+            where T : RenmeNia.API.icw2meta.MMStereotypeAble
         {
             return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>( this, refObj, behaviourFlags );
         }
@@ -2220,8 +2220,8 @@ namespace RenmeNia.API.impl
         /// 
         /// Anwendung: z.B. Connection, Association
         /// </summary>
-        public List<T> GetIncomingRelatedElementByStereotype<T>( Innovator.API.icw2meta.MMStereotype refObj, params  K_CONTROL_OPTION[] behaviourFlags )
-            where T : Innovator.API.icw2meta.MMStereotypeAble
+        public List<T> GetIncomingRelatedElementByStereotype<T>( RenmeNia.API.icw2meta.MMStereotype refObj, params  K_CONTROL_OPTION[] behaviourFlags )
+            where T : RenmeNia.API.icw2meta.MMStereotypeAble
         {
             return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>( this, refObj, behaviourFlags );
         }

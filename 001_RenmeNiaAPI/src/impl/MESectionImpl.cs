@@ -20,7 +20,7 @@ namespace RenmeNia.API.impl
     /// command, login id, target id, then an optional ARG header and body. Changing that order
     /// changes what the server reads.
     /// </summary>
-    internal class MESectionImpl : SrvId, MESection
+    internal class MESectionImpl : SrvId, MESection, RenmeNia.API.icw2elem.ELNamespaceAble, RenmeNia.API.icw2elem.ELPackageAble, RenmeNia.API.icw2elem.ELValueContainerAble, RenmeNia.API.icw2meta.ADAccessAble, RenmeNia.API.icw2meta.ADClientAble, RenmeNia.API.icw2meta.ADFindAble, RenmeNia.API.icw2meta.ADHistoryAble, RenmeNia.API.icw2meta.ADLockAble, RenmeNia.API.icw2meta.ADM2AttrModifyAble, RenmeNia.API.icw2meta.ADOptionAble, RenmeNia.API.icw2meta.ADVersionAble, RenmeNia.API.icw2meta.MMAttachmentAble, RenmeNia.API.icw2meta.MMLabelAble, RenmeNia.API.icw2meta.MMTextAble, RenmeNia.API.icw2model.MECommentAble, RenmeNia.API.icw2model.MEModelElement, RenmeNia.API.icw2model.MENamedElement, RenmeNia.API.icw2model.MENamespaceAble, RenmeNia.API.icw2model.MENamespaceAsgnAble
     {
         public ARG_SectionClientExpandOut GetClientExpand( IList<ADClientAble> seqAdd, IList<ADClientAble> seqRemove, IList<ADClientAble> seqContainer )
         {

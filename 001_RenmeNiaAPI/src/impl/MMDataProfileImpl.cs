@@ -539,12 +539,8 @@ namespace RenmeNia.API.impl
 			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
 		}
 
-		public ARG_MMTextValueList GetModifyTextValues 
-		{
-			get
-			{
-				return MMTextAbleImpl.GetModifyTextValuesImpl(this);
-			}
+		public ARG_MMTextValueList GetModifyTextValues() {
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
 		public void ModifyTextValuesByName(
@@ -1993,10 +1989,6 @@ namespace RenmeNia.API.impl
 		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
 		{
 			return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
-		}
-		public ARG_MMTextValueList GetModifyTextValues()
-		{
-			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
 		{

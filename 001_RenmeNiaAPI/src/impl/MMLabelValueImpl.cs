@@ -12,7 +12,7 @@ namespace RenmeNia.API.impl
     /// every property below sends a fresh request, so nothing is cached and repeated reads cost
     /// repeated round trips.
     /// </summary>
-    internal class MMLabelValueImpl : SrvId, global::RenmeNia.API.icw2meta.MMLabelValue, global::RenmeNia.API.icw2elem.ELContainerAble
+    internal class MMLabelValueImpl : SrvId, global::RenmeNia.API.icw2meta.MMLabelValue, global::RenmeNia.API.icw2elem.ELContainerAble, RenmeNia.API.icw2elem.ELContAsgnAble
     {
         public string AsString
         {

@@ -350,13 +350,9 @@ namespace RenmeNia.API.impl
             return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
         }
 
-        public ARG_MMTextValueList GetModifyTextValues
-        {
-            get
-            {
-                return MMTextAbleImpl.GetModifyTextValuesImpl(this);
-            }
-        }
+        public ARG_MMTextValueList GetModifyTextValues() {
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
 
         /// <summary>
         /// Names and values are forwarded as two parallel lists. Pairing is by position, so both
@@ -1700,10 +1696,6 @@ namespace RenmeNia.API.impl
         public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
         {
             return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
-        }
-        public ARG_MMTextValueList GetModifyTextValues()
-        {
-            return MMTextAbleImpl.GetModifyTextValuesImpl(this);
         }
         public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
         {

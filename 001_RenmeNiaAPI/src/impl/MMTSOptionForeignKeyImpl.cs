@@ -40,7 +40,7 @@ namespace RenmeNia.API.impl
 	internal class MMTSOptionForeignKeyImpl
 		: SrvId
 		, MMTSOptionForeignKey
-	// User-Code 600051
+	// User-Code 600051, RenmeNia.API.icw2elem.ELContainerAble
 	{	
 		/// <summary>
 		/// Returns the DBOptionForeignKey elements linked to this option, filtered to type T by the

@@ -16,7 +16,7 @@ namespace RenmeNia.API.impl
     /// shared static helper for its interface, passing this element's server id, so the behavior
     /// lives in those helpers and not here.
     /// </summary>
-    internal class MMTSOptionIndexedColumnImpl : SrvId, MMTSOptionIndexedColumn
+    internal class MMTSOptionIndexedColumnImpl : SrvId, MMTSOptionIndexedColumn, RenmeNia.API.icw2elem.ELContainerAble
     {
         #region methods from interface MMTSOption
 

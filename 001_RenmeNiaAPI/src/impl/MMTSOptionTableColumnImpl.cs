@@ -18,7 +18,7 @@ namespace RenmeNia.API.impl
     */
     internal class MMTSOptionTableColumnImpl
         : SrvId
-        , icw2meta.MMTSOptionTableColumn
+        , icw2meta.MMTSOptionTableColumn, RenmeNia.API.icw2elem.ELContainerAble
     {
         /**
         * 

@@ -14,7 +14,7 @@ namespace RenmeNia.API.impl
     /// Client-side view of a unique-key option. Every member forwards to a shared static helper
     /// with this instance as the server id, so the behaviour lives in those helpers and not here.
     /// </summary>
-    internal class MMTSOptionUniqueKeyImpl : SrvId, MMTSOptionUniqueKey
+    internal class MMTSOptionUniqueKeyImpl : SrvId, MMTSOptionUniqueKey, RenmeNia.API.icw2elem.ELContainerAble
     {
         public List<T> GetDBOptionUniqueKey<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DBOptionUniqueKey
         {

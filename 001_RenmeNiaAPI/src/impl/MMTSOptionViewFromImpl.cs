@@ -15,7 +15,7 @@ namespace RenmeNia.API.impl
 	/// helper.
 	/// </summary>
 	internal class MMTSOptionViewFromImpl
-		: SrvId, MMTSOptionViewFrom
+		: SrvId, MMTSOptionViewFrom, RenmeNia.API.icw2elem.ELContainerAble
     {
 	
 		public  List<T> GetDBOptionViewFrom<T>(

@@ -9,7 +9,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.util;
 
 namespace RenmeNia.API.impl {
-    internal class MMTSOptionViewImpl : impl.SrvId, icw2meta.MMTSOptionView {
+    internal class MMTSOptionViewImpl : impl.SrvId, icw2meta.MMTSOptionView, RenmeNia.API.icw2elem.ELContainerAble {
 
         /// <summary>
         /// Returns a new list on each call; behaviourFlags is passed through unchanged, so the same

@@ -802,18 +802,6 @@ namespace RenmeNia.API.impl{
                                     PRPresContentImpl.SetPresentationLevelImpl(this, value);
                                 }
                             }
-                            public void SetTextCoord(Point posNode, Point sizNode)
-                            {
-                                PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
-                            }
-                            public void SetTextPosition(Point item)
-                            {
-                                PRPresContentImpl.SetTextPositionImpl(this, item);
-                            }
-                            public void SetTextSize(Point item)
-                            {
-                                PRPresContentImpl.SetTextSizeImpl(this, item);
-                            }
                             public K_HOR_ALIGN TextHorizontalAlignment
                             {
                                 get

@@ -19,7 +19,7 @@ using RenmeNia.API.srv;
 /// this object as the subject. Behaviour therefore sits in those helpers, and this class adds only
 /// the request made in GetERDiaUML.
 /// </summary>
-internal class ERDiaUMLImpl : SrvId, ERDiaUML {
+internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelElement, RenmeNia.API.icw2model.MEStereotypeAble {
 
     // ERDia : IMDia - begin
     #region ERDiaConstructorsRegion
@@ -237,12 +237,9 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML {
         );
     }
 
-    public ARG_MMTextValueList GetModifyTextValues
-    {
-        get {
-            return MMTextAbleImpl.GetModifyTextValuesImpl(this);
-        }
-    }
+    public ARG_MMTextValueList GetModifyTextValues() {
+			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+		}
 
     public void ModifyTextValuesByName(
          List<string> seqName,       // NoConv - string as parameter
@@ -2433,10 +2430,6 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML {
     public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
     {
         return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
-    }
-    public ARG_MMTextValueList GetModifyTextValues()
-    {
-        return MMTextAbleImpl.GetModifyTextValuesImpl(this);
     }
     public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
     {
