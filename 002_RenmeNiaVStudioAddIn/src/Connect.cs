@@ -213,6 +213,68 @@ namespace RenmeNia.VStudio.AddIn
 
         #region IDTExtensibility2 Implementierung
 
+        /// <summary>Called when the Add-in is loaded: keeps the host objects, adds the two link
+        /// commands to the code window's context menu, opens the repository browser and watches
+        /// for tree windows being closed.</summary>
+        public void OnConnection(object application, Extensibility.ext_ConnectMode connectMode, object addInInst, ref Array custom)
+        {
+            RenmeNia.API.StaticApiServices.InitDefault();
+            _applicationObject = (EnvDTE80.DTE2)application;
+            _addInInstance = (EnvDTE.AddIn)addInInst;
+
+            EnvDTE80.Commands2 commands = (EnvDTE80.Commands2)_applicationObject.Commands;
+            Microsoft.VisualStudio.CommandBars.CommandBar codeWindow =
+                ((Microsoft.VisualStudio.CommandBars.CommandBars)_applicationObject.CommandBars)["Code Window"];
+            string[,] named = { { "InoContextMenuZuInnovatorCS", "Sprung zum Modell" }, { "InoContextMenuTreeCS", "Im Modellbaum zeigen" } };
+            for(int i = 0; i < named.GetLength(0); i++)
+            {
+                object[] contextGUIDS = new object[] { };
+                try
+                {
+                    EnvDTE.Command command = commands.AddNamedCommand2(_addInInstance, named[i, 0], named[i, 1], named[i, 1], true, 59,
+                        ref contextGUIDS, (int)EnvDTE.vsCommandStatus.vsCommandStatusSupported + (int)EnvDTE.vsCommandStatus.vsCommandStatusEnabled,
+                        (int)EnvDTE80.vsCommandStyle.vsCommandStylePictAndText, EnvDTE80.vsCommandControlType.vsCommandControlTypeButton);
+                    command.AddControl(codeWindow, 1);
+                }
+                catch(ArgumentException)
+                {
+                    // The command is kept by the host from an earlier session.
+                }
+            }
+
+            object widget = null;
+            InoRepControlWindow = ((EnvDTE80.Windows2)_applicationObject.Windows).CreateToolWindow2(_addInInstance,
+                System.Reflection.Assembly.GetExecutingAssembly().Location, "RenmeNia.VStudio.AddIn.InoRepControl",
+                "RepositoryBrowser", inorepcontrolguid, ref widget);
+            Repbrowser = (InoRepControl)widget;
+            InoRepControlWindow.Visible = true;
+
+            winEvents = _applicationObject.Events.get_WindowEvents(null);
+            winEvents.WindowClosing += new EnvDTE._dispWindowEvents_WindowClosingEventHandler(WindowClosing);
+        }
+
+        /// <summary>A tree window closed by the user leaves the window map and logs out its model,
+        /// as its "Abmelden" does.</summary>
+        private void WindowClosing(EnvDTE.Window window)
+        {
+            foreach(InoTreeControl_UML2 inotree in dictreeswins.Keys)
+            {
+                if(dictreeswins[inotree] == window)
+                {
+                    dictreeswins.Remove(inotree);
+                    try
+                    {
+                        if(inotree.repdata.model.HasLogin) inotree.repdata.model.Logout();
+                    }
+                    catch(RenmeNia.API.util.InoNlsException ino)
+                    {
+                        MessageBox.Show("Ausnahme: " + ino.Message, "Add-In");
+                    }
+                    break;
+                }
+            }
+        }
+
         /// <summary>Called when the Add-in is being unloaded.</summary>
         /// <param name='disconnectMode'>Export</param>
         /// <param name='custom'>Export</param>

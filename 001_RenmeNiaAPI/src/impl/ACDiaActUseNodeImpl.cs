@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2acdia;
@@ -17,15 +18,6 @@ namespace RenmeNia.API.impl
     /// </summary>
     internal class ACDiaActUseNodeImpl : SrvId,ACDiaActUseNode
     {
-        /// <summary>
-        /// Pin nodes come from the activity-node helper; T narrows the result to one kind of object
-        /// node, and the flags go through unchanged to shape the server query.
-        /// </summary>
-        public System.Collections.Generic.List<T> GetOwnedPinNode<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        where T : ACDiaObjNode
-        {
-            return ACDiaActNodeImpl.GetOwnedPinNodeImpl<T>(this, behaviourFlags);
-        }
 
         public ACDiaPreNode OwnedPreNode
         {
@@ -132,16 +124,6 @@ namespace RenmeNia.API.impl
         }
 
 
-        /// <summary>
-        /// Both arguments are Type objects that the helper uses to choose which model container to
-        /// return.
-        /// </summary>
-        public ELContainerAble GetModelContainer(Type kind, Type mode)
-        {
-            return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
-        }
-
-
 
         public void SetTextCoord(Point posNode, Point sizNode)
         {
@@ -197,12 +179,6 @@ namespace RenmeNia.API.impl
             get { return PRPresContentImpl.OwningPresElementImpl(this); }
         }
 
-        public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        where T : PRPresContent
-        {
-            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
-        }
-
         public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags)
         where T : PRPresContent
         {
@@ -222,15 +198,6 @@ namespace RenmeNia.API.impl
         public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj)
         {
             return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
-        }
-
-        /// <summary>
-        /// A null kind is allowed by the nullable parameter and is passed to the helper as it is.
-        /// </summary>
-        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
-        where T : ELContAsgnAble
-        {
-            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
         }
 
         public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags)

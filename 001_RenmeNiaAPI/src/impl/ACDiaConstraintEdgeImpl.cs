@@ -38,7 +38,7 @@ namespace RenmeNia.API.impl
             // The telegram is written field by field in a fixed sequence: element class, command,
             // login, element id, argument header, argument body. The server reads it in that
             // sequence, so the Put calls must not be reordered.
-            SrvDataTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
             // The view request is sent under the general ELElement class, not under
             // ACDiaConstraintEdge. The specific edge is identified by the id written after the
             // login.
@@ -89,7 +89,7 @@ namespace RenmeNia.API.impl
         internal static ACDiaConstraintNode ConstraintNodeImpl(ACDiaConstraintEdge id)
         {
             SrvConnection conn = id.Context.Connection;
-            SrvDataTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
             telegram.PutEnum(K_VOCL.ELElement);
             telegram.PutEnum(K_CMD.ViewReq);
             telegram.PutId<ADLogin>((null != id.Context.Login) ? id.Context.Login.AsExcellence.LoginId : null);
@@ -131,7 +131,7 @@ namespace RenmeNia.API.impl
         internal static ACDiaGroupNode OwningGroupNodeImpl(ACDiaConstraintEdge id)
         {
             SrvConnection conn = id.Context.Connection;
-            SrvDataTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
             telegram.PutEnum(K_VOCL.ELElement);
             telegram.PutEnum(K_CMD.ViewReq);
             // A null login is sent as a null id, so the field count stays fixed.
@@ -1028,7 +1028,7 @@ namespace RenmeNia.API.impl
         internal static ARG_ACDiaConstraintEdge GetACDiaConstraintEdgeImpl(ACDiaConstraintEdge id)
         {
             SrvConnection conn = id.Context.Connection;
-            SrvDataTelegram telegram = new SrvMemTelegram(
+            SrvMemTelegram telegram = new SrvMemTelegram(
                 SrvDataTelegram.DataTelType.Citacic, SrvDataTelegram.DataTelTab.Connection);
             // Unlike the view requests, this one is sent under the edge's own class, with
             // EntModifyReq as the command.

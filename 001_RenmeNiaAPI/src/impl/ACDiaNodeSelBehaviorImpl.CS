@@ -68,7 +68,7 @@ namespace RenmeNia.API.impl
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
 
-            SrvTelegramBase rx = conn.SendAndReceive(tel);
+            SrvMemTelegram rx = conn.SendAndReceive(tel);
             SrvMemTelegram rxr = (SrvMemTelegram) rx;
 
             ACDiaObjNode oh_OwningObjNode = null;
@@ -1074,7 +1074,7 @@ namespace RenmeNia.API.impl
 
             tel.PutId(id);
 
-            SrvTelegramBase rx = conn.SendAndReceive(tel);
+            SrvMemTelegram rx = conn.SendAndReceive(tel);
             SrvMemTelegram rxr = (SrvMemTelegram) rx;
 
             ARG_ACDiaNodeSelBehavior arg_out = null;

@@ -188,11 +188,6 @@ namespace RenmeNia.API.impl
         }
     }
 
-    public ELContainerAble GetModelContainer(Type kind, Type mode)
-    {
-      return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
-    }
-
     /// <summary>
     /// This is the text-area counterpart of SetCoord. It goes through PRPresContentImpl rather than
     /// PRDiaNodeImpl.
@@ -248,15 +243,6 @@ namespace RenmeNia.API.impl
       get { return PRPresContentImpl.OwningPresElementImpl(this); }
     }
 
-    #endregion
-
-    #region PRPresElement - ICW2 API
-
-    public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContent
-    {
-      return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
-    }
-
     public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContent
     {
       return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
@@ -274,14 +260,6 @@ namespace RenmeNia.API.impl
     public ELContainerAble GetRedirectedModelContainer(icw2meta.MMStereotype refObj)
     {
       return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
-    }
-
-    /// <summary>
-    /// kind is nullable. The helper decides how a null kind filters the results.
-    /// </summary>
-    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
-    {
-      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
     }
 
     public List<T> GetOwnedRelshipBinDirWithTarget<T>(icw2elem.ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir

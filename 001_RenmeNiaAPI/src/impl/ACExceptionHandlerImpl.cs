@@ -212,9 +212,9 @@ namespace RenmeNia.API.impl
 			@params.VWhat = K_VW2.ExceptionType;
 			@params.IsExact = false;
 			@params.SortIt = true;
-			// Cmp is an int field, so FULL is cast. All view reads in this file use FULL, and only
+			// All view reads in this file send the same Cmp value, and only
 			// the exception type read also sets IsExact and SortIt explicitly.
-			@params.Cmp = (int)K_CMP.FULL;
+			@params.Cmp = 10000007;
 
 			foreach (K_CONTROL_OPTION kbhv in behaviourFlags)
 			{
@@ -324,7 +324,7 @@ namespace RenmeNia.API.impl
 			@params.VoclTrg = typeof(ACExecutableNode
 				);
 			@params.VWhat = K_VW2.HandlerBody;
-			@params.Cmp = (int)K_CMP.FULL;
+			@params.Cmp = 10000007;
 			tel.PutARGHeader(@params);
 			// adding PatternParams for GetView
 			@params.Marshal(tel);
@@ -407,7 +407,7 @@ namespace RenmeNia.API.impl
 			@params.VoclTrg = typeof(ACObjectNode
 				);
 			@params.VWhat = K_VW2.ExceptionInput;
-			@params.Cmp = (int)K_CMP.FULL;
+			@params.Cmp = 10000007;
 			tel.PutARGHeader(@params);
 			// adding PatternParams for GetView
 			@params.Marshal(tel);
@@ -481,7 +481,7 @@ namespace RenmeNia.API.impl
 			@params.VoclTrg = typeof(ACExecutableNode
 				);
 			@params.VWhat = K_VW2.ProtectedNode;
-			@params.Cmp = (int)K_CMP.FULL;
+			@params.Cmp = 10000007;
 			tel.PutARGHeader(@params);
 			// adding PatternParams for GetView
 			@params.Marshal(tel);
@@ -1831,7 +1831,7 @@ namespace RenmeNia.API.impl
 
 		/// <summary>
 		/// A raw view query that takes every ARG_View field as a parameter. It is the general form
-		/// of the fixed view reads above, which pass FULL and a fixed VWhat.
+		/// of the fixed view reads above, which pass the same Cmp and a fixed VWhat.
 		/// </summary>
 		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat
 			, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, 

@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 
@@ -173,7 +174,7 @@ namespace RenmeNia.API.impl {
 		public string LabelInfo {
 			get {
 				return MMLabelAbleImpl.LabelInfoImpl(this) ;
-			}
+			} set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
 		}
 		public int GetLabelLongValue(MMLabel refObj) {
 			return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj) ;
@@ -243,7 +244,7 @@ namespace RenmeNia.API.impl {
 		public MMStereotype Stereotype {
 			get {
 				return MMStereotypeAbleImpl.StereotypeImpl(this) ;
-			}
+			} set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
 		}
 		public MMCreateTemplate CreateTemplate {
 			get {
@@ -400,12 +401,12 @@ namespace RenmeNia.API.impl {
 		public int ContSortOrder {
 			get {
 				return ELContAsgnAbleImpl.ContSortOrderImpl(this) ;
-			}
+			} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 		public K_CONTASGN AsgnKind {
 			get {
 				return ELContAsgnAbleImpl.AsgnKindImpl(this) ;
-			}
+			} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 		public bool IsTransitiveChildOf(ELContainerAble refObj) {
 			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj) ;
@@ -424,7 +425,7 @@ namespace RenmeNia.API.impl {
 		public ELContainerAble Owner {
 			get {
 				return ELContAsgnAbleImpl.OwnerImpl(this) ;
-			}
+			} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 		public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble {
 			return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags) ;
@@ -528,7 +529,7 @@ namespace RenmeNia.API.impl {
 		public string Name {
 			get {
 				return ELNamedElementImpl.NameImpl(this) ;
-			}
+			} set { ELNamedElementImpl.SetNameImpl(this, value); }
 		}
 		public string QualifiedDisplayName {
 			get {
@@ -619,7 +620,7 @@ namespace RenmeNia.API.impl {
 		public string History {
 			get {
 				return ADHistoryAbleImpl.HistoryImpl(this) ;
-			}
+			} set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
 		}
 		public string Modifier {
 			get {
@@ -942,7 +943,7 @@ namespace RenmeNia.API.impl {
 		}
 		public string Bitmap
 		{
-			get { return ELPresOptAbleImpl.BitmapImpl(this); }
+			get { return ELPresOptAbleImpl.BitmapImpl(this); } set { ADModelImpl.SetBitmapImpl(this, value); }
 		}
 		public bool ChangeSetOptionLogIsActive {
 		  get {
@@ -1812,6 +1813,25 @@ namespace RenmeNia.API.impl {
 			{
 				return MMTextAbleImpl.TextImpl(this);
 			}
+		}
+		public string Color
+		{
+			get { return ELPresOptAbleImpl.ColorImpl(this); }
+		}
+		public ARG_BitmapFlagOut GetBitmapDlgInit()
+		{
+			return ELPresOptAbleImpl.GetBitmapDlgInitImpl(this);
+		}
+		public ELPresOpt OwnedPresOpt
+		{
+			get
+			{
+				return ELPresOptAbleImpl.OwnedPresOptImpl(this);
+			}
+		}
+		public void SetBitmapDlg(string strBitmap, bool useStereoIcon)
+		{
+			ELPresOptAbleImpl.SetBitmapDlgImpl(this, strBitmap, useStereoIcon);
 		}
 	} // ADDataModelImpl
 } // RenmeNia.API.impl

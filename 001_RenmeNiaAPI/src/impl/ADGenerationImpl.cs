@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using RenmeNia.API.icw2meta;
@@ -120,15 +121,15 @@ namespace RenmeNia.API.impl
         #region "ADTimeAble Implementation"
         public String Note
         {
-            get { return ADTimeAbleImpl.NoteImpl(this); }
+            get { return ADTimeAbleImpl.NoteImpl(this); } set { ADTimeAbleImpl.SetNoteImpl(this, value); }
         }
         public String UsrName
         {
-            get { return ADTimeAbleImpl.UsrNameImpl(this); }
+            get { return ADTimeAbleImpl.UsrNameImpl(this); } set { ADTimeAbleImpl.SetUsrNameImpl(this, value); }
         }
         public DateTime Ltime
         {
-            get { return ADTimeAbleImpl.LtimeImpl(this); }
+            get { return ADTimeAbleImpl.LtimeImpl(this); } set { ADTimeAbleImpl.SetLtimeImpl(this, value); }
         }
         #endregion
 
@@ -168,11 +169,11 @@ namespace RenmeNia.API.impl
         #region "ELContAsgnAble Implementation"
         public int ContSortOrder
         {
-            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         public K_CONTASGN AsgnKind
         {
-            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         public Boolean IsTransitiveChildOf(ELContainerAble refObj)
         {
@@ -194,7 +195,7 @@ namespace RenmeNia.API.impl
         }
         public ELContainerAble Owner
         {
-            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         #endregion
 
@@ -409,6 +410,201 @@ namespace RenmeNia.API.impl
         public bool HasRead(ADUsrRole refObj)
         {
             return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+        public List<ADAnnotation> Annotation
+        {
+            get
+            {
+                return ADClientAbleImpl.AnnotationImpl(this);
+            }
+        }
+        public int ClientKind
+        {
+            get
+            {
+                return ADClientAbleImpl.ClientKindImpl(this);
+            }
+        }
+        public List<PRAnalysisDia> EndAnalysisDia
+        {
+            get
+            {
+                return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+            }
+        }
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {
+            return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+        {
+            return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+        {
+            return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+        public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+        {
+            return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+        public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+        {
+            return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+        public void ModifyExpressionDlg(string item)
+        {
+            ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+        public PRPresContext PresentationContext
+        {
+            get
+            {
+                return ADClientAbleImpl.PresentationContextImpl(this);
+            }
+        }
+        public List<MESection> Section
+        {
+            get
+            {
+                return ADClientAbleImpl.SectionImpl(this);
+            }
+        }
+        public List<PRAnalysisDia> StartAnalysisDia
+        {
+            get
+            {
+                return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+            }
+        }
+        public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+        {
+            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+        }
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+        }
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+        }
+        public ARG_TabCell GetTabCell(ELElement item)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+        }
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+        }
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+        }
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+        public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public List<ARG_TabType> GetTabElementRelshipTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+        }
+        public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+        public List<ARG_TabType> GetTabElementRowTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+        }
+        public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+        public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+        {
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+        public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+        }
+        public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+        {
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+        public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+        {
+            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+        {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        public string InnoRef
+        {
+            get
+            {
+                return ELUUIDAbleImpl.InnoRefImpl(this);
+            }
+        }
+        public List<ELTranslatedValue> TranslatedValue
+        {
+            get
+            {
+                return ELUUIDAbleImpl.TranslatedValueImpl(this);
+            }
+        }
+        public string UUID
+        {
+            get
+            {
+                return ELUUIDAbleImpl.UUIDImpl(this);
+            }
+            set
+            {
+                ELUUIDAbleImpl.SetUUIDImpl(this, value);
+            }
         }
     }
 }

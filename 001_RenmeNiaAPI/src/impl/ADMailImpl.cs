@@ -194,15 +194,15 @@ namespace RenmeNia.API.impl
         #region "ADTimeAble Implementation"
         public String Note
         {
-            get { return ADTimeAbleImpl.NoteImpl(this); }
+            get { return ADTimeAbleImpl.NoteImpl(this); } set { ADTimeAbleImpl.SetNoteImpl(this, value); }
         }
         public String UsrName
         {
-            get { return ADTimeAbleImpl.UsrNameImpl(this); }
+            get { return ADTimeAbleImpl.UsrNameImpl(this); } set { ADTimeAbleImpl.SetUsrNameImpl(this, value); }
         }
         public DateTime Ltime
         {
-            get { return ADTimeAbleImpl.LtimeImpl(this); }
+            get { return ADTimeAbleImpl.LtimeImpl(this); } set { ADTimeAbleImpl.SetLtimeImpl(this, value); }
         }
         #endregion
 
@@ -216,11 +216,11 @@ namespace RenmeNia.API.impl
         #region "ELContAsgnAble Implementation"
         public int ContSortOrder
         {
-            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         public K_CONTASGN AsgnKind
         {
-            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         public Boolean IsTransitiveChildOf(ELContainerAble refObj)
         {
@@ -242,7 +242,7 @@ namespace RenmeNia.API.impl
         }
         public ELContainerAble Owner
         {
-            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         #endregion
 
@@ -451,6 +451,43 @@ namespace RenmeNia.API.impl
         public bool HasRead(ADUsrRole refObj)
         {
             return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+        {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        public string InnoRef
+        {
+            get
+            {
+                return ELUUIDAbleImpl.InnoRefImpl(this);
+            }
+        }
+        public List<ELTranslatedValue> TranslatedValue
+        {
+            get
+            {
+                return ELUUIDAbleImpl.TranslatedValueImpl(this);
+            }
+        }
+        public string UUID
+        {
+            get
+            {
+                return ELUUIDAbleImpl.UUIDImpl(this);
+            }
+            set
+            {
+                ELUUIDAbleImpl.SetUUIDImpl(this, value);
+            }
         }
     }
 }

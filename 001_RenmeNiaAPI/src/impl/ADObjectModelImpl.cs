@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using System.Linq;
@@ -284,7 +285,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Label</summary>
 		/// <remarks name="MLABEL.LABEL_INFO">Returns the property 'LabelInfo' as a string.</remarks>
 		public System.String LabelInfo {
-			get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+			get { return MMLabelAbleImpl.LabelInfoImpl(this); } set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
 		}
 
 		///<summary>Label</summary>
@@ -408,7 +409,7 @@ namespace RenmeNia.API.impl {
 		///<summary>AD Upward Navigation</summary>
 		/// <remarks name="ADDOWN.STEREOTYPE">Get the property 'Stereotype' returns the referenced object.</remarks>
 		public MMStereotype Stereotype {
-			get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+			get { return MMStereotypeAbleImpl.StereotypeImpl(this); } set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
 		}
 
 		///<summary>AD Upward Navigation</summary>
@@ -657,13 +658,13 @@ namespace RenmeNia.API.impl {
 		///<summary>Autonomous Unit</summary>
 		/// <remarks name="MANU.CONT_SORT_ORDER">Get the property 'ContSortOrder' returns the value as a integer.</remarks>
 		public System.Int32 ContSortOrder {
-			get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+			get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.ASGN_KIND">Get the property 'AsgnKind' returns the value as a list K_CONTASGN.</remarks>
 		public K_CONTASGN AsgnKind {
-			get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+			get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 
 		///<summary>Autonomous Unit</summary>
@@ -693,7 +694,7 @@ namespace RenmeNia.API.impl {
 		///<summary>AD Upward Navigation</summary>
 		/// <remarks name="ADUP.OWNER">Get the property 'Owner' returns the referenced object.</remarks>
 		public ELContainerAble Owner {
-			get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+			get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 
 		///<summary>Diagramming</summary>
@@ -867,7 +868,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Namespace</summary>
 		/// <remarks name="MNS.NAME">Get the property 'Name' returns the value as a string.</remarks>
 		public System.String Name {
-			get { return ELNamedElementImpl.NameImpl(this); }
+			get { return ELNamedElementImpl.NameImpl(this); } set { ELNamedElementImpl.SetNameImpl(this, value); }
 		}
 
 		///<summary>Namespace</summary>
@@ -1003,7 +1004,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Administration</summary>
 		/// <remarks name="MADMIN.HISTORY">Get the property 'History' returns the value as a string.</remarks>
 		public System.String History {
-			get { return ADHistoryAbleImpl.HistoryImpl(this); }
+			get { return ADHistoryAbleImpl.HistoryImpl(this); } set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
 		}
 
 		///<summary>Administration</summary>
@@ -1660,7 +1661,7 @@ namespace RenmeNia.API.impl {
 		}
 		public string Bitmap
 		{
-			get { return ELPresOptAbleImpl.BitmapImpl(this); }
+			get { return ELPresOptAbleImpl.BitmapImpl(this); } set { ADModelImpl.SetBitmapImpl(this, value); }
 		}
 		public bool ChangeSetOptionLogIsActive {
 		  get {
@@ -2207,6 +2208,25 @@ namespace RenmeNia.API.impl {
 			{
 				return MMStereotypeAbleImpl.SyncedElementImpl(this);
 			}
+		}
+		public string Color
+		{
+			get { return ELPresOptAbleImpl.ColorImpl(this); }
+		}
+		public ARG_BitmapFlagOut GetBitmapDlgInit()
+		{
+			return ELPresOptAbleImpl.GetBitmapDlgInitImpl(this);
+		}
+		public ELPresOpt OwnedPresOpt
+		{
+			get
+			{
+				return ELPresOptAbleImpl.OwnedPresOptImpl(this);
+			}
+		}
+		public void SetBitmapDlg(string strBitmap, bool useStereoIcon)
+		{
+			ELPresOptAbleImpl.SetBitmapDlgImpl(this, strBitmap, useStereoIcon);
 		}
 	}
 }

@@ -51,7 +51,7 @@ internal class ANAcceptCallImpl : SrvId, ANAcceptCall, ANAcceptEvent, ANAction, 
 		SrvConnection com_pos = id.Context.Connection;
 		// The action and table enums are cast to the telegram's own enum types. This works only
 		// while their numeric values line up.
-		SrvMemTelegram tel_req = new SrvMemTelegram((SrvDataTelegram.DataTelType) K_ADTELACT.VIEW, (SrvDataTelegram.DataTelTab) K_ADTELTAB.ADELEMENT);
+		SrvMemTelegram tel_req = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 		// The class tag sent here is ELElement, not ANAcceptCall. The record request further below
 		// sends ANAcceptCall instead.
 		tel_req.PutEnum<K_VOCL>(K_VOCL.ELElement);
@@ -2695,7 +2695,7 @@ internal class ANAcceptCallImpl : SrvId, ANAcceptCall, ANAcceptEvent, ANAction, 
 	internal static ARG_ANAcceptCall GetANAcceptCallImpl(ANAcceptCall id)
 	{
 		SrvConnection com_pos = id.Context.Connection;
-		SrvMemTelegram tel_req = new SrvMemTelegram((SrvDataTelegram.DataTelType) K_ADTELACT.VIEW, (SrvDataTelegram.DataTelTab) K_ADTELTAB.ADELEMENT);
+		SrvMemTelegram tel_req = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 		tel_req.PutEnum<K_VOCL>(K_VOCL.ANAcceptCall);
 		tel_req.PutEnum<K_CMD>(K_CMD.EntModifyReq);
 		ADLogin adLoginId = null;

@@ -66,7 +66,7 @@ public bool IsSynchronous { get { return IsSynchronousImpl(this);} set {Synchron
 /// </summary>
 internal static bool IsSynchronousImpl(ANCall id)
 {SrvConnection svcConn=id.Context.Connection;
-SrvMemTelegram telRequest=new SrvMemTelegram((SrvDataTelegram.DataTelType)ProcessType.SrQuery,(SrvDataTelegram.DataTelTab)TabType.Element);
+SrvMemTelegram telRequest=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telRequest.PutEnum(K_VOCL.ELElement);
 telRequest.PutEnum(K_CMD.InfoReq);
 // The login id is optional. If the context has no login, a null id is written to the telegram, so
@@ -119,7 +119,7 @@ public List<ANOutputPin> GetResult(params K_CONTROL_OPTION[] behaviourFlags){ret
 /// </summary>
 internal static List<ANOutputPin> GetResultImpl(ANCall id, params K_CONTROL_OPTION[] behaviourFlags)
 {SrvConnection svcConn=id.Context.Connection;
-SrvMemTelegram telRequest=new SrvMemTelegram((SrvDataTelegram.DataTelType)ProcessType.SrQuery,(SrvDataTelegram.DataTelTab)TabType.Element);
+SrvMemTelegram telRequest=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telRequest.PutEnum(K_VOCL.ELElement);
 telRequest.PutEnum(K_CMD.ViewReq);
 ADLogin refLogin=null; if(id.Context.Login!=null)refLogin=id.Context.Login.AsExcellence.LoginId;
@@ -165,7 +165,7 @@ public CLParameterSet SelectedParameterSetIn{get{return SelectedParameterSetInIm
 /// </summary>
 internal static CLParameterSet SelectedParameterSetInImpl(ANCall id)
 {SrvConnection svcConn=id.Context.Connection;
-SrvMemTelegram telRequest=new SrvMemTelegram((SrvDataTelegram.DataTelType)ProcessType.SrQuery,(SrvDataTelegram.DataTelTab)TabType.Element);
+SrvMemTelegram telRequest=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telRequest.PutEnum(K_VOCL.ELElement);
 telRequest.PutEnum(K_CMD.ViewReq);
 ADLogin refLogin=null; if(id.Context.Login!=null)refLogin=id.Context.Login.AsExcellence.LoginId;
@@ -211,7 +211,7 @@ public CLParameterSet SelectedParameterSetOut{get{return SelectedParameterSetOut
 /// </summary>
 internal static CLParameterSet SelectedParameterSetOutImpl(ANCall id)
 {SrvConnection svcConn=id.Context.Connection;
-SrvMemTelegram telRequest=new SrvMemTelegram((SrvDataTelegram.DataTelType)ProcessType.SrQuery,(SrvDataTelegram.DataTelTab)TabType.Element);
+SrvMemTelegram telRequest=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telRequest.PutEnum(K_VOCL.ELElement);
 telRequest.PutEnum(K_CMD.ViewReq);
 ADLogin refLogin=null; if(id.Context.Login!=null)refLogin=id.Context.Login.AsExcellence.LoginId;

@@ -18,6 +18,7 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2pres;
 
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 
 namespace RenmeNia.API.impl
@@ -195,15 +196,6 @@ namespace RenmeNia.API.impl
 
 
 
-    public List<T> GetResult<T>(params K_CONTROL_OPTION[] behaviourFlags)
-      where T : ANOutputPin
-    {
-      return ANCallImpl.GetResultImpl<T>(this, behaviourFlags);
-    }
-
-
-
-
     public RenmeNia.API.icw2class.CLParameterSet SelectedParameterSet
     {
       get
@@ -301,15 +293,6 @@ namespace RenmeNia.API.impl
       where T : ANInputPin
     {
       return ANActionImpl.GetInputImpl<T>(this, behaviourFlags);
-    }
-
-
-
-
-    public List<T> GetOutput<T>(params K_CONTROL_OPTION[] behaviourFlags)
-      where T : ANOutputPin
-    {
-      return ANActionImpl.GetOutputImpl<T>(this, behaviourFlags);
     }
 
 
@@ -423,15 +406,6 @@ namespace RenmeNia.API.impl
 
 
 
-    public  List<T> GetOwnedMemberByPath<T>(List<ARG_MemberSpecification> seqSpecification) 
-      where T : ELNamespaceAsgnAble
-    {
-      return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
-    }
-
-
-
-
     public  List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) 
       where T : ELNamespaceAsgnAble
     {
@@ -507,15 +481,6 @@ namespace RenmeNia.API.impl
     }
 
 
-
-
-    public List<T> GetHandler<T>(params K_CONTROL_OPTION[] behaviourFlags)
-      where T : ACExceptionHandler
-    {
-      return ACExecutableNodeImpl.GetHandlerImpl<T>(this, behaviourFlags);
-    }
-
-
       
     // ELContainerAbleImpl
 
@@ -531,15 +496,6 @@ namespace RenmeNia.API.impl
     public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj)
     {
       return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
-    }
-
-
-
-
-    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
-      where T : ELContAsgnAble
-    {
-      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, kind, behaviourFlags);
     }
 
 
@@ -796,13 +752,6 @@ namespace RenmeNia.API.impl
 
 
 
-    public ARG_CoordElement GetNodeCoord
-    {
-      get
-      {
-        return ACActivityNodeImpl.GetNodeCoordImpl(this);
-      }
-    }
 
 
 
@@ -902,22 +851,6 @@ namespace RenmeNia.API.impl
 
 
 
-    public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-      where T : MMTextValue
-    {
-      return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
-    }
-
-
-
-
-    public ARG_MMTextValueList GetModifyTextValues
-    {
-      get
-      {
-        return MMTextAbleImpl.GetModifyTextValuesImpl(this);
-      }
-    }
 
 
 
@@ -928,29 +861,12 @@ namespace RenmeNia.API.impl
     }
 
 
-
-
-    public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags)
-      where T : MMTextValue
-    {
-      return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
-    }
-
-
       
     // MMLabelAbleImpl
 
     public bool HasLabel(string pattern)
     {
       return MMLabelAbleImpl.HasLabelImpl(this, pattern);
-    }
-
-
-
-
-    public bool GetLabelBoolValue(MMLabel refObj)
-    {
-      return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj);
     }
 
 
@@ -973,14 +889,6 @@ namespace RenmeNia.API.impl
 
 
 
-    public int GetLabelLongValue(MMLabel refObj)
-    {
-      return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj);
-    }
-
-
-
-
     public string GetLabelStringValue(MMLabel refObj, string pattern)
     {
       return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern);
@@ -997,27 +905,10 @@ namespace RenmeNia.API.impl
 
 
 
-    public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-      where T : MMLabel
-    {
-      return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
-    }
-
-
-
-
     public List<T> GetOwnedLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMLabelValue
     {
       return MMLabelAbleImpl.GetOwnedLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
-    }
-
-
-
-
-    public void ModifyLabelValuesByName(List<string> seqName, List<string> seqValue)
-    {
-      MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue);
     }
 
 
@@ -1100,15 +991,6 @@ namespace RenmeNia.API.impl
     }
 
 
-      
-    // MEStereotypeAbleImpl
-
-    public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-    {
-      return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-    }
-
-
 
 
     public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags)
@@ -1167,15 +1049,6 @@ namespace RenmeNia.API.impl
       {
         return MEModelElementImpl.MEModelNameImpl(this);
       }
-    }
-
-
-
-
-    public List<T> GetCreateTemplateByClass<T>(Type kind, params K_CONTROL_OPTION[] behaviourFlags)
-      where T : MMCreateTemplate
-    {
-      return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
     }
 
 
@@ -1462,23 +1335,6 @@ namespace RenmeNia.API.impl
     }
 
 
-      
-    // MMStereotypeAbleImpl
-
-    public bool GetPropBoolValue(MMStereotypeProperty refObj)
-    {
-      return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj);
-    }
-
-
-
-
-    public int GetPropLongValue(MMStereotypeProperty refObj)
-    {
-      return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj);
-    }
-
-
 
 
     public string GetPropStringValue(MMStereotypeProperty refObj, string pattern)
@@ -1495,24 +1351,6 @@ namespace RenmeNia.API.impl
       {
         return MMStereotypeAbleImpl.StereotypeNameImpl(this);
       }
-    }
-
-
-
-
-    public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-      where T : ELM2AttrCnstr
-    {
-      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
-    }
-
-
-
-
-    public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags)
-      where T : MMStereotypeProperty
-    {
-      return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
     }
 
 
@@ -1543,27 +1381,10 @@ namespace RenmeNia.API.impl
 
 
 
-    public void ModifyStereotypePropertyValuesByName(List<string> seqName, List<string> seqValue)
-    {
-      MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue);
-    }
-
-
-
-
     public List<T> GetOwnedPropertyValue<T>(params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMStereoPropVal
     {
       return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this, behaviourFlags);
-    }
-
-
-
-
-    public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags)
-      where T : MMFormat
-    {
-      return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
     }
 
 

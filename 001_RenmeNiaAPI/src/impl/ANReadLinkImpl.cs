@@ -3673,43 +3673,5 @@ namespace RenmeNia.API.impl
             : base( id )
         {
         }
-
-        public void SetAssociationEnd(List<CLProperty> newVal)
-        {
-            ANLinkImpl.SetAssociationEndImpl(this, newVal);
-        }
-
-        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
-        {
-        	return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
-        }
-
-        public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
-        {
-        	return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
-        }
-
-        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
-        {
-        	return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
-        }
-
-        public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : MMStereotypeAble
-        {
-        	return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
-        }
-
-        public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : MMStereotypeAble
-        {
-        	return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
-        }
-
-        public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : MMStereotypeAble
-        {
-        	return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
-        }
     }
 }

@@ -65,7 +65,7 @@ namespace RenmeNia.API.impl
 			_out.PutARGHeader (_argx);
 			_argx.Marshal (_out);
 
-			SrvDataTelegram _inp = _c.SendAndReceive (_out);
+			SrvMemTelegram _inp = _c.SendAndReceive (_out);
 
 			K_ARGTAG _tag;
 			int _pos;
@@ -136,7 +136,7 @@ namespace RenmeNia.API.impl
 			_out.PutARGHeader (_argx);
 			_argx.Marshal (_out);
 
-			SrvDataTelegram _inp = _c.SendAndReceive (_out);
+			SrvMemTelegram _inp = _c.SendAndReceive (_out);
 
 			K_ARGTAG _tag;
 			int _pos;
@@ -215,7 +215,7 @@ namespace RenmeNia.API.impl
 			_out.PutARGHeader (_arg);
 			_arg.Marshal (_out);
 			
-			SrvDataTelegram _inp = _c.SendAndReceive (_out);
+			SrvMemTelegram _inp = _c.SendAndReceive (_out);
 			
 			// The reply is read directly as a sequence of ids for T. No header check is made here,
 			// unlike the info getters.
@@ -1728,7 +1728,7 @@ namespace RenmeNia.API.impl
 
 			_out.PutId (id);
 			
-			SrvDataTelegram _inp = _c.SendAndReceive (_out);
+			SrvMemTelegram _inp = _c.SendAndReceive (_out);
 
 			ARG_ANValuePin _arg = null;
 			K_ARGTAG _tag;

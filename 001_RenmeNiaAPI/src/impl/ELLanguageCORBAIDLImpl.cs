@@ -36,14 +36,14 @@ namespace RenmeNia.API.impl {
         public void SetName(string item) { ELNamespaceAsgnAbleImpl.SetNameImpl(this,item); }
         public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this,behaviourFlags); } 
         public ELNamespaceAble Namespace                                { get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); } }
-        public int ContSortOrder                                        { get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } }
-        public K_CONTASGN AsgnKind                                      { get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } }
+        public int ContSortOrder                                        { get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); } }
+        public K_CONTASGN AsgnKind                                      { get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); } }
         public bool IsTransitiveChildOf(ELContainerAble refObj)         { return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this,refObj); }
         public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this,behaviourFlags); } 
         public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this,behaviourFlags); } 
         public ELElement VersionRoot                                    { get { return ELContAsgnAbleImpl.VersionRootImpl(this); } }
-        public ELContainerAble Owner                                    { get { return ELContAsgnAbleImpl.OwnerImpl(this); } }
-        public string Name                                              { get { return ELNamedElementImpl.NameImpl(this); } }
+        public ELContainerAble Owner                                    { get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); } }
+        public string Name                                              { get { return ELNamedElementImpl.NameImpl(this); } set { ELNamedElementImpl.SetNameImpl(this, value); } }
         public string QualifiedDisplayName                              { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
         public int ClientId                                             { get { return ELElementImpl.ClientIdImpl(this); } }
         public string DisplayBitmap                                     { get { return ELElementImpl.DisplayBitmapImpl(this); } }

@@ -116,7 +116,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
     // The element list and the modify-data list are matched up in the helper. Here both hold
     // exactly one entry.
     modifyElementData.Add(modifyElement);
-    RenmeNia.API.icw2meta.ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, elements, modifyElementData);
+    ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, elements, modifyElementData);
   }
 
 

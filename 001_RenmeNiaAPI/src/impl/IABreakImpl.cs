@@ -1428,8 +1428,8 @@ namespace RenmeNia.API.impl {
             SrvConnection Connection = id.Context.Connection;
             // prepare tagetram...
             SrvMemTelegram Tel = new SrvMemTelegram(
-                (SrvDataTelegram.DataTelType)(short)K_TELTYPE.DataTelEntReq,
-                (SrvDataTelegram.DataTelTab)(short)K_TELTAB.EntReqToEntModifyReq);
+                SrvDataTelegram.DataTelType.T_REQ,
+                SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // The telegram is written sequentially, so the order of the puts forms the request
             // layout. The order is: object class, command, login id, then the object id.
             // Reordering or leaving out a put would shift every later field.

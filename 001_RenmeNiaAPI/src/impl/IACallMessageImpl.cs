@@ -46,7 +46,7 @@ namespace RenmeNia.API.impl{
 			// Builds an info request for one element: object kind, command, login id (null when no
 			// login), element id, then the argument header and its body. The server reads the
 			// fields in this order, so it must not change.
-			SrvMemTelegram outTel=new SrvMemTelegram(Conf.SRVCL_VON_OCL,
+			SrvMemTelegram outTel=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,
 				SrvDataTelegram.DataTelTab.ELEMENT);
 			outTel.PutEnum(K_VOCL.ELElement);
 			outTel.PutEnum(K_CMD.InfoReq);
@@ -107,7 +107,7 @@ namespace RenmeNia.API.impl{
 		/// </summary>
 		internal static CLOperation OperationImpl(IACallMessage id){
 			SrvConnection conn=id.Context.Connection;
-			SrvMemTelegram outTel=new SrvMemTelegram(Conf.SRVCL_VON_OCL,
+			SrvMemTelegram outTel=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,
 				SrvDataTelegram.DataTelTab.ELEMENT);
 			outTel.PutEnum(K_VOCL.ELElement);
 			outTel.PutEnum(K_CMD.ViewReq);
@@ -842,7 +842,7 @@ namespace RenmeNia.API.impl{
 		//backend method invoked
 		internal static ARG_IACallMessage GetIACallMessageImpl(IACallMessage id){
 			SrvConnection conn=id.Context.Connection;
-			SrvMemTelegram outTel=new SrvMemTelegram(Conf.SRVCL_VON_OCL,
+			SrvMemTelegram outTel=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ,
 				SrvDataTelegram.DataTelTab.ELEMENT);
 			outTel.PutEnum(K_VOCL.IACallMessage);
 			outTel.PutEnum(K_CMD.EntModifyReq);

@@ -81,7 +81,7 @@ namespace RenmeNia.API.impl
         /// request as the target class, so the server filters by it.
         /// </summary>
         private static T GetFirstViewImpl<T>(IAOrdering id, K_VW2 vWhat)
-            where T : class
+            where T : class, ELObject
         {
             // The connection is taken from the element's own context on every call. Nothing is
             // cached between calls, so each property read costs one round trip to the server.

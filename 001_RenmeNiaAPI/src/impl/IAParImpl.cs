@@ -930,7 +930,7 @@ namespace RenmeNia.API.impl
       SrvConnection connection = id.Context.Connection;
       // Only sr is built here. re stays unassigned until SendAndReceive returns the reply
       // telegram.
-      SrvTelegram re, sr = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.dttARG,RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.tabSRV_ADIR_PREF);
+      RenmeNia.API.srv.protocol.SrvMemTelegram re, sr = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.dttARG,RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.tabSRV_ADIR_PREF);
       // The class tag comes first and tells the server which element class the request targets.
       sr.PutEnum(RenmeNia.API.icw2elem.K_VOCL.IAPar);
       // The request is sent with the EntModifyReq command even though this method only reads data.

@@ -1710,9 +1710,7 @@ namespace RenmeNia.API.impl
         // The connection comes from the element's own context, so the request goes to the server
         // that the element belongs to.
         SrvConnection cnx = id.Context.Connection;
-        // The request and table kind constants are cast to the telegram's own enum types. The
-        // values sent are those of K_DATATELTYPE.SMTReq and K_DATATELTAB.SMTA1.
-        SrvMemTelegram snd = new SrvMemTelegram((SrvDataTelegram.DataTelType)K_DATATELTYPE.SMTReq, (SrvDataTelegram.DataTelTab)K_DATATELTAB.SMTA1);
+        SrvMemTelegram snd = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
         // The fields are written in a fixed order: object class, command, login id, element id.
         // The server reads them positionally, so reordering or inserting a field breaks the
         // request.

@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
 	using System;
+	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.srv.protocol;
 	using System.Collections.Generic;
 	using System.Text;
@@ -851,7 +852,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 
 		public K_CONTASGN AsgnKind 
@@ -859,7 +860,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.AsgnKindImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 
 		public bool IsTransitiveChildOf(
@@ -895,7 +896,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.OwnerImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 
 		public List<T> GetElementImportingNamespace<T>(
@@ -1101,7 +1102,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELNamedElementImpl.NameImpl(this);
-			}
+			} set { ELNamedElementImpl.SetNameImpl(this, value); }
 		}
 
 		public string QualifiedDisplayName 
@@ -1214,7 +1215,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ADHistoryAbleImpl.HistoryImpl(this);
-			}
+			} set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
 		}
 
 		public string Modifier 

@@ -375,7 +375,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         
         public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind
@@ -383,7 +383,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         
         public bool IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble refObj)
@@ -414,7 +414,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         
         #endregion
@@ -718,6 +718,43 @@ namespace RenmeNia.API.impl
         public void SortContents(IList<ELElement> seq)
         {
             ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+        {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        public string InnoRef
+        {
+            get
+            {
+                return ELUUIDAbleImpl.InnoRefImpl(this);
+            }
+        }
+        public List<ELTranslatedValue> TranslatedValue
+        {
+            get
+            {
+                return ELUUIDAbleImpl.TranslatedValueImpl(this);
+            }
+        }
+        public string UUID
+        {
+            get
+            {
+                return ELUUIDAbleImpl.UUIDImpl(this);
+            }
+            set
+            {
+                ELUUIDAbleImpl.SetUUIDImpl(this, value);
+            }
         }
     }
 }

@@ -290,13 +290,13 @@ namespace RenmeNia.API.impl
 		public int ContSortOrder {
 			get {
 				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}//
 		
 		public K_CONTASGN AsgnKind {
 			get {
 				return ELContAsgnAbleImpl.AsgnKindImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}//
 		
 		public bool IsTransitiveChildOf(
@@ -333,7 +333,7 @@ namespace RenmeNia.API.impl
 		public ELContainerAble Owner {
 			get {
 				return ELContAsgnAbleImpl.OwnerImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}//
 
 

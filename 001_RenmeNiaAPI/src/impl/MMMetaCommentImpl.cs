@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using RenmeNia.API.icw2db;
+    using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
@@ -129,14 +130,14 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         public K_CONTASGN AsgnKind
         {
             get
             {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         public bool IsTransitiveChildOf(ELContainerAble refObj)
         {
@@ -162,7 +163,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         public int ClientId
         {

@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using System.Collections.Generic;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2meta;
@@ -630,7 +631,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         public K_CONTASGN AsgnKind
@@ -638,7 +639,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
 
         public bool IsTransitiveChildOf(ELContainerAble refObj)
@@ -669,7 +670,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
         public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble
@@ -840,7 +841,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELNamedElementImpl.NameImpl(this);
-            }
+            } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
 
         public string QualifiedDisplayName
@@ -947,7 +948,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ADHistoryAbleImpl.HistoryImpl(this);
-            }
+            } set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
         }
 
         public string Modifier

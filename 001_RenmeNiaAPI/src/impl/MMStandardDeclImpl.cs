@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
@@ -294,7 +295,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         
         public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind
@@ -302,7 +303,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         
         public bool IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble refObj)
@@ -333,7 +334,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
         #endregion

@@ -69,11 +69,11 @@ namespace RenmeNia.API.impl
 
         public int ContSortOrder
         {
-            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         public K_CONTASGN AsgnKind
         {
-            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         public bool IsTransitiveChildOf(ELContainerAble refObj)
         {
@@ -93,7 +93,7 @@ namespace RenmeNia.API.impl
         }
         public ELContainerAble Owner
         {
-            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         #endregion
         #region ELDeleteAble member methods

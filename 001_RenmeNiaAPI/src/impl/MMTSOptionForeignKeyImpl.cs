@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using RenmeNia.API.icw2db;
@@ -299,7 +300,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 
 		// This declaration belongs to ELContAsgnAbleImpl
@@ -308,7 +309,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.AsgnKindImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 
 		// This declaration belongs to ELContAsgnAbleImpl
@@ -346,7 +347,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.OwnerImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 
 		// This declaration belongs to ELNamedElementImpl
@@ -355,7 +356,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELNamedElementImpl.NameImpl(this);
-			}
+			} set { ELNamedElementImpl.SetNameImpl(this, value); }
 		}
 
 		// This declaration belongs to ELNamedElementImpl

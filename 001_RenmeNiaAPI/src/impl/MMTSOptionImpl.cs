@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using RenmeNia.API.icw2db;
+    using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
@@ -332,14 +333,14 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         public K_CONTASGN AsgnKind
         {
             get
             {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         public bool IsTransitiveChildOf(ELContainerAble refObj)
         {
@@ -365,14 +366,14 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         public string Name
         {
             get
             {
                 return ELNamedElementImpl.NameImpl(this);
-            }
+            } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
         public string QualifiedDisplayName
         {

@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
 using RenmeNia.API.util;
@@ -352,7 +353,7 @@ namespace RenmeNia.API.impl {
 		public int ContSortOrder {
 			get {
 				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 
 		///<valuelist(RenmeNia.API.icw2elem.K_CONTASGN)>
@@ -361,7 +362,7 @@ namespace RenmeNia.API.impl {
 		public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind {
 			get {
 				return ELContAsgnAbleImpl.AsgnKindImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 
 		///<summary>
@@ -412,7 +413,7 @@ namespace RenmeNia.API.impl {
 		public RenmeNia.API.icw2elem.ELContainerAble Owner {
 			get {
 				return ELContAsgnAbleImpl.OwnerImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 
 		///<summary>
@@ -421,7 +422,7 @@ namespace RenmeNia.API.impl {
 		public string Name {
 			get {
 				return ELNamedElementImpl.NameImpl(this);
-			}
+			} set { ELNamedElementImpl.SetNameImpl(this, value); }
 		}
 
 		///<summary>

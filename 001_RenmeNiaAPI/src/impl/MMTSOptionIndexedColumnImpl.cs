@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using System;
+    using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv.protocol;
     using System.Collections.Generic;
     using RenmeNia.API;
@@ -284,7 +285,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         public K_CONTASGN AsgnKind
@@ -292,7 +293,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         #endregion Properties
 
@@ -328,7 +329,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         #endregion get generated methods
         #endregion ELContAsgnAble
@@ -340,7 +341,7 @@ namespace RenmeNia.API.impl
             get
             {
                 return ELNamedElementImpl.NameImpl(this);
-            }
+            } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
         #endregion Properties
 
@@ -944,6 +945,34 @@ namespace RenmeNia.API.impl
         public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
         {
             return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
         }
     }
 }

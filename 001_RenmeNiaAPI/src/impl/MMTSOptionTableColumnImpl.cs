@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 
@@ -335,7 +336,7 @@ namespace RenmeNia.API.impl
                 return ELContAsgnAbleImpl.ContSortOrderImpl(
                     this
                 ); 
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
     
         /**
@@ -349,7 +350,7 @@ namespace RenmeNia.API.impl
                 return ELContAsgnAbleImpl.AsgnKindImpl(
                     this
                 ); 
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
     
         /**
@@ -415,7 +416,7 @@ namespace RenmeNia.API.impl
                 return ELContAsgnAbleImpl.OwnerImpl(
                     this
                 ); 
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
     
         /**
@@ -429,7 +430,7 @@ namespace RenmeNia.API.impl
                 return ELNamedElementImpl.NameImpl(
                     this
                 ); 
-            }
+            } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
     
         /**
@@ -1177,6 +1178,34 @@ namespace RenmeNia.API.impl
         public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
         {
             return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
         }
     }
 

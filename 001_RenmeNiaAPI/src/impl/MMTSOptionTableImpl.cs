@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using System.Collections.Generic;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
@@ -207,13 +208,13 @@ namespace RenmeNia.API.impl
 	public int ContSortOrder
 	{
 		get { return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-		}
+		} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 	}
 
 	public RenmeNia.API.icw2elem.K_CONTASGN AsgnKind
 	{
 		get { return ELContAsgnAbleImpl.AsgnKindImpl(this);
-		}
+		} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 	}
 
 	public bool IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble refObj)
@@ -240,13 +241,13 @@ namespace RenmeNia.API.impl
 	public RenmeNia.API.icw2elem.ELContainerAble Owner
 	{
 		get { return ELContAsgnAbleImpl.OwnerImpl(this);
-		}
+		} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 	}
 
 	public String Name
 	{
 		get { return ELNamedElementImpl.NameImpl(this);
-		}
+		} set { ELNamedElementImpl.SetNameImpl(this, value); }
 	}
 
 	public String QualifiedDisplayName

@@ -1,6 +1,7 @@
 namespace RenmeNia.API.impl
 {
     using System;
+    using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API;
     using RenmeNia.API.icw2db;
@@ -194,12 +195,12 @@ namespace RenmeNia.API.impl
 
         public int ContSortOrder
         {
-            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         public K_CONTASGN AsgnKind
         {
-            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
 
         public bool IsTransitiveChildOf(ELContainerAble refObj)
@@ -224,12 +225,12 @@ namespace RenmeNia.API.impl
 
         public ELContainerAble Owner
         {
-            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
         public string Name
         {
-            get { return ELNamedElementImpl.NameImpl(this); }
+            get { return ELNamedElementImpl.NameImpl(this); } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
 
         public string QualifiedDisplayName
@@ -740,6 +741,34 @@ namespace RenmeNia.API.impl
         public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
         {
             return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Text;//Stringbuilder
 using System.Collections;//Enumerator
@@ -251,11 +252,11 @@ namespace RenmeNia.API.impl
 
         public int ContSortOrder
         {
-            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
         public K_CONTASGN AsgnKind
         {
-            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
         public bool IsTransitiveChildOf(ELContainerAble refObj)
         {
@@ -275,14 +276,14 @@ namespace RenmeNia.API.impl
         }
         public ELContainerAble Owner
         {
-            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
         #endregion
         #region ELNamedElement member methods
 
         public string Name
         {
-            get { return ELNamedElementImpl.NameImpl(this); }
+            get { return ELNamedElementImpl.NameImpl(this); } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
         public string QualifiedDisplayName
         {

@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 
@@ -243,7 +244,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 	
 		public  K_CONTASGN AsgnKind
@@ -251,7 +252,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.AsgnKindImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 	
 		public  bool IsTransitiveChildOf(ELContainerAble refObj)
@@ -288,7 +289,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELContAsgnAbleImpl.OwnerImpl(this);
-			}
+			} set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 	
 		public  string Name
@@ -296,7 +297,7 @@ namespace RenmeNia.API.impl
 			get
 			{
 				return ELNamedElementImpl.NameImpl(this);
-			}
+			} set { ELNamedElementImpl.SetNameImpl(this, value); }
 		}
 	
 		public  string QualifiedDisplayName
@@ -879,6 +880,34 @@ namespace RenmeNia.API.impl
 		public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
 		{
 			return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 
@@ -154,17 +155,17 @@ namespace RenmeNia.API.impl {
 
         /*I ELContAsgnAble*/
 
-        public int ContSortOrder { get { return impl.ELContAsgnAbleImpl.ContSortOrderImpl(this); } }
-        public K_CONTASGN AsgnKind { get { return impl.ELContAsgnAbleImpl.AsgnKindImpl(this); } }
+        public int ContSortOrder { get { return impl.ELContAsgnAbleImpl.ContSortOrderImpl(this); } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); } }
+        public K_CONTASGN AsgnKind { get { return impl.ELContAsgnAbleImpl.AsgnKindImpl(this); } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); } }
         public bool IsTransitiveChildOf(icw2elem.ELContainerAble refObj) { return impl.ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj); }
         public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContainerAble { return impl.ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags); }
         public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContainerAble { return impl.ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags); }
         public ELElement VersionRoot { get { return impl.ELContAsgnAbleImpl.VersionRootImpl(this); } }
-        public ELContainerAble Owner { get { return impl.ELContAsgnAbleImpl.OwnerImpl(this); } }
+        public ELContainerAble Owner { get { return impl.ELContAsgnAbleImpl.OwnerImpl(this); } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); } }
 
         /*I ELNamedElement*/
 
-        public string Name { get { return impl.ELNamedElementImpl.NameImpl(this); } }
+        public string Name { get { return impl.ELNamedElementImpl.NameImpl(this); } set { ELNamedElementImpl.SetNameImpl(this, value); } }
         public string QualifiedDisplayName { get { return impl.ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
 
         /*I ELElement*/
@@ -591,6 +592,34 @@ namespace RenmeNia.API.impl {
         public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
         {
             return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
         }
     }
 }

@@ -10,7 +10,6 @@ using RenmeNia.API.icw2db;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Windows;
-using System.Windows.Controls;
 using RenmeNia.API.impl;
 
 #pragma warning disable 0108, 1591

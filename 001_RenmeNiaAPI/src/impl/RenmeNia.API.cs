@@ -1,5 +1,6 @@
 namespace RenmeNia.API.impl {
     using System.Collections.Generic;
+    using RenmeNia.API.icw2pres;
     using RenmeNia.API.srv.protocol;
     using System.IO;
     using System.ComponentModel;
@@ -231,7 +232,7 @@ namespace RenmeNia.API.impl {
         public int ContSortOrder {
             get {
                 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         /// <summary>
@@ -240,7 +241,7 @@ namespace RenmeNia.API.impl {
         public K_CONTASGN AsgnKind {
             get {
                 return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
 
         /// <summary>
@@ -285,7 +286,7 @@ namespace RenmeNia.API.impl {
         public ELContainerAble Owner {
             get {
                 return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
 
@@ -430,7 +431,7 @@ namespace RenmeNia.API.impl {
         public string Name {
             get {
                 return ELNamedElementImpl.NameImpl(this);
-            }
+            } set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
 
         /// <summary>

@@ -445,7 +445,7 @@ namespace RenmeNia.API.impl{
           get 
             {
               return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         public K_CONTASGN AsgnKind
@@ -453,7 +453,7 @@ namespace RenmeNia.API.impl{
           get 
             {
               return ELContAsgnAbleImpl.AsgnKindImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
 
         public bool IsTransitiveChildOf(ELContainerAble refObj)
@@ -491,7 +491,7 @@ namespace RenmeNia.API.impl{
           get 
             {
               return ELContAsgnAbleImpl.OwnerImpl(this);
-            }
+            } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
         public icw2meta.ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(
@@ -1097,6 +1097,18 @@ namespace RenmeNia.API.impl{
         public void TabElementModify(IList<ARG_TabCellModify> seqCell)
         {
             ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+        public void SetTextCoord(Point posNode, Point sizNode)
+        {
+            PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+        }
+        public void SetTextPosition(Point item)
+        {
+            PRPresContentImpl.SetTextPositionImpl(this, item);
+        }
+        public void SetTextSize(Point item)
+        {
+            PRPresContentImpl.SetTextSizeImpl(this, item);
         }
     }
 }

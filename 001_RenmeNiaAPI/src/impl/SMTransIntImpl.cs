@@ -32,7 +32,7 @@ namespace RenmeNia.API.impl {
 			// Every request from this class uses the same telegram type and table, even though
 			// this one is only a view request. The command enum written below is what tells the
 			// operations apart.
-			ICM2WriteBuffer wb = new SrvMemTelegram(SrvDataTelegram.DataTelType.CwToInn, SrvDataTelegram.DataTelTab.CwToInn_Update);
+			SrvMemTelegram wb = new SrvMemTelegram(SrvDataTelegram.DataTelType.CwToInn, SrvDataTelegram.DataTelTab.CwToInn_Update);
 			// The write order here is vocabulary, command, login id, then target id. It has to
 			// match what the server reads, so do not reorder these writes.
 			wb.PutEnum(K_VOCL.ELElement);
@@ -56,7 +56,7 @@ namespace RenmeNia.API.impl {
 			arg.Marshal(wb);
 			// This is a blocking round trip over the context's connection. Any failure from the
 			// connection reaches the caller unchanged, because nothing here catches it.
-			ISrvReadSequence ar = conn.SendAndReceive(wb);
+			SrvMemTelegram ar = conn.SendAndReceive(wb);
 			SMRegularState res = null;
 			// Only the first identifier is used. If the reply holds more than one, the rest are
 			// dropped. An empty sequence leaves the result null and does not throw.
@@ -396,7 +396,7 @@ namespace RenmeNia.API.impl {
 		/// </summary>
 		internal static ARG_SMTransInt GetSMTransIntImpl(SMTransInt id) {
 			SrvConnection conn = id.Context.Connection;
-			ICM2WriteBuffer wb = new SrvMemTelegram(SrvDataTelegram.DataTelType.CwToInn, SrvDataTelegram.DataTelTab.CwToInn_Update);
+			SrvMemTelegram wb = new SrvMemTelegram(SrvDataTelegram.DataTelType.CwToInn, SrvDataTelegram.DataTelTab.CwToInn_Update);
 			// This request names the SMTransInt vocabulary, while OwnerStateImpl names ELElement.
 			// Each vocabulary is paired with its own command, so keep every pair together.
 			wb.PutEnum(K_VOCL.SMTransInt);
@@ -405,7 +405,7 @@ namespace RenmeNia.API.impl {
 			if (id.Context.Login != null) xLogin = id.Context.Login.AsExcellence.LoginId;
 			wb.PutId(xLogin);
 			wb.PutId(id);
-			ISrvReadSequence ar = conn.SendAndReceive(wb);
+			SrvMemTelegram ar = conn.SendAndReceive(wb);
 			ARG_SMTransInt res = null;
 			int iArg; K_ARGTAG argTag;
 			// If GetARGHeader returns false, no record is built and null is returned. Callers must

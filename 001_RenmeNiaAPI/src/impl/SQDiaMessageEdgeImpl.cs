@@ -67,7 +67,7 @@ namespace RenmeNia.API.impl {
       arg.Marshal(tel);
       // This blocks until the server replies. Any failure raised by the connection reaches the
       // caller unchanged, since nothing here catches it.
-      SrvRecTelegram recTel = conn.SendAndReceive(tel);
+      SrvMemTelegram recTel = conn.SendAndReceive(tel);
       RenmeNia.API.icw2sqdia.SQDiaIANode ret = null;
       // The reply is a sequence even though the property is single-valued. An empty sequence means
       // the edge has no such node, and the method then returns null.
@@ -113,7 +113,7 @@ namespace RenmeNia.API.impl {
 
       tel.PutARGHeader(arg);
       arg.Marshal(tel);
-      SrvRecTelegram recTel = conn.SendAndReceive(tel);
+      SrvMemTelegram recTel = conn.SendAndReceive(tel);
       RenmeNia.API.icw2sqdia.SQDiaMessageEndNode ret = null;
       List<RenmeNia.API.icw2sqdia.SQDiaMessageEndNode> refObj = recTel.GetSequenceId<RenmeNia.API.icw2sqdia.SQDiaMessageEndNode> (id.Context);
       // An empty reply yields null, not an exception.
@@ -155,7 +155,7 @@ namespace RenmeNia.API.impl {
 
       tel.PutARGHeader(arg);
       arg.Marshal(tel);
-      SrvRecTelegram recTel = conn.SendAndReceive(tel);
+      SrvMemTelegram recTel = conn.SendAndReceive(tel);
       RenmeNia.API.icw2sqdia.SQDiaMessageEndNode ret = null;
       List<RenmeNia.API.icw2sqdia.SQDiaMessageEndNode> refObj = recTel.GetSequenceId<RenmeNia.API.icw2sqdia.SQDiaMessageEndNode> (id.Context);
       // An empty reply yields null. Only the first entry is kept.
@@ -198,7 +198,7 @@ namespace RenmeNia.API.impl {
 
       tel.PutARGHeader(arg);
       arg.Marshal(tel);
-      SrvRecTelegram recTel = conn.SendAndReceive(tel);
+      SrvMemTelegram recTel = conn.SendAndReceive(tel);
       RenmeNia.API.icw2sqdia.SQDiaOccSpecNode ret = null;
       List<RenmeNia.API.icw2sqdia.SQDiaOccSpecNode> refObj = recTel.GetSequenceId<RenmeNia.API.icw2sqdia.SQDiaOccSpecNode> (id.Context);
       // An empty reply yields null. Only the first entry is kept.
@@ -240,7 +240,7 @@ namespace RenmeNia.API.impl {
 
       tel.PutARGHeader(arg);
       arg.Marshal(tel);
-      SrvRecTelegram recTel = conn.SendAndReceive(tel);
+      SrvMemTelegram recTel = conn.SendAndReceive(tel);
       RenmeNia.API.icw2sqdia.SQDiaOccSpecNode ret = null;
       List<RenmeNia.API.icw2sqdia.SQDiaOccSpecNode> refObj = recTel.GetSequenceId<RenmeNia.API.icw2sqdia.SQDiaOccSpecNode> (id.Context);
       // An empty reply yields null. Only the first entry is kept.
@@ -1009,7 +1009,7 @@ namespace RenmeNia.API.impl {
 
       // This blocks until the reply arrives. Errors from the connection are not caught here and
       // reach the caller.
-      SrvRecTelegram recTel = conn.SendAndReceive(tel);
+      SrvMemTelegram recTel = conn.SendAndReceive(tel);
       RenmeNia.API.icw2sqdia.ARG_SQDiaMessageEdge ret = null;
       int id2;
       RenmeNia.API.icw2elem.K_ARGTAG tag;

@@ -296,7 +296,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return MMLabelAbleImpl.LabelInfoImpl(this);
-        }
+        } set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
     }
 
     public int GetLabelLongValue(
@@ -485,7 +485,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return MMStereotypeAbleImpl.StereotypeImpl(this);
-        }
+        } set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
     }
 
     public MMCreateTemplate CreateTemplate
@@ -562,49 +562,49 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return PRPresContextImpl.OrientationImpl(this);
-        }
+        } set { PRPresContextImpl.SetOrientationImpl(this, value); }
     }
 
     public int MarginLeft
     {
         get {
             return PRPresContextImpl.MarginLeftImpl(this);
-        }
+        } set { PRPresContextImpl.SetMarginLeftImpl(this, value); }
     }
 
     public int MarginRight
     {
         get {
             return PRPresContextImpl.MarginRightImpl(this);
-        }
+        } set { PRPresContextImpl.SetMarginRightImpl(this, value); }
     }
 
     public int MarginTop
     {
         get {
             return PRPresContextImpl.MarginTopImpl(this);
-        }
+        } set { PRPresContextImpl.SetMarginTopImpl(this, value); }
     }
 
     public int MarginBottom
     {
         get {
             return PRPresContextImpl.MarginBottomImpl(this);
-        }
+        } set { PRPresContextImpl.SetMarginBottomImpl(this, value); }
     }
 
     public int HorPage
     {
         get {
             return PRPresContextImpl.HorPageImpl(this);
-        }
+        } set { PRPresContextImpl.SetHorPageImpl(this, value); }
     }
 
     public int VerPage
     {
         get {
             return PRPresContextImpl.VerPageImpl(this);
-        }
+        } set { PRPresContextImpl.SetVerPageImpl(this, value); }
     }
 
     public List<string> GetClient(
@@ -987,7 +987,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return ADHistoryAbleImpl.HistoryImpl(this);
-        }
+        } set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
     }
 
     public string Modifier
@@ -1259,14 +1259,14 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return ELContAsgnAbleImpl.ContSortOrderImpl(this);
-        }
+        } set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
     }
 
     public K_CONTASGN AsgnKind
     {
         get {
             return ELContAsgnAbleImpl.AsgnKindImpl(this);
-        }
+        } set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
     }
 
     public bool IsTransitiveChildOf(
@@ -1303,7 +1303,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return ELContAsgnAbleImpl.OwnerImpl(this);
-        }
+        } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
     }
     #endregion
     // ELContAsgnAble - end
@@ -1487,7 +1487,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get {
             return ELNamedElementImpl.NameImpl(this);
-        }
+        } set { ELNamedElementImpl.SetNameImpl(this, value); }
     }
 
     public string QualifiedDisplayName
@@ -1830,7 +1830,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, kComp, seqSel);
     }
-    public List<PRDiaNode> AddDiaNodes(Type kVOclModel, Type kVOclPres, IList<ADClientAble> adds, Point position, Point size, Point offset)
+    public List<PRDiaNode> AddDiaNodes(Type kVOclModel, Type kVOclPres, IList<ADClientAble> adds, System.Windows.Point position, System.Windows.Point size, System.Windows.Point offset)
     {
         return CLDiaImpl.AddDiaNodesImpl(this, kVOclModel, kVOclPres, adds, position, size, offset);
     }
@@ -2466,11 +2466,11 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         return PRDiaImpl.AddAbleDiaEdgeImpl(this, seq);
     }
-    public PRDiaEdge AddEdgeAndTargetNode(ADClientAble ohNode, ADClientAble ohElem, Type kVOclEdge, Point ptPos, bool isSourceSide)
+    public PRDiaEdge AddEdgeAndTargetNode(ADClientAble ohNode, ADClientAble ohElem, Type kVOclEdge, System.Windows.Point ptPos, bool isSourceSide)
     {
         return PRDiaImpl.AddEdgeAndTargetNodeImpl(this, ohNode, ohElem, kVOclEdge, ptPos, isSourceSide);
     }
-    public List<PRDiaEdge> AddEdgesAndTargetNodes(ADClientAble ohNode, IList<ADClientAble> seqElem, Type kVOclEdge, Point ptPos, Point ptOffset, bool isSourceSide)
+    public List<PRDiaEdge> AddEdgesAndTargetNodes(ADClientAble ohNode, IList<ADClientAble> seqElem, Type kVOclEdge, System.Windows.Point ptPos, System.Windows.Point ptOffset, bool isSourceSide)
     {
         return PRDiaImpl.AddEdgesAndTargetNodesImpl(this, ohNode, seqElem, kVOclEdge, ptPos, ptOffset, isSourceSide);
     }
@@ -2549,15 +2549,15 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         PRDiaImpl.XCoordImpl(this, seqNode, seqEdge, seqOrder);
     }
-    public void XUpdate(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
+    public void XUpdate(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, System.Windows.Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
     {
         PRDiaImpl.XUpdateImpl(this, valSetVisibleCompartment, valCoord, lZoom, pOrigin, valNotation, valSetArrangeType, valPageView, valSetLayout, valSetTextAlignments);
     }
-    public void XUpdateImplicitFinish(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
+    public void XUpdateImplicitFinish(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, System.Windows.Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
     {
         PRDiaImpl.XUpdateImplicitFinishImpl(this, valSetVisibleCompartment, valCoord, lZoom, pOrigin, valNotation, valSetArrangeType, valPageView, valSetLayout, valSetTextAlignments);
     }
-    public void XUpdateImplicitInit(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
+    public void XUpdateImplicitInit(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, System.Windows.Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
     {
         PRDiaImpl.XUpdateImplicitInitImpl(this, valSetVisibleCompartment, valCoord, lZoom, pOrigin, valNotation, valSetArrangeType, valPageView, valSetLayout, valSetTextAlignments);
     }
@@ -2670,11 +2670,11 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         PRPresContextImpl.PageViewImpl(this, orientation, marginLeft, marginRight, marginTop, marginBottom, horPage, verPage, pageOrder, marginUnit, isPageViewActive, format, seqPageBreakX, seqPageBreakY, valHeader, valFooter);
     }
-    public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint, Point pos)
+    public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint, System.Windows.Point pos)
     {
         return PRPresContextImpl.PasteImpl(this, seqSel, seqVList, checkConstraint, pos);
     }
-    public List<ELElement> PasteFromFile(IList<ELElement> seqSel, Stream file, bool checkConstraint, Point pos)
+    public List<ELElement> PasteFromFile(IList<ELElement> seqSel, Stream file, bool checkConstraint, System.Windows.Point pos)
     {
         return PRPresContextImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint, pos);
     }
@@ -2740,6 +2740,188 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
         get
         {
             return MEModelElementImpl.MEModelNameImpl(this);
+        }
+    }
+    public List<PRDiaNode> AddDiaNodes(Type kVOclModel, Type kVOclPres, IList<ADClientAble> adds, System.Windows.Point position, System.Windows.Point size, System.Windows.Point offset)
+    {
+        return CLDiaImpl.AddDiaNodesImpl(this, kVOclModel, kVOclPres, adds, position, size, offset);
+    }
+    public PRDiaEdge AddEdgeAndTargetNode(ADClientAble ohNode, ADClientAble ohElem, Type kVOclEdge, System.Windows.Point ptPos, bool isSourceSide)
+    {
+        return PRDiaImpl.AddEdgeAndTargetNodeImpl(this, ohNode, ohElem, kVOclEdge, ptPos, isSourceSide);
+    }
+    public List<PRDiaEdge> AddEdgesAndTargetNodes(ADClientAble ohNode, IList<ADClientAble> seqElem, Type kVOclEdge, System.Windows.Point ptPos, System.Windows.Point ptOffset, bool isSourceSide)
+    {
+        return PRDiaImpl.AddEdgesAndTargetNodesImpl(this, ohNode, seqElem, kVOclEdge, ptPos, ptOffset, isSourceSide);
+    }
+    public void XUpdate(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, System.Windows.Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
+    {
+        PRDiaImpl.XUpdateImpl(this, valSetVisibleCompartment, valCoord, lZoom, pOrigin, valNotation, valSetArrangeType, valPageView, valSetLayout, valSetTextAlignments);
+    }
+    public void XUpdateImplicitFinish(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, System.Windows.Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
+    {
+        PRDiaImpl.XUpdateImplicitFinishImpl(this, valSetVisibleCompartment, valCoord, lZoom, pOrigin, valNotation, valSetArrangeType, valPageView, valSetLayout, valSetTextAlignments);
+    }
+    public void XUpdateImplicitInit(ARG_CompartmentVisibilityNodeList valSetVisibleCompartment, ARG_XPRCoord valCoord, int lZoom, System.Windows.Point pOrigin, ARG_NotationAtLastUpdate valNotation, ARG_NodeArrangeTypeList valSetArrangeType, ARG_PageViewContext valPageView, ARG_SetDynamicLayout valSetLayout, ARG_TextAlignmentList valSetTextAlignments)
+    {
+        PRDiaImpl.XUpdateImplicitInitImpl(this, valSetVisibleCompartment, valCoord, lZoom, pOrigin, valNotation, valSetArrangeType, valPageView, valSetLayout, valSetTextAlignments);
+    }
+    public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint, System.Windows.Point pos)
+    {
+        return PRPresContextImpl.PasteImpl(this, seqSel, seqVList, checkConstraint, pos);
+    }
+    public List<ELElement> PasteFromFile(IList<ELElement> seqSel, Stream file, bool checkConstraint, System.Windows.Point pos)
+    {
+        return PRPresContextImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint, pos);
+    }
+    public List<ACPartition> ActivityPartition
+    {
+        get
+        {
+            return MEModelElementImpl.ActivityPartitionImpl(this);
+        }
+    }
+    public void BuildProxyConnection(string proxyBuildInformation, string mappingName)
+    {
+        MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
+    }
+    public List<IAConsider> Consider
+    {
+        get
+        {
+            return MEModelElementImpl.ConsiderImpl(this);
+        }
+    }
+    public MEPackage DataModel
+    {
+        get
+        {
+            return MEModelElementImpl.DataModelImpl(this);
+        }
+    }
+    public string DataModelName
+    {
+        get
+        {
+            return MEModelElementImpl.DataModelNameImpl(this);
+        }
+    }
+    public string ElementColor
+    {
+        get
+        {
+            return MEModelElementImpl.ElementColorImpl(this);
+        }
+        set
+        {
+            MEModelElementImpl.SetElementColorImpl(this, value);
+        }
+    }
+    public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+    {
+        return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+    }
+    public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+    {
+        return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+    }
+    public MMStereotype GetFirstValidContentStereotype(Type kind)
+    {
+        return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+    }
+    public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+    {
+        return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
+    }
+    public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+    {
+        return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+    }
+    public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext
+    {
+        return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+    }
+    public string GetPresetMapping(K_ADMODEL item)
+    {
+        return MEModelElementImpl.GetPresetMappingImpl(this, item);
+    }
+    public List<IAIgnore> Ignore
+    {
+        get
+        {
+            return MEModelElementImpl.IgnoreImpl(this);
+        }
+    }
+    public List<MMTypeSystem> KnownTypeSystems
+    {
+        get
+        {
+            return MEModelElementImpl.KnownTypeSystemsImpl(this);
+        }
+    }
+    public List<PRAnalysisDia> ApplicableAnalysisDia
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this);
+        }
+    }
+    public List<MEMappingDependency> ClientMappingDependency
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this);
+        }
+    }
+    public List<DRDecision> DecisionMade
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.DecisionMadeImpl(this);
+        }
+    }
+    public List<DRDecision> DecisionOwned
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.DecisionOwnedImpl(this);
+        }
+    }
+    public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement
+    {
+        return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+    }
+    public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+    {
+        return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+    }
+    public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
+    {
+        return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+    }
+    public List<DRKnowledgeSource> KnowledgeSourceOfOwner
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this);
+        }
+    }
+    public List<MERequirement> RequirementOfStakeholder
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this);
+        }
+        set
+        {
+            MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value);
+        }
+    }
+    public List<MERequirement> RequirementOfStakeholderOwner
+    {
+        get
+        {
+            return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this);
         }
     }
 } // ERDiaUMLImpl

@@ -1,0 +1,253 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Microsoft.Extensions.Configuration;
+using RenmeNia.API;
+using RenmeNia.API.client;
+using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.impl;
+using RenmeNia.API.net.caching;
+using RenmeNia.API.srv.protocol;
+using RenmeNia.API.ui;
+using RenmeNia.API.util;
+using RenmeNia.Core;
+using RenmeNia.Core.Services;
+using Xunit;
+
+namespace RenmeNia.Tests
+{
+    // B1: service start-up.
+    public class ServicesTests
+    {
+        [Fact]
+        public void InitDefaultStartsServicesConfigurationAndSystemUtils()
+        {
+            StaticApiServices.InitDefault(new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string> { ["Tests:Value"] = "42" }));
+            Assert.Equal("42", StaticServices.Configuration["Tests:Value"]);
+            Assert.Same(StaticApiServices.SystemUtils, StaticServices.Pool.GetDependency<SystemUtilsService>());
+            Assert.Equal("10.0.0.1,::1", SystemUtils.ValidIPs("10.0.0.1; nohost ::1"));
+        }
+
+        [Fact]
+        public void AServiceNobodyRegisteredIsAnError()
+        {
+            Assert.Throws<InvalidOperationException>(() => new ServicesPool().GetDependency<SystemUtilsService>());
+        }
+    }
+
+    // B6: licence-server administration data.
+    public class ProjectDataTests
+    {
+        public ProjectDataTests() => StaticApiServices.InitDefault();
+
+        [Fact]
+        public void ANewProjectKeepsTheAdministrationRules()
+        {
+            var project = new LSrvProjectData("  Shop project ", "localhost.7000", "Main", "10.0.0.1;bad;10.0.0.2");
+            Assert.Equal(("Shop project", "localhost", 7000), (project.Name, project.InoHost.Name, project.InoHost.Port));
+            Assert.Equal("10.0.0.1,10.0.0.2", project.SrvIpAdrs);
+            Assert.Equal(new int[40], project.Licenses);
+
+            var licenses = new int[40];
+            licenses[3] = 2;
+            var copy = new LSrvProjectData(project, licenses);
+            Assert.Equal((project.Name, project.SrvIpAdrs, 2), (copy.Name, copy.SrvIpAdrs, copy.Licenses[3]));
+            Assert.Equal(project, copy);
+            var kept = new LSrvProjectData(project, (int[])null);
+            project.Licenses[0] = 9;
+            Assert.Equal(0, kept.Licenses[0]);
+        }
+
+        [Theory]
+        [InlineData(" Default Project ", false, null, Nls.ProjectLicenseServer)]
+        [InlineData("Shop", false, "Head office", "Shop")]
+        [InlineData("Shop", true, "", Nls.MainLicenseServer)]
+        [InlineData("Shop", true, "Head office", "Head office")]
+        public void TheDisplayNameFollowsTheKindOfServer(string name, bool main, string description, string shown)
+        {
+            var project = new LSrvProjectData("x", "localhost.7000", description) { Name = name };
+            if (main) project.State = LSrvProjectData.ProjectState.MainLicSrv;
+            Assert.Equal(shown, project.DisplayName);
+        }
+    }
+
+    // B7: batch-program framework (the runs that need no server; the job itself is in ServerTests).
+    public class BatchFrameworkTests
+    {
+        [Theory]
+        [InlineData("bogus=1", "bogus")]
+        [InlineData("", "RenmeNia.API.server")]
+        public void ABadCommandLineIsReportedWithTheArgumentsName(string commandLine, string named)
+        {
+            var output = Console(() => InnovatorApplicationDefault.Create<CountApp>(CountApp.Props, commandLine.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
+            Assert.Contains(named, output);
+        }
+
+        internal static string Console(Action run)
+        {
+            var old = System.Console.Out;
+            var text = new StringWriter();
+            System.Console.SetOut(text);
+            try { run(); }
+            finally { System.Console.SetOut(old); }
+            return text.ToString();
+        }
+    }
+
+    /// <summary>A batch program with one argument of its own.</summary>
+    public sealed class CountApp : InnovatorApplicationDefault
+    {
+        public static readonly Property[] Props = { new PropertyCfg<int>("count", 1, "how many") };
+        public override void run() { }
+        public override string Usage() => "count=<n>";
+        public int Count => getPropertyProvider().GetOptionalIntegerProperty("count");
+    }
+
+    // B8: links.
+    public class AoxUrlTests
+    {
+        [Theory]
+        [InlineData("inno:/DemoRepository/INOX/Shop?uuid=6f1c", "DemoRepository", "Shop", null, "6f1c")]
+        [InlineData("inno:/Demo%20Repository/INOX/My%20Model?sel=42", "Demo Repository", "My Model", "42", null)]
+        public void ALinkIsParsedIntoItsParts(string link, string rep, string model, string id, string uuid)
+        {
+            var url = AoxUrl.Parse(link);
+            Assert.Equal((rep, "INOX", model, id, uuid), (url.Rep, url.ModelType, url.Model, url.Id, url.Uuid));
+        }
+
+        [Fact]
+        public void AWrittenLinkParsesBack()
+        {
+            var url = AoxUrl.Parse(new AoxUrl("Demo Repository", "INOX", "Shop", "uuid", "6f1c").ToString());
+            Assert.Equal(("Demo Repository", "INOX", "Shop", "6f1c"), (url.Rep, url.ModelType, url.Model, url.Uuid));
+        }
+
+        [Theory]
+        [InlineData("inno:/DemoRepository")]
+        [InlineData("no link at all")]
+        public void ABadLinkIsAFormatError(string link)
+        {
+            Assert.Throws<UriFormatException>(() => AoxUrl.Parse(link));
+        }
+    }
+
+    // B9 (issue 3): telegram cache and ARG marshalling.
+    public class TelegramTests
+    {
+        public TelegramTests() => StaticApiServices.InitDefault();
+
+        [Theory]
+        [InlineData(false, true)]
+        [InlineData(true, false)]
+        public void TheCacheAnswersRequestsButNotCommands(bool command, bool answered)
+        {
+            var cache = new SrvDataTelegramCache();
+            var reply = Received(new SrvMemTelegram(), "Shop");
+            cache.PutEntry(Request(command), reply);
+            Assert.Equal("Shop", reply.GetTString());
+            Assert.Equal(answered, cache.GetEntry(Request(command), out var cached));
+            if (answered) Assert.Equal("Shop", cached.GetTString());
+        }
+
+        [Fact]
+        public void AnArgRecordComesBackThroughAMemoryTelegram()
+        {
+            SrvMarshalAble<ARG_View> sent = new ARG_View(null, typeof(CLClass), K_VW2.OwnedElement, "Cust*", 1, 2, 3, true, false, 4, null, true);
+            var tel = new SrvMemTelegram();
+            tel.PutARGHeader(sent);
+            sent.Marshal(tel);
+            tel.Flip();
+            var read = (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
+            Assert.True(read.GetARGHeader(out var tag, out _));
+            Assert.Equal(K_ARGTAG.View, tag);
+            SrvMarshalAble<ARG_View> got = new ARG_View();
+            got.Unmarshal(read, null);
+            var v = (ARG_View)got;
+            Assert.Equal((typeof(CLClass), K_VW2.OwnedElement, "Cust*", 1, 2, 3, true, false, 4, true),
+                (v.VoclTrg, v.VWhat, v.Pattern, v.Kind, v.Mode, v.SelLimit, v.IsExact, v.SortIt, v.Cmp, v.IsExactStereotype));
+        }
+
+        static SrvMemTelegram Request(bool command)
+        {
+            var tel = new SrvMemTelegram(command ? SrvDataTelegram.DataTelType.T_CMD : SrvDataTelegram.DataTelType.T_REQ);
+            tel.PutEnum(K_VOCL.ELElement);
+            tel.PutEnum(K_CMD.InfoReq);
+            tel.Flip();
+            return tel;
+        }
+
+        static SrvMemTelegram Received(SrvMemTelegram tel, string text)
+        {
+            tel.PutTString(text);
+            tel.Flip();
+            return (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
+        }
+    }
+
+    // B10: hosts, programs, proxy settings.
+    public class HostTests10
+    {
+        public HostTests10() => StaticApiServices.InitDefault();
+
+        [Fact]
+        public void AnInohostIsSplitAtItsLastSeparator()
+        {
+            var host = new InoHost("build.example.7000");
+            Assert.Equal(("build.example", 7000, "build.example.7000"), (host.Name, host.Port, host.InoHostStr));
+        }
+
+        [Theory]
+        [InlineData("build.example.7000", true)]
+        [InlineData("::1:7000", true)]
+        [InlineData("build.80", false)]
+        [InlineData("build.example.port", false)]
+        [InlineData("build", false)]
+        [InlineData("", false)]
+        public void AnInohostIsValidWithAHostAndAPortFrom1024(string inohost, bool valid)
+        {
+            Assert.Equal(valid, InoHost.IsValidInohost(inohost));
+        }
+
+        [Theory]
+        [InlineData("LocalHost", 100, true)]
+        [InlineData("localhost", 101, false)]
+        public void ProgramsAreTheSameByTypeHostPidAndVersion(string host, int pid, bool same)
+        {
+            var a = new InoProgramClient(100, "mask", new InoVersion("16.1.1"), "localhost", "alice", InoProgram.ProgType.PROC_API);
+            var b = new InoProgramClient(pid, "other", new InoVersion("16.1.1"), host, "bob", InoProgram.ProgType.PROC_API);
+            Assert.Equal((same, same), (a.Equals(b), a.CompareTo(b) == 0));
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void AProgramOnThisComputerRunsWhileItsProcessLives(bool alive)
+        {
+            var pid = alive ? System.Diagnostics.Process.GetCurrentProcess().Id : int.MaxValue;
+            Assert.Equal(alive, new InoProgramClient(pid, "", new InoVersion("16.1.1"), "localhost", "alice", InoProgram.ProgType.PROC_API).IsRunning);
+        }
+
+        [Theory]
+        [InlineData("proxy.example:3128", null, true, 3128, null)]
+        [InlineData("proxy.example:3128", "alice", true, 3128, "alice:secret")]
+        [InlineData("proxy.example:port", null, false, 0, null)]
+        public void TheProxySettingIsReadFromTheEnvironment(string proxy, string user, bool active, int port, string auth)
+        {
+            Environment.SetEnvironmentVariable("INOPROXY", proxy);
+            Environment.SetEnvironmentVariable("INOPROXY_USER", user);
+            Environment.SetEnvironmentVariable("INOPROXY_PASS", user == null ? null : "secret");
+            try
+            {
+                var p = new SocketProxy();
+                Assert.Equal((active, port, auth), (p.IsActive, p.ProxyPort, p.ProxyAuth));
+                if (active) Assert.Equal(("proxy.example", true), (p.ProxyHost, p.CheckInoHost("unresolvable.invalid.7000")));
+            }
+            finally
+            {
+                foreach (var name in new[] { "INOPROXY", "INOPROXY_USER", "INOPROXY_PASS" })
+                    Environment.SetEnvironmentVariable(name, null);
+            }
+        }
+    }
+}

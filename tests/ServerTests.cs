@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using RenmeNia.API.client;
+using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
+using RenmeNia.API.impl;
+using RenmeNia.API.srv;
+using RenmeNia.API.srv.excellence;
+using RenmeNia.API.ui;
+using RenmeNia.API.util;
+using Xunit;
+
+namespace RenmeNia.Tests
+{
+    /// <summary>The jobs that talk to the servers, against the stand-ins (tests begin behind the licence refusal).</summary>
+    [Collection("stand-ins")]
+    public class ServerTests : IDisposable
+    {
+        readonly StandIns _standIns;
+        readonly RepositoryServer _rep;
+        readonly ExcellenceModel _model;
+
+        public ServerTests(StandIns standIns)
+        {
+            _standIns = standIns;
+            _rep = standIns.NewRepository();
+            _rep.Connect();
+            _model = _rep.GetExcellenceModel("Shop");
+        }
+
+        public void Dispose()
+        {
+            if (_model.HasLogin) _model.Logout(false);
+            _rep.Disconnect();
+        }
+
+        ELNamedElement Element(string name)
+        {
+            return _model.ModelRoot.GetOwnedElementTransitiveDownExcludeProfiles<MMStereotypeAble>().OfType<ELNamedElement>().Single(e => e.Name == name);
+        }
+
+        // B2
+        [Fact]
+        public void TheLicenceServersRefusalReachesTheCaller()
+        {
+            var lic = new LicenseServer("127.0.0.1", _standIns.LicensePort);
+            var e = Assert.Throws<LicSrvErrorException>(() => lic.GetServerList(false, true));
+            Assert.Contains("refused", e.Message);
+        }
+
+        [Fact]
+        public void ARefusedYesNoCheckAnswersNo()
+        {
+            Assert.False(new LicenseServer("127.0.0.1", _standIns.LicensePort).IsRegistered);
+        }
+
+        // B3
+        [Fact]
+        public void TheRepositoryListsItsModelsAndItsAdminLogsIn()
+        {
+            Assert.True(_rep.Connection.Connected);
+            Assert.Equal(new[] { "Billing", "Shop" }, _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n));
+            _rep.RepositoryAdminLogin("repadmin");
+            Assert.True(_rep.HasLogin);
+            _rep.Logout();
+            Assert.False(_rep.HasLogin);
+            _rep.Disconnect();
+            Assert.False(_rep.Connection.Connected);
+        }
+
+        // B4
+        [Theory]
+        [InlineData("user", "alice", "alice", "Developer", true)]
+        [InlineData("user", "alice", "wrong", "Developer", false)]
+        [InlineData("user", "bob", "bob", "Developer", false)]
+        [InlineData("user", "carol", "carol", "", false)]
+        [InlineData("guest", null, "guest", null, true)]
+        [InlineData("guest", null, "wrong", null, false)]
+        [InlineData("admin", null, "admin", null, true)]
+        [InlineData("repadmin", null, "wrong", null, false)]
+        public void ALoginNeedsTheRightPasswordAndRole(string kind, string user, string pwd, string role, bool accepted)
+        {
+            Action login = kind == "user" ? () => _model.LoginUser(user, pwd, role)
+                : kind == "guest" ? () => _model.LoginModelGuest(pwd)
+                : kind == "admin" ? () => _model.LoginModelAdmin(pwd)
+                : (Action)(() => _rep.RepositoryAdminLogin(pwd));
+            if (accepted) StandIns.BehindRefusal(login);
+            else Assert.Throws<SrvErrorException>(login);
+            Assert.Equal(accepted, _model.HasLogin || _rep.HasLogin);
+            if (!accepted) return;
+            _model.Logout(false);
+            Assert.False(_model.HasLogin);
+        }
+
+        // B5
+        [Fact]
+        public void ModelElementsComeBackWithTheirNamesAndTakeARename()
+        {
+            StandIns.BehindRefusal(() => _model.LoginUser("alice", "alice", "Developer"));
+            var root = _model.ModelRoot;
+            Assert.Equal("Shop", root.Name);
+            var names = root.GetOwnedElementTransitiveDownExcludeProfiles<MMStereotypeAble>().OfType<ELNamedElement>().Select(e => e.Name).ToList();
+            Assert.Superset(new HashSet<string> { "Domain", "Customer", "Order", "OrderService", "OrderState" }, new HashSet<string>(names));
+            Assert.DoesNotContain("entity", names);
+            var stereotypes = root.GetAllStereotype();
+            Assert.Equal(new[] { "codelist", "domain", "entity", "service" }, stereotypes.Select(s => s.NameStereo).OrderBy(s => s));
+            Assert.All(stereotypes, s => Assert.Equal("ShopProfile", s.NameProfile));
+
+            var customer = Element("Customer");
+            var tree = ADM2AttrModifyAbleHelper.GetAsTree(_model, new List<ADClientAble> { (ADClientAble)customer }, "", false, false, false).Tree;
+            Assert.Equal(("Shop", "Domain", "Customer"), (tree.Value.Name, tree.Sons.Single().Value.Name, tree.Sons.Single().Sons.Single().Value.Name));
+
+            customer.Name = "Client";
+            try { Assert.Equal("Client", Element("Client").Name); }
+            finally { customer.Name = "Customer"; }
+        }
+
+        // B6: the administration data answers empty when the licence server refuses.
+        [Fact]
+        public void ProjectDataAnswersEmptyWhenTheLicenceServerRefuses()
+        {
+            var project = new LSrvProjectData("Shop", "127.0.0.1." + _standIns.LicensePort) { State = LSrvProjectData.ProjectState.Running };
+            Assert.True(project.IsReachable);
+            Assert.Equal((0, "", null), (project.LockedFiles.Count, project.LogFileContent, project.ProjectData));
+        }
+
+        // B7
+        [Fact]
+        public void ABatchProgramGetsItsArgumentsAndReportsTheRefusal()
+        {
+            CountApp app = null;
+            var output = BatchFrameworkTests.Console(() => app = (CountApp)InnovatorApplicationDefault.Create<CountApp>(CountApp.Props,
+                new[] { "count=5", "RenmeNia.API.inohost=127.0.0.1." + _standIns.LicensePort, "RenmeNia.API.server=" + StandIns.Repository }));
+            Assert.Equal(5, app.Count);
+            Assert.Contains("refused", output);
+        }
+
+        // B8
+        [Fact]
+        public void TheLinkOfAnElementNamesItsRepositoryModelAndUuid()
+        {
+            StandIns.BehindRefusal(() => _model.LoginModelGuest("guest"));
+            var url = AoxUrl.Parse(AoxUrl.CreateFrom((ELUUIDAble)Element("Customer")).ToString());
+            Assert.Equal((StandIns.Repository, "INOX", "Shop", "6f1c2a10-0d51-4c8e-9a3f-5b0a1d2e3f02"), (url.Rep, url.ModelType, url.Model, url.Uuid));
+        }
+
+        // B11
+        [Fact]
+        public void AnEngineeringRequestFileNamesTheModelAndTheAction()
+        {
+            StandIns.BehindRefusal(() => _model.LoginModelGuest("guest"));
+            var action = new ARG_MMEvalAction { StrName = "Generate", StrExec = "generator.exe", StrWorkDir = "work", StrArgs = "-all" };
+            var path = EngineeringAction.SerializeActionToFile(_model, new List<ELObject> { Element("Customer") }, action);
+            var file = new MarkableMemoryStream(File.ReadAllBytes(path));
+            file.GetInt();
+            var server = file.GetUtf8String();
+            file.GetInt();
+            Assert.Equal((StandIns.Repository, "Shop", (int)K_ADMODEL.INOX), (server, file.GetUtf8String(), file.GetInt()));
+            Assert.Contains("generator.exe", System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(path)));
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void AnEngineeringResponseFileGivesBackTheSelection()
+        {
+            StandIns.BehindRefusal(() => _model.LoginModelGuest("guest"));
+            var buf = new MarkableMemoryStream(256);
+            buf.PutShort(1);
+            buf.WriteInt(7);
+            buf.PutUtf8String("done");
+            buf.WriteInt(1);
+            ((SrvId)(object)Element("Order")).SerializeTo(buf);
+            var path = Path.GetTempFileName();
+            File.WriteAllBytes(path, buf.ToArray());
+
+            EngineeringAction.DeserializeActionFromFile(_model, path, out var termKind, out var selection, out var returnCode, out var error);
+            Assert.Equal((1, 7, "done", "Order"), (termKind, returnCode, error, ((ELNamedElement)selection.Single()).Name));
+            File.Delete(path);
+        }
+    }
+}
