@@ -77,7 +77,7 @@ namespace RenmeNia.Tests
     {
         [Theory]
         [InlineData("bogus=1", "bogus")]
-        [InlineData("", "RenmeNia.API.server")]
+        [InlineData("RenmeNia.API.inohost=localhost.47101", "RenmeNia.API.server")]
         public void ABadCommandLineIsReportedWithTheArgumentsName(string commandLine, string named)
         {
             var output = Console(() => InnovatorApplicationDefault.Create<CountApp>(CountApp.Props, commandLine.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
@@ -147,7 +147,7 @@ namespace RenmeNia.Tests
             cache.PutEntry(Request(command), reply);
             Assert.Equal("Shop", reply.GetTString());
             Assert.Equal(answered, cache.GetEntry(Request(command), out var cached));
-            if (answered) Assert.Equal("Shop", cached.GetTString());
+            if (answered) Assert.Equal("Shop", ((SrvMemTelegram)cached).GetTString());
         }
 
         [Fact]

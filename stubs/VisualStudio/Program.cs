@@ -126,9 +126,11 @@ namespace RenmeNia.Stubs.VisualStudio
             return connect;
         }
 
+        /// <summary>The assembly of a file: the one already loaded with its identity, else loaded from the file.</summary>
         private static Assembly LoadAssembly(string path)
         {
-            return AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(x => !x.IsDynamic && x.Location == path) ?? Assembly.LoadFrom(path);
+            string name = AssemblyName.GetAssemblyName(path).FullName;
+            return AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(x => x.FullName == name) ?? Assembly.LoadFrom(path);
         }
 
         private EnvDTE.Window CreateToolWindow(string assembly, string className, string caption, string guid, out object control)
@@ -257,7 +259,7 @@ namespace RenmeNia.Stubs.VisualStudio
             Form.Size = new Size(800, 600);
             Form.Controls.Add(Box);
             Form.Activated += (s, e) => host.Active = this;
-            Form.FormClosed += (s, e) => host.Closing(this);
+            Form.Disposed += (s, e) => host.Closing(this);   // closed, shown or not
             var menu = new ContextMenuStrip();
             menu.Opening += (s, e) =>
             {

@@ -483,7 +483,7 @@ namespace RenmeNia.API.impl {
 				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this) ;
 			}
 			set {
-				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value) ;
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value) ;
 			}
 		}
 		public string MnClassicTREFName {
@@ -509,7 +509,7 @@ namespace RenmeNia.API.impl {
 				return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this) ;
 			}
 		}
-		public List<ARG_MemberSpecification> GetPath(ELElement item) {
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item) ;
 		}
 		public void Rename(string name,bool checkCnstr) {

@@ -834,7 +834,7 @@ namespace RenmeNia.API.impl {
 
 		///<summary>Namespace</summary>
 		/// <remarks name="MNS.GET_PATH">Returns the relative path within the context the item is in. The list contains MemberSpecifications i.e.: 'this' and 'qualifiedName' (only for non anonymous indexes). For each MemberSpecification every possible address is enumerated. Level of recursion can be specified.</remarks>
-		public System.Collections.Generic.List<ARG_MemberSpecification> GetPath(ELElement item) {
+		public System.Collections.Generic.List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
 			// The result has the same form as the input of GetOwnedMemberByPath.
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this , item);
 		}

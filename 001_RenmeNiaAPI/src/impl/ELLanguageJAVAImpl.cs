@@ -25,13 +25,13 @@ namespace RenmeNia.API.impl {
         /// The setter sends the value through the same helper as the getter, using its two-argument
         /// overload.
         /// </summary>
-        public K_VISIBILITY Visibility { get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this,value); }}
+        public K_VISIBILITY Visibility { get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); } set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }}
         public string MnClassicTREFName { get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); } }
         public string GetQualifiedName(ELNamespaceAble refObj) { return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl(this,refObj); }
         public string QualifiedTLName { get { return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl(this); } }
         public string Separator { get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); } }
         public string NamespaceName { get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); } }
-        public List<ARG_MemberSpecification> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this,item); }
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this,item); }
         public void Rename(string name, bool checkCnstr) { ELNamespaceAsgnAbleImpl.RenameImpl(this,name,checkCnstr); }
         public void SetName(string item) { ELNamespaceAsgnAbleImpl.SetNameImpl(this,item); }
         public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>(this,behaviourFlags); } 

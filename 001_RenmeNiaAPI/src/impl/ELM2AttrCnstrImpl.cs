@@ -1055,7 +1055,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 			return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
 		}
 	}
-	public List<RenmeNia.API.icw2elem.ARG_MemberSpecification> GetPath(RenmeNia.API.icw2elem.ELElement /* REF OBJECT */ item)
+	public List<RenmeNia.API.icw2elem.ARG_MemberSpecificationInstance> GetPath(RenmeNia.API.icw2elem.ELElement /* REF OBJECT */ item)
 	{
 		return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 	}

@@ -1023,7 +1023,7 @@ namespace RenmeNia.API.impl
 			}
 			set
 			{
-				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 
@@ -1065,7 +1065,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public List<ARG_MemberSpecification> GetPath(
+		public List<ARG_MemberSpecificationInstance> GetPath(
 			ELElement 		item)
 		{
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);

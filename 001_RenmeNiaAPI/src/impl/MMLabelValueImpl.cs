@@ -35,9 +35,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            // The cast assumes the context's login is an ADMSILogin. Any other login type throws
-            // InvalidCastException here, before anything is sent.
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             // The presence flag goes ahead of the login element, so the server knows whether to
             // expect a login. Both fields are written even when there is no login.
             pb.PutBoolean(login != null);
@@ -105,7 +103,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutBoolean(login != null);
             pb.PutElement(login);
             ELElement refObj = null;
@@ -157,7 +155,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutBoolean(login != null);
             pb.PutElement(login);
             ELElement refObj = null;
@@ -222,7 +220,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutBoolean(login != null);
             pb.PutElement(login);
             ELElement refObj = null;
@@ -280,7 +278,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutBoolean(login != null);
             pb.PutElement(login);
             ELElement refObj = null;
@@ -561,7 +559,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutElement(login);
             pb.PutSrv2Id(id);
             pb.PutLong(2116);

@@ -763,7 +763,7 @@ namespace RenmeNia.API.impl
             }
             set
             {
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
 
@@ -804,7 +804,7 @@ namespace RenmeNia.API.impl
             }
         }
 
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
         }

@@ -33,9 +33,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            // A login that is not an ADMSILogin throws InvalidCastException before the request is
-            // built.
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutBoolean(login != null);
             pb.PutElement(login);
             // These locals are never reassigned, so the reference flag is always false and the
@@ -349,7 +347,7 @@ namespace RenmeNia.API.impl
             
             SrvParamBlock pb = new SrvParamBlock();
             ADLogin login = null;
-            if(id.Context.Login != null) { login = ((ADMSILogin)id.Context.Login).AsExcellence.LoginId; } 
+            if(id.Context.Login != null) { login = id.Context.Login.AsExcellence.LoginId; } 
             pb.PutElement(login);
             pb.PutSrv2Id(id);
             pb.PutLong(2107);

@@ -250,7 +250,7 @@ namespace RenmeNia.API.impl
 		}
 
 		// This declaration belongs to ELNamespaceAsgnAbleImpl
-		public List<ARG_MemberSpecification> GetPath(ELElement item)
+		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
 		{
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 		}

@@ -255,7 +255,7 @@ namespace RenmeNia.API.impl
             }
             set
             {
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
 
@@ -291,7 +291,7 @@ namespace RenmeNia.API.impl
                 return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this);
             }
         }
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
         }

@@ -238,7 +238,7 @@ namespace RenmeNia.API.impl {
 			set {
 				// The setter goes through the shared helper, which performs the change for this
 				// element. No value is cached on this proxy.
-				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 

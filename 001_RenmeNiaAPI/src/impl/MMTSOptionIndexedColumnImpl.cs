@@ -186,7 +186,7 @@ namespace RenmeNia.API.impl
             }
             set
             {
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
 
@@ -221,7 +221,7 @@ namespace RenmeNia.API.impl
             }
         }
 
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
         }

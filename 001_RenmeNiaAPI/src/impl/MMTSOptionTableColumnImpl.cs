@@ -177,7 +177,7 @@ namespace RenmeNia.API.impl
             }
             set
             {
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
 
@@ -251,7 +251,7 @@ namespace RenmeNia.API.impl
         * 
         * @generated
         */
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(
                 this,

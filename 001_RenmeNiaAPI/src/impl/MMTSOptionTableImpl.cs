@@ -137,7 +137,7 @@ namespace RenmeNia.API.impl
 	{
 		get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
 		}
-		set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+		set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
 	}
 
 	public String MnClassicTREFName
@@ -169,7 +169,7 @@ namespace RenmeNia.API.impl
 		}
 	}
 
-	public System.Collections.Generic.List<RenmeNia.API.icw2elem.ARG_MemberSpecification> GetPath(RenmeNia.API.icw2elem.ELElement item)
+	public System.Collections.Generic.List<RenmeNia.API.icw2elem.ARG_MemberSpecificationInstance> GetPath(RenmeNia.API.icw2elem.ELElement item)
 	{
 		return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 	}

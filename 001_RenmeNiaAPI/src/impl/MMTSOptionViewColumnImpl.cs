@@ -191,7 +191,7 @@ namespace RenmeNia.API.impl
         public K_VISIBILITY Visibility
         {
             get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
-            set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+            set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
         }
         public string MnClassicTREFName
         {
@@ -213,7 +213,7 @@ namespace RenmeNia.API.impl
         {
             get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
         }
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
         }

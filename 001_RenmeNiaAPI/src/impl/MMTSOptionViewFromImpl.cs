@@ -159,7 +159,7 @@ namespace RenmeNia.API.impl
 			}
 			set
 			{
-				ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 	
@@ -200,7 +200,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 	
-		public  List<ARG_MemberSpecification> GetPath(ELElement item)
+		public  List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
 		{
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
 		}

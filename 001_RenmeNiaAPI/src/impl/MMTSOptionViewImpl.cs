@@ -126,7 +126,7 @@ namespace RenmeNia.API.impl {
             // Naming, visibility and path requests below are passed to the shared namespace
             // helpers with this element as the target.
             get { return impl.ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
-            set { impl.ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+            set { impl.ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
         }
 
         public string MnClassicTREFName { get { return impl.ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); } }
@@ -139,7 +139,7 @@ namespace RenmeNia.API.impl {
 
         public string NamespaceName { get { return impl.ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); } }
 
-        public List<icw2elem.ARG_MemberSpecification> GetPath(icw2elem.ELElement item) { return impl.ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
+        public List<icw2elem.ARG_MemberSpecificationInstance> GetPath(icw2elem.ELElement item) { return impl.ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
 
         public void Rename(string name, bool checkCnstr) { impl.ELNamespaceAsgnAbleImpl.RenameImpl(this, name, checkCnstr); }
 

@@ -99,7 +99,7 @@ namespace RenmeNia.API.impl {
                 return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
             }
             set {
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
 
@@ -152,7 +152,7 @@ namespace RenmeNia.API.impl {
         /// </summary>
         /// <param name="item">The item.</param>
         /// <returns>Path. </returns>
-        public List<ARG_MemberSpecification> GetPath(ELElement item) {
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) {
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
         }
 

@@ -255,7 +255,7 @@ namespace RenmeNia.API.impl{
         /// The members from here on hold no logic of their own. Changes to behaviour belong in the
         /// respective *Impl helper, which is shared by other element types.
         /// </summary>
-        public System.Drawing.Point TextPosition
+        public System.Windows.Point TextPosition
         {
           get 
             {
@@ -263,7 +263,7 @@ namespace RenmeNia.API.impl{
             }
         }
 
-        public System.Drawing.Point TextSize
+        public System.Windows.Point TextSize
         {
           get 
             {
@@ -279,19 +279,19 @@ namespace RenmeNia.API.impl{
 		    kind, mode);
 		}
 
-        public void SetTextCoord(Point posNode, Point sizNode)
+        public void SetTextCoord(System.Windows.Point posNode, System.Windows.Point sizNode)
         {
           PRPresContentImpl.SetTextCoordImpl(this,
                                  posNode,   sizNode);
         }
 
-        public void SetTextPosition(Point item)
+        public void SetTextPosition(System.Windows.Point item)
         {
           PRPresContentImpl.SetTextPositionImpl(this,
                                  item);
         }
 
-        public void SetTextSize(Point item)
+        public void SetTextSize(System.Windows.Point item)
         {
           PRPresContentImpl.SetTextSizeImpl(this,
                                  item);
@@ -1097,18 +1097,6 @@ namespace RenmeNia.API.impl{
         public void TabElementModify(IList<ARG_TabCellModify> seqCell)
         {
             ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
-        }
-        public void SetTextCoord(Point posNode, Point sizNode)
-        {
-            PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
-        }
-        public void SetTextPosition(Point item)
-        {
-            PRPresContentImpl.SetTextPositionImpl(this, item);
-        }
-        public void SetTextSize(Point item)
-        {
-            PRPresContentImpl.SetTextSizeImpl(this, item);
         }
     }
 }
