@@ -3,6 +3,7 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 
+using System.Linq;
 using RenmeNia.API;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
@@ -63,7 +64,7 @@ namespace RenmeNia.API.impl {
 			return ADModelImpl.GetMultiVersionListImpl(this, purpose, seqSel) ;
 		}
 		public List<T> ImportVersion<T>(List<string> seqVList) where T : ADVersionAble {
-			return ADModelImpl.ImportVersionImpl<T>(this, seqVList) ;
+			return ADModelImpl.ImportVersionImpl(this, seqVList).OfType<T>().ToList() ;
 		}
 		public void LoadConfig(string name,bool isAddOn,K_INSTPURPOSE purpose) {
 			ADModelImpl.LoadConfigImpl(this, name, isAddOn, purpose) ;
@@ -82,7 +83,7 @@ namespace RenmeNia.API.impl {
 		/// passed through unchanged.
 		/// </summary>
 		public List<T> Paste<T>(List<ELElement> seqSel,List<string> seqVList,bool checkConstraint) where T : ELElement {
-			return ADModelImpl.PasteImpl<T>(this, seqSel, seqVList, checkConstraint) ;
+			return ADModelImpl.PasteImpl(this, seqSel, seqVList, checkConstraint).OfType<T>().ToList() ;
 		}
 		public void SaveConfig(string name,bool isAddOn,bool useModel,List<ADVersionAble> seqSel) {
 			ADModelImpl.SaveConfigImpl(this, name, isAddOn, useModel, seqSel) ;
@@ -96,7 +97,7 @@ namespace RenmeNia.API.impl {
 			}
 		}
 		public List<T> GetOwnedMdlUser<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADMdlUser {
-			return ADModelImpl.GetOwnedMdlUserImpl<T>(this, behaviourFlags) ;
+			return ADModelImpl.GetOwnedMdlUserImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public ADMdlGuest MdlGuest {
 			get {
@@ -104,13 +105,13 @@ namespace RenmeNia.API.impl {
 			}
 		}
 		public List<T> GetOwnedMdlLogOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADMdlLogOption {
-			return ADModelImpl.GetOwnedMdlLogOptionImpl<T>(this, behaviourFlags) ;
+			return ADModelImpl.GetOwnedMdlLogOptionImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public List<T> GetOwnedUsrRole<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADUsrRole {
-			return ADModelImpl.GetOwnedUsrRoleImpl<T>(this, behaviourFlags) ;
+			return ADModelImpl.GetOwnedUsrRoleImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public List<T> GetOwnedSystemModel<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MESystemModel {
-			return ADModelImpl.GetOwnedSystemModelImpl<T>(this, behaviourFlags) ;
+			return ADModelImpl.GetOwnedSystemModelImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public List<T> GetOwnedProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile {
 			return ADModelImpl.GetOwnedProfileImpl<T>(this, behaviourFlags) ;
@@ -148,7 +149,7 @@ namespace RenmeNia.API.impl {
 			}
 		}
 		public List<T> GetOwnedTextValueByPattern<T>(string pattern,params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue {
-			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags) ;
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public ARG_MMTextValueList GetModifyTextValues() {
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this) ;
@@ -160,7 +161,7 @@ namespace RenmeNia.API.impl {
 			MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue) ;
 		}
 		public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue {
-			return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags) ;
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public bool HasLabel(string pattern) {
 			return MMLabelAbleImpl.HasLabelImpl(this, pattern) ;
@@ -186,7 +187,7 @@ namespace RenmeNia.API.impl {
 			return MMLabelAbleImpl.GetLabelValueListImpl(this, mode) ;
 		}
 		public List<T> GetLabel<T>(string pattern,params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel {
-			return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags) ;
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public List<T> GetOwnedLabelValueByPattern<T>(string pattern,params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabelValue {
 			return MMLabelAbleImpl.GetOwnedLabelValueByPatternImpl<T>(this, pattern, behaviourFlags) ;
@@ -215,10 +216,10 @@ namespace RenmeNia.API.impl {
 			}
 		}
 		public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj,params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr {
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags) ;
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList() ;
 		}
 		public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty {
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags) ;
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public List<T> GetOwnedStPropValPat<T>(string pattern,params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal {
 			return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>(this, pattern, behaviourFlags) ;
@@ -239,7 +240,7 @@ namespace RenmeNia.API.impl {
 			return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this, behaviourFlags) ;
 		}
 		public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat {
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags) ;
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList() ;
 		}
 		public MMStereotype Stereotype {
 			get {
@@ -460,7 +461,7 @@ namespace RenmeNia.API.impl {
 			return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags) ;
 		}
 		public List<T> GetOwnedMemberByPath<T>(List<ARG_MemberSpecification> seqSpecification) where T : ELNamespaceAsgnAble {
-			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification) ;
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification).OfType<T>().ToList() ;
 		}
 		public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble {
 			return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags) ;
@@ -1245,10 +1246,10 @@ namespace RenmeNia.API.impl {
 		}
 		public string Purpose {
 		  get {
-			return passes.PurposeImpl (this);
+			return ADModelImpl.PurposeImpl (this);
 		  }
 		  set {
-			passes.SetPurposeImpl (this, value);
+			ADModelImpl.SetPurposeImpl (this, value);
 		  }
 		}
 		public MMProfile RootProfile

@@ -308,9 +308,7 @@ internal class ADEventLogEntryModelImpl : SrvId, ADEventLogEntryModel
 		SrvConnection conn = id.Context.Connection;
 		// The telegram is typed as answer data for the repository control channel and addressed to
 		// the information table, so the server treats it as a read of the entry.
-		SrvMemTelegram tel = new SrvMemTelegram(
-			SrvDataTelegram.DataTelType.ANSW_DATA | SrvDataTelegram.DataTelType.CTRL_INNOVATOR,
-			(SrvDataTelegram.DataTelTab)K_CTRL.INFORMATION);
+		SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 		// The order of the puts is the wire layout the server reads: vocabulary class, then
 		// command, then the login id, then the entry id. Reordering or dropping any of them shifts
 		// every later field.
@@ -677,9 +675,7 @@ internal class ADEventLogEntryRemoteModelImpl : SrvId, ADEventLogEntryRemoteMode
 		ADEventLogEntryRemoteModel id)
 	{
 		SrvConnection conn = id.Context.Connection;
-		SrvMemTelegram tel = new SrvMemTelegram(
-			SrvDataTelegram.DataTelType.ANSW_DATA | SrvDataTelegram.DataTelType.CTRL_INNOVATOR,
-			(SrvDataTelegram.DataTelTab)K_CTRL.INFORMATION);
+		SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 		// This must name the remote model class. With the local model's class the server would
 		// answer with a record that does not match the type built below.
 		tel.PutEnum(K_VOCL.ADEventLogEntryRemoteModel);

@@ -60,9 +60,7 @@ namespace RenmeNia.API.impl
 			// Every lock query builds the same telegram in a fixed order: vocabulary, command,
 			// login id, element id, then argument header and body. The server reads the fields
 			// positionally, so the order must not change.
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -129,9 +127,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -187,9 +183,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -241,9 +235,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -296,9 +288,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -351,9 +341,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -406,9 +394,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.InfoReq);
@@ -465,9 +451,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			// This is a view request, not an info request. The answer therefore comes back as a
@@ -520,9 +504,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			// The cache request addresses the lockable vocabulary with its own command code. It
 			// sends no argument block after the two ids.
@@ -573,9 +555,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwCommand,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_CMD, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ADLockAble);
 			request.PutEnum<K_CMD>(K_CMD.LockCmd);
@@ -615,9 +595,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwCommand,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_CMD, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ADLockAble);
 			request.PutEnum<K_CMD>(K_CMD.UnlockCmd);
@@ -656,9 +634,7 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram request = new SrvMemTelegram(
-				(SrvDataTelegram.DataTelType) K_NET.IcwRequest,
-				(SrvDataTelegram.DataTelTab) K_ICWCONTROL.ADLockAble);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			request.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			request.PutEnum<K_CMD>(K_CMD.ViewReq);

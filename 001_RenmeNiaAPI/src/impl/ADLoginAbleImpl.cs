@@ -10,7 +10,6 @@ using RenmeNia.API.srv;
 
 using RenmeNia.API.util;
 using System.Xml.Schema;
-using System.DirectoryServices.AccountManagement;
 using System.Security.Principal;
 
 

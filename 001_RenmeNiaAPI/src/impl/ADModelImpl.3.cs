@@ -1,7 +1,6 @@
 namespace RenmeNia.API.impl {
 	using System;
 	using System.Collections.Generic;
-	using System.DirectoryServices.AccountManagement;
 	using icw2elem;
 	using icw2meta;
 	using icw2model;

@@ -3,8 +3,6 @@ namespace RenmeNia.API.impl
   using System;
   using System.Collections.Generic;
   using System.Xml.Serialization;
-  using System.DirectoryServices.AccountManagement;
-  using System.DirectoryServices;
   using System.IO;
   using System.Collections;
 
@@ -13,8 +11,8 @@ namespace RenmeNia.API.impl
   using icw2meta = RenmeNia.API.icw2meta;
   using icw2elem = RenmeNia.API.icw2elem;
   using srvprot = RenmeNia.API.srv.protocol;
-  using int_srv = RenmeNia.API.internals.srv;
   using innonls = RenmeNia.API.util.InoNls;
+  using RenmeNia.Core;
 
   internal partial class ADModelImpl : SrvId, icw2meta.ADModel
   {

@@ -96,7 +96,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Import/Export</summary>
 		/// <remarks name="MIMPEXP.IMPORT_VERSION">Imports an element and its children as specified in the string list and returns false if the user cancels the process. These strings are defined using the GetCopy query for export. Specialized Query: ImportVersion&lt;ADVersionAble&gt;</remarks>
 		public System.Collections.Generic.List<T> ImportVersion<T>(System.Collections.Generic.List<System.String> seqVList) where T : ADVersionAble {
-			return ADModelImpl.ImportVersionImpl<T>(this , seqVList);
+			return ADModelImpl.ImportVersionImpl(this , seqVList).OfType<T>().ToList();
 		}
 		/// <summary>
 		/// Loads a configuration by name. isAddOn selects an add-on configuration, and purpose is
@@ -133,7 +133,7 @@ namespace RenmeNia.API.impl {
 		public System.Collections.Generic.List<T> Paste<T>(System.Collections.Generic.List<ELElement> seqSel, System.Collections.Generic.List<System.String> seqVList, System.Boolean checkConstraint) where T : ELElement {
 			// checkConstraint is passed through unchanged. The result list is typed T by the
 			// helper, and nothing is filtered here.
-			return ADModelImpl.PasteImpl<T>(this , seqSel , seqVList , checkConstraint);
+			return ADModelImpl.PasteImpl(this , seqSel , seqVList , checkConstraint).OfType<T>().ToList();
 		}
 
 		///<summary>Session Control</summary>
@@ -157,7 +157,7 @@ namespace RenmeNia.API.impl {
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_MDL_USER">Returns the owned elements of type ADMdlUser. Specialized Query: GetOwnedMdlUser&lt;ADMdlUser&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedMdlUser<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADMdlUser {
-			return ADModelImpl.GetOwnedMdlUserImpl<T>(this , behaviourFlags);
+			return ADModelImpl.GetOwnedMdlUserImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>AD Upward Navigation</summary>
@@ -169,19 +169,19 @@ namespace RenmeNia.API.impl {
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_MDL_LOG_OPTION">Returns the owned elements of type ADMdlLogOption. Specialized Query: GetOwnedMdlLogOption&lt;ADMdlLogOption&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedMdlLogOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADMdlLogOption {
-			return ADModelImpl.GetOwnedMdlLogOptionImpl<T>(this , behaviourFlags);
+			return ADModelImpl.GetOwnedMdlLogOptionImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_USR_ROLE">Returns the owned elements of type ADUsrRole. Specialized Query: GetOwnedUsrRole&lt;ADUsrRole&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedUsrRole<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADUsrRole {
-			return ADModelImpl.GetOwnedUsrRoleImpl<T>(this , behaviourFlags);
+			return ADModelImpl.GetOwnedUsrRoleImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_SYSTEM_MODEL">Returns the owned elements of type MESystemModel. Specialized Query: GetOwnedSystemModel&lt;MESystemModel&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedSystemModel<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MESystemModel {
-			return ADModelImpl.GetOwnedSystemModelImpl<T>(this , behaviourFlags);
+			return ADModelImpl.GetOwnedSystemModelImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>AD Downward Navigation</summary>
@@ -241,7 +241,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Text</summary>
 		/// <remarks name="MTEXT.GET_OWNED_TEXT">Returns the ownedElements of type MMTextValue filtered by their name pattern (SQL syntax). The patterns is similar to SQL patterns (WildCard:* and ?). Specialized Query: GetOwnedTextValueByPattern&lt;MMTextValue&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedTextValueByPattern<T>(System.String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue {
-			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this , pattern , behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this , pattern , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>Text</summary>
@@ -261,7 +261,7 @@ namespace RenmeNia.API.impl {
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_TEXT_VALUE">Returns the owned elements of type MMTextValue. Specialized Query: GetOwnedTextValue&lt;MMTextValue&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue {
-			return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this , behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>Label</summary>
@@ -309,7 +309,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Label</summary>
 		/// <remarks name="MLABEL.GET_LABEL">Returns 'Label' Elements(s) with specified stereotype name. If the label stereotype cannot be found, an empty ARG is returned. If the ELElement is not StereotypeAble, an empty ARG is returned. Specialized Query: GetLabel&lt;MMLabel&gt;</remarks>
 		public System.Collections.Generic.List<T> GetLabel<T>(System.String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel {
-			return MMLabelAbleImpl.GetLabelImpl<T>(this , pattern , behaviourFlags);
+			return MMLabelAbleImpl.GetLabelImpl(this , pattern , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>Label</summary>
@@ -359,13 +359,13 @@ namespace RenmeNia.API.impl {
 		///<summary>Stereotype</summary>
 		/// <remarks name="MSTER.GET_ATTR_CNSTR_EFFECTIVE">Get a list of ATTR_CNSTRs which are active: settings of the featured option determines which ATTR_CNSTRs are effective. Specialized Query: GetAttrCnstrEffective&lt;ELM2AttrCnstr&gt;</remarks>
 		public System.Collections.Generic.List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr {
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this , refObj , behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this , refObj).OfType<T>().ToList();
 		}
 
 		///<summary>Stereotype</summary>
 		/// <remarks name="MSTER.GET_STEREOTYPE_PROPERTY">Returns the properties defined by this stereotype. Specialized Query: GetStereotypeProperty&lt;MMStereotypeProperty&gt;</remarks>
 		public System.Collections.Generic.List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty {
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this , behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>Stereotype</summary>
@@ -403,7 +403,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Format</summary>
 		/// <remarks name="MFORMAT.GET_FORMAT">Returns the ownedElements of type MMFormat. Specialized Query: GetOwnedFormat&lt;MMFormat&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat {
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this , behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this , behaviourFlags).OfType<T>().ToList();
 		}
 
 		///<summary>AD Upward Navigation</summary>
@@ -763,7 +763,7 @@ namespace RenmeNia.API.impl {
 		/// <remarks name="MNAMESPACE.GET_OWNED_MEMBER_PATH">Returns the ownedElements of type ELNamespaceAsgnAble that match the specified path. The path is defined by a list of specifications, where every specification is a sequence of one or more qualified name schemes. The target itself can be retrieved by using the reserved name 'this'. Specialized Query: GetOwnedMemberByPath&lt;ELNamespaceAsgnAble&gt;</remarks>
 		public System.Collections.Generic.List<T> GetOwnedMemberByPath<T>(System.Collections.Generic.List<ARG_MemberSpecification> seqSpecification) where T : ELNamespaceAsgnAble {
 			// The specification list is forwarded as is. Its format is the one GetPath returns.
-			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this , seqSpecification);
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this , seqSpecification).OfType<T>().ToList();
 		}
 
 		///<summary>Namespace</summary>
@@ -1963,10 +1963,10 @@ namespace RenmeNia.API.impl {
 		}
 		public string Purpose {
 		  get {
-			return passes.PurposeImpl (this);
+			return ADModelImpl.PurposeImpl (this);
 		  }
 		  set {
-			passes.SetPurposeImpl (this, value);
+			ADModelImpl.SetPurposeImpl (this, value);
 		  }
 		}
 		public MMProfile RootProfile

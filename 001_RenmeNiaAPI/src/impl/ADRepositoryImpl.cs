@@ -6,7 +6,6 @@ using RenmeNia.Core;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.util;
-using System.DirectoryServices.AccountManagement;
 
 namespace RenmeNia.API.impl
 {

@@ -18,6 +18,8 @@ using RenmeNia.API.icw2dm; //imported Interfaces, Enums, Structs, Classes
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2pres;
+using RenmeNia.API.icw2bp;
+using RenmeNia.API.icw2ia;
 
 namespace RenmeNia.API.impl {
 
@@ -1628,7 +1630,7 @@ namespace RenmeNia.API.impl {
 
     #endregion icw2elem.ELObject Members
 
-    #region icw2meta.impl.ADM2AttrModifyAbleImpl Members
+    #region RenmeNia.API.impl.ADM2AttrModifyAbleImpl Members
 
       public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, System.Type kVOcl, bool isExact) {
         return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
@@ -1710,7 +1712,7 @@ namespace RenmeNia.API.impl {
         ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
       }
 
-    #endregion icw2meta.impl.ADM2AttrModifyAbleImpl Members
+    #endregion RenmeNia.API.impl.ADM2AttrModifyAbleImpl Members
 
     #region icw2elem.ELNamespaceAble Members
 
@@ -2026,7 +2028,7 @@ namespace RenmeNia.API.impl {
 
     #endregion icw2elem.ELUUIDAble Members
 
-    #region icw2elem.impl.ELPackageAbleImpl Members
+    #region RenmeNia.API.impl.ELPackageAbleImpl Members
 
       public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble {
         return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags);
@@ -2040,9 +2042,9 @@ namespace RenmeNia.API.impl {
         get { return ELPackageAbleImpl.OwningPackageImpl(this); }
       }
 
-    #endregion icw2elem.impl.ELPackageAbleImpl Members
+    #endregion RenmeNia.API.impl.ELPackageAbleImpl Members
 
-    #region icw2meta.impl.ADOptionAbleImpl Members
+    #region RenmeNia.API.impl.ADOptionAbleImpl Members
 
       public ARG_ModifyOptionDlgInitReq GetModifyOptionDlgInit(K_OPTION kOption) {
         return ADOptionAbleImpl.GetModifyOptionDlgInitImpl(this, kOption);
@@ -2058,9 +2060,9 @@ namespace RenmeNia.API.impl {
         return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this, behaviourFlags);
       }
 
-    #endregion icw2meta.impl.ADOptionAbleImpl Members
+    #endregion RenmeNia.API.impl.ADOptionAbleImpl Members
 
-    #region icw2meta.impl.ADLockAbleImpl Members
+    #region RenmeNia.API.impl.ADLockAbleImpl Members
 
       public bool HasClutch(ADLogin refObj) {
         return ADLockAbleImpl.HasClutchImpl(this, refObj);
@@ -2114,9 +2116,9 @@ namespace RenmeNia.API.impl {
         get { return ADLockAbleImpl.LockElementImpl(this); }
       }
 
-    #endregion icw2meta.impl.ADLockAbleImpl Members
+    #endregion RenmeNia.API.impl.ADLockAbleImpl Members
 
-    #region icw2meta.impl.ADHistoryAbleImpl Members
+    #region RenmeNia.API.impl.ADHistoryAbleImpl Members
 
       /// <summary>Getter for the derived property CreateTime on server side
       /// </summary>
@@ -2153,9 +2155,9 @@ namespace RenmeNia.API.impl {
         ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
       }
 
-    #endregion icw2meta.impl.ADHistoryAbleImpl Members
+    #endregion RenmeNia.API.impl.ADHistoryAbleImpl Members
 
-    #region icw2meta.impl.ADAccessAbleImpl Members
+    #region RenmeNia.API.impl.ADAccessAbleImpl Members
 
       public bool HasAccess(ADUsrRole refObj) {
         return ADAccessAbleImpl.HasAccessImpl(this, refObj);
@@ -2171,9 +2173,9 @@ namespace RenmeNia.API.impl {
         set { ADAccessAbleImpl.SetReadRoleImpl(this, value); }
       }
 
-    #endregion icw2meta.impl.ADAccessAbleImpl Members
+    #endregion RenmeNia.API.impl.ADAccessAbleImpl Members
 
-    #region icw2meta.impl.ADFindAbleImpl Members
+    #region RenmeNia.API.impl.ADFindAbleImpl Members
 
       /// <summary>Getter for the derived property FindDlgName on server side
       /// </summary>
@@ -2181,7 +2183,7 @@ namespace RenmeNia.API.impl {
         get { return ADFindAbleImpl.FindDlgNameImpl(this); }
       }
 
-    #endregion icw2meta.impl.ADFindAbleImpl Members
+    #endregion RenmeNia.API.impl.ADFindAbleImpl Members
 
     #region icw2model.MENamedElement Members
 
@@ -2265,7 +2267,7 @@ namespace RenmeNia.API.impl {
 
     #endregion icw2model.MENamespaceAsgnAble Members
 
-    #region icw2meta.impl.MMLabelAbleImpl Members
+    #region RenmeNia.API.impl.MMLabelAbleImpl Members
 
       public string GetLabelColor(string pattern) {
         return MMLabelAbleImpl.GetLabelColorImpl(this, pattern);
@@ -2316,9 +2318,9 @@ namespace RenmeNia.API.impl {
         return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
       }
 
-    #endregion icw2meta.impl.MMLabelAbleImpl Members
+    #endregion RenmeNia.API.impl.MMLabelAbleImpl Members
 
-    #region icw2meta.impl.MMStereotypeAbleImpl Members
+    #region RenmeNia.API.impl.MMStereotypeAbleImpl Members
 
       public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern) {
         return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
@@ -2511,9 +2513,9 @@ namespace RenmeNia.API.impl {
         get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); }
       }
 
-    #endregion icw2meta.impl.MMStereotypeAbleImpl Members
+    #endregion RenmeNia.API.impl.MMStereotypeAbleImpl Members
 
-    #region icw2meta.impl.MMTextAbleImpl Members
+    #region RenmeNia.API.impl.MMTextAbleImpl Members
 
       public string GetTextExpandedValue(MMText refObj, string pattern) {
         return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern);
@@ -2579,9 +2581,9 @@ namespace RenmeNia.API.impl {
         return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
       }
 
-    #endregion icw2meta.impl.MMTextAbleImpl Members
+    #endregion RenmeNia.API.impl.MMTextAbleImpl Members
 
-    #region icw2meta.impl.MMAttachmentAbleImpl Members
+    #region RenmeNia.API.impl.MMAttachmentAbleImpl Members
 
       /// <summary>method GetAssignedAttachment on server side
       /// </summary>
@@ -2606,9 +2608,9 @@ namespace RenmeNia.API.impl {
         return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
       }
 
-    #endregion icw2meta.impl.MMAttachmentAbleImpl Members
+    #endregion RenmeNia.API.impl.MMAttachmentAbleImpl Members
 
-    #region icw2meta.impl.CLAssociation2Model
+    #region RenmeNia.API.impl.CLAssociation2Model
       /// <summary>method GetCLAssociation on server side
       /// </summary>
       internal ARG_CLAssociation GetCLAssociation() {
@@ -2652,9 +2654,9 @@ namespace RenmeNia.API.impl {
         return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
       }
 
-    #endregion icw2meta.impl.CLAssociation2Model
+    #endregion RenmeNia.API.impl.CLAssociation2Model
 
-    #region icw2meta.impl.CLAssociation2Elem
+    #region RenmeNia.API.impl.CLAssociation2Elem
       /// <summary>method GetInfo on server side
       /// </summary>
       internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
@@ -2667,9 +2669,9 @@ namespace RenmeNia.API.impl {
         return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
       }
 
-    #endregion icw2meta.impl.CLAssociation2Elem
+    #endregion RenmeNia.API.impl.CLAssociation2Elem
 
-    #region icw2meta.impl.CLAssociation2Meta
+    #region RenmeNia.API.impl.CLAssociation2Meta
       /// <summary>method GetVIInfoByM2Attribute on server side
       /// </summary>
       internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) {
@@ -2688,9 +2690,9 @@ namespace RenmeNia.API.impl {
         return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
       }
 
-    #endregion icw2meta.impl.CLAssociation2Meta
+    #endregion RenmeNia.API.impl.CLAssociation2Meta
 
-    #region icw2meta.impl.CLAssociation2Model
+    #region RenmeNia.API.impl.CLAssociation2Model
       /// <summary>method GetHistoryValue on server side
       /// </summary>
       internal string GetHistoryValue() {
@@ -2726,6 +2728,6 @@ namespace RenmeNia.API.impl {
       internal void ModifySTG(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
         MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr);
       }
-    #endregion icw2meta.impl.CLAssociation2Model
+    #endregion RenmeNia.API.impl.CLAssociation2Model
   }
 }

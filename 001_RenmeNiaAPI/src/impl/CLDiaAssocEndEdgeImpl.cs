@@ -36,7 +36,7 @@ namespace RenmeNia.API.impl
         /// </summary>
         public void ReconnectEdge(ELElement ohNew, K_SIDE kSide)
         {
-            RenmeNia.API.icw2cldia.impl.CLDiaMergeAbleEdgeImpl.ReconnectEdgeImpl(this, ohNew, kSide);
+            RenmeNia.API.impl.CLDiaMergeAbleEdgeImpl.ReconnectEdgeImpl(this, ohNew, kSide);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2cldia.impl.CLDiaMergeAbleEdgeImpl.OwningDiagramImpl(this); 
+                return RenmeNia.API.impl.CLDiaMergeAbleEdgeImpl.OwningDiagramImpl(this); 
             }  
         }
 
@@ -118,7 +118,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2cldia.impl.CLDiaMergeAbleEdgeImpl.OwningElemNodeImpl(this); 
+                return RenmeNia.API.impl.CLDiaMergeAbleEdgeImpl.OwningElemNodeImpl(this); 
             }  
         }
 
@@ -126,7 +126,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2cldia.impl.CLDiaMergeAbleEdgeImpl.OwningMergeAbleNodeImpl(this); 
+                return RenmeNia.API.impl.CLDiaMergeAbleEdgeImpl.OwningMergeAbleNodeImpl(this); 
             }  
         }
 
@@ -138,11 +138,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.EdgeTypeImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.EdgeTypeImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetEdgeTypeImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetEdgeTypeImpl(this, value);
             } 
         }
 
@@ -150,11 +150,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.UserEdgeTypeImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.UserEdgeTypeImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetUserEdgeTypeImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetUserEdgeTypeImpl(this, value);
             } 
         }
 
@@ -166,7 +166,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.SourceTextPositionImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceTextPositionImpl(this); 
             }  
         }
 
@@ -174,7 +174,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.SourceTextSizeImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceTextSizeImpl(this); 
             }  
         }
 
@@ -182,7 +182,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.TargetTextPositionImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetTextPositionImpl(this); 
             }  
         }
 
@@ -190,7 +190,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.TargetTextSizeImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetTextSizeImpl(this); 
             }  
         }
 
@@ -203,11 +203,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.SourceTextPresentationLevelImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceTextPresentationLevelImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetSourceTextPresentationLevelImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetSourceTextPresentationLevelImpl(this, value);
             } 
         }
 
@@ -215,11 +215,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.TargetTextPresentationLevelImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetTextPresentationLevelImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetTargetTextPresentationLevelImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetTargetTextPresentationLevelImpl(this, value);
             } 
         }
 
@@ -227,11 +227,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.SourceTextHorizontalAlignmentImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceTextHorizontalAlignmentImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetSourceTextHorizontalAlignmentImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetSourceTextHorizontalAlignmentImpl(this, value);
             } 
         }
 
@@ -239,11 +239,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.SourceTextVerticalAlignmentImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceTextVerticalAlignmentImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetSourceTextVerticalAlignmentImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetSourceTextVerticalAlignmentImpl(this, value);
             } 
         }
 
@@ -251,11 +251,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.TargetTextHorizontalAlignmentImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetTextHorizontalAlignmentImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetTargetTextHorizontalAlignmentImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetTargetTextHorizontalAlignmentImpl(this, value);
             } 
         }
 
@@ -263,18 +263,18 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.TargetTextVerticalAlignmentImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetTextVerticalAlignmentImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetTargetTextVerticalAlignmentImpl(this, value);
+                RenmeNia.API.impl.PRDiaEdgeImpl.SetTargetTextVerticalAlignmentImpl(this, value);
             } 
         }
 
 
         public RenmeNia.API.icw2pres.PRPresElement GetPresContainer(RenmeNia.API.icw2pres.PRPresElement refObj)
         {
-            return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.GetPresContainerImpl(this, refObj);
+            return RenmeNia.API.impl.PRDiaEdgeImpl.GetPresContainerImpl(this, refObj);
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get
             {
-                return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.GetAbsoluteEdgePositionsImpl(this);
+                return RenmeNia.API.impl.PRDiaEdgeImpl.GetAbsoluteEdgePositionsImpl(this);
             } 
         }
 
@@ -294,14 +294,14 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get
             {
-                return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.GetEdgePositionsImpl(this);
+                return RenmeNia.API.impl.PRDiaEdgeImpl.GetEdgePositionsImpl(this);
             } 
         }
 
 
         public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaSegEdge> CreateEdgeSegs()
         {
-            return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.CreateEdgeSegsImpl(this);
+            return RenmeNia.API.impl.PRDiaEdgeImpl.CreateEdgeSegsImpl(this);
         }
 
 
@@ -311,7 +311,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void SetEdgePositions(System.Collections.Generic.IList<System.Windows.Point> seq)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetEdgePositionsImpl(this, seq);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetEdgePositionsImpl(this, seq);
         }
 
 
@@ -321,44 +321,44 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void SetSourceTextCoord(System.Windows.Point posNode, System.Windows.Point sizNode)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetSourceTextCoordImpl(this, posNode, sizNode);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetSourceTextCoordImpl(this, posNode, sizNode);
         }
 
 
         public void SetSourceTextPosition(System.Windows.Point item)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetSourceTextPositionImpl(this, item);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetSourceTextPositionImpl(this, item);
         }
 
 
         public void SetSourceTextSize(System.Windows.Point item)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetSourceTextSizeImpl(this, item);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetSourceTextSizeImpl(this, item);
         }
 
 
         public void SetTargetTextCoord(System.Windows.Point posNode, System.Windows.Point sizNode)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetTargetTextCoordImpl(this, posNode, sizNode);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetTargetTextCoordImpl(this, posNode, sizNode);
         }
 
 
         public void SetTargetTextPosition(System.Windows.Point item)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetTargetTextPositionImpl(this, item);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetTargetTextPositionImpl(this, item);
         }
 
 
         public void SetTargetTextSize(System.Windows.Point item)
         {
-            RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SetTargetTextSizeImpl(this, item);
+            RenmeNia.API.impl.PRDiaEdgeImpl.SetTargetTextSizeImpl(this, item);
         }
 
         public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaEdgeSeg> SourceEdgeSeg 
         { 
             get
             {
-                return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.SourceEdgeSegImpl(this);
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceEdgeSegImpl(this);
             } 
         }
 
@@ -367,7 +367,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get
             {
-                return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.TargetEdgeSegImpl(this);
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetEdgeSegImpl(this);
             } 
         }
 
@@ -378,7 +378,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaEdgePoint> GetOwnedEdgePoint(params K_CONTROL_OPTION[] behaviourFlags)
         {
-            return RenmeNia.API.icw2pres.impl.PRDiaEdgeImpl.GetOwnedEdgePointImpl(this, behaviourFlags);
+            return RenmeNia.API.impl.PRDiaEdgeImpl.GetOwnedEdgePointImpl(this, behaviourFlags);
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.SourceImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.SourceImpl(this); 
             }  
         }
 
@@ -397,7 +397,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRDiaEdgeImpl.TargetImpl(this); 
+                return RenmeNia.API.impl.PRDiaEdgeImpl.TargetImpl(this); 
             }  
         }
 
@@ -409,7 +409,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.TextPositionImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.TextPositionImpl(this); 
             }  
         }
 
@@ -417,7 +417,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.TextSizeImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.TextSizeImpl(this); 
             }  
         }
 
@@ -425,11 +425,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.PresentationLevelImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.PresentationLevelImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRPresContentImpl.SetPresentationLevelImpl(this, value);
+                RenmeNia.API.impl.PRPresContentImpl.SetPresentationLevelImpl(this, value);
             } 
         }
 
@@ -437,11 +437,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.TextHorizontalAlignmentImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.TextHorizontalAlignmentImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value);
+                RenmeNia.API.impl.PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value);
             } 
         }
 
@@ -449,11 +449,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.TextVerticalAlignmentImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.TextVerticalAlignmentImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value);
+                RenmeNia.API.impl.PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value);
             } 
         }
 
@@ -462,25 +462,25 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public RenmeNia.API.icw2elem.ELContainerAble GetModelContainer(RenmeNia.API.icw2meta.ADClientAble refObj, System.Type kind, System.Type mode)
         {
-            return RenmeNia.API.icw2pres.impl.PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
+            return RenmeNia.API.impl.PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
         }
 
 
         public void SetTextCoord(System.Windows.Point posNode, System.Windows.Point sizNode)
         {
-            RenmeNia.API.icw2pres.impl.PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
+            RenmeNia.API.impl.PRPresContentImpl.SetTextCoordImpl(this, posNode, sizNode);
         }
 
 
         public void SetTextPosition(System.Windows.Point item)
         {
-            RenmeNia.API.icw2pres.impl.PRPresContentImpl.SetTextPositionImpl(this, item);
+            RenmeNia.API.impl.PRPresContentImpl.SetTextPositionImpl(this, item);
         }
 
 
         public void SetTextSize(System.Windows.Point item)
         {
-            RenmeNia.API.icw2pres.impl.PRPresContentImpl.SetTextSizeImpl(this, item);
+            RenmeNia.API.impl.PRPresContentImpl.SetTextSizeImpl(this, item);
         }
 
         /// <summary>
@@ -489,27 +489,27 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public System.Collections.Generic.List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRDiaEdge
         {
-            return RenmeNia.API.icw2pres.impl.PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
         }
         public System.Collections.Generic.List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRDiaEdge
         {
-            return RenmeNia.API.icw2pres.impl.PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
         }
         public System.Collections.Generic.List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEModelElement
         {
-            return RenmeNia.API.icw2pres.impl.PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContent
         {
-            return RenmeNia.API.icw2pres.impl.PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
         }
 
         public PRPresContent OwningPresContent 
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.OwningPresContentImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.OwningPresContentImpl(this); 
             }  
         }
 
@@ -517,7 +517,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.OwningPresContextImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.OwningPresContextImpl(this); 
             }  
         }
 
@@ -525,7 +525,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresContentImpl.OwningPresElementImpl(this); 
+                return RenmeNia.API.impl.PRPresContentImpl.OwningPresElementImpl(this); 
             }  
         }
 
@@ -537,11 +537,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresElementImpl.PresColorImpl(this); 
+                return RenmeNia.API.impl.PRPresElementImpl.PresColorImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRPresElementImpl.SetPresColorImpl(this, value);
+                RenmeNia.API.impl.PRPresElementImpl.SetPresColorImpl(this, value);
             } 
         }
 
@@ -549,17 +549,17 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2pres.impl.PRPresElementImpl.OpacityImpl(this); 
+                return RenmeNia.API.impl.PRPresElementImpl.OpacityImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2pres.impl.PRPresElementImpl.SetOpacityImpl(this, value);
+                RenmeNia.API.impl.PRPresElementImpl.SetOpacityImpl(this, value);
             } 
         }
 
         public System.Collections.Generic.List<T> GetPresentationOfLogic<T>(RenmeNia.API.icw2model.MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContent
         {
-            return RenmeNia.API.icw2pres.impl.PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
+            return RenmeNia.API.impl.PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
         }
 
 
@@ -568,23 +568,23 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public string GetDiagramTagValue(string item)
         {
-            return RenmeNia.API.icw2pres.impl.PRPresElementImpl.GetDiagramTagValueImpl(this, item);
+            return RenmeNia.API.impl.PRPresElementImpl.GetDiagramTagValueImpl(this, item);
         }
 
 
         public void SetDiagramTagValue(string strName, string strValue)
         {
-            RenmeNia.API.icw2pres.impl.PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
+            RenmeNia.API.impl.PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
         }
 
         public System.Collections.Generic.List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2pres.PRPresContent
         {
-            return RenmeNia.API.icw2pres.impl.PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
         }
 
         public System.Collections.Generic.List<RenmeNia.API.icw2elem.ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
         {
-            return RenmeNia.API.icw2pres.impl.PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
+            return RenmeNia.API.impl.PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
         }
 
 
@@ -594,17 +594,17 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public System.Collections.Generic.List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
         }
 
         public RenmeNia.API.icw2elem.ELContainerAble GetRedirectedModelContainer(RenmeNia.API.icw2meta.MM2Classification refObj)
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
         }
 
         /// <summary>
@@ -612,27 +612,27 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public System.Collections.Generic.List<T> GetSelfAndOwnedElement<T>(System.Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTarget<T>(RenmeNia.API.icw2elem.ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public System.Collections.Generic.List<RenmeNia.API.icw2elem.ARG_ElemNameIcon> GetSortedContents(System.Type item)
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetSortedContentsImpl(this, item);
         }
 
 
@@ -641,35 +641,35 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void SortContents(System.Collections.Generic.IList<RenmeNia.API.icw2elem.ELElement> seq)
         {
-            RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.SortContentsImpl(this, seq);
+            RenmeNia.API.impl.ELContainerAbleImpl.SortContentsImpl(this, seq);
         }
 
         public System.Collections.Generic.List<T> GetOwnedElement<T>(System.Nullable<K_CONTASGN> kind, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
         }
 
 
         public System.Collections.Generic.List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
         }
 
 
         public System.Collections.Generic.List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELDependency
         {
-            return RenmeNia.API.icw2elem.impl.ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
         }
 
         public int ContSortOrder 
         { 
             get 
             { 
-                return icw2elem.impl.ELContAsgnAbleImpl.ContSortOrderImpl(this); 
+                return RenmeNia.API.impl.ELContAsgnAbleImpl.ContSortOrderImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+                RenmeNia.API.impl.ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
             } 
         }
 
@@ -681,11 +681,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         {
              get 
              { 
-                return icw2elem.impl.ELContAsgnAbleImpl.AsgnKindImpl(this); 
+                return RenmeNia.API.impl.ELContAsgnAbleImpl.AsgnKindImpl(this); 
              }
               set 
               { 
-                RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
+                RenmeNia.API.impl.ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
             }  
         }
 
@@ -695,41 +695,41 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public bool IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble refObj)
         {
-            return RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+            return RenmeNia.API.impl.ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
         }
 
         public System.Collections.Generic.List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContainerAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContainerAble
         {
-            return RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
         }
 
         public RenmeNia.API.icw2elem.ELElement VersionRoot 
         { 
             get 
             { 
-                return icw2elem.impl.ELContAsgnAbleImpl.VersionRootImpl(this); 
+                return RenmeNia.API.impl.ELContAsgnAbleImpl.VersionRootImpl(this); 
             }  
         }
 
         public RenmeNia.API.icw2elem.ELContainerAble GetFirstOwnerWhichIsConformTo(System.Type kind)
         {
-            return RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+            return RenmeNia.API.impl.ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
         }
 
         public RenmeNia.API.icw2elem.ELContainerAble Owner 
         { 
             get 
             { 
-                return icw2elem.impl.ELContAsgnAbleImpl.OwnerImpl(this); 
+                return RenmeNia.API.impl.ELContAsgnAbleImpl.OwnerImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2elem.impl.ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+                RenmeNia.API.impl.ELContAsgnAbleImpl.SetOwnerImpl(this, value);
             } 
         }
 
@@ -740,49 +740,49 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public RenmeNia.API.icw2meta.ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(RenmeNia.API.icw2meta.MMProfile ohProfile)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(RenmeNia.API.icw2meta.MMProfile ohProfile, RenmeNia.API.icw2meta.MMProfile ohSrcProfile, RenmeNia.API.icw2meta.MMStereotype ohSrcStereo)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_DTreeOut GetFormatTree(RenmeNia.API.icw2meta.MMProfile ohProfile, bool withImport)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
         }
 
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_MMFormatVerifyEntry> GetFormatVerify(RenmeNia.API.icw2elem.ELElement item)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(RenmeNia.API.icw2elem.ELElement item)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(RenmeNia.API.icw2meta.ADClientAble ohContext, bool withImport)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(RenmeNia.API.icw2meta.ADClientAble ohContext, RenmeNia.API.icw2meta.MMMetamodelElement ohMeta, bool withImport)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_XDiaFormatTreeOut GetXDiaFormatTree(RenmeNia.API.icw2meta.ADClientAble ohSel, bool onlyModifyAble)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
+            return RenmeNia.API.impl.MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
         }
 
 
@@ -792,32 +792,32 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void CopyFormatDlg(RenmeNia.API.icw2meta.MMProfile ohProfile, RenmeNia.API.icw2meta.MMProfile ohSrcProfile, RenmeNia.API.icw2meta.MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, System.Collections.Generic.IList<RenmeNia.API.icw2meta.MMFormatAble> seqRules)
         {
-            RenmeNia.API.icw2meta.impl.MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+            RenmeNia.API.impl.MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
         }
 
 
         public RenmeNia.API.icw2meta.MMFormatRule CopyFormatRule(RenmeNia.API.icw2meta.MMProfile ohProfile, RenmeNia.API.icw2meta.MMFormatRule ohRule)
         {
-            return Innovator.API.icw2meta.impl.MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
+            return RenmeNia.API.impl.MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
         }
 
 
         public void ModifyFormatRulePresentationDlg(RenmeNia.API.icw2meta.ADClientAble ohContext, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ARG_ModifyFormatRulePresentationEntry> seqEntry)
         {
-            RenmeNia.API.icw2meta.impl.MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
+            RenmeNia.API.impl.MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
         }
 
 
         public void SortFormatContents(RenmeNia.API.icw2meta.MMProfile ohProfile, System.Collections.Generic.IList<RenmeNia.API.icw2elem.ELContAsgnAble> seqElem)
         {
-            Innovator.API.icw2meta.impl.MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
+            RenmeNia.API.impl.MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
         }
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.MMFormat> Format 
         { 
             get 
             { 
-                return Innovator.API.icw2meta.impl.MMFormatAbleImpl.FormatImpl(this); 
+                return RenmeNia.API.impl.MMFormatAbleImpl.FormatImpl(this); 
             }  
         }
 
@@ -827,14 +827,14 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void Delete()
         {
-            RenmeNia.API.icw2elem.impl.ELDeleteAbleImpl.DeleteImpl(this);
+            RenmeNia.API.impl.ELDeleteAbleImpl.DeleteImpl(this);
         }
 
         public int ClientId 
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.ClientIdImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.ClientIdImpl(this); 
             }  
         }
 
@@ -846,11 +846,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.IsUnresolvedImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.IsUnresolvedImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2elem.impl.ELElementImpl.UnresolvedImpl(this, value);
+                RenmeNia.API.impl.ELElementImpl.UnresolvedImpl(this, value);
             } 
         }
 
@@ -858,7 +858,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayBitmapImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayBitmapImpl(this); 
             }  
         }
 
@@ -866,7 +866,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayColorImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayColorImpl(this); 
             }  
         }
 
@@ -874,7 +874,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayFontImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayFontImpl(this); 
             }  
         }
 
@@ -882,7 +882,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayNSNameImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayNSNameImpl(this); 
             }  
         }
 
@@ -890,7 +890,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayNameImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayNameImpl(this); 
             }  
         }
 
@@ -898,7 +898,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayLineImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayLineImpl(this); 
             }  
         }
 
@@ -906,7 +906,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.IsContainedInProfileImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.IsContainedInProfileImpl(this); 
             }  
         }
 
@@ -914,20 +914,20 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.QualifiedNamespaceNameImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.QualifiedNamespaceNameImpl(this); 
             }  
         }
 
         public string GetElementMappingInformation(bool mode)
         {
-            return icw2elem.impl.ELElementImpl.GetElementMappingInformationImpl(this, mode);
+            return RenmeNia.API.impl.ELElementImpl.GetElementMappingInformationImpl(this, mode);
         }
 
         public string DisplayNameShort 
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.DisplayNameShortImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.DisplayNameShortImpl(this); 
             }  
         }
 
@@ -937,57 +937,57 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         internal RenmeNia.API.icw2elem.ARG_Info GetInfo(RenmeNia.API.icw2elem.ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation)
         {
-            return icw2elem.impl.ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
+            return RenmeNia.API.impl.ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
         }
 
 
         public System.Collections.Generic.List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELElement
         {
-            return icw2elem.impl.ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+            return RenmeNia.API.impl.ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
         }
 
         internal System.Collections.Generic.List<RenmeNia.API.icw2elem.ELElement> GetView(RenmeNia.API.icw2elem.ELElement ohRef, System.Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, RenmeNia.API.icw2elem.ELElement ohStereo, bool isExactStereotype)
         {
-            return icw2elem.impl.ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
+            return RenmeNia.API.impl.ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
         }
 
         public RenmeNia.API.icw2meta.MM2Classification MetaClassification 
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.MetaClassificationImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.MetaClassificationImpl(this); 
             }  
         }
 
 
         public System.Collections.Generic.List<T> GetOutViewByM2Attribute<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELObject
         {
-            return icw2elem.impl.ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+            return RenmeNia.API.impl.ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
         }
 
 
         public System.Collections.Generic.List<T> GetOutViewByM2AttributeFollowRType<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELElement
         {
-            return icw2elem.impl.ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+            return RenmeNia.API.impl.ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
         }
 
 
         public System.Collections.Generic.List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
         {
-            return icw2elem.impl.ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
         }
 
         public ADLockAble UnitToLock 
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.UnitToLockImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.UnitToLockImpl(this); 
             } 
         }
 
         public RenmeNia.API.icw2elem.ARG_ElementCache GetElementCache()
         {
-            return icw2elem.impl.ELElementImpl.GetElementCacheImpl(this);
+            return RenmeNia.API.impl.ELElementImpl.GetElementCacheImpl(this);
         }
 
 
@@ -996,7 +996,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public RenmeNia.API.icw2elem.ELElement DuplicateElement()
         {
-            return icw2elem.impl.ELElementImpl.DuplicateElementImpl(this);
+            return RenmeNia.API.impl.ELElementImpl.DuplicateElementImpl(this);
         }
 
 
@@ -1006,19 +1006,19 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void LockUnit()
         {
-            RenmeNia.API.icw2elem.impl.ELElementImpl.LockUnitImpl(this);
+            RenmeNia.API.impl.ELElementImpl.LockUnitImpl(this);
         }
 
 
         public void UnlockUnit()
         {
-            RenmeNia.API.icw2elem.impl.ELElementImpl.UnlockUnitImpl(this);
+            RenmeNia.API.impl.ELElementImpl.UnlockUnitImpl(this);
         }
 
 
         public System.Collections.Generic.List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELRelshipBinDir
         {
-            return icw2elem.impl.ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
         }
 
 
@@ -1026,7 +1026,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.CreateTemplateOfInstanceImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.CreateTemplateOfInstanceImpl(this); 
             }  
         }
 
@@ -1034,7 +1034,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.ValSpecElementImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.ValSpecElementImpl(this); 
             }  
         }
 
@@ -1042,7 +1042,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELElementImpl.NotificationElementImpl(this); 
+                return RenmeNia.API.impl.ELElementImpl.NotificationElementImpl(this); 
             }  
         }
 
@@ -1050,37 +1050,37 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELObjectImpl.MetaNameImpl(this); 
+                return RenmeNia.API.impl.ELObjectImpl.MetaNameImpl(this); 
             }  
         }
 
         public string GetSInfoByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj)
         {
-            return icw2elem.impl.ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+            return RenmeNia.API.impl.ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
         }
 
 
         public string GetSInfoByVAttr(K_VATTR kind)
         {
-            return icw2elem.impl.ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+            return RenmeNia.API.impl.ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
         }
 
 
         public int GetVLInfoByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj)
         {
-            return icw2elem.impl.ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+            return RenmeNia.API.impl.ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
         }
 
 
         public int GetVLInfoByVAttr(K_VATTR kind)
         {
-            return icw2elem.impl.ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+            return RenmeNia.API.impl.ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
         }
 
 
         public bool HasRead(RenmeNia.API.icw2meta.ADUsrRole refObj)
         {
-            return icw2elem.impl.ELObjectImpl.HasReadImpl(this, refObj);
+            return RenmeNia.API.impl.ELObjectImpl.HasReadImpl(this, refObj);
         }
 
         /// <summary>
@@ -1089,31 +1089,31 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         internal int GetVIInfoByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj)
         {
-            return icw2elem.impl.ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
+            return RenmeNia.API.impl.ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
         }
 
 
         internal int GetVIInfoByVAttr(K_VATTR kind)
         {
-            return icw2elem.impl.ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
+            return RenmeNia.API.impl.ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
         }
 
         internal RenmeNia.API.icw2elem.ELObject GetViewByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj)
         {
-            return icw2elem.impl.ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
+            return RenmeNia.API.impl.ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
         }
 
 
         public RenmeNia.API.icw2elem.ELObject GetInViewByM2Attribute(RenmeNia.API.icw2elem.ELM2Attribute refObj)
         {
-            return icw2elem.impl.ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+            return RenmeNia.API.impl.ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
         }
 
         public RenmeNia.API.icw2elem.ELM2Class MetaClass 
         { 
             get 
             { 
-                return icw2elem.impl.ELObjectImpl.MetaClassImpl(this); 
+                return RenmeNia.API.impl.ELObjectImpl.MetaClassImpl(this); 
             }  
         }
 
@@ -1124,11 +1124,11 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELUUIDAbleImpl.UUIDImpl(this); 
+                return RenmeNia.API.impl.ELUUIDAbleImpl.UUIDImpl(this); 
             } 
             set 
             { 
-                RenmeNia.API.icw2elem.impl.ELUUIDAbleImpl.SetUUIDImpl(this, value);
+                RenmeNia.API.impl.ELUUIDAbleImpl.SetUUIDImpl(this, value);
             } 
         }
 
@@ -1136,26 +1136,26 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2elem.impl.ELUUIDAbleImpl.InnoRefImpl(this); 
+                return RenmeNia.API.impl.ELUUIDAbleImpl.InnoRefImpl(this); 
             }  
         }
 
         public RenmeNia.API.icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
         {
-            return icw2elem.impl.ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+            return RenmeNia.API.impl.ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
         }
 
         public System.Collections.Generic.List<RenmeNia.API.icw2elem.ELTranslatedValue> TranslatedValue 
         { 
             get 
             { 
-                return icw2elem.impl.ELUUIDAbleImpl.TranslatedValueImpl(this); 
+                return RenmeNia.API.impl.ELUUIDAbleImpl.TranslatedValueImpl(this); 
             }  
         }
 
         public System.Collections.Generic.List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2Attribute
         {
-            return icw2elem.impl.ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
         }
 
         /// <summary>
@@ -1165,18 +1165,18 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2meta.impl.ADClientAbleImpl.ClientKindImpl(this); 
+                return RenmeNia.API.impl.ADClientAbleImpl.ClientKindImpl(this); 
             }  
         }
 
         public System.Collections.Generic.List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.ADClientAble
         {
-            return icw2meta.impl.ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
         }
 
         internal RenmeNia.API.icw2meta.ARG_DTreeOut GetDTree(RenmeNia.API.icw2elem.ELElement item)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetDTreeImpl(this, item);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetDTreeImpl(this, item);
         }
 
 
@@ -1184,7 +1184,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2meta.impl.ADClientAbleImpl.PresentationContextImpl(this); 
+                return RenmeNia.API.impl.ADClientAbleImpl.PresentationContextImpl(this); 
             }  
         }
 
@@ -1194,68 +1194,68 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         internal RenmeNia.API.icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(RenmeNia.API.icw2elem.ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
 
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_AnnotationNode> GetAnnotationTree()
         {
-            return icw2meta.impl.ADClientAbleImpl.GetAnnotationTreeImpl(this);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetAnnotationTreeImpl(this);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ConfigClientJumpOut GetConfigClientJump(RenmeNia.API.icw2meta.MMProfile ohProfile, RenmeNia.API.icw2meta.ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
         }
 
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, RenmeNia.API.icw2meta.MM2Class ohM2Class)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
         {
-            return icw2meta.impl.ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ADStatusInfoOut GetStatusInfo(System.Collections.Generic.IList<RenmeNia.API.icw2elem.K_STATUSLINE> seqMode)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, RenmeNia.API.icw2meta.ADClientAble ohContext)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
         {
-            return icw2meta.impl.ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+            return RenmeNia.API.impl.ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
         }
 
 
         public void ModifyExpressionDlg(string item)
         {
-            icw2meta.impl.ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+            RenmeNia.API.impl.ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
         }
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ADAnnotation> Annotation 
         { 
             get 
             { 
-                return icw2meta.impl.ADClientAbleImpl.AnnotationImpl(this); 
+                return RenmeNia.API.impl.ADClientAbleImpl.AnnotationImpl(this); 
             }  
         }
 
@@ -1263,7 +1263,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2meta.impl.ADClientAbleImpl.SectionImpl(this); 
+                return RenmeNia.API.impl.ADClientAbleImpl.SectionImpl(this); 
             }  
         }
 
@@ -1271,7 +1271,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2meta.impl.ADClientAbleImpl.StartAnalysisDiaImpl(this); 
+                return RenmeNia.API.impl.ADClientAbleImpl.StartAnalysisDiaImpl(this); 
             }  
         }
 
@@ -1279,7 +1279,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         { 
             get 
             { 
-                return icw2meta.impl.ADClientAbleImpl.EndAnalysisDiaImpl(this); 
+                return RenmeNia.API.impl.ADClientAbleImpl.EndAnalysisDiaImpl(this); 
             }  
         }
 
@@ -1291,49 +1291,49 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public RenmeNia.API.icw2meta.ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, System.Type kVOcl, bool isExact)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(RenmeNia.API.icw2elem.ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(RenmeNia.API.icw2elem.ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_ModifyNameDlgInit GetModifyNameDlgInit()
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
         }
 
 
         public RenmeNia.API.icw2elem.ARG_DeleteReq GetTabCellModifyDelete(RenmeNia.API.icw2meta.MM2TypedElement ohCell, string strValue, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ADClientAble> seqValue)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabCellObjectList GetTabCellObjectList(RenmeNia.API.icw2meta.MM2TypedElement ohCell, string strPattern, bool withName)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabCell GetTabCell(RenmeNia.API.icw2elem.ELElement item)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabCellObjectList GetTabCreateTemplateObjectList(RenmeNia.API.icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
         }
 
 
@@ -1343,49 +1343,49 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, RenmeNia.API.icw2meta.ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
 
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_TabType> GetTabElementRelshipTypeList()
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, System.Collections.Generic.IList<RenmeNia.API.icw2meta.MM2TypedElement> seqPropHidden)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, System.Collections.Generic.IList<RenmeNia.API.icw2meta.MM2TypedElement> seqPropHidden)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
         }
 
 
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_TabType> GetTabElementRowTypeList()
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabRowList GetTabRelshipList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, RenmeNia.API.icw2meta.ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_TabRowList GetTabRowList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, RenmeNia.API.icw2meta.ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
 
 
         public RenmeNia.API.icw2meta.ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, System.Collections.Generic.IList<System.Type> seqType)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
         }
 
 
@@ -1394,7 +1394,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void F2ModifyByM2Attr(System.Collections.Generic.IList<RenmeNia.API.icw2meta.ARG_VAttrStringValue> seq)
         {
-            icw2meta.impl.ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+            RenmeNia.API.impl.ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
         }
 
 
@@ -1404,7 +1404,7 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public void TabCellModify(RenmeNia.API.icw2meta.MM2TypedElement ohCell, string strValue, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ADClientAble> seqValue)
         {
-            icw2meta.impl.ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+            RenmeNia.API.impl.ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
         }
 
 
@@ -1413,13 +1413,13 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
         /// </summary>
         public System.Collections.Generic.List<RenmeNia.API.icw2meta.ADClientAble> TabCreateTemplate(RenmeNia.API.icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ADClientAble> seqElem)
         {
-            return icw2meta.impl.ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+            return RenmeNia.API.impl.ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
         }
 
 
         public void TabElementModify(System.Collections.Generic.IList<RenmeNia.API.icw2meta.ARG_TabCellModify> seqCell)
         {
-            icw2meta.impl.ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+            RenmeNia.API.impl.ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
         }
         #endregion
         #region Constructors

@@ -4,6 +4,7 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2cldia;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl {
 	/// <summary>
@@ -230,12 +231,14 @@ namespace RenmeNia.API.impl {
 			get {
 				 return ELContAsgnAbleImpl.ContSortOrderImpl(this);
 			}
+			set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
 
 		public K_CONTASGN AsgnKind {
 			get {
 				 return ELContAsgnAbleImpl.AsgnKindImpl(this);
 			}
+			set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
 
 		public bool IsTransitiveChildOf(ELContainerAble refObj) {
@@ -260,6 +263,7 @@ namespace RenmeNia.API.impl {
 			get {
 				return ELContAsgnAbleImpl.OwnerImpl(this);
 			}
+			set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
 
 		public int ClientId {
@@ -369,5 +373,146 @@ namespace RenmeNia.API.impl {
 		}
 
 		internal CLDiaCompartmentImpl(SrvId id): base(id) {}
+
+		public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+		{
+			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+		}
+
+		public string UUID
+		{
+			get { return ELUUIDAbleImpl.UUIDImpl(this); }
+			set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+		}
+
+		public string InnoRef
+		{
+			get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+		}
+
+		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+		{
+			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+		}
+
+		public List<ELTranslatedValue> TranslatedValue
+		{
+			get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+		}
+
+		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELM2Attribute
+		{
+			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+		}
+
+		public bool IsUnresolved
+		{
+			get { return ELElementImpl.IsUnresolvedImpl(this); }
+			set { ELElementImpl.UnresolvedImpl(this, value); }
+		}
+
+		public string DisplayLine
+		{
+			get { return ELElementImpl.DisplayLineImpl(this); }
+		}
+
+		public string GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+
+		public string DisplayNameShort
+		{
+			get { return ELElementImpl.DisplayNameShortImpl(this); }
+		}
+
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public MM2Classification MetaClassification
+		{
+			get { return ELElementImpl.MetaClassificationImpl(this); }
+		}
+
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public ADLockAble UnitToLock
+		{
+			get { return ELElementImpl.UnitToLockImpl(this); }
+		}
+
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+
+		public void LockUnit()
+		{
+			ELElementImpl.LockUnitImpl(this);
+		}
+
+		public void UnlockUnit()
+		{
+			ELElementImpl.UnlockUnitImpl(this);
+		}
+
+		public List<ELValSpecELElement> ValSpecElement
+		{
+			get { return ELElementImpl.ValSpecElementImpl(this); }
+		}
+
+		public List<ADNElement> NotificationElement
+		{
+			get { return ELElementImpl.NotificationElementImpl(this); }
+		}
+
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public string GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
 	}
 }

@@ -13,6 +13,7 @@ namespace RenmeNia.API.impl
         {
             // Sort position within the owning container.
             get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         /// <summary>
@@ -22,6 +23,7 @@ namespace RenmeNia.API.impl
         {
             // How this element is assigned to its container.
             get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
 
         /// <summary>
@@ -75,6 +77,7 @@ namespace RenmeNia.API.impl
         {
             // The immediate container only.
             get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
     }

@@ -25,7 +25,7 @@ namespace RenmeNia.API.impl
         ///          ARG_SeqMapping.SeqMapping:    array of mappings consisting of
         ///          * MMValue.Integer the index to the associated row in ARG_CopyFormatDlgInitOut.SeqListRuleEntry
         ///          * MMValue.Integer the index to the associated tuple in ARG_CopyFormatDlgInitOut.SeqListColl</returns>
-        public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
+        public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile)
         {
             // The result's RetFlag reports whether initialisation succeeded; check it before using
             // the other fields.

@@ -27,6 +27,10 @@ namespace RenmeNia.API.impl
         {
             // Page orientation.
             get { return PRPresContextImpl.OrientationImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetOrientationImpl(this, value);
+            }
         }
 
         /// <summary>
@@ -36,6 +40,10 @@ namespace RenmeNia.API.impl
         {
             // All margins are in hundredths of an inch, so 100 equals one inch.
             get { return PRPresContextImpl.MarginLeftImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetMarginLeftImpl(this, value);
+            }
         }
 
         /// <summary>
@@ -45,6 +53,10 @@ namespace RenmeNia.API.impl
         {
             // In hundredths of an inch.
             get { return PRPresContextImpl.MarginRightImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetMarginRightImpl(this, value);
+            }
         }
 
         /// <summary>
@@ -54,6 +66,10 @@ namespace RenmeNia.API.impl
         {
             // In hundredths of an inch.
             get { return PRPresContextImpl.MarginTopImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetMarginTopImpl(this, value);
+            }
         }
 
         /// <summary>
@@ -63,6 +79,10 @@ namespace RenmeNia.API.impl
         {
             // In hundredths of an inch.
             get { return PRPresContextImpl.MarginBottomImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetMarginBottomImpl(this, value);
+            }
         }
 
         /// <summary>
@@ -72,6 +92,10 @@ namespace RenmeNia.API.impl
         {
             // Number of pages across the width.
             get { return PRPresContextImpl.HorPageImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetHorPageImpl(this, value);
+            }
         }
 
         /// <summary>
@@ -81,6 +105,10 @@ namespace RenmeNia.API.impl
         {
             // Number of pages down the height.
             get { return PRPresContextImpl.VerPageImpl(this); }
+            set
+            {
+                PRPresContextImpl.SetVerPageImpl(this, value);
+            }
         }
 
         /// <summary>

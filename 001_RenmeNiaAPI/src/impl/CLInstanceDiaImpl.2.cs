@@ -7,6 +7,7 @@ using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {

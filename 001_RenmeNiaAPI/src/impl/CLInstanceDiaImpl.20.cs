@@ -34,6 +34,7 @@ namespace RenmeNia.API.impl
         {
             // Whole history as one string.
             get { return ADHistoryAbleImpl.HistoryImpl(this); }
+            set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace RenmeNia.API.impl
         /// <returns>Sequence of structure names, beginning with the element itself
         ///          ARG_MemberSpecification.SeqScope: sequence of qualifier names
         ///          ARG_MemberSpecification.Name: the element name, or empty string</returns>
-        public List<ARG_MemberSpecification> GetPath(ELElement item)
+        public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
         {
             // The first entry is the element itself; Name may be an empty string.
             return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);

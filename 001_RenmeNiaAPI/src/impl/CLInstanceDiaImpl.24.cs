@@ -13,6 +13,7 @@ namespace RenmeNia.API.impl
         {
             // Plain name, with no display rules applied.
             get { return ELNamedElementImpl.NameImpl(this); }
+            set { ELNamedElementImpl.SetNameImpl(this, value); }
         }
 
         /// <summary>

@@ -61,10 +61,10 @@ namespace RenmeNia.API.impl
         /// GetModifyTextValues - get modifiable text values
         /// </summary>
         /// <returns>Modifiable text values</returns>
-        public ARG_MMTextValueList GetModifyTextValues
+        public ARG_MMTextValueList GetModifyTextValues()
         {
-            // A property that still performs a query on every access, despite its verb-like name.
-            get { return MMTextAbleImpl.GetModifyTextValuesImpl(this); }
+            // Performs a query on every call.
+            return MMTextAbleImpl.GetModifyTextValuesImpl(this);
         }
 
         /// <summary>

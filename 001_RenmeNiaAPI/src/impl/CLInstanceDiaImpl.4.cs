@@ -52,6 +52,7 @@ namespace RenmeNia.API.impl
         {
             // Returns XML describing the label definitions, not the label values.
             get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+            set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
         }
 
         /// <summary>

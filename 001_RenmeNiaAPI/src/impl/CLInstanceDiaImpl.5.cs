@@ -157,6 +157,7 @@ namespace RenmeNia.API.impl
         {
             // Queried on each read.
             get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+            set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
         }
 
         /// <summary>

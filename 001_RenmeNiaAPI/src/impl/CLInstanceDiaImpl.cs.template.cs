@@ -5,6 +5,7 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.util;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {

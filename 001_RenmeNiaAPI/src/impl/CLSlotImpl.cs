@@ -1030,7 +1030,7 @@ public System.Collections.Generic.List<RenmeNia.API.icw2pres.PRAnalysisDia> Appl
 #region ADM2AttrModifyAble
 
 
-/// <summary>Determines the pair of Innovator.API MetaObject object and the type access key field (M2 attribute).</summary>
+/// <summary>Determines the pair of RenmeNia.API MetaObject object and the type access key field (M2 attribute).</summary>
 /// <param name="kVAttr">an access control key field. Maps to M2 Attribute K_CLSLOT_*.</param>
 /// <param name="kVOcl">an object interface. determines the name of the metaobject interface that is used for the query. Query Handler Specifications.</param>
 /// <param name="isExact">not used</param>
@@ -1088,7 +1088,7 @@ public RenmeNia.API.icw2meta.ARG_ModifyNameDlgInit GetModifyNameDlgInit()
 /// <para>Supported Object Views:</para></summary>
 /// <param name="ohCell">determines the hypothesis of the cell or column header to be changed.</param>
 /// <param name="strValue">the text for the header. If a data cell is renamed, this value is set to<c>null</c>.</param>
-/// <param name="seqValue">a sequence of Innovator.API.objects. If a header is renamed (strValue!= null), this value is set to null.</param>
+/// <param name="seqValue">a sequence of RenmeNia.API.objects. If a header is renamed (strValue!= null), this value is set to null.</param>
 /// <returns> The.</returns>
 public RenmeNia.API.icw2elem.ARG_DeleteReq GetTabCellModifyDelete(RenmeNia.API.icw2meta.MM2TypedElement ohCell, string strValue, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ADClientAble> seqValue)
 {
@@ -1238,7 +1238,7 @@ public RenmeNia.API.icw2meta.ARG_XTabElementContentOut GetXTabElementContent(boo
 /// <summary>Query Handler for Dialog boxes used to modify a meta object list.
 /// <para></para>
 /// <para>Supported Object Views:</para></summary>
-/// <param name="seq">provides the list of Innovator.API metaobject proposals and the version of K_VERS_type to be changed, as well as the M2 attribute.</param>
+/// <param name="seq">provides the list of RenmeNia.API metaobject proposals and the version of K_VERS_type to be changed, as well as the M2 attribute.</param>
 public void F2ModifyByM2Attr(System.Collections.Generic.IList<RenmeNia.API.icw2meta.ARG_VAttrStringValue> seq)
 {
       ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl( this,seq);
@@ -1250,7 +1250,7 @@ public void F2ModifyByM2Attr(System.Collections.Generic.IList<RenmeNia.API.icw2m
 /// <para>Supported Object Views:</para></summary>
 /// <param name="ohCell">determines the hypothesis of the cell or column header to be changed.</param>
 /// <param name="strValue">the text for the header. If a data cell is renamed, this value is set to<c>null</c>.</param>
-/// <param name="seqValue">a sequence of Innovator.API.objects. If a header is renamed (strValue!= null), this value is set to null.</param>
+/// <param name="seqValue">a sequence of RenmeNia.API.objects. If a header is renamed (strValue!= null), this value is set to null.</param>
 public void TabCellModify(RenmeNia.API.icw2meta.MM2TypedElement ohCell, string strValue, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ADClientAble> seqValue)
 {
       ADM2AttrModifyAbleImpl.TabCellModifyImpl( this,ohCell, strValue, seqValue);
@@ -1263,7 +1263,7 @@ public void TabCellModify(RenmeNia.API.icw2meta.MM2TypedElement ohCell, string s
 /// <param name="ohTmpl">specifies the template.</param>
 /// <param name="kVOcl">determines the meta objects handler and version key field.</param>
 /// <param name="kVAttr">the header key field (M2 attribute or Folder tab key field (K_FOLDER_TAB_*)).</param>
-/// <param name="seqElem">specifies a sequence of Innovator.API handles to add.</param>
+/// <param name="seqElem">specifies a sequence of RenmeNia.API handles to add.</param>
 /// <returns>The.</returns>
 public System.Collections.Generic.List<RenmeNia.API.icw2meta.ADClientAble> TabCreateTemplate(RenmeNia.API.icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, RenmeNia.API.icw2elem.K_VATTR kVAttr, System.Collections.Generic.IList<RenmeNia.API.icw2meta.ADClientAble> seqElem)
 {
@@ -1659,7 +1659,7 @@ public System.Collections.Generic.List<RenmeNia.API.icw2meta.ARG_NameValueDefaul
 /// <summary>Query Handler for Dialog boxes used to assign stereotype.
 /// <para></para>
 /// <para>Supported Object Views:</para></summary>
-/// <param name="item">specifies a target Innovator.API object for the stereotype. This object must be a container for the object, which specifies the links to stereotype. In most cases the metaobject is the target object (e.g. for create-templates). For folder-tabs the object must be the folder-tab.</param>
+/// <param name="item">specifies a target RenmeNia.API object for the stereotype. This object must be a container for the object, which specifies the links to stereotype. In most cases the metaobject is the target object (e.g. for create-templates). For folder-tabs the object must be the folder-tab.</param>
 public void AssignStereotypeDlg(RenmeNia.API.icw2elem.ELElement item)
 {
       MMStereotypeAbleImpl.AssignStereotypeDlgImpl( this,item);
@@ -1932,7 +1932,7 @@ public string UUID{
 }
 
 
-/// <summary>Gets the Innovator.API reference.
+/// <summary>Gets the RenmeNia.API reference.
 /// <para></para>
 /// <para>Supported Object Views:</para></summary>
 public string InnoRef{
@@ -1943,7 +1943,7 @@ public string InnoRef{
 }
 
 
-/// <summary>Selects attributes with callbacks to Innovator.API.
+/// <summary>Selects attributes with callbacks to RenmeNia.API.
 /// <para></para>
 /// <para>Supported Object Views:</para></summary>
 public RenmeNia.API.icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
@@ -2664,10 +2664,10 @@ public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnreso
 }
 
 
-/// <summary>Request the redirected model container for an Innovator.API meta object. Redirections are defined by MetaHandleInfo and ofMetaRedirect..
+/// <summary>Request the redirected model container for an RenmeNia.API meta object. Redirections are defined by MetaHandleInfo and ofMetaRedirect..
 /// <para></para>
 /// <para>Supported Object Views:</para></summary>
-/// <param name="refObj">reference to an Innovator.API metainformation instance.</param>
+/// <param name="refObj">reference to an RenmeNia.API metainformation instance.</param>
 public RenmeNia.API.icw2elem.ELContainerAble GetRedirectedModelContainer(RenmeNia.API.icw2meta.MM2Classification refObj)
 {
    return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
@@ -3138,7 +3138,7 @@ internal System.Collections.Generic.List<RenmeNia.API.icw2elem.ELElement> GetVie
 /// <summary>Requests an object's meta name.
 /// <para></para>
 /// <para>Supported Object Views:</para></summary>
-/// <remarks>MetaName as defined in Innovator.API Online Manuel, Appendix B Enterprise Issue Tracker.</remarks>
+/// <remarks>MetaName as defined in RenmeNia.API Online Manuel, Appendix B Enterprise Issue Tracker.</remarks>
 public string MetaName{
    get
    {

@@ -7,6 +7,7 @@ using RenmeNia.API.util;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2db;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {
@@ -340,5 +341,153 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal DBOptionAbleImpl(SrvId id) : base(id) { }
 		#endregion
+
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
+		}
+
+		public bool IsUnresolved
+		{
+			get { return ELElementImpl.IsUnresolvedImpl(this); }
+			set { ELElementImpl.UnresolvedImpl(this, value); }
+		}
+
+		public string DisplayLine
+		{
+			get { return ELElementImpl.DisplayLineImpl(this); }
+		}
+
+		public string GetElementMappingInformation(bool mode)
+		{
+			return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+		}
+
+		public string DisplayNameShort
+		{
+			get { return ELElementImpl.DisplayNameShortImpl(this); }
+		}
+
+		public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELElement
+		{
+			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+		}
+
+		public MM2Classification MetaClassification
+		{
+			get { return ELElementImpl.MetaClassificationImpl(this); }
+		}
+
+		public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELObject
+		{
+			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+			where T : ELElement
+		{
+			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+		}
+
+		public ADLockAble UnitToLock
+		{
+			get { return ELElementImpl.UnitToLockImpl(this); }
+		}
+
+		public ARG_ElementCache GetElementCache()
+		{
+			return ELElementImpl.GetElementCacheImpl(this);
+		}
+
+		public ELElement DuplicateElement()
+		{
+			return ELElementImpl.DuplicateElementImpl(this);
+		}
+
+		public void LockUnit()
+		{
+			ELElementImpl.LockUnitImpl(this);
+		}
+
+		public void UnlockUnit()
+		{
+			ELElementImpl.UnlockUnitImpl(this);
+		}
+
+		public List<ELValSpecELElement> ValSpecElement
+		{
+			get { return ELElementImpl.ValSpecElementImpl(this); }
+		}
+
+		public List<ADNElement> NotificationElement
+		{
+			get { return ELElementImpl.NotificationElementImpl(this); }
+		}
+
+		public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public string GetSInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+		}
+
+		public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+		}
+
+		public int GetVLInfoByVAttr(K_VATTR kind)
+		{
+			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+		}
+
+		public bool HasRead(ADUsrRole refObj)
+		{
+			return ELObjectImpl.HasReadImpl(this, refObj);
+		}
+
+		public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+		{
+			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+		}
 	}
 }

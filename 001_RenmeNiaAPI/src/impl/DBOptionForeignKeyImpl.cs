@@ -10,6 +10,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
+using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl {
     /// <summary>
@@ -51,7 +52,8 @@ namespace RenmeNia.API.impl {
         /// static helper of the interface that declares it, so behaviour changes belong in those
         /// helpers.
         /// </summary>
-        public string Name { get { return ELNamedElementImpl.NameImpl(this); } }
+        public string Name { get { return ELNamedElementImpl.NameImpl(this); }
+        set { ELNamedElementImpl.SetNameImpl(this, value); } }
         public string QualifiedDisplayName { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
         public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) { return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel); }
         public List< T > GetOwnedComment<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MEComment { return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags); }
@@ -131,6 +133,142 @@ namespace RenmeNia.API.impl {
         /// Only wraps an existing server id; no request is sent until a member is read.
         /// </summary>
         internal DBOptionForeignKeyImpl(SrvId id) : base(id) {
+        }
+
+        public K_NAME NameKind
+        {
+            get { return ELNamedElementImpl.NameKindImpl(this); }
+            set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+        }
+
+        public string GetQualifiedName(ELNamespaceAble refObj)
+        {
+            return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+        }
+
+        public string QualifiedTLName
+        {
+            get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
+        }
+
+        public ARG_Ask GetModifyNameDlgCheck(string item)
+        {
+            return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+        }
+
+        public void ModifyNameDlg(string name, bool checkCnstr)
+        {
+            ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+        }
+
+        public void Rename(string name, bool checkCnstr)
+        {
+            ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+        }
+
+        public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELDependency
+        {
+            return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public bool IsUnresolved
+        {
+            get { return ELElementImpl.IsUnresolvedImpl(this); }
+            set { ELElementImpl.UnresolvedImpl(this, value); }
+        }
+
+        public string DisplayLine
+        {
+            get { return ELElementImpl.DisplayLineImpl(this); }
+        }
+
+        public string GetElementMappingInformation(bool mode)
+        {
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+
+        public string DisplayNameShort
+        {
+            get { return ELElementImpl.DisplayNameShortImpl(this); }
+        }
+
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElement
+        {
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public MM2Classification MetaClassification
+        {
+            get { return ELElementImpl.MetaClassificationImpl(this); }
+        }
+
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELObject
+        {
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElement
+        {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public ADLockAble UnitToLock
+        {
+            get { return ELElementImpl.UnitToLockImpl(this); }
+        }
+
+        public ARG_ElementCache GetElementCache()
+        {
+            return ELElementImpl.GetElementCacheImpl(this);
+        }
+
+        public ELElement DuplicateElement()
+        {
+            return ELElementImpl.DuplicateElementImpl(this);
+        }
+
+        public List<ELValSpecELElement> ValSpecElement
+        {
+            get { return ELElementImpl.ValSpecElementImpl(this); }
+        }
+
+        public List<ADNElement> NotificationElement
+        {
+            get { return ELElementImpl.NotificationElementImpl(this); }
+        }
+
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+
+        public int GetVLInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+
+        public bool HasRead(ADUsrRole refObj)
+        {
+            return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
         }
     }
 }

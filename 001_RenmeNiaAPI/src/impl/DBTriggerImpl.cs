@@ -13,6 +13,7 @@ namespace RenmeNia.API.impl
     using icw2pres;
     using System;
     using System.Collections.Generic;
+    using RenmeNia.API.srv.protocol;
 
     /// <summary>
     /// Client handle for a database trigger in the repository. The four row and table aliases and
@@ -42,7 +43,7 @@ namespace RenmeNia.API.impl
             SrvConnection connection = id.Context.Connection;
             // Both conditions must hold for the record path. A context that is not a Model, or one
             // with no login, always takes the single-attribute request below.
-            if ((id.Context is Innovator.API.srv.Model) && (id.Context.Login != null))
+            if ((id.Context is RenmeNia.API.srv.Model) && (id.Context.Login != null))
             {
                 return GetDBTriggerImpl(id).OldRow;
             }
@@ -137,7 +138,7 @@ namespace RenmeNia.API.impl
         internal static string NewRowImpl(DBTrigger id)
         {
             SrvConnection connection = id.Context.Connection;
-            if ((id.Context is Innovator.API.srv.Model) && (id.Context.Login != null))
+            if ((id.Context is RenmeNia.API.srv.Model) && (id.Context.Login != null))
             {
                 return GetDBTriggerImpl(id).NewRow;
             }
@@ -209,7 +210,7 @@ namespace RenmeNia.API.impl
         internal static string OldTableImpl(DBTrigger id)
         {
             SrvConnection connection = id.Context.Connection;
-            if ((id.Context is Innovator.API.srv.Model) && (id.Context.Login != null))
+            if ((id.Context is RenmeNia.API.srv.Model) && (id.Context.Login != null))
             {
                 return GetDBTriggerImpl(id).OldTable;
             }
@@ -279,7 +280,7 @@ namespace RenmeNia.API.impl
         internal static string NewTableImpl(DBTrigger id)
         {
             SrvConnection connection = id.Context.Connection;
-            if ((id.Context is Innovator.API.srv.Model) && (id.Context.Login != null))
+            if ((id.Context is RenmeNia.API.srv.Model) && (id.Context.Login != null))
             {
                 return GetDBTriggerImpl(id).NewTable;
             }

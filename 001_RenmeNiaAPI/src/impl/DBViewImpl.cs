@@ -1739,7 +1739,7 @@ internal class DBViewImpl :
     return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this, behaviourFlags);
   }
 
-  public virtual bool HasClutch(Innovator.API.icw2meta.ADLogin refObj) {
+  public virtual bool HasClutch(RenmeNia.API.icw2meta.ADLogin refObj) {
     return ADLockAbleImpl.HasClutchImpl(this, refObj);
   }
 
@@ -1755,15 +1755,15 @@ internal class DBViewImpl :
     }
   }
 
-  public virtual bool HasOthLock(Innovator.API.icw2meta.ADLogin refObj) {
+  public virtual bool HasOthLock(RenmeNia.API.icw2meta.ADLogin refObj) {
     return ADLockAbleImpl.HasOthLockImpl(this, refObj);
   }
 
-  public virtual bool HasOwnLock(Innovator.API.icw2meta.ADLogin refObj) {
+  public virtual bool HasOwnLock(RenmeNia.API.icw2meta.ADLogin refObj) {
     return ADLockAbleImpl.HasOwnLockImpl(this, refObj);
   }
 
-  public virtual bool IsLockable(Innovator.API.icw2meta.ADLogin refObj) {
+  public virtual bool IsLockable(RenmeNia.API.icw2meta.ADLogin refObj) {
     return ADLockAbleImpl.IsLockableImpl(this, refObj);
   }
 
@@ -1773,7 +1773,7 @@ internal class DBViewImpl :
     }
   }
 
-  public virtual Innovator.API.icw2meta.ADLogin LockLogin {
+  public virtual RenmeNia.API.icw2meta.ADLogin LockLogin {
     get {
       return ADLockAbleImpl.LockLoginImpl(this);
     }
@@ -1791,7 +1791,7 @@ internal class DBViewImpl :
     ADLockAbleImpl.UnlockCmdImpl(this);
   }
 
-  public virtual Innovator.API.icw2meta.ADLock LockElement {
+  public virtual RenmeNia.API.icw2meta.ADLock LockElement {
     get {
       return ADLockAbleImpl.LockElementImpl(this);
     }
@@ -1834,11 +1834,11 @@ internal class DBViewImpl :
     ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
   }
 
-  public virtual bool HasAccess(Innovator.API.icw2meta.ADUsrRole refObj) {
+  public virtual bool HasAccess(RenmeNia.API.icw2meta.ADUsrRole refObj) {
     return ADAccessAbleImpl.HasAccessImpl(this, refObj);
   }
 
-  public virtual List<Innovator.API.icw2meta.ADUsrRole> AccessRole {
+  public virtual List<RenmeNia.API.icw2meta.ADUsrRole> AccessRole {
     get {
       return ADAccessAbleImpl.AccessRoleImpl(this);
     }
@@ -1847,7 +1847,7 @@ internal class DBViewImpl :
     }
   }
 
-  public virtual List<Innovator.API.icw2meta.ADUsrRole> ReadRole {
+  public virtual List<RenmeNia.API.icw2meta.ADUsrRole> ReadRole {
     get {
       return ADAccessAbleImpl.ReadRoleImpl(this);
     }

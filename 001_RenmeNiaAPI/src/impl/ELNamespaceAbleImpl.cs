@@ -73,7 +73,7 @@ namespace RenmeNia.API.impl
 			argViewReq.SortIt = false;
 			// Case-sensitive comparison is the default for every view in this file; only the
 			// pattern views let a flag change it.
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			// A null kind leaves the argument's own default in place, so the server does not
 			// filter by visibility.
 			if (kind.HasValue) argViewReq.Kind = (int)kind.Value;
@@ -140,7 +140,7 @@ namespace RenmeNia.API.impl
 			argViewReq.VWhat = K_VW2.ImportedPackage;
 			argViewReq.IsExact = false;
 			argViewReq.SortIt = false;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			// A null kind leaves the visibility filter unset, so packages of every visibility are
 			// returned.
 			if (kind.HasValue) argViewReq.Kind = (int)kind.Value;
@@ -197,7 +197,7 @@ namespace RenmeNia.API.impl
 			// Member is the only sorted-by-default view in this block that also has a pattern-free
 			// form; SortIt is on until Unsorted is given.
 			argViewReq.SortIt = true;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			// An empty or absent flag list keeps the defaults: a sorted, non-exact, case-sensitive
 			// request.
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
@@ -257,7 +257,7 @@ namespace RenmeNia.API.impl
 			argViewReq.IsExact = false;
 			// Pattern views sort by default; Unsorted turns this off.
 			argViewReq.SortIt = true;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			// The pattern goes out unchanged; null or empty values are not checked here and are
 			// left for the server to handle.
 			argViewReq.Pattern = pattern;
@@ -315,7 +315,7 @@ namespace RenmeNia.API.impl
 			argViewReq.VWhat = K_VW2.OwnedMemberByPattern;
 			argViewReq.IsExact = false;
 			argViewReq.SortIt = true;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			argViewReq.Pattern = pattern;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
@@ -371,7 +371,7 @@ namespace RenmeNia.API.impl
 			argViewReq.VWhat = K_VW2.OwnedMemberTransitiveByPattern;
 			argViewReq.IsExact = false;
 			argViewReq.SortIt = true;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			argViewReq.Pattern = pattern;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
@@ -427,7 +427,7 @@ namespace RenmeNia.API.impl
 			argViewReq.SortIt = true;
 			// The comparison starts case-sensitive even for the IgnoreCase view; the view kind
 			// sent above is the only part of the request here that names the case handling.
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			argViewReq.Pattern = pattern;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
@@ -530,7 +530,7 @@ namespace RenmeNia.API.impl
 			argViewReq.IsExact = false;
 			// Sorted by default, like Member; Unsorted clears it.
 			argViewReq.SortIt = true;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
 				if (option == K_CONTROL_OPTION.Unsorted)
@@ -584,7 +584,7 @@ namespace RenmeNia.API.impl
 			// Element imports have no sorted form, so both Unsorted and SimplePattern are rejected
 			// below.
 			argViewReq.SortIt = false;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
 				if (option == K_CONTROL_OPTION.ExactReturnType)
@@ -637,7 +637,7 @@ namespace RenmeNia.API.impl
 			// As with element imports, package imports are never sorted and accept only
 			// ExactReturnType.
 			argViewReq.SortIt = false;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
 				if (option == K_CONTROL_OPTION.ExactReturnType)
@@ -689,7 +689,7 @@ namespace RenmeNia.API.impl
 			argViewReq.IsExact = false;
 			// Constraints are sorted by default, and Unsorted is the only way to turn that off.
 			argViewReq.SortIt = true;
-			argViewReq.Cmp = (int)K_CMP.ISTINCASESENS;
+			argViewReq.Cmp = (int)K_CONTROL_OPTION.ComparisonId;
 			foreach (K_CONTROL_OPTION option in behaviourFlags)
 			{
 				if (option == K_CONTROL_OPTION.Unsorted)

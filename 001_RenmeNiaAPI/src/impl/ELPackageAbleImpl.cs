@@ -29,7 +29,7 @@ namespace RenmeNia.API.impl {
             // server that the element belongs to.
             SrvConnection ctx = id.Context.Connection;
             // create request Telegram.
-            SrvMemTelegram teJob = new SrvMemTelegram((SrvDataTelegram.DataTelType)V_REQ.VIEW_REQ, (SrvDataTelegram.DataTelTab)K_Y_TYPE.ELPackageAble);
+            SrvMemTelegram teJob = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // The vocabulary and command are written first, ahead of the ids and the argument.
             teJob.PutEnum<K_VOCL>(K_VOCL.ELElement);
             teJob.PutEnum<K_CMD>(K_CMD.ViewReq);
@@ -97,7 +97,7 @@ namespace RenmeNia.API.impl {
         internal static List<T> GetImportedPackageAbleImpl<T>(ELPackageAble id, params  K_CONTROL_OPTION[]  behaviourFlags ) where T : ELElementImport {
             SrvConnection ctx = id.Context.Connection;
             // create request Telegram.
-            SrvMemTelegram teJob = new SrvMemTelegram((SrvDataTelegram.DataTelType)V_REQ.VIEW_REQ, (SrvDataTelegram.DataTelTab)K_Y_TYPE.ELPackageAble);
+            SrvMemTelegram teJob = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             teJob.PutEnum<K_VOCL>(K_VOCL.ELElement);
             teJob.PutEnum<K_CMD>(K_CMD.ViewReq);
             // Put LoginID of the ADLogin.
@@ -155,7 +155,7 @@ namespace RenmeNia.API.impl {
         internal static ELPackage OwningPackageImpl(ELPackageAble id) {
             SrvConnection ctx = id.Context.Connection;
             // create request Telegram.
-            SrvMemTelegram teJob = new SrvMemTelegram((SrvDataTelegram.DataTelType)V_REQ.VIEW_REQ, (SrvDataTelegram.DataTelTab)K_Y_TYPE.ELPackageAble);
+            SrvMemTelegram teJob = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             teJob.PutEnum<K_VOCL>(K_VOCL.ELElement);
             teJob.PutEnum<K_CMD>(K_CMD.ViewReq);
             // Put LoginID of the ADLogin.

@@ -24,7 +24,7 @@ namespace RenmeNia.API.impl
         internal static ELM2Locale M2LocaleImpl(ELPicture id)
         {
             SrvConnection connection = id.Context.Connection;
-            SrvMemTelegram telegram = new SrvMemTelegram(PROT.tel, PROT.ELPicture);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
             telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
             ADLogin login = null;
@@ -64,7 +64,7 @@ namespace RenmeNia.API.impl
         internal static ELPictureAble PictureAbleImpl(ELPicture id)
         {
             SrvConnection connection = id.Context.Connection;
-            SrvMemTelegram telegram = new SrvMemTelegram(PROT.tel, PROT.ELPicture);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
             telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
             ADLogin login = null;
@@ -138,7 +138,7 @@ namespace RenmeNia.API.impl
         internal static ARG_ELPicture GetELPictureImpl(ELPicture id)
         {
             SrvConnection connection = id.Context.Connection;
-            SrvMemTelegram telegram = new SrvMemTelegram(PROT.tel, PROT.ELPicture);
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             telegram.PutEnum<K_VOCL>(K_VOCL.ELPicture);
             // The full picture data is fetched with an EntModifyReq on the ELPicture vocabulary,
             // unlike the two view requests above, which use ViewReq on the ELElement vocabulary.

@@ -1447,7 +1447,7 @@ namespace RenmeNia.API.impl
       /// Internal members are not part of the public interfaces. They are reachable only inside
       /// this assembly, so callers outside it cannot use them.
       /// </summary>
-      internal Innovator.API.icw2elem.ARG_ELGeneralization GetELGeneralization() {
+      internal RenmeNia.API.icw2elem.ARG_ELGeneralization GetELGeneralization() {
         return ELGeneralizationImpl.GetELGeneralizationImpl(this);
       }//internal method
 
@@ -1455,7 +1455,7 @@ namespace RenmeNia.API.impl
       /// The raw query parameters go to the shared element helper unchanged. No defaults or range
       /// checks are applied at this level.
       /// </summary>
-      internal Innovator.API.icw2elem.ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
+      internal RenmeNia.API.icw2elem.ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
         return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
       }//internal method
 

@@ -44,8 +44,7 @@ namespace RenmeNia.API.impl {
 			// A trigger telegram for the entity table. The fields below must be written in exactly
 			// this order, because the server reads them back by position: vocabulary class,
 			// command, login id, target element id, then the argument header and its body.
-			SrvMemTelegram _tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Trig,
-										MeSrvTelegram.MeSrvTelegramTab.dtEnt);
+			SrvMemTelegram _tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			{
 				// The element-level vocabulary and a view request are used because the owning
@@ -1087,8 +1086,7 @@ namespace RenmeNia.API.impl {
 		internal static icw2model.ARG_MEDurationConstraint GetMEDurationConstraintImpl(icw2model.MEDurationConstraint id) {
 			SrvConnection _srv = (SrvConnection)id.Context.Connection;
 
-			SrvMemTelegram _tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Trig,
-										MeSrvTelegram.MeSrvTelegramTab.dtEnt);
+			SrvMemTelegram _tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
 			{
 				// The constraint's own vocabulary class is sent here, rather than the general

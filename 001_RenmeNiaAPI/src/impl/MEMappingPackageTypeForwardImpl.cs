@@ -11,7 +11,7 @@ using MT = RenmeNia.API.srv.protocol.SrvMemTelegram;
 
 namespace RenmeNia.API.impl
 {
-    internal class MEMappingPackageTypeForwardImpl : RenmeNia.API.SrvId, RenmeNia.API.icw2model.MEMappingPackageTypeForward
+    internal class MEMappingPackageTypeForwardImpl : SrvId, RenmeNia.API.icw2model.MEMappingPackageTypeForward
     {
         public string MappingName
         {
@@ -2085,7 +2085,7 @@ namespace RenmeNia.API.impl
            return arg;
         }
 
-        internal MEMappingPackageTypeForwardImpl(RenmeNia.API.SrvId id) : base(id)
+        internal MEMappingPackageTypeForwardImpl(SrvId id) : base(id)
         {
         }
     }

@@ -93,7 +93,7 @@ namespace RenmeNia.API.impl
       srvTelegram.PutId<icw2model.MERequirement>(id);
       icw2elem.ARG_InfoIn ARG_InfoIn = new icw2elem.ARG_InfoIn();
       ARG_InfoIn.CWhat = icw2elem.K_CW2.ReqId;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_InfoIn);
+      srvTelegram.PutARGHeader(ARG_InfoIn);
       ARG_InfoIn.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2elem.K_ARGTAG kargtag;
@@ -165,7 +165,7 @@ namespace RenmeNia.API.impl
       srvTelegram.PutId<icw2model.MERequirement>(id);
       icw2elem.ARG_InfoIn ARG_InfoIn = new icw2elem.ARG_InfoIn();
       ARG_InfoIn.CWhat = icw2elem.K_CW2.ReqSource;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_InfoIn);
+      srvTelegram.PutARGHeader(ARG_InfoIn);
       ARG_InfoIn.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2elem.K_ARGTAG kargtag;
@@ -227,7 +227,7 @@ namespace RenmeNia.API.impl
       srvTelegram.PutId<icw2model.MERequirement>(id);
       icw2elem.ARG_InfoIn ARG_InfoIn = new icw2elem.ARG_InfoIn();
       ARG_InfoIn.CWhat = icw2elem.K_CW2.ReqText;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_InfoIn);
+      srvTelegram.PutARGHeader(ARG_InfoIn);
       ARG_InfoIn.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2elem.K_ARGTAG kargtag;
@@ -287,7 +287,7 @@ namespace RenmeNia.API.impl
       srvTelegram.PutId<icw2model.MERequirement>(id);
       icw2elem.ARG_InfoIn ARG_InfoIn = new icw2elem.ARG_InfoIn();
       ARG_InfoIn.CWhat = icw2elem.K_CW2.PlainReqText;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_InfoIn);
+      srvTelegram.PutARGHeader(ARG_InfoIn);
       ARG_InfoIn.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2elem.K_ARGTAG kargtag;
@@ -348,7 +348,7 @@ namespace RenmeNia.API.impl
       srvTelegram.PutId<icw2model.MERequirement>(id);
       icw2elem.ARG_InfoIn ARG_InfoIn = new icw2elem.ARG_InfoIn();
       ARG_InfoIn.CWhat = icw2elem.K_CW2.ReqIndexHierarchy;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_InfoIn);
+      srvTelegram.PutARGHeader(ARG_InfoIn);
       ARG_InfoIn.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2elem.K_ARGTAG kargtag;
@@ -409,7 +409,7 @@ namespace RenmeNia.API.impl
       ARG_View.VWhat = icw2elem.K_VW2.Master;
       // Every view request in this class uses this same Cmp value.
       ARG_View.Cmp = 10000007;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2model.MERequirement merequirement = (icw2model.MERequirement) null;
@@ -449,7 +449,7 @@ namespace RenmeNia.API.impl
       ARG_View.IsExact = false;
       ARG_View.SortIt = false;
       ARG_View.Cmp = 10000007;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       return ((SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram)).GetSequenceId<icw2model.MERequirement>(id.Context);
     }
@@ -492,7 +492,7 @@ namespace RenmeNia.API.impl
           icw2model.ARG_GetPossibleDependency argPossibleDependency = new icw2model.ARG_GetPossibleDependency();
           // Each result is registered under its return id before it is unmarshalled. The telegram
           // can then map that id to this object when references are resolved.
-          srvMemTelegram.RegisterArg(returnId, (icw2elem.ARG) argPossibleDependency);
+          srvMemTelegram.RegisterArg(returnId, argPossibleDependency);
           argPossibleDependency.Unmarshal((SrvDataTelegram) srvMemTelegram, id.Context);
           dependencyList.Add(argPossibleDependency);
         }
@@ -536,7 +536,7 @@ namespace RenmeNia.API.impl
       if (srvMemTelegram.GetARGHeader(out icw2elem.K_ARGTAG _, out int argId))
       {
         argAsk = new icw2elem.ARG_Ask();
-        srvMemTelegram.RegisterArg(argId, (icw2elem.ARG) argAsk);
+        srvMemTelegram.RegisterArg(argId, argAsk);
         argAsk.Unmarshal((SrvDataTelegram) srvMemTelegram, id.Context);
         argAsk.ResolveReferences((SrvDataTelegram) srvMemTelegram);
       }
@@ -569,7 +569,7 @@ namespace RenmeNia.API.impl
       if (srvMemTelegram.GetARGHeader(out icw2elem.K_ARGTAG _, out int argId))
       {
         modifyReqIdDlgInit = new icw2model.ARG_ModifyReqIdDlgInit();
-        srvMemTelegram.RegisterArg(argId, (icw2elem.ARG) modifyReqIdDlgInit);
+        srvMemTelegram.RegisterArg(argId, modifyReqIdDlgInit);
         modifyReqIdDlgInit.Unmarshal((SrvDataTelegram) srvMemTelegram, id.Context);
         modifyReqIdDlgInit.ResolveReferences((SrvDataTelegram) srvMemTelegram);
       }
@@ -602,7 +602,7 @@ namespace RenmeNia.API.impl
       if (srvMemTelegram.GetARGHeader(out icw2elem.K_ARGTAG _, out int argId))
       {
         requirementReq = new icw2model.ARG_ModifyRequirementReq();
-        srvMemTelegram.RegisterArg(argId, (icw2elem.ARG) requirementReq);
+        srvMemTelegram.RegisterArg(argId, requirementReq);
         requirementReq.Unmarshal((SrvDataTelegram) srvMemTelegram, id.Context);
         requirementReq.ResolveReferences((SrvDataTelegram) srvMemTelegram);
       }
@@ -642,7 +642,7 @@ namespace RenmeNia.API.impl
       // checkCnstr is passed through to the server, so whether constraints are checked is decided
       // there.
       ARG_ModifyReqIdDlg.CheckCnstr = checkCnstr;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_ModifyReqIdDlg);
+      srvTelegram.PutARGHeader(ARG_ModifyReqIdDlg);
       ARG_ModifyReqIdDlg.Marshal((SrvDataTelegram) srvTelegram);
       srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
     }
@@ -685,7 +685,7 @@ namespace RenmeNia.API.impl
       // A null seqValue sends an empty value sequence instead of throwing.
       if (seqValue != null)
         ARG_ModifyRequirementCmd.SeqValue.AddRange(seqValue);
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_ModifyRequirementCmd);
+      srvTelegram.PutARGHeader(ARG_ModifyRequirementCmd);
       ARG_ModifyRequirementCmd.Marshal((SrvDataTelegram) srvTelegram);
       // The reply is ignored. Any failure can surface only through SendAndReceive itself.
       srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
@@ -721,7 +721,7 @@ namespace RenmeNia.API.impl
       ARG_View.IsExact = false;
       ARG_View.SortIt = false;
       ARG_View.Cmp = 10000007;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       return ((SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram)).GetSequenceId<icw2model.MERequirement>(id.Context);
     }
@@ -769,7 +769,7 @@ namespace RenmeNia.API.impl
         else if (kcontrolOption == icw2elem.K_CONTROL_OPTION.SimplePattern)
           throw new ArgumentOutOfRangeException(nameof (behaviourFlags), InoNls.Msg(Nls.SrvMsgFeatureNotSupported, (object) kcontrolOption));
       }
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       return ((SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram)).GetSequenceId<icw2model.MECopy>(id.Context);
     }
@@ -804,7 +804,7 @@ namespace RenmeNia.API.impl
       ARG_View.IsExact = false;
       ARG_View.SortIt = false;
       ARG_View.Cmp = 10000007;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       return ((SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram)).GetSequenceId<icw2model.MECopy>(id.Context);
     }
@@ -856,7 +856,7 @@ namespace RenmeNia.API.impl
         else if (kcontrolOption == icw2elem.K_CONTROL_OPTION.SimplePattern)
           throw new ArgumentOutOfRangeException(nameof (behaviourFlags), InoNls.Msg(Nls.SrvMsgFeatureNotSupported, (object) kcontrolOption));
       }
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       return ((SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram)).GetSequenceId<T>(id.Context);
     }
@@ -916,7 +916,7 @@ namespace RenmeNia.API.impl
       ARG_View.VoclTrg = typeof (icw2model.MEStereotypeAble);
       ARG_View.VWhat = icw2elem.K_VW2.StakeholderOwnerOfRequirement;
       ARG_View.Cmp = 10000007;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2model.MEStereotypeAble meStereotypeAble = (icw2model.MEStereotypeAble) null;
@@ -972,7 +972,7 @@ namespace RenmeNia.API.impl
       ARG_View.VoclTrg = typeof (icw2model.MERequirement);
       ARG_View.VWhat = icw2elem.K_VW2.OwningRequirement;
       ARG_View.Cmp = 10000007;
-      srvTelegram.PutARGHeader((icw2elem.ARG) ARG_View);
+      srvTelegram.PutARGHeader(ARG_View);
       ARG_View.Marshal((SrvDataTelegram) srvTelegram);
       SrvMemTelegram srvMemTelegram = (SrvMemTelegram) srvConnection.SendAndReceive((SrvDataTelegram) srvTelegram);
       icw2model.MERequirement merequirement = (icw2model.MERequirement) null;
@@ -3068,7 +3068,7 @@ namespace RenmeNia.API.impl
       if (srvMemTelegram.GetARGHeader(out icw2elem.K_ARGTAG _, out int argId))
       {
         argMerequirement = new icw2model.ARG_MERequirement();
-        srvMemTelegram.RegisterArg(argId, (icw2elem.ARG) argMerequirement);
+        srvMemTelegram.RegisterArg(argId, argMerequirement);
         argMerequirement.Unmarshal((SrvDataTelegram) srvMemTelegram, id.Context);
         // References are resolved after unmarshalling, so any elements the record points to are
         // bound to this telegram's registered ARGs.

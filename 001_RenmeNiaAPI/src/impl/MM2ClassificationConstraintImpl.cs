@@ -41,7 +41,7 @@ namespace RenmeNia.API.impl
             // The info request is built in a fixed order: object class, command, login id, element
             // id, then the argument header and body. The server reads the fields positionally, so
             // reordering or skipping a Put call shifts every later field.
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // The request is addressed as a generic ELElement info request; which value comes back
             // is selected only by CWhat below.
             smt.PutEnum(K_VOCL.ELElement);
@@ -131,7 +131,7 @@ namespace RenmeNia.API.impl
             if ((id.Context is Model) && id.Context.Login != null)
                 return GetMM2ClassificationConstraintImpl(id).InverseMultiplicity;
 
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             smt.PutEnum(K_VOCL.ELElement);
             smt.PutEnum(K_CMD.InfoReq);
 
@@ -194,7 +194,7 @@ namespace RenmeNia.API.impl
         internal static ARG_ADClientAbleTreeOut GetRelationConstraintDlgInitImpl(MM2ClassificationConstraint id, ELElement item)
         {
             SrvConnection srv=id.Context.Connection;
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // This request is addressed to the constraint class itself, not to ELElement as in the
             // info and view requests.
             smt.PutEnum(K_VOCL.MM2ClassificationConstraint);
@@ -241,7 +241,7 @@ namespace RenmeNia.API.impl
             SrvConnection srv=id.Context.Connection;
             // This is a server command telegram (DT_SR_CMD) rather than a data request, and it
             // carries the context's command sequence id and name ahead of the login.
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_SR_CMD,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_CMD, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             smt.PutEnum(K_VOCL.MM2ClassificationConstraint);
             smt.PutEnum(K_CMD.RelationConstraintCmd);
 
@@ -284,7 +284,7 @@ namespace RenmeNia.API.impl
         internal static MM2Classification ClassificationImpl(MM2ClassificationConstraint id)
         {
             SrvConnection srv=id.Context.Connection;
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             smt.PutEnum(K_VOCL.ELElement);
             smt.PutEnum(K_CMD.ViewReq);
 
@@ -329,7 +329,7 @@ namespace RenmeNia.API.impl
         internal static MM2Classification InverseClassificationImpl(MM2ClassificationConstraint id)
         {
             SrvConnection srv=id.Context.Connection;
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             smt.PutEnum(K_VOCL.ELElement);
             smt.PutEnum(K_CMD.ViewReq);
 
@@ -369,7 +369,7 @@ namespace RenmeNia.API.impl
         internal static MM2Attribute AttributeImpl(MM2ClassificationConstraint id)
         {
             SrvConnection srv=id.Context.Connection;
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             smt.PutEnum(K_VOCL.ELElement);
             smt.PutEnum(K_CMD.ViewReq);
 
@@ -410,7 +410,7 @@ namespace RenmeNia.API.impl
         internal static MMProfile OwningProfileImpl(MM2ClassificationConstraint id)
         {
             SrvConnection srv=id.Context.Connection;
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             smt.PutEnum(K_VOCL.ELElement);
             smt.PutEnum(K_CMD.ViewReq);
 
@@ -991,7 +991,7 @@ namespace RenmeNia.API.impl
         internal static ARG_MM2ClassificationConstraint GetMM2ClassificationConstraintImpl(MM2ClassificationConstraint id)
         {
             SrvConnection srv=id.Context.Connection;
-            SrvMemTelegram smt=new SrvMemTelegram((short)SrvDataTelegram.DataTelType.DT_ARG,(short)SrvDataTelegram.DataTelTab.Tab_20_Alpha);
+            SrvMemTelegram smt=new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
             // Addressed to the constraint class, with EntModifyReq as the command even though this
             // is used as a read.
             smt.PutEnum(K_VOCL.MM2ClassificationConstraint);

@@ -4,6 +4,7 @@ namespace RenmeNia.API.impl
 	using RenmeNia.API.icw2pres;
 	using RenmeNia.API.srv.protocol;
 	using System.Collections.Generic;
+	using System.Linq;
 	using System.Text;
 	
 	using RenmeNia.API.icw2elem;
@@ -317,7 +318,7 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMStereotype
 		{
-			return MMProfileImpl.GetRootStereotypeImpl<T>(this, refObj, behaviourFlags);
+			return MMProfileImpl.GetRootStereotypeImpl(this, refObj).OfType<T>().ToList();
 		}
 
 		public List<T> GetStereotypeByMetaClass<T>(
@@ -327,7 +328,7 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMStereotype
 		{
-			return MMProfileImpl.GetStereotypeByMetaClassImpl<T>(this, refObj, pattern, kind, behaviourFlags);
+			return MMProfileImpl.GetStereotypeByMetaClassImpl(this, refObj, pattern, kind, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetStereotypeByMetaClassTransitive<T>(
@@ -337,7 +338,7 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMStereotype
 		{
-			return MMProfileImpl.GetStereotypeByMetaClassTransitiveImpl<T>(this, refObj, pattern, kind, behaviourFlags);
+			return MMProfileImpl.GetStereotypeByMetaClassTransitiveImpl(this, refObj, pattern, kind, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<string> GetCopy(
@@ -359,21 +360,21 @@ namespace RenmeNia.API.impl
 			bool 						checkConstraint)
 			where T : ELElement
 		{
-			return MMProfileImpl.PasteImpl<T>(this, seqSel, seqVList, checkConstraint);
+			return MMProfileImpl.PasteImpl(this, seqSel, seqVList, checkConstraint).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedStereotype<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMStereotype
 		{
-			return MMProfileImpl.GetOwnedStereotypeImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedStereotypeImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedCreateTemplate<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMCreateTemplate
 		{
-			return MMProfileImpl.GetOwnedCreateTemplateImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedCreateTemplateImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetProfileImported<T>(
@@ -387,42 +388,42 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MM2ClassificationConstraint
 		{
-			return MMProfileImpl.GetOwnedClassificationConstraintImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedClassificationConstraintImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedVerify<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMVerify
 		{
-			return MMProfileImpl.GetOwnedVerifyImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedVerifyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedEngineeringSequence<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMEngineeringSequence
 		{
-			return MMProfileImpl.GetOwnedEngineeringSequenceImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedEngineeringSequenceImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedMenu<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMMenu
 		{
-			return MMProfileImpl.GetOwnedMenuImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedMenuImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedLabel<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMLabel
 		{
-			return MMProfileImpl.GetOwnedLabelImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedLabelImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedText<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMText
 		{
-			return MMProfileImpl.GetOwnedTextImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedTextImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedStandardDecl<T>(
@@ -443,35 +444,35 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMFormat
 		{
-			return MMProfileImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedFontColor<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMFontColor
 		{
-			return MMProfileImpl.GetOwnedFontColorImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedFontColorImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedTitle<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : DGTitle
 		{
-			return MMProfileImpl.GetOwnedTitleImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedTitleImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedHeader<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : DGHeader
 		{
-			return MMProfileImpl.GetOwnedHeaderImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedHeaderImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedFooter<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : DGFooter
 		{
-			return MMProfileImpl.GetOwnedFooterImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedFooterImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedSpecialContent<T>(
@@ -485,21 +486,21 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : DGConfig
 		{
-			return MMProfileImpl.GetOwnedConfigImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedConfigImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetDGCommand<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : DGCommand
 		{
-			return MMProfileImpl.GetDGCommandImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetDGCommandImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedDocuStructureRoot<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : DGDocuStructureRoot
 		{
-			return MMProfileImpl.GetOwnedDocuStructureRootImpl<T>(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedDocuStructureRootImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public ADModel OwningModel 
@@ -537,7 +538,7 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMTextValue
 		{
-			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public ARG_MMTextValueList GetModifyTextValues() {
@@ -555,7 +556,7 @@ namespace RenmeNia.API.impl
 			params K_CONTROL_OPTION[]	behaviourFlags) 
 			where T : MMTextValue
 		{
-			return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public string ShortName
@@ -980,7 +981,7 @@ namespace RenmeNia.API.impl
 			List<ARG_MemberSpecification> 				seqSpecification) 
 			where T : ELNamespaceAsgnAble
 		{
-			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+			return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedMember<T>(

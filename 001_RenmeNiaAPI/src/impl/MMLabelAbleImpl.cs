@@ -74,7 +74,7 @@ namespace RenmeNia.API.impl {
 		/// Reads a label's boolean value on this element. refObj names the label and pattern
 		/// narrows the lookup. An empty reply throws instead of returning false.
 		/// </summary>
-		internal static bool GetLabelBoolValueImpl (MMLabelAble id, MMLabel refObj, string pattern) {
+		internal static bool GetLabelBoolValueImpl (MMLabelAble id, MMLabel refObj, string pattern = null) {
 			SrvConnection tunnel = id.Context.Connection;
 			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.DataTelTab);
 			request.PutEnum(K_VOCL.ELElement);
@@ -210,7 +210,7 @@ namespace RenmeNia.API.impl {
 		/// Reads a label's integer value. An empty long sequence in the reply throws rather than
 		/// yielding zero.
 		/// </summary>
-		internal static int GetLabelLongValueImpl (MMLabelAble id, MMLabel refObj, string pattern) {
+		internal static int GetLabelLongValueImpl (MMLabelAble id, MMLabel refObj, string pattern = null) {
 			SrvConnection tunnel = id.Context.Connection;
 			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.DataTelTab);
 			request.PutEnum(K_VOCL.ELElement);
@@ -458,7 +458,7 @@ namespace RenmeNia.API.impl {
     /// unchanged.
     /// </summary>
     internal static void ModifyLabelValuesByNameImpl(MMLabelAble id, 
-      IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr) {
+      IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault = null, bool checkCnstr = true) {
 			SrvConnection tunnel = id.Context.Connection;
 			// This is a set request, not a command, and it carries the context's command sequence
 			// id and name ahead of the login. The server can use these to group the change with

@@ -46,7 +46,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh7E7EB</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.M2Modif, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_CMD, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVd14C</pdmlink>
 			tgrm.PutEnum(K_VOCL.MMMenu);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7lLf</pdmlink>
@@ -99,7 +99,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh7E7EB</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.M2Modif, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_CMD, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVd14C</pdmlink>
 			tgrm.PutEnum(K_VOCL.MMMenu);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7lLf</pdmlink>
@@ -146,7 +146,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh7E7EB</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.View, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVd14C</pdmlink>
 			tgrm.PutEnum(K_VOCL.ELElement);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7lLf</pdmlink>
@@ -218,7 +218,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh7Ea2u</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.View, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVdhdG</pdmlink>
 			tgrm.PutEnum(K_VOCL.ELElement);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7qs6</pdmlink>
@@ -271,7 +271,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh8F5Ke</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.View, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVdiIk</pdmlink>
 			tgrm.PutEnum(K_VOCL.ELElement);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7nmq</pdmlink>
@@ -329,7 +329,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh8F9Tg</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.View, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVdiIk</pdmlink>
 			tgrm.PutEnum(K_VOCL.ELElement);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7nmq</pdmlink>
@@ -387,7 +387,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh8FjzZ</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.View, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVdiIk</pdmlink>
 			tgrm.PutEnum(K_VOCL.ELElement);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7nmq</pdmlink>
@@ -2210,7 +2210,7 @@ namespace RenmeNia.API.impl
 			SrvConnection sc = id.Context.Connection;
 
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.7ArHh7E7EB</pdmlink>
-			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram((short)SrvDataTelegram.DataTelType.View, (short)SrvDataTelegram.DataTelTab.GeneratedDialog);
+			SrvMemTelegram tgrm = new global::RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.IIVvdVd14C</pdmlink>
 			tgrm.PutEnum(K_VOCL.MMMenu);
 			/// <pdmlink>SYMB_VS_EXT_PKGU_1128715121619557544.kBMm7s7lLf</pdmlink>

@@ -1,6 +1,7 @@
 using System;
 using RenmeNia.API.icw2pres;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
@@ -189,17 +190,17 @@ namespace RenmeNia.API.impl
 
         public List<T> GetRootStereotype<T>(MM2Class refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotype
         {
-            return MMProfileImpl.GetRootStereotypeImpl<T>(this, refObj, behaviourFlags);
+            return MMProfileImpl.GetRootStereotypeImpl(this, refObj).OfType<T>().ToList();
         }
 
         public List<T> GetStereotypeByMetaClass<T>(MM2Class refObj, string pattern, Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotype
         {
-            return MMProfileImpl.GetStereotypeByMetaClassImpl<T>(this, refObj, pattern, kind, behaviourFlags);
+            return MMProfileImpl.GetStereotypeByMetaClassImpl(this, refObj, pattern, kind, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetStereotypeByMetaClassTransitive<T>(MM2Class refObj, string pattern, Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotype
         {
-            return MMProfileImpl.GetStereotypeByMetaClassTransitiveImpl<T>(this, refObj, pattern, kind, behaviourFlags);
+            return MMProfileImpl.GetStereotypeByMetaClassTransitiveImpl(this, refObj, pattern, kind, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel)
@@ -214,17 +215,17 @@ namespace RenmeNia.API.impl
 
         public List<T> Paste<T>(List<ELElement> seqSel, List<string> seqVList, bool checkConstraint) where T : ELElement
         {
-            return MMProfileImpl.PasteImpl<T>(this, seqSel, seqVList, checkConstraint);
+            return MMProfileImpl.PasteImpl(this, seqSel, seqVList, checkConstraint).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedStereotype<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotype
         {
-            return MMProfileImpl.GetOwnedStereotypeImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedStereotypeImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedCreateTemplate<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate
         {
-            return MMProfileImpl.GetOwnedCreateTemplateImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedCreateTemplateImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetProfileImported<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfileApplication
@@ -234,32 +235,32 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedClassificationConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MM2ClassificationConstraint
         {
-            return MMProfileImpl.GetOwnedClassificationConstraintImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedClassificationConstraintImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedVerify<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMVerify
         {
-            return MMProfileImpl.GetOwnedVerifyImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedVerifyImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedEngineeringSequence<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMEngineeringSequence
         {
-            return MMProfileImpl.GetOwnedEngineeringSequenceImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedEngineeringSequenceImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedMenu<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMMenu
         {
-            return MMProfileImpl.GetOwnedMenuImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedMenuImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedLabel<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel
         {
-            return MMProfileImpl.GetOwnedLabelImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedLabelImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedText<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMText
         {
-            return MMProfileImpl.GetOwnedTextImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedTextImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedStandardDecl<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStandardDecl
@@ -274,27 +275,27 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
         {
-            return MMProfileImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedFontColor<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFontColor
         {
-            return MMProfileImpl.GetOwnedFontColorImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedFontColorImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedTitle<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGTitle
         {
-            return MMProfileImpl.GetOwnedTitleImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedTitleImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedHeader<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGHeader
         {
-            return MMProfileImpl.GetOwnedHeaderImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedHeaderImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedFooter<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGFooter
         {
-            return MMProfileImpl.GetOwnedFooterImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedFooterImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedSpecialContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGSpecialContent
@@ -304,17 +305,17 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedConfig<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGConfig
         {
-            return MMProfileImpl.GetOwnedConfigImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedConfigImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetDGCommand<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGCommand
         {
-            return MMProfileImpl.GetDGCommandImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetDGCommandImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedDocuStructureRoot<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : DGDocuStructureRoot
         {
-            return MMProfileImpl.GetOwnedDocuStructureRootImpl<T>(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedDocuStructureRootImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public ADModel OwningModel
@@ -348,7 +349,7 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
-            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
         }
 
         public ARG_MMTextValueList GetModifyTextValues() {
@@ -366,7 +367,7 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
-            return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+            return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public string ShortName
@@ -728,7 +729,7 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedMemberByPath<T>(List<ARG_MemberSpecification> seqSpecification) where T : ELNamespaceAsgnAble
         {
-            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl<T>(this, seqSpecification);
+            return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble

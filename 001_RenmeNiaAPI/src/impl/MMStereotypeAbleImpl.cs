@@ -34,7 +34,7 @@ namespace RenmeNia.API.impl {
 		/// argument header and body. The server reads the fields in that order, so they must not be
 		/// reordered.
 		/// </summary>
-		internal static Boolean GetPropBoolValueImpl(MMStereotypeAble id, MMStereotypeProperty refObj, String pattern) {
+		internal static Boolean GetPropBoolValueImpl(MMStereotypeAble id, MMStereotypeProperty refObj, String pattern = null) {
 
 			// The connection is read from the element's own context, so the request goes to the
 			// server the element was loaded from.
@@ -104,7 +104,7 @@ namespace RenmeNia.API.impl {
 		/// <summary>
 		/// Same request as the boolean version, but asks for PropLongValue and reads SeqLong.
 		/// </summary>
-		internal static Int32 GetPropLongValueImpl(MMStereotypeAble id, MMStereotypeProperty refObj, String pattern) {
+		internal static Int32 GetPropLongValueImpl(MMStereotypeAble id, MMStereotypeProperty refObj, String pattern = null) {
 
 			SrvConnection conn = id.Context.Connection;
 
@@ -1590,7 +1590,7 @@ namespace RenmeNia.API.impl {
 		/// CheckCnstr asks the server to apply constraints.
 		/// </summary>
 		internal static void ModifyStereotypePropertyValuesByNameImpl(MMStereotypeAble id, IList<String> seqName, IList<String> seqValue, 
-						IList<Boolean> seqDefault, Boolean checkCnstr) {
+						IList<Boolean> seqDefault = null, Boolean checkCnstr = true) {
 
 			SrvConnection conn = id.Context.Connection;
 

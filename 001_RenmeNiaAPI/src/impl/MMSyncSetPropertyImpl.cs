@@ -64,7 +64,7 @@ namespace RenmeNia.API.impl
                 // Registering the handle before unmarshalling lets references inside the payload
                 // that point back to this argument resolve. ResolveReferences runs last because it
                 // needs everything already read from the reply.
-                telegram2.RegisterArg<ARG_ModifySyncSetPropItemsInit>(handle, resArg);
+                telegram2.RegisterArg(handle, resArg);
                 resArg.Unmarshal(telegram2, id.Context);
                 resArg.ResolveReferences(telegram2);
             }
@@ -773,7 +773,7 @@ namespace RenmeNia.API.impl
             if (telegram2.GetARGHeader(out kArgtag, out handle))
             {
                 resArg = new ARG_MMSyncSetProperty();
-                telegram2.RegisterArg<ARG_MMSyncSetProperty>(handle, resArg);
+                telegram2.RegisterArg(handle, resArg);
                 resArg.Unmarshal(telegram2, id.Context);
                 resArg.ResolveReferences(telegram2);
             }

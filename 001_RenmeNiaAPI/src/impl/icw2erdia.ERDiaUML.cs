@@ -4,6 +4,7 @@ using System;
 using RenmeNia.API.srv.protocol;
 using System.ComponentModel;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2erdia;
@@ -105,14 +106,14 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
         // Creates diagram nodes for the given elements. The model type and the presentation type
         // are passed separately, and position and size both use Point, with X and Y holding the
         // width and height for size.
-        return CLDiaImpl.AddDiaNodesImpl<T>(
+        return CLDiaImpl.AddDiaNodesImpl(
             this,
             kVOclModel,
             kVOclPres,
             adds,
             position,
             size
-        );
+        ).OfType<T>().ToList();
     }
 
     public void AddOwnershipDlg(
@@ -230,11 +231,11 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : MMTextValue
     {
-        return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(
+        return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(
             this,
             pattern,
             behaviourFlags
-        );
+        ).OfType<T>().ToList();
     }
 
     public ARG_MMTextValueList GetModifyTextValues() {
@@ -256,7 +257,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : MMTextValue
     {
-        return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+        return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
     }
 
     #endregion
@@ -328,7 +329,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : MMLabel
     {
-        return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
+        return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
     }
 
     public List<T> GetOwnedLabelValueByPattern<T>(
@@ -409,11 +410,10 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : ELM2AttrCnstr
     {
-        return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(
+        return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(
             this,
-            refObj,
-            behaviourFlags
-        );
+            refObj
+        ).OfType<T>().ToList();
     }
 
     public List<T> GetStereotypeProperty<T>(
@@ -421,7 +421,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : MMStereotypeProperty
     {
-        return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+        return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
     }
 
     public List<T> GetOwnedStPropValPat<T>(
@@ -478,7 +478,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : MMFormat
     {
-        return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+        return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
     }
 
     public MMStereotype Stereotype

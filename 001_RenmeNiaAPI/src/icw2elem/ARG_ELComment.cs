@@ -1,0 +1,69 @@
+namespace RenmeNia.API.icw2elem {
+    using System;
+    using System.Collections.Generic;
+    using RenmeNia.API.icw2meta;
+    using RenmeNia.API.impl;
+    using RenmeNia.API.srv;
+
+    /// <summary>
+    /// Entity record of a comment (EntModifyReq answer): owner, placement and body.
+    /// </summary>
+    [Serializable]
+    public class ARG_ELComment :
+        SrvMarshalAble<ARG_ELComment> {
+        #region --- Properties ---
+        public ELContainerAble OhOwner { get; set; }
+        public int ContSortOrder { get; set; }
+        public K_CONTASGN AsgnKind { get; set; }
+        public string Body { get; set; }
+        #endregion --- Properties ---
+
+        #region --- Constructors ---
+        public ARG_ELComment() {
+        }
+
+        public ARG_ELComment(ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, string body) {
+            OhOwner = ohOwner;
+            ContSortOrder = contSortOrder;
+            AsgnKind = asgnKind;
+            Body = body;
+        }
+        #endregion --- Constructors ---
+
+        #region implementation of ISrvMarshalAble
+
+        /// <summary>
+        /// Order: tag, OhOwner, ContSortOrder, AsgnKind, Body.
+        /// </summary>
+        public override void Marshal(Object obj) {
+            RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
+                obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
+            if (tgbuf == null) { return; }
+
+            tgbuf.PutARGTag(this, K_ARGTAG.ELComment);
+            tgbuf.PutId<ELContainerAble>(OhOwner);
+            tgbuf.PutTInteger(ContSortOrder);
+            tgbuf.PutEnum<K_CONTASGN>(AsgnKind);
+            tgbuf.PutTString(Body);
+        }
+
+        /// <summary>
+        /// Reads the fields in Marshal's order. The caller has consumed the tag.
+        /// </summary>
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
+            RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
+                obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
+            if (tgbuf == null) { return; }
+            OhOwner = tgbuf.GetId<ELContainerAble>(srvctx);
+            ContSortOrder = tgbuf.GetTInteger();
+            AsgnKind = tgbuf.GetEnum<K_CONTASGN>();
+            Body = tgbuf.GetTString();
+        }
+
+        /// <summary>
+        /// Ids are resolved as they are read, so nothing remains to resolve.
+        /// </summary>
+        public override void ResolveReferences(Object obj) { }
+        #endregion implementation of ISrvMarshalAble
+    }
+}

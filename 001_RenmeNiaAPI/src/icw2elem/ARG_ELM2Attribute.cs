@@ -1,0 +1,77 @@
+namespace RenmeNia.API.icw2elem {
+    using System;
+    using System.Collections.Generic;
+    using RenmeNia.API.icw2meta;
+    using RenmeNia.API.impl;
+    using RenmeNia.API.srv;
+
+    /// <summary>
+    /// Entity record of a meta attribute (EntModifyReq answer): owner, placement and name.
+    /// </summary>
+    [Serializable]
+    public class ARG_ELM2Attribute :
+        SrvMarshalAble<ARG_ELM2Attribute> {
+        #region --- Properties ---
+        public ELContainerAble OhOwner { get; set; }
+        public int ContSortOrder { get; set; }
+        public K_CONTASGN AsgnKind { get; set; }
+        public string Name { get; set; }
+        public K_NAME NameKind { get; set; }
+        public K_VISIBILITY Visibility { get; set; }
+        #endregion --- Properties ---
+
+        #region --- Constructors ---
+        public ARG_ELM2Attribute() {
+        }
+
+        public ARG_ELM2Attribute(ELContainerAble ohOwner, int contSortOrder, K_CONTASGN asgnKind, string name, K_NAME nameKind, K_VISIBILITY visibility) {
+            OhOwner = ohOwner;
+            ContSortOrder = contSortOrder;
+            AsgnKind = asgnKind;
+            Name = name;
+            NameKind = nameKind;
+            Visibility = visibility;
+        }
+        #endregion --- Constructors ---
+
+        #region implementation of ISrvMarshalAble
+
+        /// <summary>
+        /// Order: tag, OhOwner, ContSortOrder, AsgnKind, Name, NameKind, Visibility.
+        /// </summary>
+        public override void Marshal(Object obj) {
+            RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
+                obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
+            if (tgbuf == null) { return; }
+
+            tgbuf.PutARGTag(this, K_ARGTAG.ELM2Attribute);
+            tgbuf.PutId<ELContainerAble>(OhOwner);
+            tgbuf.PutTInteger(ContSortOrder);
+            tgbuf.PutEnum<K_CONTASGN>(AsgnKind);
+            tgbuf.PutTString(Name);
+            tgbuf.PutEnum<K_NAME>(NameKind);
+            tgbuf.PutEnum<K_VISIBILITY>(Visibility);
+        }
+
+        /// <summary>
+        /// Reads the fields in Marshal's order. The caller has consumed the tag.
+        /// </summary>
+        public override void Unmarshal(Object obj, SrvContext srvctx) {
+            RenmeNia.API.srv.protocol.SrvMemTelegram tgbuf =
+                obj as RenmeNia.API.srv.protocol.SrvMemTelegram;
+            if (tgbuf == null) { return; }
+            OhOwner = tgbuf.GetId<ELContainerAble>(srvctx);
+            ContSortOrder = tgbuf.GetTInteger();
+            AsgnKind = tgbuf.GetEnum<K_CONTASGN>();
+            Name = tgbuf.GetTString();
+            NameKind = tgbuf.GetEnum<K_NAME>();
+            Visibility = tgbuf.GetEnum<K_VISIBILITY>();
+        }
+
+        /// <summary>
+        /// Ids are resolved as they are read, so nothing remains to resolve.
+        /// </summary>
+        public override void ResolveReferences(Object obj) { }
+        #endregion implementation of ISrvMarshalAble
+    }
+}
