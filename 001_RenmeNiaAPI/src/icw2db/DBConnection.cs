@@ -7,7 +7,7 @@ using RenmeNia.API.icw2meta;
 namespace RenmeNia.API.icw2db
 {
     // interface
-    public interface DBConnection : ADClientAble, ADM2AttrModifyAble, ELContainerAble
+    public interface DBConnection : ADClientAble, ADM2AttrModifyAble, ELContainerAble, ADVersionAble, ADOptionAble, ADLockAble, ADHistoryAble, ADFindAble, ADAccessAble, ELPackageAble, ELNamespaceAsgnAble, ELContAsgnAble, ELUUIDAble, ELNamedElement
     {
         #region Methods
 

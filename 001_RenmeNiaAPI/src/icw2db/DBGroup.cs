@@ -8,7 +8,7 @@ using RenmeNia.API.icw2meta;
 namespace RenmeNia.API.icw2db
 {
     // interface
-    public interface DBGroup : DBAuthorizationIdentifier
+    public interface DBGroup : DBAuthorizationIdentifier, ADVersionAble, ADOptionAble, ELContainerAble, ELDeleteAble, ELElement, ELObject, ADLockAble, ADHistoryAble, ADFindAble, ELPackageAble, ELNamespaceAsgnAble, ELContAsgnAble, ELUUIDAble, ELNamedElement, ADAccessAble, MEPackageAble, MENamespaceAsgnAble, MENamedElement, MEModelElement, ADClientAble, ADM2AttrModifyAble, MEStereotypeAble, MMCommentContainerAble, MMStereotypeAble, ELValueContainerAble, METermAble, ADReferenceAble, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble
     {
         #region Properties
 

@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2db
     /// <supports>[MEAssocprop("DBOption_7")]</supports>
     /// <supports>[MEAssocprop("DBOption_8")]</supports>
     /// <supports>[MEAssocprop("DBOption_9")]</supports>
-    public interface DBOption : RenmeNia.API.icw2elem.ELNamedElement
+    public interface DBOption : RenmeNia.API.icw2elem.ELNamedElement, RenmeNia.API.icw2model.MEStereotypeAble, RenmeNia.API.icw2model.MEModelElement, RenmeNia.API.icw2meta.ADClientAble, RenmeNia.API.icw2meta.ADM2AttrModifyAble, RenmeNia.API.icw2meta.MMStereotypeAble, RenmeNia.API.icw2elem.ELContainerAble, RenmeNia.API.icw2elem.ELDeleteAble, RenmeNia.API.icw2elem.ELContAsgnAble, RenmeNia.API.icw2meta.ADFindAble
     {
         #region Public Properties
 

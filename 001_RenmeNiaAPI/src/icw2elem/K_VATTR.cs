@@ -815,5 +815,6 @@ namespace RenmeNia.API.icw2elem
         PRDiaFrameNode_TitlePosition = 20279,
         SMRegularState_Submachine = 20280,
         SMStateMachine_General = 20281,
+        BPGroupArtifact_FlowElement = 20282,
     }
 }

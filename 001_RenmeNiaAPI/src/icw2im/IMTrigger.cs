@@ -10,7 +10,7 @@ namespace RenmeNia.API.icw2im
     /// <summary>
     /// Trigger contract that carries history and a procedure expression from its base interfaces.
     /// </summary>
-    public interface IMTrigger : ADHistoryAble,IMProcedureExpressionAble
+    public interface IMTrigger : ADHistoryAble,IMProcedureExpressionAble, RenmeNia.API.icw2model.MENamespaceAsgnAble, ELNamespaceAsgnAble, ELNamedElement, RenmeNia.API.icw2model.MENamedElement
     {
         #region ActionGranularity
         K_TRIGGER_GRANULARITY ActionGranularity

@@ -12,7 +12,7 @@ namespace RenmeNia.API.icw2im
     /// <summary>
     /// FROM element of a view, joined to a partner through an optional key relationship.
     /// </summary>
-    public interface IMViewFrom : IMViewElement
+    public interface IMViewFrom : IMViewElement, MEStereotypeAble, MEModelElement, ADClientAble, ADM2AttrModifyAble, MMCommentContainerAble, MMStereotypeAble, ELValueContainerAble, METermAble, MECommentAble, MENamespaceAsgnAble, MENamedElement, ELViewGroup, ELMultiplicityAble, ELViewGroupAble, ELNamespaceAble, MMLabelTextAttachmentAble, MMTextAble, MMLabelAble, MMAttachmentAble
     {
        #region KeyRelationship
         /// <summary>

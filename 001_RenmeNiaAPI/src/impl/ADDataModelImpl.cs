@@ -61,13 +61,13 @@ namespace RenmeNia.API.impl {
 		/// Like GetCopy, returns strings meant for ImportVersion or Paste.
 		/// </summary>
 		public List<string> GetMultiVersionList(K_INSTPURPOSE purpose,List<ELElement> seqSel) {
-			return ADModelImpl.GetMultiVersionListImpl(this, purpose, seqSel) ;
+			return ADModelImpl.GetMultiVersionListImpl(this, purpose, false, seqSel) ;
 		}
 		public List<T> ImportVersion<T>(List<string> seqVList) where T : ADVersionAble {
-			return ADModelImpl.ImportVersionImpl(this, seqVList).OfType<T>().ToList() ;
+			return ADModelImpl.ImportVersionImpl(this, seqVList, null).OfType<T>().ToList() ;
 		}
 		public void LoadConfig(string name,bool isAddOn,K_INSTPURPOSE purpose) {
-			ADModelImpl.LoadConfigImpl(this, name, isAddOn, purpose) ;
+			ADModelImpl.LoadConfigImpl(this, name, purpose) ;
 		}
 		public void LoadUserConfig(string name,K_INSTPURPOSE purpose) {
 			ADModelImpl.LoadUserConfigImpl(this, name, purpose) ;

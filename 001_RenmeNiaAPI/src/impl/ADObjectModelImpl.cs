@@ -90,20 +90,20 @@ namespace RenmeNia.API.impl {
 		///<summary>Diagramming</summary>
 		/// <remarks name="MDIAGR.GET_MULTI_VERSION_LIST">Returns a string specifying the model elements to be copied from a model and pasted to another. Use the result string to import it in another model with the Paste command. The concatenated strings are divided by the string "-NI_NEXT_CONCAT-".</remarks>
 		public System.Collections.Generic.List<System.String> GetMultiVersionList(K_INSTPURPOSE purpose, System.Collections.Generic.List<ELElement> seqSel) {
-			return ADModelImpl.GetMultiVersionListImpl(this , purpose , seqSel);
+			return ADModelImpl.GetMultiVersionListImpl(this , purpose , false , seqSel);
 		}
 
 		///<summary>Import/Export</summary>
 		/// <remarks name="MIMPEXP.IMPORT_VERSION">Imports an element and its children as specified in the string list and returns false if the user cancels the process. These strings are defined using the GetCopy query for export. Specialized Query: ImportVersion&lt;ADVersionAble&gt;</remarks>
 		public System.Collections.Generic.List<T> ImportVersion<T>(System.Collections.Generic.List<System.String> seqVList) where T : ADVersionAble {
-			return ADModelImpl.ImportVersionImpl(this , seqVList).OfType<T>().ToList();
+			return ADModelImpl.ImportVersionImpl(this , seqVList , null).OfType<T>().ToList();
 		}
 		/// <summary>
 		/// Loads a configuration by name. isAddOn selects an add-on configuration, and purpose is
 		/// forwarded unchanged to ADModelImpl.
 		/// </summary>
 		public void LoadConfig(System.String name, System.Boolean isAddOn, K_INSTPURPOSE purpose) {
-			ADModelImpl.LoadConfigImpl(this , name , isAddOn , purpose);
+			ADModelImpl.LoadConfigImpl(this , name , purpose);
 		}
 
 		///<summary>Session Control</summary>

@@ -200,11 +200,11 @@ namespace RenmeNia.API.impl
     {
       get
       {
-        return ANCallImpl.SelectedParameterSetImpl(this);
+        return ANCallImpl.SelectedParameterSetInImpl(this);
       }
       set
       {
-        ANCallImpl.SelectedParameterSetImpl(this, value);
+        ANCallImpl.SetSelectedParameterSetInImpl(this, value);
       }
     }
 
