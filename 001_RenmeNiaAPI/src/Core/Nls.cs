@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.Core
 {
@@ -51,6 +52,9 @@ namespace RenmeNia.Core
 			["ui.batchLoginArg.type"] = "Kind of login (User, Guest, Administrator)",
 			["ui.batchLoginArg.pwd"] = "Password",
 			["ui.batchLoginArg.role"] = "Role to log in with",
+			["RenmeNia.API.ui.MsgUnknownArgument"] = "Unknown argument {0}.",
+			["RenmeNia.API.ui.MsgMissingArgument"] = "Missing argument {0}.",
+			["RenmeNia.API.ui.MsgInvalidArgument"] = "Invalid value '{1}' of argument {0}.",
 		};
 
 		/// <summary>
@@ -59,6 +63,20 @@ namespace RenmeNia.Core
 		public static string Text(string keyOrText)
 		{
 			return keyOrText != null && Texts.TryGetValue(keyOrText, out var text) ? text : keyOrText;
+		}
+
+		/// <summary>
+		/// As <see cref="Text(string)"/>; a bundle name (such as "RenmeNia.API.ui") is followed in
+		/// the arguments by the key of its text, which is taken off them.
+		/// </summary>
+		public static string Text(string keyOrText, ref object[] args)
+		{
+			if (args != null && args.Length > 0 && args[0] is string key && Texts.TryGetValue(keyOrText + "." + key, out var text))
+			{
+				args = args.Skip(1).ToArray();
+				return text;
+			}
+			return Text(keyOrText);
 		}
 	}
 }

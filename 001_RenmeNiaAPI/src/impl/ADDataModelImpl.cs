@@ -537,7 +537,7 @@ namespace RenmeNia.API.impl {
 				return ELNamedElementImpl.QualifiedDisplayNameImpl(this) ;
 			}
 		}
-		public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {
+		public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {
 			return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile) ;
 		}
 		public void CopyFormatDlg(MMProfile ohProfile,MMProfile ohSrcProfile,MMStereotype ohSrcStereo,bool useExistingRules,bool replaceEntries,bool copyAll,List<MMFormatAble> seqRules) {

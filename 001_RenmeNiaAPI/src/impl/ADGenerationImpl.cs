@@ -134,7 +134,7 @@ namespace RenmeNia.API.impl
         #endregion
 
         #region "ELFileAble Implementation"
-        public String Content
+        public List<string> Content
         {
             get { return ELFileAbleImpl.ContentImpl(this); }
         }

@@ -799,7 +799,7 @@ namespace RenmeNia.API.impl {
 			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this); }
 			// The setter sends the new value through the same helper as the getter. No value is
 			// held locally, so a read made right after a write goes back to the helper again.
-			set { ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value); }
+			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
 		}
 
 		///<summary>Namespace</summary>
@@ -879,7 +879,7 @@ namespace RenmeNia.API.impl {
 
 		///<summary>Stereotype</summary>
 		/// <remarks name="MSTER.GET_COPY_FORMAT_DLG_INIT">Returns in llLogic 'TRUE' and 'FALSE' whether the profile format entries are attached with 'Rule'=FALSE and 'Overwrite'=TRUE, in altLogic 'TRUE' and 'FALSE' whether the model format entries are attached with 'Rule'=FALSE and 'Overwrite'=TRUE.</remarks>
-		public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {
+		public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) {
 			return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this , ohProfile);
 		}
 

@@ -1020,7 +1020,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		{
 			// Setting Visibility is forwarded with the new value. This class keeps no local copy,
 			// so a later read goes back through VisibilityImpl.
-			ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value);
+			ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 		}
 	}
 	public string /* STRING */ MnClassicTREFName

@@ -71,8 +71,8 @@ internal class ELTypedElementImpl: SrvId,
     // A reply without an argument header cannot be decoded, so it is treated as a failure rather
     // than read as false.
     if(!answerTelg.GetARGHeader(
-      argTag: out  argTag,
-      xtnLength: out  argPosition
+      tag: out  argTag,
+      refId: out  argPosition
     ))
     {
       throw new System.SystemException();
@@ -130,8 +130,8 @@ internal class ELTypedElementImpl: SrvId,
     int argPosition;
     K_ARGTAG argTag;
     if(!answerTelg.GetARGHeader(
-      argTag: out  argTag,
-      xtnLength: out  argPosition
+      tag: out  argTag,
+      refId: out  argPosition
     ))
     {
       throw new System.SystemException();
@@ -187,8 +187,8 @@ internal class ELTypedElementImpl: SrvId,
     int argPosition;
     K_ARGTAG argTag;
     if(!answerTelg.GetARGHeader(
-      argTag: out  argTag,
-      xtnLength: out  argPosition
+      tag: out  argTag,
+      refId: out  argPosition
     ))
     {
       throw new System.SystemException();
@@ -319,7 +319,7 @@ internal class ELTypedElementImpl: SrvId,
     K_ARGTAG argTag;
     ARG_ModifyTypedElementDeclarationOut ret= null;
     if(answerTelg.GetARGHeader(
-      argTag: out  argTag,      xtnLength: out  argPosition))
+      tag: out  argTag,      refId: out  argPosition))
     {
       ret= new ARG_ModifyTypedElementDeclarationOut();
       // The argument is registered at its position before unmarshalling, and references are

@@ -4,7 +4,7 @@ namespace RenmeNia.API.impl {
 	/// query build their own request to the server; every other member hands this instance to a
 	/// shared static helper, so behaviour there lives in the helper and not here.
 	/// </summary>
-	internal class MEValSpecOpaqueExprImpl : RenmeNia.API.srv.SrvId, RenmeNia.API.icw2model.MEValSpecOpaqueExpr {
+	internal class MEValSpecOpaqueExprImpl : SrvId, RenmeNia.API.icw2model.MEValSpecOpaqueExpr {
 		public RenmeNia.API.icw2ac.ACActivityEdge GuardOwnerEdge {
 			get {
 				return GuardOwnerEdgeImpl(this);
@@ -47,9 +47,9 @@ namespace RenmeNia.API.impl {
 			// Every view request in this class uses the same value for this field. What it means
 			// is not set out here.
 			pArgValue.Cmp = 10000007;
-			// The header returns an index that is never used. The header still has to be written
+			// The header has to be written
 			// before the argument body, because the body is marshalled right after it.
-			int nArgIndex5260 = myTel.PutARGHeader( pArgValue );
+			myTel.PutARGHeader( pArgValue );
 			pArgValue.Marshal(myTel);
 			// Blocks until the server answers. The cast assumes the connection hands back an
 			// in-memory telegram, so any other reply type throws an invalid cast exception.
@@ -91,7 +91,7 @@ namespace RenmeNia.API.impl {
 			pArgValue.VoclTrg = typeof( RenmeNia.API.icw2ac.ACJoinNode ) ;
 			pArgValue.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnerJoin ;
 			pArgValue.Cmp = 10000007;
-			int nArgIndex5260 = myTel.PutARGHeader( pArgValue );
+			myTel.PutARGHeader( pArgValue );
 			pArgValue.Marshal(myTel);
 			RenmeNia.API.srv.protocol.SrvMemTelegram myRply = (RenmeNia.API.srv.protocol.SrvMemTelegram)myConn.SendAndReceive(myTel);
 			RenmeNia.API.icw2ac.ACJoinNode aRetValue = null ;
@@ -130,7 +130,7 @@ namespace RenmeNia.API.impl {
 			// selector would quietly return the other owner, and with the same static type.
 			pArgValue.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnerTypeRestriction ;
 			pArgValue.Cmp = 10000007;
-			int nArgIndex5260 = myTel.PutARGHeader( pArgValue );
+			myTel.PutARGHeader( pArgValue );
 			pArgValue.Marshal(myTel);
 			RenmeNia.API.srv.protocol.SrvMemTelegram myRply = (RenmeNia.API.srv.protocol.SrvMemTelegram)myConn.SendAndReceive(myTel);
 			RenmeNia.API.icw2class.CLValueRangeAble aRetValue = null ;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.impl {
 			// request, so keep the two distinct.
 			pArgValue.VWhat = RenmeNia.API.icw2elem.K_VW2.OwnerValueRestriction ;
 			pArgValue.Cmp = 10000007;
-			int nArgIndex5260 = myTel.PutARGHeader( pArgValue );
+			myTel.PutARGHeader( pArgValue );
 			pArgValue.Marshal(myTel);
 			RenmeNia.API.srv.protocol.SrvMemTelegram myRply = (RenmeNia.API.srv.protocol.SrvMemTelegram)myConn.SendAndReceive(myTel);
 			RenmeNia.API.icw2class.CLValueRangeAble aRetValue = null ;
@@ -204,7 +204,7 @@ namespace RenmeNia.API.impl {
 			// return activity edges.
 			pArgValue.VWhat = RenmeNia.API.icw2elem.K_VW2.WeightOwnerEdge ;
 			pArgValue.Cmp = 10000007;
-			int nArgIndex5260 = myTel.PutARGHeader( pArgValue );
+			myTel.PutARGHeader( pArgValue );
 			pArgValue.Marshal(myTel);
 			RenmeNia.API.srv.protocol.SrvMemTelegram myRply = (RenmeNia.API.srv.protocol.SrvMemTelegram)myConn.SendAndReceive(myTel);
 			RenmeNia.API.icw2ac.ACActivityEdge aRetValue = null ;
@@ -1027,7 +1027,7 @@ namespace RenmeNia.API.impl {
 		/// Wraps an existing server id, with the base class holding the id. The proxy is created by
 		/// library code inside the assembly, not by callers.
 		/// </summary>
-		internal MEValSpecOpaqueExprImpl(RenmeNia.API.srv.SrvId id):base(id) {
+		internal MEValSpecOpaqueExprImpl(SrvId id):base(id) {
 		}
 	}
 }

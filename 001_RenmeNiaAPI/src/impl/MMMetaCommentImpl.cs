@@ -106,7 +106,7 @@ namespace RenmeNia.API.impl
             }
             set
             {
-                ELCommentImpl.BodyImpl(this, value);
+                ELCommentImpl.SetBodyImpl(this, value);
             }
         }
         public void Delete()

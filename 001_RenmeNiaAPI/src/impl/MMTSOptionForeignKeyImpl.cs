@@ -203,7 +203,7 @@ namespace RenmeNia.API.impl
 			}
 			set
 			{
-				ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 

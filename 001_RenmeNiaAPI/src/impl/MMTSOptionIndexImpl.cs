@@ -291,7 +291,7 @@ namespace RenmeNia.API.impl {
 		///web-method(0) [Navigation(GetPath)ELNamespaceAsgnAble]
 		///</valuelist>
 		public System.Collections.Generic.List
-				<RenmeNia.API.icw2elem.ARG_MemberSpecification> 
+				<RenmeNia.API.icw2elem.ARG_MemberSpecificationInstance> 
 				GetPath(
 					RenmeNia.API.icw2elem.ELElement item) {
 			return ELNamespaceAsgnAbleImpl.GetPathImpl(

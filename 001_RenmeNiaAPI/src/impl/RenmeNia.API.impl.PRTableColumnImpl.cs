@@ -494,7 +494,7 @@ namespace RenmeNia.API.impl{
             } set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
-        public icw2meta.ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(
+        public icw2meta.ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(
           icw2meta.MMProfile ohProfile
         )
         {

@@ -717,7 +717,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
 
     #endregion
     #region MMFormatAbleMethodsRegion
-    public ARG_CopyFormatDlgInitOut GetCopyFormatDlgInit(
+    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(
          MMProfile ohProfile
     )
     {
@@ -2863,7 +2863,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
     }
-    public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
+    public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2bp.BPArtifact
     {
         return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
     }

@@ -59,11 +59,13 @@ namespace RenmeNia.API.srv
         List<LSrvClientData> _clients;
         bool? _isMainLicSrv;
 
+        /// <summary>A null host means the inohost set in the registry.</summary>
         public LicenseServer(string host, int port)
         {
-            Host = host;
-            Port = port;
-            _conn = new LSrvConnection(host, port);
+            var inoHost = host == null ? new InoHost() : null;
+            Host = inoHost != null ? inoHost.Name : host;
+            Port = inoHost != null ? inoHost.Port : port;
+            _conn = new LSrvConnection(Host, Port);
         }
 
         public string Host { get; }

@@ -110,7 +110,6 @@ namespace RenmeNia.API.ui
 		private void ShowUsage()
 		{
 			string msg = "";
-			// The text built here is never printed.
 			if (Usage() != null)
 			{
 				msg += "\n---------------------------------------------------\n";
@@ -120,6 +119,7 @@ namespace RenmeNia.API.ui
 				msg += "Usage für das Programm: "+this.GetType().FullName+"\n";
 			}
 			msg += getApplicationUsage();
+			System.Console.WriteLine(msg);
 		}
 
 		private string getApplicationUsage()
@@ -143,8 +143,10 @@ namespace RenmeNia.API.ui
 		{
 			this.args = vargs;
 			// The batch login registers its own properties on the shared provider, which replaces
-			// the application's list, so only its keys are known when arguments are parsed.
+			// the application's list, so the application's keys are registered again after it.
 			batchLogin = new InnovatorBatchLoginDefault(propProvider);
+			foreach (Property prop in properties)
+				propProvider.provideProperty(prop);
 			// Arguments are parsed after the batch login has registered its keys; with validation
 			// on, an unknown key throws UnknownArgumentException.
 			propProvider.InitWithCommandLineArguments(args);

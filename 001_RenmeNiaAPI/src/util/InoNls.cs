@@ -7,7 +7,7 @@ namespace RenmeNia.API.util
     {
         public static string Msg(String message, params Object[] args)
         {
-            message = Core.Nls.Text(message);
+            message = Core.Nls.Text(message, ref args);
             return args != null && args.Any() ? string.Format(message, args) : message;
         }
     }
