@@ -160,8 +160,7 @@ namespace RenmeNia.VStudio.AddIn
             EnvDTE.EditPoint editpoint = selection.ActivePoint.CreateEditPoint();
             editpoint.StartOfLine();
 
-            // Stops at the first match or on reaching the document start; the first line of the
-            // document is itself never scanned unless the caret is on it.
+            // Stops at the first match or after scanning the first line of the document.
             while(true)
             {
                 string strzeile = editpoint.GetText(editpoint.LineLength).Trim();
@@ -170,10 +169,10 @@ namespace RenmeNia.VStudio.AddIn
 
                 if(inolinkuri == string.Empty)
                 {
-                    editpoint.LineUp(1);
-                    editpoint.StartOfLine();
                     if(editpoint.AtStartOfDocument == true)
                         break;
+                    editpoint.LineUp(1);
+                    editpoint.StartOfLine();
                 }
                 else
                     break;
