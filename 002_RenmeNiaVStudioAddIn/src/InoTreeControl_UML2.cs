@@ -649,7 +649,7 @@ namespace RenmeNia.VStudio.AddIn
 												if(proj.FullName.EndsWith(".csproj"))
 												{
 													string path = proj.FullName;
-													int start = path.LastIndexOf('\\');
+													int start = path.LastIndexOf(Path.DirectorySeparatorChar);
 													path = path.Remove(start);
 													projPath.Add(path);
 												}
