@@ -243,6 +243,12 @@ namespace RenmeNia.API.impl
 		/// <summary>Implements GetSelfAndOwnedElementTransitiveDown</summary>
 		internal static System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDownImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
 		{
+			return GetSelfAndOwnedElementTransitiveDownImpl<T>(id, null, behaviourFlags);
+		}
+
+		/// <summary>The same view filtered by assignment kind (null: every kind).</summary>
+		internal static System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDownImpl<T>(ELContainerAble id, System.Nullable<icw2elem.K_CONTASGN> kind, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
 			SrvContext ctx = id.Context;
 			SrvConnection conn = ctx.Connection;
 			SrvMemTelegram td = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.ArchiveGen);
@@ -258,6 +264,7 @@ namespace RenmeNia.API.impl
 			ARG_View argh = new ARG_View();
 			argh.VoclTrg = typeof(T);
 			argh.VWhat = icw2elem.K_VW2.SelfAndOwnedElementTransitiveDown;
+			if (kind.HasValue) argh.Kind = (int)kind.Value;
 			argh.IsExact = false;
 			// Sorted by default. Unsorted switches sorting off instead of being rejected.
 			argh.SortIt = true;

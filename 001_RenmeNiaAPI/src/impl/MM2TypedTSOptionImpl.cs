@@ -172,7 +172,7 @@ namespace RenmeNia.API.impl
     {
       return RenmeNia.API.impl.MM2TypedElementImpl.GetModifyTypedElementDlgInitImpl(this);
     }
-    public RenmeNia.API.icw2meta.ARG_StringListInitDlg GetPredefinedValuesDlgInit()
+    public RenmeNia.API.icw2elem.ARG_StringListInitDlg GetPredefinedValuesDlgInit()
     {
       return RenmeNia.API.impl.MM2TypedElementImpl.GetPredefinedValuesDlgInitImpl(this);
     }

@@ -23,7 +23,7 @@ internal static void ModifyFontColorDlgImpl(MMFontColor id, IList<ARG_MMFontColo
 SrvConnection conn = id.Context.Connection;
 // Uses the request telegram type DTT_svc_vocl_req, unlike the read calls below, which use
 // DTT_svc_vocl_rep.
-RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_CMD, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_CMD, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telegram.PutEnum(K_VOCL.MMFontColor);
 telegram.PutEnum(K_CMD.ModifyFontColorDlgCmd);
 telegram.PutTString(id.Context.CommandSequenceId);
@@ -66,7 +66,7 @@ internal static List<T> GetOwnedValueImpl<T> (MMFontColor id, params K_CONTROL_O
  where T: MMFCValue
 {
 SrvConnection conn = id.Context.Connection;
-RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telegram.PutEnum(K_VOCL.ELElement);
 telegram.PutEnum(K_CMD.ViewReq);
 ADLogin _login = null;
@@ -112,7 +112,7 @@ public MMProfile OwningProfile { get { return OwningProfileImpl(this); } }
 internal static MMProfile OwningProfileImpl(MMFontColor id)
 {
 SrvConnection conn = id.Context.Connection;
-RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telegram.PutEnum(K_VOCL.ELElement);
 telegram.PutEnum(K_CMD.ViewReq);
 ADLogin _login = null;
@@ -533,7 +533,7 @@ return GetMMFontColorImpl(this);
 internal static ARG_MMFontColor GetMMFontColorImpl(MMFontColor id)
 {
 SrvConnection conn = id.Context.Connection;
-RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+RenmeNia.API.srv.protocol.SrvMemTelegram telegram = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH);
 telegram.PutEnum(K_VOCL.MMFontColor);
 // EntModifyReq is used here to read the current settings. The changes themselves go through
 // ModifyFontColorDlg.
