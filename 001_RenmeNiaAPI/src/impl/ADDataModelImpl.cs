@@ -44,12 +44,7 @@ namespace RenmeNia.API.impl {
 		/// The returned strings are what Paste and ImportVersion take in as seqVList.
 		/// </summary>
 		public List<string> GetCopy(K_INSTPURPOSE purpose,List<ELElement> seqSel) {
-			return ADModelImpl.GetCopyImpl(this, purpose, seqSel) ;
-		}
-		public List<string> GetModelWrap {
-			get {
-				return ADModelImpl.GetModelWrapImpl(this) ;
-			}
+			return ADModelImpl.GetCopyImpl(this, seqSel, false) ;
 		}
 		public MMStereotype GetStereotype(string nameProfile,string nameStereotype,System.Type voclM2Class) {
 			return ADModelImpl.GetStereotypeImpl(this, nameProfile, nameStereotype, voclM2Class) ;
@@ -153,12 +148,6 @@ namespace RenmeNia.API.impl {
 		}
 		public ARG_MMTextValueList GetModifyTextValues() {
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this) ;
-		}
-		/// <summary>
-		/// seqName and seqValue are matched by position, so both lists must be in the same order.
-		/// </summary>
-		public void ModifyTextValuesByName(List<string> seqName,List<string> seqValue) {
-			MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue) ;
 		}
 		public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue {
 			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList() ;
@@ -291,14 +280,6 @@ namespace RenmeNia.API.impl {
 			get {
 				return ADVersionAbleImpl.VersionListImpl(this) ;
 			}
-		}
-		public List<ARG_InstSerial> GetInstSerial {
-			get {
-				return ADVersionAbleImpl.GetInstSerialImpl(this) ;
-			}
-		}
-		public ADGeneration CreateGeneration(string item) {
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item) ;
 		}
 		public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration {
 			return ADVersionAbleImpl.GetOwnedGenerationImpl<T>(this, behaviourFlags) ;
@@ -637,7 +618,7 @@ namespace RenmeNia.API.impl {
 			return ADHistoryAbleImpl.GetOwnedHistoryImpl<T>(this, behaviourFlags) ;
 		}
 		public bool HasAccess(ADLogin refObj) {
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj) ;
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole) ;
 		}
 		public List<T> GetUsrRole<T>() where T : ADUsrRole {
 			return ADAccessAbleImpl.GetUsrRoleImpl<T>(this) ;
@@ -1040,11 +1021,11 @@ namespace RenmeNia.API.impl {
 		}
 		public List<string> GetCopy(IList<ELElement> seqSel, bool ownedElementTransitive)
 		{
-			return PRPresContextImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
+			return ADModelImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
 		}
 		public Stream GetCopyToFile(IList<ELElement> seqSel, bool ownedElementTransitive)
 		{
-			return PRPresContextImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
+			return ADModelImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
 		}
 		public  ARG_BranchDetails GetCurrentBranchDetails() {
 			return ADModelImpl.GetCurrentBranchDetailsImpl(this);
@@ -1210,7 +1191,7 @@ namespace RenmeNia.API.impl {
 		}
 		public RenmeNia.API.icw2meta.ADMdlGeneratorSvg MdlGeneratorSvg {
 		get {
-		return ADLoginImpl.MdlGeneratorSvgImpl(this);
+		return ADModelImpl.MdlGeneratorSvgImpl(this);
 		}
 		}
 		public K_LOCALE ModelLocaleCode {

@@ -400,7 +400,7 @@ namespace RenmeNia.API.impl
 										ohLog = id.Context.Login.AsExcellence.LoginId;
 								req.PutId<ADLogin>(ohLog);
 								req.PutId<ADModel>(id);
-								SrvProtocolStub prot = con.SendAndReceive(req);
+								SrvMemTelegram prot = (SrvMemTelegram)con.SendAndReceive(req);
 								result = prot.GetTString();
 						}
 						return result;
@@ -415,7 +415,7 @@ namespace RenmeNia.API.impl
 								req.PutEnum<K_VOCL>(K_VOCL.ADModel);
 								req.PutEnum<K_CMD>(K_CMD.GetModelLicensesReq);
 								req.PutId<ADModel>(id);
-								SrvProtocolStub prot = con.SendAndReceive(req);
+								SrvMemTelegram prot = (SrvMemTelegram)con.SendAndReceive(req);
 								result = prot.GetTString();
 						}
 						return result;
@@ -439,7 +439,7 @@ namespace RenmeNia.API.impl
 										ohLog = id.Context.Login.AsExcellence.LoginId;
 								req.PutId<ADLogin>(ohLog);
 								req.PutId<ADModel>(id);
-								SrvProtocolStub prot = con.SendAndReceive(req);
+								SrvMemTelegram prot = (SrvMemTelegram)con.SendAndReceive(req);
 								int mLen1 = 0;
 								// mLen1 is the element count taken from the reply header; every
 								// element is read in order from the same stub, so the loop must
@@ -488,7 +488,7 @@ namespace RenmeNia.API.impl
 								ARG_ModelConnect arg = new ARG_ModelConnect();
 								arg.OhLog = ohLog; arg.NameUser = nameUser; arg.Host = host; arg.Display = display; arg.NameModel = nameModel; arg.MethModel = methModel; arg.IsAdm = isAdm; arg.IsAPI = isAPI; arg.Bytes = bytes; arg.UseRecentChangeSet = useRecentChangeSet;
 								req.PutARGHeader(arg); arg.Marshal(req);
-								SrvProtocolStub prot = con.SendAndReceive(req);
+								SrvMemTelegram prot = (SrvMemTelegram)con.SendAndReceive(req);
 								// Stays null when the reply has no argument header, so callers
 								// must check for null before using the result.
 								result = null;
@@ -533,7 +533,7 @@ namespace RenmeNia.API.impl
 								if (seqPropValue != null)
 										arg.SeqPropValue.AddRange(seqPropValue);
 								req.PutARGHeader(arg); arg.Marshal(req);
-								SrvProtocolStub prot = con.SendAndReceive(req);
+								SrvMemTelegram prot = (SrvMemTelegram)con.SendAndReceive(req);
 						}
 				}
 				/// <summary>

@@ -16,6 +16,10 @@ namespace RenmeNia.API.impl {
         /// repeated flag has the same effect as a single one.
         /// </summary>
         internal static List<T> GetSelfAndOwnedElementTransitiveDownExcludeProfilesImpl<T>(RenmeNia.API.icw2meta.ADModel id, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble {
+            return GetSelfAndOwnedElementTransitiveDownExcludeProfilesImpl<T>(id, null, behaviourFlags);
+        }
+        /// <summary>The same view filtered by assignment kind (null: every kind).</summary>
+        internal static List<T> GetSelfAndOwnedElementTransitiveDownExcludeProfilesImpl<T>(RenmeNia.API.icw2meta.ADModel id, System.Nullable<RenmeNia.API.icw2elem.K_CONTASGN> kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELContAsgnAble {
             SrvConnection connection__ = id.Context.Connection;
             // The order of writes fixes the request layout: class enum, command enum, login id,
             // model id, argument header, then the marshalled argument. Reordering them or
@@ -41,6 +45,7 @@ namespace RenmeNia.API.impl {
             iaSndArg__.IsExact = false;
             iaSndArg__.SortIt = false;
             iaSndArg__.Cmp = 10000007;
+            if (kind.HasValue) iaSndArg__.Kind = (int)kind.Value;
             // An empty flag array sends the defaults unchanged. A null array, passed explicitly
             // instead of through params, makes this foreach throw NullReferenceException before
             // anything is sent.

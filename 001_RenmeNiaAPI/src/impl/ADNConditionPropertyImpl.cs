@@ -108,7 +108,7 @@ namespace RenmeNia.API.impl
 		seqModify.Add( modifyByM2Attr );
 		// Context is passed on so the change runs on the same connection and login as the lookups
 		// above.
-		icw2meta.ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg( id.Context,seqSelect,seqModify );
+		ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg( id.Context,seqSelect,seqModify );
 	}
 
 		public icw2meta.ADNCondition OwningNotificationCondition

@@ -66,14 +66,9 @@ namespace RenmeNia.API.impl {
 		public System.Collections.Generic.List<System.String> GetCopy(K_INSTPURPOSE purpose, System.Collections.Generic.List<ELElement> seqSel) {
 			// The strings returned here are the input expected by Paste and ImportVersion on
 			// another model, so the two sides must stay in step.
-			return ADModelImpl.GetCopyImpl(this , purpose , seqSel);
+			return ADModelImpl.GetCopyImpl(this , seqSel , false);
 		}
 
-		///<summary>Session Control</summary>
-		/// <remarks name="MSESSIONC.GET_MODEL_WRAP">Returns a new string: GetMessage&lt;string&gt; with the damaged model data.</remarks>
-		public System.Collections.Generic.List<System.String> GetModelWrap {
-			get { return ADModelImpl.GetModelWrapImpl(this); }
-		}
 
 		///<summary>Meta Data</summary>
 		/// <remarks name="MMETA.GET_STEREOTYPE">Returns the Stereotype defined by ohProfile.Name and appliedStereotype.Name in the model context</remarks>
@@ -250,13 +245,6 @@ namespace RenmeNia.API.impl {
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
-		///<summary>Text</summary>
-		/// <remarks name="MTEXT.MODIFY_TEXT_VALUE_BY_NAME">Modifies in a first step the TextValue PropertyElements in the TextableElements only in case the TextValue PropertyElement is available. If not, in a second step the TextValue PropertyElements is created on the model element, and set with the specified value. The 'name' has to correspond to the output property "name" of the "GetModifyTextValues" method.</remarks>
-		public void ModifyTextValuesByName(System.Collections.Generic.List<System.String> seqName, System.Collections.Generic.List<System.String> seqValue) {
-			// seqName and seqValue are forwarded as two parallel lists. Pairing them by index, and
-			// what happens when their lengths differ, is left to the helper.
-			MMTextAbleImpl.ModifyTextValuesByNameImpl(this , seqName , seqValue);
-		}
 
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_TEXT_VALUE">Returns the owned elements of type MMTextValue. Specialized Query: GetOwnedTextValue&lt;MMTextValue&gt;</remarks>
@@ -490,17 +478,7 @@ namespace RenmeNia.API.impl {
 			get { return ADVersionAbleImpl.VersionListImpl(this); }
 		}
 
-		///<summary>Versioning</summary>
-		/// <remarks name="MVERS.GET_INST_SERIAL">Returns the property 'GetInstSerial' as a ARG_InstSerial list.</remarks>
-		public System.Collections.Generic.List<ARG_InstSerial> GetInstSerial {
-			get { return ADVersionAbleImpl.GetInstSerialImpl(this); }
-		}
 
-		///<summary>Versioning</summary>
-		/// <remarks name="MVERS.CREATE_GENERATION">If there is no "main or U" version, a new version (version number, generation number) is created without an alternative. The redundant parameter "generation" contains the same generation as "version"</remarks>
-		public ADGeneration CreateGeneration(System.String item) {
-			return ADVersionAbleImpl.CreateGenerationImpl(this , item);
-		}
 
 		///<summary>AD Downward Navigation</summary>
 		/// <remarks name="ADDOWN.OWNED_GENERATION">Returns the owned elements of type ADGeneration. Specialized Query: GetOwnedGeneration&lt;ADGeneration&gt;</remarks>
@@ -793,10 +771,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Namespace</summary>
 		/// <remarks name="MNS.VISIBIL">Get the property 'Visibility' returns the value as a K_VISIBILITY.</remarks>
 		public K_VISIBILITY Visibility {
-			// Both the getter and the setter cast this to SrvId before the call. This selects the
-			// helper overload that takes a plain SrvId, so the cast has to stay even though this
-			// already is a SrvId.
-			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this); }
+			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
 			// The setter sends the new value through the same helper as the getter. No value is
 			// held locally, so a read made right after a write goes back to the helper again.
 			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
@@ -1028,7 +1003,7 @@ namespace RenmeNia.API.impl {
 		///<summary>Administration</summary>
 		/// <remarks name="MADMIN.HAS_ACCESS_TO_ELEMENT">This operation determines, whether someone has access to ALL ADOptionAble elements of a history object.. This mechanism can be used to identify administrative elements that are retained within the database without their reference elements (so called hollow elements).</remarks>
 		public System.Boolean HasAccess(ADLogin refObj) {
-			return ADAccessAbleImpl.HasAccessImpl(this , refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this , refObj.UsrRole);
 		}
 
 		///<summary>AD Downward Navigation</summary>
@@ -1757,11 +1732,11 @@ namespace RenmeNia.API.impl {
 		}
 		public List<string> GetCopy(IList<ELElement> seqSel, bool ownedElementTransitive)
 		{
-			return PRPresContextImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
+			return ADModelImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
 		}
 		public Stream GetCopyToFile(IList<ELElement> seqSel, bool ownedElementTransitive)
 		{
-			return PRPresContextImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
+			return ADModelImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
 		}
 		public  ARG_BranchDetails GetCurrentBranchDetails() {
 			return ADModelImpl.GetCurrentBranchDetailsImpl(this);
@@ -1927,7 +1902,7 @@ namespace RenmeNia.API.impl {
 		}
 		public RenmeNia.API.icw2meta.ADMdlGeneratorSvg MdlGeneratorSvg {
 		get {
-		return ADLoginImpl.MdlGeneratorSvgImpl(this);
+		return ADModelImpl.MdlGeneratorSvgImpl(this);
 		}
 		}
 		public K_LOCALE ModelLocaleCode {

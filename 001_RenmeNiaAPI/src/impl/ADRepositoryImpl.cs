@@ -2188,7 +2188,7 @@ namespace RenmeNia.API.impl
       // No repository id follows the login id here; the request names only the login and the item.
       tx.PutId(id);
       tx.PutTString(item);
-      SrvTelegram rx = con.SendAndReceive(tx);
+      SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
       String retObj = rx.GetTString();
       return retObj;
     } // GetMemPoolStatistic

@@ -855,10 +855,6 @@ namespace RenmeNia.API.impl
 
 
 
-    public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
-    {
-      MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-    }
 
 
       

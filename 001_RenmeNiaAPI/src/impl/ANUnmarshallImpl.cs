@@ -1556,10 +1556,6 @@ namespace RenmeNia.API.impl
     			return MMStereotypeAbleImpl.CreateTemplateImpl(this);
     		}
     	}
-    	internal MMCreateTemplate GetCreateCopyForAddInfo()
-    	{
-    		return MMStereotypeAbleImpl.GetCreateCopyForAddInfoImpl(this);
-    	}
     	public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
     	{
     		return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);

@@ -2,6 +2,7 @@ using System ;
 using System.Collections.Generic;
 
 
+using System.Linq;
 using  RenmeNia.API.srv ;
 using  RenmeNia.API.srv.protocol ;
 using  RenmeNia.API.icw2ia ;
@@ -32,18 +33,7 @@ namespace RenmeNia.API.impl
       }
     }
 
-    public System.Collections.Generic.List<ARG_InstSerial> GetInstSerial
-    {
-      get
-      {
-        return impl.ADVersionAbleImpl.GetInstSerialImpl(this);
-      }
-    }
 
-    public ADGeneration CreateGeneration(string item)
-    {
-      return impl.ADVersionAbleImpl.CreateGenerationImpl(this, item);
-    }
 
     /// <summary>
     /// The behaviourFlags array is passed through unchanged. Calling with no flags gives an empty
@@ -81,10 +71,6 @@ namespace RenmeNia.API.impl
     #endregion ELPackageAble- functions and procedures
 
     #region MEStereotypeAble- functions and procedures
-    public System.Collections.Generic.List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage,  int iRestriction,  K_PROXY_DETAILLEVEL iDetailLevel)
-    {
-      return impl.MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-    }
 
     public System.Collections.Generic.List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEComment
     {
@@ -431,7 +417,7 @@ namespace RenmeNia.API.impl
     #region ADAccessAble- functions and procedures
     public bool HasAccess(ADLogin refObj)
     {
-      return impl.ADAccessAbleImpl.HasAccessImpl(this, refObj);
+      return impl.ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
     }
 
     public System.Collections.Generic.List<T> GetUsrRole<T>() where T : ADUsrRole
@@ -636,7 +622,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     public System.Collections.Generic.List<T> GetCreateTemplateByClass<T>(System.Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate
     {
-      return impl.MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+      return impl.MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
     }
 
     public System.Collections.Generic.List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTypeSystem
@@ -731,12 +717,12 @@ namespace RenmeNia.API.impl
 
     public System.Collections.Generic.List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
     {
-      return impl.MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+      return impl.MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
     }
 
     public System.Collections.Generic.List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty
     {
-      return impl.MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+      return impl.MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
     }
 
     public System.Collections.Generic.List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal
@@ -770,7 +756,7 @@ namespace RenmeNia.API.impl
 
     public System.Collections.Generic.List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
     {
-      return impl.MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+      return impl.MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
     }
 
     public MMStereotype Stereotype

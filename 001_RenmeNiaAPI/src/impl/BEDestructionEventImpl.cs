@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using RenmeNia.API;
 using RenmeNia.API.icw2ac;
@@ -50,17 +51,6 @@ namespace RenmeNia.API.impl
 				return ADVersionAbleImpl.VersionListImpl(this);
 			}
 		}
-		public List<ARG_InstSerial> GetInstSerial
-		{
-			get
-			{
-				return ADVersionAbleImpl.GetInstSerialImpl(this);
-			}
-		}
-		public ADGeneration CreateGeneration(string item)
-		{
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-		}
 		public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags)
 			where T : icw2meta.ADGeneration
 		{
@@ -77,13 +67,6 @@ namespace RenmeNia.API.impl
 			{
 				return MEPackageAbleImpl.ComponentImpl(this);
 			}
-		}
-		/// <summary>
-		/// The restriction and detail level are forwarded unchanged to the stereotype helper.
-		/// </summary>
-		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-		{
-			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
 		}
 		public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags)
 			where T : RenmeNia.API.icw2model.MEComment
@@ -365,7 +348,7 @@ namespace RenmeNia.API.impl
 		}
 		public bool HasAccess(RenmeNia.API.icw2meta.ADLogin refObj)
 		{
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
 		}
 		public List<T> GetUsrRole<T>()
 			where T : ADUsrRole
@@ -529,7 +512,7 @@ namespace RenmeNia.API.impl
 		public List<T> GetCreateTemplateByClass<T>(Type kind, params K_CONTROL_OPTION[] behaviourFlags)
 			where T : MMCreateTemplate
 		{
-			return MEModelElementImpl.GetCreateTemplateByClassImpl <T>(this, kind, behaviourFlags);
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
 		}
 		public List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags)
 			where T : RenmeNia.API.icw2meta.MMTypeSystem
@@ -614,12 +597,12 @@ namespace RenmeNia.API.impl
 		public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
 			where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
 		{
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl <T>(this, refObj, behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 		public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags)
 			where T : MMStereotypeProperty
 		{
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl <T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
 			where T : RenmeNia.API.icw2meta.MMStereoPropVal
@@ -656,7 +639,7 @@ namespace RenmeNia.API.impl
 		public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags)
 			where T : RenmeNia.API.icw2meta.MMFormat
 		{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl <T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		public RenmeNia.API.icw2meta.MMStereotype Stereotype
 		{

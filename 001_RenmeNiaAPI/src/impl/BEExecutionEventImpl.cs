@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2be;
 using RenmeNia.API.icw2class;
@@ -162,15 +163,7 @@ namespace RenmeNia.API.impl
 		  get { return ADVersionAbleImpl.VersionListImpl(this); }
 		}
 		
-		public System.Collections.Generic.List<ARG_InstSerial> GetInstSerial
-		{
-		  get { return ADVersionAbleImpl.GetInstSerialImpl(this); }
-		}
 		
-		public ADGeneration CreateGeneration(string item)
-		{
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-		}
 		
 		public System.Collections.Generic.List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration
 		{
@@ -189,10 +182,6 @@ namespace RenmeNia.API.impl
 		}
 		#endregion
 		#region MEStereotypeAble
-		public System.Collections.Generic.List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-		{
-			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-		}
 		
 		public System.Collections.Generic.List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEComment
 		{
@@ -452,7 +441,7 @@ namespace RenmeNia.API.impl
 		#region ADAccessAble
 		public bool HasAccess(ADLogin refObj)
 		{
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
 		}
 		
 		public System.Collections.Generic.List<T> GetUsrRole<T>() where T : ADUsrRole
@@ -589,7 +578,7 @@ namespace RenmeNia.API.impl
 		
 		public System.Collections.Generic.List<T> GetCreateTemplateByClass<T>(Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate
 		{
-			return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
 		}
 		
 		public System.Collections.Generic.List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTypeSystem
@@ -676,12 +665,12 @@ namespace RenmeNia.API.impl
 		
 		public System.Collections.Generic.List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
 		{
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 		
 		public System.Collections.Generic.List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty
 		{
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		
 		public System.Collections.Generic.List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal
@@ -718,7 +707,7 @@ namespace RenmeNia.API.impl
 		
 		public System.Collections.Generic.List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
 		{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		
 		public MMStereotype Stereotype

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 using static RenmeNia.API.srv.protocol.SrvTelegram;
@@ -170,18 +171,10 @@ namespace RenmeNia.API.impl
         }
 
         /*List<ARG_InstSerial>*/
-        public List<ARG_InstSerial> GetInstSerial
-        {
-            get { return ADVersionAbleImpl.GetInstSerialImpl(this); }
-        }
 
         //----- METHOD ------------------------------------------------------------------
 
         /*ADGeneration*/
-        public ADGeneration CreateGeneration(string item)
-        {
-            return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-        }
 
         /*List<T>*/
         public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags)
@@ -219,10 +212,6 @@ namespace RenmeNia.API.impl
         //----- METHOD ------------------------------------------------------------------
 
         /*List<ARG_MEProxyProperty>*/
-        public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-        {
-            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-        }
 
         /*List<T>*/
         public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags)
@@ -562,7 +551,7 @@ namespace RenmeNia.API.impl
         /*BOOL*/
         public bool HasAccess(ADLogin refObj)
         {
-            return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+            return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
         }
 
         /*List<T>*/
@@ -785,7 +774,7 @@ namespace RenmeNia.API.impl
         public List<T> GetCreateTemplateByClass<T>(System.Type kind, params K_CONTROL_OPTION[] behaviourFlags)
             where T : MMCreateTemplate
         {
-            return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
         }
 
         /*List<T>*/
@@ -911,14 +900,14 @@ namespace RenmeNia.API.impl
         public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
             where T : ELM2AttrCnstr
         {
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
         }
 
         /*List<T>*/
         public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags)
             where T : MMStereotypeProperty
         {
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         /*List<T>*/
@@ -959,7 +948,7 @@ namespace RenmeNia.API.impl
         public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags)
             where T : MMFormat
         {
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         //----- PROPERTY GET ------------------------------------------------------------

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -123,11 +124,7 @@ namespace RenmeNia.API.impl
 		/// <summary>ADVersionAble.VersionList[<String>]</summary>
 		public List<string> VersionList { get { return ADVersionAbleImpl.VersionListImpl(this); } }
 
-		/// <summary>ADVersionAble.GetInstSerial[<ARG_InstSerial>]</summary>
-		public List<ARG_InstSerial> GetInstSerial { get { return ADVersionAbleImpl.GetInstSerialImpl(this); } }
 
-		/// <summary>ADVersionAble.CreateGeneration(ADGeneration)ADGeneration</summary>
-        public ADGeneration CreateGeneration(string item) { return ADVersionAbleImpl.CreateGenerationImpl(this, item); }
 
 		/// <summary>ADVersionAble.GetOwnedGeneration[ADGeneration]</summary>
 
@@ -147,18 +144,9 @@ namespace RenmeNia.API.impl
             // source.
             return MEPackageAbleImpl.GetManifestImpl<T_CLManifestation>(this, behaviourFlags);
 		}
-
 		/// <summary>MEPackageable.Component[CLComponent]</summary>
 		public CLComponent Component { get { return MEPackageAbleImpl.ComponentImpl(this); } }
 
-        /// <summary>MEStereotypeable.GetProxyAsgProperty(MEStubPackage,Int32,K_PROXY_DETAILLEVEL)<ARG_MEProxyProperty></summary>
-
-		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, Int32 iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-		{
-            // The stub package, restriction and detail level are passed on unchanged. This class
-            // does no checking on them.
-            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-		}
 
         /// <summary>MEStereotypeable.GetOwnedComment[MEComment]</summary>
 
@@ -369,7 +357,7 @@ namespace RenmeNia.API.impl
 		public ELPackage OwningPackage { get { return ELPackageAbleImpl.OwningPackageImpl(this); } }
 
         /// <summary>ADAccessable.HasAccess(ADLogin)Boolean</summary>
-        public bool HasAccess(ADLogin refObj) { return ADAccessAbleImpl.HasAccessImpl(this, refObj); }
+        public bool HasAccess(ADLogin refObj) { return ADAccessAbleImpl.HasAccessImpl( this, refObj.UsrRole ); }
 
         /// <summary>ADAccessable.GetUsrRole[ADUsrRole]</summary>
 
@@ -470,9 +458,8 @@ namespace RenmeNia.API.impl
 		public List<T_MMCreateTemplate> GetCreateTemplateByClass<T_MMCreateTemplate>(System.Type kind, params K_CONTROL_OPTION[] behaviourFlags)
 			where T_MMCreateTemplate : MMCreateTemplate
 		{
-            // The requested type is passed on with the flags, and the helper filters the templates
-            // by that type.
-            return MEModelElementImpl.GetCreateTemplateByClassImpl<T_MMCreateTemplate>(this, kind, behaviourFlags);
+            // The requested type is passed on, and the helper filters the templates by that type.
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T_MMCreateTemplate>().ToList();
 		}
 
         /// <summary>MEModelElement.GetKnownTypeSystems[MMTypeSystem]</summary>
@@ -574,7 +561,7 @@ namespace RenmeNia.API.impl
 		{
             // The attribute is passed through unchanged, and the helper works out the constraints
             // that apply.
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T_ELM2AttrCnstr>(this, refObj, behaviourFlags);
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T_ELM2AttrCnstr>().ToList();
 		}
 
         /// <summary>MMStereotypeAble.GetStereotypeProperty[MMStereotypeProperty]</summary>
@@ -583,7 +570,7 @@ namespace RenmeNia.API.impl
 			where T_MMStereotypeProperty : MMStereotypeProperty
 		{
             // Stereotype properties are fetched through the shared stereotype helper.
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T_MMStereotypeProperty>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T_MMStereotypeProperty>().ToList();
 		}
 
         /// <summary>MMStereotypeAble.GetOwnedStPropValPat[MMStereoPropVal]</summary>
@@ -617,7 +604,7 @@ namespace RenmeNia.API.impl
 			where T_MMFormat : MMFormat
 		{
             // Formats are fetched through the shared stereotype helper.
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T_MMFormat>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T_MMFormat>().ToList();
 		}
 
 		/// <summary>MMStereotypeAble.Stereotype[MMStereotype]</summary>

@@ -3,6 +3,7 @@ using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -107,12 +108,9 @@ internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 	public List<T> GetOccurence<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessageOccSpec {return BEMessageEventImpl.GetOccurenceImpl<T>(this,behaviourFlags);}
 	public List<T> GetTrigger<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BETrigger {return BEEventImpl.GetTriggerImpl<T>(this,behaviourFlags);}
 	public List<string> VersionList { get{  return ADVersionAbleImpl.VersionListImpl(this);    } }
-	public List<ARG_InstSerial> GetInstSerial { get{  return ADVersionAbleImpl.GetInstSerialImpl(this);    } }
-	public ADGeneration CreateGeneration(string item) {return ADVersionAbleImpl.CreateGenerationImpl(this,item);}
 	public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration {return ADVersionAbleImpl.GetOwnedGenerationImpl<T>(this,behaviourFlags);}
 	public List<T> GetManifest<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLManifestation {return MEPackageAbleImpl.GetManifestImpl<T>(this,behaviourFlags);}
 	public CLComponent Component { get{  return MEPackageAbleImpl.ComponentImpl(this);    } }
-	public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) {return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this,ohMappingStubPackage,iRestriction,iDetailLevel);}
 	public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEComment {return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this,behaviourFlags);}
 	public List<T> GetOwnedOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADOption {return ADOptionAbleImpl.GetOwnedOptionImpl<T>(this,behaviourFlags);}
 	/// <summary>
@@ -171,7 +169,7 @@ internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 	public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble {return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this,behaviourFlags);}
 	public List<T> GetImportedPackageAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport {return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>(this,behaviourFlags);}
 	public ELPackage OwningPackage { get{  return ELPackageAbleImpl.OwningPackageImpl(this);    } }
-	public bool HasAccess(ADLogin refObj) {return ADAccessAbleImpl.HasAccessImpl(this,refObj);}
+	public bool HasAccess(ADLogin refObj) {return ADAccessAbleImpl.HasAccessImpl(this,refObj.UsrRole);}
 	public List<T> GetUsrRole<T>() where T : ADUsrRole {return ADAccessAbleImpl.GetUsrRoleImpl<T>(this);}
 	/// <summary>
 	/// Unlike most members here, Visibility has a setter. Both directions go through the same
@@ -200,7 +198,7 @@ internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 	public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency {return MENamespaceAsgnAbleImpl.GetMESupplierDependencyImpl<T>(this,behaviourFlags);}
 	public MENamespaceAble MENamespace { get{  return MENamespaceAsgnAbleImpl.MENamespaceImpl(this);    } }
 	public string MEModelName { get{  return MEModelElementImpl.MEModelNameImpl(this);    } }
-	public List<T> GetCreateTemplateByClass<T>(System.Type kind,params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate {return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this,kind,behaviourFlags);}
+	public List<T> GetCreateTemplateByClass<T>(System.Type kind,params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate {return MEModelElementImpl.GetCreateTemplateByClassImpl(this,kind).OfType<T>().ToList();}
 	public List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTypeSystem {return MEModelElementImpl.GetKnownTypeSystemsImpl<T>(this,behaviourFlags);}
 	public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement {return MEModelElementImpl.GetModelElementImpl<T>(this,behaviourFlags);}
 	public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext {return MEModelElementImpl.GetPresContextImpl<T>(this,behaviourFlags);}
@@ -221,14 +219,14 @@ internal class BESendOperEventImpl :BEMessageEventImpl,BESendOperEvent
 	public int GetPropLongValue(MMStereotypeProperty refObj) {return MMStereotypeAbleImpl.GetPropLongValueImpl(this,refObj);}
 	public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) {return MMStereotypeAbleImpl.GetPropStringValueImpl(this,refObj,pattern);}
 	public string StereotypeName { get{  return MMStereotypeAbleImpl.StereotypeNameImpl(this);    } }
-	public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr {return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this,refObj,behaviourFlags);}
-	public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty {return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this,behaviourFlags);}
+	public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr {return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this,refObj).OfType<T>().ToList();}
+	public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty {return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this,behaviourFlags).OfType<T>().ToList();}
 	public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal {return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>(this,pattern,behaviourFlags);}
 	public void AssignStereotypeDlg(ELElement item) {MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this,item);}
 	public void ModifyStereotypeAblePropertiesDlg(List<ARG_MMTypedElementValue> seq, System.Type kVOcl) {MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl(this,seq,kVOcl);}
 	public void ModifyStereotypePropertyValuesByName(List<string> seqName, List<string> seqValue) {MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this,seqName,seqValue);}
 	public List<T> GetOwnedPropertyValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal {return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this,behaviourFlags);}
-	public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat {return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this,behaviourFlags);}
+	public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat {return MMStereotypeAbleImpl.GetOwnedFormatImpl(this,behaviourFlags).OfType<T>().ToList();}
 	public MMStereotype Stereotype { get{  return MMStereotypeAbleImpl.StereotypeImpl(this);    } }
 	public MMCreateTemplate CreateTemplate { get{  return MMStereotypeAbleImpl.CreateTemplateImpl(this);    } }
 #endregion method-impl

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using System.Linq;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2class;
@@ -142,18 +143,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 			}
 		}
 		
-		public List<ARG_InstSerial>GetInstSerial
-		{
-			get
-			{
-				return ADVersionAbleImpl.GetInstSerialImpl(this);
-			}
-		}
 		
-		public ADGeneration CreateGeneration(System.String item)
-		{			
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-		}
 
 									/// <summary>
 									/// Entry point to iterator methods
@@ -189,17 +179,6 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 		}
 		
 		
-									/// <summary>
-									/// Get the properties mapped through property assignment.
-									///	</summary>
-									///	<param name="ohMappingStubPackage"></param>
-									///	<param name="iRestriction"></param>
-									///	<param name="iDetailLevel"></param>
-									///	<returns></returns>
-		public List<ARG_MEProxyProperty>GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, System.Int32 iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-		{			
-			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-		}
 		
 
 									/// <summary>
@@ -658,7 +637,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 									///	<returns></returns>
 		public bool HasAccess(ADLogin refObj)
 		{
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
 		}
 		
 									/// <summary>
@@ -908,7 +887,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 									///	<returns></returns>
 		public List<T>GetCreateTemplateByClass<T>(System.Type kind, params K_CONTROL_OPTION[] behaviourFlags)
 																		where T : MMCreateTemplate{
-			return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
 		}
 
 									/// <summary>
@@ -1090,7 +1069,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 									///	<returns></returns>
 		public List<T>GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
 																		where T : ELM2AttrCnstr{
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 
 									/// <summary>
@@ -1101,7 +1080,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 									///	<returns></returns>
 		public List<T>GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags)
 																		where T : MMStereotypeProperty{
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 									/// <summary>
@@ -1165,7 +1144,7 @@ internal class BESendSignalEventImpl : BEMessageEventImpl, BESendSignalEvent {
 									///	<returns></returns>
 		public List<T>GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags)
 																		where T : MMFormat{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		
 		

@@ -96,8 +96,8 @@ RenmeNia.API.icw2cldia.ARG_CLDiaAssocEndEdge __result = null;
                 // reference may point to an object that appears later in the reply. Swapping the
                 // next two calls would resolve against a partly read reply.
                 __res.RegisterArg(__resId, __result);
-                ((SrvElem)__result).Unmarshal(__res, id.Context);
-                ((SrvElem)__result).ResolveReferences(__res);
+                __result.Unmarshal(__res, id.Context);
+                __result.ResolveReferences(__res);
             }
             return __result;
         }

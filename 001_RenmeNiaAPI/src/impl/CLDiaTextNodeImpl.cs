@@ -194,7 +194,7 @@ namespace RenmeNia.API.impl {
 		}
 
 		public ELContainerAble GetModelContainer(Type kind, Type mode) {
-	        return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
+	        return PRPresContentImpl.GetModelContainerImpl(this, null, kind, mode);
 		}
 
 		/// <summary>
@@ -248,7 +248,7 @@ namespace RenmeNia.API.impl {
 		}
 
 		public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:PRPresContent {
-	        return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+	        return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
 		}
 
 		public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:PRPresContent {

@@ -6,7 +6,6 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2model;
-using RenmeNia.API.icw2model.@internal;
 using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2dm;

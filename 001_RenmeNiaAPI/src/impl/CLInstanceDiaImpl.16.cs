@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using System.Drawing;
+using Point = System.Windows.Point;
 using RenmeNia.API.util;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2elem;
@@ -14,10 +14,9 @@ namespace RenmeNia.API.impl
         /// <summary>
         /// Format - get the format
         /// </summary>
-        public string Format
+        public List<MMFormat> Format
         {
-            // Page format string.
-            get { return PRPresContextImpl.FormatImpl(this); }
+            get { return MMFormatAbleImpl.FormatImpl(this); }
         }
 
         /// <summary>
@@ -111,17 +110,6 @@ namespace RenmeNia.API.impl
             }
         }
 
-        /// <summary>
-        /// GetClient - get client values
-        /// </summary>
-        /// <param name="nameLabel">Name label</param>
-        /// <param name="dispCompleteness">Display completeness, default FALSE</param>
-        /// <returns>Sequence of values</returns>
-        public List<string> GetClient(string nameLabel, bool dispCompleteness)
-        {
-            // dispCompleteness defaults to false by convention; callers must pass it explicitly.
-            return PRPresContextImpl.GetClientImpl(this, nameLabel, dispCompleteness);
-        }
 
         /// <summary>
         /// GetCopy - get XML representation with seek purpose
@@ -132,7 +120,7 @@ namespace RenmeNia.API.impl
         public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel)
         {
             // Returns one XML string per selected element.
-            return PRPresContextImpl.GetCopyImpl(this, purpose, seqSel);
+            return PRPresContextImpl.GetCopyImpl(this, seqSel, false);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace RenmeNia.API.impl
         public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
         {
             // Covers presentations in both diagram and compartment contents.
-            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
         }
 
         /// <summary>

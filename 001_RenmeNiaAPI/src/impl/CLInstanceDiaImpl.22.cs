@@ -15,7 +15,7 @@ namespace RenmeNia.API.impl
         public bool HasAccess(ADLogin refObj)
         {
             // Access check for the given login.
-            return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+            return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
         }
 
         /// <summary>

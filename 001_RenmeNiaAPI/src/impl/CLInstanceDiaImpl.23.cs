@@ -15,7 +15,7 @@ namespace RenmeNia.API.impl
         {
             // Getter and setter use overloads of the same helper name.
             get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
-            set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+            set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
         }
 
         /// <summary>

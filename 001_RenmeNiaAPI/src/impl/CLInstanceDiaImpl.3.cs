@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
@@ -54,7 +55,7 @@ namespace RenmeNia.API.impl
         public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
             // The pattern filters by name, and T restricts by text-value type.
-            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
         }
 
         /// <summary>
@@ -67,17 +68,6 @@ namespace RenmeNia.API.impl
             return MMTextAbleImpl.GetModifyTextValuesImpl(this);
         }
 
-        /// <summary>
-        /// ModifyTextValuesByName - modify all the MMText text values by name
-        /// </summary>
-        /// <param name="seqName">Sequence of label names to match</param>
-        /// <param name="seqValue">Sequence of values for the labels</param>
-        public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
-        {
-            // Names and values are paired by position, so both lists are expected to have the same
-            // length and order.
-            MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-        }
 
         /// <summary>
         /// GetOwnedTextValue - get owned text values
@@ -88,7 +78,7 @@ namespace RenmeNia.API.impl
         public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
             // Same as GetOwnedTextValueByPattern but without name filtering.
-            return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+            return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
@@ -100,7 +101,7 @@ namespace RenmeNia.API.impl
         public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel
         {
             // Returns the label definitions; GetOwnedLabelValue returns the values.
-            return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
+            return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
         }
 
         /// <summary>

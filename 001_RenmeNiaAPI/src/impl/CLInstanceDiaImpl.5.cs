@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
@@ -64,7 +65,7 @@ namespace RenmeNia.API.impl
         public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
         {
             // Constraints are looked up per attribute; T narrows the constraint type returned.
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
         }
 
         /// <summary>
@@ -76,7 +77,7 @@ namespace RenmeNia.API.impl
         public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty
         {
             // Returns the property definitions, not this element's values for them.
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         /// <summary>
@@ -146,7 +147,7 @@ namespace RenmeNia.API.impl
         {
             // Returns the formats owned through the stereotype; GetFormat goes through the format
             // helper instead.
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         /// <summary>

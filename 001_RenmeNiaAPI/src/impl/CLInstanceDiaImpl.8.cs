@@ -18,25 +18,7 @@ namespace RenmeNia.API.impl
             get { return ADVersionAbleImpl.VersionListImpl(this); }
         }
 
-        /// <summary>
-        /// GetInstSerial - get genealogy information
-        /// </summary>
-        public List<ARG_InstSerial> GetInstSerial
-        {
-            // Structured genealogy entries, unlike the string list of VersionList.
-            get { return ADVersionAbleImpl.GetInstSerialImpl(this); }
-        }
 
-        /// <summary>
-        /// CreateGeneration - create version
-        /// </summary>
-        /// <param name="item">Name of the Excellence element or the version identifier</param>
-        /// <returns>Requested element</returns>
-        public ADGeneration CreateGeneration(string item)
-        {
-            // item may be an element name or a version identifier; the helper decides which.
-            return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-        }
 
         /// <summary>
         /// GetOwnedGeneration - get owned generations

@@ -1,6 +1,7 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
+using Point = System.Windows.Point;
 using RenmeNia.API.util;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2class;
@@ -64,7 +65,7 @@ namespace RenmeNia.API.impl
         {
             // The compartment and selection are passed unchanged; this wrapper adds no checks of
             // its own.
-            impl.CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, seqSel);
+            impl.CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, null, seqSel);
         }
 
         /// <summary>
@@ -81,7 +82,7 @@ namespace RenmeNia.API.impl
         {
             // The two Type arguments choose the model and presentation kinds to create, while T
             // only types the returned list, so T must fit the presentation kind the helper builds.
-            return impl.CLDiaImpl.AddDiaNodesImpl<T>(this, kVOclModel, kVOclPres, adds, position, size);
+            return impl.CLDiaImpl.AddDiaNodesImpl(this, kVOclModel, kVOclPres, adds, position, size, default).OfType<T>().ToList();
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
+using Point = System.Windows.Point;
 using System.Xml.Serialization;
 
 using RenmeNia.API.srv;
@@ -211,229 +212,225 @@ List<T> retValue = new List<T>();
       return retValue;
     }
     //-->1 Methoden 
-    public void AddAssociationDlg(List<ADClientAble> seqSel, bool isDirParent, bool addNode) { CLDiaImpl.AddAssociationDlgImpl( (SrvId) this, seqSel, isDirParent, addNode ); }
+    public void AddAssociationDlg(List<ADClientAble> seqSel, bool isDirParent, bool addNode) { CLDiaImpl.AddAssociationDlgImpl( this, seqSel, isDirParent, addNode ); }
     
     /// <summary>
-    /// From here on, members forward to shared helpers and pass this object as SrvId, so the helper
+    /// From here on, members forward to shared helpers and pass this object, so the helper
     /// uses the same context and connection as this object.
     /// </summary>
-    public void AddCompartmentDlg(MM2CLCompartment ohComp, List<ADClientAble> seqSel) { CLDiaImpl.AddCompartmentDlgImpl( (SrvId) this, ohComp, seqSel ); }
-    public List<T> AddDiaNodes<T>(Type kVOclModel, Type kVOclPres, List<ADClientAble> adds, Point position, Point size) where T : PRDiaNode { return CLDiaImpl.AddDiaNodesImpl<T>( (SrvId) this, kVOclModel, kVOclPres, adds, position, size ); }
-    public void AddOwnershipDlg(List<ADClientAble> seqSel, bool isDirParent, bool addNode) { CLDiaImpl.AddOwnershipDlgImpl( (SrvId) this, seqSel, isDirParent, addNode ); }
-    public void AddRelationshipDlg(MM2Class ohClass, List<ADClientAble> seqNode, List<ADClientAble> seqSel, bool isDirParent, bool addNode) { CLDiaImpl.AddRelationshipDlgImpl( (SrvId) this, ohClass, seqNode, seqSel, isDirParent, addNode ); }
-    public void SetVisibleCompartment(List<PRDiaNode> seqNode, List<ARG_CompartmentVisibilityList> seqComp) { CLDiaImpl.SetVisibleCompartmentImpl( (SrvId) this, seqNode, seqComp ); }
+    public void AddCompartmentDlg(MM2CLCompartment ohComp, List<ADClientAble> seqSel) { CLDiaImpl.AddCompartmentDlgImpl( this, ohComp, null, seqSel ); }
+    public List<T> AddDiaNodes<T>(Type kVOclModel, Type kVOclPres, List<ADClientAble> adds, Point position, Point size) where T : PRDiaNode { return CLDiaImpl.AddDiaNodesImpl( this, kVOclModel, kVOclPres, adds, position, size , default).OfType<T>().ToList(); }
+    public void AddOwnershipDlg(List<ADClientAble> seqSel, bool isDirParent, bool addNode) { CLDiaImpl.AddOwnershipDlgImpl( this, seqSel, isDirParent, addNode ); }
+    public void AddRelationshipDlg(MM2Class ohClass, List<ADClientAble> seqNode, List<ADClientAble> seqSel, bool isDirParent, bool addNode) { CLDiaImpl.AddRelationshipDlgImpl( this, ohClass, seqNode, seqSel, isDirParent, addNode ); }
+    public void SetVisibleCompartment(List<PRDiaNode> seqNode, List<ARG_CompartmentVisibilityList> seqComp) { CLDiaImpl.SetVisibleCompartmentImpl( this, seqNode, seqComp ); }
     //-->1 Methoden 
     //-->1 Methoden 
-    public List<T> GetOwnedMergeAbleNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDiaMergeAbleNode { return CLDiaImpl.GetOwnedMergeAbleNodeImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetOwnedMergeAbleEdge<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDiaMergeAbleEdge { return CLDiaImpl.GetOwnedMergeAbleEdgeImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetOwnedConstraintNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDiaCnstrNode { return CLDiaImpl.GetOwnedConstraintNodeImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<T> GetOwnedMergeAbleNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDiaMergeAbleNode { return CLDiaImpl.GetOwnedMergeAbleNodeImpl<T>( this, behaviourFlags ); }
+    public List<T> GetOwnedMergeAbleEdge<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDiaMergeAbleEdge { return CLDiaImpl.GetOwnedMergeAbleEdgeImpl<T>( this, behaviourFlags ); }
+    public List<T> GetOwnedConstraintNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLDiaCnstrNode { return CLDiaImpl.GetOwnedConstraintNodeImpl<T>( this, behaviourFlags ); }
     /// <summary>
     /// The owning component comes from the class-diagram helper, not from this class.
     /// </summary>
-    public CLComponent OwningComponent { get { return CLDiaImpl.OwningComponentImpl( (SrvId) this ); } }
+    public CLComponent OwningComponent { get { return CLDiaImpl.OwningComponentImpl( this ); } }
     //-->1 Methoden 
     //-->1 Methoden 
-    public string GetTextExpandedValue(MMText refObj, string pattern) { return MMTextAbleImpl.GetTextExpandedValueImpl( (SrvId) this, refObj, pattern ); }
-    public string GetTextStringValue(MMText refObj, string pattern) { return MMTextAbleImpl.GetTextStringValueImpl( (SrvId) this, refObj, pattern ); }
-    public List<string> URIList { get { return MMTextAbleImpl.URIListImpl( (SrvId) this ); } }
-    public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue { return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>( (SrvId) this, pattern, behaviourFlags ); }
-    public ARG_MMTextValueList GetModifyTextValues() { return MMTextAbleImpl.GetModifyTextValuesImpl( (SrvId) this ); }
-    public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue) { MMTextAbleImpl.ModifyTextValuesByNameImpl( (SrvId) this, seqName, seqValue ); }
-    public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue { return MMTextAbleImpl.GetOwnedTextValueImpl<T>( (SrvId) this, behaviourFlags ); }
+    public string GetTextExpandedValue(MMText refObj, string pattern) { return MMTextAbleImpl.GetTextExpandedValueImpl( this, refObj, pattern ); }
+    public string GetTextStringValue(MMText refObj, string pattern) { return MMTextAbleImpl.GetTextStringValueImpl( this, refObj, pattern ); }
+    public List<string> URIList { get { return MMTextAbleImpl.URIListImpl( this ); } }
+    public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue { return MMTextAbleImpl.GetOwnedTextValueByPatternImpl( this, pattern, behaviourFlags ).OfType<T>().ToList(); }
+    public ARG_MMTextValueList GetModifyTextValues() { return MMTextAbleImpl.GetModifyTextValuesImpl( this ); }
+    public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue { return MMTextAbleImpl.GetOwnedTextValueImpl( this, behaviourFlags ).OfType<T>().ToList(); }
     //-->1 Methoden 
-    public bool HasLabel(string pattern) { return MMLabelAbleImpl.HasLabelImpl( (SrvId) this, pattern ); }
-    public bool GetLabelBoolValue(MMLabel refObj) { return MMLabelAbleImpl.GetLabelBoolValueImpl( (SrvId) this, refObj ); }
-    public string GetLabelColor(string pattern) { return MMLabelAbleImpl.GetLabelColorImpl( (SrvId) this, pattern ); }
-    public string LabelInfo { get { return MMLabelAbleImpl.LabelInfoImpl( (SrvId) this ); }
+    public bool HasLabel(string pattern) { return MMLabelAbleImpl.HasLabelImpl( this, pattern ); }
+    public bool GetLabelBoolValue(MMLabel refObj) { return MMLabelAbleImpl.GetLabelBoolValueImpl( this, refObj ); }
+    public string GetLabelColor(string pattern) { return MMLabelAbleImpl.GetLabelColorImpl( this, pattern ); }
+    public string LabelInfo { get { return MMLabelAbleImpl.LabelInfoImpl( this ); }
     set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); } }
-    public int GetLabelLongValue(MMLabel refObj) { return MMLabelAbleImpl.GetLabelLongValueImpl( (SrvId) this, refObj ); }
-    public string GetLabelStringValue(MMLabel refObj, string pattern) { return MMLabelAbleImpl.GetLabelStringValueImpl( (SrvId) this, refObj, pattern ); }
-    public List<string> GetLabelValueList(bool mode) { return MMLabelAbleImpl.GetLabelValueListImpl( (SrvId) this, mode ); }
-    public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel { return MMLabelAbleImpl.GetLabelImpl<T>( (SrvId) this, pattern, behaviourFlags ); }
-    public List<T> GetOwnedLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabelValue { return MMLabelAbleImpl.GetOwnedLabelValueByPatternImpl<T>( (SrvId) this, pattern, behaviourFlags ); }
-    public void ModifyLabelValuesByName(List<string> seqName, List<string> seqValue) { MMLabelAbleImpl.ModifyLabelValuesByNameImpl( (SrvId) this, seqName, seqValue ); }
-    public List<T> GetOwnedLabelValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabelValue { return MMLabelAbleImpl.GetOwnedLabelValueImpl<T>( (SrvId) this, behaviourFlags ); }
+    public int GetLabelLongValue(MMLabel refObj) { return MMLabelAbleImpl.GetLabelLongValueImpl( this, refObj ); }
+    public string GetLabelStringValue(MMLabel refObj, string pattern) { return MMLabelAbleImpl.GetLabelStringValueImpl( this, refObj, pattern ); }
+    public List<string> GetLabelValueList(bool mode) { return MMLabelAbleImpl.GetLabelValueListImpl( this, mode ); }
+    public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel { return MMLabelAbleImpl.GetLabelImpl( this, pattern, behaviourFlags ).OfType<T>().ToList(); }
+    public List<T> GetOwnedLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabelValue { return MMLabelAbleImpl.GetOwnedLabelValueByPatternImpl<T>( this, pattern, behaviourFlags ); }
+    public void ModifyLabelValuesByName(List<string> seqName, List<string> seqValue) { MMLabelAbleImpl.ModifyLabelValuesByNameImpl( this, seqName, seqValue ); }
+    public List<T> GetOwnedLabelValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabelValue { return MMLabelAbleImpl.GetOwnedLabelValueImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
     //-->1 Methoden 
-    public bool GetPropBoolValue(MMStereotypeProperty refObj) { return MMStereotypeAbleImpl.GetPropBoolValueImpl( (SrvId) this, refObj ); }
-    public int GetPropLongValue(MMStereotypeProperty refObj) { return MMStereotypeAbleImpl.GetPropLongValueImpl( (SrvId) this, refObj ); }
-    public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) { return MMStereotypeAbleImpl.GetPropStringValueImpl( (SrvId) this, refObj, pattern ); }
-    public string StereotypeName { get { return MMStereotypeAbleImpl.StereotypeNameImpl( (SrvId) this ); } }
-    public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>( (SrvId) this, refObj, behaviourFlags ); }
-    public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty { return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal { return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>( (SrvId) this, pattern, behaviourFlags ); }
-    public void AssignStereotypeDlg(ELElement item) { MMStereotypeAbleImpl.AssignStereotypeDlgImpl( (SrvId) this, item ); }
-    public void ModifyStereotypeAblePropertiesDlg(List<ARG_MMTypedElementValue> seq, Type kVOcl) { MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl( (SrvId) this, seq, kVOcl ); }
-    public void ModifyStereotypePropertyValuesByName(List<string> seqName, List<string> seqValue) { MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl( (SrvId) this, seqName, seqValue ); }
-    public List<T> GetOwnedPropertyValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal { return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat { return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>( (SrvId) this, behaviourFlags ); }
-    public MMStereotype Stereotype { get { return MMStereotypeAbleImpl.StereotypeImpl( (SrvId) this ); }
+    public bool GetPropBoolValue(MMStereotypeProperty refObj) { return MMStereotypeAbleImpl.GetPropBoolValueImpl( this, refObj ); }
+    public int GetPropLongValue(MMStereotypeProperty refObj) { return MMStereotypeAbleImpl.GetPropLongValueImpl( this, refObj ); }
+    public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) { return MMStereotypeAbleImpl.GetPropStringValueImpl( this, refObj, pattern ); }
+    public string StereotypeName { get { return MMStereotypeAbleImpl.StereotypeNameImpl( this ); } }
+    public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl( this, refObj).OfType<T>().ToList(); }
+    public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty { return MMStereotypeAbleImpl.GetStereotypePropertyImpl( this, behaviourFlags ).OfType<T>().ToList(); }
+    public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal { return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>( this, pattern, behaviourFlags ); }
+    public void AssignStereotypeDlg(ELElement item) { MMStereotypeAbleImpl.AssignStereotypeDlgImpl( this, item ); }
+    public void ModifyStereotypeAblePropertiesDlg(List<ARG_MMTypedElementValue> seq, Type kVOcl) { MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl( this, seq, kVOcl ); }
+    public void ModifyStereotypePropertyValuesByName(List<string> seqName, List<string> seqValue) { MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl( this, seqName, seqValue ); }
+    public List<T> GetOwnedPropertyValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal { return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>( this, behaviourFlags ); }
+    public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat { return MMStereotypeAbleImpl.GetOwnedFormatImpl( this, behaviourFlags ).OfType<T>().ToList(); }
+    public MMStereotype Stereotype { get { return MMStereotypeAbleImpl.StereotypeImpl( this ); }
     set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); } }
-    public MMCreateTemplate CreateTemplate { get { return MMStereotypeAbleImpl.CreateTemplateImpl( (SrvId) this ); } }
+    public MMCreateTemplate CreateTemplate { get { return MMStereotypeAbleImpl.CreateTemplateImpl( this ); } }
     //-->1 Methoden 
     //-->1 Methoden 
-    public MMMenuItem GetMenuItem(MMMenuItem ohItem) { return MMMenuAbleImpl.GetMenuItemImpl( (SrvId) this, ohItem ); }
-    public ARG_MMMenuItemList GetMenuItemsForTransform(List<MMStereotypeAble> seqSel) { return MMMenuAbleImpl.GetMenuItemsForTransformImpl( (SrvId) this, seqSel ); }
+    public MMMenuItem GetMenuItem(MMMenuItem ohItem) { return MMMenuAbleImpl.GetMenuItemImpl( this, ohItem ); }
+    public ARG_MMMenuItemList GetMenuItemsForTransform(List<MMStereotypeAble> seqSel) { return MMMenuAbleImpl.GetMenuItemsForTransformImpl( this, seqSel ); }
     //-->1 Methoden 
-    public List<T> GetOwnedDiaNote<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaNote { return PRDiaImpl.GetOwnedDiaNoteImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<T> GetOwnedDiaNote<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRDiaNote { return PRDiaImpl.GetOwnedDiaNoteImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
-    public List<string> VersionList { get { return ADVersionAbleImpl.VersionListImpl( (SrvId) this ); } }
-    public List<ARG_InstSerial> GetInstSerial { get { return ADVersionAbleImpl.GetInstSerialImpl( (SrvId) this ); } }
-    public ADGeneration CreateGeneration(string item) { return ADVersionAbleImpl.CreateGenerationImpl( (SrvId) this, item ); }
-    public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration { return ADVersionAbleImpl.GetOwnedGenerationImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<string> VersionList { get { return ADVersionAbleImpl.VersionListImpl( this ); } }
+    public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration { return ADVersionAbleImpl.GetOwnedGenerationImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
     //-->1 Methoden 
-    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>( (SrvId) this, behaviourFlags ); }
-    public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj) { return ELContainerAbleImpl.GetRedirectedModelContainerImpl( (SrvId) this, refObj ); }
-    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>( (SrvId) this, kind, behaviourFlags ); }
-    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>( (SrvId) this, refObj, behaviourFlags ); }
-    public void SortContents(List<ELElement> seq) { ELContainerAbleImpl.SortContentsImpl( (SrvId) this, seq ); }
-    public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementImpl<T>( (SrvId) this, kind, behaviourFlags ); }
-    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELContainerAbleImpl.GetClientDependencyImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>( this, behaviourFlags ); }
+    public ELContainerAble GetRedirectedModelContainer(MMStereotype refObj) { return ELContainerAbleImpl.GetRedirectedModelContainerImpl( this, refObj ); }
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>( this, kind, behaviourFlags ); }
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>( this, refObj, behaviourFlags ); }
+    public void SortContents(List<ELElement> seq) { ELContainerAbleImpl.SortContentsImpl( this, seq ); }
+    public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble { return ELContainerAbleImpl.GetOwnedElementImpl<T>( this, kind, behaviourFlags ); }
+    public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>( this, behaviourFlags ); }
+    public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELContainerAbleImpl.GetClientDependencyImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
     //-->1 Methoden 
-    public void Delete() { ELDeleteAbleImpl.DeleteImpl( (SrvId) this ); }
+    public void Delete() { ELDeleteAbleImpl.DeleteImpl( this ); }
     //-->1 Methoden 
-    public int ClientId { get { return ELElementImpl.ClientIdImpl( (SrvId) this ); } }
-    public string DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl( (SrvId) this ); } }
-    public string DisplayColor { get { return ELElementImpl.DisplayColorImpl( (SrvId) this ); } }
-    public string DisplayFont { get { return ELElementImpl.DisplayFontImpl( (SrvId) this ); } }
-    public string DisplayNSName { get { return ELElementImpl.DisplayNSNameImpl( (SrvId) this ); } }
-    public string DisplayName { get { return ELElementImpl.DisplayNameImpl( (SrvId) this ); } }
-    public bool IsContainedInProfile { get { return ELElementImpl.IsContainedInProfileImpl( (SrvId) this ); } }
-    public string QualifiedNamespaceName { get { return ELElementImpl.QualifiedNamespaceNameImpl( (SrvId) this ); } }
-    public string ElementMappingInformation { get { return ELElementImpl.ElementMappingInformationImpl( (SrvId) this ); } }
-    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirTargetImpl<T>( (SrvId) this, behaviourFlags ); }
-    public MMCreateTemplate CreateTemplateOfInstance { get { return ELElementImpl.CreateTemplateOfInstanceImpl( (SrvId) this ); } }
-    public List<T> GetValSpecElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpecELElement { return ELElementImpl.GetValSpecElementImpl<T>( (SrvId) this, behaviourFlags ); }
+    public int ClientId { get { return ELElementImpl.ClientIdImpl( this ); } }
+    public string DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl( this ); } }
+    public string DisplayColor { get { return ELElementImpl.DisplayColorImpl( this ); } }
+    public string DisplayFont { get { return ELElementImpl.DisplayFontImpl( this ); } }
+    public string DisplayNSName { get { return ELElementImpl.DisplayNSNameImpl( this ); } }
+    public string DisplayName { get { return ELElementImpl.DisplayNameImpl( this ); } }
+    public bool IsContainedInProfile { get { return ELElementImpl.IsContainedInProfileImpl( this ); } }
+    public string QualifiedNamespaceName { get { return ELElementImpl.QualifiedNamespaceNameImpl( this ); } }
+    public string ElementMappingInformation { get { return ELElementImpl.ElementMappingInformationImpl( this ); } }
+    public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirImpl<T>( this, behaviourFlags ); }
+    public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirTargetImpl<T>( this, behaviourFlags ); }
+    public MMCreateTemplate CreateTemplateOfInstance { get { return ELElementImpl.CreateTemplateOfInstanceImpl( this ); } }
+    public List<T> GetValSpecElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpecELElement { return ELElementImpl.GetValSpecElementImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
-    public string MetaName { get { return ELObjectImpl.MetaNameImpl( (SrvId) this ); } }
-    public ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl( (SrvId) this ); } }
+    public string MetaName { get { return ELObjectImpl.MetaNameImpl( this ); } }
+    public ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl( this ); } }
     //-->1 Methoden 
-    public int ContSortOrder { get { return ELContAsgnAbleImpl.ContSortOrderImpl( (SrvId) this ); }
+    public int ContSortOrder { get { return ELContAsgnAbleImpl.ContSortOrderImpl( this ); }
     set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); } }
-    public K_CONTASGN AsgnKind { get { return ELContAsgnAbleImpl.AsgnKindImpl( (SrvId) this ); }
+    public K_CONTASGN AsgnKind { get { return ELContAsgnAbleImpl.AsgnKindImpl( this ); }
     set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); } }
-    public bool IsTransitiveChildOf(ELContainerAble refObj) { return ELContAsgnAbleImpl.IsTransitiveChildOfImpl( (SrvId) this, refObj ); }
-    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>( (SrvId) this, behaviourFlags ); }
-    public ELElement VersionRoot { get { return ELContAsgnAbleImpl.VersionRootImpl( (SrvId) this ); } }
-    public ELContainerAble Owner { get { return ELContAsgnAbleImpl.OwnerImpl( (SrvId) this ); }
+    public bool IsTransitiveChildOf(ELContainerAble refObj) { return ELContAsgnAbleImpl.IsTransitiveChildOfImpl( this, refObj ); }
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>( this, behaviourFlags ); }
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble { return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>( this, behaviourFlags ); }
+    public ELElement VersionRoot { get { return ELContAsgnAbleImpl.VersionRootImpl( this ); } }
+    public ELContainerAble Owner { get { return ELContAsgnAbleImpl.OwnerImpl( this ); }
     set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); } }
     //-->1 Methoden 
     //-->1 Methoden 
-    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl( (SrvId) this, ohProfile ); }
-    public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, List<MMFormatAble> seqRules) { MMFormatAbleImpl.CopyFormatDlgImpl( (SrvId) this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules ); }
-    public List<T> GetFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat { return MMFormatAbleImpl.GetFormatImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble { return ADClientAbleImpl.GetLogicImpl<T>( (SrvId) this, behaviourFlags ); }
+    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile ohProfile) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl( this, ohProfile ); }
+    public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, List<MMFormatAble> seqRules) { MMFormatAbleImpl.CopyFormatDlgImpl( this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules ); }
+    public List<T> GetFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat { return MMFormatAbleImpl.GetFormatImpl<T>( this, behaviourFlags ); }
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble { return ADClientAbleImpl.GetLogicImpl<T>( this, behaviourFlags ); }
     /// <summary>
     /// LockUnit and UnlockUnit go through the client-able helper, while LockCmd and UnlockCmd below
     /// go through the lock helper. These are separate operations.
     /// </summary>
-    public void LockUnit() { ADClientAbleImpl.LockUnitImpl( (SrvId) this ); }
-    public void UnlockUnit() { ADClientAbleImpl.UnlockUnitImpl( (SrvId) this ); }
+    public void LockUnit() { ADClientAbleImpl.LockUnitImpl( this ); }
+    public void UnlockUnit() { ADClientAbleImpl.UnlockUnitImpl( this ); }
     //-->1 Methoden 
-    public string Format { get { return PRPresContextImpl.FormatImpl( (SrvId) this ); } }
-    public K_ORIENTATION Orientation { get { return PRPresContextImpl.OrientationImpl( (SrvId) this ); }
+    public List<MMFormat> Format { get { return MMFormatAbleImpl.FormatImpl( this ); } }
+    public K_ORIENTATION Orientation { get { return PRPresContextImpl.OrientationImpl( this ); }
     set
     {
     	PRPresContextImpl.SetOrientationImpl(this, value);
     } }
-    public int MarginLeft { get { return PRPresContextImpl.MarginLeftImpl( (SrvId) this ); }
+    public int MarginLeft { get { return PRPresContextImpl.MarginLeftImpl( this ); }
     set
     {
     	PRPresContextImpl.SetMarginLeftImpl(this, value);
     } }
-    public int MarginRight { get { return PRPresContextImpl.MarginRightImpl( (SrvId) this ); }
+    public int MarginRight { get { return PRPresContextImpl.MarginRightImpl( this ); }
     set
     {
     	PRPresContextImpl.SetMarginRightImpl(this, value);
     } }
-    public int MarginTop { get { return PRPresContextImpl.MarginTopImpl( (SrvId) this ); }
+    public int MarginTop { get { return PRPresContextImpl.MarginTopImpl( this ); }
     set
     {
     	PRPresContextImpl.SetMarginTopImpl(this, value);
     } }
-    public int MarginBottom { get { return PRPresContextImpl.MarginBottomImpl( (SrvId) this ); }
+    public int MarginBottom { get { return PRPresContextImpl.MarginBottomImpl( this ); }
     set
     {
     	PRPresContextImpl.SetMarginBottomImpl(this, value);
     } }
-    public int HorPage { get { return PRPresContextImpl.HorPageImpl( (SrvId) this ); }
+    public int HorPage { get { return PRPresContextImpl.HorPageImpl( this ); }
     set
     {
     	PRPresContextImpl.SetHorPageImpl(this, value);
     } }
-    public int VerPage { get { return PRPresContextImpl.VerPageImpl( (SrvId) this ); }
+    public int VerPage { get { return PRPresContextImpl.VerPageImpl( this ); }
     set
     {
     	PRPresContextImpl.SetVerPageImpl(this, value);
     } }
-    public List<string> GetClient(string nameLabel, bool dispCompleteness) { return PRPresContextImpl.GetClientImpl( (SrvId) this, nameLabel, dispCompleteness ); }
-    public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel) { return PRPresContextImpl.GetCopyImpl( (SrvId) this, purpose, seqSel ); }
-    public ARG_PRPresContextLayout GetLayout { get { return PRPresContextImpl.GetLayoutImpl( (SrvId) this ); } }
-    public void Layout(string format, K_ORIENTATION orientation, int marginLeft, int marginRight, int marginTop, int marginBottom, int horPage, int verPage) { PRPresContextImpl.LayoutImpl( (SrvId) this, format, orientation, marginLeft, marginRight, marginTop, marginBottom, horPage, verPage ); }
-    public List<T> Paste<T>(List<ELElement> seqSel, List<string> seqVList, bool checkConstraint, Point pos) where T : ELElement { return PRPresContextImpl.PasteImpl<T>( (SrvId) this, seqSel, seqVList, checkConstraint, pos ); }
-    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresContextImpl.GetOwnedPresContentImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel) { return PRPresContextImpl.GetCopyImpl(this, seqSel, false); }
+    public ARG_PRPresContextLayout GetLayout { get { return PRPresContextImpl.GetLayoutImpl( this ); } }
+    public void Layout(string format, K_ORIENTATION orientation, int marginLeft, int marginRight, int marginTop, int marginBottom, int horPage, int verPage) { PRPresContextImpl.LayoutImpl( this, format, orientation, marginLeft, marginRight, marginTop, marginBottom, horPage, verPage ); }
+    public List<T> Paste<T>(List<ELElement> seqSel, List<string> seqVList, bool checkConstraint, Point pos) where T : ELElement { return PRPresContextImpl.PasteImpl<T>( this, seqSel, seqVList, checkConstraint, pos ); }
+    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresContextImpl.GetOwnedPresContentImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
-    public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresElementImpl.GetPresentationOfLogicImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresElementImpl.GetOwnedPresContentElementImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresElementImpl.GetPresentationOfLogicImpl<T>( this, null, behaviourFlags ); }
+    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return PRPresElementImpl.GetOwnedPresContentElementImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
-    public List<T> GetOwnedOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADOption { return ADOptionAbleImpl.GetOwnedOptionImpl<T>( (SrvId) this, behaviourFlags ); }
+    public List<T> GetOwnedOption<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADOption { return ADOptionAbleImpl.GetOwnedOptionImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
-    public bool HasClutch(ADLogin refObj) { return ADLockAbleImpl.HasClutchImpl( (SrvId) this, refObj ); }
-    public bool HasLock { get { return ADLockAbleImpl.HasLockImpl( (SrvId) this ); } }
-    public bool HasNoLock { get { return ADLockAbleImpl.HasNoLockImpl( (SrvId) this ); } }
-    public bool HasOthLock(ADLogin refObj) { return ADLockAbleImpl.HasOthLockImpl( (SrvId) this, refObj ); }
-    public bool HasOwnLock(ADLogin refObj) { return ADLockAbleImpl.HasOwnLockImpl( (SrvId) this, refObj ); }
-    public bool IsLockable(ADLogin refObj) { return ADLockAbleImpl.IsLockableImpl( (SrvId) this, refObj ); }
-    public string LockName { get { return ADLockAbleImpl.LockNameImpl( (SrvId) this ); } }
-    public ADLogin LockLogin { get { return ADLockAbleImpl.LockLoginImpl( (SrvId) this ); } }
-    public void LockCmd() { ADLockAbleImpl.LockCmdImpl( (SrvId) this ); }
-    public void UnlockCmd() { ADLockAbleImpl.UnlockCmdImpl( (SrvId) this ); }
-    public ADLock LockElement { get { return ADLockAbleImpl.LockElementImpl( (SrvId) this ); } }
+    public bool HasClutch(ADLogin refObj) { return ADLockAbleImpl.HasClutchImpl( this, refObj ); }
+    public bool HasLock { get { return ADLockAbleImpl.HasLockImpl( this ); } }
+    public bool HasNoLock { get { return ADLockAbleImpl.HasNoLockImpl( this ); } }
+    public bool HasOthLock(ADLogin refObj) { return ADLockAbleImpl.HasOthLockImpl( this, refObj ); }
+    public bool HasOwnLock(ADLogin refObj) { return ADLockAbleImpl.HasOwnLockImpl( this, refObj ); }
+    public bool IsLockable(ADLogin refObj) { return ADLockAbleImpl.IsLockableImpl( this, refObj ); }
+    public string LockName { get { return ADLockAbleImpl.LockNameImpl( this ); } }
+    public ADLogin LockLogin { get { return ADLockAbleImpl.LockLoginImpl( this ); } }
+    public void LockCmd() { ADLockAbleImpl.LockCmdImpl( this ); }
+    public void UnlockCmd() { ADLockAbleImpl.UnlockCmdImpl( this ); }
+    public ADLock LockElement { get { return ADLockAbleImpl.LockElementImpl( this ); } }
     //-->1 Methoden 
     //-->1 Methoden 
-    public DateTime CreateTime { get { return ADHistoryAbleImpl.CreateTimeImpl( (SrvId) this ); } }
-    public string Creator { get { return ADHistoryAbleImpl.CreatorImpl( (SrvId) this ); } }
-    public string History { get { return ADHistoryAbleImpl.HistoryImpl( (SrvId) this ); }
+    public DateTime CreateTime { get { return ADHistoryAbleImpl.CreateTimeImpl( this ); } }
+    public string Creator { get { return ADHistoryAbleImpl.CreatorImpl( this ); } }
+    public string History { get { return ADHistoryAbleImpl.HistoryImpl( this ); }
     set { ADHistoryAbleImpl.SetHistoryImpl(this, value); } }
-    public string Modifier { get { return ADHistoryAbleImpl.ModifierImpl( (SrvId) this ); } }
-    public DateTime ModifyTime { get { return ADHistoryAbleImpl.ModifyTimeImpl( (SrvId) this ); } }
-    public List<T> GetOwnedHistory<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADHistory { return ADHistoryAbleImpl.GetOwnedHistoryImpl<T>( (SrvId) this, behaviourFlags ); }
+    public string Modifier { get { return ADHistoryAbleImpl.ModifierImpl( this ); } }
+    public DateTime ModifyTime { get { return ADHistoryAbleImpl.ModifyTimeImpl( this ); } }
+    public List<T> GetOwnedHistory<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADHistory { return ADHistoryAbleImpl.GetOwnedHistoryImpl<T>( this, behaviourFlags ); }
     //-->1 Methoden 
-    public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble { return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>( (SrvId) this, behaviourFlags ); }
-    public List<T> GetImportedPackageAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport { return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>( (SrvId) this, behaviourFlags ); }
-    public ELPackage OwningPackage { get { return ELPackageAbleImpl.OwningPackageImpl( (SrvId) this ); } }
+    public List<T> GetElementImportingNamespace<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAble { return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>( this, behaviourFlags ); }
+    public List<T> GetImportedPackageAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport { return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>( this, behaviourFlags ); }
+    public ELPackage OwningPackage { get { return ELPackageAbleImpl.OwningPackageImpl( this ); } }
     //-->1 Methoden 
     //-->1 Methoden 
-    public bool HasAccess(ADLogin refObj) { return ADAccessAbleImpl.HasAccessImpl( (SrvId) this, refObj ); }
-    public List<T> GetUsrRole<T>() where T : ADUsrRole { return ADAccessAbleImpl.GetUsrRoleImpl<T>( (SrvId) this ); }
+    public bool HasAccess(ADLogin refObj) { return ADAccessAbleImpl.HasAccessImpl( this, refObj.UsrRole ); }
+    public List<T> GetUsrRole<T>() where T : ADUsrRole { return ADAccessAbleImpl.GetUsrRoleImpl<T>( this ); }
     //-->1 Methoden 
     //-->1 Methoden 
     public K_VISIBILITY Visibility 
     { 
 	    	// The getter and the setter call overloads with the same name; the setter adds the new
 	    	// value as an extra argument.
-	    	get { return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId) this ); }
-	    	set { ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId) this, value); }
+	    	get { return ELNamespaceAsgnAbleImpl.VisibilityImpl( this ); }
+	    	set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl( this, value); }
     }
-    public string MnClassicTREFName { get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl( (SrvId) this ); } }
-    public string GetQualifiedName(ELNamespaceAble refObj) { return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl( (SrvId) this, refObj ); }
-    public string QualifiedTLName { get { return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl( (SrvId) this ); } }
-    public string Separator { get { return ELNamespaceAsgnAbleImpl.SeparatorImpl( (SrvId) this ); } }
-    public string NamespaceName { get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl( (SrvId) this ); } }
-    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl( (SrvId) this, item ); }
-    public void Rename(string name, bool checkCnstr) { ELNamespaceAsgnAbleImpl.RenameImpl( (SrvId) this, name, checkCnstr ); }
-    public void SetName(string item) { ELNamespaceAsgnAbleImpl.SetNameImpl( (SrvId) this, item ); }
-    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>( (SrvId) this, behaviourFlags ); }
-    public ELNamespaceAble Namespace { get { return ELNamespaceAsgnAbleImpl.NamespaceImpl( (SrvId) this ); } }
+    public string MnClassicTREFName { get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl( this ); } }
+    public string GetQualifiedName(ELNamespaceAble refObj) { return ELNamespaceAsgnAbleImpl.GetQualifiedNameImpl( this, refObj ); }
+    public string QualifiedTLName { get { return ELNamespaceAsgnAbleImpl.QualifiedTLNameImpl( this ); } }
+    public string Separator { get { return ELNamespaceAsgnAbleImpl.SeparatorImpl( this ); } }
+    public string NamespaceName { get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl( this ); } }
+    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl( this, item ); }
+    public void Rename(string name, bool checkCnstr) { ELNamespaceAsgnAbleImpl.RenameImpl( this, name, checkCnstr ); }
+    public void SetName(string item) { ELNamespaceAsgnAbleImpl.SetNameImpl( this, item ); }
+    public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELNamespaceAsgnAbleImpl.GetSupplierDependencyImpl<T>( this, behaviourFlags ); }
+    public ELNamespaceAble Namespace { get { return ELNamespaceAsgnAbleImpl.NamespaceImpl( this ); } }
     //-->1 Methoden 
-    public string Name { get { return ELNamedElementImpl.NameImpl( (SrvId) this ); }
+    public string Name { get { return ELNamedElementImpl.NameImpl( this ); }
     set { ELNamedElementImpl.SetNameImpl(this, value); } }
-    public string QualifiedDisplayName { get { return ELNamedElementImpl.QualifiedDisplayNameImpl( (SrvId) this ); } }
+    public string QualifiedDisplayName { get { return ELNamedElementImpl.QualifiedDisplayNameImpl( this ); } }
     //-->1 Methoden 
     //-->1 statische Methoden
     internal static ARG_CLPackageDia GetCLPackageDia(SrvId id)

@@ -36,7 +36,7 @@ namespace RenmeNia.API.impl
 		{
 			// Context and connection are taken from the id passed in, not from this instance, so
 			// the method works for any DBDia id.
-			IContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection cnn = ctx.Connection;
 			SrvMemTelegram req = new SrvMemTelegram(SrvMemTelegram.DataTelType.ARG,
 			                                        SrvMemTelegram.DataTelTab.MODEL);
@@ -82,7 +82,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static List<DBDiaViewNode> OwnedViewNodeImpl(DBDia id)
 		{
-			IContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection cnn = ctx.Connection;
 			SrvMemTelegram req = new SrvMemTelegram(SrvMemTelegram.DataTelType.ARG,
 			                                        SrvMemTelegram.DataTelTab.MODEL);
@@ -118,7 +118,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static List<CLDiaHierStructDefinitionNode> OwnedHierStructDefinitionNodeImpl(DBDia id)
 		{
-			IContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection cnn = ctx.Connection;
 			SrvMemTelegram req = new SrvMemTelegram(SrvMemTelegram.DataTelType.ARG,
 			                                        SrvMemTelegram.DataTelTab.MODEL);
@@ -486,7 +486,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static ARG_DBDia GetDBDiaImpl(DBDia id)
 		{
-			IContext ctx = id.Context;
+			SrvContext ctx = id.Context;
 			SrvConnection cnn = ctx.Connection;
 			SrvMemTelegram req = new SrvMemTelegram(SrvMemTelegram.DataTelType.ARG,
 			                                        SrvMemTelegram.DataTelTab.MODEL);

@@ -251,7 +251,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		public ELContainerAble GetModelContainer(Type kind, Type mode)
 		{
-			return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
+			return PRPresContentImpl.GetModelContainerImpl(this, null, kind, mode);
 		}
 
 		#endregion GetModelContainer
@@ -359,7 +359,7 @@ namespace RenmeNia.API.impl
 
 		public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
 		{
-			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
 		}
 
 		#endregion GetPresentationOfLogic

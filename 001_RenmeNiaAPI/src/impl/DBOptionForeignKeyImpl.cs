@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
@@ -55,7 +56,6 @@ namespace RenmeNia.API.impl {
         public string Name { get { return ELNamedElementImpl.NameImpl(this); }
         set { ELNamedElementImpl.SetNameImpl(this, value); } }
         public string QualifiedDisplayName { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
-        public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) { return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel); }
         public List< T > GetOwnedComment<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MEComment { return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags); }
         public int ClientId { get { return ELElementImpl.ClientIdImpl(this); } }
         public string DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl(this); } }
@@ -73,7 +73,7 @@ namespace RenmeNia.API.impl {
         public string MetaName { get { return ELObjectImpl.MetaNameImpl(this); } }
         public RenmeNia.API.icw2elem.ELM2Class MetaClass { get { return ELObjectImpl.MetaClassImpl(this); } }
         public string MEModelName { get { return MEModelElementImpl.MEModelNameImpl(this); } }
-        public List< T > GetCreateTemplateByClass<T> (Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate { return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags); }
+        public List< T > GetCreateTemplateByClass<T> (Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : MMCreateTemplate { return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList(); }
         public List< T > GetKnownTypeSystems<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MMTypeSystem { return MEModelElementImpl.GetKnownTypeSystemsImpl<T>(this, behaviourFlags); }
         public List< T > GetModelElement<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement { return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags); }
         public List< T > GetPresContext<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext { return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags); }
@@ -87,14 +87,14 @@ namespace RenmeNia.API.impl {
         public Int32 GetPropLongValue(icw2meta.MMStereotypeProperty refObj) { return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj); }
         public String GetPropStringValue(icw2meta.MMStereotypeProperty refObj, String pattern) { return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern); }
         public string StereotypeName { get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); } }
-        public List< T > GetAttrCnstrEffective<T> (ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags); }
-        public List< T > GetStereotypeProperty<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty { return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags); }
+        public List< T > GetAttrCnstrEffective<T> (ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList(); }
+        public List< T > GetStereotypeProperty<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty { return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList(); }
         public List< T > GetOwnedStPropValPat<T> (string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal { return MMStereotypeAbleImpl.GetOwnedStPropValPatImpl<T>(this, pattern, behaviourFlags); }
         public void AssignStereotypeDlg(ELElement item) { MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item); }
         public void ModifyStereotypeAblePropertiesDlg (List<ARG_MMTypedElementValue> seq, Type kVOcl) { MMStereotypeAbleImpl.ModifyStereotypeAblePropertiesDlgImpl(this, seq, kVOcl); }
         public void ModifyStereotypePropertyValuesByName (List<string> seqName, List<string> seqValue) { MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue); }
         public List< T > GetOwnedPropertyValue<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal { return MMStereotypeAbleImpl.GetOwnedPropertyValueImpl<T>(this, behaviourFlags); }
-        public List< T > GetOwnedFormat<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat { return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags); }
+        public List< T > GetOwnedFormat<T> (params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat { return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList(); }
         public MMStereotype Stereotype { get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
         set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); } }
         public RenmeNia.API.icw2meta.MMCreateTemplate CreateTemplate { get { return MMStereotypeAbleImpl.CreateTemplateImpl(this); } }

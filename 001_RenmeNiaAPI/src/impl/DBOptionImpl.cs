@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.icw2elem;
@@ -421,10 +422,6 @@ namespace RenmeNia.API.impl
             get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } 
             
           }
-        public System.Collections.Generic.List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty(RenmeNia.API.icw2model.MEStubPackage ohMappingStubPackage, System.Int32 iRestriction, RenmeNia.API.icw2elem.K_PROXY_DETAILLEVEL iDetailLevel)
-        {
-            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-        }
         public System.Collections.Generic.List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2model.MEComment
         {
            return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
@@ -495,7 +492,7 @@ namespace RenmeNia.API.impl
           }
         public System.Collections.Generic.List<T> GetCreateTemplateByClass<T>(System.Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2meta.MMCreateTemplate
         {
-           return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+           return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
         }
         public System.Collections.Generic.List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2meta.MMTypeSystem
         {
@@ -551,11 +548,11 @@ namespace RenmeNia.API.impl
           }
         public System.Collections.Generic.List<T> GetAttrCnstrEffective<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2elem.ELM2AttrCnstr
         {
-           return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+           return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
         }
         public System.Collections.Generic.List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2meta.MMStereotypeProperty
         {
-           return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+           return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
         }
         public System.Collections.Generic.List<T> GetOwnedStPropValPat<T>(System.String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2meta.MMStereoPropVal
         {
@@ -579,7 +576,7 @@ namespace RenmeNia.API.impl
         }
         public System.Collections.Generic.List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:RenmeNia.API.icw2meta.MMFormat
         {
-           return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+           return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
         }
         public RenmeNia.API.icw2meta.MMStereotype Stereotype {
             get { return MMStereotypeAbleImpl.StereotypeImpl(this); }

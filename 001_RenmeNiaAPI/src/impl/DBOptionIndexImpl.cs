@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 
@@ -63,10 +64,6 @@ namespace RenmeNia.API.impl
             set { ELNamedElementImpl.SetNameImpl(this, value); }  }
        public string QualifiedDisplayName
             { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); }  }
-       public List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty (RenmeNia.API.icw2model.MEStubPackage ohMappingStubPackage, int iRestriction, RenmeNia.API.icw2elem.K_PROXY_DETAILLEVEL iDetailLevel)
-       {
-            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-       }
        public List<T> GetOwnedComment<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
        {
             return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
@@ -111,7 +108,7 @@ namespace RenmeNia.API.impl
             { get { return MEModelElementImpl.MEModelNameImpl(this); }  }
        public List<T> GetCreateTemplateByClass<T>(System.Type kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
        {
-            return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
        }
        public List<T> GetKnownTypeSystems<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
        {
@@ -165,11 +162,11 @@ namespace RenmeNia.API.impl
             { get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); }  }
        public List<T> GetAttrCnstrEffective<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
        {
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
        }
        public List<T> GetStereotypeProperty<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
        {
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
        }
        public List<T> GetOwnedStPropValPat<T> (string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
        {
@@ -193,7 +190,7 @@ namespace RenmeNia.API.impl
        }
        public List<T> GetOwnedFormat<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMFormat
        {
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
        }
        public RenmeNia.API.icw2meta.MMStereotype Stereotype
             { get { return MMStereotypeAbleImpl.StereotypeImpl(this); }

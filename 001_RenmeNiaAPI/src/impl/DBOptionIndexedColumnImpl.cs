@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 
@@ -38,7 +39,7 @@ namespace RenmeNia.API.impl
         {
             // Stays null unless the reply count is positive, so callers must handle a null owner.
             RenmeNia.API.icw2db.DBIndexedColumn result = null;
-            RenmeNia.API.srv.SrvParamBlock sPb = new RenmeNia.API.srv.SrvParamBlock();
+            RenmeNia.API.impl.SrvParamBlock sPb = new RenmeNia.API.impl.SrvParamBlock();
             
             // add excid
             RenmeNia.API.icw2meta.ADLogin excLogin = null;
@@ -59,10 +60,10 @@ namespace RenmeNia.API.impl
             // The element id comes first, then four numeric selectors that pick the service, area,
             // element kind and member; all four are needed and must stay in this order.
             sPb.PutSrv2Id(id);
-            sPb.PutLong((long) 2021); // Application
-            sPb.PutLong((long) 1077); // Meta
-            sPb.PutLong((long) 2956); // DBOptionIndexedColumn
-            sPb.PutLong((long) 2143); // OwningIndexedColumn
+            sPb.PutLong(2021); // Application
+            sPb.PutLong(1077); // Meta
+            sPb.PutLong(2956); // DBOptionIndexedColumn
+            sPb.PutLong(2143); // OwningIndexedColumn
             // The unlock element is written only when present, after a true flag. With the null
             // above, only false is written and no element follows.
             if (opUnlockAfterModification != null) { sPb.PutBoolean(true); sPb.PutElement(opUnlockAfterModification); } else { sPb.PutBoolean(false); }
@@ -80,7 +81,7 @@ namespace RenmeNia.API.impl
             sPb.PutBoolean(false); // reserved op 6
             
             // do service
-            RenmeNia.API.srv.SrvParamBlock rPb = (RenmeNia.API.srv.SrvParamBlock)
+            RenmeNia.API.impl.SrvParamBlock rPb = (RenmeNia.API.impl.SrvParamBlock)
                 id.Context.Connection.Srv2SendAndReceive(id.Context, 
                     RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
                     RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, 
@@ -111,7 +112,7 @@ namespace RenmeNia.API.impl
         internal static RenmeNia.API.icw2meta.MMTSOptionIndexedColumn TSOptionIndexedColumnImpl(RenmeNia.API.impl.SrvId id)
         {
             RenmeNia.API.icw2meta.MMTSOptionIndexedColumn result = null;
-            RenmeNia.API.srv.SrvParamBlock sPb = new RenmeNia.API.srv.SrvParamBlock();
+            RenmeNia.API.impl.SrvParamBlock sPb = new RenmeNia.API.impl.SrvParamBlock();
             
             // add excid
             RenmeNia.API.icw2meta.ADLogin excLogin = null;
@@ -128,12 +129,12 @@ namespace RenmeNia.API.impl
             int opAccessRight = 0; // 0 -> either admin or assigned or client-holds-lock. 1 -> allow read-only-access without holding lock
             int opCacheMode = 10000007;
             sPb.PutSrv2Id(id);
-            sPb.PutLong((long) 2021); // Application
-            sPb.PutLong((long) 1077); // Meta
+            sPb.PutLong(2021); // Application
+            sPb.PutLong(1077); // Meta
             // The four selectors go out as a group and tell the server which member to resolve.
             // Changing one asks for a different member.
-            sPb.PutLong((long) 2934); // DBOptionIndexedColumn
-            sPb.PutLong((long) 2142); // TSOptionIndexedColumn
+            sPb.PutLong(2934); // DBOptionIndexedColumn
+            sPb.PutLong(2142); // TSOptionIndexedColumn
             // Only false is written here because no unlock element is given for a read.
             if (opUnlockAfterModification != null) { sPb.PutBoolean(true); sPb.PutElement(opUnlockAfterModification); } else { sPb.PutBoolean(false); }
             sPb.PutString(opModifySpecial);
@@ -149,7 +150,7 @@ namespace RenmeNia.API.impl
             sPb.PutBoolean(false); // reserved op 6
             
             // do service
-            RenmeNia.API.srv.SrvParamBlock rPb = (RenmeNia.API.srv.SrvParamBlock)
+            RenmeNia.API.impl.SrvParamBlock rPb = (RenmeNia.API.impl.SrvParamBlock)
                 id.Context.Connection.Srv2SendAndReceive(id.Context, 
                     RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ, 
                     RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true, 
@@ -220,10 +221,6 @@ namespace RenmeNia.API.impl
         
         // implementation of MEStereotypeAble - Operations
         
-        public System.Collections.Generic.List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty(RenmeNia.API.icw2model.MEStubPackage ohMappingStubPackage, int iRestriction, RenmeNia.API.icw2elem.K_PROXY_DETAILLEVEL iDetailLevel)
-        {
-            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel); // ARG_MEProxyProperty
-        }
         
         public System.Collections.Generic.List<T> GetOwnedComment<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
         {
@@ -322,7 +319,7 @@ namespace RenmeNia.API.impl
         
         public System.Collections.Generic.List<T> GetCreateTemplateByClass<T>(System.Type kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
         {
-            return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags); // T_MMCreateTemplate
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList(); // T_MMCreateTemplate
         }
         
         public System.Collections.Generic.List<T> GetKnownTypeSystems<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
@@ -396,12 +393,12 @@ namespace RenmeNia.API.impl
 
         public System.Collections.Generic.List<T> GetAttrCnstrEffective<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
         {
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags); // T_ELM2AttrCnstr
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList(); // T_ELM2AttrCnstr
         }
 
         public System.Collections.Generic.List<T> GetStereotypeProperty<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
         {
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags); // T_MMStereotypeProperty
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList(); // T_MMStereotypeProperty
         }
 
         public System.Collections.Generic.List<T> GetOwnedStPropValPat<T>(String pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
@@ -431,7 +428,7 @@ namespace RenmeNia.API.impl
         
         public System.Collections.Generic.List<T> GetOwnedFormat<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMFormat
         {
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags); // T_MMFormat
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList(); // T_MMFormat
         }
         
         public RenmeNia.API.icw2meta.MMStereotype Stereotype
@@ -561,7 +558,7 @@ namespace RenmeNia.API.impl
         internal static RenmeNia.API.icw2db.ARG_DBOptionIndexedColumn GetDBOptionIndexedColumn(RenmeNia.API.impl.SrvId id)
         {
             RenmeNia.API.icw2db.ARG_DBOptionIndexedColumn result = null;
-            RenmeNia.API.srv.SrvParamBlock sPb = new RenmeNia.API.srv.SrvParamBlock();
+            RenmeNia.API.impl.SrvParamBlock sPb = new RenmeNia.API.impl.SrvParamBlock();
 
             // add excid
             RenmeNia.API.icw2meta.ADLogin excLogin = null;
@@ -574,10 +571,10 @@ namespace RenmeNia.API.impl
             // The id comes first, then the element-kind selector and the selector that asks for
             // all data. Their order is fixed by the server.
             sPb.PutSrv2Id(id);
-            sPb.PutLong((long) 2963); // DBOptionIndexedColumn
-            sPb.PutLong((long) 29); // all
+            sPb.PutLong(2963); // DBOptionIndexedColumn
+            sPb.PutLong(29); // all
 
-            RenmeNia.API.srv.SrvParamBlock rPb = (RenmeNia.API.srv.SrvParamBlock) id.Context.Connection.Srv2SendAndReceive(id.Context,
+            RenmeNia.API.impl.SrvParamBlock rPb = (RenmeNia.API.impl.SrvParamBlock) id.Context.Connection.Srv2SendAndReceive(id.Context,
                 RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.T_REQ,
                 RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, true,
                 sPb);

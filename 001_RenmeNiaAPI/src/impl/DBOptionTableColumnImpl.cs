@@ -1,5 +1,6 @@
 namespace RenmeNia.API.impl
 {
+	using System.Linq;
 	using System.Collections.Generic;
 
 	using RenmeNia.API.icw2meta;
@@ -239,14 +240,6 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		/// <summary>
-		/// This member and the ones below it only pass this proxy to the shared helper for the
-		/// interface it comes from; any behaviour lives in that helper.
-		/// </summary>
-		public List<ARG_MEProxyProperty> GetProxyAsgProperty( MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel )
-		{
-			return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-		}
 		public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
 		{
 			return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
@@ -370,7 +363,7 @@ namespace RenmeNia.API.impl
 		}
 		public List<T> GetCreateTemplateByClass<T>(System.Type kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
 		{
-			return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
 		}
 		public List<T> GetKnownTypeSystems<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : MMTypeSystem 
 		{
@@ -436,11 +429,11 @@ namespace RenmeNia.API.impl
 		}
 		public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
 		{
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 		public List<T> GetStereotypeProperty<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
 		{
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		public List<T> GetOwnedStPropValPat<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
 		{
@@ -465,7 +458,7 @@ namespace RenmeNia.API.impl
 		}
 		public List<T> GetOwnedFormat<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMFormat
 		{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		public RenmeNia.API.icw2meta.MMStereotype Stereotype
 		{

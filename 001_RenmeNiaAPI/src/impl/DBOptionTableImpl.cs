@@ -1,5 +1,6 @@
 namespace RenmeNia.API.impl
 {
+    using System.Linq;
     using System.Collections.Generic;
     using RenmeNia.API.icw2db;
     using RenmeNia.API.icw2elem;
@@ -256,10 +257,6 @@ namespace RenmeNia.API.impl
             }
         }
 
-        public List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty(RenmeNia.API.icw2model.MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-        {
-            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-        }
 
         public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
         {
@@ -387,7 +384,7 @@ namespace RenmeNia.API.impl
 
         public List<T> GetCreateTemplateByClass<T>(Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
         {
-            return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
         }
 
         public List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
@@ -460,12 +457,12 @@ namespace RenmeNia.API.impl
 
         public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
         {
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
         }
 
         public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
         {
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
@@ -495,7 +492,7 @@ namespace RenmeNia.API.impl
 
         public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMFormat
         {
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
         }
 
         public RenmeNia.API.icw2meta.MMStereotype Stereotype

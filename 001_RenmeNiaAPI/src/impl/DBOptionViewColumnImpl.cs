@@ -1,4 +1,5 @@
 namespace RenmeNia.API.impl {
+  using System.Linq;
   using System;
   using System.Collections.Generic;
   using RenmeNia.API.icw2db;
@@ -239,12 +240,6 @@ namespace RenmeNia.API.impl {
       }
     }
     
-    /// <summary>
-    /// Arguments are passed unchanged; range and null handling belong to the helper.
-    /// </summary>
-    public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEStubPackage ohMappingStubPackage, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) {
-      return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-    }
     
     public List<T> GetOwnedComment<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:MEComment {
       return MEStereotypeAbleImpl.GetOwnedCommentImpl<T>(this, behaviourFlags);
@@ -341,7 +336,7 @@ namespace RenmeNia.API.impl {
     }
     
     public List<T> GetCreateTemplateByClass<T>(Type kind, params K_CONTROL_OPTION[] behaviourFlags) where T:MMCreateTemplate {
-      return MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+      return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
     }
     
     public List<T> GetKnownTypeSystems<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:MMTypeSystem {
@@ -399,11 +394,11 @@ namespace RenmeNia.API.impl {
     }
     
     public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T:ELM2AttrCnstr {
-      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
     }
     
     public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:MMStereotypeProperty {
-      return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
     }
     
     public List<T> GetOwnedStPropValPat<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T:MMStereoPropVal {
@@ -427,7 +422,7 @@ namespace RenmeNia.API.impl {
     }
     
     public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:MMFormat {
-      return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
     }
     
     public MMStereotype Stereotype {

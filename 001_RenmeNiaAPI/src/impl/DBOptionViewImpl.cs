@@ -1,3 +1,4 @@
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2meta;
@@ -254,10 +255,6 @@ using RenmeNia.API.srv.protocol;
 			}
 		}
 
-		public List<RenmeNia.API.icw2model.ARG_MEProxyProperty> GetProxyAsgProperty(RenmeNia.API.icw2model.MEStubPackage ohMappingStubPackage, int iRestriction, RenmeNia.API.icw2elem.K_PROXY_DETAILLEVEL iDetailLevel)
-		{
-			return RenmeNia.API.impl.MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingStubPackage, iRestriction, iDetailLevel);
-		}
 
 		public List<T> GetOwnedComment<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2model.MEComment
 		{
@@ -385,7 +382,7 @@ using RenmeNia.API.srv.protocol;
 
 		public List<T> GetCreateTemplateByClass<T>(Type kind, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMCreateTemplate
 		{
-			return RenmeNia.API.impl.MEModelElementImpl.GetCreateTemplateByClassImpl<T>(this, kind, behaviourFlags);
+			return RenmeNia.API.impl.MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind).OfType<T>().ToList();
 		}
 
 		public List<T> GetKnownTypeSystems<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
@@ -458,12 +455,12 @@ using RenmeNia.API.srv.protocol;
 
 		public List<T> GetAttrCnstrEffective<T>(RenmeNia.API.icw2elem.ELM2Attribute refObj, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2elem.ELM2AttrCnstr
 		{
-			return RenmeNia.API.impl.MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+			return RenmeNia.API.impl.MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 
 		public List<T> GetStereotypeProperty<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereotypeProperty
 		{
-			return RenmeNia.API.impl.MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+			return RenmeNia.API.impl.MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public List<T> GetOwnedStPropValPat<T>(string pattern, params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStereoPropVal
@@ -493,7 +490,7 @@ using RenmeNia.API.srv.protocol;
 
 		public List<T> GetOwnedFormat<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMFormat
 		{
-			return RenmeNia.API.impl.MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return RenmeNia.API.impl.MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public RenmeNia.API.icw2meta.MMStereotype Stereotype

@@ -61,8 +61,8 @@ namespace RenmeNia.API.impl
 			// Both telegram enums are built with Enum.ToObject from the numeric constants; the
 			// list getters below use plain casts of the same constants to the same enum types.
 			SrvMemTelegram otReq =
-				new SrvMemTelegram((SrvMemTelegram.DataTelType)Enum.ToObject(typeof(SrvMemTelegram.DataTelType), SrvMemTelegram.TLTYPE_POST), 
-				(SrvMemTelegram.DataTelTab)Enum.ToObject(typeof(SrvMemTelegram.DataTelTab), SrvMemTelegram.TLTAB_REQUEST));
+				new SrvMemTelegram(SrvMemTelegram.DataTelType.T_REQ, 
+				SrvMemTelegram.DataTelTab.REQUEST);
 
 
 			// The request addresses the generic element vocabulary class with an info command, not
@@ -166,8 +166,8 @@ namespace RenmeNia.API.impl
 			// SiblingKindImpl reads from the argument record.
 			SrvConnection ohConn = id.Context.Connection;
 			SrvMemTelegram otReqView;
-			otReqView = new SrvMemTelegram((SrvMemTelegram.DataTelType)SrvMemTelegram.TLTYPE_POST, 
-				(SrvMemTelegram.DataTelTab)SrvMemTelegram.TLTAB_REQUEST);
+			otReqView = new SrvMemTelegram(SrvMemTelegram.DataTelType.T_REQ, 
+				SrvMemTelegram.DataTelTab.REQUEST);
 
 			otReqView.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			otReqView.PutEnum<K_CMD>(K_CMD.ViewReq);
@@ -221,8 +221,8 @@ namespace RenmeNia.API.impl
 		{
 			SrvConnection ohConn = id.Context.Connection;
 			SrvMemTelegram otReqView;
-			otReqView = new SrvMemTelegram((SrvMemTelegram.DataTelType)SrvMemTelegram.TLTYPE_POST, 
-				(SrvMemTelegram.DataTelTab)SrvMemTelegram.TLTAB_REQUEST);
+			otReqView = new SrvMemTelegram(SrvMemTelegram.DataTelType.T_REQ, 
+				SrvMemTelegram.DataTelTab.REQUEST);
 
 			otReqView.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			otReqView.PutEnum<K_CMD>(K_CMD.ViewReq);
@@ -2187,8 +2187,8 @@ namespace RenmeNia.API.impl
 		{
 			SrvConnection ohConn = id.Context.Connection;
 			SrvMemTelegram otReq =
-				new SrvMemTelegram((SrvMemTelegram.DataTelType)Enum.ToObject(typeof(SrvMemTelegram.DataTelType), SrvMemTelegram.TLTYPE_POST), 
-				(SrvMemTelegram.DataTelTab)Enum.ToObject(typeof(SrvMemTelegram.DataTelTab), SrvMemTelegram.TLTAB_REQUEST));
+				new SrvMemTelegram(SrvMemTelegram.DataTelType.T_REQ, 
+				SrvMemTelegram.DataTelTab.REQUEST);
 
 			// Unlike the info and view requests, this one addresses the DBSiblingConstraint class
 			// with an entity modify command.

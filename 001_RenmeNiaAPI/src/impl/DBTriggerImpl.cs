@@ -10,6 +10,7 @@ namespace RenmeNia.API.impl
     using icw2im;
     using icw2meta;
     using icw2model;
+    using srv;
     using icw2pres;
     using System;
     using System.Collections.Generic;

@@ -9,7 +9,6 @@ using inno_ac = RenmeNia.API.icw2ac;
 using inno_gc = RenmeNia.API.icw2gc;
 using inno_ia = RenmeNia.API.icw2ia;
 using inno_bp = RenmeNia.API.icw2bp;
-using inno_pe = RenmeNia.API.icw2pe;
 using RenmeNia.Core;
 namespace RenmeNia.API.impl
 {

@@ -88,8 +88,8 @@ namespace RenmeNia.API.impl
 			// No server-side sorting, so the list comes back in whatever order the server
 			// supplies.
 			arg.SortIt	=	false;
-			// K_CMP.ALL applies no comparison filter, so every owned requirement is returned.
-			arg.Cmp	=	K_CMP.ALL;
+			// Compared by id, as every view request sends.
+			arg.Cmp	=	(int)K_CONTROL_OPTION.ComparisonId;
 			// The header must precede the marshalled argument body, so the server can tell which
 			// argument type follows.
 			outT.PutARGHeader(arg);
@@ -151,7 +151,7 @@ namespace RenmeNia.API.impl
 			// Subtypes match too, the list is unsorted, and no comparison filter is applied.
 			arg.IsExact = false;
 			arg.SortIt	=	false;
-			arg.Cmp	=	K_CMP.ALL;
+			arg.Cmp	=	(int)K_CONTROL_OPTION.ComparisonId;
 			outT.PutARGHeader(arg);
 			arg.Marshal(outT);
 			
@@ -204,7 +204,7 @@ namespace RenmeNia.API.impl
 			// to.
 			arg.VoclTrg = typeof(DMFunctionDefinition);
 			arg.VWhat	=	K_VW2.EncapsulatedLogic;
-			arg.Cmp	=	K_CMP.ALL;
+			arg.Cmp	=	(int)K_CONTROL_OPTION.ComparisonId;
 			outT.PutARGHeader(arg);
 			arg.Marshal(outT);
 			

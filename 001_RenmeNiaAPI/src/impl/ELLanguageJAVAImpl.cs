@@ -19,7 +19,6 @@ namespace RenmeNia.API.impl {
         /// </summary>
         public K_OOLANGUAGE LanguageKind                                { get { return ELLanguageImpl.LanguageKindImpl(this); } }
         public bool HasValidLicense(string pattern)                     { return ELLanguageImpl.HasValidLicenseImpl(this, pattern); } 
-        public List<T> GetObjectProfile<T>() where T : MMObjectProfile  { return ELLanguageImpl.GetObjectProfileImpl<T>(this); } 
         public ELM2Schema Schema                                        { get { return ELLanguageImpl.SchemaImpl(this); } }
         /// <summary>
         /// The setter sends the value through the same helper as the getter, using its two-argument

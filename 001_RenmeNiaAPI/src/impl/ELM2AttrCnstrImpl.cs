@@ -398,12 +398,20 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		{
 			return ELContAsgnAbleImpl.ContSortOrderImpl(this);
 		}
+		set
+		{
+			ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+		}
 	}
 	public RenmeNia.API.icw2elem.K_CONTASGN /* EXCELLENCE.SEQCONTASGN */ AsgnKind
 	{
 		get
 		{
 			return ELContAsgnAbleImpl.AsgnKindImpl(this);
+		}
+		set
+		{
+			ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
 		}
 	}
 	public bool /* "found" */ IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble /* REF OBJECT */ refObj)
@@ -430,6 +438,10 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		get
 		{
 			return ELContAsgnAbleImpl.OwnerImpl(this);
+		}
+		set
+		{
+			ELContAsgnAbleImpl.SetOwnerImpl(this, value);
 		}
 	}
 	
@@ -734,6 +746,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	/// ELRType exposes only the meta name and meta class, and both are forwarded to ELObjectImpl.
 	/// </summary>
 	internal ELRTypeImpl(SrvId id) : base(id) { }
+	int ELRType.GetId2() { return GetId2(); }
     public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
     {
         return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
@@ -997,10 +1010,6 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	{
 		return ELLanguageImpl.HasValidLicenseImpl(this, pattern);
 	}
-	public List<T> GetObjectProfile<T>() where T : RenmeNia.API.icw2meta.MMObjectProfile
-	{
-		return ELLanguageImpl.GetObjectProfileImpl<T>(this);
-	}
 	public RenmeNia.API.icw2elem.ELM2Schema /* REF OBJECT EXPOSE DUMMY RESULT LIST */ Schema
 	{
 		get
@@ -1012,9 +1021,7 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	{
 		get
 		{
-			// The explicit cast to SrvId selects the shared static overload. The getter and setter
-			// differ only by the extra value argument.
-			return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this);
+			return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
 		}
 		set
 		{
@@ -1087,12 +1094,20 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		{
 			return ELContAsgnAbleImpl.ContSortOrderImpl(this);
 		}
+		set
+		{
+			ELContAsgnAbleImpl.SetContSortOrderImpl(this, value);
+		}
 	}
 	public RenmeNia.API.icw2elem.K_CONTASGN /* EXCELLENCE.SEQCONTASGN */ AsgnKind
 	{
 		get
 		{
 			return ELContAsgnAbleImpl.AsgnKindImpl(this);
+		}
+		set
+		{
+			ELContAsgnAbleImpl.SetAsgnKindImpl(this, value);
 		}
 	}
 	public bool /* "found" */ IsTransitiveChildOf(RenmeNia.API.icw2elem.ELContainerAble /* REF OBJECT */ refObj)
@@ -1120,12 +1135,20 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 		{
 			return ELContAsgnAbleImpl.OwnerImpl(this);
 		}
+		set
+		{
+			ELContAsgnAbleImpl.SetOwnerImpl(this, value);
+		}
 	}
 	public string /* EXCELLENCE.SEQSTRING */ Name
 	{
 		get
 		{
 			return ELNamedElementImpl.NameImpl(this);
+		}
+		set
+		{
+			ELNamedElementImpl.SetNameImpl(this, value);
 		}
 	}
 	public string /* ISTRING */ QualifiedDisplayName

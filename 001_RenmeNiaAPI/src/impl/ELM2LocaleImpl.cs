@@ -309,11 +309,7 @@ namespace RenmeNia.API.impl
             return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
         }
 
-        /// <summary>
-        /// Explicit implementation, so it can only be reached through an ELNamespaceAsgnAble
-        /// reference and not on the class itself.
-        /// </summary>
-        ARG_ELNamespaceAsgnAble ELNamespaceAsgnAble.GetELNamespaceAsgnAble()
+        internal ARG_ELNamespaceAsgnAble GetELNamespaceAsgnAble()
         {
             return ELNamespaceAsgnAbleImpl.GetELNamespaceAsgnAbleImpl(this);
         }
@@ -735,16 +731,12 @@ namespace RenmeNia.API.impl
             return ELObjectImpl.HasReadImpl(this, refObj);
         }
         
-        /// <summary>
-        /// Explicitly implemented ELObject members can only be reached through an ELObject
-        /// reference.
-        /// </summary>
-        int ELObject.GetVIInfoByM2Attribute(ELM2Attribute refObj)
+        internal int GetVIInfoByM2Attribute(ELM2Attribute refObj)
         {                                                               
             return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
         }
 
-        int ELObject.GetVIInfoByVAttr(K_VATTR kind)
+        internal int GetVIInfoByVAttr(K_VATTR kind)
         {
             return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
         }
@@ -754,7 +746,7 @@ namespace RenmeNia.API.impl
             return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
         }
 
-        ELObject ELObject.GetViewByM2Attribute(ELM2Attribute refObj)
+        internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
         {
             return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
         }
@@ -770,16 +762,15 @@ namespace RenmeNia.API.impl
         #endregion ELObject Members
 
         /// <summary>
-        /// Low-level info and view queries are kept off the public surface by explicit
-        /// implementation. Every argument is passed to the helper unchanged.
+        /// Low-level info and view queries; every argument is passed to the helper unchanged.
         /// </summary>
-        ARG_Info ELElement.GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind,
+        internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind,
                                     int mode, int selLimit, int useTranslation)
         {
             return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
         }
 
-        List<ELElement> ELElement.GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, 
+        internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, 
                                         int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp,
                                         ELElement ohStereo,
                                         bool isExactStereotype)

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Collections.Generic;
 using RenmeNia.API.srv;
@@ -11,7 +12,7 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using static RenmeNia.API.srv.protocol.SrvDataTelegram;
 using static RenmeNia.API.srv.protocol.SrvTelegram;
-using System.Drawing;
+using Point = System.Windows.Point;
 
 namespace RenmeNia.API.impl
 {
@@ -68,7 +69,7 @@ namespace RenmeNia.API.impl
 		#region AddCompartmentDlg
 		public void AddCompartmentDlg(MM2CLCompartment ohComp, List<ADClientAble> seqSel)
 		{
-			CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, seqSel);
+			CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, null, seqSel);
 		}
 		#endregion
 		#endregion
@@ -81,7 +82,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		public List<T> AddDiaNodes<T>(Type kVOclModel, Type kVOclPres, List<ADClientAble> adds, Point position, Point size) where T : PRDiaNode
 		{
-			return CLDiaImpl.AddDiaNodesImpl<T>(this, kVOclModel, kVOclPres, adds, position, size);
+			return CLDiaImpl.AddDiaNodesImpl(this, kVOclModel, kVOclPres, adds, position, size, default).OfType<T>().ToList();
 		}
 		#endregion
 		#region AddOwnershipDlg
@@ -164,7 +165,7 @@ namespace RenmeNia.API.impl
 		#region GetOwnedTextValueByPattern
 		public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
 		{
-			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
 		}
 		#endregion
 
@@ -176,20 +177,12 @@ namespace RenmeNia.API.impl
 		#endregion
 
 		#region ModifyTextValuesByName
-		/// <summary>
-		/// seqName and seqValue are parallel lists: the value at each index belongs to the name at
-		/// the same index.
-		/// </summary>
-		public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
-		{
-			MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-		}
 		#endregion
 
 		#region GetOwnedTextValue
 		public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
 		{
-			return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		#endregion
 
@@ -253,7 +246,7 @@ namespace RenmeNia.API.impl
 		#region GetLabel
 		public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel
 		{
-			return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
 		}
 		#endregion
 
@@ -319,14 +312,14 @@ namespace RenmeNia.API.impl
 		#region GetAttrCnstrEffective
 		public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
 		{
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 		#endregion
 
 		#region GetStereotypeProperty
 		public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty
 		{
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		#endregion
 
@@ -372,7 +365,7 @@ namespace RenmeNia.API.impl
 		#region GetOwnedFormat
 		public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
 		{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 		#endregion
 
@@ -428,11 +421,11 @@ namespace RenmeNia.API.impl
 
 		#region PRPresContext
 		#region Format
-		public string Format
+		public List<MMFormat> Format
 		{
 			get
 			{
-				return PRPresContextImpl.FormatImpl(this);
+				return MMFormatAbleImpl.FormatImpl(this);
 			}
 		}
 		#endregion
@@ -536,16 +529,12 @@ namespace RenmeNia.API.impl
 		#endregion
 
 		#region GetClient
-		public List<string> GetClient(string nameLabel, bool dispCompleteness)
-		{
-			return PRPresContextImpl.GetClientImpl(this, nameLabel, dispCompleteness);
-		}
 		#endregion
 
 		#region GetCopy
 		public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel)
 		{
-			return PRPresContextImpl.GetCopyImpl(this, purpose, seqSel);
+			return PRPresContextImpl.GetCopyImpl(this, seqSel, false);
 		}
 		#endregion
 
@@ -592,7 +581,7 @@ namespace RenmeNia.API.impl
 		#region GetPresentationOfLogic
 		public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
 		{
-			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
 		}
 		#endregion
 
@@ -670,20 +659,9 @@ namespace RenmeNia.API.impl
 		#endregion
 
 		#region GetInstSerial
-		public List<ARG_InstSerial> GetInstSerial
-		{
-			get
-			{
-				return ADVersionAbleImpl.GetInstSerialImpl(this);
-			}
-		}
 		#endregion
 
 		#region CreateGeneration
-		public ADGeneration CreateGeneration(string item)
-		{
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-		}
 		#endregion
 
 		#region GetOwnedGeneration
@@ -1215,11 +1193,11 @@ namespace RenmeNia.API.impl
 			{
 				// The explicit cast picks the SrvId overloads of VisibilityImpl: one argument
 				// reads, two arguments write.
-				return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this);
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
 			}
 			set
 			{
-				ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value);
+				ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
 			}
 		}
 		#endregion
@@ -1296,7 +1274,7 @@ namespace RenmeNia.API.impl
 		#region HasAccess
 		public bool HasAccess(ADLogin refObj)
 		{
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
 		}
 		#endregion
 

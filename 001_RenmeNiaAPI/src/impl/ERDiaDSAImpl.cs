@@ -1,8 +1,9 @@
 namespace RenmeNia.API.impl
 {
+  using System.Linq;
   using System;
   using System.Collections.Generic;
-  using System.Drawing;
+  using Point = System.Windows.Point;
 
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;
@@ -73,7 +74,7 @@ namespace RenmeNia.API.impl
 
     public void AddCompartmentDlg (
       MM2CLCompartment ohComp, List<ADClientAble> seqSel
-    ) { CLDiaImpl.AddCompartmentDlgImpl( this, ohComp, seqSel ); }
+    ) { CLDiaImpl.AddCompartmentDlgImpl( this, ohComp, null, seqSel ); }
 
     /// <summary>
     /// Position and size use the same Point type. Here size holds a width and height, not a
@@ -84,7 +85,7 @@ namespace RenmeNia.API.impl
       Type /* ref<ELM2Class> */ kVOclModel, Type /* ref<ELM2Class> */ kVOclPres, List<ADClientAble> adds,
       Point /* .BSERV_POINT */ position, Point /* .BSERV_POINT */ size
     ) where T : PRDiaNode
-    { return CLDiaImpl.AddDiaNodesImpl<T>( this, kVOclModel, kVOclPres, adds, position, size ); }
+    { return CLDiaImpl.AddDiaNodesImpl( this, kVOclModel, kVOclPres, adds, position, size , default).OfType<T>().ToList(); }
 
     /// <summary>
     /// This uses the same forwarding pattern as the association dialog, but for ownership edges.
@@ -168,7 +169,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMTextValue
-    { return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>( this, pattern, behaviourFlags ); }
+    { return MMTextAbleImpl.GetOwnedTextValueByPatternImpl( this, pattern, behaviourFlags ).OfType<T>().ToList(); }
 
     // pinp 0: -
     // pout 0: refObjs HOHNN TextValueList
@@ -180,7 +181,6 @@ namespace RenmeNia.API.impl
     // pinp 0: pseq2Names HSHNN String list - List of tuple Text
     // pinp 1: pseq2Values HSHNN String list - List of tuple Value
 
-    public void ModifyTextValuesByName (List<string> seqName, List<string> seqValue) { MMTextAbleImpl.ModifyTextValuesByNameImpl( this, seqName, seqValue ); }
 
     // pinp 0: -
     // pout 0: refObjs HOHNN TextValue
@@ -188,7 +188,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMTextValue
-    { return MMTextAbleImpl.GetOwnedTextValueImpl<T>( this, behaviourFlags ); }
+    { return MMTextAbleImpl.GetOwnedTextValueImpl( this, behaviourFlags ).OfType<T>().ToList(); }
 
     #endregion
 
@@ -237,7 +237,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMLabel
-    { return MMLabelAbleImpl.GetLabelImpl<T>( this, pattern, behaviourFlags ); }
+    { return MMLabelAbleImpl.GetLabelImpl( this, pattern, behaviourFlags ).OfType<T>().ToList(); }
 
     // pinp 0: _String pattern - character string to match for selection
     // pout 0: refObjs HOHNN LabelValue
@@ -290,7 +290,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
       where T : ELM2AttrCnstr
-    { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>( this, refObj, behaviourFlags ); }
+    { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl( this, refObj).OfType<T>().ToList(); }
 
     // pinp 0: -
     // pout 0: refObjs HOHNN PropertyValue
@@ -298,7 +298,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMStereotypeProperty
-    { return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>( this, behaviourFlags ); }
+    { return MMStereotypeAbleImpl.GetStereotypePropertyImpl( this, behaviourFlags ).OfType<T>().ToList(); }
 
     // pinp 0: _String pattern - character string to match for selection
     // pout 0: refObjs HOHNN PropertyVal
@@ -337,7 +337,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags)
       where T : MMFormat
-    { return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>( this, behaviourFlags ); }
+    { return MMStereotypeAbleImpl.GetOwnedFormatImpl( this, behaviourFlags ).OfType<T>().ToList(); }
 
     // pinp 0: -
     // pout 0: refObj HO Stereotype
@@ -392,12 +392,10 @@ namespace RenmeNia.API.impl
     // pinp 0: -
     // pout 0: I_HNHN Long list - List of tuple InstDate
 
-    public List<ARG_InstSerial> GetInstSerial { get { return ADVersionAbleImpl.GetInstSerialImpl(this); } }
 
     // pinp 0: _String item - Item
     // pout 0: ohGen ref<ADGeneration>
 
-    public ADGeneration CreateGeneration (string item) { return ADVersionAbleImpl.CreateGenerationImpl( this, item ); }
 
     // pinp 0: -
     // pout 0: refObjs HOHNN Generation
@@ -665,7 +663,7 @@ namespace RenmeNia.API.impl
 
     // pinp 0: -
     // pout 0: ohser str CHK_RESULT
-    public string Format { get { return PRPresContextImpl.FormatImpl(this); } }
+    public List<MMFormat> Format { get { return MMFormatAbleImpl.FormatImpl(this); } }
 
     // pinp 0: -
     // pout 0: ohser kVOrient CHK_RESULT
@@ -727,13 +725,12 @@ namespace RenmeNia.API.impl
     // pinp 1: _Boolean dispCompleteness - Should completeness be displayed 
     // pout 0: I_HNHN String list - List of tuple Nameproperty, Completeness, Required
 
-    public List<string> GetClient (string nameLabel, bool dispCompleteness) { return PRPresContextImpl.GetClientImpl( this, nameLabel, dispCompleteness ); }
 
     // pinp 0: _UHuge purpose - purpose
     // pinp 1: HOHNN ELElement seqSel - List of the selected elements
     // pout 0: I_HNHN String list - List of tuple ClVMultiple
 
-    public List<string> GetCopy (K_INSTPURPOSE purpose, List<ELElement> seqSel) { return PRPresContextImpl.GetCopyImpl( this, purpose, seqSel ); }
+    public List<string> GetCopy (K_INSTPURPOSE purpose, List<ELElement> seqSel) { return PRPresContextImpl.GetCopyImpl(this, seqSel, false); }
 
     // pinp 0: -
     // pout 0: _Boolean isLayoutable - context of the selected element from dialog is layoutable
@@ -785,7 +782,7 @@ namespace RenmeNia.API.impl
 
     public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags)
       where T : PRPresContent
-    { return PRPresElementImpl.GetPresentationOfLogicImpl<T>( this, behaviourFlags ); }
+    { return PRPresElementImpl.GetPresentationOfLogicImpl<T>( this, null, behaviourFlags ); }
 
     // pinp 0: -
     // pout 0: refObjs HOHNN PRPresContentElement
@@ -930,7 +927,7 @@ namespace RenmeNia.API.impl
     // pinp 0: ref<ADLogin> refObj - Login
     // pout 0: _Boolean hasAccess - The user has been granted permission.
 
-    public bool HasAccess (ADLogin refObj) { return ADAccessAbleImpl.HasAccessImpl( this, refObj ); }
+    public bool HasAccess (ADLogin refObj) { return ADAccessAbleImpl.HasAccessImpl( this, refObj.UsrRole ); }
 
     // pinp 0: -
     // pout 0: refObjs HOHNN UsrRole
@@ -951,7 +948,7 @@ namespace RenmeNia.API.impl
       // Each read asks the helper again, so a value set elsewhere is seen on the next read.
       get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
       // The write is passed straight on, and this object keeps no local copy.
-      set { ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value); }
+      set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
     }
 
     // pinp 0: -

@@ -1,5 +1,6 @@
+using System.Linq;
 using System.Collections.Generic;
-using System.Drawing;
+using Point = System.Windows.Point;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2class;
@@ -43,7 +44,7 @@ namespace RenmeNia.API.impl
         }
         public void AddCompartmentDlg(MM2CLCompartment ohComp, List<ADClientAble> seqSel)
         {
-            CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, seqSel);
+            CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, null, seqSel);
         }
         /// <summary>
         /// T must be a PRDiaNode; the model and presentation types are passed as runtime Type
@@ -52,7 +53,7 @@ namespace RenmeNia.API.impl
         public List<T> AddDiaNodes<T>(System.Type kVOclModel, System.Type kVOclPres, List<ADClientAble> adds, Point position, Point size)
             where T : PRDiaNode
         {
-            return CLDiaImpl.AddDiaNodesImpl<T>(this, kVOclModel, kVOclPres, adds, position, size);
+            return CLDiaImpl.AddDiaNodesImpl(this, kVOclModel, kVOclPres, adds, position, size, default).OfType<T>().ToList();
         }
         public void AddOwnershipDlg(List<ADClientAble> seqSel, bool isDirParent, bool addNode)
         {
@@ -105,23 +106,15 @@ namespace RenmeNia.API.impl
         }
         public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
-            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+            return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
         }
         public ARG_MMTextValueList GetModifyTextValues()
         {
             return MMTextAbleImpl.GetModifyTextValuesImpl(this);
         }
-        /// <summary>
-        /// Names and values are passed as two parallel lists; their pairing by position is left to
-        /// the helper.
-        /// </summary>
-        public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
-        {
-            MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-        }
         public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
-            return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+            return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
         }
         public bool HasLabel(string pattern)
         {
@@ -157,7 +150,7 @@ namespace RenmeNia.API.impl
         }
         public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel
         {
-            return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
+            return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
         }
         public List<T> GetOwnedLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabelValue
         {
@@ -192,11 +185,11 @@ namespace RenmeNia.API.impl
         }
         public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
         {
-            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
         }
         public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty
         {
-            return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
         }
         public List<T> GetOwnedStPropValPat<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereoPropVal
         {
@@ -220,7 +213,7 @@ namespace RenmeNia.API.impl
         }
         public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
         {
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
         }
         public MMStereotype Stereotype
         {
@@ -255,17 +248,6 @@ namespace RenmeNia.API.impl
             {
                 return ADVersionAbleImpl.VersionListImpl(this);
             }
-        }
-        public List<ARG_InstSerial> GetInstSerial
-        {
-            get
-            {
-                return ADVersionAbleImpl.GetInstSerialImpl(this);
-            }
-        }
-        public ADGeneration CreateGeneration(string item)
-        {
-            return ADVersionAbleImpl.CreateGenerationImpl(this, item);
         }
         public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration
         {
@@ -487,11 +469,11 @@ namespace RenmeNia.API.impl
         {
             ADClientAbleImpl.UnlockUnitImpl(this);
         }
-        public string Format
+        public List<MMFormat> Format
         {
             get
             {
-                return PRPresContextImpl.FormatImpl(this);
+                return MMFormatAbleImpl.FormatImpl(this);
             }
         }
         public K_ORIENTATION Orientation
@@ -571,13 +553,9 @@ namespace RenmeNia.API.impl
                 PRPresContextImpl.SetVerPageImpl(this, value);
             }
         }
-        public List<string> GetClient(string nameLabel, bool dispCompleteness)
-        {
-            return PRPresContextImpl.GetClientImpl(this, nameLabel, dispCompleteness);
-        }
         public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel)
         {
-            return PRPresContextImpl.GetCopyImpl(this, purpose, seqSel);
+            return PRPresContextImpl.GetCopyImpl(this, seqSel, false);
         }
         public ARG_PRPresContextLayout GetLayout
         {
@@ -605,7 +583,7 @@ namespace RenmeNia.API.impl
         }
         public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
         {
-            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
         }
         public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
         {
@@ -739,7 +717,7 @@ namespace RenmeNia.API.impl
         }
         public bool HasAccess(ADLogin refObj)
         {
-            return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+            return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
         }
         public List<T> GetUsrRole<T>() where T : ADUsrRole
         {
@@ -757,7 +735,7 @@ namespace RenmeNia.API.impl
             }
             set
             {
-                ELNamespaceAsgnAbleImpl.VisibilityImpl(this, value);
+                ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value);
             }
         }
         public string MnClassicTREFName

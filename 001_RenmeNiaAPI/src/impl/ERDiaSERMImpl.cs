@@ -1,5 +1,6 @@
+using System.Linq;
 using System;
-using System.Drawing;
+using Point = System.Windows.Point;
 using System.Collections.Generic;
 
 using RenmeNia.API.icw2class;
@@ -54,7 +55,7 @@ namespace RenmeNia.API.impl
 
 		public void AddCompartmentDlg(MM2CLCompartment ohComp, List<ADClientAble> seqSel)
 		{
-			CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, seqSel);
+			CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, null, seqSel);
 		}
 
 
@@ -64,7 +65,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		public List<T> AddDiaNodes<T>(Type kVOclModel, Type kVOclPres, List<ADClientAble> adds, Point position, Point size) where T : PRDiaNode
 		{
-			return CLDiaImpl.AddDiaNodesImpl<T>(this, kVOclModel, kVOclPres, adds, position, size);
+			return CLDiaImpl.AddDiaNodesImpl(this, kVOclModel, kVOclPres, adds, position, size, default).OfType<T>().ToList();
 		}
 
 
@@ -132,7 +133,7 @@ namespace RenmeNia.API.impl
 
 		public List<T> GetOwnedTextValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
 		{
-			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl<T>(this, pattern, behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
 		}
 
 
@@ -141,19 +142,11 @@ namespace RenmeNia.API.impl
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
-		/// <summary>
-		/// The name and value lists are passed on as given. Pairing names with values by index, and
-		/// any check on unequal lengths, is left to the helper.
-		/// </summary>
-		public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
-		{
-			MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-		}
 
 
 		public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
 		{
-			return MMTextAbleImpl.GetOwnedTextValueImpl<T>(this, behaviourFlags);
+			return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 		public bool HasLabel(string pattern)
@@ -201,7 +194,7 @@ namespace RenmeNia.API.impl
 
 		public List<T> GetLabel<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : MMLabel
 		{
-			return MMLabelAbleImpl.GetLabelImpl<T>(this, pattern, behaviourFlags);
+			return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags).OfType<T>().ToList();
 		}
 
 
@@ -248,13 +241,13 @@ namespace RenmeNia.API.impl
 
 		public List<T> GetAttrCnstrEffective<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2AttrCnstr
 		{
-			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl<T>(this, refObj, behaviourFlags);
+			return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj).OfType<T>().ToList();
 		}
 
 
 		public List<T> GetStereotypeProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeProperty
 		{
-			return MMStereotypeAbleImpl.GetStereotypePropertyImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 
@@ -289,7 +282,7 @@ namespace RenmeNia.API.impl
 
 		public List<T> GetOwnedFormat<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMFormat
 		{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl<T>(this, behaviourFlags);
+			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags).OfType<T>().ToList();
 		}
 
 
@@ -327,16 +320,8 @@ namespace RenmeNia.API.impl
 		}
 
 
-		public List<ARG_InstSerial> GetInstSerial
-		{
-			get { return ADVersionAbleImpl.GetInstSerialImpl(this); }
-		}
 
 
-		public ADGeneration CreateGeneration(string item)
-		{
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-		}
 
 
 		public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration
@@ -613,9 +598,9 @@ namespace RenmeNia.API.impl
 			ADClientAbleImpl.UnlockUnitImpl(this);
 		}
 		
-		public string Format
+		public List<MMFormat> Format
 		{
-			get { return PRPresContextImpl.FormatImpl(this); }
+			get { return MMFormatAbleImpl.FormatImpl(this); }
 		}
 
 
@@ -689,15 +674,11 @@ namespace RenmeNia.API.impl
 		}
 
 
-		public List<string> GetClient(string nameLabel, bool dispCompleteness)
-		{
-			return PRPresContextImpl.GetClientImpl(this, nameLabel, dispCompleteness);
-		}
 
 
 		public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel)
 		{
-			return PRPresContextImpl.GetCopyImpl(this, purpose, seqSel);
+			return PRPresContextImpl.GetCopyImpl(this, seqSel, false);
 		}
 
 
@@ -734,7 +715,7 @@ namespace RenmeNia.API.impl
 
 		public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
 		{
-			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+			return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
 		}
 
 
@@ -873,7 +854,7 @@ namespace RenmeNia.API.impl
 
 		public bool HasAccess(ADLogin refObj)
 		{
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
 		}
 
 
@@ -888,10 +869,10 @@ namespace RenmeNia.API.impl
 			// The explicit cast to SrvId picks the helper overload that takes a SrvId. This is the
 			// only member here written that way; the setter below uses the same cast so the getter
 			// and setter go through matching overloads.
-			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this); }
+			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
 			// The setter forwards the value unchanged, so any range or permission check happens in
 			// the helper, not here.
-			set { ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this, value); }
+			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
 		}
 
 

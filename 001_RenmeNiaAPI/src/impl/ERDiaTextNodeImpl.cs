@@ -51,14 +51,14 @@ namespace RenmeNia.API.impl {
             // The target id goes first after the login data, ahead of the service numbers.
             spbOut.PutSrv2Id(id);
     // service ID
-            spbOut.PutLong((long)2021);
+            spbOut.PutLong(2021);
     // corresponding service parameter set
     // get from host service
-            spbOut.PutLong((long)1077);
+            spbOut.PutLong(1077);
             // This pair is what tells this request apart from OwningRoleEdgeImpl, which sends 2837
             // and 2223 instead. Keep each pair with its own method.
-            spbOut.PutLong((long)2838);
-            spbOut.PutLong((long)2222);
+            spbOut.PutLong(2838);
+            spbOut.PutLong(2222);
             // A boolean always comes before the optional element so the server knows whether to
             // read one. Here it is always false because curObj is null.
             if (curObj != null) {
@@ -70,16 +70,16 @@ namespace RenmeNia.API.impl {
             // Null is written as it is; PutString has to accept null, because the promotion state
             // and item ID below also send null.
             spbOut.PutString(curString);
-            spbOut.PutLong((long)curFormatMask);
-            spbOut.PutLong((long)curMaxRows);
+            spbOut.PutLong(curFormatMask);
+            spbOut.PutLong(curMaxRows);
             // request ID
-            spbOut.PutLong((long)0);
+            spbOut.PutLong(0);
             // custom properties
             spbOut.PutBoolean(false);
             // RepositoryTransact (outdated, should not be used)
             spbOut.PutBoolean(false);
             // mark flag
-            spbOut.PutLong((long)curMarkMask);
+            spbOut.PutLong(curMarkMask);
             // Promotion state ID 
             spbOut.PutString(null);
             // Item ID for revision propagation 
@@ -128,13 +128,13 @@ namespace RenmeNia.API.impl {
 
             spbOut.PutSrv2Id(id);
     // service ID
-            spbOut.PutLong((long)2021);
+            spbOut.PutLong(2021);
     // corresponding service parameter set
     // get from host service
-            spbOut.PutLong((long)1077);
+            spbOut.PutLong(1077);
             // Role edge pair: 2837 and 2223. The relationship edge query uses 2838 and 2222.
-            spbOut.PutLong((long)2837);
-            spbOut.PutLong((long)2223);
+            spbOut.PutLong(2837);
+            spbOut.PutLong(2223);
             if (curObj != null) {
                 spbOut.PutBoolean(true);
                 spbOut.PutElement(curObj);
@@ -142,16 +142,16 @@ namespace RenmeNia.API.impl {
             else
                 spbOut.PutBoolean(false);
             spbOut.PutString(curString);
-            spbOut.PutLong((long)curFormatMask);
-            spbOut.PutLong((long)curMaxRows);
+            spbOut.PutLong(curFormatMask);
+            spbOut.PutLong(curMaxRows);
             // request ID
-            spbOut.PutLong((long)0);
+            spbOut.PutLong(0);
             // custom properties
             spbOut.PutBoolean(false);
             // RepositoryTransact (outdated, should not be used)
             spbOut.PutBoolean(false);
             // mark flag
-            spbOut.PutLong((long)curMarkMask);
+            spbOut.PutLong(curMarkMask);
             // Promotion state ID 
             spbOut.PutString(null);
             // Item ID for revision propagation 
@@ -216,7 +216,7 @@ namespace RenmeNia.API.impl {
             get { return PRPresContentImpl.TextSizeImpl(this); }
         }
         public ELContainerAble GetModelContainer(Type kind, Type mode) {
-            return PRPresContentImpl.GetModelContainerImpl(this, kind, mode);
+            return PRPresContentImpl.GetModelContainerImpl(this, null, kind, mode);
         }
         public void SetTextCoord(System.Windows.Point posNode, System.Windows.Point sizNode) {
             PRPresContentImpl.SetTextCoordImpl(this,posNode,sizNode);
@@ -253,7 +253,7 @@ namespace RenmeNia.API.impl {
             get { return PRPresContentImpl.OwningPresElementImpl(this); }
         }
         public List<T> GetPresentationOfLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent {
-            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+            return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
         }
         public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent {
             return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
@@ -394,8 +394,8 @@ namespace RenmeNia.API.impl {
             // be null here.
             spbOut.PutElement(lId);
             spbOut.PutSrv2Id(id);
-            spbOut.PutLong((long)3025);
-            spbOut.PutLong((long)29);
+            spbOut.PutLong(3025);
+            spbOut.PutLong(29);
 
             //connection send and receive
             SrvParamBlock spbIn = id.Context.Connection.Srv2SendAndReceive(id.Context, srv.protocol.SrvDataTelegram.DataTelType.T_REQ, srv.protocol.SrvDataTelegram.DataTelTab.SRV2_1NOH, /*oneMoreIn=*/true, spbOut);

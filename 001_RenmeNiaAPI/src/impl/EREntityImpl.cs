@@ -280,7 +280,7 @@ namespace RenmeNia.API.impl
 			// because no flag can turn sorting on.
 			ARG.IsExact=false;
 			ARG.SortIt=false;
-			ARG.Cmp=K_COMPOSE.DEFAULT;
+			ARG.Cmp=10000007;
 			ARG.OhRef=refObj;
 			// Flags are checked before anything is sent. ExactReturnType sets IsExact. Unsorted
 			// and SimplePattern throw ArgumentOutOfRangeException. Any other flag is ignored, and
@@ -329,7 +329,7 @@ namespace RenmeNia.API.impl
 			ARG.VWhat=K_VW2.ForeignKeyAbleGeneralization;
 			ARG.IsExact=false;
 			ARG.SortIt=false;
-			ARG.Cmp=K_COMPOSE.DEFAULT;
+			ARG.Cmp=10000007;
 			ARG.OhRef=refObj;
 			OutTelMem.PutARGHeader(ARG);
 
@@ -366,7 +366,7 @@ namespace RenmeNia.API.impl
 			ARG.VWhat=K_VW2.ForeignKeyAbleMissed;
 			ARG.IsExact=false;
 			ARG.SortIt=false;
-			ARG.Cmp=K_COMPOSE.DEFAULT;
+			ARG.Cmp=10000007;
 			ARG.OhRef=refObj;
 			foreach (K_CONTROL_OPTION o in behaviourFlags)
 			{
@@ -409,7 +409,7 @@ namespace RenmeNia.API.impl
 			ARG.VWhat=K_VW2.ForeignKeyAbleRole;
 			ARG.IsExact=false;
 			ARG.SortIt=false;
-			ARG.Cmp=K_COMPOSE.DEFAULT;
+			ARG.Cmp=10000007;
 			ARG.OhRef=refObj;
 			OutTelMem.PutARGHeader(ARG);
 
@@ -448,7 +448,7 @@ namespace RenmeNia.API.impl
 			ARG.VWhat=K_VW2.ForeignKeyAbleUsed;
 			ARG.IsExact=false;
 			ARG.SortIt=false;
-			ARG.Cmp=K_COMPOSE.DEFAULT;
+			ARG.Cmp=10000007;
 			foreach (K_CONTROL_OPTION o in behaviourFlags)
 			{
 				if (o==K_CONTROL_OPTION.ExactReturnType)
@@ -491,7 +491,7 @@ namespace RenmeNia.API.impl
 			ARG.IsExact=false;
 			// This view is sorted by default, and Unsorted switches sorting off.
 			ARG.SortIt=true;
-			ARG.Cmp=K_COMPOSE.DEFAULT;
+			ARG.Cmp=10000007;
 			ARG.OhRef=refObj;
 			foreach (K_CONTROL_OPTION o in behaviourFlags)
 			{

@@ -27,7 +27,7 @@ namespace RenmeNia.API.impl
             // subject id, view header and view arguments. Moving or dropping one changes the
             // layout of what is sent.
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -80,7 +80,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -123,7 +123,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -178,7 +178,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -227,7 +227,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -279,7 +279,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -326,7 +326,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -376,7 +376,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -427,7 +427,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);
@@ -467,7 +467,7 @@ namespace RenmeNia.API.impl
             // view def
             SrvConnection conn = id.Context.Connection;
             SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.P_SGQ,
-                                                    (SrvDataTelegram.DataTelTab)K_QRY_GROUP.INTERNAL);
+                                                    SrvDataTelegram.DataTelTab.SRV2_1NOH);
 
             tel.PutEnum(K_VOCL.ELElement);
             tel.PutEnum(K_CMD.ViewReq);

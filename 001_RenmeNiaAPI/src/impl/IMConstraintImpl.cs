@@ -47,7 +47,7 @@ namespace RenmeNia.API.impl
 			// below are written in a fixed order, and the server reads them back in that same
 			// order. Reordering the Put calls, or adding a field between them, changes the wire
 			// layout.
-			SrvMemTelegram telegram = new SrvMemTelegram(SrvConstants.DATTEL_VIEW, SrvConstants.DATTAB_VIEW);
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.VIEW, SrvDataTelegram.DataTelTab.DTT_VIEW);
 			// The source vocabulary is sent as the generic element class, not the constraint
 			// class. The requested result type travels separately in req.VoclTrg.
 			telegram.PutEnum( K_VOCL.ELElement);

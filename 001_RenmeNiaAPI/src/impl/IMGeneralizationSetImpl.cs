@@ -15,7 +15,6 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using Trace = RenmeNia.Core.Log.Trace;
 
 namespace RenmeNia.API.impl {
 

@@ -26,7 +26,7 @@ namespace RenmeNia.API.impl
 			SrvConnection conn = id.Context.Connection;
 			// C_REQ marks this as a command request. The read-only lookups further down send C_VAL
 			// instead.
-			SrvMemTelegram tel = new SrvMemTelegram(SrvMemTelegram.C_REQ, SrvMemTelegram.C_TAB_M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.IMUniqueKeyFeature);
 			tel.PutEnum(icw2elem.K_CMD.MaintainCmd);
 			// The command sequence id and name go out before the login. This is the one thing that
@@ -63,7 +63,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static System.Collections.Generic.List<icw2im.IMKeyRelationshipFeature> MaintainKeyRelationshipFeaturesImpl(icw2im.IMUniqueKeyFeature id) {
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram tel = new SrvMemTelegram(SrvMemTelegram.C_REQ, SrvMemTelegram.C_TAB_M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.IMUniqueKeyFeature);
 			tel.PutEnum(icw2elem.K_CMD.MaintainKeyRelationshipFeaturesCmd);
 			tel.PutTString(id.Context.CommandSequenceId);
@@ -96,7 +96,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static System.Collections.Generic.List<icw2im.IMKeyRelationshipFeature> KeyRelationshipFeatureImpl(icw2im.IMUniqueKeyFeature id) {
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram tel = new SrvMemTelegram(SrvMemTelegram.C_VAL, SrvMemTelegram.C_TAB_M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.ELElement);
 			tel.PutEnum(icw2elem.K_CMD.ViewReq);
 			icw2meta.ADLogin ohLogin = null;
@@ -140,7 +140,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static icw2im.IMUniqueKey OwningUniqueKeyImpl(icw2im.IMUniqueKeyFeature id) {
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram tel = new SrvMemTelegram(SrvMemTelegram.C_VAL, SrvMemTelegram.C_TAB_M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.ELElement);
 			tel.PutEnum(icw2elem.K_CMD.ViewReq);
 			icw2meta.ADLogin ohLogin = null;
@@ -1235,7 +1235,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static icw2im.ARG_IMUniqueKeyFeature GetIMUniqueKeyFeatureImpl(icw2im.IMUniqueKeyFeature id) {
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram tel = new SrvMemTelegram(SrvMemTelegram.C_VAL, SrvMemTelegram.C_TAB_M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.IMUniqueKeyFeature);
 			tel.PutEnum(icw2elem.K_CMD.EntModifyReq);
 			icw2meta.ADLogin ohLogin = null;

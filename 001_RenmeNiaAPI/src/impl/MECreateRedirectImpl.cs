@@ -15,7 +15,6 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using M_LD = RenmeNia.API.resource.ld;
 
 
 #endregion Using Directives

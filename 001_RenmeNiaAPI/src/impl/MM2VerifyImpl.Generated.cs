@@ -53,8 +53,8 @@ namespace RenmeNia.API.impl
 				((SrvDataTelegram.DataTelType)((short)7)),
 				((SrvDataTelegram.DataTelTab)((short)70))
 				);
-			((SrvDataTelegram)req).PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
-			((SrvDataTelegram)req).PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.ViewReq);
+			req.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.ELElement);
+			req.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.ViewReq);
 			// The login id goes into the telegram even when there is no login. In that case a null
 			// id is written, so the field layout of the request stays the same.
 			icw2meta.ADLogin loginObj = null;
@@ -63,8 +63,8 @@ namespace RenmeNia.API.impl
 				// Only the login id of the Excellence view is sent, not the login object.
 				loginObj = id.Context.Login.AsExcellence.LoginId;
 			}
-			((SrvDataTelegram)req).PutId(loginObj);
-			((SrvDataTelegram)req).PutId(id);
+			req.PutId(loginObj);
+			req.PutId(id);
 			// The view arguments are filled in before the ARG header is written and marshalled.
 			// Setting a field after Marshal would not reach the server.
 			icw2elem.ARG_View arg = new icw2elem.ARG_View();
@@ -81,7 +81,7 @@ namespace RenmeNia.API.impl
 			// side agrees.
 			arg.Cmp = 10000007;
 			
-			((SrvDataTelegram)req).PutARGHeader(arg);
+			req.PutARGHeader(arg);
 			// The header goes in first and the argument body follows it. The server reads them in
 			// that order.
 			arg.Marshal((SrvMemTelegram)req);
@@ -1114,15 +1114,15 @@ namespace RenmeNia.API.impl
 				((SrvDataTelegram.DataTelType)((short)7)),
 				((SrvDataTelegram.DataTelTab)((short)70))
 				);
-			((SrvDataTelegram)req).PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MM2Verify);
-			((SrvDataTelegram)req).PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.EntModifyReq);
+			req.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MM2Verify);
+			req.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.EntModifyReq);
 			icw2meta.ADLogin loginObj = null;
 			if (id.Context.Login != null)
 			{
 				loginObj = id.Context.Login.AsExcellence.LoginId;
 			}
-			((SrvDataTelegram)req).PutId(loginObj);
-			((SrvDataTelegram)req).PutId(id);
+			req.PutId(loginObj);
+			req.PutId(id);
 			SrvMemTelegram resp = (SrvMemTelegram)con.SendAndReceive(req);
 			icw2meta.ARG_MM2Verify arg = null;
 			icw2elem.K_ARGTAG tag;

@@ -345,7 +345,7 @@ namespace RenmeNia.API.impl
 			K_INSTPURPOSE			purpose,
 			List<ELElement> 		seqSel)
 		{
-			return MMProfileImpl.GetCopyImpl(this, purpose, seqSel);
+			return MMProfileImpl.GetCopyImpl(this, seqSel, false);
 		}
 
 		public void GeneratePossibleEntries(
@@ -545,12 +545,6 @@ namespace RenmeNia.API.impl
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
-		public void ModifyTextValuesByName(
-			List<string> 				seqName,
-			List<string> 				seqValue)
-		{
-			MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-		}
 
 		public List<T> GetOwnedTextValue<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
@@ -631,19 +625,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public List<ARG_InstSerial> GetInstSerial 
-		{
-			get
-			{
-				return ADVersionAbleImpl.GetInstSerialImpl(this);
-			}
-		}
 
-		public ADGeneration CreateGeneration(
-			string 						item)
-		{
-			return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-		}
 
 		public List<T> GetOwnedGeneration<T>(
 			params K_CONTROL_OPTION[]	behaviourFlags) 
@@ -1245,7 +1227,7 @@ namespace RenmeNia.API.impl
 		public bool HasAccess(
 			ADLogin 					refObj)
 		{
-			return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+			return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
 		}
 
 		public List<T> GetUsrRole<T>() where T : ADUsrRole
@@ -1765,11 +1747,11 @@ namespace RenmeNia.API.impl
 		}
 		public List<string> GetCopy(IList<ELElement> seqSel, bool ownedElementTransitive)
 		{
-			return PRPresContextImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
+			return MMProfileImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
 		}
 		public Stream GetCopyToFile(IList<ELElement> seqSel, bool ownedElementTransitive)
 		{
-			return PRPresContextImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
+			return MMProfileImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
 		}
 		public List<DGCommand> GetDGCommand(params K_CONTROL_OPTION[] behaviourFlags)
 		{
@@ -1835,7 +1817,7 @@ namespace RenmeNia.API.impl
 		}
 		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
 		{
-			return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+			return MMProfileImpl.GetOwnedFormatImpl(this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
 				  RenmeNia.API.icw2dg.DGHeader> 
@@ -1878,7 +1860,7 @@ namespace RenmeNia.API.impl
 		{
 			return MMProfileImpl.GetOwnedStereotypeImpl(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<CLStructureDefinition> GetOwnedStructureDefinition(params  K_CONTROL_OPTION[] behaviourFlags)
+		public System.Collections.Generic.List<RenmeNia.API.icw2class.CLStructureDefinition> GetOwnedStructureDefinition(params  K_CONTROL_OPTION[] behaviourFlags)
 		{
 			return MMProfileImpl.GetOwnedStructureDefinitionImpl(this, behaviourFlags);
 		}
@@ -1937,7 +1919,7 @@ namespace RenmeNia.API.impl
 		}
 		public Boolean IsCustom
 		{
-		  get { return ADApplicationConfigurationImpl.IsCustomImpl(this); }
+		  get { return MMProfileImpl.IsCustomImpl(this); }
 		}
 		public void ModifyIgnoredElements(System.Collections.Generic.IList<MMMetamodelElement> seqElem, bool ignoreIt)
 		{
@@ -1952,11 +1934,11 @@ namespace RenmeNia.API.impl
 		}
 		public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint)
 		{
-			return ADModelImpl.PasteImpl(this, seqSel, seqVList, checkConstraint);
+			return MMProfileImpl.PasteImpl(this, seqSel, seqVList, checkConstraint);
 		}
 		public List<ELElement> PasteFromFile(IList<ELElement> seqSel, Stream file, bool checkConstraint)
 		{
-			return ADModelImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
+			return MMProfileImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
 		}
 		public System.Collections.Generic.List<
 				  RenmeNia.API.icw2meta.MMProfileApplication> 
@@ -1974,7 +1956,7 @@ namespace RenmeNia.API.impl
 		}
 		public void SetProfileApplication(IList<ELElement> seq)
 		{
-			MEModelImpl.SetProfileApplicationImpl(this, seq);
+			MMProfileImpl.SetProfileApplicationImpl(this, seq);
 		}
 		public void SetProfileLicense(string item)
 		{

@@ -205,7 +205,7 @@ namespace RenmeNia.API.impl
 
         public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel)
         {
-            return MMProfileImpl.GetCopyImpl(this, purpose, seqSel);
+            return MMProfileImpl.GetCopyImpl(this, seqSel, false);
         }
 
         public void GeneratePossibleEntries(K_CTREE value)
@@ -356,14 +356,6 @@ namespace RenmeNia.API.impl
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
-        /// <summary>
-        /// Names and values are forwarded as two parallel lists. Pairing is by position, so both
-        /// lists are expected to line up index for index.
-        /// </summary>
-        public void ModifyTextValuesByName(List<string> seqName, List<string> seqValue)
-        {
-            MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-        }
 
         public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
         {
@@ -426,18 +418,7 @@ namespace RenmeNia.API.impl
             }
         }
 
-        public List<ARG_InstSerial> GetInstSerial
-        {
-            get
-            {
-                return ADVersionAbleImpl.GetInstSerialImpl(this);
-            }
-        }
 
-        public ADGeneration CreateGeneration(string item)
-        {
-            return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-        }
 
         public List<T> GetOwnedGeneration<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADGeneration
         {
@@ -975,7 +956,7 @@ namespace RenmeNia.API.impl
 
         public bool HasAccess(ADLogin refObj)
         {
-            return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+            return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
         }
 
         public List<T> GetUsrRole<T>() where T : ADUsrRole
@@ -1472,11 +1453,11 @@ namespace RenmeNia.API.impl
         }
         public List<string> GetCopy(IList<ELElement> seqSel, bool ownedElementTransitive)
         {
-            return PRPresContextImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
+            return MMProfileImpl.GetCopyImpl(this, seqSel, ownedElementTransitive);
         }
         public Stream GetCopyToFile(IList<ELElement> seqSel, bool ownedElementTransitive)
         {
-            return PRPresContextImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
+            return MMProfileImpl.GetCopyToFileImpl(this, seqSel, ownedElementTransitive);
         }
         public List<DGCommand> GetDGCommand(params K_CONTROL_OPTION[] behaviourFlags)
         {
@@ -1542,7 +1523,7 @@ namespace RenmeNia.API.impl
         }
         public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
         {
-            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+            return MMProfileImpl.GetOwnedFormatImpl(this, behaviourFlags);
         }
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2dg.DGHeader> 
@@ -1644,7 +1625,7 @@ namespace RenmeNia.API.impl
         }
         public Boolean IsCustom
         {
-          get { return ADApplicationConfigurationImpl.IsCustomImpl(this); }
+          get { return MMProfileImpl.IsCustomImpl(this); }
         }
         public void ModifyIgnoredElements(System.Collections.Generic.IList<MMMetamodelElement> seqElem, bool ignoreIt)
         {
@@ -1659,11 +1640,11 @@ namespace RenmeNia.API.impl
         }
         public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint)
         {
-            return ADModelImpl.PasteImpl(this, seqSel, seqVList, checkConstraint);
+            return MMProfileImpl.PasteImpl(this, seqSel, seqVList, checkConstraint);
         }
         public List<ELElement> PasteFromFile(IList<ELElement> seqSel, Stream file, bool checkConstraint)
         {
-            return ADModelImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
+            return MMProfileImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
         }
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2meta.MMProfileApplication> 
@@ -1681,7 +1662,7 @@ namespace RenmeNia.API.impl
         }
         public void SetProfileApplication(IList<ELElement> seq)
         {
-            MEModelImpl.SetProfileApplicationImpl(this, seq);
+            MMProfileImpl.SetProfileApplicationImpl(this, seq);
         }
         public void SetProfileLicense(string item)
         {

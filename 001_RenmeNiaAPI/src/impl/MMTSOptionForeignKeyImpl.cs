@@ -41,7 +41,8 @@ namespace RenmeNia.API.impl
 	internal class MMTSOptionForeignKeyImpl
 		: SrvId
 		, MMTSOptionForeignKey
-	// User-Code 600051, RenmeNia.API.icw2elem.ELContainerAble
+	// User-Code 600051
+		, RenmeNia.API.icw2elem.ELContainerAble
 	{	
 		/// <summary>
 		/// Returns the DBOptionForeignKey elements linked to this option, filtered to type T by the
@@ -197,9 +198,7 @@ namespace RenmeNia.API.impl
 		{
 			get
 			{
-				// The explicit SrvId cast selects the helper overload taking the id; the setter
-				// writes through to the server via the same helper.
-				return ELNamespaceAsgnAbleImpl.VisibilityImpl((SrvId)this);
+				return ELNamespaceAsgnAbleImpl.VisibilityImpl(this);
 			}
 			set
 			{
@@ -939,6 +938,34 @@ namespace RenmeNia.API.impl
 		public List<T> GetIgnoringProfile<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMProfile
 		{
 			return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+		}
+		public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+		{
+			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+		}
+		public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+		}
+		public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+		}
+		public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+		{
+			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+		}
+		public void SortContents(IList<ELElement> seq)
+		{
+			ELContainerAbleImpl.SortContentsImpl(this, seq);
 		}
 	}
 }

@@ -67,7 +67,7 @@ namespace RenmeNia.API.impl
             // Maps T's simple type name to a K_VOCL member by exact, case-sensitive name. If T's
             // name has no matching member, Enum.Parse throws before anything is sent. For example,
             // T = DBOptionIndexedColumn needs a member named DBOptionIndexedColumn.
-            cnsp.PutLong((long)((K_VOCL)Enum.Parse(typeof(K_VOCL), typeof(T).Name, false)));
+            cnsp.PutLong((int)((K_VOCL)Enum.Parse(typeof(K_VOCL), typeof(T).Name, false)));
             cnsp.PutLong(2325);
             // Flags are checked before the rest of the block is written and before anything is
             // sent. A rejected flag throws, and no request reaches the server. An empty flags

@@ -49,14 +49,16 @@ namespace RenmeNia.API.impl
             // The target id, directive and action must come before the result class and the query
             // parameters. The server uses them to decide how to read the rest of the block.
             pb.PutSrv2Id(id);
-            pb.PutLong((int)K_SRV2_DIRECTIVE.Iom2mS_GetOption);
-            pb.PutLong((int)K_SRV2_ACTION.Iom2m_GetOptionUniqueKey);
+            pb.PutLong(2021);
+            pb.PutLong(1077);
 
             // The result class is the K_VOCL member whose name exactly matches T's simple type
             // name (case-sensitive). If T has a name with no matching member, Enum.Parse throws an
             // ArgumentException before anything is sent.
             pb.PutLong((int) (K_VOCL) Enum.Parse(typeof(K_VOCL), typeof(T).Name, false));
-            pb.PutLong((int) K_SRV2_PARAMETER.Iom2mP_ResultClass);
+            // View code of the unique keys; the MMTSOption* siblings send 2320 (table) to 2328 (view column)
+            // in class order, 2322 being the unique key's.
+            pb.PutLong(2322);
             // Only three flags are acted on. Unsorted and SimplePattern are rejected with
             // ArgumentOutOfRangeException. ExactReturnType sets the copy option. Any other flag is
             // passed over silently, and an empty array keeps all the defaults.
@@ -393,8 +395,8 @@ namespace RenmeNia.API.impl
             // server reads for its own directive.
             pb.PutElement(aDLogin);
             pb.PutSrv2Id(id);
-            pb.PutLong((int)K_SRV2_DIRECTIVE.Iom2mS_GetExtendedDataOfElement);
-            pb.PutLong((int)K_SRV2_ACTION.Iom2m_GetMMTSOptionUniqueKey);
+            pb.PutLong(2931);
+            pb.PutLong(29);
             SrvParamBlock res = id.Context.Connection.Srv2SendAndReceive(id.Context,
                 SrvDataTelegram.DataTelType.T_REQ,
                 SrvDataTelegram.DataTelTab.SRV2_1NOH,

@@ -316,9 +316,8 @@ namespace RenmeNia.API.impl
 
 	    public int VerPage { get{ return PRPresContextImpl.VerPageImpl(this); } }
 
-	    public List<string> GetClient(string nameLabel, bool dispCompleteness) { return PRPresContextImpl.GetClientImpl(this, nameLabel, dispCompleteness); }
 
-	    public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel) { return PRPresContextImpl.GetCopyImpl(this, purpose, seqSel); }
+	    public List<string> GetCopy(K_INSTPURPOSE purpose, List<ELElement> seqSel) { return PRPresContextImpl.GetCopyImpl(this, seqSel, false); }
 
 	    public ARG_PRPresContextLayout GetLayout { get{ return PRPresContextImpl.GetLayoutImpl(this); } }
 

@@ -275,7 +275,7 @@ namespace RenmeNia.API.impl{
 			Type kind, 
 			Type mode
 		) {			
-		  return PRPresContentImpl.GetModelContainerImpl(this,
+		  return PRPresContentImpl.GetModelContainerImpl(this, null,
 		    kind, mode);
 		}
 
@@ -359,7 +359,7 @@ namespace RenmeNia.API.impl{
                where T : PRPresContent
         {
           return PRPresElementImpl.GetPresentationOfLogicImpl<T>(
-            this, behaviourFlags);
+            this, null, behaviourFlags);
         }
 
         public System.Collections.Generic.List<T> 

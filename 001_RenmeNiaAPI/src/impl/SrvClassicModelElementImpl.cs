@@ -46,7 +46,7 @@ namespace RenmeNia.API.impl
 			// extra long of 2. For every other object class only the two ids are sent.
 			SrvParamBlock inputBlock = new SrvParamBlock();
 
-			K_CX_VOCL ocl = GetClassicsVOcl();
+			K_CX_VOCL ocl = (K_CX_VOCL)GetVOcl();
 
 			inputBlock.PutSrvId((SrvId)srvCtx.Login.AsClassic.LoginId);
 			inputBlock.PutSrvId(this);
@@ -315,7 +315,7 @@ namespace RenmeNia.API.impl
 			}
 			else
 			{
-				inputBlock.PutLong((int)GetClassicsVOcl());
+				inputBlock.PutLong((int)(K_CX_VOCL)GetVOcl());
 			}
 			inputBlock.PutLong((int)toOcl);
 			inputBlock.PutLong((int)vwhat);
@@ -445,7 +445,7 @@ namespace RenmeNia.API.impl
 			}
 			else
 			{
-				inputBlock.PutLong((int)GetClassicsVOcl());
+				inputBlock.PutLong((int)(K_CX_VOCL)GetVOcl());
 			}
 			inputBlock.PutLong((int)cwhat);
 			inputBlock.PutLong(kind);
@@ -479,7 +479,7 @@ namespace RenmeNia.API.impl
 				t.STS = outputBlock.GetStringList().ToArray();
 			int cnt = outputBlock.GetLong();
 			if (cwhat.ToString().StartsWith("CW_P_"))
-				t.PTS = outputBlock.GetPointList(cnt).ToArray();
+				t.PTS = outputBlock.GetPointList(cnt).ConvertAll(p => new Point((int)p.X, (int)p.Y)).ToArray();
 			else
 				t.LOS = outputBlock.GetLongList(cnt);
 

@@ -13,6 +13,11 @@ using RenmeNia.API.icw2cldia;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2dbdia;
+using RenmeNia.API.icw2gc;
+using RenmeNia.API.icw2ac;
+using RenmeNia.API.icw2ia;
+using RenmeNia.API.icw2dm;
 using RenmeNia.API.srv;
 /// <summary>
 /// A server-backed entity-relationship diagram. Each interface member passes the call to the shared
@@ -91,7 +96,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
          List<ADClientAble> seqSel
     )
     {
-        CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, seqSel);
+        CLDiaImpl.AddCompartmentDlgImpl(this, ohComp, null, seqSel);
     }
 
     public List<T> AddDiaNodes<T>(
@@ -111,8 +116,9 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
             kVOclModel,
             kVOclPres,
             adds,
-            position,
-            size
+            new System.Windows.Point(position.X, position.Y),
+            new System.Windows.Point(size.X, size.Y),
+            new System.Windows.Point()
         ).OfType<T>().ToList();
     }
 
@@ -242,15 +248,6 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
 			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
 		}
 
-    public void ModifyTextValuesByName(
-         List<string> seqName,       // NoConv - string as parameter
-         List<string> seqValue       // NoConv - string as parameter
-    )
-    {
-        // Names and values are passed as two parallel lists, and the helper decides how they are
-        // matched up.
-        MMTextAbleImpl.ModifyTextValuesByNameImpl(this, seqName, seqValue);
-    }
 
     public List<T> GetOwnedTextValue<T>(
         params K_CONTROL_OPTION[] behaviourFlags
@@ -557,6 +554,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
             return PRPresContextImpl.FormatImpl(this);
         }
     }
+    List<MMFormat> MMFormatAble.Format { get { return MMFormatAbleImpl.FormatImpl(this); } }
 
     public K_ORIENTATION Orientation
     {
@@ -607,20 +605,13 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
         } set { PRPresContextImpl.SetVerPageImpl(this, value); }
     }
 
-    public List<string> GetClient(
-         string nameLabel,       // NoConv - string as parameter
-        bool dispCompleteness
-    )
-    {
-        return PRPresContextImpl.GetClientImpl(this, nameLabel, dispCompleteness);
-    }
 
     public List<string> GetCopy(
          K_INSTPURPOSE purpose,
          List<ELElement> seqSel
     )
     {
-        return PRPresContextImpl.GetCopyImpl(this, purpose, seqSel);
+        return PRPresContextImpl.GetCopyImpl(this, seqSel, false);
     }
 
     public ARG_PRPresContextLayout GetLayout
@@ -666,7 +657,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         // Pastes the elements at the given position. The flag decides whether constraints are
         // checked during the paste.
-        return PRPresContextImpl.PasteImpl<T>(this, seqSel, seqVList, checkConstraint, pos);
+        return PRPresContextImpl.PasteImpl<T>(this, seqSel, seqVList, checkConstraint, new System.Windows.Point(pos.X, pos.Y));
     }
 
     public List<T> GetOwnedPresContent<T>(
@@ -694,7 +685,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     ) 
         where T : PRPresContent
     {
-        return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, behaviourFlags);
+        return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, null, behaviourFlags);
     }
 
     public List<T> GetOwnedPresContentElement<T>(
@@ -818,19 +809,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
         }
     }
 
-    public List<ARG_InstSerial> GetInstSerial
-    {
-        get {
-            return ADVersionAbleImpl.GetInstSerialImpl(this);
-        }
-    }
 
-    public ADGeneration CreateGeneration(
-         string item       // NoConv - string as parameter
-    )
-    {
-        return ADVersionAbleImpl.CreateGenerationImpl(this, item);
-    }
 
     public List<T> GetOwnedGeneration<T>(
         params K_CONTROL_OPTION[] behaviourFlags
@@ -1367,7 +1346,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
          ADLogin refObj
     )
     {
-        return ADAccessAbleImpl.HasAccessImpl(this, refObj);
+        return ADAccessAbleImpl.HasAccessImpl(this, refObj.UsrRole);
     }
 
     public List<T> GetUsrRole<T>() where T : ADUsrRole
@@ -2114,7 +2093,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
       get { return ERDiaImpl.OwnedHierarchyNodeImpl(this); }
     }
-    public new List<DBDiaViewNode> OwnedViewNode { get { return DBDiaImpl.OwnedViewNodeImpl(this); } }
+    public List<ERDiaViewNode> OwnedViewNode { get { return ERDiaImpl.OwnedViewNodeImpl(this); } }
     public void SetERDiaNotation(K_ERDIA kERDia)
     {
       ERDiaImpl.SetERDiaNotationImpl(this, kERDia);
@@ -2509,7 +2488,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get
         {
-            return CLDiaHierNodeImpl.OwnedCalloutNodeImpl(this);
+            return PRDiaImpl.OwnedCalloutNodeImpl(this);
         }
     }
     public List<PRDiaAttachmentNode> OwnedDiaAttachmentNode
@@ -2523,7 +2502,7 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     {
         get
         {
-            return CLDiaHierNodeImpl.OwnedDiaNoteImpl(this);
+            return PRDiaImpl.OwnedDiaNoteImpl(this);
         }
     }
     public List<PRDiaFrameNode> OwnedFrameNode
