@@ -6,7 +6,8 @@ namespace RenmeNia.API.icw2elem
     public enum K_ADMODEL
     {
         /// <summary>
-        /// Model kinds; INOX (64) is the kind this library serves, and UML names it too. The classic kinds are numbered from 1.
+        /// Model kinds; INOX (64) is the kind this library serves, and UML names it too. The classic kinds and the
+        /// kinds the add-in's repository browser tells apart are numbered from 1.
         /// </summary>
         INOX = 64,
         SA = 1,
@@ -15,6 +16,13 @@ namespace RenmeNia.API.icw2elem
         BM14 = 4,
         REPORT = 5,
         PROCESS = 6,
+        Data = 7,
+        BPM = 8,
+        System = 9,
+        ProductUsage = 10,
+        ProductMain = 11,
+        PPM = 12,
+        BPMH = 13,
         UML = INOX
     }
 } 

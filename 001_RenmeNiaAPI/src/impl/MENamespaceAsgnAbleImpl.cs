@@ -11,10 +11,22 @@ using RenmeNia.Core;
 
 namespace RenmeNia.API.impl {
   /// <summary>
-  /// Shared requests of a model namespace-assignable element; the impl classes of MENamespaceAsgnAble
-  /// hand their members on to these, each one server round trip.
+  /// Client-side handle for a model namespace-assignable element, and the shared requests of that
+  /// kind: the impl classes of MENamespaceAsgnAble hand their members on to these, each one server
+  /// round trip. The named-element members come from MENamedElementImpl.
   /// </summary>
-  internal static class MENamespaceAsgnAbleImpl {
+  internal class MENamespaceAsgnAbleImpl : MENamedElementImpl, MENamespaceAsgnAble {
+
+    internal MENamespaceAsgnAbleImpl(SrvId id) : base(id) {
+    }
+
+    public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage {
+      return GetSignatureMessageImpl<T>(this, behaviourFlags);
+    }
+
+    public MENamespaceAble MENamespace {
+      get { return MENamespaceImpl(this); }
+    }
 
     internal static List<T> GetSignatureMessageImpl<T>(MENamespaceAsgnAble id, params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage {
       SrvConnection con = id.Context.Connection;
@@ -72,6 +84,114 @@ namespace RenmeNia.API.impl {
 
     internal static List<T> GetMESupplierDependencyImpl<T>(MENamedElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency {
       return MENamedElementImpl.GetMESupplierDependencyImpl<T>(id, behaviourFlags);
+    }
+
+    public K_VISIBILITY Visibility
+    {
+      get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+      set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
+    }
+
+    public string MnClassicTREFName
+    {
+      get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); }
+    }
+
+    public string Separator
+    {
+      get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); }
+    }
+
+    public string NamespaceName
+    {
+      get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); }
+    }
+
+    public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
+    {
+      return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+    }
+
+    public string SetUniqueName(string nameStart)
+    {
+      return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+    }
+
+    public ELNamespaceAble Namespace
+    {
+      get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); }
+    }
+
+    public int ContSortOrder
+    {
+      get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+      set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+    }
+
+    public K_CONTASGN AsgnKind
+    {
+      get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+      set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+    }
+
+    public bool IsTransitiveChildOf(ELContainerAble refObj)
+    {
+      return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
+    }
+
+    public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELContainerAble
+    {
+      return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
+    }
+
+    public ELElement VersionRoot
+    {
+      get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
+    }
+
+    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+    {
+      return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+    }
+
+    public ELContainerAble Owner
+    {
+      get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+      set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+    }
+
+    public string UUID
+    {
+      get { return ELUUIDAbleImpl.UUIDImpl(this); }
+      set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+    }
+
+    public string InnoRef
+    {
+      get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+    }
+
+    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+    {
+      return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+    }
+
+    public List<ELTranslatedValue> TranslatedValue
+    {
+      get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+    }
+
+    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+      where T : ELM2Attribute
+    {
+      return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
     }
   }
 }
