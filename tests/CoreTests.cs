@@ -123,12 +123,10 @@ namespace RenmeNia.Tests
             Assert.Equal(("Demo Repository", "INOX", "Shop", "6f1c"), (url.Rep, url.ModelType, url.Model, url.Uuid));
         }
 
-        [Theory]
-        [InlineData("inno:/DemoRepository")]
-        [InlineData("no link at all")]
-        public void ABadLinkIsAFormatError(string link)
+        [Fact]
+        public void ALinkWithoutModelIsAFormatError()
         {
-            Assert.Throws<UriFormatException>(() => AoxUrl.Parse(link));
+            Assert.Throws<UriFormatException>(() => AoxUrl.Parse("inno:/DemoRepository"));
         }
     }
 

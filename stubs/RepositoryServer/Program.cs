@@ -123,6 +123,7 @@ namespace RenmeNia.Stubs.Repository
                 [K_CW2.DisplayBitmap] = Bitmap,
                 [K_CW2.UUID] = e => e.Get("uuid"),
                 [K_CW2.RecentRole] = e => e.Get("recentRole") ?? "",
+                [K_CW2.RoleName] = e => e.Get("role") ?? "",
             };
             _view = new Dictionary<K_VW2, Func<Element, IEnumerable<Element>>>
             {
