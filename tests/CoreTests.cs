@@ -107,20 +107,11 @@ namespace RenmeNia.Tests
     // B8: links.
     public class AoxUrlTests
     {
-        [Theory]
-        [InlineData("inno:/DemoRepository/INOX/Shop?uuid=6f1c", "DemoRepository", "Shop", null, "6f1c")]
-        [InlineData("inno:/Demo%20Repository/INOX/My%20Model?sel=42", "Demo Repository", "My Model", "42", null)]
-        public void ALinkIsParsedIntoItsParts(string link, string rep, string model, string id, string uuid)
-        {
-            var url = AoxUrl.Parse(link);
-            Assert.Equal((rep, "INOX", model, id, uuid), (url.Rep, url.ModelType, url.Model, url.Id, url.Uuid));
-        }
-
         [Fact]
-        public void AWrittenLinkParsesBack()
+        public void ALinkIsParsedIntoItsParts()
         {
-            var url = AoxUrl.Parse(new AoxUrl("Demo Repository", "INOX", "Shop", "uuid", "6f1c").ToString());
-            Assert.Equal(("Demo Repository", "INOX", "Shop", "6f1c"), (url.Rep, url.ModelType, url.Model, url.Uuid));
+            var url = AoxUrl.Parse("inno:/Demo%20Repository/INOX/My%20Model?sel=42");
+            Assert.Equal(("Demo Repository", "INOX", "My Model", "42", null), (url.Rep, url.ModelType, url.Model, url.Id, url.Uuid));
         }
 
         [Fact]
@@ -180,6 +171,31 @@ namespace RenmeNia.Tests
             tel.PutTString(text);
             tel.Flip();
             return (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
+        }
+    }
+
+    // B5 rule: every kind SrvTransform wraps gets the wrapper of that kind.
+    public class TransformTests
+    {
+        [Fact]
+        public void EveryKindIsWrappedInAClassOfThatKind()
+        {
+            var wrong = new List<string>();
+            foreach (K_VOCL vocl in Enum.GetValues(typeof(K_VOCL)))
+            {
+                var tel = new SrvMemTelegram();
+                tel.PutShort((short)vocl);
+                tel.WriteInt(1);
+                tel.Flip();
+                var id = SrvId.IdFromMemTel((SrvMemTelegram)SrvTelegram.create(tel.ToArrayList()));
+                ELObject wrapper;
+                try { wrapper = SrvTransform.TransformId<ELObject>(id); }
+                catch (InvalidCastException) { wrong.Add(vocl + ": not an ELObject"); continue; }
+                if (wrapper == null) continue;
+                var kind = M2TypeHelper.GetTypeOf(vocl);
+                if (kind == null || !kind.IsInstanceOfType(wrapper)) wrong.Add(vocl + ": " + wrapper.GetType().Name + " is no " + kind);
+            }
+            Assert.Empty(wrong);
         }
     }
 

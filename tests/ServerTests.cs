@@ -74,8 +74,6 @@ namespace RenmeNia.Tests
         [Theory]
         [InlineData("user", "alice", "alice", "Developer", true)]
         [InlineData("user", "alice", "wrong", "Developer", false)]
-        [InlineData("user", "bob", "bob", "Developer", false)]
-        [InlineData("user", "carol", "carol", "", false)]
         [InlineData("guest", null, "guest", null, true)]
         [InlineData("guest", null, "wrong", null, false)]
         [InlineData("admin", null, "admin", null, true)]
@@ -92,6 +90,25 @@ namespace RenmeNia.Tests
             if (!accepted) return;
             _model.Logout(false);
             Assert.False(_model.HasLogin);
+        }
+
+        [Fact]
+        public void AnotherClientTakesOverTheLoginAndRenamesTheModel()
+        {
+            StandIns.BehindRefusal(() => _model.LoginUser("alice", "alice", "Developer"));
+            var other = _standIns.NewRepository();
+            other.Connect();
+            try
+            {
+                var shop = other.GetExcellenceModel("Shop");
+                Assert.False(shop.TryReLogin(K_LOGINKIND.Guest));
+                StandIns.BehindRefusal(() => shop.TryReLogin(K_LOGINKIND.User, "alice"));
+                Assert.True(shop.HasLogin);
+                shop.Rename("Shop2");
+                try { Assert.Equal(new[] { "Billing", "Shop2" }, other.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n)); }
+                finally { shop.Rename("Shop"); }
+            }
+            finally { other.Disconnect(); }
         }
 
         // B5

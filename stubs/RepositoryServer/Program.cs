@@ -106,6 +106,7 @@ namespace RenmeNia.Stubs.Repository
                 [(K_VOCL.MMStereotypeAble, K_CMD.FilterByStereotypeOclReq)] = FilterByStereotype,
                 [(K_VOCL.ADM2AttrModifyAble, K_CMD.AsTreeOclReq)] = AsTree,
                 [(K_VOCL.ADM2AttrModifyAble, K_CMD.ModifyByM2AttrDlgOclCmd)] = Modify,
+                [(K_VOCL.ELNamedElement, K_CMD.RenameCmd)] = Rename,
                 [(K_VOCL.ELUUIDAble, K_CMD.FindByUUIDOclReq)] = FindByUUID,
             };
             // New<Kind>ByStereotypeAndContainerOclCmd creates an element of that kind, for every kind.
@@ -132,6 +133,7 @@ namespace RenmeNia.Stubs.Repository
                 [K_VW2.OwnedElementTransitiveDownExcludeProfiles] = e => e.Down(false),
                 [K_VW2.OwnedModel] = e => e.Owned.Where(x => x.Model == x),
                 [K_VW2.Owner] = e => e.Owner == null ? new Element[0] : new[] { e.Owner },
+                [K_VW2.Repository] = e => e.Model?.Owner == null ? new Element[0] : new[] { e.Model.Owner },
                 [K_VW2.LoginAble] = e => e.LoginAble == null ? new Element[0] : new[] { e.LoginAble },
                 [K_VW2.UsrRole] = Roles,
                 [K_VW2.Stereotype] = _model.Stereotypes,
@@ -403,6 +405,17 @@ namespace RenmeNia.Stubs.Repository
                 foreach (var sel in a.SeqSel)
                     _model.Find(sel).Name = av.SeqStrVal[0];
             }
+        }
+
+        /// <summary>A new name for the element (a model too).</summary>
+        void Rename(Request r)
+        {
+            r.ReadLogin();
+            r.RequireWriter();
+            var e = r.ReadElement();
+            var a = new ARG_Rename();
+            r.ReadArg(a.Unmarshal);
+            e.Name = a.Name;
         }
 
         /// <summary>A new element of the request's kind in the container (else the login's model), with the stereotype.</summary>
