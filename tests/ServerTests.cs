@@ -111,6 +111,35 @@ namespace RenmeNia.Tests
             finally { other.Disconnect(); }
         }
 
+        // B3/B4 administration
+        [Fact]
+        public void TheRepositoryAdminCreatesExportsAndDeletesAModelThenShutsDown()
+        {
+            Func<IEnumerable<string>> models = () => _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n);
+            _rep.RepositoryAdminLogin("repadmin");
+            var stock = (ExcellenceModel)_rep.CreateModel("Stock", K_ADMODEL.INOX, "stock");
+            var file = Path.Combine(Path.GetTempPath(), "Stock.xml");
+            try
+            {
+                Assert.Equal(new[] { "Billing", "Shop", "Stock" }, models());
+                Assert.Throws<LicSrvErrorException>(() => stock.LoginModelAdmin("stock"));
+                stock.Export(file);
+                var xml = new System.Xml.XmlDocument();
+                xml.Load(file);
+                Assert.Equal(("model", "Stock", "admin"), (xml.DocumentElement.Name, xml.DocumentElement.GetAttribute("name"), xml.DocumentElement.FirstChild.Name));
+                stock.Logout(false);
+            }
+            finally
+            {
+                stock.Delete("stock");
+                File.Delete(file);
+            }
+            Assert.Equal(new[] { "Billing", "Shop" }, models());
+            Assert.DoesNotContain(stock, _rep.Models);
+            _rep.Shutdown();
+            Assert.False(_rep.Connection.Connected);
+        }
+
         // B5
         [Fact]
         public void ModelElementsComeBackWithTheirNamesAndTakeARename()

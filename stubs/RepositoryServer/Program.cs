@@ -108,6 +108,10 @@ namespace RenmeNia.Stubs.Repository
                 [(K_VOCL.ADM2AttrModifyAble, K_CMD.ModifyByM2AttrDlgOclCmd)] = Modify,
                 [(K_VOCL.ELNamedElement, K_CMD.RenameCmd)] = Rename,
                 [(K_VOCL.ELUUIDAble, K_CMD.FindByUUIDOclReq)] = FindByUUID,
+                [(K_VOCL.ADXModel, K_CMD.CreateOclCmd)] = CreateModel,
+                [(K_VOCL.ADModel, K_CMD.DeleteByNameOclCmd)] = DeleteModel,
+                [(K_VOCL.ADModel, K_CMD.ExportCmd)] = Export,
+                [(K_VOCL.ADRepository, K_CMD.ShutdownOclCmd)] = Shutdown,
             };
             // New<Kind>ByStereotypeAndContainerOclCmd creates an element of that kind, for every kind.
             foreach (K_CMD cmd in Enum.GetValues(typeof(K_CMD)))
@@ -125,6 +129,8 @@ namespace RenmeNia.Stubs.Repository
                 [K_CW2.UUID] = e => e.Get("uuid"),
                 [K_CW2.RecentRole] = e => e.Get("recentRole") ?? "",
                 [K_CW2.RoleName] = e => e.Get("role") ?? "",
+                [K_CW2.Purpose] = e => e.Get("purpose") ?? "",
+                [K_CW2.Bitmap] = e => e.Get("bitmap") ?? "",
             };
             _view = new Dictionary<K_VW2, Func<Element, IEnumerable<Element>>>
             {
@@ -440,6 +446,61 @@ namespace RenmeNia.Stubs.Repository
             r.ReadArg(a.Unmarshal);
             var scope = _model.Find(a.OptADModel) ?? _model.Repository;
             r.Reply.PutSequenceId(StubModel.Self(scope).Where(e => e.Get("uuid") == a.SIUUID).Select(e => e.Handle).ToList());
+        }
+
+        /// <summary>Repository administration needs the repository admin's login.</summary>
+        static void RequireRepAdmin(Element login)
+        {
+            if (login?.LoginAble.Vocl != K_VOCL.ADRepAdmin)
+                throw new StubException("Only the repository admin may do this.");
+        }
+
+        /// <summary>A new model (name given, else "Model<id>") with its model admin (the request's password).</summary>
+        void CreateModel(Request r)
+        {
+            var a = new ARG_ADModelCreate();
+            r.ReadArg(a.Unmarshal);
+            RequireRepAdmin(_model.Find(a.Login));
+            if (_model.Repository.Owned.Any(m => m.Model == m && m.Name == a.NameModel))
+                throw new StubException("Model " + a.NameModel + " exists already.");
+            var model = _model.New(K_VOCL.ADXModel, _model.Repository);
+            model.Name = a.NameModel ?? "Model" + model.Id;
+            model.Attr["kind"] = K_ADMODEL.INOX.ToString();
+            _model.New(K_VOCL.ADMdlAdmin, model).Attr["password"] = a.Password ?? "";
+            r.Reply.PutId(model.Handle);
+        }
+
+        /// <summary>Removes the model (with its logins) after the model admin's password check.</summary>
+        void DeleteModel(Request r)
+        {
+            var a = new ARG_ADModelDelete();
+            r.ReadArg(a.Unmarshal);
+            RequireRepAdmin(_model.Find(a.Login));
+            var model = FindModel(a.Name, a.Method);
+            if ((model.Owned.First(e => e.Vocl == K_VOCL.ADMdlAdmin).Get("password") ?? "") != (a.Password ?? ""))
+                throw new StubException("Wrong password for model " + a.Name + ".");
+            _model.Remove(model);
+        }
+
+        /// <summary>Writes the model, in the data-file format, to the file the request names.</summary>
+        void Export(Request r)
+        {
+            r.ReadLogin();
+            r.RequireWriter();
+            var model = r.ReadElement();
+            if (r.Login.Model != model) throw new StubException("The login is not one of model " + model.Name + ".");
+            _model.Save(model, Path.GetFullPath(r.Tel.GetTString()));
+        }
+
+        /// <summary>
+        /// The repository admin's shutdown: the login ends; the connection ends with the disconnect
+        /// the client sends next. The stand-in itself goes on serving the other connections.
+        /// </summary>
+        void Shutdown(Request r)
+        {
+            RequireRepAdmin(r.ReadLogin());
+            r.Tel.GetTBoolean();
+            _model.Remove(r.Login);
         }
 
         #endregion

@@ -94,6 +94,26 @@ namespace RenmeNia.Stubs.Repository
             return e;
         }
 
+        /// <summary>Writes an element with what it owns (logins left out) in the format Load reads.</summary>
+        internal void Save(Element e, string path)
+        {
+            var doc = new XmlDocument();
+            doc.AppendChild(ToXml(doc, e));
+            doc.Save(path);
+        }
+
+        XmlElement ToXml(XmlDocument doc, Element e)
+        {
+            var tag = Tags.FirstOrDefault(t => t.Value == e.Vocl).Key;
+            var xml = doc.CreateElement(tag ?? "element");
+            if (tag == null) xml.SetAttribute("kind", e.Vocl.ToString());
+            foreach (var a in e.Attr)
+                xml.SetAttribute(a.Key, a.Value);
+            foreach (var child in e.Owned.Where(x => x.Vocl != K_VOCL.ADLogin))
+                xml.AppendChild(ToXml(doc, child));
+            return xml;
+        }
+
         internal Element New(K_VOCL vocl, Element owner)
         {
             var e = new Element { Id = ++_lastId, Vocl = vocl, Owner = owner };
