@@ -1400,7 +1400,7 @@ namespace RenmeNia.API.impl
 		/// Wraps an existing server id. Nothing is checked or fetched when the proxy is created.
 		/// </summary>
 		internal static List<T> GetOwnedExceptionImpl<T>(ACDiaActNode id, params K_CONTROL_OPTION[] behaviourFlags) where T : ACDiaException {
-			return ANActionImpl.ViewImpl<T>(id, K_VW2.OwnedException, behaviourFlags);
+			return ELElementImpl.GetViewImpl<T>(id, K_VW2.OwnedException, behaviourFlags);
 		}
 		internal ACDiaActNodeImpl(SrvId id)
 			: base(id)

@@ -1726,7 +1726,7 @@ internal class ACExecutableNodeImpl: SrvId
 
 #region constructor and metadata information
 	internal static List<T> GetExceptionHandlerImpl<T>(ELElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2ac.ACExceptionHandler {
-		return ANActionImpl.ViewImpl<T>(id, K_VW2.ExceptionHandler, behaviourFlags);
+		return ELElementImpl.GetViewImpl<T>(id, K_VW2.ExceptionHandler, behaviourFlags);
 	}
 	internal ACExecutableNodeImpl(SrvId id) : base(id) {
     }

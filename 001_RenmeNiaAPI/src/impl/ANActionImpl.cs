@@ -1494,19 +1494,15 @@ namespace RenmeNia.API.impl {
     /// Wraps an existing server id. The base constructor copies the id state, and no server call is
     /// made when the object is created.
     /// </summary>
-    // The older view getters: the generic view request with the typed getters' defaults.
+    // The older view getters, answered by the generic view request.
     internal static List<T> GetStartEventImpl<T>(ANAction id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2be.BEExecutionEvent {
-      return ViewImpl<T>(id, K_VW2.StartEvent, behaviourFlags);
+      return ELElementImpl.GetViewImpl<T>(id, K_VW2.StartEvent, behaviourFlags);
     }
     internal static List<T> GetFinishEventImpl<T>(ANAction id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2be.BEExecutionEvent {
-      return ViewImpl<T>(id, K_VW2.Finish, behaviourFlags);
+      return ELElementImpl.GetViewImpl<T>(id, K_VW2.Finish, behaviourFlags);
     }
     internal static List<T> GetExecutionImpl<T>(ANAction id, params K_CONTROL_OPTION[] behaviourFlags) where T : IAActionExecSpec {
-      return ViewImpl<T>(id, K_VW2.Execution, behaviourFlags);
-    }
-    internal static List<T> ViewImpl<T>(ELElement id, K_VW2 what, K_CONTROL_OPTION[] behaviourFlags) {
-      return ELElementImpl.GetViewImpl(id, null, typeof(T), what, null, 0, 0, 0, behaviourFlags.Contains(K_CONTROL_OPTION.ExactReturnType),
-        !behaviourFlags.Contains(K_CONTROL_OPTION.Unsorted), 10000007, null, false).Cast<T>().ToList();
+      return ELElementImpl.GetViewImpl<T>(id, K_VW2.Execution, behaviourFlags);
     }
     internal ANActionImpl (SrvId id) : base(id) {
     }

@@ -1228,6 +1228,16 @@ namespace RenmeNia.API.impl {
     }
 
     // </GetView(ELElement)>
+    /// <summary>
+    /// The generic view request with the typed view getters' defaults (sorted, subtypes included,
+    /// the fixed Cmp value); Unsorted and ExactReturnType switch them.
+    /// </summary>
+    internal static List<T> GetViewImpl<T>(ELElement id, K_VW2 what, K_CONTROL_OPTION[] behaviourFlags)
+    {
+      return GetViewImpl(id, null, typeof(T), what, null, 0, 0, 0, behaviourFlags.Contains(K_CONTROL_OPTION.ExactReturnType),
+        !behaviourFlags.Contains(K_CONTROL_OPTION.Unsorted), 10000007, null, false).Cast<T>().ToList();
+    }
+
     internal static List<ELElement> GetViewImpl(
                                                  ELElement id, ELElement ohRef, Type voclTrg, K_VW2 vWhat
                                                  , string pattern, int kind, int mode, int selLimit

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using RenmeNia.API.client;
 using RenmeNia.API.impl;
 using RenmeNia.API.net;
@@ -29,7 +28,7 @@ namespace RenmeNia.API.srv
 
         public LicenseServer LicSrv { get; }
 
-        /// <summary>Caches replies per context (and one cache for calls without a context).</summary>
+        /// <summary>Caches replies per context (calls without a context share the pools' default cache).</summary>
         public SrvCachePool CachePool { get; } = new SrvCachePool();
 
         public string Host => _srvCon.HostName;
