@@ -70,6 +70,19 @@ namespace RenmeNia.Tests
             Assert.False(_rep.Connection.Connected);
         }
 
+        [Fact]
+        public void AReachabilityCheckLeavesTheConnectionToConnectAndListTheModels()
+        {
+            _rep.Disconnect();
+            for (var i = 0; i < 20; i++)
+            {
+                RepositoryServer.IsReachableClear(_rep);
+                Assert.True(_rep.IsReachable);
+                Assert.Equal(new[] { "Billing", "Shop" }, _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n));
+                _rep.Disconnect();
+            }
+        }
+
         // B4
         [Theory]
         [InlineData("user", "alice", "alice", "Developer", true)]

@@ -47,8 +47,9 @@ namespace RenmeNia.API.srv
                 if (Connected) return true;
                 try
                 {
-                    base.Connect(0);
-                    base.Disconnect();
+                    var probe = new SocketTransport(IpAddress, Port, HostName);
+                    probe.Connect(0);
+                    probe.Disconnect();
                     return true;
                 }
                 catch (System.Exception)

@@ -296,7 +296,7 @@ namespace RenmeNia.API.srv.protocol
             string iconName = null;
             string uuid = null;
             string xmlInfoStr = null;
-            UserStatus userStatus = UserStatus.NORMAL;
+            UserStatus userStatus = UserStatus.Active;
 
             // Repository name, model name and type are present on every version; later fields
             // depend on the server version.
