@@ -94,7 +94,7 @@ namespace RenmeNia.Tests
         {
             RepositoryServer rep = _standIns.NewRepository();
             _reps.Add(rep);
-            Model model = rep.GetExcellenceModel(modelName);
+            Model model = rep.Models.Single(m => m.Name == modelName);
             StandIns.BehindRefusal(() => model.LoginUser(user, user, role));
             return model;
         }
@@ -258,17 +258,18 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A8_TheJumpToSourceOpensTheFileWithTheLinkElseTheClassAtItsLine()
+        public void A8_TheJumpToSourceOpensTheFileWithTheLinkElseTheClassOrOperationAtItsLine()
         {
             Model shop = LoggedIn();
             string customerLink = AoxUrl.CreateFrom((ELElement)shop.AsExcellenceModel.ModelRoot
                 .GetOwnedElementTransitiveDownExcludeProfiles<MMStereotypeAble>(new K_CONTROL_OPTION[1]).Single(e => e.DisplayName == "Customer")).AbsoluteUri;
             Start("Model/Customer.cs", "namespace Shop\n{\n    /// <summary>A customer.</summary>\n    // " + customerLink + "\n    class Customer { }\n}\n",
-                "Order.cs", "namespace Shop\n{\n    public class Order\n    {\n    }\n}\n");
+                "Order.cs", "namespace Shop\n{\n    public class Order\n    {\n        int number;\n        public int total()\n        {\n            return number;\n        }\n    }\n}\n");
             InoTreeControl_UML2 control = OpenTree(shop);
             control.trvIno.Nodes[0].Expand();
             Node(control.trvIno, "Domain").Expand();
-            foreach (var (name, file, line) in new[] { ("Customer", "Model/Customer.cs", 4), ("Order", "Order.cs", 3) })
+            Node(control.trvIno, "Order").Expand();
+            foreach (var (name, file, line) in new[] { ("Customer", "Model/Customer.cs", 4), ("Order", "Order.cs", 3), ("total", "Order.cs", 6) })
             {
                 control.trvIno.SelectedNode = Node(control.trvIno, name);
                 Click(control, "btnSprungQuellcode");
@@ -447,12 +448,12 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A15_VerifyListsTheElementsOfTheFilteredTree()
+        public void A15_VerifyListsTheElementsOfTheTreeOfADataModel()
         {
-            Model shop = LoggedIn();
+            Model warehouse = LoggedIn("Warehouse");
             Start();
-            SettingsOf(shop).ListClassStereotype = "{CLEnumeration|ShopProfile::codelist}";
-            InoTreeControl_UML2 control = OpenTree(shop);
+            InoTreeControl_UML2 control = OpenTree(warehouse);
+            Assert.True(Field<ToolStripItem>(control, "btnVerify").Visible);
             string[] listed = null;
             _answer = f =>
             {
@@ -461,8 +462,8 @@ namespace RenmeNia.Tests
                 Field<Button>(f, "btnClose").PerformClick();
                 return true;
             };
-            typeof(InoTreeControl_UML2).GetMethod("btnVerify_Click", Private).Invoke(control, new object[] { null, EventArgs.Empty });
-            Assert.Equal(new[] { "Shop", "Domain", "OrderState" }, listed);
+            Click(control, "btnVerify");
+            Assert.Equal(new[] { "Warehouse", "Storage", "Article", "number", "Shelf" }, listed);
             Assert.Empty(_boxes);
         }
     }

@@ -61,13 +61,26 @@ namespace RenmeNia.Tests
         public void TheRepositoryListsItsModelsAndItsAdminLogsIn()
         {
             Assert.True(_rep.Connection.Connected);
-            Assert.Equal(new[] { "Billing", "Shop" }, _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "Billing", "Shop", "Warehouse" }, _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n));
             _rep.RepositoryAdminLogin("repadmin");
             Assert.True(_rep.HasLogin);
             _rep.Logout();
             Assert.False(_rep.HasLogin);
             _rep.Disconnect();
             Assert.False(_rep.Connection.Connected);
+        }
+
+        [Fact]
+        public void TheRepositoryAdminsUpdateWritesTheRepositoryToItsDataFile()
+        {
+            _rep.RepositoryAdminLogin("repadmin");
+            var stock = _rep.CreateModel("Stock", K_ADMODEL.INOX, "stock");
+            try { _rep.Update(); }
+            finally { stock.Delete("stock"); }
+            var xml = new System.Xml.XmlDocument();
+            xml.Load(_standIns.DataFile);
+            Assert.Equal(new[] { "Shop", "Billing", "Warehouse", "Stock" },
+                xml.SelectNodes("/repository/model/@name").Cast<System.Xml.XmlAttribute>().Select(a => a.Value));
         }
 
         // B4
@@ -93,6 +106,21 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
+        public void AModelUsersRolesComeWithTheRoleTakenLast()
+        {
+            Assert.Equal(new[] { "Developer", "Reviewer" }, _model.GetUserRoleList(new InoUser("alice"), out var recentRole));
+            Assert.Equal("Developer", recentRole);
+        }
+
+        [Fact]
+        public void TheSuperuserNeedsTheModelAdminsPassword()
+        {
+            StandIns.BehindRefusal(() => _model.LoginUser("alice", "alice", "Developer"));
+            Assert.Throws<SrvErrorException>(() => _model.LoginSuperUser(true, "wrong"));
+            _model.LoginSuperUser(true, "admin");
+        }
+
+        [Fact]
         public void AnotherClientTakesOverTheLoginAndRenamesTheModel()
         {
             StandIns.BehindRefusal(() => _model.LoginUser("alice", "alice", "Developer"));
@@ -105,7 +133,7 @@ namespace RenmeNia.Tests
                 StandIns.BehindRefusal(() => shop.TryReLogin(K_LOGINKIND.User, "alice"));
                 Assert.True(shop.HasLogin);
                 shop.Rename("Shop2");
-                try { Assert.Equal(new[] { "Billing", "Shop2" }, other.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n)); }
+                try { Assert.Equal(new[] { "Billing", "Shop2", "Warehouse" }, other.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n)); }
                 finally { shop.Rename("Shop"); }
             }
             finally { other.Disconnect(); }
@@ -121,7 +149,7 @@ namespace RenmeNia.Tests
             var file = Path.Combine(Path.GetTempPath(), "Stock.xml");
             try
             {
-                Assert.Equal(new[] { "Billing", "Shop", "Stock" }, models());
+                Assert.Equal(new[] { "Billing", "Shop", "Stock", "Warehouse" }, models());
                 Assert.Throws<LicSrvErrorException>(() => stock.LoginModelAdmin("stock"));
                 stock.Export(file);
                 var xml = new System.Xml.XmlDocument();
@@ -134,7 +162,7 @@ namespace RenmeNia.Tests
                 stock.Delete("stock");
                 File.Delete(file);
             }
-            Assert.Equal(new[] { "Billing", "Shop" }, models());
+            Assert.Equal(new[] { "Billing", "Shop", "Warehouse" }, models());
             Assert.DoesNotContain(stock, _rep.Models);
             _rep.Shutdown();
             Assert.False(_rep.Connection.Connected);

@@ -20,20 +20,24 @@ namespace RenmeNia.Tests
     /// The licence-server and repository-server stand-ins (stubs/), started once in this process
     /// through their own entry points, each on a free loopback port.
     /// </summary>
-    public sealed class StandIns
+    public sealed class StandIns : IDisposable
     {
         public const string Repository = "DemoRepository";
 
         public int LicensePort { get; }
         public int RepositoryPort { get; }
+        /// <summary>The repository stand-in's data file: a copy of model.xml, which the repository's update writes.</summary>
+        public string DataFile { get; } = Path.GetTempFileName();
 
         public StandIns()
         {
             LicensePort = Start("RenmeNia.Stubs.LicenseServer", "RenmeNia.Stubs.License.Program");
-            RepositoryPort = Start("RenmeNia.Stubs.RepositoryServer", "RenmeNia.Stubs.Repository.Program",
-                "--data", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "model.xml"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "model.xml"), DataFile, true);
+            RepositoryPort = Start("RenmeNia.Stubs.RepositoryServer", "RenmeNia.Stubs.Repository.Program", "--data", DataFile);
             StaticApiServices.InitDefault();
         }
+
+        public void Dispose() => File.Delete(DataFile);
 
         static int Start(string assembly, string program, params string[] args)
         {
@@ -61,7 +65,8 @@ namespace RenmeNia.Tests
             var lic = new LicenseServer("127.0.0.1", LicensePort);
             var con = new SrvConnection(lic, new LSrvConData(Repository, "127.0.0.1", "127.0.0.1", RepositoryPort, 0, 0), null);
             var rep = new RepositoryServer(con, Guid.NewGuid().ToString(), 1, new InoVersion(), "127.0.0.1", "127.0.0.1", RepositoryPort, "tests");
-            rep.CreateModels(new[] { new LSrvModelData(Repository, "Shop", K_ADMODEL.INOX), new LSrvModelData(Repository, "Billing", K_ADMODEL.INOX) });
+            rep.CreateModels(new[] { new LSrvModelData(Repository, "Shop", K_ADMODEL.INOX), new LSrvModelData(Repository, "Billing", K_ADMODEL.INOX),
+                new LSrvModelData(Repository, "Warehouse", K_ADMODEL.Data) });
             return rep;
         }
 

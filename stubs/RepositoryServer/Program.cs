@@ -97,8 +97,10 @@ namespace RenmeNia.Stubs.Repository
                 [(K_VOCL.ADRepository, K_CMD.GetModelOclReq)] = GetModel,
                 [(K_VOCL.ADRepository, K_CMD.ListModelLoginOclReq)] = ListModelLogin,
                 [(K_VOCL.ADModel, K_CMD.ListLoginOclReq)] = ListLogin,
+                [(K_VOCL.ADMdlUser, K_CMD.ListRoleReq)] = ListRole,
                 [(K_VOCL.ADLogin, K_CMD.CreateOclCmd)] = CreateLogin,
                 [(K_VOCL.ADLogin, K_CMD.CreateOclReq)] = FindLogin,
+                [(K_VOCL.ADLogin, K_CMD.SUCmd)] = SuperUser,
                 [(K_VOCL.ELDeleteAble, K_CMD.DeleteCmd)] = Delete,
                 [(K_VOCL.ELElement, K_CMD.InfoReq)] = Info,
                 [(K_VOCL.ELElement, K_CMD.ViewReq)] = View,
@@ -112,6 +114,7 @@ namespace RenmeNia.Stubs.Repository
                 [(K_VOCL.ADModel, K_CMD.DeleteByNameOclCmd)] = DeleteModel,
                 [(K_VOCL.ADModel, K_CMD.ExportCmd)] = Export,
                 [(K_VOCL.ADRepository, K_CMD.ShutdownOclCmd)] = Shutdown,
+                [(K_VOCL.ADRepository, K_CMD.UpdateOclCmd)] = Update,
             };
             // New<Kind>ByStereotypeAndContainerOclCmd creates an element of that kind, for every kind.
             foreach (K_CMD cmd in Enum.GetValues(typeof(K_CMD)))
@@ -234,6 +237,19 @@ namespace RenmeNia.Stubs.Repository
             r.PutArg(o, o.Marshal);
         }
 
+        /// <summary>A model user's roles whose names match the pattern, with the role the user took last.</summary>
+        void ListRole(Request r)
+        {
+            var user = r.ReadElement();
+            var pattern = r.Tel.GetTString();
+            var roles = Roles(user).Where(x => Matches(x.Name, pattern)).ToList();
+            var o = new ARG_ADMdlUserListRole();
+            o.SeqRole = roles.Select(x => (ADUsrRole)x.Handle).ToList();
+            o.SeqName = roles.Select(x => x.Name).ToList();
+            o.RecentRole = user.Get("recentRole");
+            r.PutArg(o, o.Marshal);
+        }
+
         /// <summary>Login as user (with role), guest, model admin or repository admin: checks the password (and role), creates the login.</summary>
         void CreateLogin(Request r)
         {
@@ -274,6 +290,18 @@ namespace RenmeNia.Stubs.Repository
             o.NameUserDisp = o.NameUserEl = login?.LoginAble.Name;
             o.Role = login?.Get("role");
             r.PutArg(o, o.Marshal);
+        }
+
+        /// <summary>A login's superuser switch: switching on takes the model admin's password, as the admin's login does.</summary>
+        void SuperUser(Request r)
+        {
+            r.ReadLogin();
+            var login = r.ReadElement();
+            var a = new ARG_SU();
+            r.ReadArg(a.Unmarshal);
+            if (a.IsSuperUser && (login.Model.Owned.First(e => e.Vocl == K_VOCL.ADMdlAdmin).Get("password") ?? "") != (a.Pass ?? ""))
+                throw new StubException("Wrong password for the superuser of model " + login.Model.Name + ".");
+            login.Attr["superuser"] = a.IsSuperUser.ToString();
         }
 
         /// <summary>Deleting a login is the logout; other elements are removed with what they own.</summary>
@@ -501,6 +529,13 @@ namespace RenmeNia.Stubs.Repository
             RequireRepAdmin(r.ReadLogin());
             r.Tel.GetTBoolean();
             _model.Remove(r.Login);
+        }
+
+        /// <summary>The repository admin's update: what the repository holds (logins left out) is written to its data file.</summary>
+        void Update(Request r)
+        {
+            RequireRepAdmin(r.ReadLogin());
+            _model.Save(_model.Repository, _model.DataFile);
         }
 
         #endregion

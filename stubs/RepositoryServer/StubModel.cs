@@ -1,5 +1,5 @@
 // Stand-in for the repository server (which can't be had): the model it keeps, loaded from the
-// XML data file (model.xml beside the program; format in /work/notes/stubs.md and in model.xml).
+// XML data file (model.xml beside the program; its format is told in the comment at its top).
 // Every element has a server id (kind K_VOCL + number) that the library's telegram classes carry.
 using System;
 using System.Collections.Generic;
@@ -75,9 +75,11 @@ namespace RenmeNia.Stubs.Repository
         int _lastId;
 
         internal Element Repository { get; }
+        internal string DataFile { get; }
 
         internal StubModel(string path)
         {
+            DataFile = path;
             var doc = new XmlDocument();
             doc.Load(path);
             Repository = Load(doc.DocumentElement, null);

@@ -268,6 +268,13 @@ namespace RenmeNia.Stubs.VisualStudio
                 e.Cancel = menu.Items.Count == 0;
             };
             Box.ContextMenuStrip = menu;
+            // Mono gives a TextBox its own edit menu, which a right click would show in place of this one; the
+            // right click moves the caret to the clicked line first, as Visual Studio does.
+            Box.ContextMenu = null;
+            Box.MouseDown += (s, e) =>
+            {
+                if(e.Button == MouseButtons.Right) Box.SelectionStart = Box.GetCharIndexFromPosition(e.Location);
+            };
             var selection = Stub.Make<EnvDTE.TextSelection>(new()
             {
                 ["get_ActivePoint"] = a => Stub.Make<EnvDTE.VirtualPoint>(new()
@@ -347,6 +354,8 @@ namespace RenmeNia.Stubs.VisualStudio
     public class Solution
     {
         private static readonly Regex TypeDeclaration = new Regex(@"^\s*(?:[\w\[\]]+\s+)*?(class|interface|enum|struct)\s+(\w+)");
+        /// <summary>A member declaration: type and modifiers, the name, then "(" (method), "{" or "=>" (property), else a field.</summary>
+        private static readonly Regex MemberDeclaration = new Regex(@"^\s*(?:[\w\[\]<>,.?]+\s+)+(\w+)\s*(?:(\()|(\{|=>)|[=;])");
         private static readonly Dictionary<string, EnvDTE.vsCMElement> Kinds = new Dictionary<string, EnvDTE.vsCMElement>
         {
             ["class"] = EnvDTE.vsCMElement.vsCMElementClass, ["interface"] = EnvDTE.vsCMElement.vsCMElementInterface,
@@ -442,7 +451,7 @@ namespace RenmeNia.Stubs.VisualStudio
         }
 
         /// <summary>The file's code model: its type declarations (class, interface, enum, struct), each with
-        /// its name, kind and start line; members are not read.</summary>
+        /// its name, kind, start line and members (fields, properties, methods).</summary>
         private static EnvDTE.FileCodeModel CodeModel(string path, EnvDTE.ProjectItem item)
         {
             var types = new List<EnvDTE.CodeElement>();
@@ -450,20 +459,47 @@ namespace RenmeNia.Stubs.VisualStudio
             for(int i = 0; i < lines.Length; i++)
             {
                 Match m = TypeDeclaration.Match(lines[i]);
-                if(!m.Success) continue;
-                int line = i + 1;
-                types.Add(Stub.Make<EnvDTE.CodeElement>(new()
-                {
-                    ["get_Name"] = a => m.Groups[2].Value,
-                    ["get_Kind"] = a => Kinds[m.Groups[1].Value],
-                    ["get_Children"] = a => Elements(new List<EnvDTE.CodeElement>(), null),
-                    ["get_StartPoint"] = a => Stub.Make<EnvDTE.TextPoint>(new() { ["get_Line"] = b => line }),
-                    ["get_ProjectItem"] = a => item,
-                }));
+                if(m.Success)
+                    types.Add(CodeElement(m.Groups[2].Value, Kinds[m.Groups[1].Value], i + 1, item, Members(lines, i, item)));
             }
             EnvDTE.FileCodeModel model = null;
             model = Stub.Make<EnvDTE.FileCodeModel>(new() { ["get_CodeElements"] = a => Elements(types, model) });
             return model;
+        }
+
+        /// <summary>The members declared one brace level inside the body of the type declared at line index start.</summary>
+        private static List<EnvDTE.CodeElement> Members(string[] lines, int start, EnvDTE.ProjectItem item)
+        {
+            var members = new List<EnvDTE.CodeElement>();
+            int depth = 0;
+            bool opened = false;
+            for(int i = start; i < lines.Length && (depth > 0 || !opened); i++)
+            {
+                Match m = MemberDeclaration.Match(lines[i]);
+                if(depth == 1 && m.Success && !TypeDeclaration.IsMatch(lines[i]))
+                    members.Add(CodeElement(m.Groups[1].Value, m.Groups[2].Success ? EnvDTE.vsCMElement.vsCMElementFunction
+                        : m.Groups[3].Success ? EnvDTE.vsCMElement.vsCMElementProperty : EnvDTE.vsCMElement.vsCMElementVariable,
+                        i + 1, item, new List<EnvDTE.CodeElement>()));
+                depth += lines[i].Count(c => c == '{') - lines[i].Count(c => c == '}');
+                opened |= lines[i].Contains("{");
+            }
+            return members;
+        }
+
+        /// <summary>A type or member of the code model: name, kind, start line, its file and what it declares.</summary>
+        private static EnvDTE.CodeElement CodeElement(string name, EnvDTE.vsCMElement kind, int line, EnvDTE.ProjectItem item,
+            List<EnvDTE.CodeElement> children)
+        {
+            EnvDTE.CodeElement element = null;
+            element = Stub.Make<EnvDTE.CodeElement>(new()
+            {
+                ["get_Name"] = a => name,
+                ["get_Kind"] = a => kind,
+                ["get_Children"] = a => Elements(children, element),
+                ["get_StartPoint"] = a => Stub.Make<EnvDTE.TextPoint>(new() { ["get_Line"] = b => line }),
+                ["get_ProjectItem"] = a => item,
+            });
+            return element;
         }
 
         private static EnvDTE.CodeElements Elements(List<EnvDTE.CodeElement> list, object parent)
