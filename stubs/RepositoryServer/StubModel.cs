@@ -1,8 +1,9 @@
 // Stand-in for the repository server (which can't be had): the model it keeps, loaded from the
-// XML data file (model.xml beside the program; format in /work/notes/stubs.md and in model.xml).
+// XML data file (model.xml beside the program; its format is told in the comment at its top).
 // Every element has a server id (kind K_VOCL + number) that the library's telegram classes carry.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Xml;
 using RenmeNia.API.icw2elem;
@@ -75,9 +76,11 @@ namespace RenmeNia.Stubs.Repository
         int _lastId;
 
         internal Element Repository { get; }
+        internal string DataFile { get; }
 
         internal StubModel(string path)
         {
+            DataFile = path;
             var doc = new XmlDocument();
             doc.Load(path);
             Repository = Load(doc.DocumentElement, null);
@@ -98,6 +101,13 @@ namespace RenmeNia.Stubs.Repository
         internal void Save(Element e, string path)
         {
             var doc = new XmlDocument();
+            // A file written over keeps its comments (the data file's format).
+            if (File.Exists(path))
+            {
+                var old = new XmlDocument();
+                old.Load(path);
+                foreach (var c in old.ChildNodes.OfType<XmlComment>()) doc.AppendChild(doc.ImportNode(c, true));
+            }
             doc.AppendChild(ToXml(doc, e));
             doc.Save(path);
         }
