@@ -163,6 +163,20 @@ namespace RenmeNia.Tests
             finally { customer.Name = "Customer"; }
         }
 
+        [Fact]
+        public void ADBOptionsValueComesBackThroughAParameterBlock()
+        {
+            var billing = _rep.GetExcellenceModel("Billing");
+            StandIns.BehindRefusal(() => billing.LoginUser("alice", "alice", "Developer"));
+            try
+            {
+                // K_VOCL has no DB option kind, so SrvTransform wraps none: the option's id is wrapped here.
+                var option = billing.ModelRoot.GetOwnedElementTransitiveDownExcludeProfiles<ADOption>().Single();
+                Assert.Equal("BILLING_DATA", new DBOptionTableImpl((SrvId)(object)option).StringValue);
+            }
+            finally { billing.Logout(false); }
+        }
+
         // B6: the administration data answers empty when the licence server refuses.
         [Fact]
         public void ProjectDataAnswersEmptyWhenTheLicenceServerRefuses()

@@ -156,6 +156,7 @@ namespace RenmeNia.Stubs.Repository
             try
             {
                 var mem = tel as SrvMemTelegram ?? throw new StubException("The stand-in serves memory telegrams only.");
+                if (IsParamBlock(mem)) lock (_model) return StubReply.Of(ReadAttribute(mem));
                 var r = new Request(_model, mem, reply);
                 Console.WriteLine("request {0}/{1}", r.Vocl, r.Cmd);
                 if (!_table.TryGetValue((r.Vocl, r.Cmd), out var handler))
@@ -184,6 +185,58 @@ namespace RenmeNia.Stubs.Repository
         }
 
         #region handlers
+
+        /// <summary>A parameter block (SrvParamBlock.PbToTel) in place of a request header: the byte size of its id section fits its id count.</summary>
+        static bool IsParamBlock(SrvMemTelegram tel)
+        {
+            var pos = tel.Position;
+            var paramBlock = tel.GetInt() == tel.GetInt() * 6 + 4;
+            tel.Position = pos;
+            return paramBlock;
+        }
+
+        /// <summary>One section of a parameter block: its byte size, its count, then the items.</summary>
+        static List<T> Section<T>(SrvMemTelegram tel, Func<T> item)
+        {
+            tel.GetInt();
+            return Enumerable.Range(0, tel.GetInt()).Select(_ => item()).ToList();
+        }
+
+        /// <summary>
+        /// An attribute read sent as a parameter block (a DB option's StringValue and the like): login flag
+        /// and login, the element, K_META.ELALL, K_VOP.GETEXPR and the K_VATTR. The answer is the element's
+        /// attribute named after the K_VATTR member (DBOption_StringValue: stringValue), as an ARG_Info.
+        /// </summary>
+        SrvDataTelegram ReadAttribute(SrvMemTelegram tel)
+        {
+            var ids = Section(tel, () => SrvId.IdFromMemTel(tel));
+            var hasLogin = Section(tel, () => tel.ReadByte() != 0)[0];
+            Section(tel, () => tel.GetShort());
+            Section(tel, () => tel.ReadByte());
+            Section(tel, () => tel.GetUtf8String());
+            var longs = Section(tel, () => tel.GetInt());
+            if (longs.Count < 3 || longs[0] != (int)K_META.ELALL || longs[1] != (int)K_VOP.GETEXPR)
+                throw new StubException("Unknown parameter-block request " + string.Join(",", longs) + ".");
+            var e = _model.Find(SrvTransform.TransformId<ELObject>(ids[hasLogin ? 1 : 0]));
+            var vattr = ((K_VATTR)longs[2]).ToString();
+            var name = vattr.Substring(vattr.IndexOf('_') + 1);
+            Console.WriteLine("request {0} of {1}", vattr, e.Name);
+            var value = e.Get(char.ToLowerInvariant(name[0]) + name.Substring(1)) ?? throw new StubException(e.Name + " has no " + name + ".");
+            // ARG_Info's parameter-block form: the string count and the strings, then no booleans, longs or points;
+            // written in the layout SrvParamBlock.PbFromTel reads: a count, then per entry a string, an id and a long.
+            var counts = new[] { 1, 0, 0, 0 };
+            var reply = new SrvDataTelegram(0, SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH, SrvTelegram.TelFlag.None);
+            reply.WriteInt(counts.Length);
+            for (var i = 0; i < counts.Length; i++)
+            {
+                reply.PutUtf8String(i == 0 ? value : null);
+                SrvId.NULL.SerializeTo(reply);
+                reply.WriteInt(counts[i]);
+            }
+            reply.WriteInt(0);
+            reply.Flip();
+            return reply;
+        }
 
         Element FindModel(string name, K_ADMODEL kind)
         {

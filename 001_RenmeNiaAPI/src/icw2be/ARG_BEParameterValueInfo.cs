@@ -135,6 +135,20 @@ namespace RenmeNia.API.icw2be
     }
 
     /// <summary>
+    /// Get result values from a parameter block, in the order of Unmarshal.
+    /// </summary>
+    public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx)
+    {
+      this.StrType = pb.GetString();
+      this.StrName = pb.GetString();
+      this.StrValue = pb.GetString();
+      this.StrSort = pb.GetString();
+      this.KindDir = (K_PARAM_DIRKIND)pb.GetLong();
+      this.ListValues = pb.GetStringList(pb.GetLong());
+      this.ReadOnly = pb.GetBoolean();
+    }
+
+    /// <summary>
     /// Resolve IMarshalAble references.
     /// </summary>
     /// <param name="obj"></param>

@@ -555,6 +555,26 @@ namespace RenmeNia.API.icw2be
 				    }
 				}
 		}
+
+		/// <summary>
+		/// Unmarshal parameter block to state, in the order of Unmarshal; each sequence is a count
+		/// followed by its items.
+		/// </summary>
+		public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx)
+		{
+			this.IsProtected = pb.GetBoolean();
+			this.KindCmd = (K_CMD)pb.GetLong();
+			int count = pb.GetLong();
+			for (int idx = 0; idx < count; idx++)
+				this.SeqOwnLocked.Add(pb.GetId<ADLockAble>(srvctx));
+			count = pb.GetLong();
+			for (int idx = 0; idx < count; idx++)
+			{
+				ARG_BEParameterValueInfo val = new ARG_BEParameterValueInfo();
+				val.unmarshalFromPb(pb, srvctx);
+				this.Seq.Add(val);
+			}
+		}
         /// <summary>
         /// Only the nested value infos can hold references. The locked ids were already resolved
         /// against the context in Unmarshal.

@@ -56,6 +56,20 @@ public class ARG_File : SrvMarshalAble<ARG_File> {
     this.Content = srvtoken.GetSequenceTByte();
   }
 
+  public override void marshalToPb(SrvParamBlock pb) {
+    pb.PutString(this.Name);
+    pb.PutLong(this.IconIndex);
+    pb.PutString(this.FileType);
+    pb.PutByteArray(this.Content);
+  }
+
+  public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx) {
+    this.Name = pb.GetString();
+    this.IconIndex = pb.GetLong();
+    this.FileType = pb.GetString();
+    this.Content = ((System.IO.MemoryStream)pb.GetFile()).ToArray();
+  }
+
 } // ARG_File
 
 } // RenmeNia.API.icw2elem

@@ -82,6 +82,18 @@ public class ARG_Info : SrvMarshalAble<ARG_Info> {
   }
 
   /// <summary>
+  /// The same fields from a parameter block, each sequence a count followed by its items.
+  /// </summary>
+  public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx) {
+    this.SeqString = pb.GetStringList(pb.GetLong());
+    this.SeqBoolean = new List<bool>();
+    for (int cnt = pb.GetLong(); cnt > 0; cnt--)
+      this.SeqBoolean.Add(pb.GetBoolean());
+    this.SeqLong = new List<int>(pb.GetLongList(pb.GetLong()));
+    this.SeqPoint = pb.GetPointList(pb.GetLong());
+  }
+
+  /// <summary>
   /// Has nothing to resolve, because the record holds no element ids.
   /// </summary>
   public override void ResolveReferences(object obj) {

@@ -36,6 +36,14 @@ namespace RenmeNia.API.icw2elem
  			this.Name = tel.GetTString();
  			this.Vocl = M2TypeHelper.GetTypeOf(tel.GetEnum<K_VOCL>());
 		}
+		public override void marshalToPb(SrvParamBlock pb) {
+			pb.PutString(Name);
+			pb.PutLong((int)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
+		}
+		public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx) {
+			this.Name = pb.GetString();
+			this.Vocl = M2TypeHelper.GetTypeOf((K_VOCL)pb.GetLong());
+		}
 		public override void ResolveReferences(object obj) {}
 	}
 }
