@@ -258,6 +258,25 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
+        public void A7_ARefreshShowsARenameMadeThroughAnotherLogin()
+        {
+            Model shop = LoggedIn();
+            Start();
+            InoTreeControl_UML2 control = OpenTree(shop);
+            control.trvIno.Nodes[0].Expand();
+            Node(control.trvIno, "Domain").Expand();
+            ELNamedElement customer = LoggedIn(user: "bob", role: "Reviewer").AsExcellenceModel.ModelRoot
+                .GetOwnedElementTransitiveDownExcludeProfiles<MMStereotypeAble>(new K_CONTROL_OPTION[1]).OfType<ELNamedElement>().Single(e => e.Name == "Customer");
+            customer.Name = "Client";
+            try
+            {
+                Click(control, "btnAktualisieren");
+                Assert.Contains("Client", Texts(Node(control.trvIno, "Domain")));
+            }
+            finally { customer.Name = "Customer"; }
+        }
+
+        [Fact]
         public void A8_TheJumpToSourceOpensTheFileWithTheLinkElseTheClassAtItsLine()
         {
             Model shop = LoggedIn();

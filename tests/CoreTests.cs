@@ -75,6 +75,8 @@ namespace RenmeNia.Tests
     // B7: batch-program framework (the runs that need no server; the job itself is in ServerTests).
     public class BatchFrameworkTests
     {
+        public BatchFrameworkTests() => StaticApiServices.InitDefault();
+
         [Theory]
         [InlineData("bogus=1", "bogus")]
         [InlineData("RenmeNia.API.inohost=localhost.47101", "RenmeNia.API.server")]

@@ -5,6 +5,7 @@ using System.Linq;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
+using RenmeNia.API.icw2model;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.excellence;
@@ -163,6 +164,17 @@ namespace RenmeNia.Tests
             finally { customer.Name = "Customer"; }
         }
 
+        [Fact]
+        public void ACreatedElementShowsInItsOwnersList()
+        {
+            StandIns.BehindRefusal(() => _model.LoginUser("alice", "alice", "Developer"));
+            var domain = (ELContainerAble)Element("Domain");
+            Assert.NotEmpty(domain.GetOwnedElement<ELContAsgnAble>(null));
+            var comment = MECommentHelper.Create(_model, (MMStereotype)null, domain);
+            try { Assert.Contains(comment, domain.GetOwnedElement<ELContAsgnAble>(null)); }
+            finally { comment.Delete(); }
+        }
+
         // B6: the administration data answers empty when the licence server refuses.
         [Fact]
         public void ProjectDataAnswersEmptyWhenTheLicenceServerRefuses()
@@ -190,6 +202,20 @@ namespace RenmeNia.Tests
             StandIns.BehindRefusal(() => _model.LoginModelGuest("guest"));
             var url = AoxUrl.Parse(AoxUrl.CreateFrom((ELUUIDAble)Element("Customer")).ToString());
             Assert.Equal((StandIns.Repository, "INOX", "Shop", "6f1c2a10-0d51-4c8e-9a3f-5b0a1d2e3f02"), (url.Rep, url.ModelType, url.Model, url.Uuid));
+        }
+
+        // B9
+        [Fact]
+        public void TwoRepositoriesOnDifferentDataAnswerWithTheirOwnNames()
+        {
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "model.xml"), kunde = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(kunde, File.ReadAllText(data).Replace("Customer", "Kunde"));
+            var shops = new[] { data, kunde }.Select(file => _standIns.NewRepository(StandIns.Start("RenmeNia.Stubs.RepositoryServer", "RenmeNia.Stubs.Repository.Program", "--data", file)).GetExcellenceModel("Shop")).ToList();
+            shops.ForEach(shop => StandIns.BehindRefusal(() => shop.LoginUser("alice", "alice", "Developer")));
+            File.Delete(kunde);
+            var names = shops.Select(shop => shop.ModelRoot.GetOwnedElementTransitiveDownExcludeProfiles<MMStereotypeAble>().OfType<ELNamedElement>().Select(e => e.Name).ToList()).ToList();
+            Assert.Contains("Customer", names[0]);
+            Assert.Contains("Kunde", names[1]);
         }
 
         // B11

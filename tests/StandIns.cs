@@ -35,7 +35,7 @@ namespace RenmeNia.Tests
             StaticApiServices.InitDefault();
         }
 
-        static int Start(string assembly, string program, params string[] args)
+        internal static int Start(string assembly, string program, params string[] args)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -54,13 +54,14 @@ namespace RenmeNia.Tests
 
         /// <summary>
         /// The repository server as a caller builds it behind the licence refusal: from connection
-        /// data pointing at the repository stand-in, with the models of its data file.
+        /// data pointing at the repository stand-in (or the one on the port given), with the models
+        /// of its data file.
         /// </summary>
-        public RepositoryServer NewRepository()
+        public RepositoryServer NewRepository(int? port = null)
         {
             var lic = new LicenseServer("127.0.0.1", LicensePort);
-            var con = new SrvConnection(lic, new LSrvConData(Repository, "127.0.0.1", "127.0.0.1", RepositoryPort, 0, 0), null);
-            var rep = new RepositoryServer(con, Guid.NewGuid().ToString(), 1, new InoVersion(), "127.0.0.1", "127.0.0.1", RepositoryPort, "tests");
+            var con = new SrvConnection(lic, new LSrvConData(Repository, "127.0.0.1", "127.0.0.1", port ?? RepositoryPort, 0, 0), null);
+            var rep = new RepositoryServer(con, Guid.NewGuid().ToString(), 1, new InoVersion(), "127.0.0.1", "127.0.0.1", port ?? RepositoryPort, "tests");
             rep.CreateModels(new[] { new LSrvModelData(Repository, "Shop", K_ADMODEL.INOX), new LSrvModelData(Repository, "Billing", K_ADMODEL.INOX) });
             return rep;
         }

@@ -21,7 +21,7 @@ namespace RenmeNia.API.icw2bc
       public static BCPropertySet Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer) { 
 
             SrvConnection conn = srvCtx.Connection; 
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, 
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, 
                                                     SrvDataTelegram.DataTelTab.OCL);
             // The element class comes first and the command second. The command selects the
             // stereotype-based constructor, so it has to agree with the argument record written
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2bc
       public static BCPropertySet Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer) { 
 
             SrvConnection conn = srvCtx.Connection; 
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, 
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, 
                                                     SrvDataTelegram.DataTelTab.OCL);
             tel.PutEnum(K_VOCL.BCPropertySet); 
             // The command and argument type must change together. Pairing the template command
@@ -100,7 +100,7 @@ namespace RenmeNia.API.icw2bc
       public static BCProperty Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer) { 
 
             SrvConnection conn = srvCtx.Connection; 
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, 
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, 
                                                     SrvDataTelegram.DataTelTab.OCL);
             tel.PutEnum(K_VOCL.BCProperty); 
             tel.PutEnum(K_CMD.NewBCPropertyByStereotypeAndContainerOclCmd); 
@@ -128,7 +128,7 @@ namespace RenmeNia.API.icw2bc
       public static BCProperty Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer) { 
 
             SrvConnection conn = srvCtx.Connection; 
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, 
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, 
                                                     SrvDataTelegram.DataTelTab.OCL);
             tel.PutEnum(K_VOCL.BCProperty); 
             tel.PutEnum(K_CMD.NewBCPropertyByTemplateAndContainerOclCmd); 
@@ -165,7 +165,7 @@ namespace RenmeNia.API.icw2bc
       public static BCExpression Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer) { 
 
             SrvConnection conn = srvCtx.Connection; 
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, 
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, 
                                                     SrvDataTelegram.DataTelTab.OCL);
             tel.PutEnum(K_VOCL.BCExpression); 
             tel.PutEnum(K_CMD.NewBCExpressionByStereotypeAndContainerOclCmd); 
@@ -193,7 +193,7 @@ namespace RenmeNia.API.icw2bc
       public static BCExpression Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer) { 
 
             SrvConnection conn = srvCtx.Connection; 
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, 
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, 
                                                     SrvDataTelegram.DataTelTab.OCL);
             tel.PutEnum(K_VOCL.BCExpression); 
             tel.PutEnum(K_CMD.NewBCExpressionByTemplateAndContainerOclCmd); 

@@ -25,7 +25,7 @@ namespace RenmeNia.API.icw2brdia
 		public static BRDia Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer)
 		{
 			var connection = srvCtx.Connection;
-			var tlrq = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.TabFDataSrv);
+			var tlrq = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.TabFDataSrv);
 			tlrq.PutEnum(K_VOCL.BRDia);
 			tlrq.PutEnum(K_CMD.NewBRDiaByStereotypeAndContainerOclCmd);
 			tlrq.PutTString(srvCtx.CommandSequenceId);
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2brdia
 		public static BRDia Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer)
 		{
 			var connection = srvCtx.Connection;
-			var tlrq = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.TabFDataSrv);
+			var tlrq = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.TabFDataSrv);
 			tlrq.PutEnum(K_VOCL.BRDia);
 			tlrq.PutEnum(K_CMD.NewBRDiaByTemplateAndContainerOclCmd);
 			tlrq.PutTString(srvCtx.CommandSequenceId);

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2class
             // association-class type.
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             // The kind must agree with the command below, and with the generic type read from the
@@ -79,7 +79,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssocClass);
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssocClass);
@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssocClass);
@@ -205,7 +205,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssocClass);
@@ -248,7 +248,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssocClass);

@@ -28,7 +28,7 @@ namespace RenmeNia.API.icw2class
             // argument body.
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             // The object kind and the command together select the server operation, so they must
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssociation);
@@ -126,7 +126,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssociation);
@@ -169,7 +169,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             // The template overloads write the same header fields as the stereotype ones; only the
@@ -214,7 +214,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssociation);
@@ -256,7 +256,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             telReq.PutEnum(K_VOCL.CLAssociation);

@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLClassifierTemplateParameter Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLClassifierTemplateParameter);
 			req.PutEnum<K_CMD>(K_CMD.NewCLClassifierTemplateParameterByStereotypeAndContainerOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -41,7 +41,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLClassifierTemplateParameter Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLClassifierTemplateParameter);
 			req.PutEnum<K_CMD>(K_CMD.NewCLClassifierTemplateParameterByTemplateAndContainerOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLCommunicationPath Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer, IList<ELElement> seqSel) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLCommunicationPath);
 			req.PutEnum<K_CMD>(K_CMD.NewCLCommunicationPathByStereotypeAndContainerSequenceOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -44,7 +44,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLCommunicationPath Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohSource, ELElement ohTarget) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLCommunicationPath);
 			req.PutEnum<K_CMD>(K_CMD.NewCLCommunicationPathByStereotypeAndSourceTargetOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLCommunicationPath Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer, IList<ELElement> seqSel) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLCommunicationPath);
 			req.PutEnum<K_CMD>(K_CMD.NewCLCommunicationPathByTemplateAndContainerSequenceOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLCommunicationPath Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohSource, ELElement ohTarget) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLCommunicationPath);
 			req.PutEnum<K_CMD>(K_CMD.NewCLCommunicationPathByTemplateAndSourceTargetOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);

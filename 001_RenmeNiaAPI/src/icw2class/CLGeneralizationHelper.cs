@@ -26,7 +26,7 @@ namespace RenmeNia.API.icw2class
             // selection overload, but the request layout is the same as for associations.
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             // The kind, command and response type must all name the generalization.
@@ -71,7 +71,7 @@ namespace RenmeNia.API.icw2class
         {
             SrvConnection conn = srvCtx.Connection;
             SrvMemTelegram telReq = new SrvMemTelegram(
-                SrvDataTelegram.DataTelType.Request,
+                SrvDataTelegram.DataTelType.Command,
                 SrvDataTelegram.DataTelTab.OCL);
 
             // The template form uses its own command together with the template-based ARG type.

@@ -20,7 +20,7 @@ namespace RenmeNia.API.icw2class{
 			// Builds a command telegram in the same fixed header order as the other create
 			// helpers.
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLStructureElement);
 			req.PutEnum<K_CMD>(K_CMD.InsertStructureElementAtOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);

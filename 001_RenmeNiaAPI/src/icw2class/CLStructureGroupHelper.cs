@@ -16,9 +16,9 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLStructureGroup Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer) {
 			SrvConnection conn = srvCtx.Connection;
-			// Commands go out as Request telegrams, while the visible-template lookups use Query
+			// Commands go out as Command telegrams, while the visible-template lookups use Query
 			// telegrams.
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			// The header order is fixed: class tag, command, sequence id and name, login id, then
 			// the argument block. The server reads fields in this order, so none may be moved.
 			req.PutEnum<K_VOCL>(K_VOCL.CLStructureGroup);
@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLStructureGroup Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer, ELElement ohRequirement) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLStructureGroup);
 			req.PutEnum<K_CMD>(K_CMD.NewCLStructureGroupByStereotypeAndContainerWithRequirementOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -75,7 +75,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLStructureGroup Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLStructureGroup);
 			req.PutEnum<K_CMD>(K_CMD.NewCLStructureGroupByTemplateAndContainerOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLStructureGroup Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer, ELElement ohRequirement) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLStructureGroup);
 			req.PutEnum<K_CMD>(K_CMD.NewCLStructureGroupByTemplateAndContainerWithRequirementOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);

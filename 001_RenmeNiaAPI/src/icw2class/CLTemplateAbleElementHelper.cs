@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2class{
 		public static CLTemplateAbleElement CreateTemplateBoundElement(SrvContext srvCtx, CLTemplateAbleElement ohTemplate, IList<ARG_TemplateBoundParameter> seqPar) {
 			// Creates an element bound to ohTemplate, with the parameter bindings in seqPar.
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLTemplateAbleElement);
 			req.PutEnum<K_CMD>(K_CMD.CreateTemplateBoundElementOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);

@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLTemplateBinding Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohSource, ELElement ohTarget) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLTemplateBinding);
 			req.PutEnum<K_CMD>(K_CMD.NewCLTemplateBindingByStereotypeAndSourceTargetOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);
@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2class{
 		/// </summary>
 		public static CLTemplateBinding Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohSource, ELElement ohTarget) {
 			SrvConnection conn = srvCtx.Connection;
-			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request,SrvDataTelegram.DataTelTab.ASFC); 
+			SrvMemTelegram req = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,SrvDataTelegram.DataTelTab.ASFC); 
 			req.PutEnum<K_VOCL>(K_VOCL.CLTemplateBinding);
 			req.PutEnum<K_CMD>(K_CMD.NewCLTemplateBindingByTemplateAndSourceTargetOclCmd);
 			req.PutTString(srvCtx.CommandSequenceId);

@@ -27,7 +27,7 @@ namespace RenmeNia.API.icw2dbdia {
             // command sequence id and name, login id, then the argument block. The server reads
             // the fields by position, so the order has to stay the same.
             SrvConnection conn = srvCtx.Connection;
-            SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.ICW2);
+            SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.ICW2);
             request.PutEnum(K_VOCL.DBDia);
             request.PutEnum(K_CMD.NewDBDiaByStereotypeAndContainerOclCmd);
             request.PutTString(srvCtx.CommandSequenceId);
@@ -67,7 +67,7 @@ namespace RenmeNia.API.icw2dbdia {
             // This is the same sequence as the stereotype overload, but with the template command
             // and argument type.
             SrvConnection conn = srvCtx.Connection;
-            SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.ICW2);
+            SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.ICW2);
             request.PutEnum(K_VOCL.DBDia);
             request.PutEnum(K_CMD.NewDBDiaByTemplateAndContainerOclCmd);
             request.PutTString(srvCtx.CommandSequenceId);

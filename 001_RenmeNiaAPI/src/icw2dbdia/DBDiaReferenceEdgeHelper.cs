@@ -68,7 +68,7 @@ namespace RenmeNia.API.icw2dbdia {
 				public static DBDiaTableNode MergeSiblingTables(SrvContext srvCtx, IList<ELElement> seq) {
 					//create request
 					SrvConnection conn = srvCtx.Connection;
-					SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.ICW2);
+					SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.ICW2);
 					request.PutEnum(K_VOCL.DBDiaReferenceEdge);
 					request.PutEnum(K_CMD.MergeSiblingTablesOclCmd);
             // Command requests carry the command sequence id and name after the command and before
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2dbdia {
 				public static List<DBDiaTableNode> MergeToForeign(SrvContext srvCtx, IList<ELElement> seq) {
 					// create request telegram
 					SrvConnection conn = srvCtx.Connection;
-					SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.ICW2);
+					SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.ICW2);
 					request.PutEnum(K_VOCL.DBDiaReferenceEdge);
 					request.PutEnum(K_CMD.MergeToForeignOclCmd);
             request.PutTString(srvCtx.CommandSequenceId);
@@ -116,7 +116,7 @@ namespace RenmeNia.API.icw2dbdia {
         public static List<DBDiaTableNode> MergeToUnique(SrvContext srvCtx, IList<DBDiaReferenceEdge> seqForeign, IList<int> seqCard) {
           // create request telegram
           SrvConnection conn = srvCtx.Connection;
-          SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.ICW2);
+          SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.ICW2);
           request.PutEnum(K_VOCL.DBDiaReferenceEdge);
           request.PutEnum(K_CMD.MergeToUniqueOclCmd);
           request.PutTString(srvCtx.CommandSequenceId);

@@ -22,7 +22,7 @@ namespace RenmeNia.API.icw2dbdia
       // The request layout is: selector, command, sequence id and name, login id, element ids. The
       // server decodes the fields by position.
       SrvConnection conn = srvCtx.Connection;
-      SrvMemTelegram arg = new SrvMemTelegram(SrvDataTelegram.DataTelType.VOCL, SrvDataTelegram.DataTelTab.DBDiaTableNode);
+      SrvMemTelegram arg = new SrvMemTelegram(SrvDataTelegram.DataTelType.OCLCMD, SrvDataTelegram.DataTelTab.DBDiaTableNode);
       arg.PutEnum<K_VOCL>(K_VOCL.DBDiaTableNode);
       arg.PutEnum<K_CMD>(K_CMD.MergeSiblingTablesOclCmd);
       arg.PutTString(srvCtx.CommandSequenceId);
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2dbdia
     public static DBDiaTableNode SplitV(SrvContext srvCtx, IList<ELElement> seq)
     {
       SrvConnection conn = srvCtx.Connection;
-      SrvMemTelegram arg = new SrvMemTelegram(SrvDataTelegram.DataTelType.VOCL, SrvDataTelegram.DataTelTab.DBDiaTableNode);
+      SrvMemTelegram arg = new SrvMemTelegram(SrvDataTelegram.DataTelType.OCLCMD, SrvDataTelegram.DataTelTab.DBDiaTableNode);
       arg.PutEnum<K_VOCL>(K_VOCL.DBDiaTableNode);
       // The request is built the same way as for a merge; only the command differs.
       arg.PutEnum<K_CMD>(K_CMD.SplitVOclCmd);

@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       var srvCon = srvCtx.Connection;
       // Header order: object kind, command, sequence id and name, then the login id. The server
       // reads them positionally.
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.REQ, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGAdditionalHeading);
       reqTel.PutEnum(K_CMD.DGHierCreateOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -59,7 +59,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
     public static DGAdditionalHeading DGHierDelete(srv.SrvContext srvCtx, IList<MMMetamodelElement> seqOh) // DGAdditionalHeading
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.REQ, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGAdditionalHeading);
       reqTel.PutEnum(K_CMD.DGHierDeleteOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
     public static DGAdditionalHeading DGHierMerge(srv.SrvContext srvCtx, IList<MMMetamodelElement> seqOh) // DGAdditionalHeading
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.REQ, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGAdditionalHeading);
       reqTel.PutEnum(K_CMD.DGHierMergeOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);

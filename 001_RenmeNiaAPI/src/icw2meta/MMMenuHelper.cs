@@ -21,7 +21,7 @@ namespace RenmeNia.API.icw2meta
     {
       // Initialisierung / init
       SrvConnection SrvConn = srvCtx.Connection;
-      SrvMemTelegram telOut = new SrvMemTelegram( SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.Request );
+      SrvMemTelegram telOut = new SrvMemTelegram( SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.Request );
       // Stays null when the context has no login, and the null id is then sent as it is.
       ADLogin oidLogin = null;
       if( srvCtx.Login != null ) oidLogin = srvCtx.Login.AsExcellence.LoginId;

@@ -14,7 +14,7 @@ namespace RenmeNia.API.icw2meta
     {
       // Initialisierung / init
       SrvConnection SrvConn = srvCtx.Connection;
-      SrvMemTelegram telOut = new SrvMemTelegram( SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.Request );
+      SrvMemTelegram telOut = new SrvMemTelegram( SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.Request );
       ADLogin oidLogin = null;
       if( srvCtx.Login != null ) oidLogin = srvCtx.Login.AsExcellence.LoginId;
       telOut.PutEnum<K_VOCL>( K_VOCL.MMVerify );

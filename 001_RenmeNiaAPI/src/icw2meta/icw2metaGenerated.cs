@@ -11,7 +11,7 @@ namespace RenmeNia.API.icw2meta
         public static List<MMFilterProperty> Create(SrvContext srvCtx, MMFilter ohFilter, IList<MM2Property> seqProp)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMFilterProperty);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.CreateOclCmd);
@@ -111,13 +111,13 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>
-        /// Sends the same argument layout as GetTransformPreView, but as a Request with the command
+        /// Sends the same argument layout as GetTransformPreView, but as a Command with the command
         /// sequence id and name. The ids of the elements that result are returned.
         /// </summary>
         public static List<MMStereotypeAble> TransformInstance(SrvContext srvCtx, IList<MMStereotypeAble> seqSel, MMMenuItem ohMenueItem, icw2elem.ELElement ohReq)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMCommentContainerAble);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.TransformInstanceOclCmd);
@@ -150,7 +150,7 @@ namespace RenmeNia.API.icw2meta
         public static MMSyncSet Create(SrvContext srvCtx, MMProfile ohProfile, MMStereotype ohStereotype)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMSyncSet);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.CreateOclCmd);
@@ -185,7 +185,7 @@ namespace RenmeNia.API.icw2meta
         public static void CreateMatchingSyncSetProperty(SrvContext srvCtx, icw2elem.ELElement item)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMSyncSetProperty);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.CreateMatchingSyncSetPropertyOclCmd);
@@ -211,7 +211,7 @@ namespace RenmeNia.API.icw2meta
         public static MMSyncSetProperty Create(SrvContext srvCtx, icw2elem.ELElement item)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMSyncSetProperty);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.CreateOclCmd);
@@ -237,7 +237,7 @@ namespace RenmeNia.API.icw2meta
         public static void SynchronizeProperty(SrvContext srvCtx, MMStereotypeAble targetItem, MM2TypedElement targetProperty, MMStereotypeAble sourceItem, MM2TypedElement sourceProperty)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMSyncSetProperty);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.SynchronizePropertyOclCmd);
@@ -270,7 +270,7 @@ namespace RenmeNia.API.icw2meta
         public static MMStereotypeProperty Create(SrvContext srvCtx, MMProfile ohProfile, MM2Classification ohMM2Classification, icw2elem.K_TYPE kType)
         {
             SrvConnection srvCnn = srvCtx.Connection;
-            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Request, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
+            protocol.SrvMemTelegram tgReq = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.OCL_Methode);
 
             tgReq.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MMStereotypeProperty);
             tgReq.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.CreateOclCmd);

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEAbstraction Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             // The class tag must match the result type read from the reply, or the returned id
             // will have the wrong type.
@@ -57,7 +57,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEAbstraction Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             tel.PutEnum<K_VOCL>(K_VOCL.MEAbstraction);
             tel.PutEnum<K_CMD>(K_CMD.NewMEAbstractionByTemplateAndSourceTargetOclCmd);

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEComment Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohContainer)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             // The class tag must precede the command tag; the server reads the telegram in exactly
             // this field order.
@@ -60,7 +60,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEComment Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohContainer)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             tel.PutEnum<K_VOCL>(K_VOCL.MEComment);
             tel.PutEnum<K_CMD>(K_CMD.NewMECommentByTemplateAndContainerOclCmd);

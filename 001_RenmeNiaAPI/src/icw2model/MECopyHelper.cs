@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2model {
     /// </summary>
     public static RenmeNia.API.icw2model.MECopy Create(RenmeNia.API.srv.SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget) {
       SrvConnection srvConn = srvCtx.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
       tel.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(K_VOCL.MECopy);
       tel.PutEnum<RenmeNia.API.icw2elem.K_CMD>(K_CMD.NewMECopyByStereotypeAndSourceTargetOclCmd);
       tel.PutTString(srvCtx.CommandSequenceId);
@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2model {
     /// </summary>
     public static RenmeNia.API.icw2model.MECopy Create(RenmeNia.API.srv.SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget) {
       SrvConnection srvConn = srvCtx.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
       tel.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(K_VOCL.MECopy);
       tel.PutEnum<RenmeNia.API.icw2elem.K_CMD>(K_CMD.NewMECopyByTemplateAndSourceTargetOclCmd);
       tel.PutTString(srvCtx.CommandSequenceId);

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MECreateRedirect Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget, RenmeNia.API.icw2elem.ELElement ohRequirement)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             tel.PutEnum<K_VOCL>(K_VOCL.MECreateRedirect);
             // The command code selects the stereotype variant; it must stay paired with the
@@ -62,7 +62,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MECreateRedirect Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget, RenmeNia.API.icw2elem.ELElement ohRequirement)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             tel.PutEnum<K_VOCL>(K_VOCL.MECreateRedirect);
             // Paired with the template argument type below; the command code and argument type

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEMappingDependency Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             // The class tag must agree with the generic type used when reading the reply id.
             tel.PutEnum<K_VOCL>(K_VOCL.MEMappingDependency);
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEMappingDependency Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             tel.PutEnum<K_VOCL>(K_VOCL.MEMappingDependency);
             // Changing this command without changing the argument type would send a body the

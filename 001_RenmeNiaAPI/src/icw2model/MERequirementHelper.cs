@@ -15,7 +15,7 @@ namespace RenmeNia.API.icw2model {
     /// </summary>
     public static RenmeNia.API.icw2model.MERequirement Create(RenmeNia.API.srv.SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohContainer) {
       SrvConnection srvConn = srvCtx.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
       tel.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(K_VOCL.MERequirement);
       tel.PutEnum<RenmeNia.API.icw2elem.K_CMD>(K_CMD.NewMERequirementByStereotypeAndContainerOclCmd);
       tel.PutTString(srvCtx.CommandSequenceId);
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2model {
     /// </summary>
     public static RenmeNia.API.icw2model.MERequirement Create(RenmeNia.API.srv.SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohContainer) {
       SrvConnection srvConn = srvCtx.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
       tel.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(K_VOCL.MERequirement);
       tel.PutEnum<RenmeNia.API.icw2elem.K_CMD>(K_CMD.NewMERequirementByTemplateAndContainerOclCmd);
       tel.PutTString(srvCtx.CommandSequenceId);

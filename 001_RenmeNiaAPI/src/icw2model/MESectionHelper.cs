@@ -53,7 +53,7 @@ namespace RenmeNia.API.icw2model {
     /// </summary>
     public static void AssignSectionLoginAble(RenmeNia.API.srv.SrvContext srvCtx, RenmeNia.API.icw2elem.ELElement item) {
       SrvConnection srvConn = srvCtx.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
       tel.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(K_VOCL.MESection);
       tel.PutEnum<RenmeNia.API.icw2elem.K_CMD>(K_CMD.AssignSectionLoginAbleOclCmd);
       tel.PutTString(srvCtx.CommandSequenceId);
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2model {
     /// </summary>
     public static RenmeNia.API.icw2model.MESection Create(RenmeNia.API.srv.SrvContext srvCtx, RenmeNia.API.icw2model.MESection ohSection, string strName) {
       SrvConnection srvConn = srvCtx.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.ID_API_INNOVATOR_SERVER_SERVICE);
       tel.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(K_VOCL.MESection);
       tel.PutEnum<RenmeNia.API.icw2elem.K_CMD>(K_CMD.CreateOclCmd);
       tel.PutTString(srvCtx.CommandSequenceId);

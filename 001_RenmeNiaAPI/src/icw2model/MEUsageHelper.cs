@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEUsage Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMStereotype ohStereotype, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             // The class and command tags come first and select both the server command and the
             // argument decoding.
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2model
         public static RenmeNia.API.icw2model.MEUsage Create(SrvContext srvCtx, RenmeNia.API.icw2meta.MMCreateTemplate ohTemplate, RenmeNia.API.icw2elem.ELContainerAble ohSource, RenmeNia.API.icw2elem.ELElement ohTarget)
         {
             SrvConnection cn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.Se);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.Se);
       
             tel.PutEnum<K_VOCL>(K_VOCL.MEUsage);
             // This command must match the template argument type built below.

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2sm
 		public static SMEntryPoint Create(SrvContext srvCtx, MMStereotype ohStereotype, ELContainerAble ohContainer)
 		{
 			SrvConnection srvcon = srvCtx.Connection;
-			SrvMemTelegram sts = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_Command);
+			SrvMemTelegram sts = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.icw2_Command);
 			sts.PutEnum<K_VOCL>(K_VOCL.SMEntryPoint);
 			sts.PutEnum<K_CMD>(K_CMD.NewSMEntryPointByStereotypeAndContainerOclCmd);
 			sts.PutTString(srvCtx.CommandSequenceId);
@@ -45,7 +45,7 @@ namespace RenmeNia.API.icw2sm
 		public static SMEntryPoint Create(SrvContext srvCtx, MMCreateTemplate ohTemplate, ELContainerAble ohContainer)
 		{
 			SrvConnection srvcon = srvCtx.Connection;
-			SrvMemTelegram sts = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_Command);
+			SrvMemTelegram sts = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.icw2_Command);
 			sts.PutEnum<K_VOCL>(K_VOCL.SMEntryPoint);
 			sts.PutEnum<K_CMD>(K_CMD.NewSMEntryPointByTemplateAndContainerOclCmd);
 			sts.PutTString(srvCtx.CommandSequenceId);

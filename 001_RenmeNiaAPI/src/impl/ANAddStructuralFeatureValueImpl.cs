@@ -151,9 +151,9 @@ namespace RenmeNia.API.impl
     {
       SrvConnection con = id.Context.Connection;
 
-      // Unlike the queries, this is built as a Data telegram, not a Request. It is addressed to
+      // Unlike the queries, this is built as a command telegram, not a Request. It is addressed to
       // the specific ANAddStructuralFeatureValue class.
-      SrvMemTelegram req = new SrvMemTelegram(SrvMemTelegram.DataTelType.Data, SrvMemTelegram.DataTelTab.File);
+      SrvMemTelegram req = new SrvMemTelegram(SrvMemTelegram.DataTelType.DataCmd, SrvMemTelegram.DataTelTab.File);
       req.PutEnum(K_VOCL.ANAddStructuralFeatureValue);
       req.PutEnum(K_CMD.MaintainCmd);
       // The command sequence id and name come right after the command code. They tie this maintain

@@ -40,10 +40,10 @@ namespace RenmeNia.API.impl
         internal static void MaintainImpl(ANReply id)
         {
             SrvConnection conn = id.Context.Connection;
-            // Maintain is sent as a MemReq telegram, not MemQue, because it is a command rather
+            // Maintain is sent as a Command telegram, not MemQue, because it is a command rather
             // than a query.
             SrvMemTelegram tel
-                    = new SrvMemTelegram(SrvDataTelegram.DataTelType.MemReq,
+                    = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command,
                             SrvDataTelegram.DataTelTab.IccA);
             // Maintain addresses the reply class directly. The view queries below go through the
             // general element class instead.

@@ -77,7 +77,7 @@ namespace RenmeNia.API.impl {
         IList<MEModelElement> seqElem) {
       SrvConnection cnc = id.Context.Connection;
       SrvMemTelegram req = new SrvMemTelegram(
-          SrvDataTelegram.DataTelType.Req,
+          SrvDataTelegram.DataTelType.Cmd,
           SrvDataTelegram.DataTelTab.CLDiaCompartmentAbleNode);
       req.PutEnum(K_VOCL.CLDiaCompartmentAbleNode);
       req.PutEnum(K_CMD.AddCompartmentContentCmd);
@@ -113,7 +113,7 @@ namespace RenmeNia.API.impl {
         CLDiaCompartmentAbleNode id) {
       SrvConnection cnc = id.Context.Connection;
       SrvMemTelegram req = new SrvMemTelegram(
-          SrvDataTelegram.DataTelType.Req,
+          SrvDataTelegram.DataTelType.Cmd,
           SrvDataTelegram.DataTelTab.CLDiaCompartmentAbleNode);
       req.PutEnum(K_VOCL.CLDiaCompartmentAbleNode);
       req.PutEnum(K_CMD.ReplaceByHierNodeCmd);

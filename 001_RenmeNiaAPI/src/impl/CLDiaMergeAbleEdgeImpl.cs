@@ -22,11 +22,11 @@ namespace RenmeNia.API.impl
         internal static void ReconnectEdgeImpl(CLDiaMergeAbleEdge id, ELElement ohNew, K_SIDE kSide)
         {
             srv.SrvConnection con = id.Context.Connection;
-            // This is a data request (ReqData), unlike the owner lookups below, which are queries
+            // This is a command (Command), unlike the owner lookups below, which are queries
             // (ReqQuery).
             srv.protocol.SrvMemTelegram tel = new
                 srv.protocol.SrvMemTelegram(
-                    srv.protocol.SrvDataTelegram.DataTelType.ReqData,
+                    srv.protocol.SrvDataTelegram.DataTelType.Command,
                     srv.protocol.SrvDataTelegram.DataTelTab.CORBA);
             // The fields are written in a fixed order: vocabulary, command, command sequence id
             // and name, login, target id, argument header, argument body. The server reads them in

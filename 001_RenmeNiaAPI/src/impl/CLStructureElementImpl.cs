@@ -275,14 +275,14 @@ internal class CLStructureElementImpl : SrvId,
 	#endregion MSET of List<CLStructureElement> CreateCopyFromGroupAble(ELViewGroupAble ohGroupAble, bool copyRecursive, bool useInGroup, ARG_StereotypeRelationsOut valStereoRel)  (IMPL Section)
 
 	/// <summary>
-	/// Unlike the info and view requests, this is a TT_REQ carrying the context's command sequence
+	/// Unlike the info and view requests, this is a DTT_COMMAND carrying the context's command sequence
 	/// id and name. These two strings are written right after the command and before the login id,
 	/// matching the sequential layout of the other telegrams.
 	/// </summary>
 	internal static List<CLStructureElement> CreateCopyFromGroupAbleImpl(CLStructureElement id, ELViewGroupAble ohGroupAble, bool copyRecursive, bool useInGroup, ARG_StereotypeRelationsOut valStereoRel)
 	{
 		var cmd = id.Context.Connection;
-		var __inoTelIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.TT_REQ, SrvDataTelegram.DataTelTab.TD_INO);
+		var __inoTelIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTT_COMMAND, SrvDataTelegram.DataTelTab.TD_INO);
 		__inoTelIn.PutEnum(K_VOCL.CLStructureElement);
 		__inoTelIn.PutEnum(K_CMD.CreateCopyFromGroupAbleCmd);
 		__inoTelIn.PutTString(id.Context.CommandSequenceId);
@@ -314,13 +314,13 @@ internal class CLStructureElementImpl : SrvId,
 	#endregion MSET of List<CLStructureElement> CreateEntriesForClassifierFeatures(ELClassifier ohClassifier)  (IMPL Section)
 
 	/// <summary>
-	/// Same TT_REQ layout as the group copy, with the classifier as the only argument. Returns the
+	/// Same DTT_COMMAND layout as the group copy, with the classifier as the only argument. Returns the
 	/// entries created for the classifier's features.
 	/// </summary>
 	internal static List<CLStructureElement> CreateEntriesForClassifierFeaturesImpl(CLStructureElement id, ELClassifier ohClassifier)
 	{
 		var cmd = id.Context.Connection;
-		var __inoTelIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.TT_REQ, SrvDataTelegram.DataTelTab.TD_INO);
+		var __inoTelIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTT_COMMAND, SrvDataTelegram.DataTelTab.TD_INO);
 		__inoTelIn.PutEnum(K_VOCL.CLStructureElement);
 		__inoTelIn.PutEnum(K_CMD.CreateEntriesForClassifierFeaturesCmd);
 		__inoTelIn.PutTString(id.Context.CommandSequenceId);
@@ -352,7 +352,7 @@ internal class CLStructureElementImpl : SrvId,
 	internal static void RemoveEntriesForClassifierFeaturesImpl(CLStructureElement id, ELClassifier ohClassifier)
 	{
 		var cmd = id.Context.Connection;
-		var __inoTelIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.TT_REQ, SrvDataTelegram.DataTelTab.TD_INO);
+		var __inoTelIn = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTT_COMMAND, SrvDataTelegram.DataTelTab.TD_INO);
 		__inoTelIn.PutEnum(K_VOCL.CLStructureElement);
 		__inoTelIn.PutEnum(K_CMD.RemoveEntriesForClassifierFeaturesCmd);
 		__inoTelIn.PutTString(id.Context.CommandSequenceId);

@@ -38,7 +38,7 @@ namespace RenmeNia.API.impl
 
         // Build request telegram
         var reqTel = new srv.protocol.SrvMemTelegram(
-            srv.protocol.SrvDataTelegram.DataTelType.Req,
+            srv.protocol.SrvDataTelegram.DataTelType.Cmd,
             srv.protocol.SrvDataTelegram.DataTelTab.VOCL63_V3);
         // The fields below form the wire layout: handler vocl, command, sequence id, sequence
         // name, login, target. The server reads them in this order, so inserting, dropping or
@@ -75,7 +75,7 @@ namespace RenmeNia.API.impl
 
         // Build request telegram
         var reqTel = new srv.protocol.SrvMemTelegram(
-            srv.protocol.SrvDataTelegram.DataTelType.Req,
+            srv.protocol.SrvDataTelegram.DataTelType.Cmd,
             srv.protocol.SrvDataTelegram.DataTelTab.VOCL63_V3);
         reqTel.PutEnum(K_VOCL.DBDiaTableNode); // vocl
         reqTel.PutEnum(K_CMD.SplitMergedTableCmd); // cmd

@@ -43,9 +43,9 @@ namespace RenmeNia.API.impl
         internal static System.Collections.Generic.List<RenmeNia.API.icw2db.DBViewColumn> MaintainAddAllColumnsImpl(RenmeNia.API.icw2db.DBViewFrom id)
         {
         SrvConnection srv = id.Context.Connection;
-        // A Req telegram on the DB table. Every field after this point is read back by the server
+        // A Cmd telegram on the DB table. Every field after this point is read back by the server
         // in the order it is written, so the order of the Put calls must not change.
-        SrvMemTelegram t1 = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req,SrvDataTelegram.DataTelTab.DB);
+        SrvMemTelegram t1 = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd,SrvDataTelegram.DataTelTab.DB);
         t1.PutEnum(K_VOCL.DBViewFrom);
         t1.PutEnum(K_CMD.MaintainAddAllColumnsCmd);
         // The command sequence id and name go before the login and the entry id, unlike the view

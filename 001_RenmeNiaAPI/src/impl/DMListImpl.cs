@@ -35,9 +35,9 @@ namespace RenmeNia.API.impl
     internal static RenmeNia.API.icw2dm.DMLiteralExpression AddListEntryImpl(RenmeNia.API.icw2dm.DMList id, RenmeNia.API.icw2dm.DMLiteralExpression ohExpr)
     {
       RenmeNia.API.srv.SrvConnection        con   = id.Context.Connection;
-      // This telegram is typed Request, while the read-only queries in this class use Message. The
+      // This telegram is typed Command, while the read-only queries in this class use Message. The
       // adding command is the only one here that also carries the command sequence id and name.
-      RenmeNia.API.srv.protocol.SrvMemTelegram tel  = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.Request, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.DM);
+      RenmeNia.API.srv.protocol.SrvMemTelegram tel  = new RenmeNia.API.srv.protocol.SrvMemTelegram(RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType.Command, RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab.DM);
 
       tel.PutEnum(RenmeNia.API.icw2elem.K_VOCL.DMList);
       tel.PutEnum(RenmeNia.API.icw2elem.K_CMD.AddListEntryCmd);

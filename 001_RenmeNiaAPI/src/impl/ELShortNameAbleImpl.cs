@@ -158,7 +158,7 @@ namespace RenmeNia.API.impl
             return SetUniqueShortNameImpl(this, nameStart);
         }
         /// <summary>
-        /// Unlike the InfoReq reads, this is sent as a REQ under the ELShortNameAble vocabulary. It
+        /// Unlike the InfoReq reads, this is sent as a CMD under the ELShortNameAble vocabulary. It
         /// carries the context's command sequence id and name ahead of the login id, so the change
         /// is booked under the current command sequence. That order must match what the server
         /// expects.
@@ -166,7 +166,7 @@ namespace RenmeNia.API.impl
         internal static string SetUniqueShortNameImpl(ELShortNameAble id, string nameStart)
         {
             SrvConnection conn = id.Context.Connection;
-            SrvMemTelegram telI = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.T703);
+            SrvMemTelegram telI = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.T703);
             telI.PutEnum(K_VOCL.ELShortNameAble);
             telI.PutEnum(K_CMD.SetUniqueShortNameCmd);
             telI.PutTString(id.Context.CommandSequenceId);

@@ -46,9 +46,9 @@ namespace RenmeNia.API.impl
 		)
 		{
 			SrvConnection conn = id.Context.Connection;
-			// This is a plain Request, not a RequestView like the lookups below, because it
+			// This is a Command, not a RequestView like the lookups below, because it
 			// changes the attribute rather than reading a view.
-			SrvMemTelegram arg = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.API);
+			SrvMemTelegram arg = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.API);
 
 			// The vocabulary is ERAttribute here, while the view lookups address ELElement. The
 			// server dispatches on this pair, so the two must match the command.

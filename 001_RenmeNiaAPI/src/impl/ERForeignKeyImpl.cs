@@ -152,9 +152,9 @@ namespace RenmeNia.API.impl
         internal static IMForeignKeyAble MaintainAssignForeignKeyAbleImpl(ERForeignKey id)
         {
             var srvConn = id.Context.Connection;
-            // Maintain commands use a Data telegram in the ERForeignKey vocabulary, not the Data2
+            // Maintain commands use a DataCmd telegram in the ERForeignKey vocabulary, not the Data2
             // ViewReq form used for reads.
-            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.MEMORYDATA);
+            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.MEMORYDATA);
             tel.PutEnum(K_VOCL.ERForeignKey);
             tel.PutEnum(K_CMD.MaintainAssignForeignKeyAbleCmd);
             // The context's command sequence id and name come before the login id. Every Maintain
@@ -180,7 +180,7 @@ namespace RenmeNia.API.impl
         internal static List<MEStereotypeAble> MaintainImpl(ERForeignKey id)
         {
             var srvConn = id.Context.Connection;
-            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.MEMORYDATA);
+            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.MEMORYDATA);
             tel.PutEnum(K_VOCL.ERForeignKey);
             tel.PutEnum(K_CMD.MaintainCmd);
             tel.PutTString(id.Context.CommandSequenceId);
@@ -206,7 +206,7 @@ namespace RenmeNia.API.impl
         internal static List<IMKeyRelationshipFeature> MaintainCreateForeignAttributesImpl(ERForeignKey id)
         {
             var srvConn = id.Context.Connection;
-            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.MEMORYDATA);
+            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.MEMORYDATA);
             tel.PutEnum(K_VOCL.ERForeignKey);
             tel.PutEnum(K_CMD.MaintainCreateForeignAttributesCmd);
             tel.PutTString(id.Context.CommandSequenceId);
@@ -232,7 +232,7 @@ namespace RenmeNia.API.impl
         internal static IMForeignKeyAble MaintainCreateRelationshipImpl(ERForeignKey id)
         {
             var srvConn = id.Context.Connection;
-            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.MEMORYDATA);
+            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.MEMORYDATA);
             tel.PutEnum(K_VOCL.ERForeignKey);
             tel.PutEnum(K_CMD.MaintainCreateRelationshipCmd);
             tel.PutTString(id.Context.CommandSequenceId);
@@ -256,7 +256,7 @@ namespace RenmeNia.API.impl
         internal static List<MEStereotypeAble> MaintainHierarchicalPrimaryKeyImpl(ERForeignKey id)
         {
             var srvConn = id.Context.Connection;
-            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.MEMORYDATA);
+            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.MEMORYDATA);
             tel.PutEnum(K_VOCL.ERForeignKey);
             tel.PutEnum(K_CMD.MaintainHierarchicalPrimaryKeyCmd);
             tel.PutTString(id.Context.CommandSequenceId);
@@ -282,7 +282,7 @@ namespace RenmeNia.API.impl
         internal static void MaintainNotnullImpl(ERForeignKey id)
         {
             var srvConn = id.Context.Connection;
-            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.MEMORYDATA);
+            var tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.MEMORYDATA);
             tel.PutEnum(K_VOCL.ERForeignKey);
             tel.PutEnum(K_CMD.MaintainNotnullCmd);
             tel.PutTString(id.Context.CommandSequenceId);

@@ -48,7 +48,7 @@ namespace RenmeNia.API.impl
             // The data telegram's command selector has to come first, as vocabulary class
             // ERViewFrom, and the command after it. Both are written before any argument, and the
             // server reads the fields in exactly this order.
-            SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.Data, SrvDataTelegram.DataTelTab.IcwMeta );
+            SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.DataCmd, SrvDataTelegram.DataTelTab.IcwMeta );
             tel.PutEnum<K_VOCL>( K_VOCL.ERViewFrom );
             tel.PutEnum<K_CMD>( K_CMD.MaintainAddAllAttributesCmd );
             // The command sequence id and name go ahead of the login and the element id.

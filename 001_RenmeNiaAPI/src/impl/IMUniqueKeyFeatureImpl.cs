@@ -24,9 +24,9 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static System.Collections.Generic.List<icw2model.MEStereotypeAble> MaintainImpl(icw2im.IMUniqueKeyFeature id) {
 			SrvConnection conn = id.Context.Connection;
-			// C_REQ marks this as a command request. The read-only lookups further down send C_VAL
+			// CMD marks this as a command. The read-only lookups further down send T_REQ
 			// instead.
-			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.IMUniqueKeyFeature);
 			tel.PutEnum(icw2elem.K_CMD.MaintainCmd);
 			// The command sequence id and name go out before the login. This is the one thing that
@@ -63,7 +63,7 @@ namespace RenmeNia.API.impl
 		/// </summary>
 		internal static System.Collections.Generic.List<icw2im.IMKeyRelationshipFeature> MaintainKeyRelationshipFeaturesImpl(icw2im.IMUniqueKeyFeature id) {
 			SrvConnection conn = id.Context.Connection;
-			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.M2);
+			SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.M2);
 			tel.PutEnum(icw2elem.K_VOCL.IMUniqueKeyFeature);
 			tel.PutEnum(icw2elem.K_CMD.MaintainKeyRelationshipFeaturesCmd);
 			tel.PutTString(id.Context.CommandSequenceId);

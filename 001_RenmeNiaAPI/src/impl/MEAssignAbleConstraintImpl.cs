@@ -50,7 +50,7 @@ namespace RenmeNia.API.impl
 		        // name, login, center element, then the list) that the receiver reads
 		        // positionally, so changing the order or leaving out a field would break how the
 		        // request is decoded.
-		        SrvMemTelegram outgoing                 = new SrvMemTelegram( SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.SrvMemRPCTab );
+		        SrvMemTelegram outgoing                 = new SrvMemTelegram( SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.SrvMemRPCTab );
 		        outgoing.PutEnum       ( K_VOCL.MEAssignAbleConstraint            );    // source doc type
 		        outgoing.PutEnum       (K_CMD.AssignConstraintCmd                    );    // command type
 		        // The command sequence id and name from the context go with the request so the

@@ -570,11 +570,11 @@ namespace RenmeNia.API.impl
      */
     internal static MM2TypeRange CreateValueImpl(MM2TypedElement id)
     {
-      // Commands use telegram type Out instead of Request, and they carry the command sequence id
+      // Commands use telegram type Command instead of Request, and they carry the command sequence id
       // and name before the login. The server relies on that position to group the change into the
       // current command sequence.
       SrvConnection conn = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Out, SrvDataTelegram.DataTelTab.UIDataTab);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.UIDataTab);
       tel.PutEnum<K_VOCL>(K_VOCL.MM2TypedElement);
       tel.PutEnum<K_CMD>(K_CMD.CreateValueCmd);
       // Command sequence id and name must come right after the command and before the login id.
@@ -620,7 +620,7 @@ namespace RenmeNia.API.impl
     {
       // Command telegram. Sequence id and name precede the login, as in every *Cmd request here.
       SrvConnection conn = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Out, SrvDataTelegram.DataTelTab.UIDataTab);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.UIDataTab);
       tel.PutEnum<K_VOCL>(K_VOCL.MM2TypedElement);
       tel.PutEnum<K_CMD>(K_CMD.ModifyTypedElementCmd);
       tel.PutTString(id.Context.CommandSequenceId);
@@ -672,7 +672,7 @@ namespace RenmeNia.API.impl
       // Command telegram for the value-constraint dialog. Field order in the argument follows the
       // properties set below.
       SrvConnection conn = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Out, SrvDataTelegram.DataTelTab.UIDataTab);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.UIDataTab);
       tel.PutEnum<K_VOCL>(K_VOCL.MM2TypedElement);
       tel.PutEnum<K_CMD>(K_CMD.ModifyValueConstraintDlgCmd);
       tel.PutTString(id.Context.CommandSequenceId);
@@ -717,7 +717,7 @@ namespace RenmeNia.API.impl
       // Sends the full list of predefined values in one command. It is not a delta against the
       // existing list.
       SrvConnection conn = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Out, SrvDataTelegram.DataTelTab.UIDataTab);
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.UIDataTab);
       tel.PutEnum<K_VOCL>(K_VOCL.MM2TypedElement);
       tel.PutEnum<K_CMD>(K_CMD.PredefinedValuesDlgCmd);
       tel.PutTString(id.Context.CommandSequenceId);

@@ -454,16 +454,16 @@ namespace RenmeNia.API.impl {
     }
     
     /// <summary>
-    /// Changes label values by name in a single set request. checkCnstr is passed to the server
+    /// Changes label values by name in a single command. checkCnstr is passed to the server
     /// unchanged.
     /// </summary>
     internal static void ModifyLabelValuesByNameImpl(MMLabelAble id, 
       IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault = null, bool checkCnstr = true) {
 			SrvConnection tunnel = id.Context.Connection;
-			// This is a set request, not a command, and it carries the context's command sequence
+			// This is a command, and it carries the context's command sequence
 			// id and name ahead of the login. The server can use these to group the change with
 			// others in the same sequence.
-			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.SetReq, SrvDataTelegram.DataTelTab.DataTelTab);
+			SrvMemTelegram request = new SrvMemTelegram(SrvDataTelegram.DataTelType.Cmd, SrvDataTelegram.DataTelTab.DataTelTab);
 			request.PutEnum(K_VOCL.MMLabelAble);
 			request.PutEnum(K_CMD.ModifyLabelValuesByNameCmd);
 			request.PutTString(id.Context.CommandSequenceId);

@@ -56,9 +56,9 @@ namespace RenmeNia.API.impl {
         /// </summary>
         internal static new void BuildDiagramImpl (RenmeNia.API.icw2smdia.SMDia id) {
           var connection = id.Context.Connection;
-          // A Req telegram on the AIF table, unlike the Get telegrams used by the read members
+          // A Cmd telegram on the AIF table, unlike the Get telegrams used by the read members
           // below.
-          var cmd = new srvp.SrvMemTelegram(srvp.SrvDataTelegram.DataTelType.Req, srvp.SrvDataTelegram.DataTelTab.AIF);
+          var cmd = new srvp.SrvMemTelegram(srvp.SrvDataTelegram.DataTelType.Cmd, srvp.SrvDataTelegram.DataTelTab.AIF);
           cmd.PutEnum(K_VOCL.SMDia);
           cmd.PutEnum(K_CMD.BuildDiagramCmd);
           // The current command sequence id and name travel with the request, so the build is tied

@@ -193,6 +193,7 @@ namespace RenmeNia.API.impl
 			// Writes a fixed 6 bytes with no length prefix, matching IdFromMemTel.
 			tel.PutShort((short)this._vocl);
 			tel.WriteInt(_id);
+			if (tel.Context == null) tel.Context = srvCtx;
 		}
 		public virtual SrvContext Context
 		{

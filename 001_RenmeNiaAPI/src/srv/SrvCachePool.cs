@@ -111,11 +111,11 @@ namespace RenmeNia.API.srv
 		{
 			if (ctx == null)
 			{
-				SrvDataTelegramCache cache;
 				GetDefaultCache().Clear();
-				foreach (SrvContext tmpCtx in pool.Keys)
+				// The caches themselves, not looked up by their keys: a renamed model no longer hashes
+				// as it did when its cache was put.
+				foreach (SrvDataTelegramCache cache in pool.Values)
 				{
-					cache = pool.GetEntry(tmpCtx);
 					cache.Clear();
 				}
 			}

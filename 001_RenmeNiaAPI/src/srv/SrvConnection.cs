@@ -28,7 +28,7 @@ namespace RenmeNia.API.srv
 
         public LicenseServer LicSrv { get; }
 
-        /// <summary>Caches replies per context (calls without a context share the pools' default cache).</summary>
+        /// <summary>Caches replies per context, given or the telegram's (calls without either share the pools' default cache).</summary>
         public SrvCachePool CachePool { get; } = new SrvCachePool();
 
         public string Host => _srvCon.HostName;
@@ -117,6 +117,7 @@ namespace RenmeNia.API.srv
             if (dataTel != null)
             {
                 dataTel.Flip();
+                ctx = ctx ?? dataTel.Context;
                 if (dataTel.IsModifyingTelegram)
                     CachePool.Clear(null);
                 else

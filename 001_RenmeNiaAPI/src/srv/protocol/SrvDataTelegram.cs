@@ -15,6 +15,8 @@ namespace RenmeNia.API.srv.protocol
         private const ushort LOMASK = 4095;
         protected internal DataTelType TeleType;
         protected internal DataTelTab TelTab;
+        /// <summary>The context of the first id put in; SrvConnection caches the reply under it.</summary>
+        internal SrvContext Context;
 
         /// <summary>
         /// The extra 4 bytes of size allow for the sub-header short and the zero short added by
