@@ -36,7 +36,7 @@ namespace RenmeNia.VStudio.AddIn
         }
 
         /// <summary>
-        /// 0 until set, which lets the licence server connection take its own default port.
+        /// 0 until set; the licence server connection then uses port 0 as it is (no default port).
         /// </summary>
         public int Port
         {

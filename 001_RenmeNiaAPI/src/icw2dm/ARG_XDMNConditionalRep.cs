@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNConditionalRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNConditionalRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNConditionalRep.cs
- // RenmeNia.API/ARG_XDMNConditionalRep.cs
+  // RenmeNia.API/ARG_XDMNConditionalRep.cs
   { // RenmeNia.API/ARG_XDMNConditionalRep.cs
     
     #region properties

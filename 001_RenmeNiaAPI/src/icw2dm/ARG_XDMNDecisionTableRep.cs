@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNDecisionTableRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
- // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
+  // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
   { // RenmeNia.API/ARG_XDMNDecisionTableRep.cs
     
     #region properties

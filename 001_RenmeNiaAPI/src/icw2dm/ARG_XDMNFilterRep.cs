@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFilterRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNFilterRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNFilterRep.cs
- // RenmeNia.API/ARG_XDMNFilterRep.cs
+  // RenmeNia.API/ARG_XDMNFilterRep.cs
   { // RenmeNia.API/ARG_XDMNFilterRep.cs
     
     #region properties

@@ -18,7 +18,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNFunctionDefinitionRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
- // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
+  // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
   { // RenmeNia.API/ARG_XDMNFunctionDefinitionRep.cs
     
     #region properties

@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNInvocationRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNInvocationRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNInvocationRep.cs
- // RenmeNia.API/ARG_XDMNInvocationRep.cs
+  // RenmeNia.API/ARG_XDMNInvocationRep.cs
   { // RenmeNia.API/ARG_XDMNInvocationRep.cs
     
     #region properties

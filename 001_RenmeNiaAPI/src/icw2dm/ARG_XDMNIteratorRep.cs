@@ -17,7 +17,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNIteratorRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNIteratorRep : ARG_XDMNExpressionRep // RenmeNia.API/ARG_XDMNIteratorRep.cs
- // RenmeNia.API/ARG_XDMNIteratorRep.cs
+  // RenmeNia.API/ARG_XDMNIteratorRep.cs
   { // RenmeNia.API/ARG_XDMNIteratorRep.cs
     
     #region properties

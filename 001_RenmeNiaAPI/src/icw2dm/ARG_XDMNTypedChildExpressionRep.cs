@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2dm // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
   /// </summary>
   [Serializable()]
   public class ARG_XDMNTypedChildExpressionRep : ARG_XDMNChildExpressionRep // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
- // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
+  // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
   { // RenmeNia.API/ARG_XDMNTypedChildExpressionRep.cs
     
     #region properties

@@ -239,14 +239,14 @@ namespace RenmeNia.API.impl
 
         public int ContSortOrder
         {
-        	get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
-        	set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+            get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+            set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
         }
 
         public K_CONTASGN AsgnKind
         {
-        	get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
-        	set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+            get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+            set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
         }
 
         public bool IsTransitiveChildOf(ELContainerAble refObj)
@@ -273,8 +273,8 @@ namespace RenmeNia.API.impl
 
         public ELContainerAble Owner
         {
-        	get { return ELContAsgnAbleImpl.OwnerImpl(this); }
-        	set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+            get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+            set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
         }
 
         public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(MMProfile  ohProfile) { return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile); }
@@ -439,15 +439,15 @@ namespace RenmeNia.API.impl
 
         public List<ACDiaObjNode> GetOwnedPinNode(params K_CONTROL_OPTION[] behaviourFlags)
         {
-        	return ACDiaActNodeImpl.GetOwnedPinNodeImpl(this, behaviourFlags);
+            return ACDiaActNodeImpl.GetOwnedPinNodeImpl(this, behaviourFlags);
         }
 
         public List<ACDiaException> OwnedException
         {
-        	get
-        	{
-        		return ACDiaActNodeImpl.OwnedExceptionImpl(this);
-        	}
+            get
+            {
+                return ACDiaActNodeImpl.OwnedExceptionImpl(this);
+            }
         }
 
         public bool IsExpanded
@@ -629,74 +629,74 @@ namespace RenmeNia.API.impl
         }
 
         public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELContAsgnAble
+            where T : ELContAsgnAble
         {
-        	return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
         }
 
         public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
         {
-        	return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
         }
 
         public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELContAsgnAble
+            where T : ELContAsgnAble
         {
-        	return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
         }
 
         public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELContAsgnAble
+            where T : ELContAsgnAble
         {
-        	return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELContAsgnAble
+            where T : ELContAsgnAble
         {
-        	return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
         }
 
         public List<ARG_ElemNameIcon> GetSortedContents(Type item)
         {
-        	return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
         }
 
         public void SortContents(IList<ELElement> seq)
         {
-        	ELContainerAbleImpl.SortContentsImpl(this, seq);
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
         }
 
         public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
         {
-        	return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
         }
 
         public string UUID
         {
-        	get { return ELUUIDAbleImpl.UUIDImpl(this); }
-        	set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+            get { return ELUUIDAbleImpl.UUIDImpl(this); }
+            set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
         }
 
         public string InnoRef
         {
-        	get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+            get { return ELUUIDAbleImpl.InnoRefImpl(this); }
         }
 
         public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
         {
-        	return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
         }
 
         public List<ELTranslatedValue> TranslatedValue
         {
-        	get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+            get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
         }
 
         public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELM2Attribute
+            where T : ELM2Attribute
         {
-        	return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
         }
 
         public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile  ohProfile, MMProfile  ohSrcProfile, MMStereotype  ohSrcStereo) { return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo); }
@@ -729,276 +729,276 @@ namespace RenmeNia.API.impl
 
         public int ClientKind
         {
-        	get { return ADClientAbleImpl.ClientKindImpl(this); }
+            get { return ADClientAbleImpl.ClientKindImpl(this); }
         }
 
         public PRPresContext PresentationContext
         {
-        	get { return ADClientAbleImpl.PresentationContextImpl(this); }
+            get { return ADClientAbleImpl.PresentationContextImpl(this); }
         }
 
         public List<ARG_AnnotationNode> GetAnnotationTree()
         {
-        	return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+            return ADClientAbleImpl.GetAnnotationTreeImpl(this);
         }
 
         public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
         {
-        	return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+            return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
         }
 
         public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
         {
-        	return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+            return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
         }
 
         public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
         {
-        	return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+            return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
         }
 
         public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
         {
-        	return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
         }
 
         public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
         {
-        	return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+            return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
         }
 
         public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
         {
-        	return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
         }
 
         public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
         {
-        	return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
         }
 
         public void ModifyExpressionDlg(string item)
         {
-        	ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+            ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
         }
 
         public List<ADAnnotation> Annotation
         {
-        	get { return ADClientAbleImpl.AnnotationImpl(this); }
+            get { return ADClientAbleImpl.AnnotationImpl(this); }
         }
 
         public List<MESection> Section
         {
-        	get { return ADClientAbleImpl.SectionImpl(this); }
+            get { return ADClientAbleImpl.SectionImpl(this); }
         }
 
         public List<PRAnalysisDia> StartAnalysisDia
         {
-        	get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+            get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
         }
 
         public List<PRAnalysisDia> EndAnalysisDia
         {
-        	get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+            get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
         }
 
         public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
         {
-        	return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
         }
 
         public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
         {
-        	return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
 
         public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
         {
-        	return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
 
         public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
         {
-        	return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
         }
 
         public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
         }
 
         public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
         }
 
         public ARG_TabCell GetTabCell(ELElement item)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
         }
 
         public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
         }
 
         public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
 
         public List<ARG_TabType> GetTabElementRelshipTypeList()
         {
-        	return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
         }
 
         public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
         }
 
         public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
         }
 
         public List<ARG_TabType> GetTabElementRowTypeList()
         {
-        	return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
         }
 
         public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
 
         public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-        	return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
 
         public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
         {
-        	return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
         }
 
         public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
         {
-        	ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
         }
 
         public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
         {
-        	ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
         }
 
         public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
         {
-        	return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
         }
 
         public void TabElementModify(IList<ARG_TabCellModify> seqCell)
         {
-        	ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
         }
 
         public bool IsUnresolved
         {
-        	get { return ELElementImpl.IsUnresolvedImpl(this); }
-        	set { ELElementImpl.UnresolvedImpl(this, value); }
+            get { return ELElementImpl.IsUnresolvedImpl(this); }
+            set { ELElementImpl.UnresolvedImpl(this, value); }
         }
 
         public string DisplayLine
         {
-        	get { return ELElementImpl.DisplayLineImpl(this); }
+            get { return ELElementImpl.DisplayLineImpl(this); }
         }
 
         public string GetElementMappingInformation(bool mode)
         {
-        	return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
         }
 
         public string DisplayNameShort
         {
-        	get { return ELElementImpl.DisplayNameShortImpl(this); }
+            get { return ELElementImpl.DisplayNameShortImpl(this); }
         }
 
         public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELElement
+            where T : ELElement
         {
-        	return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
         }
 
         public MM2Classification MetaClassification
         {
-        	get { return ELElementImpl.MetaClassificationImpl(this); }
+            get { return ELElementImpl.MetaClassificationImpl(this); }
         }
 
         public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELObject
+            where T : ELObject
         {
-        	return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
         }
 
         public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : ELElement
+            where T : ELElement
         {
-        	return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
         }
 
         public ADLockAble UnitToLock
         {
-        	get { return ELElementImpl.UnitToLockImpl(this); }
+            get { return ELElementImpl.UnitToLockImpl(this); }
         }
 
         public ARG_ElementCache GetElementCache()
         {
-        	return ELElementImpl.GetElementCacheImpl(this);
+            return ELElementImpl.GetElementCacheImpl(this);
         }
 
         public ELElement DuplicateElement()
         {
-        	return ELElementImpl.DuplicateElementImpl(this);
+            return ELElementImpl.DuplicateElementImpl(this);
         }
 
         public List<ELValSpecELElement> ValSpecElement
         {
-        	get { return ELElementImpl.ValSpecElementImpl(this); }
+            get { return ELElementImpl.ValSpecElementImpl(this); }
         }
 
         public List<ADNElement> NotificationElement
         {
-        	get { return ELElementImpl.NotificationElementImpl(this); }
+            get { return ELElementImpl.NotificationElementImpl(this); }
         }
 
         public string GetSInfoByM2Attribute(ELM2Attribute refObj)
         {
-        	return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
         }
 
         public string GetSInfoByVAttr(K_VATTR kind)
         {
-        	return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
         }
 
         public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
         {
-        	return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
         }
 
         public int GetVLInfoByVAttr(K_VATTR kind)
         {
-        	return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
         }
 
         public bool HasRead(ADUsrRole refObj)
         {
-        	return ELObjectImpl.HasReadImpl(this, refObj);
+            return ELObjectImpl.HasReadImpl(this, refObj);
         }
 
         public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
         {
-        	return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
         }
     }
 }

@@ -875,11 +875,11 @@ namespace RenmeNia.API.impl
         }
         public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
         {
-        	return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
         }
         public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
         {
-        	return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
         }
         public void ModifyExpressionDlg(string item)
         {

@@ -371,29 +371,29 @@ namespace RenmeNia.API.impl
 		internal ADAccessAbleImpl(SrvId id):base(id) {
 		}
 
-    internal static List<T> GetUsrRoleImpl<T>(ADAccessAble id) where T : RenmeNia.API.icw2meta.ADUsrRole
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<ADAccessAble>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.UsrRole;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+		internal static List<T> GetUsrRoleImpl<T>(ADAccessAble id) where T : RenmeNia.API.icw2meta.ADUsrRole
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<ADAccessAble>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(T);
+			arg.VWhat = K_VW2.UsrRole;
+			arg.IsExact = false;
+			arg.SortIt = false;
+			arg.Cmp = 10000007;
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			return reply.GetSequenceId<T>(id.Context);
+		}
 
 	}
 }

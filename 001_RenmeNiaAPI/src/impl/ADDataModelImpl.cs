@@ -928,44 +928,44 @@ namespace RenmeNia.API.impl {
 			get { return ELPresOptAbleImpl.BitmapImpl(this); } set { ADModelImpl.SetBitmapImpl(this, value); }
 		}
 		public bool ChangeSetOptionLogIsActive {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogIsActiveImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogIsActiveImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogIsActiveImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogIsActiveImpl (this, value);
+			}
 		}
 		public bool ChangeSetOptionLogIsAnonym {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogIsAnonymImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogIsAnonymImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogIsAnonymImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogIsAnonymImpl (this, value);
+			}
 		}
 		public int ChangeSetOptionLogMaxDay {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogMaxDayImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogMaxDayImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogMaxDayImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogMaxDayImpl (this, value);
+			}
 		}
 		public bool ChangeSetOptionLogWithExport {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogWithExportImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogWithExportImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogWithExportImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogWithExportImpl (this, value);
+			}
 		}
 		public bool ChangeSetOptionSetIsActive {
-		  get {
-			return ADModelImpl.ChangeSetOptionSetIsActiveImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionSetIsActiveImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionSetIsActiveImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionSetIsActiveImpl (this, value);
+			}
 		}
 		public void DeleteInactiveLogins()
 		{
@@ -984,12 +984,12 @@ namespace RenmeNia.API.impl {
 			ADModelImpl.ExportImpl(this, item);
 		}
 		public bool ExportWithUserNotification {
-		  get {
-			return ADModelImpl.ExportWithUserNotificationImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetExportWithUserNotificationImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ExportWithUserNotificationImpl (this);
+			}
+			set {
+				ADModelImpl.SetExportWithUserNotificationImpl (this, value);
+			}
 		}
 		public Stream ExtractRep(K_EXTRACTMODE mode)
 		{
@@ -1129,7 +1129,7 @@ namespace RenmeNia.API.impl {
 		public List<icw2meta.ADConfigTranslation> GetOwnedConfigTranslation
 			(params icw2elem.K_CONTROL_OPTION[] behaviourFlags)
 		{
-		  return ADModelImpl.GetOwnedConfigTranslationImpl(this, behaviourFlags);
+			return ADModelImpl.GetOwnedConfigTranslationImpl(this, behaviourFlags);
 		}
 		public List<T> GetOwnedEventLogEntry<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADEventLogEntry
 		{
@@ -1190,17 +1190,17 @@ namespace RenmeNia.API.impl {
 			set { ADModelImpl.SetManageUserNotificationImpl(this, value); }
 		}
 		public RenmeNia.API.icw2meta.ADMdlGeneratorSvg MdlGeneratorSvg {
-		get {
-		return ADModelImpl.MdlGeneratorSvgImpl(this);
-		}
+			get {
+				return ADModelImpl.MdlGeneratorSvgImpl(this);
+			}
 		}
 		public K_LOCALE ModelLocaleCode {
-		  get {
-			return ADModelImpl.ModelLocaleCodeImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetModelLocaleCodeImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ModelLocaleCodeImpl (this);
+			}
+			set {
+				ADModelImpl.SetModelLocaleCodeImpl (this, value);
+			}
 		}
 		public void ModifyModelNameAndBitmapDlg(string strName, string strBitmap)
 		{
@@ -1215,7 +1215,7 @@ namespace RenmeNia.API.impl {
 		}
 		public icw2meta.ADModelVersion OwnedVersion
 		{
-		  get { return ADModelImpl.OwnedVersionImpl(this); }
+			get { return ADModelImpl.OwnedVersionImpl(this); }
 		}
 		public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint)
 		{
@@ -1226,12 +1226,12 @@ namespace RenmeNia.API.impl {
 			return ADModelImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
 		}
 		public string Purpose {
-		  get {
-			return ADModelImpl.PurposeImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetPurposeImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.PurposeImpl (this);
+			}
+			set {
+				ADModelImpl.SetPurposeImpl (this, value);
+			}
 		}
 		public MMProfile RootProfile
 		{

@@ -373,8 +373,8 @@ namespace RenmeNia.API.impl
             }
         }
         public int FileSize {
-        get { return ELFileAbleImpl.FileSizeImpl(this); }
-        set { ELFileAbleImpl.SetFileSizeImpl(this, value); }
+            get { return ELFileAbleImpl.FileSizeImpl(this); }
+            set { ELFileAbleImpl.SetFileSizeImpl(this, value); }
         }
         public string MD5Hash {
             get {
@@ -385,7 +385,7 @@ namespace RenmeNia.API.impl
             }
         }
         public int R_FileStatus {
-        get { return ELFileAbleImpl.R_FileStatusImpl(this); }
+            get { return ELFileAbleImpl.R_FileStatusImpl(this); }
         }
         public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
         {

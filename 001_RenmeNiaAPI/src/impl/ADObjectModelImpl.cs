@@ -1639,44 +1639,44 @@ namespace RenmeNia.API.impl {
 			get { return ELPresOptAbleImpl.BitmapImpl(this); } set { ADModelImpl.SetBitmapImpl(this, value); }
 		}
 		public bool ChangeSetOptionLogIsActive {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogIsActiveImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogIsActiveImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogIsActiveImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogIsActiveImpl (this, value);
+			}
 		}
 		public bool ChangeSetOptionLogIsAnonym {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogIsAnonymImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogIsAnonymImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogIsAnonymImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogIsAnonymImpl (this, value);
+			}
 		}
 		public int ChangeSetOptionLogMaxDay {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogMaxDayImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogMaxDayImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogMaxDayImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogMaxDayImpl (this, value);
+			}
 		}
 		public bool ChangeSetOptionLogWithExport {
-		  get {
-			return ADModelImpl.ChangeSetOptionLogWithExportImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionLogWithExportImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionLogWithExportImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionLogWithExportImpl (this, value);
+			}
 		}
 		public bool ChangeSetOptionSetIsActive {
-		  get {
-			return ADModelImpl.ChangeSetOptionSetIsActiveImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetChangeSetOptionSetIsActiveImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ChangeSetOptionSetIsActiveImpl (this);
+			}
+			set {
+				ADModelImpl.SetChangeSetOptionSetIsActiveImpl (this, value);
+			}
 		}
 		public void DeleteInactiveLogins()
 		{
@@ -1695,12 +1695,12 @@ namespace RenmeNia.API.impl {
 			ADModelImpl.ExportImpl(this, item);
 		}
 		public bool ExportWithUserNotification {
-		  get {
-			return ADModelImpl.ExportWithUserNotificationImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetExportWithUserNotificationImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ExportWithUserNotificationImpl (this);
+			}
+			set {
+				ADModelImpl.SetExportWithUserNotificationImpl (this, value);
+			}
 		}
 		public Stream ExtractRep(K_EXTRACTMODE mode)
 		{
@@ -1840,7 +1840,7 @@ namespace RenmeNia.API.impl {
 		public List<icw2meta.ADConfigTranslation> GetOwnedConfigTranslation
 			(params icw2elem.K_CONTROL_OPTION[] behaviourFlags)
 		{
-		  return ADModelImpl.GetOwnedConfigTranslationImpl(this, behaviourFlags);
+			return ADModelImpl.GetOwnedConfigTranslationImpl(this, behaviourFlags);
 		}
 		public List<T> GetOwnedEventLogEntry<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADEventLogEntry
 		{
@@ -1901,17 +1901,17 @@ namespace RenmeNia.API.impl {
 			set { ADModelImpl.SetManageUserNotificationImpl(this, value); }
 		}
 		public RenmeNia.API.icw2meta.ADMdlGeneratorSvg MdlGeneratorSvg {
-		get {
-		return ADModelImpl.MdlGeneratorSvgImpl(this);
-		}
+			get {
+				return ADModelImpl.MdlGeneratorSvgImpl(this);
+			}
 		}
 		public K_LOCALE ModelLocaleCode {
-		  get {
-			return ADModelImpl.ModelLocaleCodeImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetModelLocaleCodeImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.ModelLocaleCodeImpl (this);
+			}
+			set {
+				ADModelImpl.SetModelLocaleCodeImpl (this, value);
+			}
 		}
 		public void ModifyModelNameAndBitmapDlg(string strName, string strBitmap)
 		{
@@ -1926,7 +1926,7 @@ namespace RenmeNia.API.impl {
 		}
 		public icw2meta.ADModelVersion OwnedVersion
 		{
-		  get { return ADModelImpl.OwnedVersionImpl(this); }
+			get { return ADModelImpl.OwnedVersionImpl(this); }
 		}
 		public List<ELElement> Paste(IList<ELElement> seqSel, IList<string> seqVList, bool checkConstraint)
 		{
@@ -1937,12 +1937,12 @@ namespace RenmeNia.API.impl {
 			return ADModelImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
 		}
 		public string Purpose {
-		  get {
-			return ADModelImpl.PurposeImpl (this);
-		  }
-		  set {
-			ADModelImpl.SetPurposeImpl (this, value);
-		  }
+			get {
+				return ADModelImpl.PurposeImpl (this);
+			}
+			set {
+				ADModelImpl.SetPurposeImpl (this, value);
+			}
 		}
 		public MMProfile RootProfile
 		{

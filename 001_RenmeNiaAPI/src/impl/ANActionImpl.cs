@@ -1490,10 +1490,6 @@ namespace RenmeNia.API.impl {
       MMTextAbleImpl.ModifySTGImpl (this, seqName, seqValue, seqDefault, checkCnstr);
     }
     #region expansion
-    /// <summary>
-    /// Wraps an existing server id. The base constructor copies the id state, and no server call is
-    /// made when the object is created.
-    /// </summary>
     // The older view getters, answered by the generic view request.
     internal static List<T> GetStartEventImpl<T>(ANAction id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2be.BEExecutionEvent {
       return ELElementImpl.GetViewImpl<T>(id, K_VW2.StartEvent, behaviourFlags);
@@ -1504,6 +1500,10 @@ namespace RenmeNia.API.impl {
     internal static List<T> GetExecutionImpl<T>(ANAction id, params K_CONTROL_OPTION[] behaviourFlags) where T : IAActionExecSpec {
       return ELElementImpl.GetViewImpl<T>(id, K_VW2.Execution, behaviourFlags);
     }
+    /// <summary>
+    /// Wraps an existing server id. The base constructor copies the id state, and no server call is
+    /// made when the object is created.
+    /// </summary>
     internal ANActionImpl (SrvId id) : base(id) {
     }
     #endregion

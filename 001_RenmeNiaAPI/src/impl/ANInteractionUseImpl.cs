@@ -166,15 +166,15 @@ namespace RenmeNia.API.impl
 
 
     public BEBehavior Behavior {
-        get {
-            // Each read makes a server round trip, and nothing is cached. Reading it twice can
-            // give different results if the model changed in between.
-            return ANCallBehaviorImpl.BehaviorImpl(this);
-        }
-        set {
-            // Assigning null clears the behaviour (see SetBehaviorImpl).
-            ANCallBehaviorImpl.SetBehaviorImpl(this, value);
-        }
+      get {
+        // Each read makes a server round trip, and nothing is cached. Reading it twice can
+        // give different results if the model changed in between.
+        return ANCallBehaviorImpl.BehaviorImpl(this);
+      }
+      set {
+        // Assigning null clears the behaviour (see SetBehaviorImpl).
+        ANCallBehaviorImpl.SetBehaviorImpl(this, value);
+      }
     }
 
 
@@ -182,15 +182,15 @@ namespace RenmeNia.API.impl
     // ANCallImpl
 
     public bool IsSynchronous {
-        get {
-            // Synchronous handling is shared with the other call kinds, so it lives in ANCallImpl.
-            return ANCallImpl.IsSynchronousImpl(this);
-        }
-        set {
-            // The setter goes through the shared call helper as well, so any server-side rule for
-            // it is kept in that one place.
-            ANCallImpl.SynchronousImpl(this, value);
-        }
+      get {
+        // Synchronous handling is shared with the other call kinds, so it lives in ANCallImpl.
+        return ANCallImpl.IsSynchronousImpl(this);
+      }
+      set {
+        // The setter goes through the shared call helper as well, so any server-side rule for
+        // it is kept in that one place.
+        ANCallImpl.SynchronousImpl(this, value);
+      }
     }
 
 
@@ -548,8 +548,8 @@ namespace RenmeNia.API.impl
 
     public string Name
     {
-    	get { return ELNamedElementImpl.NameImpl(this); }
-    	set { ELNamedElementImpl.SetNameImpl(this, value); }
+      get { return ELNamedElementImpl.NameImpl(this); }
+      set { ELNamedElementImpl.SetNameImpl(this, value); }
     }
 
 
@@ -770,7 +770,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     public void SetNodeCoord(Point posNode, Point sizNode)
     {
-        ACActivityNodeImpl.SetNodeCoordImpl(this, posNode, sizNode);
+      ACActivityNodeImpl.SetNodeCoordImpl(this, posNode, sizNode);
     }
 
 
@@ -878,8 +878,8 @@ namespace RenmeNia.API.impl
 
     public string LabelInfo
     {
-    	get { return MMLabelAbleImpl.LabelInfoImpl(this); }
-    	set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
+      get { return MMLabelAbleImpl.LabelInfoImpl(this); }
+      set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); }
     }
 
 
@@ -942,8 +942,8 @@ namespace RenmeNia.API.impl
 
     public bool IsLeaf
     {
-    	get { return ELRedefAbleImpl.IsLeafImpl(this); }
-    	set { ELRedefAbleImpl.LeafImpl(this, value); }
+      get { return ELRedefAbleImpl.IsLeafImpl(this); }
+      set { ELRedefAbleImpl.LeafImpl(this, value); }
     }
 
 
@@ -1162,8 +1162,8 @@ namespace RenmeNia.API.impl
 
     public K_VISIBILITY Visibility
     {
-    	get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
-    	set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
+      get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
+      set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); }
     }
 
 
@@ -1223,7 +1223,7 @@ namespace RenmeNia.API.impl
 
     public List<ARG_MemberSpecificationInstance> GetPath(ELElement item)
     {
-    	return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
+      return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
     }
 
 
@@ -1271,8 +1271,8 @@ namespace RenmeNia.API.impl
 
     public int ContSortOrder
     {
-    	get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
-    	set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
+      get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
+      set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
     }
 
 
@@ -1280,8 +1280,8 @@ namespace RenmeNia.API.impl
 
     public K_CONTASGN AsgnKind
     {
-    	get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
-    	set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
+      get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
+      set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
     }
 
 
@@ -1326,8 +1326,8 @@ namespace RenmeNia.API.impl
 
     public ELContainerAble Owner
     {
-    	get { return ELContAsgnAbleImpl.OwnerImpl(this); }
-    	set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
+      get { return ELContAsgnAbleImpl.OwnerImpl(this); }
+      set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
     }
 
 
@@ -1388,8 +1388,8 @@ namespace RenmeNia.API.impl
 
     public MMStereotype Stereotype
     {
-    	get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
-    	set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
+      get { return MMStereotypeAbleImpl.StereotypeImpl(this); }
+      set { MMStereotypeAbleImpl.SetStereotypeImpl(this, value); }
     }
 
 
@@ -1516,974 +1516,974 @@ namespace RenmeNia.API.impl
     
 
     public List<ANOutputPin> GetResult(params K_CONTROL_OPTION[] behaviourFlags) {
-        // Result pins come from the shared call helper. The flags are passed through unchanged.
-        return ANCallImpl.GetResultImpl(this, behaviourFlags);
+      // Result pins come from the shared call helper. The flags are passed through unchanged.
+      return ANCallImpl.GetResultImpl(this, behaviourFlags);
     }
 
     public CLParameterSet SelectedParameterSetIn {
-        get {
-            return ANCallImpl.SelectedParameterSetInImpl(this);
-        }
-        set {
-            ANCallImpl.SetSelectedParameterSetInImpl(this, value);
-        }
+      get {
+        return ANCallImpl.SelectedParameterSetInImpl(this);
+      }
+      set {
+        ANCallImpl.SetSelectedParameterSetInImpl(this, value);
+      }
     }
 
     public CLParameterSet SelectedParameterSetOut {
-        get {
-            return ANCallImpl.SelectedParameterSetOutImpl(this);
-        }
-        set {
-            ANCallImpl.SetSelectedParameterSetOutImpl(this, value);
-        }
+      get {
+        return ANCallImpl.SelectedParameterSetOutImpl(this);
+      }
+      set {
+        ANCallImpl.SetSelectedParameterSetOutImpl(this, value);
+      }
     }
 
     public List<IAActionExecSpec> Execution
     {
-    	get
-    	{
-    		return ANActionImpl.ExecutionImpl(this);
-    	}
+      get
+      {
+        return ANActionImpl.ExecutionImpl(this);
+      }
     }
 
     public List<ANOutputPin> GetOutput(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return ANActionImpl.GetOutputImpl(this, behaviourFlags);
+      return ANActionImpl.GetOutputImpl(this, behaviourFlags);
     }
 
     public System.Collections.Generic.List<RenmeNia.API.icw2elem.ELNamespaceAsgnAble> GetOwnedMemberByPath(System.Collections.Generic.IList<RenmeNia.API.icw2elem.ARG_MemberSpecification> seqSpecification)
     {
-        return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
+      return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
     }
 
     public RenmeNia.API.icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetAssignPartition()
     {
-        return ACExecutableNodeImpl.GetAssignPartitionImpl(this);
+      return ACExecutableNodeImpl.GetAssignPartitionImpl(this);
     }
 
     public System.Collections.Generic.List<RenmeNia.API.icw2ac.ACExceptionHandler> ExceptionHandler {
-        get { return ACExecutableNodeImpl.ExceptionHandlerImpl(this); }
+      get { return ACExecutableNodeImpl.ExceptionHandlerImpl(this); }
     }
 
     public System.Collections.Generic.List<RenmeNia.API.icw2ac.ACExceptionHandler> GetHandler(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
-        return ACExecutableNodeImpl.GetHandlerImpl(this, behaviourFlags);
+      return ACExecutableNodeImpl.GetHandlerImpl(this, behaviourFlags);
     }
 
     public ARG_CoordElement GetNodeCoord()
     {
-        return ACActivityNodeImpl.GetNodeCoordImpl(this);
+      return ACActivityNodeImpl.GetNodeCoordImpl(this);
     }
 
     public void ReplaceInGroupExplicit(IList<ACActivityGroup> seqGroup)
     {
-        ACActivityNodeImpl.ReplaceInGroupExplicitImpl(this, seqGroup);
+      ACActivityNodeImpl.ReplaceInGroupExplicitImpl(this, seqGroup);
     }
 
     public List<T> GetInGroupExplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityGroup
     {
-        return ACActivityNodeImpl.GetInGroupExplicitImpl<T>(this, behaviourFlags);
+      return ACActivityNodeImpl.GetInGroupExplicitImpl<T>(this, behaviourFlags);
     }
 
     public void SetInGroupExplicit(List<ACActivityGroup> newVal)
     {
-        ACActivityNodeImpl.SetInGroupExplicitImpl(this, newVal);
+      ACActivityNodeImpl.SetInGroupExplicitImpl(this, newVal);
     }
 
     public List<T> GetInGroupImplicit<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ACActivityGroup
     {
-        return ACActivityNodeImpl.GetInGroupImplicitImpl<T>(this, behaviourFlags);
+      return ACActivityNodeImpl.GetInGroupImplicitImpl<T>(this, behaviourFlags);
     }
 
     public void SetInGroupImplicit(List<ACActivityGroup> newVal)
     {
-        ACActivityNodeImpl.SetInGroupImplicitImpl(this, newVal);
+      ACActivityNodeImpl.SetInGroupImplicitImpl(this, newVal);
     }
 
     public DateTime CreateTime
     {
-    	get { return ADHistoryAbleImpl.CreateTimeImpl(this); }
+      get { return ADHistoryAbleImpl.CreateTimeImpl(this); }
     }
 
     public string Creator
     {
-    	get { return ADHistoryAbleImpl.CreatorImpl(this); }
+      get { return ADHistoryAbleImpl.CreatorImpl(this); }
     }
 
     public string History
     {
-    	get { return ADHistoryAbleImpl.HistoryImpl(this); }
-    	set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
+      get { return ADHistoryAbleImpl.HistoryImpl(this); }
+      set { ADHistoryAbleImpl.SetHistoryImpl(this, value); }
     }
 
     public string Modifier
     {
-    	get { return ADHistoryAbleImpl.ModifierImpl(this); }
+      get { return ADHistoryAbleImpl.ModifierImpl(this); }
     }
 
     public DateTime ModifyTime
     {
-    	get { return ADHistoryAbleImpl.ModifyTimeImpl(this); }
+      get { return ADHistoryAbleImpl.ModifyTimeImpl(this); }
     }
 
     public void ModifyHistory(string crtName, DateTime crtTime, string mfyName, DateTime mfyTime)
     {
-    	ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
+      ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime);
     }
 
     public List<GCConcept> RealizedConcept
     {
-    	get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
-    	set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
+      get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+      set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
     }
 
     public void ReplaceRealizedConcepts(IList<ELElement> seq)
     {
-    	MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
+      MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
     }
 
     public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
+      return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
     }
 
     public List<GCConceptRealization> OutgoingConceptRealization
     {
-    	get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
+      get { return MMCommentContainerAbleImpl.OutgoingConceptRealizationImpl(this); }
     }
 
     public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : METerm
+        where T : METerm
     {
-    	return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
+      return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
     }
 
     public void SetTerm(List<METerm> newVal)
     {
-    	METermAbleImpl.SetTermImpl(this, newVal);
+      METermAbleImpl.SetTermImpl(this, newVal);
     }
 
     public List<MEAttachment> GetAssignedAttachment(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
+      return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags);
     }
 
     public MEAttachment DefaultAttachment
     {
-    	get { return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); }
-    	set { MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value); }
+      get { return MMAttachmentAbleImpl.DefaultAttachmentImpl(this); }
+      set { MMAttachmentAbleImpl.SetDefaultAttachmentImpl(this, value); }
     }
 
     public List<MEAttachmentAssign> AttachmentAssign
     {
-    	get { return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }
+      get { return MMAttachmentAbleImpl.AttachmentAssignImpl(this); }
     }
 
     public List<MEAttachment> GetOwnedAttachment(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
+      return MMAttachmentAbleImpl.GetOwnedAttachmentImpl(this, behaviourFlags);
     }
 
     public string GetFlowValue(MMText refObj, string pattern)
     {
-    	return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
+      return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern);
     }
 
     public string GetFlowExpandedValue(MMText refObj, string pattern)
     {
-    	return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
+      return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern);
     }
 
     public List<MMTextValue> GetOwnedTextValueByPattern(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
+      return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags);
     }
 
     public List<MMText> Text
     {
-    	get { return MMTextAbleImpl.TextImpl(this); }
+      get { return MMTextAbleImpl.TextImpl(this); }
     }
 
     public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments()
     {
-    	return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
+      return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this);
     }
 
     public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
     {
-    	return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+      return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr);
     }
 
     public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit()
     {
-    	return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
+      return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this);
     }
 
     public ARG_MMTextValueList GetModifyTextValues()
     {
-    	return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+      return MMTextAbleImpl.GetModifyTextValuesImpl(this);
     }
 
     public void ModifyFlowDocuments(IList<MMText> seqText, IList<string> seqRichValue, IList<string> seqPlainValue)
     {
-    	MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
+      MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue);
     }
 
     public void ModifyTextValuesDlg(IList<MMText> seqText, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
     {
-    	MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
+      MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr);
     }
 
     public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
+      return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags);
     }
 
     public bool GetLabelBoolValue(MMLabel refObj, string pattern)
     {
-    	return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
+      return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern);
     }
 
     public int GetLabelLongValue(MMLabel refObj, string pattern)
     {
-    	return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
+      return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern);
     }
 
     public List<MMLabel> GetLabel(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
+      return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags);
     }
 
     public List<T> GetLabelValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValueReUseAble
+        where T : ELValueReUseAble
     {
-    	return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
+      return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags);
     }
 
     public List<ARG_NameValueDefault> GetLabelNameValue()
     {
-    	return MMLabelAbleImpl.GetLabelNameValueImpl(this);
+      return MMLabelAbleImpl.GetLabelNameValueImpl(this);
     }
 
     public void ModifyLabelValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
     {
-    	MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+      MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
     }
 
     public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValSpec
+        where T : ELValSpec
     {
-    	return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
+      return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags);
     }
 
     public List<T> GetRedefining<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELRedefAble
+        where T : ELRedefAble
     {
-    	return ELRedefAbleImpl.GetRedefiningImpl<T>(this, behaviourFlags);
+      return ELRedefAbleImpl.GetRedefiningImpl<T>(this, behaviourFlags);
     }
 
     public List<T> GetRedefined<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELRedefAble
+        where T : ELRedefAble
     {
-    	return ELRedefAbleImpl.GetRedefinedImpl<T>(this, behaviourFlags);
+      return ELRedefAbleImpl.GetRedefinedImpl<T>(this, behaviourFlags);
     }
 
     public void SetRedefined(List<ELRedefAble> newVal)
     {
-    	ELRedefAbleImpl.SetRedefinedImpl(this, newVal);
+      ELRedefAbleImpl.SetRedefinedImpl(this, newVal);
     }
 
     public bool IsMapped
     {
-    	get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
-    	set { MEStereotypeAbleImpl.MappedImpl(this, value); }
+      get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
+      set { MEStereotypeAbleImpl.MappedImpl(this, value); }
     }
 
     public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : MENamedElement
+        where T : MENamedElement
     {
-    	return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+      return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
     }
 
     public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
     {
-    	return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+      return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
     }
 
     public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : BPArtifact
+        where T : BPArtifact
     {
-    	return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+      return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
     }
 
     public List<MERequirement> RequirementOfStakeholder
     {
-    	get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
-    	set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
+      get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
+      set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
     }
 
     public List<MERequirement> RequirementOfStakeholderOwner
     {
-    	get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+      get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
     }
 
     public List<MEMappingDependency> ClientMappingDependency
     {
-    	get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+      get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
     }
 
     public List<DRKnowledgeSource> KnowledgeSourceOfOwner
     {
-    	get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+      get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
     }
 
     public List<DRDecision> DecisionMade
     {
-    	get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+      get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
     }
 
     public List<DRDecision> DecisionOwned
     {
-    	get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+      get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
     }
 
     public List<PRAnalysisDia> ApplicableAnalysisDia
     {
-    	get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
+      get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
     }
 
     public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
     {
-    	return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+      return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
     }
 
     public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
     {
-    	return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+      return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
     }
 
     public List<string> PropValueList
     {
-    	get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
+      get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
     }
 
     public string StereotypePropertyInfo
     {
-    	get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
-    	set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
+      get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
+      set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
     }
 
     public string GetDisplayType(K_CLIENT_LOCATION? kind)
     {
-    	return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+      return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
     }
 
     public bool IsCloneAbleElement
     {
-    	get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
+      get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
     }
 
     public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
     {
-    	return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
     }
 
     public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
     {
-    	return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
     }
 
     public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
     {
-    	return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
     }
 
     public List<string> StereotypeTSOptionValueList
     {
-    	get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
+      get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
     }
 
     public string StereotypeTSOptionInfo
     {
-    	get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
-    	set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
+      get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
+      set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
     }
 
     public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
     {
-    	return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+      return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
     }
 
     public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
     }
 
     public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValueReUseAble
+        where T : ELValueReUseAble
     {
-    	return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+      return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
     }
 
     public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
     }
 
     public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValueReUseAble
+        where T : ELValueReUseAble
     {
-    	return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
     }
 
     public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : MMStereotypeAble
+        where T : MMStereotypeAble
     {
-    	return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+      return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
     }
 
     public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
     {
-    	MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+      MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
     }
 
     public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : MMStereotypeAble
+        where T : MMStereotypeAble
     {
-    	return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+      return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
     }
 
     public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : MMStereotypeAble
+        where T : MMStereotypeAble
     {
-    	return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+      return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
     }
 
     public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
     {
-    	return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+      return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
     }
 
     public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
     {
-    	return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+      return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
     }
 
     public MMStereotypeAble CloneElement()
     {
-    	return MMStereotypeAbleImpl.CloneElementImpl(this);
+      return MMStereotypeAbleImpl.CloneElementImpl(this);
     }
 
     public void CompletelySynchronizeOthers()
     {
-    	MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+      MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
     }
 
     public void CompletelySynchronizeThis()
     {
-    	MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+      MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
     }
 
     public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
     {
-    	MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+      MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
     }
 
     public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
     {
-    	MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+      MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
     }
 
     public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
     {
-    	return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
     }
 
     public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValSpec
+        where T : ELValSpec
     {
-    	return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
     }
 
     public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValSpec
+        where T : ELValSpec
     {
-    	return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+      return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
     }
 
     public ADSyncedElement OwnedSyncedElement
     {
-    	get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
+      get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
     }
 
     public ADSyncedElement SyncedElement
     {
-    	get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
+      get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
     }
 
     public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELValueReUseAble
+        where T : ELValueReUseAble
     {
-    	return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+      return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
     }
 
     public void SetValueReUseAble(List<ELValueReUseAble> newVal)
     {
-    	ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+      ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
     }
 
     public string FindDlgName
     {
-    	get { return ADFindAbleImpl.FindDlgNameImpl(this); }
+      get { return ADFindAbleImpl.FindDlgNameImpl(this); }
     }
 
     public List<MEComment> AssignedComment
     {
-    	get { return MECommentAbleImpl.AssignedCommentImpl(this); }
+      get { return MECommentAbleImpl.AssignedCommentImpl(this); }
     }
 
     public List<MECommentAssign> CommentAssign
     {
-    	get { return MECommentAbleImpl.CommentAssignImpl(this); }
+      get { return MECommentAbleImpl.CommentAssignImpl(this); }
     }
 
     public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : IAMessage
+        where T : IAMessage
     {
-    	return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
+      return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
     }
 
     public List<T> GetMappingSourceElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : MEStereotypeAble
+        where T : MEStereotypeAble
     {
-    	return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
+      return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
     }
 
     public List<MEMappingDependency> MESupplierMappingDependency
     {
-    	get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }
+      get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); }
     }
 
     public string ElementColor
     {
-    	get { return MEModelElementImpl.ElementColorImpl(this); }
-    	set { MEModelElementImpl.SetElementColorImpl(this, value); }
+      get { return MEModelElementImpl.ElementColorImpl(this); }
+      set { MEModelElementImpl.SetElementColorImpl(this, value); }
     }
 
     public string DataModelName
     {
-    	get { return MEModelElementImpl.DataModelNameImpl(this); }
+      get { return MEModelElementImpl.DataModelNameImpl(this); }
     }
 
     public List<MMStereotype> GetContentStereotypeByClass(Type kind)
     {
-    	return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+      return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
     }
 
     public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
     {
-    	return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+      return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
     }
 
     public MMStereotype GetFirstValidContentStereotype(Type kind)
     {
-    	return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+      return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
     }
 
     public List<MMTypeSystem> KnownTypeSystems
     {
-    	get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
+      get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
     }
 
     public MEPackage DataModel
     {
-    	get { return MEModelElementImpl.DataModelImpl(this); }
+      get { return MEModelElementImpl.DataModelImpl(this); }
     }
 
     public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : PRPresContent
+        where T : PRPresContent
     {
-    	return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+      return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
     }
 
     public List<ACPartition> ActivityPartition
     {
-    	get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+      get { return MEModelElementImpl.ActivityPartitionImpl(this); }
     }
 
     public List<IAConsider> Consider
     {
-    	get { return MEModelElementImpl.ConsiderImpl(this); }
+      get { return MEModelElementImpl.ConsiderImpl(this); }
     }
 
     public List<IAIgnore> Ignore
     {
-    	get { return MEModelElementImpl.IgnoreImpl(this); }
+      get { return MEModelElementImpl.IgnoreImpl(this); }
     }
 
     public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELContAsgnAble
+        where T : ELContAsgnAble
     {
-    	return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+      return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
     }
 
     public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
     {
-    	return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+      return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
     }
 
     public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELContAsgnAble
+        where T : ELContAsgnAble
     {
-    	return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+      return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
     }
 
     public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELContAsgnAble
+        where T : ELContAsgnAble
     {
-    	return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+      return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
     }
 
     public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELContAsgnAble
+        where T : ELContAsgnAble
     {
-    	return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+      return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
     }
 
     public List<ARG_ElemNameIcon> GetSortedContents(Type item)
     {
-    	return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+      return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
     }
 
     public void SortContents(IList<ELElement> seq)
     {
-    	ELContainerAbleImpl.SortContentsImpl(this, seq);
+      ELContainerAbleImpl.SortContentsImpl(this, seq);
     }
 
     public int ClientKind
     {
-    	get { return ADClientAbleImpl.ClientKindImpl(this); }
+      get { return ADClientAbleImpl.ClientKindImpl(this); }
     }
 
     public PRPresContext PresentationContext
     {
-    	get { return ADClientAbleImpl.PresentationContextImpl(this); }
+      get { return ADClientAbleImpl.PresentationContextImpl(this); }
     }
 
     public List<ARG_AnnotationNode> GetAnnotationTree()
     {
-    	return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+      return ADClientAbleImpl.GetAnnotationTreeImpl(this);
     }
 
     public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
     {
-    	return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+      return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
     }
 
     public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
     {
-    	return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+      return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
     }
 
     public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
     {
-    	return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+      return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
     }
 
     public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
     {
-    	return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+      return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
     }
 
     public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
     {
-    	return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+      return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
     }
 
     public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
     {
-    	return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+      return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
     }
 
     public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
     {
-    	return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+      return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
     }
 
     public void ModifyExpressionDlg(string item)
     {
-    	ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+      ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
     }
 
     public List<ADAnnotation> Annotation
     {
-    	get { return ADClientAbleImpl.AnnotationImpl(this); }
+      get { return ADClientAbleImpl.AnnotationImpl(this); }
     }
 
     public List<MESection> Section
     {
-    	get { return ADClientAbleImpl.SectionImpl(this); }
+      get { return ADClientAbleImpl.SectionImpl(this); }
     }
 
     public List<PRAnalysisDia> StartAnalysisDia
     {
-    	get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+      get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
     }
 
     public List<PRAnalysisDia> EndAnalysisDia
     {
-    	get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+      get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
     }
 
     public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
     {
-    	return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+      return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
     }
 
     public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
     {
-    	return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
     }
 
     public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
     {
-    	return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+      return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
     }
 
     public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
     {
-    	return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+      return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
     }
 
     public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+      return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
     }
 
     public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+      return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
     }
 
     public ARG_TabCell GetTabCell(ELElement item)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+      return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
     }
 
     public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
     }
 
     public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+      return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
     }
 
     public List<ARG_TabType> GetTabElementRelshipTypeList()
     {
-    	return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+      return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
     }
 
     public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+      return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
     }
 
     public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+      return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
     }
 
     public List<ARG_TabType> GetTabElementRowTypeList()
     {
-    	return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+      return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
     }
 
     public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+      return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
     }
 
     public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
     {
-    	return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+      return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
     }
 
     public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
     {
-    	return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+      return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
     }
 
     public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
     {
-    	ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+      ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
     }
 
     public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
     {
-    	ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+      ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
     }
 
     public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
     {
-    	return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+      return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
     }
 
     public void TabElementModify(IList<ARG_TabCellModify> seqCell)
     {
-    	ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+      ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
     }
 
     public string SetUniqueName(string nameStart)
     {
-    	return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+      return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
     }
 
     public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
     {
-    	return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+      return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
     }
 
     public string UUID
     {
-    	get { return ELUUIDAbleImpl.UUIDImpl(this); }
-    	set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+      get { return ELUUIDAbleImpl.UUIDImpl(this); }
+      set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
     }
 
     public string InnoRef
     {
-    	get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+      get { return ELUUIDAbleImpl.InnoRefImpl(this); }
     }
 
     public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
     {
-    	return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+      return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
     }
 
     public List<ELTranslatedValue> TranslatedValue
     {
-    	get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+      get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
     }
 
     public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELM2Attribute
+        where T : ELM2Attribute
     {
-    	return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+      return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
     }
 
     public K_NAME NameKind
     {
-    	get { return ELNamedElementImpl.NameKindImpl(this); }
-    	set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+      get { return ELNamedElementImpl.NameKindImpl(this); }
+      set { ELNamedElementImpl.SetNameKindImpl(this, value); }
     }
 
     public ARG_Ask GetModifyNameDlgCheck(string item)
     {
-    	return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+      return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
     }
 
     public void ModifyNameDlg(string name, bool checkCnstr)
     {
-    	ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+      ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
     }
 
     public bool IsUnresolved
     {
-    	get { return ELElementImpl.IsUnresolvedImpl(this); }
-    	set { ELElementImpl.UnresolvedImpl(this, value); }
+      get { return ELElementImpl.IsUnresolvedImpl(this); }
+      set { ELElementImpl.UnresolvedImpl(this, value); }
     }
 
     public string DisplayLine
     {
-    	get { return ELElementImpl.DisplayLineImpl(this); }
+      get { return ELElementImpl.DisplayLineImpl(this); }
     }
 
     public string GetElementMappingInformation(bool mode)
     {
-    	return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+      return ELElementImpl.GetElementMappingInformationImpl(this, mode);
     }
 
     public string DisplayNameShort
     {
-    	get { return ELElementImpl.DisplayNameShortImpl(this); }
+      get { return ELElementImpl.DisplayNameShortImpl(this); }
     }
 
     public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELElement
+        where T : ELElement
     {
-    	return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+      return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
     }
 
     public MM2Classification MetaClassification
     {
-    	get { return ELElementImpl.MetaClassificationImpl(this); }
+      get { return ELElementImpl.MetaClassificationImpl(this); }
     }
 
     public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELObject
+        where T : ELObject
     {
-    	return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+      return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
     }
 
     public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    	where T : ELElement
+        where T : ELElement
     {
-    	return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+      return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
     }
 
     public ADLockAble UnitToLock
     {
-    	get { return ELElementImpl.UnitToLockImpl(this); }
+      get { return ELElementImpl.UnitToLockImpl(this); }
     }
 
     public ARG_ElementCache GetElementCache()
     {
-    	return ELElementImpl.GetElementCacheImpl(this);
+      return ELElementImpl.GetElementCacheImpl(this);
     }
 
     public ELElement DuplicateElement()
     {
-    	return ELElementImpl.DuplicateElementImpl(this);
+      return ELElementImpl.DuplicateElementImpl(this);
     }
 
     public List<ELValSpecELElement> ValSpecElement
     {
-    	get { return ELElementImpl.ValSpecElementImpl(this); }
+      get { return ELElementImpl.ValSpecElementImpl(this); }
     }
 
     public List<ADNElement> NotificationElement
     {
-    	get { return ELElementImpl.NotificationElementImpl(this); }
+      get { return ELElementImpl.NotificationElementImpl(this); }
     }
 
     public string GetSInfoByM2Attribute(ELM2Attribute refObj)
     {
-    	return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+      return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
     }
 
     public string GetSInfoByVAttr(K_VATTR kind)
     {
-    	return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+      return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
     }
 
     public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
     {
-    	return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+      return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
     }
 
     public int GetVLInfoByVAttr(K_VATTR kind)
     {
-    	return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+      return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
     }
 
     public bool HasRead(ADUsrRole refObj)
     {
-    	return ELObjectImpl.HasReadImpl(this, refObj);
+      return ELObjectImpl.HasReadImpl(this, refObj);
     }
 
     public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
     {
-    	return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+      return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
     }
   }
 }

@@ -180,10 +180,10 @@ namespace RenmeNia.API.impl
         /// </summary>
         public List<IAActionExecSpec> Execution
         {
-        	get
-        	{
-        		return ANActionImpl.ExecutionImpl(this);
-        	}
+            get
+            {
+                return ANActionImpl.ExecutionImpl(this);
+            }
         }
 
         /// <summary>
@@ -213,10 +213,10 @@ namespace RenmeNia.API.impl
         /// </summary>
         public MESimpleConstraint LocalPrecondition
         {
-        	get
-        	{
-        		return ANActionImpl.LocalPreconditionImpl(this);
-        	}
+            get
+            {
+                return ANActionImpl.LocalPreconditionImpl(this);
+            }
         }
 
         /// <summary>
@@ -224,10 +224,10 @@ namespace RenmeNia.API.impl
         /// </summary>
         public MESimpleConstraint LocalPostcondition
         {
-        	get
-        	{
-        		return ANActionImpl.LocalPostconditionImpl(this);
-        	}
+            get
+            {
+                return ANActionImpl.LocalPostconditionImpl(this);
+            }
         }
 
         /// <summary>
@@ -235,10 +235,10 @@ namespace RenmeNia.API.impl
         /// </summary>
         public IAInteraction Interaction
         {
-        	get
-        	{
-        		return ANActionImpl.InteractionImpl(this);
-        	}
+            get
+            {
+                return ANActionImpl.InteractionImpl(this);
+            }
         }
 
         /// <summary>
@@ -1355,18 +1355,18 @@ namespace RenmeNia.API.impl
         /// Constraints, die dem Element zugeordnet sind
         /// </summary>
         public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : MEConstraint
+            where T : MEConstraint
         {
-        	return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
+            return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
         }
 
         /// <summary>
         /// Constraint-Assigns, die von dem Element ausgehen
         /// </summary>
         public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : MEConstraintAssign
+            where T : MEConstraintAssign
         {
-        	return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
+            return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
         }
 
 
@@ -1648,8 +1648,8 @@ namespace RenmeNia.API.impl
         /// </summary>
         public List<GCConcept> RealizedConcept
         {
-        	get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
-        	set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
+            get { return MMCommentContainerAbleImpl.RealizedConceptImpl(this); }
+            set { MMCommentContainerAbleImpl.SetRealizedConceptImpl(this, value); }
         }
 
         /// <summary>
@@ -2524,9 +2524,9 @@ namespace RenmeNia.API.impl
         /// PresentationContext
         /// </summary>
         public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : PRPresContext
+            where T : PRPresContext
         {
-        	return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
+            return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
         }
 
 
@@ -2570,9 +2570,9 @@ namespace RenmeNia.API.impl
         /// PresentationContext-Whereused
         /// </summary>
         public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
-        	where T : PRPresContent
+            where T : PRPresContent
         {
-        	return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+            return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
         }
 
 

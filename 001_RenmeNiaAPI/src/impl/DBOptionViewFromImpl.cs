@@ -597,687 +597,687 @@ namespace RenmeNia.API.impl
         {
         }
 
-    	public K_NAME NameKind
-    	{
-    		get { return ELNamedElementImpl.NameKindImpl(this); }
-    		set { ELNamedElementImpl.SetNameKindImpl(this, value); }
-    	}
-
-    	public string GetQualifiedName(ELNamespaceAble refObj)
-    	{
-    		return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
-    	}
-
-    	public string QualifiedTLName
-    	{
-    		get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
-    	}
-
-    	public ARG_Ask GetModifyNameDlgCheck(string item)
-    	{
-    		return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
-    	}
-
-    	public void ModifyNameDlg(string name, bool checkCnstr)
-    	{
-    		ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
-    	}
-
-    	public void Rename(string name, bool checkCnstr)
-    	{
-    		ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
-    	}
-
-    	public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELDependency
-    	{
-    		return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
-    	}
-
-    	public bool IsUnresolved
-    	{
-    		get { return ELElementImpl.IsUnresolvedImpl(this); }
-    		set { ELElementImpl.UnresolvedImpl(this, value); }
-    	}
-
-    	public string DisplayLine
-    	{
-    		get { return ELElementImpl.DisplayLineImpl(this); }
-    	}
-
-    	public string GetElementMappingInformation(bool mode)
-    	{
-    		return ELElementImpl.GetElementMappingInformationImpl(this, mode);
-    	}
-
-    	public string DisplayNameShort
-    	{
-    		get { return ELElementImpl.DisplayNameShortImpl(this); }
-    	}
-
-    	public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELElement
-    	{
-    		return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
-    	}
-
-    	public MM2Classification MetaClassification
-    	{
-    		get { return ELElementImpl.MetaClassificationImpl(this); }
-    	}
-
-    	public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELObject
-    	{
-    		return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
-    	}
-
-    	public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELElement
-    	{
-    		return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
-    	}
-
-    	public ADLockAble UnitToLock
-    	{
-    		get { return ELElementImpl.UnitToLockImpl(this); }
-    	}
-
-    	public ARG_ElementCache GetElementCache()
-    	{
-    		return ELElementImpl.GetElementCacheImpl(this);
-    	}
-
-    	public ELElement DuplicateElement()
-    	{
-    		return ELElementImpl.DuplicateElementImpl(this);
-    	}
-
-    	public List<ELValSpecELElement> ValSpecElement
-    	{
-    		get { return ELElementImpl.ValSpecElementImpl(this); }
-    	}
-
-    	public List<ADNElement> NotificationElement
-    	{
-    		get { return ELElementImpl.NotificationElementImpl(this); }
-    	}
-
-    	public string GetSInfoByM2Attribute(ELM2Attribute refObj)
-    	{
-    		return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-    	}
-
-    	public string GetSInfoByVAttr(K_VATTR kind)
-    	{
-    		return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-    	}
-
-    	public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
-    	{
-    		return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-    	}
-
-    	public int GetVLInfoByVAttr(K_VATTR kind)
-    	{
-    		return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-    	}
-
-    	public bool HasRead(ADUsrRole refObj)
-    	{
-    		return ELObjectImpl.HasReadImpl(this, refObj);
-    	}
-
-    	public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
-    	{
-    		return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-    	}
-
-    	public bool IsMapped
-    	{
-    		get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
-    		set { MEStereotypeAbleImpl.MappedImpl(this, value); }
-    	}
-
-    	public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : MENamedElement
-    	{
-    		return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
-    	}
-
-    	public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
-    	{
-    		return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
-    	}
-
-    	public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : icw2bp.BPArtifact
-    	{
-    		return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
-    	}
-
-    	public List<MERequirement> RequirementOfStakeholder
-    	{
-    		get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
-    		set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
-    	}
-
-    	public List<MERequirement> RequirementOfStakeholderOwner
-    	{
-    		get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
-    	}
-
-    	public List<MEMappingDependency> ClientMappingDependency
-    	{
-    		get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
-    	}
-
-    	public List<icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner
-    	{
-    		get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
-    	}
-
-    	public List<icw2dm.DRDecision> DecisionMade
-    	{
-    		get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
-    	}
-
-    	public List<icw2dm.DRDecision> DecisionOwned
-    	{
-    		get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
-    	}
-
-    	public List<icw2pres.PRAnalysisDia> ApplicableAnalysisDia
-    	{
-    		get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
-    	}
-
-    	public string ElementColor
-    	{
-    		get { return MEModelElementImpl.ElementColorImpl(this); }
-    		set { MEModelElementImpl.SetElementColorImpl(this, value); }
-    	}
-
-    	public string DataModelName
-    	{
-    		get { return MEModelElementImpl.DataModelNameImpl(this); }
-    	}
-
-    	public List<MMStereotype> GetContentStereotypeByClass(Type kind)
-    	{
-    		return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
-    	}
-
-    	public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
-    	{
-    		return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
-    	}
-
-    	public MMStereotype GetFirstValidContentStereotype(Type kind)
-    	{
-    		return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
-    	}
-
-    	public List<MMTypeSystem> KnownTypeSystems
-    	{
-    		get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
-    	}
-
-    	public MEPackage DataModel
-    	{
-    		get { return MEModelElementImpl.DataModelImpl(this); }
-    	}
-
-    	public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : icw2pres.PRPresContent
-    	{
-    		return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
-    	}
-
-    	public List<icw2ac.ACPartition> ActivityPartition
-    	{
-    		get { return MEModelElementImpl.ActivityPartitionImpl(this); }
-    	}
-
-    	public List<icw2ia.IAConsider> Consider
-    	{
-    		get { return MEModelElementImpl.ConsiderImpl(this); }
-    	}
-
-    	public List<icw2ia.IAIgnore> Ignore
-    	{
-    		get { return MEModelElementImpl.IgnoreImpl(this); }
-    	}
-
-    	public int ClientKind
-    	{
-    		get { return ADClientAbleImpl.ClientKindImpl(this); }
-    	}
-
-    	public icw2pres.PRPresContext PresentationContext
-    	{
-    		get { return ADClientAbleImpl.PresentationContextImpl(this); }
-    	}
-
-    	public List<ARG_AnnotationNode> GetAnnotationTree()
-    	{
-    		return ADClientAbleImpl.GetAnnotationTreeImpl(this);
-    	}
-
-    	public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
-    	{
-    		return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
-    	}
-
-    	public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
-    	{
-    		return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
-    	}
-
-    	public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
-    	{
-    		return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
-    	}
-
-    	public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
-    	{
-    		return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
-    	}
-
-    	public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
-    	{
-    		return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
-    	}
-
-    	public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
-    	{
-    		return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
-    	}
-
-    	public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
-    	{
-    		return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
-    	}
-
-    	public void ModifyExpressionDlg(string item)
-    	{
-    		ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
-    	}
-
-    	public List<ADAnnotation> Annotation
-    	{
-    		get { return ADClientAbleImpl.AnnotationImpl(this); }
-    	}
-
-    	public List<MESection> Section
-    	{
-    		get { return ADClientAbleImpl.SectionImpl(this); }
-    	}
-
-    	public List<icw2pres.PRAnalysisDia> StartAnalysisDia
-    	{
-    		get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
-    	}
-
-    	public List<icw2pres.PRAnalysisDia> EndAnalysisDia
-    	{
-    		get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
-    	}
-
-    	public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
-    	}
-
-    	public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
-    	}
-
-    	public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
-    	}
-
-    	public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
-    	{
-    		return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
-    	}
-
-    	public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
-    	}
-
-    	public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
-    	}
-
-    	public ARG_TabCell GetTabCell(ELElement item)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
-    	}
-
-    	public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
-    	}
-
-    	public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
-    	}
-
-    	public List<ARG_TabType> GetTabElementRelshipTypeList()
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
-    	}
-
-    	public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
-    	}
-
-    	public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
-    	}
-
-    	public List<ARG_TabType> GetTabElementRowTypeList()
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
-    	}
-
-    	public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
-    	}
-
-    	public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
-    	}
-
-    	public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
-    	{
-    		return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
-    	}
-
-    	public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
-    	{
-    		ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
-    	}
-
-    	public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
-    	{
-    		ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
-    	}
-
-    	public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
-    	{
-    		return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
-    	}
-
-    	public void TabElementModify(IList<ARG_TabCellModify> seqCell)
-    	{
-    		ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
-    	}
-
-    	public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
-    	{
-    		return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
-    	}
-
-    	public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
-    	{
-    		return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
-    	}
-
-    	public List<string> PropValueList
-    	{
-    		get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
-    	}
-
-    	public string StereotypePropertyInfo
-    	{
-    		get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
-    		set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
-    	}
-
-    	public string GetDisplayType(K_CLIENT_LOCATION? kind)
-    	{
-    		return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
-    	}
-
-    	public bool IsCloneAbleElement
-    	{
-    		get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
-    	}
-
-    	public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
-    	}
-
-    	public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
-    	}
-
-    	public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
-    	}
-
-    	public List<string> StereotypeTSOptionValueList
-    	{
-    		get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
-    	}
-
-    	public string StereotypeTSOptionInfo
-    	{
-    		get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
-    		set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
-    	}
-
-    	public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
-    	{
-    		return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
-    	}
-
-    	public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
-    	}
-
-    	public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELValueReUseAble
-    	{
-    		return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
-    	}
-
-    	public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
-    	}
-
-    	public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELValueReUseAble
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
-    	}
-
-    	public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : MMStereotypeAble
-    	{
-    		return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
-    	}
-
-    	public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
-    	{
-    		MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
-    	}
-
-    	public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : MMStereotypeAble
-    	{
-    		return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
-    	}
-
-    	public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : MMStereotypeAble
-    	{
-    		return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
-    	}
-
-    	public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
-    	}
-
-    	public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
-    	{
-    		return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
-    	}
-
-    	public MMStereotypeAble CloneElement()
-    	{
-    		return MMStereotypeAbleImpl.CloneElementImpl(this);
-    	}
-
-    	public void CompletelySynchronizeOthers()
-    	{
-    		MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
-    	}
-
-    	public void CompletelySynchronizeThis()
-    	{
-    		MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
-    	}
-
-    	public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
-    	{
-    		MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
-    	}
-
-    	public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
-    	{
-    		MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
-    	}
-
-    	public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
-    	{
-    		return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
-    	}
-
-    	public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELValSpec
-    	{
-    		return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
-    	}
-
-    	public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELValSpec
-    	{
-    		return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
-    	}
-
-    	public ADSyncedElement OwnedSyncedElement
-    	{
-    		get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
-    	}
-
-    	public ADSyncedElement SyncedElement
-    	{
-    		get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
-    	}
-
-    	public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELValueReUseAble
-    	{
-    		return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
-    	}
-
-    	public void SetValueReUseAble(List<ELValueReUseAble> newVal)
-    	{
-    		ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
-    	}
-
-    	public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELContAsgnAble
-    	{
-    		return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
-    	}
-
-    	public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
-    	{
-    		return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
-    	}
-
-    	public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELContAsgnAble
-    	{
-    		return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
-    	}
-
-    	public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELContAsgnAble
-    	{
-    		return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
-    	}
-
-    	public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELContAsgnAble
-    	{
-    		return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
-    	}
-
-    	public List<ARG_ElemNameIcon> GetSortedContents(Type item)
-    	{
-    		return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
-    	}
-
-    	public void SortContents(IList<ELElement> seq)
-    	{
-    		ELContainerAbleImpl.SortContentsImpl(this, seq);
-    	}
-
-    	public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
-    	{
-    		return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
-    	}
-
-    	public string UUID
-    	{
-    		get { return ELUUIDAbleImpl.UUIDImpl(this); }
-    		set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
-    	}
-
-    	public string InnoRef
-    	{
-    		get { return ELUUIDAbleImpl.InnoRefImpl(this); }
-    	}
-
-    	public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
-    	{
-    		return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
-    	}
-
-    	public List<ELTranslatedValue> TranslatedValue
-    	{
-    		get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
-    	}
-
-    	public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
-    		where T : ELM2Attribute
-    	{
-    		return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
-    	}
-
-    	public string FindDlgName
-    	{
-    		get { return ADFindAbleImpl.FindDlgNameImpl(this); }
-    	}
+        public K_NAME NameKind
+        {
+            get { return ELNamedElementImpl.NameKindImpl(this); }
+            set { ELNamedElementImpl.SetNameKindImpl(this, value); }
+        }
+
+        public string GetQualifiedName(ELNamespaceAble refObj)
+        {
+            return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
+        }
+
+        public string QualifiedTLName
+        {
+            get { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
+        }
+
+        public ARG_Ask GetModifyNameDlgCheck(string item)
+        {
+            return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+        }
+
+        public void ModifyNameDlg(string name, bool checkCnstr)
+        {
+            ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+        }
+
+        public void Rename(string name, bool checkCnstr)
+        {
+            ELNamedElementImpl.RenameImpl(this, name, checkCnstr);
+        }
+
+        public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELDependency
+        {
+            return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
+        }
+
+        public bool IsUnresolved
+        {
+            get { return ELElementImpl.IsUnresolvedImpl(this); }
+            set { ELElementImpl.UnresolvedImpl(this, value); }
+        }
+
+        public string DisplayLine
+        {
+            get { return ELElementImpl.DisplayLineImpl(this); }
+        }
+
+        public string GetElementMappingInformation(bool mode)
+        {
+            return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+
+        public string DisplayNameShort
+        {
+            get { return ELElementImpl.DisplayNameShortImpl(this); }
+        }
+
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElement
+        {
+            return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public MM2Classification MetaClassification
+        {
+            get { return ELElementImpl.MetaClassificationImpl(this); }
+        }
+
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELObject
+        {
+            return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELElement
+        {
+            return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public ADLockAble UnitToLock
+        {
+            get { return ELElementImpl.UnitToLockImpl(this); }
+        }
+
+        public ARG_ElementCache GetElementCache()
+        {
+            return ELElementImpl.GetElementCacheImpl(this);
+        }
+
+        public ELElement DuplicateElement()
+        {
+            return ELElementImpl.DuplicateElementImpl(this);
+        }
+
+        public List<ELValSpecELElement> ValSpecElement
+        {
+            get { return ELElementImpl.ValSpecElementImpl(this); }
+        }
+
+        public List<ADNElement> NotificationElement
+        {
+            get { return ELElementImpl.NotificationElementImpl(this); }
+        }
+
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+
+        public int GetVLInfoByVAttr(K_VATTR kind)
+        {
+            return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+
+        public bool HasRead(ADUsrRole refObj)
+        {
+            return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+            return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+
+        public bool IsMapped
+        {
+            get { return MEStereotypeAbleImpl.IsMappedImpl(this); }
+            set { MEStereotypeAbleImpl.MappedImpl(this, value); }
+        }
+
+        public List<T> GetMappingTargetElement<T>(ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MENamedElement
+        {
+            return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel)
+        {
+            return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
+        }
+
+        public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : icw2bp.BPArtifact
+        {
+            return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
+        }
+
+        public List<MERequirement> RequirementOfStakeholder
+        {
+            get { return MEStereotypeAbleImpl.RequirementOfStakeholderImpl(this); }
+            set { MEStereotypeAbleImpl.SetRequirementOfStakeholderImpl(this, value); }
+        }
+
+        public List<MERequirement> RequirementOfStakeholderOwner
+        {
+            get { return MEStereotypeAbleImpl.RequirementOfStakeholderOwnerImpl(this); }
+        }
+
+        public List<MEMappingDependency> ClientMappingDependency
+        {
+            get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); }
+        }
+
+        public List<icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner
+        {
+            get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); }
+        }
+
+        public List<icw2dm.DRDecision> DecisionMade
+        {
+            get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); }
+        }
+
+        public List<icw2dm.DRDecision> DecisionOwned
+        {
+            get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); }
+        }
+
+        public List<icw2pres.PRAnalysisDia> ApplicableAnalysisDia
+        {
+            get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); }
+        }
+
+        public string ElementColor
+        {
+            get { return MEModelElementImpl.ElementColorImpl(this); }
+            set { MEModelElementImpl.SetElementColorImpl(this, value); }
+        }
+
+        public string DataModelName
+        {
+            get { return MEModelElementImpl.DataModelNameImpl(this); }
+        }
+
+        public List<MMStereotype> GetContentStereotypeByClass(Type kind)
+        {
+            return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
+        }
+
+        public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind)
+        {
+            return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
+        }
+
+        public MMStereotype GetFirstValidContentStereotype(Type kind)
+        {
+            return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
+        }
+
+        public List<MMTypeSystem> KnownTypeSystems
+        {
+            get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
+        }
+
+        public MEPackage DataModel
+        {
+            get { return MEModelElementImpl.DataModelImpl(this); }
+        }
+
+        public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : icw2pres.PRPresContent
+        {
+            return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
+        }
+
+        public List<icw2ac.ACPartition> ActivityPartition
+        {
+            get { return MEModelElementImpl.ActivityPartitionImpl(this); }
+        }
+
+        public List<icw2ia.IAConsider> Consider
+        {
+            get { return MEModelElementImpl.ConsiderImpl(this); }
+        }
+
+        public List<icw2ia.IAIgnore> Ignore
+        {
+            get { return MEModelElementImpl.IgnoreImpl(this); }
+        }
+
+        public int ClientKind
+        {
+            get { return ADClientAbleImpl.ClientKindImpl(this); }
+        }
+
+        public icw2pres.PRPresContext PresentationContext
+        {
+            get { return ADClientAbleImpl.PresentationContextImpl(this); }
+        }
+
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {
+            return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+        {
+            return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+        {
+            return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+
+        public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+        {
+            return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {
+            return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+
+        public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+        {
+            return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        {
+            return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+
+        public void ModifyExpressionDlg(string item)
+        {
+            ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+
+        public List<ADAnnotation> Annotation
+        {
+            get { return ADClientAbleImpl.AnnotationImpl(this); }
+        }
+
+        public List<MESection> Section
+        {
+            get { return ADClientAbleImpl.SectionImpl(this); }
+        }
+
+        public List<icw2pres.PRAnalysisDia> StartAnalysisDia
+        {
+            get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
+        }
+
+        public List<icw2pres.PRAnalysisDia> EndAnalysisDia
+        {
+            get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
+        }
+
+        public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+        }
+
+        public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+
+        public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+        }
+
+        public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
+        {
+            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+        }
+
+        public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+        }
+
+        public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+        }
+
+        public ARG_TabCell GetTabCell(ELElement item)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+        }
+
+        public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+        }
+
+        public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+
+        public List<ARG_TabType> GetTabElementRelshipTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+        }
+
+        public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+
+        public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+        }
+
+        public List<ARG_TabType> GetTabElementRowTypeList()
+        {
+            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+        }
+
+        public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+
+        public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
+        {
+            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+        }
+
+        public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
+        {
+            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+        }
+
+        public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
+        {
+            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+        }
+
+        public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
+        {
+            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+        }
+
+        public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
+        {
+            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+        }
+
+        public void TabElementModify(IList<ARG_TabCellModify> seqCell)
+        {
+            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+        }
+
+        public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
+        }
+
+        public int GetPropLongValue(MMStereotypeProperty refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
+        }
+
+        public List<string> PropValueList
+        {
+            get { return MMStereotypeAbleImpl.PropValueListImpl(this); }
+        }
+
+        public string StereotypePropertyInfo
+        {
+            get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
+            set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); }
+        }
+
+        public string GetDisplayType(K_CLIENT_LOCATION? kind)
+        {
+            return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
+        }
+
+        public bool IsCloneAbleElement
+        {
+            get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); }
+        }
+
+        public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
+        }
+
+        public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
+        }
+
+        public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
+        }
+
+        public List<string> StereotypeTSOptionValueList
+        {
+            get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); }
+        }
+
+        public string StereotypeTSOptionInfo
+        {
+            get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
+            set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); }
+        }
+
+        public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj)
+        {
+            return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
+        }
+
+        public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
+        }
+
+        public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MMStereotypeAble
+        {
+            return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public void SetSyncedStereotypeAble(List<MMStereotypeAble> newVal)
+        {
+            MMStereotypeAbleImpl.SetSyncedStereotypeAbleImpl(this, newVal);
+        }
+
+        public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MMStereotypeAble
+        {
+            return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : MMStereotypeAble
+        {
+            return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
+        }
+
+        public List<ARG_NameValueDefault> GetStereotypePropertyNameValue()
+        {
+            return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
+        }
+
+        public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue()
+        {
+            return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
+        }
+
+        public MMStereotypeAble CloneElement()
+        {
+            return MMStereotypeAbleImpl.CloneElementImpl(this);
+        }
+
+        public void CompletelySynchronizeOthers()
+        {
+            MMStereotypeAbleImpl.CompletelySynchronizeOthersImpl(this);
+        }
+
+        public void CompletelySynchronizeThis()
+        {
+            MMStereotypeAbleImpl.CompletelySynchronizeThisImpl(this);
+        }
+
+        public void ModifyStereotypePropertyValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+
+        public void ModifyStereotypeTSOptionValuesByName(IList<string> seqName, IList<string> seqValue, IList<bool> seqDefault, bool checkCnstr)
+        {
+            MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr);
+        }
+
+        public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+            return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValSpec
+        {
+            return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValSpec
+        {
+            return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
+        }
+
+        public ADSyncedElement OwnedSyncedElement
+        {
+            get { return MMStereotypeAbleImpl.OwnedSyncedElementImpl(this); }
+        }
+
+        public ADSyncedElement SyncedElement
+        {
+            get { return MMStereotypeAbleImpl.SyncedElementImpl(this); }
+        }
+
+        public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELValueReUseAble
+        {
+            return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
+        }
+
+        public void SetValueReUseAble(List<ELValueReUseAble> newVal)
+        {
+            ELValueContainerAbleImpl.SetValueReUseAbleImpl(this, newVal);
+        }
+
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELContAsgnAble
+        {
+            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+
+        public void SortContents(IList<ELElement> seq)
+        {
+            ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+
+        public string UUID
+        {
+            get { return ELUUIDAbleImpl.UUIDImpl(this); }
+            set { ELUUIDAbleImpl.SetUUIDImpl(this, value); }
+        }
+
+        public string InnoRef
+        {
+            get { return ELUUIDAbleImpl.InnoRefImpl(this); }
+        }
+
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+            return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+
+        public List<ELTranslatedValue> TranslatedValue
+        {
+            get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
+        }
+
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags)
+            where T : ELM2Attribute
+        {
+            return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+
+        public string FindDlgName
+        {
+            get { return ADFindAbleImpl.FindDlgNameImpl(this); }
+        }
     }//end of class
 }//end of namespace

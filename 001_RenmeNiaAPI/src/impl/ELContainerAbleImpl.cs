@@ -959,11 +959,11 @@ namespace RenmeNia.API.impl
 		{
 		}
 
-    // Owned elements of type T whatever their assignment kind: no kind filter is sent.
-    internal static System.Collections.Generic.List<T> GetOwnedElementDontCareImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
-    {
-      return GetOwnedElementImpl<T>(id, null, behaviourFlags);
-    }
+		// Owned elements of type T whatever their assignment kind: no kind filter is sent.
+		internal static System.Collections.Generic.List<T> GetOwnedElementDontCareImpl<T>(ELContainerAble id, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+		{
+			return GetOwnedElementImpl<T>(id, null, behaviourFlags);
+		}
 
 	}  //  ELContainerAble
 

@@ -574,152 +574,152 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	/// This wraps an existing server id and does not contact the server.
 	/// </summary>
 	internal ELM2AttrCnstrImpl(SrvId id) : base(id) { }
-    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
-    {
-        return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
-    }
-    public string DisplayLine
-    {
-        get
-        {
-            return ELElementImpl.DisplayLineImpl(this);
-        }
-    }
-    public string DisplayNameShort
-    {
-        get
-        {
-            return ELElementImpl.DisplayNameShortImpl(this);
-        }
-    }
-    public ELElement DuplicateElement()
-    {
-        return ELElementImpl.DuplicateElementImpl(this);
-    }
-    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-    {
-        return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
-    }
-    public ARG_ElementCache GetElementCache()
-    {
-        return ELElementImpl.GetElementCacheImpl(this);
-    }
-    public string GetElementMappingInformation(bool mode)
-    {
-        return ELElementImpl.GetElementMappingInformationImpl(this, mode);
-    }
-    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
-    {
-        return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
-    }
-    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-    {
-        return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
-    }
-    public bool IsUnresolved
-    {
-        get
-        {
-            return ELElementImpl.IsUnresolvedImpl(this);
-        }
-        set
-        {
-            ELElementImpl.UnresolvedImpl(this, value);
-        }
-    }
-    public void LockUnit()
-    {
-        ELElementImpl.LockUnitImpl(this);
-    }
-    public MM2Classification MetaClassification
-    {
-        get
-        {
-            return ELElementImpl.MetaClassificationImpl(this);
-        }
-    }
-    public List<ADNElement> NotificationElement
-    {
-        get
-        {
-            return ELElementImpl.NotificationElementImpl(this);
-        }
-    }
-    public ADLockAble UnitToLock
-    {
-        get
-        {
-            return ELElementImpl.UnitToLockImpl(this);
-        }
-    }
-    public void UnlockUnit()
-    {
-        ELElementImpl.UnlockUnitImpl(this);
-    }
-    public List<ELValSpecELElement> ValSpecElement
-    {
-        get
-        {
-            return ELElementImpl.ValSpecElementImpl(this);
-        }
-    }
-    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-    }
-    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-    }
-    public int GetVLInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-    }
-    public bool HasRead(ADUsrRole refObj)
-    {
-        return ELObjectImpl.HasReadImpl(this, refObj);
-    }
-    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
-    {
-        return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
-    }
-    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
-    {
-        return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
-    }
-    public string InnoRef
-    {
-        get
-        {
-            return ELUUIDAbleImpl.InnoRefImpl(this);
-        }
-    }
-    public List<ELTranslatedValue> TranslatedValue
-    {
-        get
-        {
-            return ELUUIDAbleImpl.TranslatedValueImpl(this);
-        }
-    }
-    public string UUID
-    {
-        get
-        {
-            return ELUUIDAbleImpl.UUIDImpl(this);
-        }
-        set
-        {
-            ELUUIDAbleImpl.SetUUIDImpl(this, value);
-        }
-    }
+	public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+	{
+		return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+	}
+	public string DisplayLine
+	{
+		get
+		{
+			return ELElementImpl.DisplayLineImpl(this);
+		}
+	}
+	public string DisplayNameShort
+	{
+		get
+		{
+			return ELElementImpl.DisplayNameShortImpl(this);
+		}
+	}
+	public ELElement DuplicateElement()
+	{
+		return ELElementImpl.DuplicateElementImpl(this);
+	}
+	public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+	{
+		return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+	}
+	public ARG_ElementCache GetElementCache()
+	{
+		return ELElementImpl.GetElementCacheImpl(this);
+	}
+	public string GetElementMappingInformation(bool mode)
+	{
+		return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+	}
+	public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+	{
+		return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+	}
+	public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+	{
+		return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+	}
+	public bool IsUnresolved
+	{
+		get
+		{
+			return ELElementImpl.IsUnresolvedImpl(this);
+		}
+		set
+		{
+			ELElementImpl.UnresolvedImpl(this, value);
+		}
+	}
+	public void LockUnit()
+	{
+		ELElementImpl.LockUnitImpl(this);
+	}
+	public MM2Classification MetaClassification
+	{
+		get
+		{
+			return ELElementImpl.MetaClassificationImpl(this);
+		}
+	}
+	public List<ADNElement> NotificationElement
+	{
+		get
+		{
+			return ELElementImpl.NotificationElementImpl(this);
+		}
+	}
+	public ADLockAble UnitToLock
+	{
+		get
+		{
+			return ELElementImpl.UnitToLockImpl(this);
+		}
+	}
+	public void UnlockUnit()
+	{
+		ELElementImpl.UnlockUnitImpl(this);
+	}
+	public List<ELValSpecELElement> ValSpecElement
+	{
+		get
+		{
+			return ELElementImpl.ValSpecElementImpl(this);
+		}
+	}
+	public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+	}
+	public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+	}
+	public int GetVLInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+	}
+	public bool HasRead(ADUsrRole refObj)
+	{
+		return ELObjectImpl.HasReadImpl(this, refObj);
+	}
+	public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+	{
+		return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+	}
+	public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+	{
+		return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+	}
+	public string InnoRef
+	{
+		get
+		{
+			return ELUUIDAbleImpl.InnoRefImpl(this);
+		}
+	}
+	public List<ELTranslatedValue> TranslatedValue
+	{
+		get
+		{
+			return ELUUIDAbleImpl.TranslatedValueImpl(this);
+		}
+	}
+	public string UUID
+	{
+		get
+		{
+			return ELUUIDAbleImpl.UUIDImpl(this);
+		}
+		set
+		{
+			ELUUIDAbleImpl.SetUUIDImpl(this, value);
+		}
+	}
 }
 /* end SourceDataPart 1 */
 /* begin SourceDataPart 2 */
@@ -747,30 +747,30 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	/// </summary>
 	internal ELRTypeImpl(SrvId id) : base(id) { }
 	int ELRType.GetId2() { return GetId2(); }
-    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-    }
-    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-    }
-    public int GetVLInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-    }
-    public bool HasRead(ADUsrRole refObj)
-    {
-        return ELObjectImpl.HasReadImpl(this, refObj);
-    }
+	public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+	}
+	public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+	}
+	public int GetVLInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+	}
+	public bool HasRead(ADUsrRole refObj)
+	{
+		return ELObjectImpl.HasReadImpl(this, refObj);
+	}
 }
 /* end SourceDataPart 3 */
 /* begin SourceDataPart 4 */
@@ -882,115 +882,115 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	/// Construction only copies the id and sends no request.
 	/// </summary>
 	internal ELGuidAbleImpl(SrvId id) : base(id) { }
-    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-    }
-    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-    }
-    public int GetVLInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-    }
-    public bool HasRead(ADUsrRole refObj)
-    {
-        return ELObjectImpl.HasReadImpl(this, refObj);
-    }
-    public string DisplayLine
-    {
-        get
-        {
-            return ELElementImpl.DisplayLineImpl(this);
-        }
-    }
-    public string DisplayNameShort
-    {
-        get
-        {
-            return ELElementImpl.DisplayNameShortImpl(this);
-        }
-    }
-    public ELElement DuplicateElement()
-    {
-        return ELElementImpl.DuplicateElementImpl(this);
-    }
-    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-    {
-        return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
-    }
-    public ARG_ElementCache GetElementCache()
-    {
-        return ELElementImpl.GetElementCacheImpl(this);
-    }
-    public string GetElementMappingInformation(bool mode)
-    {
-        return ELElementImpl.GetElementMappingInformationImpl(this, mode);
-    }
-    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
-    {
-        return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
-    }
-    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-    {
-        return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
-    }
-    public bool IsUnresolved
-    {
-        get
-        {
-            return ELElementImpl.IsUnresolvedImpl(this);
-        }
-        set
-        {
-            ELElementImpl.UnresolvedImpl(this, value);
-        }
-    }
-    public void LockUnit()
-    {
-        ELElementImpl.LockUnitImpl(this);
-    }
-    public MM2Classification MetaClassification
-    {
-        get
-        {
-            return ELElementImpl.MetaClassificationImpl(this);
-        }
-    }
-    public List<ADNElement> NotificationElement
-    {
-        get
-        {
-            return ELElementImpl.NotificationElementImpl(this);
-        }
-    }
-    public ADLockAble UnitToLock
-    {
-        get
-        {
-            return ELElementImpl.UnitToLockImpl(this);
-        }
-    }
-    public void UnlockUnit()
-    {
-        ELElementImpl.UnlockUnitImpl(this);
-    }
-    public List<ELValSpecELElement> ValSpecElement
-    {
-        get
-        {
-            return ELElementImpl.ValSpecElementImpl(this);
-        }
-    }
+	public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+	}
+	public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+	}
+	public int GetVLInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+	}
+	public bool HasRead(ADUsrRole refObj)
+	{
+		return ELObjectImpl.HasReadImpl(this, refObj);
+	}
+	public string DisplayLine
+	{
+		get
+		{
+			return ELElementImpl.DisplayLineImpl(this);
+		}
+	}
+	public string DisplayNameShort
+	{
+		get
+		{
+			return ELElementImpl.DisplayNameShortImpl(this);
+		}
+	}
+	public ELElement DuplicateElement()
+	{
+		return ELElementImpl.DuplicateElementImpl(this);
+	}
+	public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+	{
+		return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+	}
+	public ARG_ElementCache GetElementCache()
+	{
+		return ELElementImpl.GetElementCacheImpl(this);
+	}
+	public string GetElementMappingInformation(bool mode)
+	{
+		return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+	}
+	public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+	{
+		return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+	}
+	public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+	{
+		return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+	}
+	public bool IsUnresolved
+	{
+		get
+		{
+			return ELElementImpl.IsUnresolvedImpl(this);
+		}
+		set
+		{
+			ELElementImpl.UnresolvedImpl(this, value);
+		}
+	}
+	public void LockUnit()
+	{
+		ELElementImpl.LockUnitImpl(this);
+	}
+	public MM2Classification MetaClassification
+	{
+		get
+		{
+			return ELElementImpl.MetaClassificationImpl(this);
+		}
+	}
+	public List<ADNElement> NotificationElement
+	{
+		get
+		{
+			return ELElementImpl.NotificationElementImpl(this);
+		}
+	}
+	public ADLockAble UnitToLock
+	{
+		get
+		{
+			return ELElementImpl.UnitToLockImpl(this);
+		}
+	}
+	public void UnlockUnit()
+	{
+		ELElementImpl.UnlockUnitImpl(this);
+	}
+	public List<ELValSpecELElement> ValSpecElement
+	{
+		get
+		{
+			return ELElementImpl.ValSpecElementImpl(this);
+		}
+	}
 }
 /* end SourceDataPart 5 */
 /* begin SourceDataPart 6 */
@@ -1284,175 +1284,175 @@ internal class ELM2AttrCnstrImpl : SrvId, RenmeNia.API.icw2elem.ELM2AttrCnstr, R
 	/// This wraps an existing server id, and no request is made at construction.
 	/// </summary>
 	internal ELLanguageCPPImpl(SrvId id) : base(id) { }
-    public string SetUniqueName(string nameStart)
-    {
-        return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
-    }
-    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
-    {
-        return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
-    }
-    public ARG_Ask GetModifyNameDlgCheck(string item)
-    {
-        return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
-    }
-    public void ModifyNameDlg(string name, bool checkCnstr)
-    {
-        ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
-    }
-    public K_NAME NameKind
-    {
-        get
-        {
-            return ELNamedElementImpl.NameKindImpl(this);
-        }
-        set
-        {
-            ELNamedElementImpl.SetNameKindImpl(this, value);
-        }
-    }
-    public string DisplayLine
-    {
-        get
-        {
-            return ELElementImpl.DisplayLineImpl(this);
-        }
-    }
-    public string DisplayNameShort
-    {
-        get
-        {
-            return ELElementImpl.DisplayNameShortImpl(this);
-        }
-    }
-    public ELElement DuplicateElement()
-    {
-        return ELElementImpl.DuplicateElementImpl(this);
-    }
-    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-    {
-        return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
-    }
-    public ARG_ElementCache GetElementCache()
-    {
-        return ELElementImpl.GetElementCacheImpl(this);
-    }
-    public string GetElementMappingInformation(bool mode)
-    {
-        return ELElementImpl.GetElementMappingInformationImpl(this, mode);
-    }
-    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
-    {
-        return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
-    }
-    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-    {
-        return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
-    }
-    public bool IsUnresolved
-    {
-        get
-        {
-            return ELElementImpl.IsUnresolvedImpl(this);
-        }
-        set
-        {
-            ELElementImpl.UnresolvedImpl(this, value);
-        }
-    }
-    public void LockUnit()
-    {
-        ELElementImpl.LockUnitImpl(this);
-    }
-    public MM2Classification MetaClassification
-    {
-        get
-        {
-            return ELElementImpl.MetaClassificationImpl(this);
-        }
-    }
-    public List<ADNElement> NotificationElement
-    {
-        get
-        {
-            return ELElementImpl.NotificationElementImpl(this);
-        }
-    }
-    public ADLockAble UnitToLock
-    {
-        get
-        {
-            return ELElementImpl.UnitToLockImpl(this);
-        }
-    }
-    public void UnlockUnit()
-    {
-        ELElementImpl.UnlockUnitImpl(this);
-    }
-    public List<ELValSpecELElement> ValSpecElement
-    {
-        get
-        {
-            return ELElementImpl.ValSpecElementImpl(this);
-        }
-    }
-    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-    }
-    public string GetSInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-    }
-    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
-    {
-        return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-    }
-    public int GetVLInfoByVAttr(K_VATTR kind)
-    {
-        return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-    }
-    public bool HasRead(ADUsrRole refObj)
-    {
-        return ELObjectImpl.HasReadImpl(this, refObj);
-    }
-    public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
-    {
-        return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
-    }
-    public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
-    {
-        return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
-    }
-    public string InnoRef
-    {
-        get
-        {
-            return ELUUIDAbleImpl.InnoRefImpl(this);
-        }
-    }
-    public List<ELTranslatedValue> TranslatedValue
-    {
-        get
-        {
-            return ELUUIDAbleImpl.TranslatedValueImpl(this);
-        }
-    }
-    public string UUID
-    {
-        get
-        {
-            return ELUUIDAbleImpl.UUIDImpl(this);
-        }
-        set
-        {
-            ELUUIDAbleImpl.SetUUIDImpl(this, value);
-        }
-    }
+	public string SetUniqueName(string nameStart)
+	{
+		return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
+	}
+	public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+	{
+		return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+	}
+	public ARG_Ask GetModifyNameDlgCheck(string item)
+	{
+		return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
+	}
+	public void ModifyNameDlg(string name, bool checkCnstr)
+	{
+		ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr);
+	}
+	public K_NAME NameKind
+	{
+		get
+		{
+			return ELNamedElementImpl.NameKindImpl(this);
+		}
+		set
+		{
+			ELNamedElementImpl.SetNameKindImpl(this, value);
+		}
+	}
+	public string DisplayLine
+	{
+		get
+		{
+			return ELElementImpl.DisplayLineImpl(this);
+		}
+	}
+	public string DisplayNameShort
+	{
+		get
+		{
+			return ELElementImpl.DisplayNameShortImpl(this);
+		}
+	}
+	public ELElement DuplicateElement()
+	{
+		return ELElementImpl.DuplicateElementImpl(this);
+	}
+	public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+	{
+		return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+	}
+	public ARG_ElementCache GetElementCache()
+	{
+		return ELElementImpl.GetElementCacheImpl(this);
+	}
+	public string GetElementMappingInformation(bool mode)
+	{
+		return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+	}
+	public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+	{
+		return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+	}
+	public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+	{
+		return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+	}
+	public bool IsUnresolved
+	{
+		get
+		{
+			return ELElementImpl.IsUnresolvedImpl(this);
+		}
+		set
+		{
+			ELElementImpl.UnresolvedImpl(this, value);
+		}
+	}
+	public void LockUnit()
+	{
+		ELElementImpl.LockUnitImpl(this);
+	}
+	public MM2Classification MetaClassification
+	{
+		get
+		{
+			return ELElementImpl.MetaClassificationImpl(this);
+		}
+	}
+	public List<ADNElement> NotificationElement
+	{
+		get
+		{
+			return ELElementImpl.NotificationElementImpl(this);
+		}
+	}
+	public ADLockAble UnitToLock
+	{
+		get
+		{
+			return ELElementImpl.UnitToLockImpl(this);
+		}
+	}
+	public void UnlockUnit()
+	{
+		ELElementImpl.UnlockUnitImpl(this);
+	}
+	public List<ELValSpecELElement> ValSpecElement
+	{
+		get
+		{
+			return ELElementImpl.ValSpecElementImpl(this);
+		}
+	}
+	public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+	}
+	public string GetSInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+	}
+	public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+	{
+		return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+	}
+	public int GetVLInfoByVAttr(K_VATTR kind)
+	{
+		return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+	}
+	public bool HasRead(ADUsrRole refObj)
+	{
+		return ELObjectImpl.HasReadImpl(this, refObj);
+	}
+	public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+	{
+		return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+	}
+	public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+	{
+		return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+	}
+	public string InnoRef
+	{
+		get
+		{
+			return ELUUIDAbleImpl.InnoRefImpl(this);
+		}
+	}
+	public List<ELTranslatedValue> TranslatedValue
+	{
+		get
+		{
+			return ELUUIDAbleImpl.TranslatedValueImpl(this);
+		}
+	}
+	public string UUID
+	{
+		get
+		{
+			return ELUUIDAbleImpl.UUIDImpl(this);
+		}
+		set
+		{
+			ELUUIDAbleImpl.SetUUIDImpl(this, value);
+		}
+	}
 }
 /* end SourceDataPart 7 */
 /* begin SourceDataPart 8 */

@@ -947,34 +947,34 @@ namespace RenmeNia.API.impl
 		}
 
 
-    internal static string ShortNameImpl(ELPackage id)
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.InfoReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<ELPackage>(id);
-      ARG_InfoIn arg = new ARG_InfoIn();
-      arg.CWhat = K_CW2.ShortName;
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      int len; K_ARGTAG tag;
-      if (!reply.GetARGHeader(out tag, out len)) {
-        throw new SystemException();
-      }
-      ARG_Info info = new ARG_Info();
-      info.Unmarshal(reply, id.Context);
-      if (info.SeqString.Count == 0) {
-        throw new SystemException();
-      }
-      return info.SeqString[0];
-    }
+		internal static string ShortNameImpl(ELPackage id)
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.InfoReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+			login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<ELPackage>(id);
+			ARG_InfoIn arg = new ARG_InfoIn();
+			arg.CWhat = K_CW2.ShortName;
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			int len; K_ARGTAG tag;
+			if (!reply.GetARGHeader(out tag, out len)) {
+			throw new SystemException();
+			}
+			ARG_Info info = new ARG_Info();
+			info.Unmarshal(reply, id.Context);
+			if (info.SeqString.Count == 0) {
+			throw new SystemException();
+			}
+			return info.SeqString[0];
+		}
 
 	}
 }

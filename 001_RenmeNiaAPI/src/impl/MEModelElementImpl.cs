@@ -1317,112 +1317,112 @@ namespace RenmeNia.API.impl
         {
         }
 
-    internal static List<T> GetActivityPartitionImpl<T>(MEModelElement id) where T : RenmeNia.API.icw2ac.ACPartition
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MEModelElement>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.ActivityPartition;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
-
-    internal static List<T> GetConsiderImpl<T>(MEModelElement id) where T : RenmeNia.API.icw2ia.IAConsider
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MEModelElement>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.Consider;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
-
-    internal static List<T> GetIgnoreImpl<T>(MEModelElement id) where T : RenmeNia.API.icw2ia.IAIgnore
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MEModelElement>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.Ignore;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
-
-    internal static List<T> GetKnownTypeSystemsImpl<T>(MEModelElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MEModelElement>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.KnownTypeSystems;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
-        if (flag == K_CONTROL_OPTION.ExactReturnType) {
-          arg.IsExact = true;
+        internal static List<T> GetActivityPartitionImpl<T>(MEModelElement id) where T : RenmeNia.API.icw2ac.ACPartition
+        {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+            telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+            telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            telegram.PutId<ADLogin>(login);
+            telegram.PutId<MEModelElement>(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(T);
+            arg.VWhat = K_VW2.ActivityPartition;
+            arg.IsExact = false;
+            arg.SortIt = false;
+            arg.Cmp = 10000007;
+            telegram.PutARGHeader(arg);
+            arg.Marshal(telegram);
+            SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+            return reply.GetSequenceId<T>(id.Context);
         }
-        if (flag == K_CONTROL_OPTION.Unsorted) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+
+        internal static List<T> GetConsiderImpl<T>(MEModelElement id) where T : RenmeNia.API.icw2ia.IAConsider
+        {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+            telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+            telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            telegram.PutId<ADLogin>(login);
+            telegram.PutId<MEModelElement>(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(T);
+            arg.VWhat = K_VW2.Consider;
+            arg.IsExact = false;
+            arg.SortIt = false;
+            arg.Cmp = 10000007;
+            telegram.PutARGHeader(arg);
+            arg.Marshal(telegram);
+            SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+            return reply.GetSequenceId<T>(id.Context);
         }
-        if (flag == K_CONTROL_OPTION.SimplePattern) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+
+        internal static List<T> GetIgnoreImpl<T>(MEModelElement id) where T : RenmeNia.API.icw2ia.IAIgnore
+        {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+            telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+            telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            telegram.PutId<ADLogin>(login);
+            telegram.PutId<MEModelElement>(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(T);
+            arg.VWhat = K_VW2.Ignore;
+            arg.IsExact = false;
+            arg.SortIt = false;
+            arg.Cmp = 10000007;
+            telegram.PutARGHeader(arg);
+            arg.Marshal(telegram);
+            SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+            return reply.GetSequenceId<T>(id.Context);
         }
-      }
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+
+        internal static List<T> GetKnownTypeSystemsImpl<T>(MEModelElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMTypeSystem
+        {
+            SrvConnection con = id.Context.Connection;
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+            telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+            telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+            ADLogin login = null;
+            if (id.Context.Login != null) {
+                login = id.Context.Login.AsExcellence.LoginId;
+            }
+            telegram.PutId<ADLogin>(login);
+            telegram.PutId<MEModelElement>(id);
+            ARG_View arg = new ARG_View();
+            arg.VoclTrg = typeof(T);
+            arg.VWhat = K_VW2.KnownTypeSystems;
+            arg.IsExact = false;
+            arg.SortIt = false;
+            arg.Cmp = 10000007;
+            foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+                if (flag == K_CONTROL_OPTION.ExactReturnType) {
+                    arg.IsExact = true;
+                }
+                if (flag == K_CONTROL_OPTION.Unsorted) {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+                }
+                if (flag == K_CONTROL_OPTION.SimplePattern) {
+                    throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+                }
+            }
+            telegram.PutARGHeader(arg);
+            arg.Marshal(telegram);
+            SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+            return reply.GetSequenceId<T>(id.Context);
+        }
 
     }
 }

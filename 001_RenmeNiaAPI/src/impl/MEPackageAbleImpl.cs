@@ -1360,40 +1360,40 @@ namespace RenmeNia.API.impl {
 
 		}
 
-    internal static List<T> GetManifestImpl<T>(MEPackageAble id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2class.CLManifestation
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MEPackageAble>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.Manifest;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
-        if (flag == K_CONTROL_OPTION.ExactReturnType) {
-          arg.IsExact = true;
-        }
-        if (flag == K_CONTROL_OPTION.Unsorted) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-        if (flag == K_CONTROL_OPTION.SimplePattern) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-      }
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+		internal static List<T> GetManifestImpl<T>(MEPackageAble id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2class.CLManifestation
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<MEPackageAble>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(T);
+			arg.VWhat = K_VW2.Manifest;
+			arg.IsExact = false;
+			arg.SortIt = false;
+			arg.Cmp = 10000007;
+			foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+				if (flag == K_CONTROL_OPTION.ExactReturnType) {
+					arg.IsExact = true;
+				}
+				if (flag == K_CONTROL_OPTION.Unsorted) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+				if (flag == K_CONTROL_OPTION.SimplePattern) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+			}
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			return reply.GetSequenceId<T>(id.Context);
+		}
 
 	}
 }

@@ -1774,11 +1774,11 @@ namespace RenmeNia.API.impl
 			return MMProfileImpl.GetOwnedClassificationConstraintImpl(this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2dg.DGConfig> 
+				RenmeNia.API.icw2dg.DGConfig> 
 				GetOwnedConfig(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedConfigImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedConfigImpl (this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<MMCreateTemplate> GetOwnedCreateTemplate(params  K_CONTROL_OPTION[] behaviourFlags)
 		{
@@ -1802,43 +1802,43 @@ namespace RenmeNia.API.impl
 			return MMProfileImpl.GetOwnedFilterImpl(this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2meta.MMFontColor> 
+				RenmeNia.API.icw2meta.MMFontColor> 
 				GetOwnedFontColor(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedFontColorImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedFontColorImpl (this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2dg.DGFooter> 
+				RenmeNia.API.icw2dg.DGFooter> 
 				GetOwnedFooter(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedFooterImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedFooterImpl (this, behaviourFlags);
 		}
 		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
 		{
 			return MMProfileImpl.GetOwnedFormatImpl(this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2dg.DGHeader> 
+				RenmeNia.API.icw2dg.DGHeader> 
 				GetOwnedHeader(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedHeaderImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedHeaderImpl (this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2meta.MMLabel> 
+				RenmeNia.API.icw2meta.MMLabel> 
 				GetOwnedLabel(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedLabelImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedLabelImpl (this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2meta.MMMenu> 
+				RenmeNia.API.icw2meta.MMMenu> 
 				GetOwnedMenu(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedMenuImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedMenuImpl (this, behaviourFlags);
 		}
 		public List<MMRecipe> GetOwnedRecipe(params K_CONTROL_OPTION[] behaviourFlags)
 		{
@@ -1865,18 +1865,18 @@ namespace RenmeNia.API.impl
 			return MMProfileImpl.GetOwnedStructureDefinitionImpl(this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2meta.MMText> 
+				RenmeNia.API.icw2meta.MMText> 
 				GetOwnedText(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedTextImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedTextImpl (this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2dg.DGTitle> 
+				RenmeNia.API.icw2dg.DGTitle> 
 				GetOwnedTitle(
 						params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
 								behaviourFlags) {
-		  return MMProfileImpl.GetOwnedTitleImpl (this, behaviourFlags);
+			return MMProfileImpl.GetOwnedTitleImpl (this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<DGTreeTemplate> GetOwnedTreeTemplate(params  K_CONTROL_OPTION[] behaviourFlags)
 		{
@@ -1919,7 +1919,7 @@ namespace RenmeNia.API.impl
 		}
 		public Boolean IsCustom
 		{
-		  get { return MMProfileImpl.IsCustomImpl(this); }
+			get { return MMProfileImpl.IsCustomImpl(this); }
 		}
 		public void ModifyIgnoredElements(System.Collections.Generic.IList<MMMetamodelElement> seqElem, bool ignoreIt)
 		{
@@ -1941,11 +1941,11 @@ namespace RenmeNia.API.impl
 			return MMProfileImpl.PasteFromFileImpl(this, seqSel, file, checkConstraint);
 		}
 		public System.Collections.Generic.List<
-				  RenmeNia.API.icw2meta.MMProfileApplication> 
+				RenmeNia.API.icw2meta.MMProfileApplication> 
 				ProfileApplication {
-		  get {
-			return MMProfileImpl.ProfileApplicationImpl (this);
-		  }
+			get {
+				return MMProfileImpl.ProfileApplicationImpl (this);
+			}
 		}
 		public System.Collections.Generic.List<MMProfileApplication> ProfileImported
 		{

@@ -647,30 +647,30 @@ namespace RenmeNia.API.impl {
 		internal MMMetaCommentAbleImpl(SrvId id): base(id) {
 		}
 
-    // the meta comment is the owned element of that type
-    internal static RenmeNia.API.icw2meta.MMMetaComment OwnedMetaCommentImpl(MMMetaCommentAble id)
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MMMetaCommentAble>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMMetaComment);
-      arg.VWhat = K_VW2.OwnedElement;
-      arg.Cmp = 10000007;
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      // Only the first id of the reply is used; an empty reply gives null.
-      List<RenmeNia.API.icw2meta.MMMetaComment> seq = reply.GetSequenceId<RenmeNia.API.icw2meta.MMMetaComment>(id.Context);
-      return seq.Count > 0 ? seq[0] : null;
-    }
+		// the meta comment is the owned element of that type
+		internal static RenmeNia.API.icw2meta.MMMetaComment OwnedMetaCommentImpl(MMMetaCommentAble id)
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<MMMetaCommentAble>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(RenmeNia.API.icw2meta.MMMetaComment);
+			arg.VWhat = K_VW2.OwnedElement;
+			arg.Cmp = 10000007;
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			// Only the first id of the reply is used; an empty reply gives null.
+			List<RenmeNia.API.icw2meta.MMMetaComment> seq = reply.GetSequenceId<RenmeNia.API.icw2meta.MMMetaComment>(id.Context);
+			return seq.Count > 0 ? seq[0] : null;
+		}
 
 	}
 }

@@ -353,8 +353,8 @@ namespace RenmeNia.API.impl
         }
 
         public ARG_MMTextValueList GetModifyTextValues() {
-			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
-		}
+            return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+        }
 
 
         public List<T> GetOwnedTextValue<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MMTextValue
@@ -1484,7 +1484,7 @@ namespace RenmeNia.API.impl
                 GetOwnedConfig(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedConfigImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedConfigImpl (this, behaviourFlags);
         }
         public System.Collections.Generic.List<MMCreateTemplate> GetOwnedCreateTemplate(params  K_CONTROL_OPTION[] behaviourFlags)
         {
@@ -1512,14 +1512,14 @@ namespace RenmeNia.API.impl
                 GetOwnedFontColor(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedFontColorImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedFontColorImpl (this, behaviourFlags);
         }
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2dg.DGFooter> 
                 GetOwnedFooter(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedFooterImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedFooterImpl (this, behaviourFlags);
         }
         public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags)
         {
@@ -1530,21 +1530,21 @@ namespace RenmeNia.API.impl
                 GetOwnedHeader(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedHeaderImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedHeaderImpl (this, behaviourFlags);
         }
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2meta.MMLabel> 
                 GetOwnedLabel(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedLabelImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedLabelImpl (this, behaviourFlags);
         }
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2meta.MMMenu> 
                 GetOwnedMenu(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedMenuImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedMenuImpl (this, behaviourFlags);
         }
         public List<MMRecipe> GetOwnedRecipe(params K_CONTROL_OPTION[] behaviourFlags)
         {
@@ -1575,14 +1575,14 @@ namespace RenmeNia.API.impl
                 GetOwnedText(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedTextImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedTextImpl (this, behaviourFlags);
         }
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2dg.DGTitle> 
                 GetOwnedTitle(
                         params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] 
                                 behaviourFlags) {
-          return MMProfileImpl.GetOwnedTitleImpl (this, behaviourFlags);
+            return MMProfileImpl.GetOwnedTitleImpl (this, behaviourFlags);
         }
         public System.Collections.Generic.List<DGTreeTemplate> GetOwnedTreeTemplate(params  K_CONTROL_OPTION[] behaviourFlags)
         {
@@ -1625,7 +1625,7 @@ namespace RenmeNia.API.impl
         }
         public Boolean IsCustom
         {
-          get { return MMProfileImpl.IsCustomImpl(this); }
+            get { return MMProfileImpl.IsCustomImpl(this); }
         }
         public void ModifyIgnoredElements(System.Collections.Generic.IList<MMMetamodelElement> seqElem, bool ignoreIt)
         {
@@ -1649,9 +1649,9 @@ namespace RenmeNia.API.impl
         public System.Collections.Generic.List<
                   RenmeNia.API.icw2meta.MMProfileApplication> 
                 ProfileApplication {
-          get {
-            return MMProfileImpl.ProfileApplicationImpl (this);
-          }
+            get {
+                return MMProfileImpl.ProfileApplicationImpl (this);
+            }
         }
         public System.Collections.Generic.List<MMProfileApplication> ProfileImported
         {

@@ -504,147 +504,147 @@ namespace RenmeNia.API.impl {
 		// MMPROFILE_GET_PROFILE_LICENSE
 		public string GetProfileLicense { get { return MMProfileImpl.GetProfileLicenseImpl(this); } }
 
-    // owned elements of type T: the view of owned elements, typed by T
-    internal static List<T> GetOwnedSpecialContentImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2dg.DGSpecialContent
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MMProfile>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.OwnedElement;
-      arg.IsExact = false;
-      arg.SortIt = true;
-      arg.Cmp = 10000007;
-      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
-        if (flag == K_CONTROL_OPTION.ExactReturnType) {
-          arg.IsExact = true;
-        }
-        if (flag == K_CONTROL_OPTION.Unsorted) {
-          arg.SortIt = false;
-        }
-        if (flag == K_CONTROL_OPTION.SimplePattern) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-      }
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+		// owned elements of type T: the view of owned elements, typed by T
+		internal static List<T> GetOwnedSpecialContentImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2dg.DGSpecialContent
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<MMProfile>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(T);
+			arg.VWhat = K_VW2.OwnedElement;
+			arg.IsExact = false;
+			arg.SortIt = true;
+			arg.Cmp = 10000007;
+			foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+				if (flag == K_CONTROL_OPTION.ExactReturnType) {
+					arg.IsExact = true;
+				}
+				if (flag == K_CONTROL_OPTION.Unsorted) {
+					arg.SortIt = false;
+				}
+				if (flag == K_CONTROL_OPTION.SimplePattern) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+			}
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			return reply.GetSequenceId<T>(id.Context);
+		}
 
-    // owned elements of type T: the view of owned elements, typed by T
-    internal static List<T> GetOwnedStandardDeclImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStandardDecl
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MMProfile>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.OwnedElement;
-      arg.IsExact = false;
-      arg.SortIt = true;
-      arg.Cmp = 10000007;
-      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
-        if (flag == K_CONTROL_OPTION.ExactReturnType) {
-          arg.IsExact = true;
-        }
-        if (flag == K_CONTROL_OPTION.Unsorted) {
-          arg.SortIt = false;
-        }
-        if (flag == K_CONTROL_OPTION.SimplePattern) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-      }
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+		// owned elements of type T: the view of owned elements, typed by T
+		internal static List<T> GetOwnedStandardDeclImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMStandardDecl
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<MMProfile>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(T);
+			arg.VWhat = K_VW2.OwnedElement;
+			arg.IsExact = false;
+			arg.SortIt = true;
+			arg.Cmp = 10000007;
+			foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+				if (flag == K_CONTROL_OPTION.ExactReturnType) {
+					arg.IsExact = true;
+				}
+				if (flag == K_CONTROL_OPTION.Unsorted) {
+					arg.SortIt = false;
+				}
+				if (flag == K_CONTROL_OPTION.SimplePattern) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+			}
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			return reply.GetSequenceId<T>(id.Context);
+		}
 
-    internal static List<T> GetProfileApplicationImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMProfileApplication
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MMProfile>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.ProfileApplication;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
-        if (flag == K_CONTROL_OPTION.ExactReturnType) {
-          arg.IsExact = true;
-        }
-        if (flag == K_CONTROL_OPTION.Unsorted) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-        if (flag == K_CONTROL_OPTION.SimplePattern) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-      }
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+		internal static List<T> GetProfileApplicationImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMProfileApplication
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<MMProfile>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(T);
+			arg.VWhat = K_VW2.ProfileApplication;
+			arg.IsExact = false;
+			arg.SortIt = false;
+			arg.Cmp = 10000007;
+			foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+				if (flag == K_CONTROL_OPTION.ExactReturnType) {
+					arg.IsExact = true;
+				}
+				if (flag == K_CONTROL_OPTION.Unsorted) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+				if (flag == K_CONTROL_OPTION.SimplePattern) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+			}
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			return reply.GetSequenceId<T>(id.Context);
+		}
 
-    internal static List<T> GetProfileImportedImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMProfileApplication
-    {
-      SrvConnection con = id.Context.Connection;
-      SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
-      telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
-      telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
-      ADLogin login = null;
-      if (id.Context.Login != null) {
-        login = id.Context.Login.AsExcellence.LoginId;
-      }
-      telegram.PutId<ADLogin>(login);
-      telegram.PutId<MMProfile>(id);
-      ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(T);
-      arg.VWhat = K_VW2.ProfileImported;
-      arg.IsExact = false;
-      arg.SortIt = false;
-      arg.Cmp = 10000007;
-      foreach (K_CONTROL_OPTION flag in behaviourFlags) {
-        if (flag == K_CONTROL_OPTION.ExactReturnType) {
-          arg.IsExact = true;
-        }
-        if (flag == K_CONTROL_OPTION.Unsorted) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-        if (flag == K_CONTROL_OPTION.SimplePattern) {
-          throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
-        }
-      }
-      telegram.PutARGHeader(arg);
-      arg.Marshal(telegram);
-      SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
-      return reply.GetSequenceId<T>(id.Context);
-    }
+		internal static List<T> GetProfileImportedImpl<T>(MMProfile id, params K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2meta.MMProfileApplication
+		{
+			SrvConnection con = id.Context.Connection;
+			SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.T_REQ, SrvDataTelegram.DataTelTab.SRV2_1NOH);
+			telegram.PutEnum<K_VOCL>(K_VOCL.ELElement);
+			telegram.PutEnum<K_CMD>(K_CMD.ViewReq);
+			ADLogin login = null;
+			if (id.Context.Login != null) {
+				login = id.Context.Login.AsExcellence.LoginId;
+			}
+			telegram.PutId<ADLogin>(login);
+			telegram.PutId<MMProfile>(id);
+			ARG_View arg = new ARG_View();
+			arg.VoclTrg = typeof(T);
+			arg.VWhat = K_VW2.ProfileImported;
+			arg.IsExact = false;
+			arg.SortIt = false;
+			arg.Cmp = 10000007;
+			foreach (K_CONTROL_OPTION flag in behaviourFlags) {
+				if (flag == K_CONTROL_OPTION.ExactReturnType) {
+					arg.IsExact = true;
+				}
+				if (flag == K_CONTROL_OPTION.Unsorted) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+				if (flag == K_CONTROL_OPTION.SimplePattern) {
+					throw new ArgumentOutOfRangeException("behaviourFlags", RenmeNia.API.util.InoNls.Msg(RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, flag));
+				}
+			}
+			telegram.PutARGHeader(arg);
+			arg.Marshal(telegram);
+			SrvMemTelegram reply = (SrvMemTelegram)con.SendAndReceive(telegram);
+			return reply.GetSequenceId<T>(id.Context);
+		}
 
 	}
 }

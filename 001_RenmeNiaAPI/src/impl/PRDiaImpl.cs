@@ -922,11 +922,11 @@ namespace RenmeNia.API.impl
 			dtPdu.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(RenmeNia.API.icw2elem.K_VOCL.ELElement);
 			dtPdu.PutEnum<RenmeNia.API.icw2elem.K_CMD>(RenmeNia.API.icw2elem.K_CMD.ViewReq);
 
-            // put login-object
-            RenmeNia.API.icw2meta.ADLogin _loginObject = null;
-            if (id.Context.Login != null)
-                _loginObject = id.Context.Login.AsExcellence.LoginId;
-            dtPdu.PutId<RenmeNia.API.icw2meta.ADLogin>(_loginObject);
+			// put login-object
+			RenmeNia.API.icw2meta.ADLogin _loginObject = null;
+			if (id.Context.Login != null)
+				_loginObject = id.Context.Login.AsExcellence.LoginId;
+			dtPdu.PutId<RenmeNia.API.icw2meta.ADLogin>(_loginObject);
 			dtPdu.PutId<RenmeNia.API.icw2pres.PRDia>(id);
 			RenmeNia.API.icw2elem.ARG_View argView = new RenmeNia.API.icw2elem.ARG_View();
 			argView.VoclTrg = typeof(T);

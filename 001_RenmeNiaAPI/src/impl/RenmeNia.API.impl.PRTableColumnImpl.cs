@@ -644,459 +644,459 @@ namespace RenmeNia.API.impl{
               base(id) 
               { }
 
-                                            public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
-                                            {
-                                                return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
-                                            }
-                                            public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
-                                            {
-                                                return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
-                                            }
-                                            public string InnoRef
-                                            {
-                                                get
-                                                {
-                                                    return ELUUIDAbleImpl.InnoRefImpl(this);
-                                                }
-                                            }
-                                            public List<ELTranslatedValue> TranslatedValue
-                                            {
-                                                get
-                                                {
-                                                    return ELUUIDAbleImpl.TranslatedValueImpl(this);
-                                                }
-                                            }
-                                            public string UUID
-                                            {
-                                                get
-                                                {
-                                                    return ELUUIDAbleImpl.UUIDImpl(this);
-                                                }
-                                                set
-                                                {
-                                                    ELUUIDAbleImpl.SetUUIDImpl(this, value);
-                                                }
-                                            }
-                                        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
-                                        {
-                                            return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
-                                        }
-                                    public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
-                                    {
-                                        return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-                                    }
-                                    public string GetSInfoByM2Attribute(ELM2Attribute refObj)
-                                    {
-                                        return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-                                    }
-                                    public string GetSInfoByVAttr(K_VATTR kind)
-                                    {
-                                        return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-                                    }
-                                    public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
-                                    {
-                                        return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-                                    }
-                                    public int GetVLInfoByVAttr(K_VATTR kind)
-                                    {
-                                        return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-                                    }
-                                    public bool HasRead(ADUsrRole refObj)
-                                    {
-                                        return ELObjectImpl.HasReadImpl(this, refObj);
-                                    }
-                                public List<ADAnnotation> Annotation
-                                {
-                                    get
-                                    {
-                                        return ADClientAbleImpl.AnnotationImpl(this);
-                                    }
-                                }
-                                public int ClientKind
-                                {
-                                    get
-                                    {
-                                        return ADClientAbleImpl.ClientKindImpl(this);
-                                    }
-                                }
-                                public List<PRAnalysisDia> EndAnalysisDia
-                                {
-                                    get
-                                    {
-                                        return ADClientAbleImpl.EndAnalysisDiaImpl(this);
-                                    }
-                                }
-                                public List<ARG_AnnotationNode> GetAnnotationTree()
-                                {
-                                    return ADClientAbleImpl.GetAnnotationTreeImpl(this);
-                                }
-                                public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
-                                {
-                                    return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
-                                }
-                                public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
-                                {
-                                    return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
-                                }
-                                public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
-                                {
-                                    return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
-                                }
-                                public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
-                                {
-                                    return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
-                                }
-                                public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
-                                {
-                                    return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
-                                }
-                                public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
-                                {
-                                    return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
-                                }
-                                public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
-                                {
-                                    return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
-                                }
-                                public void ModifyExpressionDlg(string item)
-                                {
-                                    ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
-                                }
-                                public PRPresContext PresentationContext
-                                {
-                                    get
-                                    {
-                                        return ADClientAbleImpl.PresentationContextImpl(this);
-                                    }
-                                }
-                                public List<MESection> Section
-                                {
-                                    get
-                                    {
-                                        return ADClientAbleImpl.SectionImpl(this);
-                                    }
-                                }
-                                public List<PRAnalysisDia> StartAnalysisDia
-                                {
-                                    get
-                                    {
-                                        return ADClientAbleImpl.StartAnalysisDiaImpl(this);
-                                    }
-                                }
-                            public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
-                            {
-                                return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
-                            }
-                            public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode)
-                            {
-                                return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
-                            }
-                            public int PresentationLevel
-                            {
-                                get
-                                {
-                                    return PRPresContentImpl.PresentationLevelImpl(this);
-                                }
-                                set
-                                {
-                                    PRPresContentImpl.SetPresentationLevelImpl(this, value);
-                                }
-                            }
-                            public K_HOR_ALIGN TextHorizontalAlignment
-                            {
-                                get
-                                {
-                                    return PRPresContentImpl.TextHorizontalAlignmentImpl(this);
-                                }
-                                set
-                                {
-                                    PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value);
-                                }
-                            }
-                            public K_VER_ALIGN TextVerticalAlignment
-                            {
-                                get
-                                {
-                                    return PRPresContentImpl.TextVerticalAlignmentImpl(this);
-                                }
-                                set
-                                {
-                                    PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value);
-                                }
-                            }
-                        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
-                        {
-                            return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
-                        }
-                        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
-                        {
-                            return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
-                        }
-                        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
-                        {
-                            return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
-                        }
-                        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
-                        {
-                            return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
-                        }
-                        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
-                        {
-                            return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
-                        }
-                        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
-                        {
-                            return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
-                        }
-                        public void SortContents(IList<ELElement> seq)
-                        {
-                            ELContainerAbleImpl.SortContentsImpl(this, seq);
-                        }
-                    public string DisplayLine
-                    {
-                        get
-                        {
-                            return ELElementImpl.DisplayLineImpl(this);
-                        }
-                    }
-                    public string DisplayNameShort
-                    {
-                        get
-                        {
-                            return ELElementImpl.DisplayNameShortImpl(this);
-                        }
-                    }
-                    public ELElement DuplicateElement()
-                    {
-                        return ELElementImpl.DuplicateElementImpl(this);
-                    }
-                    public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-                    {
-                        return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
-                    }
-                    public ARG_ElementCache GetElementCache()
-                    {
-                        return ELElementImpl.GetElementCacheImpl(this);
-                    }
-                    public string GetElementMappingInformation(bool mode)
-                    {
-                        return ELElementImpl.GetElementMappingInformationImpl(this, mode);
-                    }
-                    public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
-                    {
-                        return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
-                    }
-                    public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
-                    {
-                        return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
-                    }
-                    public bool IsUnresolved
-                    {
-                        get
-                        {
-                            return ELElementImpl.IsUnresolvedImpl(this);
-                        }
-                        set
-                        {
-                            ELElementImpl.UnresolvedImpl(this, value);
-                        }
-                    }
-                    public MM2Classification MetaClassification
-                    {
-                        get
-                        {
-                            return ELElementImpl.MetaClassificationImpl(this);
-                        }
-                    }
-                    public List<ADNElement> NotificationElement
-                    {
-                        get
-                        {
-                            return ELElementImpl.NotificationElementImpl(this);
-                        }
-                    }
-                    public ADLockAble UnitToLock
-                    {
-                        get
-                        {
-                            return ELElementImpl.UnitToLockImpl(this);
-                        }
-                    }
-                    public List<ELValSpecELElement> ValSpecElement
-                    {
-                        get
-                        {
-                            return ELElementImpl.ValSpecElementImpl(this);
-                        }
-                    }
-                public string GetDiagramTagValue(string item)
-                {
-                    return PRPresElementImpl.GetDiagramTagValueImpl(this, item);
-                }
-                public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
-                {
-                    return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
-                }
-                public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
-                {
-                    return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
-                }
-                public int Opacity
-                {
-                    get
-                    {
-                        return PRPresElementImpl.OpacityImpl(this);
-                    }
-                    set
-                    {
-                        PRPresElementImpl.SetOpacityImpl(this, value);
-                    }
-                }
-                public string PresColor
-                {
-                    get
-                    {
-                        return PRPresElementImpl.PresColorImpl(this);
-                    }
-                    set
-                    {
-                        PRPresElementImpl.SetPresColorImpl(this, value);
-                    }
-                }
-                public void SetDiagramTagValue(string strName, string strValue)
-                {
-                    PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
-                }
-            public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules)
-            {
-                MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
-            }
-            public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule)
-            {
-                return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
-            }
-            public List<MMFormat> Format
-            {
-                get
-                {
-                    return MMFormatAbleImpl.FormatImpl(this);
-                }
-            }
-            public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo)
-            {
-                return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
-            }
-            public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport)
-            {
-                return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
-            }
-            public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item)
-            {
-                return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
-            }
-            public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport)
-            {
-                return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
-            }
-            public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport)
-            {
-                return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
-            }
-            public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item)
-            {
-                return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
-            }
-            public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble)
-            {
-                return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
-            }
-            public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
-            {
-                MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
-            }
-            public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
-            {
-                MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
-            }
+        public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble()
+        {
+          return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
+        }
+        public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
+        {
+          return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
+        }
+        public string InnoRef
+        {
+          get
+          {
+              return ELUUIDAbleImpl.InnoRefImpl(this);
+          }
+        }
+        public List<ELTranslatedValue> TranslatedValue
+        {
+          get
+          {
+              return ELUUIDAbleImpl.TranslatedValueImpl(this);
+          }
+        }
+        public string UUID
+        {
+          get
+          {
+              return ELUUIDAbleImpl.UUIDImpl(this);
+          }
+          set
+          {
+              ELUUIDAbleImpl.SetUUIDImpl(this, value);
+          }
+        }
+        public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind)
+        {
+          return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
+        }
+        public ELObject GetInViewByM2Attribute(ELM2Attribute refObj)
+        {
+          return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByM2Attribute(ELM2Attribute refObj)
+        {
+          return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
+        }
+        public string GetSInfoByVAttr(K_VATTR kind)
+        {
+          return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
+        }
+        public int GetVLInfoByM2Attribute(ELM2Attribute refObj)
+        {
+          return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
+        }
+        public int GetVLInfoByVAttr(K_VATTR kind)
+        {
+          return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
+        }
+        public bool HasRead(ADUsrRole refObj)
+        {
+          return ELObjectImpl.HasReadImpl(this, refObj);
+        }
+        public List<ADAnnotation> Annotation
+        {
+          get
+          {
+              return ADClientAbleImpl.AnnotationImpl(this);
+          }
+        }
+        public int ClientKind
+        {
+          get
+          {
+              return ADClientAbleImpl.ClientKindImpl(this);
+          }
+        }
+        public List<PRAnalysisDia> EndAnalysisDia
+        {
+          get
+          {
+              return ADClientAbleImpl.EndAnalysisDiaImpl(this);
+          }
+        }
+        public List<ARG_AnnotationNode> GetAnnotationTree()
+        {
+          return ADClientAbleImpl.GetAnnotationTreeImpl(this);
+        }
+        public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+        {
+          return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
+        }
+        public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree)
+        {
+          return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
+        }
+        public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class)
+        {
+          return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
+        }
+        public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit()
+        {
+          return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
+        }
+        public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode)
+        {
+          return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
+        }
+        public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation)
+        {
+          return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
+        }
+        public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext)
+        {
+          return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
+        }
+        public void ModifyExpressionDlg(string item)
+        {
+          ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
+        }
+        public PRPresContext PresentationContext
+        {
+          get
+          {
+              return ADClientAbleImpl.PresentationContextImpl(this);
+          }
+        }
+        public List<MESection> Section
+        {
+          get
+          {
+              return ADClientAbleImpl.SectionImpl(this);
+          }
+        }
+        public List<PRAnalysisDia> StartAnalysisDia
+        {
+          get
+          {
+              return ADClientAbleImpl.StartAnalysisDiaImpl(this);
+          }
+        }
+        public List<T> GetMEModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
+        {
+          return PRPresContentImpl.GetMEModelElementImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetModelContainer(ADClientAble refObj, Type kind, Type mode)
+        {
+          return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
+        }
+        public int PresentationLevel
+        {
+          get
+          {
+              return PRPresContentImpl.PresentationLevelImpl(this);
+          }
+          set
+          {
+              PRPresContentImpl.SetPresentationLevelImpl(this, value);
+          }
+        }
+        public K_HOR_ALIGN TextHorizontalAlignment
+        {
+          get
+          {
+              return PRPresContentImpl.TextHorizontalAlignmentImpl(this);
+          }
+          set
+          {
+              PRPresContentImpl.SetTextHorizontalAlignmentImpl(this, value);
+          }
+        }
+        public K_VER_ALIGN TextVerticalAlignment
+        {
+          get
+          {
+              return PRPresContentImpl.TextVerticalAlignmentImpl(this);
+          }
+          set
+          {
+              PRPresContentImpl.SetTextVerticalAlignmentImpl(this, value);
+          }
+        }
+        public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+          return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
+        }
+        public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+          return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj)
+        {
+          return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
+        }
+        public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+          return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
+        }
+        public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
+        {
+          return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
+        }
+        public List<ARG_ElemNameIcon> GetSortedContents(Type item)
+        {
+          return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
+        }
+        public void SortContents(IList<ELElement> seq)
+        {
+          ELContainerAbleImpl.SortContentsImpl(this, seq);
+        }
+        public string DisplayLine
+        {
+          get
+          {
+              return ELElementImpl.DisplayLineImpl(this);
+          }
+        }
+        public string DisplayNameShort
+        {
+          get
+          {
+              return ELElementImpl.DisplayNameShortImpl(this);
+          }
+        }
+        public ELElement DuplicateElement()
+        {
+          return ELElementImpl.DuplicateElementImpl(this);
+        }
+        public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+        {
+          return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
+        }
+        public ARG_ElementCache GetElementCache()
+        {
+          return ELElementImpl.GetElementCacheImpl(this);
+        }
+        public string GetElementMappingInformation(bool mode)
+        {
+          return ELElementImpl.GetElementMappingInformationImpl(this, mode);
+        }
+        public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
+        {
+          return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
+        {
+          return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
+        }
+        public bool IsUnresolved
+        {
+          get
+          {
+              return ELElementImpl.IsUnresolvedImpl(this);
+          }
+          set
+          {
+              ELElementImpl.UnresolvedImpl(this, value);
+          }
+        }
+        public MM2Classification MetaClassification
+        {
+          get
+          {
+              return ELElementImpl.MetaClassificationImpl(this);
+          }
+        }
+        public List<ADNElement> NotificationElement
+        {
+          get
+          {
+              return ELElementImpl.NotificationElementImpl(this);
+          }
+        }
+        public ADLockAble UnitToLock
+        {
+          get
+          {
+              return ELElementImpl.UnitToLockImpl(this);
+          }
+        }
+        public List<ELValSpecELElement> ValSpecElement
+        {
+          get
+          {
+              return ELElementImpl.ValSpecElementImpl(this);
+          }
+        }
+        public string GetDiagramTagValue(string item)
+        {
+          return PRPresElementImpl.GetDiagramTagValueImpl(this, item);
+        }
+        public List<ELValSpecString> GetOwnedDiagramTags(params K_CONTROL_OPTION[] behaviourFlags)
+        {
+          return PRPresElementImpl.GetOwnedDiagramTagsImpl(this, behaviourFlags);
+        }
+        public List<T> GetPresentationOfLogic<T>(MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
+        {
+          return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
+        }
+        public int Opacity
+        {
+          get
+          {
+              return PRPresElementImpl.OpacityImpl(this);
+          }
+          set
+          {
+              PRPresElementImpl.SetOpacityImpl(this, value);
+          }
+        }
+        public string PresColor
+        {
+          get
+          {
+              return PRPresElementImpl.PresColorImpl(this);
+          }
+          set
+          {
+              PRPresElementImpl.SetPresColorImpl(this, value);
+          }
+        }
+        public void SetDiagramTagValue(string strName, string strValue)
+        {
+          PRPresElementImpl.SetDiagramTagValueImpl(this, strName, strValue);
+        }
+        public void CopyFormatDlg(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<MMFormatAble> seqRules)
+        {
+          MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
+        }
+        public MMFormatRule CopyFormatRule(MMProfile ohProfile, MMFormatRule ohRule)
+        {
+          return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
+        }
+        public List<MMFormat> Format
+        {
+          get
+          {
+              return MMFormatAbleImpl.FormatImpl(this);
+          }
+        }
+        public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(MMProfile ohProfile, MMProfile ohSrcProfile, MMStereotype ohSrcStereo)
+        {
+          return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
+        }
+        public ARG_DTreeOut GetFormatTree(MMProfile ohProfile, bool withImport)
+        {
+          return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
+        }
+        public List<ARG_MMFormatVerifyEntry> GetFormatVerify(ELElement item)
+        {
+          return MMFormatAbleImpl.GetFormatVerifyImpl(this, item);
+        }
+        public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(ADClientAble ohContext, bool withImport)
+        {
+          return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
+        }
+        public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(ADClientAble ohContext, MMMetamodelElement ohMeta, bool withImport)
+        {
+          return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
+        }
+        public ARG_ValidFormatRulePresentation GetValidFormatRulePresentation(ELElement item)
+        {
+          return MMFormatAbleImpl.GetValidFormatRulePresentationImpl(this, item);
+        }
+        public ARG_XDiaFormatTreeOut GetXDiaFormatTree(ADClientAble ohSel, bool onlyModifyAble)
+        {
+          return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
+        }
+        public void ModifyFormatRulePresentationDlg(ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
+        {
+          MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
+        }
+        public void SortFormatContents(MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
+        {
+          MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
+        }
         public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq)
         {
-            ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
+          ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
         }
         public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, bool isExact)
         {
-            return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
+          return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
         }
         public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
         {
-            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+          return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
         public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
         {
-            return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
+          return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
         }
         public ARG_ModifyNameDlgInit GetModifyNameDlgInit()
         {
-            return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
+          return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
         }
         public ARG_TabCell GetTabCell(ELElement item)
         {
-            return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
+          return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
         }
         public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
         {
-            return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
+          return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
         }
         public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName)
         {
-            return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
+          return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
         }
         public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+          return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
         public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName)
         {
-            return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
+          return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
         }
         public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
         {
-            return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+          return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
         }
         public List<ARG_TabType> GetTabElementRelshipTypeList()
         {
-            return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
+          return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
         }
         public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden)
         {
-            return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
+          return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
         }
         public List<ARG_TabType> GetTabElementRowTypeList()
         {
-            return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
+          return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
         }
         public ARG_TabRowList GetTabRelshipList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-            return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+          return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
         public ARG_TabRowList GetTabRowList(Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText)
         {
-            return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
+          return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
         }
         public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<Type> seqType)
         {
-            return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
+          return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
         }
         public void TabCellModify(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue)
         {
-            ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
+          ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
         }
         public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem)
         {
-            return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
+          return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
         }
         public void TabElementModify(IList<ARG_TabCellModify> seqCell)
         {
-            ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
+          ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
         }
     }
 }

@@ -245,8 +245,8 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     }
 
     public ARG_MMTextValueList GetModifyTextValues() {
-			return MMTextAbleImpl.GetModifyTextValuesImpl(this);
-		}
+        return MMTextAbleImpl.GetModifyTextValuesImpl(this);
+    }
 
 
     public List<T> GetOwnedTextValue<T>(
@@ -2062,45 +2062,45 @@ internal class ERDiaUMLImpl : SrvId, ERDiaUML, RenmeNia.API.icw2model.MEModelEle
     }
     public K_ERDIA NotationAtLastUpdate
     {
-      get { return ERDiaImpl.NotationAtLastUpdateImpl(this); }
-      set { ERDiaImpl.SetNotationAtLastUpdateImpl(this, value); }
+        get { return ERDiaImpl.NotationAtLastUpdateImpl(this); }
+        set { ERDiaImpl.SetNotationAtLastUpdateImpl(this, value); }
     }
     public System.Collections.Generic.List<ERDiaCubeDimensionNode> OwnedCubeDimensionNode
     {
-      get { return ERDiaImpl.OwnedCubeDimensionNodeImpl(this); }
+        get { return ERDiaImpl.OwnedCubeDimensionNodeImpl(this); }
     }
     public System.Collections.Generic.List<ERDiaCubeNode> OwnedCubeNode
     {
-      get { return ERDiaImpl.OwnedCubeNodeImpl(this); }
+        get { return ERDiaImpl.OwnedCubeNodeImpl(this); }
     }
     public System.Collections.Generic.List<ERDiaDimensionTreeNode> OwnedDimensionTreeNode
     {
-      get { return ERDiaImpl.OwnedDimensionTreeNodeImpl(this); }
+        get { return ERDiaImpl.OwnedDimensionTreeNodeImpl(this); }
     }
     public System.Collections.Generic.List<ERDiaEntityNode> OwnedEntityNode
     {
-      get { return ERDiaImpl.OwnedEntityNodeImpl(this); }
+        get { return ERDiaImpl.OwnedEntityNodeImpl(this); }
     }
     public System.Collections.Generic.List<ERDiaHierDimensionTreeNode> OwnedHierDimensionTreeNode
     {
-      get { return ERDiaImpl.OwnedHierDimensionTreeNodeImpl(this); }
+        get { return ERDiaImpl.OwnedHierDimensionTreeNodeImpl(this); }
     }
     public System.Collections.Generic.List<ERDiaHierHierarchyNode> OwnedHierHierarchyNode
     {
-      get { return ERDiaImpl.OwnedHierHierarchyNodeImpl(this); }
+        get { return ERDiaImpl.OwnedHierHierarchyNodeImpl(this); }
     }
     public System.Collections.Generic.List<ERDiaHierarchyNode> OwnedHierarchyNode
     {
-      get { return ERDiaImpl.OwnedHierarchyNodeImpl(this); }
+        get { return ERDiaImpl.OwnedHierarchyNodeImpl(this); }
     }
     public List<ERDiaViewNode> OwnedViewNode { get { return ERDiaImpl.OwnedViewNodeImpl(this); } }
     public void SetERDiaNotation(K_ERDIA kERDia)
     {
-      ERDiaImpl.SetERDiaNotationImpl(this, kERDia);
+        ERDiaImpl.SetERDiaNotationImpl(this, kERDia);
     }
     public void SetERDiaSERMNotation(K_ER_DISP_SERM kSERM)
     {
-      ERDiaImpl.SetERDiaSERMNotationImpl(this, kSERM);
+        ERDiaImpl.SetERDiaSERMNotationImpl(this, kSERM);
     }
     public new List<PRPresContent> AddEdgeDlg (System.Collections.Generic.IList<ADClientAble> seqSel, System.Type kVOclPres, bool isDirParent, bool addNode) { return IMDiaImpl.AddEdgeDlgImpl(this, seqSel, kVOclPres, isDirParent, addNode); }
     public new ARG_DTreeOut GetAddEdgeDTree (System.Type item) { return IMDiaImpl.GetAddEdgeDTreeImpl(this, item); }
