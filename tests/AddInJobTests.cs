@@ -17,7 +17,7 @@ using Xunit;
 
 namespace RenmeNia.Tests
 {
-    // A3, A5-A15: the add-in started by the Visual Studio stand-in (stubs/VisualStudio), its repository browser,
+    // A3-A15: the add-in started by the Visual Studio stand-in (stubs/VisualStudio), its repository browser,
     // tree windows and dialogs, with models of the repository stand-in logged in behind the licence refusal.
     // Every modal box is answered or closed by a timer. Needs a display (xvfb-run).
     [Collection("stand-ins")]
@@ -27,7 +27,7 @@ namespace RenmeNia.Tests
         const string NotGenerated = " [noch nicht generiert]", NotLoaded = " [noch nicht in .NET geladen]";
         readonly StandIns _standIns;
         readonly string _dir, _project, _generated;
-        readonly string _addInKey = new SettingsModelData().key + @"\AddIn";
+        readonly string _addInKey = new SettingsModelData().key + @"\AddIn", _repository = "Tests-" + Guid.NewGuid().ToString("N");
         readonly string[] _settingsBefore;
         readonly List<RepositoryServer> _reps = new List<RepositoryServer>();
         readonly System.Windows.Forms.Timer _closer = new System.Windows.Forms.Timer { Interval = 150 };
@@ -92,10 +92,15 @@ namespace RenmeNia.Tests
         /// <summary>A model of the stand-in logged in as the login dialog would do it (behind the refusal).</summary>
         Model LoggedIn(string modelName = "Shop", string user = "alice", string role = "Developer")
         {
-            RepositoryServer rep = _standIns.NewRepository();
+            // Named for this test alone: its tree's settings are kept per repository, model and user and are set
+            // here rather than taken from what other runs of the add-in left.
+            RepositoryServer rep = _standIns.NewRepository(name: _repository);
             _reps.Add(rep);
             Model model = rep.Models.Single(m => m.Name == modelName);
             StandIns.BehindRefusal(() => model.LoginUser(user, user, role));
+            SettingsModelData settings = SettingsOf(model);
+            settings.ListClassStereotype = settings.GenVerzeichnis = "";
+            settings.Generiert = settings.Geladen = false;
             return model;
         }
 
@@ -148,6 +153,29 @@ namespace RenmeNia.Tests
                 Assert.Contains(_boxes, b => b.StartsWith("Ausnahme: ") && b.Contains("refused"));
                 Assert.Empty(browser.trvIno.Nodes);
                 Assert.Equal("Lizenzsrv: 127.0.0.1  Port: " + _standIns.LicensePort, Field<ToolStripStatusLabel>(browser, "statusZeile").Text);
+            }
+            finally { Registry.CurrentUser.DeleteSubKeyTree(settings.key, false); }
+        }
+
+        [Fact]
+        public void A4_TheServerEnteredInTheSettingsDialogIsAskedAfterOk()
+        {
+            Start();
+            var settings = new SettingsRepData { key = @"Software\RenmeNia.Tests\" + Guid.NewGuid().ToString("N") };
+            typeof(InoRepControl).GetField("settings", Private).SetValue(Browser, settings);
+            _answer = f =>
+            {
+                if (!(f is SettingsRepFrm)) return false;
+                Field<TextBox>(f, "txtLicserver").Text = "127.0.0.1";
+                Field<NumericUpDown>(f, "numPort").Value = _standIns.LicensePort;
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            };
+            try
+            {
+                Click(Browser, "btnEinstellungen");
+                Assert.Contains(_boxes, b => b.Contains("refused"));
+                Assert.Equal("Lizenzsrv: 127.0.0.1  Port: " + _standIns.LicensePort, Field<ToolStripStatusLabel>(Browser, "statusZeile").Text);
             }
             finally { Registry.CurrentUser.DeleteSubKeyTree(settings.key, false); }
         }
@@ -407,6 +435,34 @@ namespace RenmeNia.Tests
             // After OK the tree is built again with the new settings.
             control.trvIno.Nodes[0].Expand();
             Assert.Equal(new[] { "Customer" + NotGenerated, "Order" + NotGenerated, "OrderService" + NotGenerated }, Texts(Node(control.trvIno, "Domain")).OrderBy(t => t));
+            Assert.Empty(_boxes);
+        }
+
+        [Fact]
+        public void A12_TheStereotypeListIsSavedAsXmlConfigAndLoadedAgain()
+        {
+            Model shop = LoggedIn();
+            Start();
+            SettingsModelData data = SettingsOf(shop);
+            data.allStereotypes = shop.AsExcellenceModel.ModelRoot.GetAllStereotype();
+            ARG_StereotypeInfo entity = data.allStereotypes.Single(s => s.NameStereo == "entity");
+            SettingsModelFrm saving = new SettingsModelFrm(data), loading = new SettingsModelFrm(data);
+            ListView list = Field<ListView>(saving, "lvwClassStereo");
+            list.Items.Add(new ListViewItem(new[] { entity.NameM2Class, entity.NameStereo, entity.NameProfile }) { Tag = entity });
+            list.Items.Add(new ListViewItem(new[] { "CLClass", "archived", "OtherProfile" }));
+            Field<FileDialog>(saving, "saveFDConfig").FileName = Field<FileDialog>(loading, "openFDConfig").FileName = Path.Combine(_dir, "stereotypes.xml");
+            _answer = f =>
+            {
+                if (f.AcceptButton == null) return false;
+                ((Button)f.AcceptButton).PerformClick();
+                return true;
+            };
+            typeof(SettingsModelFrm).GetMethod("SaveConfigFile_Click", Private).Invoke(saving, new object[] { null, EventArgs.Empty });
+            typeof(SettingsModelFrm).GetMethod("LoadConfigFile_Click", Private).Invoke(loading, new object[] { null, EventArgs.Empty });
+            List<ListViewItem> items = Field<ListView>(loading, "lvwClassStereo").Items.Cast<ListViewItem>().ToList();
+            Assert.Equal(2, items.Count);
+            Assert.Same(entity, items.Single(i => i.Tag != null).Tag);
+            Assert.Equal(new[] { "CLClass", "archived", "OtherProfile" }, items.Single(i => i.Tag == null).SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
             Assert.Empty(_boxes);
         }
 

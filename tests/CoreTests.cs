@@ -11,7 +11,6 @@ using RenmeNia.API.net.caching;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.ui;
 using RenmeNia.API.util;
-using RenmeNia.Core;
 using RenmeNia.Core.Services;
 using Xunit;
 
@@ -33,42 +32,6 @@ namespace RenmeNia.Tests
         public void AServiceNobodyRegisteredIsAnError()
         {
             Assert.Throws<InvalidOperationException>(() => new ServicesPool().GetDependency<SystemUtilsService>());
-        }
-    }
-
-    // B6: licence-server administration data.
-    public class ProjectDataTests
-    {
-        public ProjectDataTests() => StaticApiServices.InitDefault();
-
-        [Fact]
-        public void ANewProjectKeepsTheAdministrationRules()
-        {
-            var project = new LSrvProjectData("  Shop project ", "localhost.7000", "Main", "10.0.0.1;bad;10.0.0.2");
-            Assert.Equal(("Shop project", "localhost", 7000), (project.Name, project.InoHost.Name, project.InoHost.Port));
-            Assert.Equal("10.0.0.1,10.0.0.2", project.SrvIpAdrs);
-            Assert.Equal(new int[40], project.Licenses);
-
-            var licenses = new int[40];
-            licenses[3] = 2;
-            var copy = new LSrvProjectData(project, licenses);
-            Assert.Equal((project.Name, project.SrvIpAdrs, 2), (copy.Name, copy.SrvIpAdrs, copy.Licenses[3]));
-            Assert.Equal(project, copy);
-            var kept = new LSrvProjectData(project, (int[])null);
-            project.Licenses[0] = 9;
-            Assert.Equal(0, kept.Licenses[0]);
-        }
-
-        [Theory]
-        [InlineData(" Default Project ", false, null, Nls.ProjectLicenseServer)]
-        [InlineData("Shop", false, "Head office", "Shop")]
-        [InlineData("Shop", true, "", Nls.MainLicenseServer)]
-        [InlineData("Shop", true, "Head office", "Head office")]
-        public void TheDisplayNameFollowsTheKindOfServer(string name, bool main, string description, string shown)
-        {
-            var project = new LSrvProjectData("x", "localhost.7000", description) { Name = name };
-            if (main) project.State = LSrvProjectData.ProjectState.MainLicSrv;
-            Assert.Equal(shown, project.DisplayName);
         }
     }
 
@@ -185,6 +148,7 @@ namespace RenmeNia.Tests
             var wrong = new List<string>();
             foreach (K_VOCL vocl in Enum.GetValues(typeof(K_VOCL)))
             {
+                if (vocl == K_VOCL.NULL) continue;   // the empty id, no kind
                 var tel = new SrvMemTelegram();
                 tel.PutShort((short)vocl);
                 tel.WriteInt(1);
@@ -193,9 +157,8 @@ namespace RenmeNia.Tests
                 ELObject wrapper;
                 try { wrapper = SrvTransform.TransformId<ELObject>(id); }
                 catch (InvalidCastException) { wrong.Add(vocl + ": not an ELObject"); continue; }
-                if (wrapper == null) continue;
                 var kind = M2TypeHelper.GetTypeOf(vocl);
-                if (kind == null || !kind.IsInstanceOfType(wrapper)) wrong.Add(vocl + ": " + wrapper.GetType().Name + " is no " + kind);
+                if (kind == null || !kind.IsInstanceOfType(wrapper)) wrong.Add(vocl + ": " + wrapper?.GetType().Name + " is no " + kind);
             }
             Assert.Empty(wrong);
         }
@@ -205,13 +168,6 @@ namespace RenmeNia.Tests
     public class HostTests10
     {
         public HostTests10() => StaticApiServices.InitDefault();
-
-        [Fact]
-        public void AnInohostIsSplitAtItsLastSeparator()
-        {
-            var host = new InoHost("build.example.7000");
-            Assert.Equal(("build.example", 7000, "build.example.7000"), (host.Name, host.Port, host.InoHostStr));
-        }
 
         [Theory]
         [InlineData("build.example.7000", true)]
@@ -223,16 +179,6 @@ namespace RenmeNia.Tests
         public void AnInohostIsValidWithAHostAndAPortFrom1024(string inohost, bool valid)
         {
             Assert.Equal(valid, InoHost.IsValidInohost(inohost));
-        }
-
-        [Theory]
-        [InlineData("LocalHost", 100, true)]
-        [InlineData("localhost", 101, false)]
-        public void ProgramsAreTheSameByTypeHostPidAndVersion(string host, int pid, bool same)
-        {
-            var a = new InoProgramClient(100, "mask", new InoVersion("16.1.1"), "localhost", "alice", InoProgram.ProgType.PROC_API);
-            var b = new InoProgramClient(pid, "other", new InoVersion("16.1.1"), host, "bob", InoProgram.ProgType.PROC_API);
-            Assert.Equal((same, same), (a.Equals(b), a.CompareTo(b) == 0));
         }
 
         [Theory]

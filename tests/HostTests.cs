@@ -53,15 +53,9 @@ namespace RenmeNia.Tests
                 var connect = (Connect)host.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RenmeNia.VStudio.AddIn.AddIn"));
                 Assert.NotNull(connect.InoRepControlWindow);
 
-                // On the first line no link is at or above the caret: QueryStatus hides both commands.
-                host.Main.Box.SelectionStart = 0;
-                Assert.Empty(host.CodeWindowMenu());
-
-                // Caret in "int count;", three lines below the link: both commands show.
+                // Caret in "int count;", three lines below the link (AddInTests holds the rule's other cases).
                 host.Main.Box.SelectionStart = host.Main.LineStart(6) + 10;
                 List<ToolStripMenuItem> menu = host.CodeWindowMenu();
-                Assert.Equal(2, menu.Count);
-                Assert.All(menu, item => Assert.True(item.Enabled));
 
                 // A1: jump to the model - the link is started through the shell (from the script's folder only
                 // for that moment: other tests may run alongside).

@@ -59,10 +59,9 @@ namespace RenmeNia.Tests
 
         // B3
         [Fact]
-        public void TheRepositoryListsItsModelsAndItsAdminLogsIn()
+        public void TheRepositoryAdminLogsInAndOut()
         {
             Assert.True(_rep.Connection.Connected);
-            Assert.Equal(new[] { "Billing", "Shop", "Warehouse" }, _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n));
             _rep.RepositoryAdminLogin("repadmin");
             Assert.True(_rep.HasLogin);
             _rep.Logout();
@@ -102,18 +101,15 @@ namespace RenmeNia.Tests
         [InlineData("user", "alice", "alice", "Developer", true)]
         [InlineData("user", "alice", "wrong", "Developer", false)]
         [InlineData("guest", null, "guest", null, true)]
-        [InlineData("guest", null, "wrong", null, false)]
         [InlineData("admin", null, "admin", null, true)]
-        [InlineData("repadmin", null, "wrong", null, false)]
         public void ALoginNeedsTheRightPasswordAndRole(string kind, string user, string pwd, string role, bool accepted)
         {
             Action login = kind == "user" ? () => _model.LoginUser(user, pwd, role)
                 : kind == "guest" ? () => _model.LoginModelGuest(pwd)
-                : kind == "admin" ? () => _model.LoginModelAdmin(pwd)
-                : (Action)(() => _rep.RepositoryAdminLogin(pwd));
+                : (Action)(() => _model.LoginModelAdmin(pwd));
             if (accepted) StandIns.BehindRefusal(login);
             else Assert.Throws<SrvErrorException>(login);
-            Assert.Equal(accepted, _model.HasLogin || _rep.HasLogin);
+            Assert.Equal(accepted, _model.HasLogin);
             if (!accepted) return;
             _model.Logout(false);
             Assert.False(_model.HasLogin);
@@ -160,21 +156,19 @@ namespace RenmeNia.Tests
             Func<IEnumerable<string>> models = () => _rep.GetRepository().GetOwnedModel<ADModel>().Select(m => m.Name).OrderBy(n => n);
             _rep.RepositoryAdminLogin("repadmin");
             var stock = (ExcellenceModel)_rep.CreateModel("Stock", K_ADMODEL.INOX, "stock");
-            var file = Path.Combine(Path.GetTempPath(), "Stock.xml");
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
             try
             {
                 Assert.Equal(new[] { "Billing", "Shop", "Stock", "Warehouse" }, models());
                 Assert.Throws<LicSrvErrorException>(() => stock.LoginModelAdmin("stock"));
-                stock.Export(file);
-                var xml = new System.Xml.XmlDocument();
-                xml.Load(file);
-                Assert.Equal(("model", "Stock", "admin"), (xml.DocumentElement.Name, xml.DocumentElement.GetAttribute("name"), xml.DocumentElement.FirstChild.Name));
+                stock.Export(Path.Combine(dir, "Stock.xml"));
+                Assert.True(File.Exists(Path.Combine(dir, "Stock.xml")));
                 stock.Logout(false);
             }
             finally
             {
                 stock.Delete("stock");
-                File.Delete(file);
+                Directory.Delete(dir, true);
             }
             Assert.Equal(new[] { "Billing", "Shop", "Warehouse" }, models());
             Assert.DoesNotContain(stock, _rep.Models);

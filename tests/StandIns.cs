@@ -59,15 +59,15 @@ namespace RenmeNia.Tests
         /// <summary>
         /// The repository server as a caller builds it behind the licence refusal: from connection
         /// data pointing at the repository stand-in (or the one on the port given), with the models
-        /// of its data file.
+        /// of its data file, under the name given.
         /// </summary>
-        public RepositoryServer NewRepository(int? port = null)
+        public RepositoryServer NewRepository(int? port = null, string name = Repository)
         {
             var lic = new LicenseServer("127.0.0.1", LicensePort);
-            var con = new SrvConnection(lic, new LSrvConData(Repository, "127.0.0.1", "127.0.0.1", port ?? RepositoryPort, 0, 0), null);
+            var con = new SrvConnection(lic, new LSrvConData(name, "127.0.0.1", "127.0.0.1", port ?? RepositoryPort, 0, 0), null);
             var rep = new RepositoryServer(con, Guid.NewGuid().ToString(), 1, new InoVersion(), "127.0.0.1", "127.0.0.1", port ?? RepositoryPort, "tests");
-            rep.CreateModels(new[] { new LSrvModelData(Repository, "Shop", K_ADMODEL.INOX), new LSrvModelData(Repository, "Billing", K_ADMODEL.INOX),
-                new LSrvModelData(Repository, "Warehouse", K_ADMODEL.Data) });
+            rep.CreateModels(new[] { new LSrvModelData(name, "Shop", K_ADMODEL.INOX), new LSrvModelData(name, "Billing", K_ADMODEL.INOX),
+                new LSrvModelData(name, "Warehouse", K_ADMODEL.Data) });
             return rep;
         }
 

@@ -26,7 +26,7 @@ namespace RenmeNia.Tests
         {
             var sealedBytes = OptimizedAes.Encrypt(new byte[40], Key);
             sealedBytes[20] ^= 1;
-            Assert.ThrowsAny<System.Exception>(() => OptimizedAes.Decrypt(sealedBytes, Key));
+            Assert.StartsWith("HMAC check failed", Assert.Throws<System.Exception>(() => OptimizedAes.Decrypt(sealedBytes, Key)).Message);
         }
     }
 }
