@@ -392,19 +392,19 @@ namespace RenmeNia.API.client
         }
 
         /// <summary>
-        /// Projects are equal when their hosts are equal, whatever their names. Throws if this
-        /// project has no InoHost, as external projects built without one do.
+        /// Projects are equal when their hosts are equal, whatever their names. Projects without an
+        /// InoHost, as external projects built without one, count as having equal (absent) hosts.
         /// </summary>
         public override bool Equals(object obj)
         {
             LSrvProjectData project = obj as LSrvProjectData;
-            return project != null && InoHost.Equals(project.InoHost);
+            return project != null && object.Equals(InoHost, project.InoHost);
         }
 
 
         public override int GetHashCode()
         {
-            return InoHost.GetHashCode();
+            return InoHost != null ? InoHost.GetHashCode() : 0;
         }
 
 
