@@ -26,7 +26,7 @@ namespace RenmeNia.API.client
             else
             {
                 // A child comes before a sibling, which gives pre-order.
-                IClientTreeNode<T> n = Current.GetFirstChild() ?? Current.GetNextSibling();
+                IClientTreeNode<T> n = Current.GetFirstChild() ?? (IsRoot(Current) ? null : Current.GetNextSibling());
                 if (n == null)
                     n = GetNextNodeOfParent(Current);
                 next = n;
