@@ -159,8 +159,8 @@ namespace RenmeNia.API.icw2acdia
       obm.PutREF(ValDefaultImageRep);
       obm.PutREF(ValImageRep);
       obm.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-      // The header carries the full Count. A reader expects that many nested entries to follow.
-      obm.PutSequenceARGHeader(SeqColorRep.Count);
+      // The header carries the number of non-null entries. A reader expects that many nested entries to follow.
+      obm.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; i++)
       {
         if (SeqColorRep[i] != null)
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2acdia
           SeqColorRep[i].Marshal(obm);
         }
       }
-      obm.PutSequenceARGHeader(SeqText.Count);
+      obm.PutSequenceARGHeader(SeqText.Count(t => t != null));
       for (int i = 0; i < SeqText.Count; i++)
       {
         if (SeqText[i] != null)
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2acdia
           SeqText[i].Marshal(obm);
         }
       }
-      obm.PutSequenceARGHeader(SeqContent.Count);
+      obm.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i = 0; i < SeqContent.Count; i++)
       {
         if (SeqContent[i] != null)
