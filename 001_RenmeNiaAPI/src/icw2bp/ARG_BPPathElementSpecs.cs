@@ -39,9 +39,9 @@ namespace RenmeNia.API.icw2bp
             if (rt == null) return;
 
             rt.PutARGTag(this, K_ARGTAG.BPPathElementSpecs);
-            // The header count includes null entries, but null entries write nothing, so the count
-            // can be larger than the number of records actually sent.
-            rt.PutSequenceARGHeader(Seq.Count);
+            // The header count excludes null entries, which write nothing, so the count
+            // matches the number of records actually sent.
+            rt.PutSequenceARGHeader(Seq.FindAll(e => e != null).Count);
             for (int i=0; i<Seq.Count; i++)
             {
                 if (Seq[i] != null) Seq[i].Marshal(rt);
