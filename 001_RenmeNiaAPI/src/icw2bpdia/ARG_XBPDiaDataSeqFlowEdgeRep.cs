@@ -72,8 +72,8 @@ namespace RenmeNia.API.icw2bpdia
       telegram.PutSequenceREF<icw2meta.ARG_XImageRep>(SeqImageRep); // SeqImageRep
 
       // Marshal hierarchical arguments
-      telegram.PutSequenceARGHeader(SeqColorRep.Count);
-      // The header carries the full Count, including null entries. The reader uses that header
+      telegram.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
+      // The header carries the number of non-null entries. The reader uses that header
       // count when it reads the sub-arguments.
       for (int j = 0; j < SeqColorRep.Count; j++) {
         if (SeqColorRep[j] != null) {
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2bpdia
       } //j
 
       // Marshal hierarchical arguments
-      telegram.PutSequenceARGHeader(SeqText.Count);
+      telegram.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
       for (int j = 0; j < SeqText.Count; j++) {
         if (SeqText[j] != null) {
           SeqText[j].Marshal(telegram);
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2bpdia
       } //j
 
       // Marshal hierarchical arguments
-      telegram.PutSequenceARGHeader(SeqContent.Count);
+      telegram.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
       for (int j = 0; j < SeqContent.Count; j++) {
         if (SeqContent[j] != null) {
           SeqContent[j].Marshal(telegram);
