@@ -102,9 +102,9 @@ namespace RenmeNia.API.icw2bpdia
 
 			mem.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
 
-			// The header carries the full Count, nulls included, and is followed by one tagged
-			// record for each non-null entry.
-			mem.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header carries the number of non-null entries and is followed by one tagged
+			// record for each of them.
+			mem.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
 			for(int _n = 0; _n < SeqColorRep.Count; _n++)
 			{
 				if(SeqColorRep[_n] != null)
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2bpdia
 				}
 			}
 
-			mem.PutSequenceARGHeader(SeqText.Count);
+			mem.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
 			for(int _n = 0; _n < SeqText.Count; _n++)
 			{
 				if(SeqText[_n] != null)
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2bpdia
 				}
 			}
 
-			mem.PutSequenceARGHeader(SeqContent.Count);
+			mem.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
 			for(int _n = 0; _n < SeqContent.Count; _n++)
 			{
 				if(SeqContent[_n] != null)
