@@ -157,19 +157,19 @@ namespace RenmeNia.API.icw2bpdia {
       // Each nested sequence is a header carrying the list count, followed by each element
       // marshalled with its own tag. Unmarshal reads the same count and expects one tagged element
       // per slot.
-      memBuf.PutSequenceARGHeader(SeqColorRep.Count);
+      memBuf.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqColorRep.Count; i++) {
         if (SeqColorRep[i] != null) {
           SeqColorRep[i].Marshal(memBuf);
         }
       }
-      memBuf.PutSequenceARGHeader(SeqText.Count);
+      memBuf.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqText.Count; i++) {
         if (SeqText[i] != null) {
           SeqText[i].Marshal(memBuf);
         }
       }
-      memBuf.PutSequenceARGHeader(SeqContent.Count);
+      memBuf.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqContent.Count; i++) {
         if (SeqContent[i] != null) {
           SeqContent[i].Marshal(memBuf);
