@@ -86,21 +86,21 @@ namespace RenmeNia.API.icw2brdia {
       srvcall.PutREF(this.ValDefaultImageRep);
       srvcall.PutREF(this.ValImageRep);
       srvcall.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-      // The header carries the full count, including null entries, and only the non-null entries
-      // are written after it. Every nested item writes its own tag first.
-      srvcall.PutSequenceARGHeader(this.SeqColorRep.Count);
+      // The header carries the count of non-null entries, and only the non-null entries are
+      // written after it. Every nested item writes its own tag first.
+      srvcall.PutSequenceARGHeader(this.SeqColorRep.FindAll(e => e != null).Count);
       for (int i = 0; i < this.SeqColorRep.Count; i ++) {
         if (SeqColorRep[i] != null) {
           SeqColorRep[i].Marshal(srvcall);
         }
       }
-      srvcall.PutSequenceARGHeader(this.SeqText.Count);
+      srvcall.PutSequenceARGHeader(this.SeqText.FindAll(e => e != null).Count);
       for (int i = 0; i < this.SeqText.Count; i ++) {
         if (SeqText[i] != null) {
           SeqText[i].Marshal(srvcall);
         }
       }
-      srvcall.PutSequenceARGHeader(this.SeqContent.Count);
+      srvcall.PutSequenceARGHeader(this.SeqContent.FindAll(e => e != null).Count);
       for (int i = 0; i < this.SeqContent.Count; i ++) {
         if (SeqContent[i] != null) {
           SeqContent[i].Marshal(srvcall);
