@@ -198,15 +198,15 @@ namespace RenmeNia.API.icw2brdia
 			telegram.PutREF(ValDefaultImageRep);
 			telegram.PutREF(ValImageRep);
 			telegram.PutSequenceREF(SeqImageRep);
-			// The header carries the full count, and each present element then writes its own tag
-			// and content.
-			telegram.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header carries the count of present elements, and each of them then writes its
+			// own tag and content.
+			telegram.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
 			for ( int i = 0; i < SeqColorRep.Count; i++ )
 				if ( SeqColorRep[i] != null ) SeqColorRep[i].Marshal(telegram);
-			telegram.PutSequenceARGHeader(SeqText.Count);
+			telegram.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
 			for ( int i = 0; i < SeqText.Count; i++ )
 				if ( SeqText[i] != null ) SeqText[i].Marshal(telegram);
-			telegram.PutSequenceARGHeader(SeqContent.Count);
+			telegram.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
 			for ( int i = 0; i < SeqContent.Count; i++ )
 				if ( SeqContent[i] != null ) SeqContent[i].Marshal(telegram);
 			telegram.PutTBoolean(HasStatus);
