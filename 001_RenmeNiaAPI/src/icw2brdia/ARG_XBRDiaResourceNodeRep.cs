@@ -94,21 +94,21 @@ namespace RenmeNia.API.icw2brdia
             tel.PutREF(this.ValDefaultImageRep);
             tel.PutREF(this.ValImageRep);
             tel.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-            // The header carries the full list count, and each present element then writes itself
-            // with its own tag.
-            tel.PutSequenceARGHeader(this.SeqColorRep.Count);
+            // The header carries the count of present elements, and each present element then
+            // writes itself with its own tag.
+            tel.PutSequenceARGHeader(this.SeqColorRep.FindAll(e => e != null).Count);
             for (int iL = 0; iL < this.SeqColorRep.Count; iL++)
             {
                 if (this.SeqColorRep[iL] != null)
                     this.SeqColorRep[iL].Marshal(tel);
             }
-            tel.PutSequenceARGHeader(this.SeqText.Count);
+            tel.PutSequenceARGHeader(this.SeqText.FindAll(e => e != null).Count);
             for (int iL = 0; iL < this.SeqText.Count; iL++)
             {
                 if (this.SeqText[iL] != null)
                     this.SeqText[iL].Marshal(tel);
             }
-            tel.PutSequenceARGHeader(this.SeqContent.Count);
+            tel.PutSequenceARGHeader(this.SeqContent.FindAll(e => e != null).Count);
             for (int iL = 0; iL < this.SeqContent.Count; iL++)
             {
                 if (this.SeqContent[iL] != null)
