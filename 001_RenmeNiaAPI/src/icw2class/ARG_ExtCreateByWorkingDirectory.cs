@@ -56,9 +56,9 @@ namespace RenmeNia.API.icw2class
         // string ext 
         me.PutTString( this.Ext);
         // sequence seqStereo 
-        me.PutSequenceARGHeader (this.SeqStereo.Count);
-        // The header already counted every slot, including null entries. A null entry writes no
-        // element body, so the count read back can exceed the elements actually present.
+        me.PutSequenceARGHeader (this.SeqStereo.Count(s => s != null));
+        // The header counts only non-null entries. A null entry writes no element body, so the
+        // count read back matches the elements actually present.
         for(int i_0=0; i_0 < this.SeqStereo.Count ; i_0++)
         {
             // Each element writes its own ARG tag first, which is what Unmarshal reads back for
