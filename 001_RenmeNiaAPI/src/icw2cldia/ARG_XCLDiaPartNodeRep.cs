@@ -1,6 +1,7 @@
 #nullable enable
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -125,23 +126,23 @@ namespace RenmeNia.API.icw2cldia
 			srect.PutREF(ValImageRep);
 			srect.PutSequenceREF(SeqImageRep);
 			// Colour, text and content entries are written inline with their own tags, after a
-			// count header. A null entry is counted but writes nothing, so a null entry in a
-			// sequence leaves the reader expecting one more element than was written.
-			srect.PutSequenceARGHeader(SeqColorRep.Count);
+			// count header. Only non-null entries are counted and written, so the reader gets
+			// exactly as many elements as the header announces.
+			srect.PutSequenceARGHeader(SeqColorRep.Count(e => e != null));
 			for (var i = 0; i < SeqColorRep.Count; i++)
 
 			{
 				SeqColorRep[i]?.Marshal(srect);
 			}
 
-			srect.PutSequenceARGHeader(SeqText.Count);
+			srect.PutSequenceARGHeader(SeqText.Count(e => e != null));
 			for (var i = 0; i < SeqText.Count; i++)
 
 			{
 				SeqText[i]?.Marshal(srect);
 			}
 
-			srect.PutSequenceARGHeader(SeqContent.Count);
+			srect.PutSequenceARGHeader(SeqContent.Count(e => e != null));
 			for (var i = 0; i < SeqContent.Count; i++)
 
 			{
