@@ -32,6 +32,19 @@ namespace RenmeNia.API.icw2cldia
             this.IsReadOnly = isReadOnly;
         }
 
+        private static int CountNonNull<T>(List<T> seq) where T : class
+        {
+            int n = 0;
+            foreach (T item in seq)
+            {
+                if (item != null)
+                {
+                    n++;
+                }
+            }
+            return n;
+        }
+
         /// <summary>
         /// Writes every field in one fixed order that Unmarshal reads back step by step. The stream
         /// holds no field names, so adding, removing or reordering a Put here needs the same change
@@ -65,10 +78,10 @@ namespace RenmeNia.API.icw2cldia
                 telegram.PutREF(this.ValDefaultImageRep);
                 telegram.PutREF(this.ValImageRep);
                 telegram.PutSequenceREF<RenmeNia.API.icw2meta.ARG_XImageRep>(this.SeqImageRep);
-                // The header carries the full list count, and the loop below writes one body per
-                // non-null entry. The reader's loop runs count times and expects one tagged body
-                // each time.
-                telegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+                // The header carries the count of non-null entries, and the loop below writes one
+                // body per non-null entry. The reader's loop runs count times and expects one tagged
+                // body each time.
+                telegram.PutSequenceARGHeader(CountNonNull(this.SeqColorRep));
                 for (int i = 0; i < this.SeqColorRep.Count; i++)
                 {
                     if (this.SeqColorRep[i] != null)
@@ -76,7 +89,7 @@ namespace RenmeNia.API.icw2cldia
                         this.SeqColorRep[i].Marshal(telegram);
                     }
                 }
-                telegram.PutSequenceARGHeader(this.SeqText.Count);
+                telegram.PutSequenceARGHeader(CountNonNull(this.SeqText));
                 for (int j = 0; j < this.SeqText.Count; j++)
                 {
                     if (this.SeqText[j] != null)
@@ -84,7 +97,7 @@ namespace RenmeNia.API.icw2cldia
                         this.SeqText[j].Marshal(telegram);
                     }
                 }
-                telegram.PutSequenceARGHeader(this.SeqContent.Count);
+                telegram.PutSequenceARGHeader(CountNonNull(this.SeqContent));
                 for (int k = 0; k < this.SeqContent.Count; k++)
                 {
                     if (this.SeqContent[k] != null)
