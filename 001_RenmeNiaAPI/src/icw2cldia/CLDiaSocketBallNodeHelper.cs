@@ -152,9 +152,9 @@ namespace RenmeNia.API.icw2cldia
       // marshal variable OhNode with type PRDiaNode
       tgn.PutId(this.OhNode);
       // marshal variable SeqSocketBall with type SeqSocketBall
-      tgn.PutSequenceARGHeader(SeqSocketBall.Count);
-      // The header count includes null entries, but null entries write nothing, so a list holding
-      // nulls yields fewer entries than announced.
+      tgn.PutSequenceARGHeader(SeqSocketBall.FindAll(e => e != null).Count);
+      // The header count covers only non-null entries, since null entries write nothing, so the
+      // number of entries written matches the count announced.
       for(int i=0; i < SeqSocketBall.Count; ++i)
       {
         // Null entries are skipped so that one missing item does not throw solnonex-telegram.
