@@ -76,13 +76,13 @@ namespace RenmeNia.API.icw2dbdia
 	    msg.PutREF(this.ValDefaultImageRep);
 	    msg.PutREF(this.ValImageRep);
 	    msg.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-	    // The header carries the full list count, which Unmarshal uses as the number of children
-	    // it reads.
-	    msg.PutSequenceARGHeader(this.SeqColorRep.Count);
+	    // The header carries the count of non-null entries, which Unmarshal uses as the number of
+	    // children it reads.
+	    msg.PutSequenceARGHeader(this.SeqColorRep.Count(x => x != null));
 	    for (int i1 = 0; i1 <this.SeqColorRep.Count; i1++) { if (this.SeqColorRep[i1] != null) { this.SeqColorRep[i1].Marshal(msg); } }
-	    msg.PutSequenceARGHeader(this.SeqText.Count);
+	    msg.PutSequenceARGHeader(this.SeqText.Count(x => x != null));
 	    for (int i1 = 0; i1 < this.SeqText.Count; i1++) { if (this.SeqText[i1] != null) { this.SeqText[i1].Marshal(msg); } }
-	    msg.PutSequenceARGHeader(this.SeqContent.Count);
+	    msg.PutSequenceARGHeader(this.SeqContent.Count(x => x != null));
 	    for (int i1 = 0; i1 < this.SeqContent.Count; i1++) { if (this.SeqContent[i1] != null) { this.SeqContent[i1].Marshal(msg); } }
 	    msg.PutTBoolean(this.HasStatus);
 	    msg.PutTBoolean(this.HasAccess);
