@@ -124,20 +124,18 @@ namespace RenmeNia.API.icw2dg
       // CellWidth is an int but is sent as a TLong, and read back the same way.
       memTel.PutTLong(this.CellWidth);
       memTel.PutSequenceTString(this.Data);
-      // The header count includes null entries, but null entries write nothing. A list of 3 with
-      // one null announces 3 and writes 2, and the reader then expects one more element than it
-      // gets.
-      memTel.PutSequenceARGHeader(this.SeqContent.Count);
+      // The header count excludes null entries, because null entries write nothing.
+      memTel.PutSequenceARGHeader(this.SeqContent.FindAll(e => e != null).Count);
       for (int i = 0; i < this.SeqContent.Count; ++i)
       {
         if (this.SeqContent[i] != null) this.SeqContent[i].Marshal(memTel);
       }
-      memTel.PutSequenceARGHeader(this.SeqChildNode.Count);
+      memTel.PutSequenceARGHeader(this.SeqChildNode.FindAll(e => e != null).Count);
       for (int i = 0; i < this.SeqChildNode.Count; ++i)
       {
         if (this.SeqChildNode[i] != null) this.SeqChildNode[i].Marshal(memTel);
       }
-      memTel.PutSequenceARGHeader(this.SeqTableData.Count);
+      memTel.PutSequenceARGHeader(this.SeqTableData.FindAll(e => e != null).Count);
       for (int i = 0; i < this.SeqTableData.Count; ++i)
       {
         if (this.SeqTableData[i] != null) this.SeqTableData[i].Marshal(memTel);
