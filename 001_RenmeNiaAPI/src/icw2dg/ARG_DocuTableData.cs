@@ -48,9 +48,13 @@ namespace RenmeNia.API.icw2dg
       memTel.PutARGTag(this, K_ARGTAG.DocuTableData);
       memTel.PutTString(this.StyleName);
       memTel.PutTString(this.Caption);
-      // Null rows are counted in the header but not written, so the header then disagrees with the
-      // data that follows.
-      memTel.PutSequenceARGHeader(this.SeqTableRow.Count);
+      // Null rows are neither counted in the header nor written.
+      int seqTableRowCount = 0;
+      for (int i = 0; i < this.SeqTableRow.Count; ++i)
+      {
+        if (this.SeqTableRow[i] != null) ++seqTableRowCount;
+      }
+      memTel.PutSequenceARGHeader(seqTableRowCount);
       for (int i = 0; i < this.SeqTableRow.Count; ++i)
       {
         if (this.SeqTableRow[i] != null) this.SeqTableRow[i].Marshal(memTel);
