@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
@@ -45,8 +46,8 @@ namespace RenmeNia.API.icw2dg
       if (memTel == null) return;
       memTel.PutARGTag(this, K_ARGTAG.DocuTableRow);
       memTel.PutTLong(this.HeightFirstRow);
-      // Cells follow the height; a null cell is counted in the header but writes no data.
-      memTel.PutSequenceARGHeader(this.SeqTableCell.Count);
+      // Cells follow the height; a null cell is neither counted in the header nor written.
+      memTel.PutSequenceARGHeader(this.SeqTableCell.Count(c => c != null));
       for (int i = 0; i < this.SeqTableCell.Count; ++i)
       {
         if (this.SeqTableCell[i] != null) this.SeqTableCell[i].Marshal(memTel);
