@@ -132,9 +132,9 @@ namespace RenmeNia.API.icw2dm
             // later, in ResolveReferences.
             srvDatTlg.PutREF(this.ValElem);
             //### attribute::SeqElem ###//
-            srvDatTlg.PutSequenceARGHeader(this.SeqElem.Count);
-            // The header carries the full Count, but null entries are skipped. A list holding
-            // nulls therefore announces more elements than it writes.
+            srvDatTlg.PutSequenceARGHeader(this.SeqElem.FindAll(e => e != null).Count);
+            // The header carries the count of non-null entries, and null entries are skipped, so
+            // the header matches the elements written.
             int SeqElem_COUNTER = 0;
             for (SeqElem_COUNTER = 0; SeqElem_COUNTER < this.SeqElem.Count; SeqElem_COUNTER++)
             {
