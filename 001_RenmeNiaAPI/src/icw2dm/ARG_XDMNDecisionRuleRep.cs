@@ -58,9 +58,12 @@ namespace RenmeNia.API.icw2dm
             tele.PutSequenceTString(SeqInput);
             tele.PutSequenceTString(SeqOutput);
             tele.PutSequenceTString(SeqAnno);
-            // The header carries the full count, but null cells write nothing, so a list holding a
-            // null yields fewer entries than announced and the reader goes out of step.
-            tele.PutSequenceARGHeader(this.SeqCell.Count);
+            // The header carries only the non-null cells, since null cells write nothing.
+            int nCell = 0;
+            foreach (ARG_XDMNTabCellRep cell in this.SeqCell)
+                if (cell != null)
+                    ++nCell;
+            tele.PutSequenceARGHeader(nCell);
             for (int i = 0; i < this.SeqCell.Count; ++i)
             {
                 if (SeqCell[i] != null)
