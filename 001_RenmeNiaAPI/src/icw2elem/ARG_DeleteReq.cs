@@ -50,9 +50,13 @@ namespace RenmeNia.API.icw2elem {
             tgbuf.PutARGTag(this, K_ARGTAG.DeleteReq);
 
             // SeqInfo
-            tgbuf.PutSequenceARGHeader(SeqInfo.Count);
-            // The header carries the full count, including null entries, but null entries are
-            // skipped. The reader then expects more records than were written.
+            int nr_SeqInfo = 0;
+            for (int i = 0; i < SeqInfo.Count; ++i) {
+                if (SeqInfo[i] != null) { ++nr_SeqInfo; }
+            }
+            tgbuf.PutSequenceARGHeader(nr_SeqInfo);
+            // The header carries the count of non-null entries only, and null entries are
+            // skipped, so the reader expects exactly the records that were written.
             for (int i = 0; i < SeqInfo.Count; ++i) {
                 if (SeqInfo[i] == null) { continue; }
                 SeqInfo[i].Marshal(tgbuf);
