@@ -53,9 +53,13 @@ namespace RenmeNia.API.icw2elem {
             tgbuf.PutSequenceId<ELElement>(SeqSel);
 
             // SeqAttrVal
-            tgbuf.PutSequenceARGHeader(SeqAttrVal.Count);
-            // The header counts null entries, but null entries are skipped, so the count and the
-            // records diverge.
+            int nr_SeqAttrVal = 0;
+            for (int i = 0; i < SeqAttrVal.Count; ++i) {
+                if (SeqAttrVal[i] != null) { ++nr_SeqAttrVal; }
+            }
+            tgbuf.PutSequenceARGHeader(nr_SeqAttrVal);
+            // The header counts only non-null entries, and null entries are skipped, so the count
+            // and the records agree.
             for (int i = 0; i < SeqAttrVal.Count; ++i) {
                 if (SeqAttrVal[i] == null) { continue; }
                 SeqAttrVal[i].Marshal(tgbuf);
