@@ -157,21 +157,21 @@ namespace RenmeNia.API.icw2erdia
             tlg.PutREF(this.ValImageRep);
             tlg.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
             // The color, text and content lists must not be null here, because their Count is read
-            // without a check. The header carries Count including null entries, while a null entry
+            // without a check. The header carries only the non-null entries, since a null entry
             // writes no body.
-            tlg.PutSequenceARGHeader(this.SeqColorRep.Count);
+            tlg.PutSequenceARGHeader(this.SeqColorRep.Count(e => e != null));
             for(int i = 0; i < this.SeqColorRep.Count; i++)
             {
                 if(this.SeqColorRep[i] != null)
                     this.SeqColorRep[i].Marshal(tlg);
             }
-            tlg.PutSequenceARGHeader(this.SeqText.Count);
+            tlg.PutSequenceARGHeader(this.SeqText.Count(e => e != null));
             for(int i = 0; i < this.SeqText.Count; i++)
             {
                 if(this.SeqText[i] != null)
                     this.SeqText[i].Marshal(tlg);
             }
-            tlg.PutSequenceARGHeader(this.SeqContent.Count);
+            tlg.PutSequenceARGHeader(this.SeqContent.Count(e => e != null));
             for(int i = 0; i < this.SeqContent.Count; i++)
             {
                 if(this.SeqContent[i] != null)
