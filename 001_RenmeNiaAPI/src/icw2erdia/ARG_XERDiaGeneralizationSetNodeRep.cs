@@ -2,6 +2,7 @@ namespace RenmeNia.API.icw2erdia
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows;
     using RenmeNia.API.impl;
     using RenmeNia.API.srv;
@@ -227,11 +228,10 @@ namespace RenmeNia.API.icw2erdia
             tg.PutREF(this.ValImageRep);
             tg.PutSequenceREF(this.SeqImageRep);
             {
-                // The header holds the full count, but null entries are then skipped and never
-                // written. Unmarshal expects exactly count entries, each with its own tag. A list
-                // of 3 with one null entry is therefore announced as 3 but holds only 2 entries.
+                // The header holds the number of non-null entries, and null entries are skipped
+                // and never written. Unmarshal expects exactly count entries, each with its own tag.
                 // SeqColorRep, SeqText and SeqContent must not be null here, or Count throws.
-                tg.PutSequenceARGHeader(this.SeqColorRep.Count);
+                tg.PutSequenceARGHeader(this.SeqColorRep.Count(e => e != null));
                 for (int i = 0; i < this.SeqColorRep.Count; i++)
                 {
                     if (this.SeqColorRep[i] != null)
@@ -241,7 +241,7 @@ namespace RenmeNia.API.icw2erdia
                 }
             }
             {
-                tg.PutSequenceARGHeader(this.SeqText.Count);
+                tg.PutSequenceARGHeader(this.SeqText.Count(e => e != null));
                 for (int i = 0; i < this.SeqText.Count; i++)
                 {
                     if (this.SeqText[i] != null)
@@ -251,7 +251,7 @@ namespace RenmeNia.API.icw2erdia
                 }
             }
             {
-                tg.PutSequenceARGHeader(this.SeqContent.Count);
+                tg.PutSequenceARGHeader(this.SeqContent.Count(e => e != null));
                 for (int i = 0; i < this.SeqContent.Count; i++)
                 {
                     if (this.SeqContent[i] != null)
