@@ -70,10 +70,9 @@ namespace RenmeNia.API.icw2erdia
             msg.PutREF(this.ValImageRep);
             msg.PutSequenceREF(this.SeqImageRep);
 
-            // The header carries the full count including null entries, but null entries write
-            // nothing. The reader expects one tagged argument per counted entry, so a null in the
-            // list makes the stream shorter than the count says.
-            msg.PutSequenceARGHeader(this.SeqColorRep.Count);
+            // The header counts only non-null entries, because null entries write nothing. The
+            // reader expects one tagged argument per counted entry.
+            msg.PutSequenceARGHeader(this.SeqColorRep.FindAll(e => !(e is null)).Count);
             for (int i = 0; i < this.SeqColorRep.Count; i++)
             {
                 if (!(this.SeqColorRep[i] is null))
@@ -83,7 +82,7 @@ namespace RenmeNia.API.icw2erdia
             }
 
             // Same count-versus-null rule as the colour list.
-            msg.PutSequenceARGHeader(this.SeqText.Count);
+            msg.PutSequenceARGHeader(this.SeqText.FindAll(e => !(e is null)).Count);
             for (int i = 0; i < this.SeqText.Count; i++)
             {
                 if (!(this.SeqText[i] is null))
@@ -92,7 +91,7 @@ namespace RenmeNia.API.icw2erdia
                 }
             }
             // Same count-versus-null rule as the colour list.
-            msg.PutSequenceARGHeader(this.SeqContent.Count);
+            msg.PutSequenceARGHeader(this.SeqContent.FindAll(e => !(e is null)).Count);
             for (int i = 0; i < this.SeqContent.Count; i++)
             {
                 if (!(this.SeqContent[i] is null))
