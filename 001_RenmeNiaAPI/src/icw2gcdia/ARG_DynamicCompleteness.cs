@@ -39,9 +39,9 @@ namespace RenmeNia.API.icw2gcdia
       srv.protocol.SrvMemTelegram tel = obj as srv.protocol.SrvMemTelegram;
       if (tel == null) return;
       tel.PutARGTag(this, K_ARGTAG.DynamicCompleteness);
-      // The header count includes null slots, but null entries write nothing, so a list with nulls
-      // leaves the reader expecting more entries than were sent.
-      tel.PutSequenceARGHeader(this.SeqEntry.Count);
+      // The header count covers only non-null entries, since null entries write nothing, so the
+      // reader expects exactly the entries that were sent.
+      tel.PutSequenceARGHeader(this.SeqEntry.Count(e => e != null));
       for (int i = 0; i < this.SeqEntry.Count; i++)
       {
         if (this.SeqEntry[i] != null) this.SeqEntry[i].Marshal(tel);
