@@ -71,8 +71,11 @@ namespace RenmeNia.API.icw2gcdia
             mm.PutARGTag(this, K_ARGTAG.DynamicLayoutConfiguration);
             mm.PutEnum<K_GCDIA_LAYOUT>(KActLayout); 
             mm.PutEnum<K_GCDIA_LAYOUT>(KNewLayout); 
-            // The count written here is the full list length, including any null entries.
-            mm.PutSequenceARGHeader(SeqLayer.Count);
+            // The count written here is the number of non-null entries, matching the records written.
+            int SeqLayer_Count = 0;
+            foreach (ARG_DynamicLayer layer in SeqLayer)
+                if (layer != null) SeqLayer_Count++;
+            mm.PutSequenceARGHeader(SeqLayer_Count);
             for (int i_SeqLayer=0; i_SeqLayer<SeqLayer.Count; i_SeqLayer++)
                 if (SeqLayer[i_SeqLayer] != null)
                     SeqLayer[i_SeqLayer].Marshal(mm);
