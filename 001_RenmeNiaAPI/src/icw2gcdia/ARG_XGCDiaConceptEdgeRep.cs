@@ -80,9 +80,9 @@ public class ARG_XGCDiaConceptEdgeRep : ARG_XPRDiaEdgeRep
             srvMemTelegram.PutREF(ValDefaultImageRep);
             srvMemTelegram.PutREF(ValImageRep);
             srvMemTelegram.PutSequenceREF(SeqImageRep);
-            // The header carries the full list count, and each entry then writes its own tag and
-            // body. Unmarshal reads exactly that many tagged entries.
-            srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+            // The header carries the count of non-null entries, and each such entry then writes its
+            // own tag and body. Unmarshal reads exactly that many tagged entries.
+            srvMemTelegram.PutSequenceARGHeader(SeqColorRep.FindAll(c => c != null).Count);
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
                 if (SeqColorRep[i] != null)
@@ -90,7 +90,7 @@ public class ARG_XGCDiaConceptEdgeRep : ARG_XPRDiaEdgeRep
                     SeqColorRep[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+            srvMemTelegram.PutSequenceARGHeader(SeqText.FindAll(t => t != null).Count);
             for (int j = 0; j < SeqText.Count; j++)
             {
                 if (SeqText[j] != null)
@@ -98,7 +98,7 @@ public class ARG_XGCDiaConceptEdgeRep : ARG_XPRDiaEdgeRep
                     SeqText[j].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+            srvMemTelegram.PutSequenceARGHeader(SeqContent.FindAll(p => p != null).Count);
             for (int k = 0; k < SeqContent.Count; k++)
             {
                 if (SeqContent[k] != null)
