@@ -148,23 +148,23 @@ namespace RenmeNia.API.icw2gcdia
             srvmte.PutREF(ValImageRep);
             srvmte.PutSequenceREF(SeqImageRep);
 
-            // The header carries the count of the list, including any null entries. For three
+            // The header carries the count of the non-null entries of the list. For three
             // colors the header holds 3, followed by the marshalled colors.
-            srvmte.PutSequenceARGHeader(SeqColorRep.Count);
+            srvmte.PutSequenceARGHeader(SeqColorRep.FindAll(c => c != null).Count);
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
                 if (SeqColorRep[i] != null)
                     SeqColorRep[i].Marshal(srvmte);
             }
 
-            srvmte.PutSequenceARGHeader(SeqText.Count);
+            srvmte.PutSequenceARGHeader(SeqText.FindAll(t => t != null).Count);
             for (int i = 0; i < SeqText.Count; i++)
             {
                 if (SeqText[i] != null)
                     SeqText[i].Marshal(srvmte);
             }
 
-            srvmte.PutSequenceARGHeader(SeqContent.Count);
+            srvmte.PutSequenceARGHeader(SeqContent.FindAll(c => c != null).Count);
             for (int i = 0; i < SeqContent.Count; i++)
             {
                 if (SeqContent[i] != null)
