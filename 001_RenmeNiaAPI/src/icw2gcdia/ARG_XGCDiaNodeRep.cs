@@ -81,8 +81,8 @@ namespace RenmeNia.API.icw2gcdia
          t.PutREF(this.ValDefaultImageRep);
          t.PutREF(this.ValImageRep);
          t.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-         // The count written here includes null entries, although null entries write no body.
-         t.PutSequenceARGHeader(this.SeqColorRep.Count);
+         // The count written here excludes null entries, which write no body.
+         t.PutSequenceARGHeader(this.SeqColorRep.FindAll(c => c != null).Count);
          for (int i = 0; i < this.SeqColorRep.Count; i++)
          {
             if (this.SeqColorRep[i] != null)
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2gcdia
                this.SeqColorRep[i].Marshal(t);
             }
          }
-         t.PutSequenceARGHeader(this.SeqText.Count);
+         t.PutSequenceARGHeader(this.SeqText.FindAll(x => x != null).Count);
          for (int j = 0; j < this.SeqText.Count; j++)
          {
             if (this.SeqText[j] != null)
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2gcdia
                this.SeqText[j].Marshal(t);
             }
          }
-         t.PutSequenceARGHeader(this.SeqContent.Count);
+         t.PutSequenceARGHeader(this.SeqContent.FindAll(x => x != null).Count);
          for (int k = 0; k < this.SeqContent.Count; k++)
          {
             if (this.SeqContent[k] != null)
