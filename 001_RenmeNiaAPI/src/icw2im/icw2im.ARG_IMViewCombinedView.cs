@@ -46,10 +46,8 @@ namespace RenmeNia.API.icw2im
             return;
          }
          msg.PutARGTag(this, K_ARGTAG.IMViewCombinedView);
-         // The header carries Count, including null entries, but null entries write nothing. A
-         // list holding a null then announces more entries than follow, and the reader goes out of
-         // step.
-         msg.PutSequenceARGHeader(this.SeqFeature.Count);
+         // The header carries the number of non-null entries, since null entries write nothing.
+         msg.PutSequenceARGHeader(this.SeqFeature.FindAll(f => f != null).Count);
          for (int i = 0; i < this.SeqFeature.Count; i++)
          {
             if (this.SeqFeature[i] != null)
@@ -58,7 +56,7 @@ namespace RenmeNia.API.icw2im
                this.SeqFeature[i].Marshal(msg);
             }
          }
-         msg.PutSequenceARGHeader(this.SeqSubView.Count);
+         msg.PutSequenceARGHeader(this.SeqSubView.FindAll(s => s != null).Count);
          for (int i = 0; i < this.SeqSubView.Count; i++)
          {
             if (this.SeqSubView[i] != null)
