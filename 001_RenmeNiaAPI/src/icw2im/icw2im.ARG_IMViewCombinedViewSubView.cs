@@ -58,9 +58,9 @@ namespace RenmeNia.API.icw2im
          msg.PutTString(this.Name);
          msg.PutTString(this.Bitmap);
          msg.PutTString(this.Tooltip);
-         // The scalar fields come before the feature sequence. Null entries count in the header
-         // but are not written.
-         msg.PutSequenceARGHeader(this.SeqFeature.Count);
+         // The scalar fields come before the feature sequence. Null entries are neither counted
+         // in the header nor written.
+         msg.PutSequenceARGHeader(this.SeqFeature.FindAll(f => f != null).Count);
          for (int i = 0; i < this.SeqFeature.Count; i++)
          {
             if (this.SeqFeature[i] != null)
