@@ -354,7 +354,7 @@ namespace RenmeNia.API.icw2meta
         public static ARG_ADModelInfo CreateByFile(SrvContext srvCtx, ADLogin login, Stream file, string nameModel, string password, string passCopy)
         {
             SrvConnection conn = srvCtx.Connection;
-            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTT_OCL_COMMAND, SrvDataTelegram.DataTelTab.DTT_ICW2);
+            SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTT_OCL_COMMAND, SrvDataTelegram.DataTelTab.DTT_ICW2, SrvTelegram.TelFlag.TEL_FLAG_ENCRYPT);
             tel.PutEnum<K_VOCL>(K_VOCL.ADModel);
             tel.PutEnum<K_CMD>(K_CMD.CreateByFileOclCmd);
             tel.PutTString(srvCtx.CommandSequenceId);
