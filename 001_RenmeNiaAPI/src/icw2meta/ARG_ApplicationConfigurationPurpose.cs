@@ -38,9 +38,9 @@ namespace RenmeNia.API.icw2meta {
                 return;
             tel.PutARGTag(this, K_ARGTAG.ApplicationConfigurationPurpose);
             tel.PutTString(this.StrPurpose);
-            // The header count includes null entries, but a null entry writes nothing. A list that
-            // contains nulls therefore yields fewer entries than the header announces.
-            tel.PutSequenceARGHeader(this.SeqEntry.Count);
+            // The header count excludes null entries, since a null entry writes nothing. The header
+            // therefore announces exactly the entries that are written.
+            tel.PutSequenceARGHeader(this.SeqEntry.FindAll(e => e != null).Count);
             for (int i=0; i<this.SeqEntry.Count; i++) {
                 if (this.SeqEntry[i] != null)
                     this.SeqEntry[i].Marshal(tel);
