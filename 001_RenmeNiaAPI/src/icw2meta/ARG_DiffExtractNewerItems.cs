@@ -138,9 +138,9 @@ namespace RenmeNia.API.icw2meta {
                 // ***************************************
 
             {
-                // The header carries the list's full Count, so the reader expects that many tagged
+                // The header carries the count of non-null entries, so the reader expects that many tagged
                 // entries to follow. Each entry writes its own tag in its Marshal.
-                telegram.PutSequenceARGHeader(SeqModifiedBefore.Count);
+                telegram.PutSequenceARGHeader(SeqModifiedBefore.Count(e => null != e));
                 // The three ARG_DiffElementProperty lists are written in the order before, after,
                 // unknown. Unmarshal reads them back in that same order.
                 for (int i = 0; i < SeqModifiedBefore.Count ; i++) {
@@ -152,7 +152,7 @@ namespace RenmeNia.API.icw2meta {
 
             {
                 // This list follows the before list and must keep that position on the wire.
-                telegram.PutSequenceARGHeader(SeqModifiedAfter.Count);
+                telegram.PutSequenceARGHeader(SeqModifiedAfter.Count(e => null != e));
                 for (int i = 0; i < SeqModifiedAfter.Count ; i++) {
                     if (null != SeqModifiedAfter[i])
                         SeqModifiedAfter[i].Marshal(telegram);
@@ -162,7 +162,7 @@ namespace RenmeNia.API.icw2meta {
 
             {
                 // This list closes the property lists. The typed-element lists follow it.
-                telegram.PutSequenceARGHeader(SeqModifiedUnknown.Count);
+                telegram.PutSequenceARGHeader(SeqModifiedUnknown.Count(e => null != e));
                 for (int i = 0; i < SeqModifiedUnknown.Count ; i++) {
                     if (null != SeqModifiedUnknown[i])
                         SeqModifiedUnknown[i].Marshal(telegram);
@@ -173,7 +173,7 @@ namespace RenmeNia.API.icw2meta {
             {
                 // The typed-element lists go after all property lists, again in the order before,
                 // after, unknown.
-                telegram.PutSequenceARGHeader(SeqMM2TypedModifiedBefore.Count);
+                telegram.PutSequenceARGHeader(SeqMM2TypedModifiedBefore.Count(e => null != e));
                 for (int i = 0; i < SeqMM2TypedModifiedBefore.Count ; i++) {
                     if (null != SeqMM2TypedModifiedBefore[i])
                         SeqMM2TypedModifiedBefore[i].Marshal(telegram);
@@ -183,7 +183,7 @@ namespace RenmeNia.API.icw2meta {
 
             {
                 // This list sits between the typed before and unknown lists.
-                telegram.PutSequenceARGHeader(SeqMM2TypedModifiedAfter.Count);
+                telegram.PutSequenceARGHeader(SeqMM2TypedModifiedAfter.Count(e => null != e));
                 for (int i = 0; i < SeqMM2TypedModifiedAfter.Count ; i++) {
                     if (null != SeqMM2TypedModifiedAfter[i])
                         SeqMM2TypedModifiedAfter[i].Marshal(telegram);
@@ -194,7 +194,7 @@ namespace RenmeNia.API.icw2meta {
             {
                 // This is the last list of nested arguments. The deleted lists after it are plain
                 // strings.
-                telegram.PutSequenceARGHeader(SeqMM2TypedModifiedUnknown.Count);
+                telegram.PutSequenceARGHeader(SeqMM2TypedModifiedUnknown.Count(e => null != e));
                 for (int i = 0; i < SeqMM2TypedModifiedUnknown.Count ; i++) {
                     if (null != SeqMM2TypedModifiedUnknown[i])
                         SeqMM2TypedModifiedUnknown[i].Marshal(telegram);
