@@ -55,9 +55,11 @@ namespace RenmeNia.API.icw2meta
       var srvmtg = obj as SrvMemTelegram;
       if (srvmtg == null) return;
       srvmtg.PutARGTag(this, K_ARGTAG.DiffNodeFillProperties);
-      // The count written includes null entries, but null entries write no body, so count and
-      // payload disagree when nulls are present.
-      srvmtg.PutSequenceARGHeader(this.SeqNode.Count);
+      // The count written covers only non-null entries, matching the bodies written below, so
+      // null entries are skipped.
+      int cntNode = 0;
+      for (int i = 0; i < this.SeqNode.Count; i++) { if (this.SeqNode[i] != null) cntNode++; }
+      srvmtg.PutSequenceARGHeader(cntNode);
       for (int i = 0; i < this.SeqNode.Count; i++) { if (this.SeqNode[i] != null) this.SeqNode[i].Marshal(srvmtg); }
     }
 
