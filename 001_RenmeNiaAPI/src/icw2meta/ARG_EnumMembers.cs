@@ -56,9 +56,13 @@ namespace RenmeNia.API.icw2meta {  // SRV displays Srv<METAOBJECT> or Clt<METAOB
             // put slots container or attribute
             // Container-Slots
             e.PutEnum<K_ENUM>(KEnum);  
-            // The header carries the full Count, null entries included, but null entries are then
-            // skipped. A list of 3 with one null writes a header of 3 and only 2 members.
-            e.PutSequenceARGHeader(this.SeqMember.Count); 
+            // The header carries the count of non-null entries only, and null entries are then
+            // skipped, so the header matches the members written.
+            int nonNullCount = 0;
+            for(int i=0; i<this.SeqMember.Count; i++)
+                if (this.SeqMember[i] != null)
+                    nonNullCount++;
+            e.PutSequenceARGHeader(nonNullCount); 
             for(int i=0; i<this.SeqMember.Count; i++)
                 if (this.SeqMember[i] != null) 
                     this.SeqMember[i].Marshal(e);  
