@@ -58,9 +58,9 @@ namespace RenmeNia.API.icw2meta
 			// ResolveReferences, not by Unmarshal.
 			telegram.PutSequenceREF<ARG_ExportProperty>(this.SeqProp);      // Sequenz REF
 
-			// The count written here includes null entries, but nulls write nothing, so the reader
-			// expects more records than follow whenever the list holds a null.
-			telegram.PutSequenceARGHeader(this.SeqValue.Count);  // inline
+			// The count written here covers only non-null entries, since nulls write nothing, so the
+			// reader expects exactly the records that follow.
+			telegram.PutSequenceARGHeader(this.SeqValue.FindAll(v => null != v).Count);  // inline
 			for (int i = 0; i < this.SeqValue.Count; ++i)
 			{
 				// A null entry writes no record.
