@@ -34,12 +34,12 @@ namespace RenmeNia.API.icw2meta
       var io = obj as SrvMemTelegram;
       if (io == null) return;
       io.PutARGTag(this, K_ARGTAG.ExportResult);
-      // Null entries are counted in the header but not written, so the header count and the number
-      // of nested arguments differ when a list holds null.
-      io.PutSequenceARGHeader(SeqElem.Count);
+      // Null entries are neither counted in the header nor written, so the header count matches the
+      // number of nested arguments.
+      io.PutSequenceARGHeader(SeqElem.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqElem.Count; i++ )
         if (SeqElem[i] != null) SeqElem[i].Marshal(io);
-      io.PutSequenceARGHeader(SeqProp.Count);
+      io.PutSequenceARGHeader(SeqProp.FindAll(p => p != null).Count);
       for (int i = 0; i < SeqProp.Count; i++ )
         if (SeqProp[i] != null) SeqProp[i].Marshal(io);
     }
