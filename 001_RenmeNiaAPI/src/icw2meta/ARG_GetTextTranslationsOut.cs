@@ -35,10 +35,19 @@ namespace RenmeNia.API.icw2meta {
         }
         #endregion
 
+        private static int CountNonNull<T>(List<T> list) where T : class {
+            int n = 0;
+            for (int i=0; i<list.Count; i++) {
+                if (list[i] != null)
+                    n++;
+            }
+            return n;
+        }
+
         #region implementation of ISrvMarshalable
         /// <summary>
         /// Writes each sequence as a count header followed by its non-null items. Null items are
-        /// counted but write nothing, which leaves the header larger than the data.
+        /// not counted and write nothing, so the header matches the data.
         /// </summary>
         public override void Marshal(object obj) {
             SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -47,17 +56,17 @@ namespace RenmeNia.API.icw2meta {
             tel.PutARGTag(this, K_ARGTAG.GetTextTranslationsOut);
             // The order languages, elements, texts must match Unmarshal. Each header count is read
             // back as the number of items to expect.
-            tel.PutSequenceARGHeader(this.SeqLang.Count);
+            tel.PutSequenceARGHeader(CountNonNull(this.SeqLang));
             for (int i=0; i<this.SeqLang.Count; i++) {
                 if (this.SeqLang[i] != null)
                     this.SeqLang[i].Marshal(tel);
             }
-            tel.PutSequenceARGHeader(this.SeqElem.Count);
+            tel.PutSequenceARGHeader(CountNonNull(this.SeqElem));
             for (int i=0; i<this.SeqElem.Count; i++) {
                 if (this.SeqElem[i] != null)
                     this.SeqElem[i].Marshal(tel);
             }
-            tel.PutSequenceARGHeader(this.SeqText.Count);
+            tel.PutSequenceARGHeader(CountNonNull(this.SeqText));
             for (int i=0; i<this.SeqText.Count; i++) {
                 if (this.SeqText[i] != null)
                     this.SeqText[i].Marshal(tel);
