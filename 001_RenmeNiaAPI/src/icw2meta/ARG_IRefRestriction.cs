@@ -42,8 +42,8 @@ namespace RenmeNia.API.icw2meta
             if (f == null) return;
 
             f.PutARGTag(this, K_ARGTAG.IRefRestriction);
-            // The count covers every list entry, nulls included.
-            f.PutSequenceARGHeader(this.SeqClassSpec.Count);
+            // The count covers only the non-null entries, which are the ones written.
+            f.PutSequenceARGHeader(this.SeqClassSpec.FindAll(s => s != null).Count);
             for (int i=0; i<this.SeqClassSpec.Count; i++)
             {
                 if (this.SeqClassSpec[i] != null) 
