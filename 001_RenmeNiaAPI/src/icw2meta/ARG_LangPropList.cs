@@ -68,8 +68,8 @@ public List<ARG_LangProp> SeqProp
 
             tg.PutId<MM2Locale>(this.OhLang);
 
-      // The count header includes null entries, but those entries write nothing.
-      tg.PutSequenceARGHeader(this.SeqProp.Count);
+      // The count header counts only non-null entries, since null entries write nothing.
+      tg.PutSequenceARGHeader(this.SeqProp.FindAll(p => p != null).Count);
       for (int idx = 0; idx < this.SeqProp.Count; idx++)
       {
         if (this.SeqProp[idx] != null)
