@@ -80,9 +80,9 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutTString(NameItem);
 			srvmt.PutTString(NameBmp);
 			// The Type is sent as the K_VOCL member whose name equals the type's name. Enum.Parse
-			// throws when no member has that name, and a null Type throws before the lookup.
-			srvmt.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
-			srvmt.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			// throws when no member has that name, and a null Type is sent as K_VOCL.NULL.
+			srvmt.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			srvmt.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
 			// IdStereo, IdStereoSrc and IdStereoTrg are int but are written as TLong, while
 			// IEnumCreate is written as TInteger. Each field must be read back with the matching
 			// Get call, or every later field shifts.
