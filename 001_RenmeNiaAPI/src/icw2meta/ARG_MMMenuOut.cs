@@ -48,9 +48,13 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTString(this.NameBmp);
 			srvmt.PutTBoolean(this.IsVisible);
 
-			// The header carries the full count, yet null items are skipped, so a list holding
-			// nulls writes fewer items than the count announces.
-			srvmt.PutSequenceARGHeader(this.Seq.Count);
+			// Null items are skipped, so the header carries only the count of non-null items
+			// that are actually written.
+			int nonNullCount = 0;
+			foreach (ARG_MMMenuItemOut item in this.Seq)
+				if (item != null)
+					nonNullCount++;
+			srvmt.PutSequenceARGHeader(nonNullCount);
 				for (int i = 0; i < this.Seq.Count; i++)
 					if (this.Seq[i] != null)
 						this.Seq[i].Marshal(srvmt);
