@@ -53,9 +53,8 @@ namespace RenmeNia.API.icw2meta
 			tel.PutTBoolean(IsProtected);
 			tel.PutEnum<K_CMD>(KindCmd);
 			tel.PutSequenceId<ADLockAble>(SeqOwnLocked);
-			// The header counts every slot, but null items write nothing, so a list holding nulls
-			// leaves fewer records than the reader expects.
-			tel.PutSequenceARGHeader(SeqItem.Count);
+			// The header counts only the non-null items, since null items write nothing.
+			tel.PutSequenceARGHeader(SeqItem.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqItem.Count; i++) if (SeqItem[i] != null) SeqItem[i].Marshal(tel);
 		}
 
