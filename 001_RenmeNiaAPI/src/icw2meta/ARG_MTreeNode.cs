@@ -1,6 +1,7 @@
 using System;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
+using RenmeNia.API.util;
 
 namespace RenmeNia.API.icw2meta {
   /// <summary>data container of ICW-CTLS-SERVICE-META::GetMTree  item</summary>
@@ -184,9 +185,9 @@ namespace RenmeNia.API.icw2meta {
       pb.PutLong(this.IdxFont);
       pb.PutLong(this.CntGeneration);
       // The three time stamps each go as one long, in creation, modification and check-out order.
-      pb.PutLong((int)this.TimeCreation.ToFileTime() / 1000);
-      pb.PutLong((int)this.TimeModification.ToFileTime() / 1000);
-      pb.PutLong((int)this.TimeCheckOut.ToFileTime() / 1000);
+      pb.PutLong(SystemUtils.ConvertTo(this.TimeCreation));
+      pb.PutLong(SystemUtils.ConvertTo(this.TimeModification));
+      pb.PutLong(SystemUtils.ConvertTo(this.TimeCheckOut));
     }
 
     /// <summary>
@@ -207,10 +208,10 @@ namespace RenmeNia.API.icw2meta {
       this.IdxColor = pb.GetLong();
       this.IdxFont = pb.GetLong();
       this.CntGeneration = pb.GetLong();
-      // The value read back is multiplied by 1000 and used as DateTime ticks.
-      this.TimeCreation = new DateTime((pb.GetLong() * 1000));
-      this.TimeModification = new DateTime((pb.GetLong() * 1000));
-      this.TimeCheckOut = new DateTime((pb.GetLong() * 1000));
+      // Each value read back is the server's time in seconds since 1970.
+      this.TimeCreation = SystemUtils.ConvertFrom(pb.GetLong());
+      this.TimeModification = SystemUtils.ConvertFrom(pb.GetLong());
+      this.TimeCheckOut = SystemUtils.ConvertFrom(pb.GetLong());
     }
   } //ARG_MTreeNode
 } //end of namespace RenmeNia.API.icw2meta
