@@ -88,10 +88,9 @@ namespace RenmeNia.API.icw2meta
       // member-6:
       SrvMemTg.PutTBoolean( WithRedefineButton );
       // member-7:
-      SrvMemTg.PutSequenceARGHeader( SeqOhString.Count );
-      // The header carries the full Count, but null entries are skipped. If the list holds one
-      // null out of 3 entries, the header says 3 while only 2 records follow, so the reader falls
-      // out of step.
+      SrvMemTg.PutSequenceARGHeader( SeqOhString.FindAll( x => x != null ).Count );
+      // The header counts only the non-null entries, and null entries are skipped, so the header
+      // matches the number of records that follow.
       for ( int i = 0; i < SeqOhString.Count; ++i ) {
         if ( SeqOhString[ i ] != null ) {
           SeqOhString[ i ].Marshal( SrvMemTg );
