@@ -50,9 +50,9 @@ namespace RenmeNia.API.icw2meta
 			// must keep using the same width.
 			telegram.PutTLong(this.IdStereo);     // long
 
-			// The count includes null entries, but a null entry writes nothing, so the reader
-			// expects as many records as the count states.
-			telegram.PutSequenceARGHeader(this.SeqRel.Count);  // inline
+			// A null entry writes nothing, so the count covers only the non-null entries; the
+			// reader expects as many records as the count states.
+			telegram.PutSequenceARGHeader(this.SeqRel.FindAll(r => null != r).Count);  // inline
 			for (int i = 0; i < this.SeqRel.Count; ++i)
 			{
 				if (null != SeqRel[i]) SeqRel[i].Marshal(telegram);
