@@ -37,14 +37,13 @@ namespace RenmeNia.API.icw2meta
 			SrvMemTelegram					info							= obj as SrvMemTelegram;
 			if(info == null)											return													;
 			info.PutARGTag(this,K_ARGTAG.StereotypeRelationsOut)										;
-			// The header carries the full Count, null entries included, but a null entry writes
-			// nothing. A list with a null would announce more items than follow, and every read
-			// after it would be shifted.
-			info.PutSequenceARGHeader(SeqStereo.Count)											;
+			// The header carries the count of non-null entries only, since a null entry writes
+			// nothing. This keeps the announced count equal to the items that follow.
+			info.PutSequenceARGHeader(SeqStereo.FindAll(e => e != null).Count)					;
 			for (int i=0; i<SeqStereo.Count; i++) {
 				if(SeqStereo[i] != null) SeqStereo[i].Marshal(info)									;
 			}
-			info.PutSequenceARGHeader(SeqSrcTrgRel.Count)										;
+			info.PutSequenceARGHeader(SeqSrcTrgRel.FindAll(e => e != null).Count)				;
 			for (int i=0; i<SeqSrcTrgRel.Count; i++) {
 				if(SeqSrcTrgRel[i] != null) SeqSrcTrgRel[i].Marshal(info)							;
 			}
