@@ -61,27 +61,27 @@ namespace RenmeNia.API.icw2meta
             if (f == null) return;
 
             f.PutARGTag(this, K_ARGTAG.XBrowserOut);
-            // Each sequence is written as a count over all entries, nulls included, followed by
+            // Each sequence is written as a count of the non-null entries, followed by
             // the non-null records.
-            f.PutSequenceARGHeader(this.SeqNode.Count);
+            f.PutSequenceARGHeader(this.SeqNode.FindAll(x => x != null).Count);
             for (int i=0; i<this.SeqNode.Count; i++)
             {
                 if (this.SeqNode[i] != null) 
                     this.SeqNode[i].Marshal(f);
             }
-            f.PutSequenceARGHeader(this.SeqUsedFont.Count);
+            f.PutSequenceARGHeader(this.SeqUsedFont.FindAll(x => x != null).Count);
             for (int i=0; i<this.SeqUsedFont.Count; i++)
             {
                 if (this.SeqUsedFont[i] != null) 
                     this.SeqUsedFont[i].Marshal(f);
             }
-            f.PutSequenceARGHeader(this.SeqUsedColor.Count);
+            f.PutSequenceARGHeader(this.SeqUsedColor.FindAll(x => x != null).Count);
             for (int i=0; i<this.SeqUsedColor.Count; i++)
             {
                 if (this.SeqUsedColor[i] != null) 
                     this.SeqUsedColor[i].Marshal(f);
             }
-            f.PutSequenceARGHeader(this.SeqUsedImage.Count);
+            f.PutSequenceARGHeader(this.SeqUsedImage.FindAll(x => x != null).Count);
             for (int i=0; i<this.SeqUsedImage.Count; i++)
             {
                 if (this.SeqUsedImage[i] != null) 
