@@ -2,6 +2,7 @@ using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
+using RenmeNia.API.util;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -71,7 +72,7 @@ namespace RenmeNia.API.icw2meta
 			pb.PutLong ((int) AsgnKind);
 			pb.PutString (Note);
 			pb.PutString (UsrName);
-			pb.PutLong ((int) Ltime.ToFileTime () / 1000);
+			pb.PutLong (SystemUtils.ConvertTo (Ltime));
 			pb.PutString (Subject);
 		}
 		
@@ -86,7 +87,7 @@ namespace RenmeNia.API.icw2meta
 			AsgnKind = (K_CONTASGN) pb.GetLong ();
 			Note = pb.GetString ();
 			UsrName = pb.GetString ();
-			Ltime = new DateTime (pb.GetLong () * 1000);
+			Ltime = SystemUtils.ConvertFrom (pb.GetLong ());
 			Subject = pb.GetString ();
 		}
 		
@@ -252,7 +253,7 @@ namespace RenmeNia.API.icw2meta
 			pb.PutLong (R_FileStatus);
 			pb.PutString (Note);
 			pb.PutString (UsrName);
-			pb.PutLong ((int) Ltime.ToFileTime () / 1000);
+			pb.PutLong (SystemUtils.ConvertTo (Ltime));
 		}
 		
 		
@@ -268,7 +269,7 @@ namespace RenmeNia.API.icw2meta
 			R_FileStatus = pb.GetLong ();
 			Note = pb.GetString ();
 			UsrName = pb.GetString ();
-			Ltime = new DateTime (pb.GetLong () * 1000);
+			Ltime = SystemUtils.ConvertFrom (pb.GetLong ());
 		}
 		
 		
@@ -347,7 +348,7 @@ namespace RenmeNia.API.icw2meta
 			pb.PutLong ((int) AsgnKind);
 			pb.PutString (Note);
 			pb.PutString (UsrName);
-			pb.PutLong ((int) Ltime.ToFileTime () / 1000);
+			pb.PutLong (SystemUtils.ConvertTo (Ltime));
 		}
 		
 		
@@ -362,7 +363,7 @@ namespace RenmeNia.API.icw2meta
 			AsgnKind = (K_CONTASGN) pb.GetLong ();
 			Note = pb.GetString ();
 			UsrName = pb.GetString ();
-			Ltime = new DateTime (pb.GetLong () * 1000);
+			Ltime = SystemUtils.ConvertFrom (pb.GetLong ());
 		}
 		
 		
