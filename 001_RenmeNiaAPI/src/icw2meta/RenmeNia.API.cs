@@ -120,8 +120,8 @@ namespace RenmeNia.API.icw2meta {
                 desc.PutEnum( RenmeNia.API.icw2elem.K_VOCL.NULL );
             }
             
-            // The header carries the full list count, null entries included.
-            desc.PutSequenceARGHeader(SeqProp.Count);
+            // The header carries the count of non-null entries, one per body written below.
+            desc.PutSequenceARGHeader(SeqProp.FindAll(p => p != null).Count);
             for( int i = 0; i < SeqProp.Count; i++ ) {
                 if( SeqProp[i] != null ) {
                     SeqProp[i].Marshal(desc);
