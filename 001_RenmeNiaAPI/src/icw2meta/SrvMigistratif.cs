@@ -78,10 +78,11 @@ namespace RenmeNia.API.icw2meta
 			par.PutARGTag(this, K_ARGTAG.Migration);
 
 
-			// The header carries Count, which includes null entries, but null entries write
-			// nothing, so a list holding nulls announces more elements than follow and the reader
-			// would consume the next field as an element.
-			par.PutSequenceARGHeader(this.SeqFile.Count);
+			// The file header counts only non-null entries. For the other two sequences the header
+			// carries Count, which includes null entries, but null entries write nothing, so a list
+			// holding nulls announces more elements than follow and the reader would consume the
+			// next field as an element.
+			par.PutSequenceARGHeader(this.SeqFile.Count(f => f != null));
 			for(int j=0; j<this.SeqFile.Count; ++j) 
 				if(SeqFile[j] != null)
 					this.SeqFile[j].Marshal(par);
