@@ -73,9 +73,9 @@ namespace RenmeNia.API.icw2meta
             argTelegram.PutTBoolean(BHardWrap);
             argTelegram.PutTBoolean(BUnderline);
             // SeqAttr elements are written inline, not as references, because the reader
-            // constructs each one itself. Null entries are skipped in the loop but still counted
-            // in the header, so the reader will expect more elements than were written.
-            argTelegram.PutSequenceARGHeader(SeqAttr.Count);
+            // constructs each one itself. Null entries are skipped in the loop and are not counted
+            // in the header, so the reader expects exactly the elements that were written.
+            argTelegram.PutSequenceARGHeader(SeqAttr.FindAll(a => a != null).Count);
             for (int i = 0; i < SeqAttr.Count; i++)
             {
                 if (SeqAttr[i] != null)
