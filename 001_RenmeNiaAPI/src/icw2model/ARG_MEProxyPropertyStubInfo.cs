@@ -51,12 +51,12 @@ namespace RenmeNia.API.icw2model {
             // record body is written only when it is not null.
             telegram.PutARGHeader(ValStubPackageData); 
             if (ValStubPackageData != null) { ValStubPackageData.Marshal(telegram); } 
-            // The count is taken from SeqPath.Count before the loop, so SeqPath must not be null
-            // here.
-            telegram.PutSequenceARGHeader(SeqPath.Count); 
+            // The count of non-null entries is taken from SeqPath before the loop, so SeqPath must
+            // not be null here.
+            telegram.PutSequenceARGHeader(SeqPath.Count(e => e != null)); 
             for (int i = 0; i < SeqPath.Count; i++) { 
-                // A null entry is counted in the header but writes nothing. The reader then
-                // expects one entry more than it finds.
+                // A null entry is left out of the header count and writes nothing, so the reader
+                // finds exactly the entries it expects.
                 if (SeqPath[i] != null) { SeqPath[i].Marshal(telegram); } 
             } 
             telegram.PutTString(MappingID); 
