@@ -135,7 +135,7 @@ namespace RenmeNia.API.icw2model
 		tg.PutTString(StrId);
 		tg.PutTString(StrStUUID);
 		// format sequence header tag
-		tg.PutSequenceARGHeader(SeqValue.Count);
+		tg.PutSequenceARGHeader(SeqValue.FindAll(__e => __e != null).Count);
 		// SeqValue must not be null here; the constructor taking a list stores it unchecked, and
 		// Count would throw.
 		for (int __i = 0; __i < SeqValue.Count; __i++)
