@@ -37,9 +37,8 @@ namespace RenmeNia.API.icw2pres
             if (locSMT == null)
                 return;
             locSMT.PutARGTag(this, K_ARGTAG.NodeArrangeTypeList);
-            // The count written includes null entries, but null entries write no body, so a list
-            // holding nulls makes the reader expect more items than were written.
-            locSMT.PutSequenceARGHeader(Seq.Count);
+            // The count written covers only non-null entries, since null entries write no body.
+            locSMT.PutSequenceARGHeader(Seq.Where(x => x != null).Count());
             for (int i = 0; i < Seq.Count; i++)
                 if (Seq[i] != null)
                     Seq[i].Marshal(locSMT);
