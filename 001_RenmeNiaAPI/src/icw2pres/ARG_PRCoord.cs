@@ -54,21 +54,21 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutARGTag(this, K_ARGTAG.PRCoord);
             // Every sequence has a count header, even when it is empty, so the reader can find
             // where the next sequence starts.
-            pvmem__.PutSequenceARGHeader(SeqNode.Count);
+            pvmem__.PutSequenceARGHeader(SeqNode.FindAll(e__ => null != e__).Count);
             for (int i__ = 0; i__ < SeqNode.Count; i__++)
             {
-                // The count already includes null entries, but a null entry writes nothing. The
-                // reader then consumes items from the sequences that follow.
+                // The count leaves out null entries, and a null entry writes nothing, so the
+                // reader sees only the written items.
                 if (null != SeqNode[i__])
                     (SeqNode[i__]).Marshal(pvmem__);
             }
-            pvmem__.PutSequenceARGHeader(SeqEdge.Count);
+            pvmem__.PutSequenceARGHeader(SeqEdge.FindAll(e__ => null != e__).Count);
             for (int i__ = 0; i__ < SeqEdge.Count; i__++)
             {
                 if (null != SeqEdge[i__])
                     (SeqEdge[i__]).Marshal(pvmem__);
             }
-            pvmem__.PutSequenceARGHeader(SeqOrder.Count);
+            pvmem__.PutSequenceARGHeader(SeqOrder.FindAll(e__ => null != e__).Count);
             for (int i__ = 0; i__ < SeqOrder.Count; i__++)
             {
                 if (null != SeqOrder[i__])
