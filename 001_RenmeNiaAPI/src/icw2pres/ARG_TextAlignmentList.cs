@@ -37,9 +37,9 @@ namespace RenmeNia.API.icw2pres
             if (locSMT == null)
                 return;
             locSMT.PutARGTag(this, K_ARGTAG.TextAlignmentList);
-            // The count written includes null entries, but null entries write no body, so a list
-            // with nulls leaves the count and the items out of step.
-            locSMT.PutSequenceARGHeader(Seq.Count);
+            // The count written excludes null entries, which write no body, so the count and the
+            // items stay in step.
+            locSMT.PutSequenceARGHeader(Seq.Count(e => e != null));
             for (int i = 0; i < Seq.Count; i++)
                 if (Seq[i] != null)
                     Seq[i].Marshal(locSMT);
