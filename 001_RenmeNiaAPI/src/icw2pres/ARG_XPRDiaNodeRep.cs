@@ -133,14 +133,14 @@ namespace RenmeNia.API.icw2pres
             telegram.PutREF(ValDefaultImageRep);
             telegram.PutREF(ValImageRep);
             telegram.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-            // The header carries the full Count, but null entries write nothing. A null inside the
-            // list therefore leaves fewer entries than the header announces. The same holds for
+            // The header carries only the non-null entries, and null entries write nothing, so the
+            // header matches the entries that follow. The same holds for
             // SeqText and SeqContent.
-            telegram.PutSequenceARGHeader(SeqColorRep.Count);
+            telegram.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
             for (int i = 0; i < SeqColorRep.Count; i++) { if (SeqColorRep[i] != null) SeqColorRep[i].Marshal(telegram); }
-            telegram.PutSequenceARGHeader(SeqText.Count);
+            telegram.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
             for (int i = 0; i < SeqText.Count; i++) { if (SeqText[i] != null) SeqText[i].Marshal(telegram); }
-            telegram.PutSequenceARGHeader(SeqContent.Count);
+            telegram.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
             for (int i = 0; i < SeqContent.Count; i++) { if (SeqContent[i] != null) SeqContent[i].Marshal(telegram); }
             telegram.PutTBoolean(HasStatus);
             telegram.PutTBoolean(HasAccess);
