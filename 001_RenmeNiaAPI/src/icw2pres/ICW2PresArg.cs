@@ -122,9 +122,9 @@ namespace RenmeNia.API.icw2pres {
 			}
 			else {
 				ob.PutARGTag (this, K_ARGTAG.CompartmentVisibilityList) ;
-				// Null entries are counted in the header but write no body, so the reader will
-				// expect more bodies than follow.
-				ob.PutSequenceARGHeader ( Seq.Count) ;
+				// Null entries write no body, so only the non-null entries are counted in the
+				// header.
+				ob.PutSequenceARGHeader ( Seq.FindAll (e => e != null).Count) ;
 				for (int i=0; i < Seq.Count; i++) {
 					if (Seq [i] != null) {
 						Seq [i].Marshal (ob) ;
