@@ -233,22 +233,21 @@ namespace RenmeNia.API.icw2sqdia {
 			memout.PutREF(ValDefaultImageRep);
 			memout.PutREF(ValImageRep);
 			memout.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-			// The header count includes null entries, but null entries write no body. The reader
-			// expects one tagged item for each counted entry, so a list with nulls produces a
-			// stream the reader misreads.
-			memout.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header counts only non-null entries, because null entries write no body. The
+			// reader expects one tagged item for each counted entry.
+			memout.PutSequenceARGHeader(SeqColorRep.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqColorRep.Count; i++) {
 				if (SeqColorRep[i] != null) {
 					SeqColorRep[i].Marshal(memout);
 				}
 			}
-			memout.PutSequenceARGHeader(SeqText.Count);
+			memout.PutSequenceARGHeader(SeqText.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqText.Count; i++) {
 				if (SeqText[i] != null) {
 					SeqText[i].Marshal(memout);
 				}
 			}
-			memout.PutSequenceARGHeader(SeqContent.Count);
+			memout.PutSequenceARGHeader(SeqContent.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqContent.Count; i++) {
 				if (SeqContent[i] != null) {
 					SeqContent[i].Marshal(memout);
