@@ -85,9 +85,14 @@ namespace RenmeNia.API.icw2util
       {
         tel.PutEnum<K_VOCL>(K_VOCL.NULL);
       }
-      // The count written includes null entries, but null entries write nothing, so a list holding
-      // nulls sends fewer records than the count says.
-      tel.PutSequenceARGHeader(SeqOrderSequencebyKind.Count);
+      // Only non-null entries are counted, so the count matches the records written below.
+      int cntNonNull = 0;
+      for( int i = 0; i < SeqOrderSequencebyKind.Count; i++ )
+      {
+        if( SeqOrderSequencebyKind[i] != null )
+          cntNonNull++;
+      }
+      tel.PutSequenceARGHeader(cntNonNull);
       for( int i = 0; i < SeqOrderSequencebyKind.Count; i++ )
       {
         if( SeqOrderSequencebyKind[i] != null )
