@@ -182,7 +182,10 @@ namespace RenmeNia.API.impl {
         }
 
         private static void InitModelWithUsers(RepositoryServer server, ClassicModelElement mdl, SrvId log, K_ADMODEL modelType, string userCfg) {
-            List<string> ao = null;
+            List<string> ao = ProjectModelCreateReq(server, modelType, PRJ_CONFIG_USERS, userCfg);
+            if ((ao == null) || (ao.Count == 0)) {
+                throw new SrvErrorException("user config '" + userCfg + "' not found!");
+            }
             ProjectModelClientCmd(server, mdl, log, ao, PRJ_IMPORT_USERS, PRJ_IMPORT_USERS);
         }
 
@@ -198,7 +201,10 @@ namespace RenmeNia.API.impl {
                     break;
             }
             foreach (string a in addOnList) {
-                List<string> ao = null;
+                List<string> ao = ProjectModelCreateReq(server, modelType, PRJ_CONFIG_ADD_ONS, a);
+                if ((ao == null) || (ao.Count == 0)) {
+                    throw new SrvErrorException("add-on '" + a + "' not found!");
+                }
                 ProjectModelClientCmd(server, mdl, log, ao, LoadingFlags, DeleteFlags);
             }
         }
