@@ -6,6 +6,7 @@ using System.Windows;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 
 namespace RenmeNia.API.impl
 {
@@ -68,12 +69,12 @@ namespace RenmeNia.API.impl
 		public void PutString(System.String val)
 		{
 			_sl.Add(val);
-			// Each string costs a 4-byte prefix plus its length and one terminator byte; null
+			// Each string costs a 4-byte prefix plus its UTF-8 byte length and one terminator byte; null
 			// counts 4 only. Example: "abc" adds 8.
 			_slSize += 4;
 			if (val != null)
 			{
-				_slSize += val.Length + 1;
+				_slSize += Encoding.UTF8.GetByteCount(val) + 1;
 			}
 		}
 		public void PutStringArray(System.String[] values)
@@ -132,7 +133,7 @@ namespace RenmeNia.API.impl
 		}
 		public virtual int[] GetLongList()
 		{
-			int cnt = _ll.Count;
+			int cnt = _ll.Count - _llIdx;
 			return GetLongList(cnt);
 		}
 		public virtual void PutShort(System.Int16 val)
@@ -249,7 +250,7 @@ namespace RenmeNia.API.impl
 		}
 		public virtual System.Collections.Generic.List<Point> GetPointList()
 		{
-			int cnt = _pl.Count;
+			int cnt = _pl.Count - _plIdx;
 			return GetPointList(cnt);
 		}
 		public virtual void PutPoint(Point p)
