@@ -133,7 +133,7 @@ namespace RenmeNia.API.net
                 if (policy == CachePolicy.FOREVER)
                     expiration = -1;
                 else
-                    expiration = DateTime.Now.Ticks + expirationTime * 1000;
+                    expiration = DateTime.Now.Ticks + expirationTime * TimeSpan.TicksPerSecond;
 				// An invalidated entry is put back as it stands, keeping its old telegram and old
 				// expiration; only a missing key gets a new entry.
 				if (prevEntry == null)
