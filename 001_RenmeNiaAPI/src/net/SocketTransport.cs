@@ -184,6 +184,7 @@ namespace RenmeNia.API.net
 		    // the next step.
 		    if (CanUseLoopback)
             { // try loopback first
+                var originalAdr = IpAddress;
                 try
                 {
                     IpAddress = SystemUtils.UseIPv6 ? IPAddress.IPv6Loopback : IPAddress.Loopback;
@@ -191,7 +192,9 @@ namespace RenmeNia.API.net
                     return;
                 }
                 catch
-                {/* ignore -> try normal connect */ }
+                {/* ignore -> try normal connect */
+                    IpAddress = originalAdr;
+                }
             }
 
 			IPAddress earlierSuccessfulAddr = null;
