@@ -47,24 +47,27 @@ namespace RenmeNia.API.net.caching
                 var current = DateTime.Now.Ticks;
                 // Cleanup stops at the first entry that is still current. Expired entries found
                 // after it are removed later by GetEntry.
-                foreach (var entry in _cache)
+                lock (_cache)
                 {
-                    var ce = entry.Value;
-                    var k = entry.Key;
-                    if (ce.Expiration >= 0 && ce.Expiration < current)
+                    foreach (var entry in _cache)
                     {
-                        dels.Add(k);
+                        var ce = entry.Value;
+                        var k = entry.Key;
+                        if (ce.Expiration >= 0 && ce.Expiration < current)
+                        {
+                            dels.Add(k);
+                        }
+                        else
+                        {
+                            // the first entry that is not outdated stops the cleanup
+                            break;
+                        }
                     }
-                    else
+                    // remove inactive entries
+                    foreach (var del in dels)
                     {
-                        // the first entry that is not outdated stops the cleanup
-                        break;
+                        _cache.Remove(del);
                     }
-                }
-                // remove inactive entries
-                foreach (var del in dels)
-                {
-                    _cache.Remove(del);
                 }
             }
 
