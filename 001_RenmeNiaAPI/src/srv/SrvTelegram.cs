@@ -111,9 +111,9 @@ namespace RenmeNia.API.srv
             if (db.Limit > 8 )
                 db.Position = 8; // size of telegram
             db.GetInt();
-            // This cast uses the raw int, flag bits included, so a flagged telegram matches no
-            // case and yields null.
-            TelType type = (TelType) db.GetInt();
+            // The flag bits are masked off before the cast, so a flagged telegram still matches
+            // its type.
+            TelType type = (TelType) (db.GetInt() & TEL_MASK);
             db.rewind();
             switch( type ){
                 case (TelType.TEL_DATA):
