@@ -107,7 +107,14 @@ namespace RenmeNia.API.util
             Rep = rep;
             ModelType = modelType;
             Model = model;
-            Id = id;
+            if (ID_PARAM_UUID.Equals(selParam))
+            {
+                Uuid = id;
+            }
+            else
+            {
+                Id = id;
+            }
         }
 
         /// <summary>
