@@ -22,6 +22,8 @@ namespace RenmeNia.API.util
 
         public override string Message => ToString();
 
+        private string MessageKey => base.Message;
+
         /// <summary>
         /// Get the port from exception message (UnknownHostException, ConnectException)
         /// </summary>
@@ -105,7 +107,7 @@ namespace RenmeNia.API.util
             TraceException();
         }
 
-        protected internal InoNlsException(InoNlsException src) : base(src.Message)
+        protected internal InoNlsException(InoNlsException src) : base(src.MessageKey)
         {
             Args = src.Args;
             TraceException();
