@@ -233,12 +233,11 @@ namespace RenmeNia.API.util
                     return false;
                 }
 
-                var array1 = ToArray();
-                var array2 = objOther.ToArray();
+                var bytes2 = objOther.AllBytes().GetEnumerator();
 
-                for (int i = 0; i < Length; i++)
+                foreach (var b in AllBytes())
                 {
-                    if (array1[i] != array2[i])
+                    if (!bytes2.MoveNext() || b != bytes2.Current)
                     {
                         return false;
                     }
@@ -254,10 +253,9 @@ namespace RenmeNia.API.util
             int h = _hash;
             if (h == 0)
             {
-                var array1 = ToArray();
-                for (int i = 0; i < Length; i++)
+                foreach (var b in AllBytes())
                 {
-                    h = 31 * h + array1[i];
+                    h = 31 * h + b;
                 }
 
                 _hash = h;
@@ -408,6 +406,17 @@ namespace RenmeNia.API.util
         internal byte[] ToArray()
         {
             return _memoryStreams[0].ToArray();
+        }
+
+        private IEnumerable<byte> AllBytes()
+        {
+            foreach (var memoryStream in _memoryStreams)
+            {
+                foreach (var b in memoryStream.ToArray())
+                {
+                    yield return b;
+                }
+            }
         }
 
         internal List<byte[]> ToArrayList()
