@@ -73,12 +73,14 @@ namespace RenmeNia.API.util
 		private static void CheckHmac256(byte[] digest, byte[] data, int offset, int length, byte[] hmac)
 		{
 			var hmacMatch = new HMACSHA256 { Key = digest }.ComputeHash(data, offset, length);
+			var diff = 0;
 			for (var i = 0; i < hmacMatch.Length; i++)
 			{
-				if (hmacMatch[i] != hmac[i])
-				{
-					throw new Exception("HMAC check failed: wrong key, or data corrupted");
-				}
+				diff |= hmacMatch[i] ^ hmac[i];
+			}
+			if (diff != 0)
+			{
+				throw new Exception("HMAC check failed: wrong key, or data corrupted");
 			}
 		}
 
