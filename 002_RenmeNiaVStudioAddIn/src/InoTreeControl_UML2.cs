@@ -830,6 +830,8 @@ namespace RenmeNia.VStudio.AddIn
         private void menSprungZumQuellcode_Click(object sender, System.EventArgs e)
 		{
 			string visualstdiaUri = string.Empty;
+            if (trvIno.SelectedNode == null)
+                return;
             ELElement el = (ELElement)trvIno.SelectedNode.Tag;
 			try
 			{
@@ -1188,6 +1190,8 @@ namespace RenmeNia.VStudio.AddIn
         private void menSprungZumInnovator_Click(object sender, System.EventArgs e)
 		{
             string uriString = string.Empty;
+            if (trvIno.SelectedNode == null)
+                return;
             ELElement el = (ELElement)trvIno.SelectedNode.Tag;
 			try
 			{
