@@ -736,9 +736,10 @@ namespace RenmeNia.VStudio.AddIn
 			{
 				int addItems=0, ignoreItems=0;
 				string voclname = String.Empty, stereotype = String.Empty, profil = String.Empty;
+				XmlTextReader xmlReader = null;
 				try
 				{
-					XmlTextReader xmlReader = new XmlTextReader(openFDConfig.FileName);
+					xmlReader = new XmlTextReader(openFDConfig.FileName);
 					// Setting XmlResolver to null means no external entities or DTDs are fetched
 					// while the file is read.
 					xmlReader.XmlResolver = null;
@@ -868,6 +869,11 @@ namespace RenmeNia.VStudio.AddIn
 				catch(Exception e1)
 				{
 					MessageBox.Show("Ausnahme beim Lesen der Datei: "+e1.Message, "Innovator 11 Add-In");
+				}
+				finally
+				{
+					if(xmlReader != null)
+						xmlReader.Close();
 				}
 			}
 
