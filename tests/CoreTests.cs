@@ -5,6 +5,7 @@ using Microsoft.Extensions.Configuration;
 using RenmeNia.API;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2class;
+using RenmeNia.API.icw2dg;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.net.caching;
@@ -120,6 +121,24 @@ namespace RenmeNia.Tests
             var v = (ARG_View)got;
             Assert.Equal((typeof(CLClass), K_VW2.OwnedElement, "Cust*", 1, 2, 3, true, false, 4, true),
                 (v.VoclTrg, v.VWhat, v.Pattern, v.Kind, v.Mode, v.SelLimit, v.IsExact, v.SortIt, v.Cmp, v.IsExactStereotype));
+        }
+
+        [Fact]
+        public void ARecordWithANullEntryInItsListComesBackWithTheFieldsAfterIt()
+        {
+            var sent = new ARG_DocuTableRow(7, new List<ARG_DocuTableCell> { new ARG_DocuTableCell { Uuid = "c1", Width = 5 }, null });
+            var tel = new SrvMemTelegram();
+            tel.PutARGHeader(sent);
+            sent.Marshal(tel);
+            tel.PutTString("after");
+            tel.Flip();
+            var read = (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
+            Assert.True(read.GetARGHeader(out var tag, out _));
+            Assert.Equal(K_ARGTAG.DocuTableRow, tag);
+            var got = new ARG_DocuTableRow();
+            got.Unmarshal(read, null);
+            Assert.Equal((7, 1, "c1", 5), (got.HeightFirstRow, got.SeqTableCell.Count, got.SeqTableCell[0].Uuid, got.SeqTableCell[0].Width));
+            Assert.Equal("after", read.GetTString());
         }
 
         static SrvMemTelegram Request(bool command)
