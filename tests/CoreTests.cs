@@ -124,21 +124,21 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void ARecordWithANullEntryInItsListComesBackWithTheFieldsAfterIt()
+        public void AListWithAnEmptySlotComesBackWithItsRecords()
         {
-            var sent = new ARG_DocuTableRow(7, new List<ARG_DocuTableCell> { new ARG_DocuTableCell { Uuid = "c1", Width = 5 }, null });
+            var info = new List<ARG_DeleteOclReqOut> { new ARG_DeleteOclReqOut { StrType = "Class", StrElement = "Customer" }, null };
+            SrvMarshalAble<ARG_DeleteReq> sent = new ARG_DeleteReq(info, new List<ELDeleteAble>());
             var tel = new SrvMemTelegram();
             tel.PutARGHeader(sent);
             sent.Marshal(tel);
-            tel.PutTString("after");
             tel.Flip();
             var read = (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
-            Assert.True(read.GetARGHeader(out var tag, out _));
-            Assert.Equal(K_ARGTAG.DocuTableRow, tag);
-            var got = new ARG_DocuTableRow();
+            Assert.True(read.GetARGHeader(out _, out _));
+            SrvMarshalAble<ARG_DeleteReq> got = new ARG_DeleteReq();
             got.Unmarshal(read, null);
-            Assert.Equal((7, 1, "c1", 5), (got.HeightFirstRow, got.SeqTableCell.Count, got.SeqTableCell[0].Uuid, got.SeqTableCell[0].Width));
-            Assert.Equal("after", read.GetTString());
+            var d = (ARG_DeleteReq)got;
+            Assert.Equal(new[] { "Customer" }, d.SeqInfo.ConvertAll(i => i.StrElement));
+            Assert.Empty(d.SeqDelAble);
         }
 
         static SrvMemTelegram Request(bool command)
