@@ -78,19 +78,16 @@ namespace RenmeNia.API.icw2meta
 			par.PutARGTag(this, K_ARGTAG.Migration);
 
 
-			// The file header counts only non-null entries. For the other two sequences the header
-			// carries Count, which includes null entries, but null entries write nothing, so a list
-			// holding nulls announces more elements than follow and the reader would consume the
-			// next field as an element.
+			// Each header counts only the non-null entries, since null entries write nothing.
 			par.PutSequenceARGHeader(this.SeqFile.Count(f => f != null));
 			for(int j=0; j<this.SeqFile.Count; ++j) 
 				if(SeqFile[j] != null)
 					this.SeqFile[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqProfile.Count);
+			par.PutSequenceARGHeader(this.SeqProfile.Count(f => f != null));
 			for(int j=0; j<this.SeqProfile.Count; ++j) 
 				if(SeqProfile[j] != null)
 					this.SeqProfile[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqConfiguration.Count);
+			par.PutSequenceARGHeader(this.SeqConfiguration.Count(f => f != null));
 			for(int j=0; j<this.SeqConfiguration.Count; ++j) 
 				if(SeqConfiguration[j] != null)
 					this.SeqConfiguration[j].Marshal(par);
@@ -1181,21 +1178,21 @@ namespace RenmeNia.API.icw2meta
 			par.PutARGTag(this, K_ARGTAG.VisibleTypes);
 
 
-			// As in ARG_Migration, Count includes null entries while null entries write nothing,
-			// so the four lists are expected to hold no nulls when marshalled.
-			par.PutSequenceARGHeader(this.SeqType.Count);
+			// As in ARG_Migration, each header counts only the non-null entries, which alone are
+			// written.
+			par.PutSequenceARGHeader(this.SeqType.Count(f => f != null));
 			for(int j=0; j<this.SeqType.Count; ++j) 
 				if(SeqType[j] != null)
 					this.SeqType[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqNamespace.Count);
+			par.PutSequenceARGHeader(this.SeqNamespace.Count(f => f != null));
 			for(int j=0; j<this.SeqNamespace.Count; ++j) 
 				if(SeqNamespace[j] != null)
 					this.SeqNamespace[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqStereotype.Count);
+			par.PutSequenceARGHeader(this.SeqStereotype.Count(f => f != null));
 			for(int j=0; j<this.SeqStereotype.Count; ++j) 
 				if(SeqStereotype[j] != null)
 					this.SeqStereotype[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqModel.Count);
+			par.PutSequenceARGHeader(this.SeqModel.Count(f => f != null));
 			for(int j=0; j<this.SeqModel.Count; ++j) 
 				if(SeqModel[j] != null)
 					this.SeqModel[j].Marshal(par);
