@@ -128,14 +128,14 @@ namespace RenmeNia.API.icw2meta {
                 }
             }
             
-            desc.PutSequenceARGHeader(SeqRsIn.Count);
+            desc.PutSequenceARGHeader(SeqRsIn.FindAll(p => p != null).Count);
             for( int i = 0; i < SeqRsIn.Count; i++ ) {
                 if( SeqRsIn[i] != null ) {
                     SeqRsIn[i].Marshal(desc);
                 }
             }
             
-            desc.PutSequenceARGHeader(SeqRsOut.Count);
+            desc.PutSequenceARGHeader(SeqRsOut.FindAll(p => p != null).Count);
             for( int i = 0; i < SeqRsOut.Count; i++ ) {
                 if( SeqRsOut[i] != null ) {
                     SeqRsOut[i].Marshal(desc);
@@ -1080,8 +1080,8 @@ namespace RenmeNia.API.icw2meta {
 
             desc.PutARGTag(this, RenmeNia.API.icw2elem.K_ARGTAG.MMMenuItemList);
             
-            // The count includes null entries.
-            desc.PutSequenceARGHeader(Seq.Count);
+            // The count leaves out null entries, which write no body.
+            desc.PutSequenceARGHeader(Seq.FindAll(p => p != null).Count);
             for( int i = 0; i < Seq.Count; i++ ) {
                 if( Seq[i] != null ) {
                     Seq[i].Marshal(desc);
