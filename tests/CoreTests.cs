@@ -5,8 +5,8 @@ using Microsoft.Extensions.Configuration;
 using RenmeNia.API;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2class;
-using RenmeNia.API.icw2dg;
 using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
 using RenmeNia.API.net.caching;
 using RenmeNia.API.srv.protocol;
@@ -139,6 +139,18 @@ namespace RenmeNia.Tests
             var d = (ARG_DeleteReq)got;
             Assert.Equal(new[] { "Customer" }, d.SeqInfo.ConvertAll(i => i.StrElement));
             Assert.Empty(d.SeqDelAble);
+        }
+
+        [Fact]
+        public void AHistoryRecordKeepsItsTimeThroughAParameterBlock()
+        {
+            var time = new DateTime(2024, 5, 17, 14, 30, 0, DateTimeKind.Local);
+            var pb = new SrvParamBlock();
+            new ARG_ADHistory(null, 1, default(K_CONTASGN), "note", "alice", time).marshalToPb(pb);
+            pb.Rewind();
+            var got = new ARG_ADHistory();
+            got.unmarshalFromPb(pb, null);
+            Assert.Equal(("note", "alice", time), (got.Note, got.UsrName, got.Ltime));
         }
 
         static SrvMemTelegram Request(bool command)
