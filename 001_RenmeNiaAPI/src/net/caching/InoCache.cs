@@ -11,7 +11,7 @@ namespace RenmeNia.API.net.caching
     internal class InoCache<TK,TV>
     {
         /// <summary>
-        /// Expiration adds this value times 1000 ticks, which is 5000 ticks or 0.5 ms.
+        /// The lifetime in seconds of an entry put under a timed policy.
         /// </summary>
         private const long EXPIRATION_TIME = 5L;
 
@@ -93,7 +93,7 @@ namespace RenmeNia.API.net.caching
                         }
                         else
                         {
-                            exp = DateTime.Now.Ticks + (EXPIRATION_TIME * 1000L);
+                            exp = DateTime.Now.Ticks + (EXPIRATION_TIME * TimeSpan.TicksPerSecond);
                         }
 
                         if (e == null)
