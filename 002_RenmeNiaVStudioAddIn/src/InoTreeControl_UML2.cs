@@ -1230,12 +1230,16 @@ namespace RenmeNia.VStudio.AddIn
 		}
 		private void menAlleUnterknotenErweitern_Click(object sender, System.EventArgs e)
 		{
+			if (trvIno.SelectedNode == null)
+				return;
 			this.Cursor = Cursors.WaitCursor;
 			trvIno.SelectedNode.ExpandAll();
 			this.Cursor = Cursors.Default;
 		}
 		private void menKnotenReduzieren_Click(object sender, System.EventArgs e)
 		{
+			if (trvIno.SelectedNode == null)
+				return;
 			trvIno.SelectedNode.Collapse();
 		}
 		//---------------------------------------------------------------------------------
