@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Microsoft.Extensions.Configuration;
 using RenmeNia.API;
 using RenmeNia.API.client;
@@ -151,6 +152,16 @@ namespace RenmeNia.Tests
             var got = new ARG_ADHistory();
             got.unmarshalFromPb(pb, null);
             Assert.Equal(("note", "alice", time), (got.Note, got.UsrName, got.Ltime));
+        }
+
+        [Fact]
+        public void TheCacheAnswersARequestThatCameInTwoBlocks()
+        {
+            var bytes = Request(false).ToArray();
+            var cache = new SrvDataTelegramCache();
+            cache.PutEntry((SrvMemTelegram)SrvTelegram.create(new List<byte[]> { bytes.Take(40).ToArray(), bytes.Skip(40).ToArray() }), Received(new SrvMemTelegram(), "Shop"));
+            Assert.True(cache.GetEntry(Request(false), out var cached));
+            Assert.Equal("Shop", ((SrvMemTelegram)cached).GetTString());
         }
 
         static SrvMemTelegram Request(bool command)
