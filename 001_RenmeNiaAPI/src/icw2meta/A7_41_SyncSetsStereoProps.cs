@@ -5,6 +5,7 @@ namespace RenmeNia.API.icw2meta
 	using RenmeNia.API.srv;
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 
 	[Serializable]
 	public class ARG_ModifySyncedStereotypeDlgInit : SrvMarshalAble<ARG_ModifySyncedStereotypeDlgInit>
@@ -85,7 +86,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutTBoolean(WithRedefineButton);
 			// The header carries the entry count. Each entry then writes its own tag through its
 			// own Marshal call.
-			da.PutSequenceARGHeader(SeqOhString.Count);
+			da.PutSequenceARGHeader(SeqOhString.Count(c => c != null));
 			for (int ia = 0; ia < SeqOhString.Count; ia++)
 			{
 				if (SeqOhString[ia] != null)
@@ -497,7 +498,7 @@ namespace RenmeNia.API.icw2meta
 			da.PutEnum<K_CMD>(KindCmd);
 			da.PutSequenceId<ADLockAble>(SeqOwnLocked);
 			// The count written here is the number that Unmarshal will loop over.
-			da.PutSequenceARGHeader(SeqItem.Count);
+			da.PutSequenceARGHeader(SeqItem.Count(c => c != null));
 			for (int ia = 0; ia < SeqItem.Count; ia++)
 			{
 				if (SeqItem[ia] != null)

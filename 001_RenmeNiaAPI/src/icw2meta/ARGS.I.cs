@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
@@ -307,8 +308,8 @@ namespace RenmeNia.API.icw2meta
             ob.PutSequenceId<ADClientAble>(SeqSel);
             ob.PutTBoolean(IsName);
             // SeqTrans must not be null, because its Count is read directly. The header carries
-            // the full count, including any null entries, but a null entry writes nothing.
-            ob.PutSequenceARGHeader(SeqTrans.Count);
+            // the count of non-null entries, since a null entry writes nothing.
+            ob.PutSequenceARGHeader(SeqTrans.Count(c => c != null));
             for (int put = 0; put < SeqTrans.Count; ++put)
             {
                 if (SeqTrans[put] != null)
@@ -688,7 +689,7 @@ namespace RenmeNia.API.icw2meta
             ob.PutARGTag(this, K_ARGTAG.GetPropertyTranslations);
             // SeqElem, SeqProp and SeqLang must not be null here, because Count is read before
             // anything is written. An empty list writes a header with count zero and no items.
-            ob.PutSequenceARGHeader(SeqElem.Count);
+            ob.PutSequenceARGHeader(SeqElem.Count(c => c != null));
             for (int put = 0; put < SeqElem.Count; ++put)
             {
                 if (SeqElem[put] != null)
@@ -696,7 +697,7 @@ namespace RenmeNia.API.icw2meta
                     SeqElem[put].Marshal(ob);
                 }
             }
-            ob.PutSequenceARGHeader(SeqProp.Count);
+            ob.PutSequenceARGHeader(SeqProp.Count(c => c != null));
             for (int put = 0; put < SeqProp.Count; ++put)
             {
                 if (SeqProp[put] != null)
@@ -704,7 +705,7 @@ namespace RenmeNia.API.icw2meta
                     SeqProp[put].Marshal(ob);
                 }
             }
-            ob.PutSequenceARGHeader(SeqLang.Count);
+            ob.PutSequenceARGHeader(SeqLang.Count(c => c != null));
             for (int put = 0; put < SeqLang.Count; ++put)
             {
                 if (SeqLang[put] != null)

@@ -14,6 +14,7 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2elem;
 using System;
+using System.Linq;
 using System.Security.Principal;
 using RenmeNia.API.impl;
 
@@ -57,9 +58,8 @@ namespace RenmeNia.API.icw2meta
       var srvmtg = obj as SrvMemTelegram;
       if (srvmtg == null) return;
       srvmtg.PutARGTag(this, K_ARGTAG.Aliases);
-      // The count includes null aliases, which write no body, so the reader would misalign when
-      // nulls are present.
-      srvmtg.PutSequenceARGHeader(this.SeqAlias.Count);
+      // The count leaves out null aliases, which write no body, so the reader stays aligned.
+      srvmtg.PutSequenceARGHeader(this.SeqAlias.Count(c => c != null));
       for (int i = 0; i < this.SeqAlias.Count; i++) { if (this.SeqAlias[i] != null) this.SeqAlias[i].Marshal(srvmtg); }
     }
 

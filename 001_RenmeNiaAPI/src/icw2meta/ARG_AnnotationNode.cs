@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -82,15 +83,15 @@ namespace RenmeNia.API.icw2meta {
 			wptele.PutTString(StrUser);
 			wptele.PutTTimestamp(TimeCreation);
 			wptele.PutTString(StrNote);
-			// The count is written as given, but null entries are skipped, so a list holding nulls
-			// writes fewer items than announced.
-			wptele.PutSequenceARGHeader(SeqElem.Count);
+			// The count leaves out null entries, which are skipped, so the items written
+			// match the count.
+			wptele.PutSequenceARGHeader(SeqElem.Count(c => c != null));
 			for (int __seq1 = 0; __seq1 < SeqElem.Count; __seq1++) {
 				if (SeqElem[__seq1] != null) {
 					SeqElem[__seq1].Marshal(wptele);
 				}
 			}
-			wptele.PutSequenceARGHeader(SeqSon.Count);
+			wptele.PutSequenceARGHeader(SeqSon.Count(c => c != null));
 			for (int __seq1 = 0; __seq1 < SeqSon.Count; __seq1++) {
 				if (SeqSon[__seq1] != null) {
 					// Child nodes marshal recursively, so a tree nests its full depth in one

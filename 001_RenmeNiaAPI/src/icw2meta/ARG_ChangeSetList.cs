@@ -5,6 +5,7 @@ using RenmeNia.API.srv.protocol;
 using System;
 using RenmeNia.API.srv;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -40,9 +41,9 @@ namespace RenmeNia.API.icw2meta
 			
 			mt.PutARGTag(this, K_ARGTAG.ChangeSetList);
 			mt.PutTBoolean(this.IsAnonym );
-			// SeqSet must be non-null; null entries are counted but not written, which would
-			// desynchronise the reader.
-			mt.PutSequenceARGHeader( this.SeqSet.Count );
+			// SeqSet must be non-null; null entries are neither counted nor written, which keeps
+			// the reader in step.
+			mt.PutSequenceARGHeader( this.SeqSet.Count(c => c != null) );
 			for(int i1=0;i1<this.SeqSet.Count;i1++)
 			{
 				if(this.SeqSet[i1] != null)

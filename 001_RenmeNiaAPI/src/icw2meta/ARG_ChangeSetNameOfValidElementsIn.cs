@@ -5,6 +5,7 @@ using RenmeNia.API.srv.protocol;
 using System;
 using RenmeNia.API.srv;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -33,9 +34,9 @@ namespace RenmeNia.API.icw2meta
 				return;
 			
 			mt.PutARGTag(this, K_ARGTAG.ChangeSetNameOfValidElementsIn);
-			// SeqId must be non-null here; a null entry is counted in the header but writes
-			// nothing, misaligning the reader.
-			mt.PutSequenceARGHeader( this.SeqId.Count );
+			// SeqId must be non-null here; a null entry is neither counted in the header nor
+			// written.
+			mt.PutSequenceARGHeader( this.SeqId.Count(c => c != null) );
 			for(int i1=0;i1<this.SeqId.Count;i1++)
 			{
 				if(this.SeqId[i1] != null)

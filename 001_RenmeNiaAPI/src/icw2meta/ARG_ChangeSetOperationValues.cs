@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -36,9 +37,9 @@ namespace RenmeNia.API.icw2meta
             tlg.PutARGTag(this, icw2elem.K_ARGTAG.ChangeSetOperationValues);
 
             //class Components
-            tlg.PutSequenceARGHeader(SeqOpValue.Count);
-            // The header carries the full count, null entries included, but a null entry writes
-            // nothing. The reader then expects one tagged object for every counted slot.
+            tlg.PutSequenceARGHeader(SeqOpValue.Count(c => c != null));
+            // The header carries the count of non-null entries, since a null entry writes
+            // nothing and the reader expects one tagged object for every counted slot.
             for (int i = 0; i < SeqOpValue.Count; i++)
 	            {
             if (SeqOpValue[i] != null) SeqOpValue[i].Marshal(tlg);

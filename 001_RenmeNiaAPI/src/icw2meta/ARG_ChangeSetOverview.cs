@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -38,10 +39,9 @@ namespace RenmeNia.API.icw2meta {
                 }
                 tg.PutARGTag(this, K_ARGTAG.ChangeSetOverview);
 
-                // The header count includes null entries, but nulls are skipped below, so a list
-                // holding a null writes fewer items than announced and the reader would misread
-                // the stream.
-                tg.PutSequenceARGHeader(this.SeqInst.Count);
+                // The header count leaves out null entries, since nulls are skipped below and the
+                // reader reads one item per count.
+                tg.PutSequenceARGHeader(this.SeqInst.Count(c => c != null));
                 for (int x = 0; x < this.SeqInst.Count; x++)
                 {
                     if (SeqInst[x] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -96,15 +97,14 @@ namespace RenmeNia.API.icw2meta
 
       Telegram.PutTString(StrDisplayName);
 
-      // The header carries the full count, null entries included, but null entries write no body.
-      // For example, three items with one null give a header of 3 and only two bodies, which
-      // leaves the reader one short.
-      Telegram.PutSequenceARGHeader(SeqConcrete.Count);
+      // The header carries the count of non-null entries, since null entries write no body
+      // and the reader expects one body per count.
+      Telegram.PutSequenceARGHeader(SeqConcrete.Count(c => c != null));
       for ( int Index1 = 0 ; Index1 < SeqConcrete.Count ; Index1 ++ )
         if ( SeqConcrete[Index1] != null )
           SeqConcrete[Index1] . Marshal (Telegram);
 
-      Telegram.PutSequenceARGHeader(SeqAbstract.Count);
+      Telegram.PutSequenceARGHeader(SeqAbstract.Count(c => c != null));
       for ( int Index1 = 0 ; Index1 < SeqAbstract.Count ; Index1 ++ )
         if ( SeqAbstract[Index1] != null )
           SeqAbstract[Index1] . Marshal (Telegram);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -57,9 +58,9 @@ namespace RenmeNia.API.icw2meta
       // The property list is written as nested arguments, each with its own tag.
       Telegram.PutARGTag ( this, K_ARGTAG . ConditionPropertyList );
 
-      // The count includes null entries, but nulls write no body, so a list containing nulls
-      // produces fewer bodies than the header states.
-      Telegram.PutSequenceARGHeader(SeqProp.Count);
+      // The count leaves out null entries, since nulls write no body, so the bodies
+      // match the header.
+      Telegram.PutSequenceARGHeader(SeqProp.Count(c => c != null));
       for ( int Index1 = 0 ; Index1 < SeqProp.Count ; Index1 ++ )
         if ( SeqProp[Index1] != null )
           SeqProp[Index1] . Marshal (Telegram);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -38,8 +39,8 @@ namespace RenmeNia.API.icw2meta {
 			}
 
 			wptele.PutARGTag(this, K_ARGTAG.ConfigClientProfileListOut);
-			// The announced count includes null entries that the loop then skips.
-			wptele.PutSequenceARGHeader(SeqProfile.Count);
+			// The announced count leaves out null entries, which the loop skips.
+			wptele.PutSequenceARGHeader(SeqProfile.Count(c => c != null));
 			for (int __seq1 = 0; __seq1 < SeqProfile.Count; __seq1++) {
 				if (SeqProfile[__seq1] != null) {
 					SeqProfile[__seq1].Marshal(wptele);

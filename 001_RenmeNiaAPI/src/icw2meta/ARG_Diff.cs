@@ -14,6 +14,7 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2elem;
 using System;
+using System.Linq;
 using System.Security.Principal;
 using RenmeNia.API.impl;
 
@@ -56,8 +57,8 @@ namespace RenmeNia.API.icw2meta
       var srvmtg = obj as SrvMemTelegram;
       if (srvmtg == null) return;
       srvmtg.PutARGTag(this, K_ARGTAG.Diff);
-      // The count includes null entries, but null entries are skipped when writing bodies.
-      srvmtg.PutSequenceARGHeader(this.SeqNode.Count);
+      // The count leaves out null entries, which are skipped when writing bodies.
+      srvmtg.PutSequenceARGHeader(this.SeqNode.Count(c => c != null));
       for (int i = 0; i < this.SeqNode.Count; i++) { if (this.SeqNode[i] != null) this.SeqNode[i].Marshal(srvmtg); }
     }
 

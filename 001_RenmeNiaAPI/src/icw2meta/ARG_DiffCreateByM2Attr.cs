@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
@@ -37,12 +38,12 @@ namespace RenmeNia.API.icw2meta
             // KVOcl must be non-null with a Name that is a K_VOCL member, or Enum.Parse throws.
             tmg.PutARGTag(this, K_ARGTAG.DiffCreateByM2Attr);
             tmg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
-            // The header holds the full count, including null entries.
-            tmg.PutSequenceARGHeader(SeqPropValue.Count);
+            // The header holds the count of non-null entries.
+            tmg.PutSequenceARGHeader(SeqPropValue.Count(c => c != null));
             for (int i = 0; i < SeqPropValue.Count; i++)
             {
-                // A null entry writes nothing even though the header counted it, so the count and
-                // the items written differ by the number of nulls.
+                // A null entry writes nothing and is not counted in the header, so the count and
+                // the items written agree.
                 if (SeqPropValue[i] != null) SeqPropValue[i].Marshal(tmg);
             }
         }

@@ -90,9 +90,9 @@ namespace RenmeNia.API.icw2meta {
                 // ***************************************
 
             {
-                // The header holds the full Count. Each entry then writes its own tag ahead of its
+                // The header holds the non-null count. Each such entry then writes its own tag ahead of its
                 // fields.
-                telegram.PutSequenceARGHeader(SeqSplitByModification.Count);
+                telegram.PutSequenceARGHeader(SeqSplitByModification.Count(c => c != null));
                 for (int i = 0; i < SeqSplitByModification.Count ; i++) {
                     if (null != SeqSplitByModification[i])
                         SeqSplitByModification[i].Marshal(telegram);
@@ -101,7 +101,7 @@ namespace RenmeNia.API.icw2meta {
             // ***************************************
 
             {
-                telegram.PutSequenceARGHeader(SeqSplitMM2TypedByModification.Count);
+                telegram.PutSequenceARGHeader(SeqSplitMM2TypedByModification.Count(c => c != null));
                 for (int i = 0; i < SeqSplitMM2TypedByModification.Count ; i++) {
                     if (null != SeqSplitMM2TypedByModification[i])
                         SeqSplitMM2TypedByModification[i].Marshal(telegram);
@@ -112,7 +112,7 @@ namespace RenmeNia.API.icw2meta {
             {
                 // Deletions in the profile are written before deletions in the model. Unmarshal
                 // reads them in the same order.
-                telegram.PutSequenceARGHeader(SeqSplitDeletedInProfile.Count);
+                telegram.PutSequenceARGHeader(SeqSplitDeletedInProfile.Count(c => c != null));
                 for (int i = 0; i < SeqSplitDeletedInProfile.Count ; i++) {
                     if (null != SeqSplitDeletedInProfile[i])
                         SeqSplitDeletedInProfile[i].Marshal(telegram);
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2meta {
 
             {
                 // This is the last list of the input argument on the wire.
-                telegram.PutSequenceARGHeader(SeqSplitDeletedInModel.Count);
+                telegram.PutSequenceARGHeader(SeqSplitDeletedInModel.Count(c => c != null));
                 for (int i = 0; i < SeqSplitDeletedInModel.Count ; i++) {
                     if (null != SeqSplitDeletedInModel[i])
                         SeqSplitDeletedInModel[i].Marshal(telegram);

@@ -50,9 +50,9 @@ namespace RenmeNia.API.icw2meta {
             // ***************************************
 
             {
-                // The header count is the full list Count. Each entry writes its own tag and
+                // The header count is the number of non-null entries. Each such entry writes its own tag and
                 // fields after it.
-                telegram.PutSequenceARGHeader(SeqMappedInstances.Count);
+                telegram.PutSequenceARGHeader(SeqMappedInstances.Count(c => c != null));
                 for (int i = 0; i < SeqMappedInstances.Count ; i++) {
                     if (null != SeqMappedInstances[i])
                         SeqMappedInstances[i].Marshal(telegram);

@@ -2,6 +2,7 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
@@ -63,9 +64,9 @@ namespace RenmeNia.API.icw2meta
       var srvmtg = obj as SrvMemTelegram;
       if (srvmtg == null) return;
       srvmtg.PutARGTag(this, K_ARGTAG.DiffFindIn);
-      // The header carries the full list count, null entries included. A null entry writes
-      // nothing, so a reader expecting that count would fall out of step with the stream.
-      srvmtg.PutSequenceARGHeader(this.SeqMappedInstances.Count);
+      // The header carries the count of non-null entries, since a null entry writes
+      // nothing and the reader expects one entry per count.
+      srvmtg.PutSequenceARGHeader(this.SeqMappedInstances.Count(c => c != null));
       for (int i = 0; i < this.SeqMappedInstances.Count; i++) { if (this.SeqMappedInstances[i] != null) this.SeqMappedInstances[i].Marshal(srvmtg); }
       srvmtg.PutTFile(this.XmlFile);
     }

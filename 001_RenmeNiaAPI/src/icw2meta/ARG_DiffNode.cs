@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -90,21 +91,21 @@ namespace RenmeNia.API.icw2meta
             // without duplicating subtrees.
             telegram.PutSequenceREF<ARG_DiffNode>(this.SeqOrder);
             telegram.PutEnum<K_CONTASGN>(this.AsgnKind);
-            telegram.PutSequenceARGHeader(this.SeqProp.Count);
+            telegram.PutSequenceARGHeader(this.SeqProp.Count(c => c != null));
             for (int index = 0; index < this.SeqProp.Count; ++index)
             {
-                // A null item is skipped but still counted in the header, so the reader would
-                // expect one more item than was written.
+                // A null item is skipped and not counted in the header, so the reader
+                // expects exactly the items written.
                 if (this.SeqProp[index] != null)
                     this.SeqProp[index].Marshal((object)telegram);
             }
-            telegram.PutSequenceARGHeader(this.SeqRsIn.Count);
+            telegram.PutSequenceARGHeader(this.SeqRsIn.Count(c => c != null));
             for (int index = 0; index < this.SeqRsIn.Count; ++index)
             {
                 if (this.SeqRsIn[index] != null)
                     this.SeqRsIn[index].Marshal((object)telegram);
             }
-            telegram.PutSequenceARGHeader(this.SeqRsOut.Count);
+            telegram.PutSequenceARGHeader(this.SeqRsOut.Count(c => c != null));
             for (int index = 0; index < this.SeqRsOut.Count; ++index)
             {
                 if (this.SeqRsOut[index] != null)

@@ -2,6 +2,7 @@ using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 
 
@@ -33,7 +34,7 @@ namespace RenmeNia.API.icw2meta {
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.DucInCmd);
       tx.PutSequenceId<ELElement>(this.SeqDelete);
-      tx.PutSequenceARGHeader(this.SeqNode.Count);
+      tx.PutSequenceARGHeader(this.SeqNode.Count(c => c != null));
       for (int i = 0; i < this.SeqNode.Count; i++) {
         if (null != this.SeqNode[i])
           this.SeqNode[i].Marshal(tx);

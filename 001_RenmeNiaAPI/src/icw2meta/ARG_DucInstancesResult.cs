@@ -2,6 +2,7 @@ using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 
 
@@ -36,17 +37,17 @@ namespace RenmeNia.API.icw2meta {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.DucInstancesResult);
-      tx.PutSequenceARGHeader(this.SeqCreated.Count);
+      tx.PutSequenceARGHeader(this.SeqCreated.Count(c => c != null));
       for (int i = 0; i < this.SeqCreated.Count; i++) {
         if (null != this.SeqCreated[i])
           this.SeqCreated[i].Marshal(tx);
       }
-      tx.PutSequenceARGHeader(this.SeqModified.Count);
+      tx.PutSequenceARGHeader(this.SeqModified.Count(c => c != null));
       for (int i = 0; i < this.SeqModified.Count; i++) {
         if (null != this.SeqModified[i])
           this.SeqModified[i].Marshal(tx);
       }
-      tx.PutSequenceARGHeader(this.SeqFailed.Count);
+      tx.PutSequenceARGHeader(this.SeqFailed.Count(c => c != null));
       for (int i = 0; i < this.SeqFailed.Count; i++) {
         if (null != this.SeqFailed[i])
           this.SeqFailed[i].Marshal(tx);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -39,7 +40,7 @@ namespace RenmeNia.API.icw2meta
 
             telegram.PutARGTag(this, K_ARGTAG.FilterByStereotype);
             telegram.PutSequenceId<ELElement>(this.SeqItems);
-            telegram.PutSequenceARGHeader(this.SeqFilter.Count);
+            telegram.PutSequenceARGHeader(this.SeqFilter.Count(c => c != null));
             for (int i = 0; i < this.SeqFilter.Count; i++)
             {
                 if (this.SeqFilter[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -38,7 +39,7 @@ namespace RenmeNia.API.icw2meta
             tlg.PutARGTag(this, icw2elem.K_ARGTAG.FindDeletedElements);
 
             //class Components
-            tlg.PutSequenceARGHeader(SeqDeletedElements.Count);
+            tlg.PutSequenceARGHeader(SeqDeletedElements.Count(c => c != null));
             for (int i = 0; i < SeqDeletedElements.Count; i++)
 	            {
             if (SeqDeletedElements[i] != null) SeqDeletedElements[i].Marshal(tlg);

@@ -1,6 +1,7 @@
 // Generated via ApiGenerator - this file will be overwritten
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
@@ -54,8 +55,8 @@ namespace RenmeNia.API.icw2meta
             f.PutARGHeader(this.ValRestrictOut);
             if (this.ValRestrictOut != null)
                 this.ValRestrictOut.Marshal(f);
-            // The count is taken from the whole list, including any null entries.
-            f.PutSequenceARGHeader(this.SeqViewSpec.Count);
+            // The count leaves out null entries, which write nothing.
+            f.PutSequenceARGHeader(this.SeqViewSpec.Count(c => c != null));
             for (int i=0; i<this.SeqViewSpec.Count; i++)
             {
                 if (this.SeqViewSpec[i] != null) 

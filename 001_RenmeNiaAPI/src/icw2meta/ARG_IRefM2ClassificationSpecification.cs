@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -57,9 +58,9 @@ namespace RenmeNia.API.icw2meta {
                     this.ValM2ClassSpec.Marshal(tg);
                 }
 
-                // Count includes null entries that the loop skips; a list holding a null therefore
-                // writes fewer items than its header announces.
-                tg.PutSequenceARGHeader(this.SeqStereoSpec.Count);
+                // The count leaves out null entries, which the loop skips, so the items written
+                // match the header.
+                tg.PutSequenceARGHeader(this.SeqStereoSpec.Count(c => c != null));
                 for (int x = 0; x < this.SeqStereoSpec.Count; x++)
                 {
                     if (SeqStereoSpec[x] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -48,10 +49,9 @@ namespace RenmeNia.API.icw2meta
             telegram.PutARGTag((object)this, K_ARGTAG.M2AttrManyRelships);
             telegram.PutTString(this.AttrName);
             telegram.PutEnum<K_VATTR>(this.Vattr);
-            // The header holds the full count, null entries included, but null entries write
-            // nothing. A list containing nulls therefore makes the reader expect more items than
-            // were sent.
-            telegram.PutSequenceARGHeader(this.SeqValues.Count);
+            // The header holds the count of non-null entries, since null entries write
+            // nothing and the reader expects one item per count.
+            telegram.PutSequenceARGHeader(this.SeqValues.Count(c => c != null));
             for (int index = 0; index < this.SeqValues.Count; ++index)
             {
                 if (this.SeqValues[index] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -41,7 +42,7 @@ namespace RenmeNia.API.icw2meta
 
             telegram.PutARGTag(this, K_ARGTAG.MMTypedElementValueList);
             telegram.PutSequenceId<ELContainerAble>(this.SeqCont);
-            telegram.PutSequenceARGHeader(this.SeqValue.Count);
+            telegram.PutSequenceARGHeader(this.SeqValue.Count(c => c != null));
             for (int i = 0; i < this.SeqValue.Count; i++)
             {
                 if (this.SeqValue[i] != null)

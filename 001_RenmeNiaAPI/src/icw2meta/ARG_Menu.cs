@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
@@ -33,9 +34,9 @@ namespace RenmeNia.API.icw2meta
 				return;
 			srvmt.PutARGTag(this, K_ARGTAG.Menu);
 
-			// SeqMenu must not be null here; null entries are skipped although the header still
-			// counts them.
-			srvmt.PutSequenceARGHeader(this.SeqMenu.Count);
+			// SeqMenu must not be null here; null entries are skipped and not counted in the
+			// header.
+			srvmt.PutSequenceARGHeader(this.SeqMenu.Count(c => c != null));
 				for (int i = 0; i < this.SeqMenu.Count; i++)
 					if (this.SeqMenu[i] != null)
 						this.SeqMenu[i].Marshal(srvmt);

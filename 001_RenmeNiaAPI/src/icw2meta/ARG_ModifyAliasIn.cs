@@ -47,9 +47,9 @@ namespace RenmeNia.API.icw2meta
 			
 			srvMem.PutARGTag(this, K_ARGTAG.ModifyAliasIn);
 			srvMem.PutId<ADModel>(this.AdModel);
-			// The header holds the full Count, null entries included, yet null entries write
-			// nothing; a list with nulls therefore declares more items than follow.
-			srvMem.PutSequenceARGHeader(this.SeqAlias.Count);
+			// The header holds the count of non-null entries, since null entries write
+			// nothing; the items that follow match it.
+			srvMem.PutSequenceARGHeader(this.SeqAlias.Count(c => c != null));
 			for(int i=0; i<this.SeqAlias.Count; i++)
 				if (this.SeqAlias[i] != null)
 					this.SeqAlias[i].Marshal(srvMem);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -47,9 +48,9 @@ namespace RenmeNia.API.icw2meta
             obj_.PutARGTag(this, K_ARGTAG.ModifyByM2TypedElement);
             obj_.PutId<MM2TypedElement>(OhMM2TypedElement);
 
-            // Null entries are skipped but still counted in the header, so the element count on
-            // the wire would then be smaller than announced.
-            obj_.PutSequenceARGHeader(SeqValues.Count);
+            // Null entries are skipped and not counted in the header, so the element count on
+            // the wire matches the header.
+            obj_.PutSequenceARGHeader(SeqValues.Count(c => c != null));
             for (int i = 0; i < SeqValues.Count; ++i)
                 if ((SeqValues[i] != null)) SeqValues[i].Marshal(obj_);
             obj_.PutTBoolean(IsMaintaining);

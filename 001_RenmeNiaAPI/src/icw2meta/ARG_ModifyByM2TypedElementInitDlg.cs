@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -54,10 +55,9 @@ namespace RenmeNia.API.icw2meta
             obj_.PutEnum<K_CMD>(KindCmd);
             obj_.PutSequenceId<ADLockAble>(SeqOwnLocked);
 
-            // The header carries the list count, but null entries are skipped below, so a list
-            // holding nulls writes fewer elements than the header announces and the reader falls
-            // out of step.
-            obj_.PutSequenceARGHeader(SeqValues.Count);
+            // The header carries the count of non-null entries, since null entries are skipped below
+            // and the reader reads one element per count.
+            obj_.PutSequenceARGHeader(SeqValues.Count(c => c != null));
             for (int i = 0; i < SeqValues.Count; ++i)
                 if ((SeqValues[i] != null)) SeqValues[i].Marshal(obj_);
         }

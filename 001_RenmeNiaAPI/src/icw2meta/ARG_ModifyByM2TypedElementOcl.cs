@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -44,9 +45,9 @@ namespace RenmeNia.API.icw2meta
             obj_.PutARGTag(this, K_ARGTAG.ModifyByM2TypedElementOcl);
             obj_.PutSequenceId<ELElement>(SeqSel);
 
-            // Null entries are skipped while the header still counts them, so a list with nulls
-            // writes fewer elements than announced.
-            obj_.PutSequenceARGHeader(SeqVal.Count);
+            // Null entries are skipped and not counted in the header, so the elements written
+            // match the count.
+            obj_.PutSequenceARGHeader(SeqVal.Count(c => c != null));
             for (int i = 0; i < SeqVal.Count; ++i)
                 if ((SeqVal[i] != null)) SeqVal[i].Marshal(obj_);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -39,10 +40,9 @@ public class ARG_ModifyDialogFolderTabEntry
 		ARG_ModifyDialogFolderTabEntryObject.PutARGTag(this,K_ARGTAG.ModifyDialogFolderTabEntry);
 		ARG_ModifyDialogFolderTabEntryObject.PutId(OhItem);
 
-		// The header carries the full count, null slots included, but null entries are then
-		// skipped. A list holding nulls therefore announces more elements than follow, and the
-		// reader expects one per count.
-		ARG_ModifyDialogFolderTabEntryObject.PutSequenceARGHeader(this.SeqAttrVal.Count);
+		// The header carries the count of non-null slots, since null entries are then
+		// skipped and the reader expects one element per count.
+		ARG_ModifyDialogFolderTabEntryObject.PutSequenceARGHeader(this.SeqAttrVal.Count(c => c != null));
 		for(int i = 0; i < this.SeqAttrVal.Count; i++)
 		{
 			if(SeqAttrVal[i] != null)

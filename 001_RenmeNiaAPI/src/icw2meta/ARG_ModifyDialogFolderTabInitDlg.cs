@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
@@ -84,9 +85,8 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutTBoolean (WithRedefineButton);
 			tlg.PutTBoolean (WithMultiNamespaceCreate);
 			tlg.PutSequenceTString (SeqHeader);
-			// The header carries the full Count, but null items are skipped below, so a list
-			// holding nulls writes fewer items than the header announces.
-			tlg.PutSequenceARGHeader (SeqAttrTab.Count);
+			// The header carries the count of non-null items, since null items are skipped below.
+			tlg.PutSequenceARGHeader (SeqAttrTab.Count(c => c != null));
 			for (int idx = 0; idx < SeqAttrTab.Count; ++idx)
 			{
 				if (SeqAttrTab[idx] != null)
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2meta
 					SeqAttrTab[idx].Marshal (tlg);
 				}
 			}
-			tlg.PutSequenceARGHeader (SeqEntry.Count);
+			tlg.PutSequenceARGHeader (SeqEntry.Count(c => c != null));
 			for (int idx = 0; idx < SeqEntry.Count; ++idx)
 			{
 				if (SeqEntry[idx] != null)

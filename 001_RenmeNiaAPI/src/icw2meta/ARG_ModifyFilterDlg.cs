@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -43,7 +44,7 @@ namespace RenmeNia.API.icw2meta
 			// The layout is the tag followed by a counted list of nested entry records, each
 			// carrying its own tag.
 			m.PutARGTag(this, K_ARGTAG.ModifyFilterDlg);
-			m.PutSequenceARGHeader(Seq.Count);
+			m.PutSequenceARGHeader(Seq.Count(c => c != null));
 			for (int i=0; i<Seq.Count; i++) {
 				if (Seq[i] != null) {
 					Seq[i].Marshal(m);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -65,7 +66,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutEnum(KindCmd);
 			m.PutSequenceId(SeqOwnLocked);
 			// The header carries Seq.Count. Each nested entry then writes its own tag via Marshal.
-			m.PutSequenceARGHeader(Seq.Count);
+			m.PutSequenceARGHeader(Seq.Count(c => c != null));
 			for (int i=0; i<Seq.Count; i++) {
 				if (Seq[i] != null) {
 					Seq[i].Marshal(m);

@@ -6,6 +6,7 @@ namespace RenmeNia.API.icw2meta
 	using RenmeNia.API.srv.protocol;
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 	
 	/// <summary>
 	/// This class represents the C#-counterpart of the CASTOR-type 'ARG_ModifyFontColorDlg'.
@@ -63,10 +64,9 @@ namespace RenmeNia.API.icw2meta
 			
 			memTeleg.PutARGTag(this, K_ARGTAG.ModifyFontColorDlg);
 			
-			// The header holds Count, including null entries, but null entries write nothing. For
-			// example, three entries with one null give a header of 3 and only 2 records, so the
-			// reader falls out of step.
-			memTeleg.PutSequenceARGHeader(SeqFont.Count);
+			// The header holds the count of non-null entries, since null entries write nothing and
+			// the reader expects one record per count.
+			memTeleg.PutSequenceARGHeader(SeqFont.Count(c => c != null));
 			
 			for (int index1=0; index1<SeqFont.Count; index1++)
 			{
@@ -78,7 +78,7 @@ namespace RenmeNia.API.icw2meta
 			
 			// The color sequence always comes after the font sequence; Unmarshal reads them in
 			// this same order.
-			memTeleg.PutSequenceARGHeader(SeqColor.Count);
+			memTeleg.PutSequenceARGHeader(SeqColor.Count(c => c != null));
 			
 			for (int index1=0; index1<SeqColor.Count; index1++)
 			{

@@ -6,6 +6,7 @@ namespace RenmeNia.API.icw2meta
 	using RenmeNia.API.srv.protocol;
 	using System;
 	using System.Collections.Generic;
+	using System.Linq;
 	
 	/// <summary>
 	/// This class represents the C#-counterpart of the CASTOR-type 'ARG_ModifyFontColorDlgInit'.
@@ -84,9 +85,9 @@ namespace RenmeNia.API.icw2meta
 			// nested records.
 			memTeleg.PutSequenceId<ADLockAble>(SeqOwnLocked);
 			
-			// The header holds Count, including null entries, but null entries write nothing, so a
-			// null in Seq leaves the reader out of step.
-			memTeleg.PutSequenceARGHeader(Seq.Count);
+			// The header holds the count of non-null entries, since null entries write nothing and
+			// the reader expects one record per count.
+			memTeleg.PutSequenceARGHeader(Seq.Count(c => c != null));
 			
 			for (int index1=0; index1<Seq.Count; index1++)
 			{

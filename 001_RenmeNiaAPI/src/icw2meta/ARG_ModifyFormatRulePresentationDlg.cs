@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.client;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv.protocol;
@@ -41,9 +42,9 @@ namespace RenmeNia.API.icw2meta
       if (memTelegram == null) return;
       memTelegram.PutARGTag(this, K_ARGTAG.ModifyFormatRulePresentationDlg);
       memTelegram.PutId(OhContext);
-      // The count includes null entries, but those are not written, so a list holding nulls yields
-      // fewer entries than its header states.
-      memTelegram.PutSequenceARGHeader(SeqEntry.Count);
+      // The count leaves out null entries, which are not written, so the entries
+      // match the header.
+      memTelegram.PutSequenceARGHeader(SeqEntry.Count(c => c != null));
       for (int i = 0; i < SeqEntry.Count; i++)
       {
         if (SeqEntry[i] != null) SeqEntry[i].Marshal(memTelegram);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
@@ -63,8 +64,8 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTBoolean(this.IsDia);
 
 			// The entries are written last as nested arguments; SeqEntry must not be null, and
-			// null entries are skipped although the header counts them.
-			srvmt.PutSequenceARGHeader(this.SeqEntry.Count);
+			// null entries are skipped and not counted in the header.
+			srvmt.PutSequenceARGHeader(this.SeqEntry.Count(c => c != null));
 				for (int i = 0; i < this.SeqEntry.Count; i++)
 					if (this.SeqEntry[i] != null)
 						this.SeqEntry[i].Marshal(srvmt);

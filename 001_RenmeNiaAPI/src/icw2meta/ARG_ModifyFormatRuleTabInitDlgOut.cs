@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
@@ -67,12 +68,12 @@ namespace RenmeNia.API.icw2meta
 			srvmt.PutTBoolean(this.WithSortButtons);
 			// Parameter values come before entries; each sequence has its own header so the reader
 			// knows where one list ends.
-			srvmt.PutSequenceARGHeader(this.SeqParTab.Count);
+			srvmt.PutSequenceARGHeader(this.SeqParTab.Count(c => c != null));
 				for (int i = 0; i < this.SeqParTab.Count; i++)
 					if (this.SeqParTab[i] != null)
 						this.SeqParTab[i].Marshal(srvmt);
 		
-			srvmt.PutSequenceARGHeader(this.SeqEntry.Count);
+			srvmt.PutSequenceARGHeader(this.SeqEntry.Count(c => c != null));
 				for (int i = 0; i < this.SeqEntry.Count; i++)
 					if (this.SeqEntry[i] != null)
 						this.SeqEntry[i].Marshal(srvmt);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -48,13 +49,13 @@ namespace RenmeNia.API.icw2meta
             obj_.PutARGTag(this, K_ARGTAG.NameAbleCreate);
             obj_.PutEnum<K_NAMEABLE_CREATE>(CreateImpl);
 
-            // Each sequence has its own header; null entries are skipped but still counted, which
-            // would leave the reader expecting more elements.
-            obj_.PutSequenceARGHeader(SeqCbCreate.Count);
+            // Each sequence has its own header; null entries are skipped and not counted, so
+            // the reader expects exactly the elements written.
+            obj_.PutSequenceARGHeader(SeqCbCreate.Count(c => c != null));
             for (int i = 0; i < SeqCbCreate.Count; ++i)
                 if ((SeqCbCreate[i] != null)) SeqCbCreate[i].Marshal(obj_);
 
-            obj_.PutSequenceARGHeader(SeqSel.Count);
+            obj_.PutSequenceARGHeader(SeqSel.Count(c => c != null));
             for (int i = 0; i < SeqSel.Count; ++i)
                 if ((SeqSel[i] != null)) SeqSel[i].Marshal(obj_);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -41,13 +42,13 @@ namespace RenmeNia.API.icw2meta
 
             telegram.PutARGTag(this, K_ARGTAG.NameAbleCreateIfUniqueIn);
             telegram.PutEnum<K_NAMEABLE_CREATE>(this.CreateImpl);
-            telegram.PutSequenceARGHeader(this.SeqCbCreate.Count);
+            telegram.PutSequenceARGHeader(this.SeqCbCreate.Count(c => c != null));
             for (int i = 0; i < this.SeqCbCreate.Count; i++)
             {
                 if (this.SeqCbCreate[i] != null)
                     this.SeqCbCreate[i].Marshal(telegram);
             }
-            telegram.PutSequenceARGHeader(this.SeqSel.Count);
+            telegram.PutSequenceARGHeader(this.SeqSel.Count(c => c != null));
             for (int i = 0; i < this.SeqSel.Count; i++)
             {
                 if (this.SeqSel[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -48,13 +49,13 @@ namespace RenmeNia.API.icw2meta
             obj_.PutARGTag(this, K_ARGTAG.NameAbleSelectCreateUniqueSelectionIn);
             obj_.PutEnum<K_NAMEABLE_CREATE>(CreateImpl);
 
-            // Null entries are skipped but still counted in the header, so a list with nulls puts
-            // fewer elements on the wire than the header says.
-            obj_.PutSequenceARGHeader(SeqCbCreate.Count);
+            // Null entries are skipped and not counted in the header, so the elements on the wire
+            // match the header.
+            obj_.PutSequenceARGHeader(SeqCbCreate.Count(c => c != null));
             for (int i = 0; i < SeqCbCreate.Count; ++i)
                 if ((SeqCbCreate[i] != null)) SeqCbCreate[i].Marshal(obj_);
 
-            obj_.PutSequenceARGHeader(SeqSel.Count);
+            obj_.PutSequenceARGHeader(SeqSel.Count(c => c != null));
             for (int i = 0; i < SeqSel.Count; ++i)
                 if ((SeqSel[i] != null)) SeqSel[i].Marshal(obj_);
         }

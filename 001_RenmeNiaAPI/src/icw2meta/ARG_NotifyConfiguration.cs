@@ -2,6 +2,7 @@ using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 
 
@@ -33,12 +34,12 @@ namespace RenmeNia.API.icw2meta {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.NotifyConfiguration);
-      tx.PutSequenceARGHeader(this.SeqInoElement.Count);
+      tx.PutSequenceARGHeader(this.SeqInoElement.Count(c => c != null));
       for (int i = 0; i < this.SeqInoElement.Count; i++) {
         if (null != this.SeqInoElement[i])
           this.SeqInoElement[i].Marshal(tx);
       }
-      tx.PutSequenceARGHeader(this.SeqUser.Count);
+      tx.PutSequenceARGHeader(this.SeqUser.Count(c => c != null));
       for (int i = 0; i < this.SeqUser.Count; i++) {
         if (null != this.SeqUser[i])
           this.SeqUser[i].Marshal(tx);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -39,9 +40,9 @@ namespace RenmeNia.API.icw2meta
                 return;
             telegram.PutARGTag((object)this, K_ARGTAG.NotifyConfigurationUser);
             telegram.PutTString(this.Name);
-            // The count includes null entries, but those are skipped below, so a list containing
-            // nulls would make the reader expect items that were never sent.
-            telegram.PutSequenceARGHeader(this.SeqNotification.Count);
+            // The count leaves out null entries, which are skipped below, so the reader
+            // expects only items that were sent.
+            telegram.PutSequenceARGHeader(this.SeqNotification.Count(c => c != null));
             for (int index = 0; index < this.SeqNotification.Count; ++index)
             {
                 if (this.SeqNotification[index] != null)

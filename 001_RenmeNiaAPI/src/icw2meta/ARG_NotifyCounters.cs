@@ -2,6 +2,7 @@ using System;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 
 
@@ -35,7 +36,7 @@ namespace RenmeNia.API.icw2meta {
       tx.PutARGTag(this, K_ARGTAG.NotifyCounters);
       tx.PutTTimestamp(this.EvaluationTime);
       tx.PutTLong(this.LatestOpId);
-      tx.PutSequenceARGHeader(this.SeqItems.Count);
+      tx.PutSequenceARGHeader(this.SeqItems.Count(c => c != null));
       for (int i = 0; i < this.SeqItems.Count; i++) {
         if (null != this.SeqItems[i])
           this.SeqItems[i].Marshal(tx);

@@ -4,6 +4,7 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Schema;
 
 using RenmeNia.API.icw2meta;
@@ -44,9 +45,9 @@ namespace RenmeNia.API.icw2meta {
             if (tel == null) return;
 
             tel.PutARGTag(this, K_ARGTAG.PathList);
-            // The header carries SeqList.Count including null entries, but null entries write
-            // nothing, so the reader would expect more entries than were sent.
-            tel.PutSequenceARGHeader(SeqList.Count);
+            // The header carries the count of non-null entries in SeqList, since null entries write
+            // nothing and the reader expects one entry per count.
+            tel.PutSequenceARGHeader(SeqList.Count(c => c != null));
             // The entries are written inline, each with its own tag, not as references.
             for (int i1 = 0; i1 < SeqList.Count; i1++) if (SeqList[i1] != null) SeqList[i1].Marshal(tel);
         }

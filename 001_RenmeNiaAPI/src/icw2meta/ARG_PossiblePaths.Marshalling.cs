@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv.protocol;
@@ -39,14 +40,14 @@ public class ARG_PossiblePaths : SrvMarshalAble<ARG_PossiblePaths>
         SrvMemTelegram m = obj as SrvMemTelegram;
         if(m == null) return;
         m.PutARGTag(this, K_ARGTAG.PossiblePaths);
-        // The header count includes null entries, but nulls are skipped below, so a list holding
-        // nulls writes fewer elements than announced and the reader falls out of step.
-        m.PutSequenceARGHeader(this.SeqPath.Count);
+        // The header count leaves out null entries, which are skipped below, so the
+        // elements written match it and the reader stays in step.
+        m.PutSequenceARGHeader(this.SeqPath.Count(c => c != null));
         for(int i = 0; i < SeqPath.Count; i++)
         {
             if(SeqPath[i] != null) SeqPath[i].Marshal(m);
         }
-        m.PutSequenceARGHeader(this.SeqStereo.Count);
+        m.PutSequenceARGHeader(this.SeqStereo.Count(c => c != null));
         for(int i = 0; i < SeqStereo.Count; i++)
         {
             if(SeqStereo[i] != null) SeqStereo[i].Marshal(m);

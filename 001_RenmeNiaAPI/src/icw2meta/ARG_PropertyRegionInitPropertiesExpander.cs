@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -54,9 +55,9 @@ namespace RenmeNia.API.icw2meta
             obj_.PutEnum<K_CMD>(KindCmd);
             obj_.PutSequenceId<ADLockAble>(SeqOwnLocked);
 
-            // Null entries are skipped while the header still counts them, so the reader would
-            // expect more elements than follow.
-            obj_.PutSequenceARGHeader(SeqValues.Count);
+            // Null entries are skipped and not counted in the header, so the reader
+            // expects exactly the elements that follow.
+            obj_.PutSequenceARGHeader(SeqValues.Count(c => c != null));
             for (int i = 0; i < SeqValues.Count; ++i)
                 if ((SeqValues[i] != null)) SeqValues[i].Marshal(obj_);
         }

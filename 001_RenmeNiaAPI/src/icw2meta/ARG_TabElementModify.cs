@@ -5,6 +5,7 @@ using RenmeNia.API.srv.protocol;
 using System;
 using RenmeNia.API.srv;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -34,9 +35,9 @@ namespace RenmeNia.API.icw2meta
 				return;
 			
 			mt.PutARGTag(this, K_ARGTAG.TabElementModify);
-			// The header count includes null entries, but null entries write nothing, so a list
-			// containing nulls yields fewer elements than the reader expects.
-			mt.PutSequenceARGHeader( this.SeqCell.Count );
+			// The header count leaves out null entries, since null entries write nothing and
+			// the reader expects one element per count.
+			mt.PutSequenceARGHeader( this.SeqCell.Count(c => c != null) );
 			for(int i1=0;i1<this.SeqCell.Count;i1++)
 			{
 				if(this.SeqCell[i1] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -59,9 +60,9 @@ public class ARG_TabRow
 		ARG_TabRowObject.PutTBoolean(HasAccess); 
 		ARG_TabRowObject.PutEnum(KLockStatus);
 
-		// Each sequence writes its count first, then its elements. Null elements are skipped after
-		// the count is written, so the count and the elements that follow can disagree.
-		ARG_TabRowObject.PutSequenceARGHeader(this.SeqCell.Count);
+		// Each sequence writes the count of its non-null elements first, then those elements.
+		// Null elements are skipped and not counted, so the count and the elements agree.
+		ARG_TabRowObject.PutSequenceARGHeader(this.SeqCell.Count(c => c != null));
 		for(int i = 0; i < this.SeqCell.Count; i++)
 		{
 			if(SeqCell[i] != null)
@@ -70,7 +71,7 @@ public class ARG_TabRow
 			}
 		}
 
-		ARG_TabRowObject.PutSequenceARGHeader(this.SeqColor.Count);
+		ARG_TabRowObject.PutSequenceARGHeader(this.SeqColor.Count(c => c != null));
 		for(int i = 0; i < this.SeqColor.Count; i++)
 		{
 			if(SeqColor[i] != null)

@@ -6,6 +6,7 @@ using RenmeNia.API.icw2elem;
 
 
 using System;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -86,9 +87,9 @@ public List<ARG_TextTransTextValue> SeqValue
       // SeqText is written as references, while SeqValue below is written inline as full records.
       tg.PutSequenceREF<ARG_TextTransText>( this.SeqText);
 
-      // The header holds the full count, but null entries are skipped, so the reader would expect
-      // more records than are written.
-      tg.PutSequenceARGHeader(this.SeqValue.Count);
+      // The header holds the count of non-null entries, which alone are written, so the reader
+      // gets the records it expects.
+      tg.PutSequenceARGHeader(this.SeqValue.Count(c => c != null));
       for (int idx = 0; idx < this.SeqValue.Count; idx++)
       {
         if (this.SeqValue[idx] != null)

@@ -3,6 +3,7 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 
 
@@ -87,9 +88,9 @@ public List<ARG_TextTransTextName> SeqTrans
 
       tg.PutTBoolean( this.IsFlow);
 
-      // The count includes null entries, but nulls are skipped below, which leaves the header and
-      // the body out of step.
-      tg.PutSequenceARGHeader(this.SeqTrans.Count);
+      // The count leaves out null entries, which are skipped below, so the header and
+      // the body agree.
+      tg.PutSequenceARGHeader(this.SeqTrans.Count(c => c != null));
       for (int idx = 0; idx < this.SeqTrans.Count; idx++)
       {
         if (this.SeqTrans[idx] != null)

@@ -5,6 +5,7 @@ using RenmeNia.API.srv.protocol;
 using System;
 using RenmeNia.API.srv;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -87,7 +88,7 @@ namespace RenmeNia.API.icw2meta
 			mt.PutEnum<K_NAMEABLE_SELECT_OPMODE>(this.OpMode );
 			// SeqCbCreate and List must be non-null here, since Count is read unguarded; the
 			// two-argument constructor can leave them null.
-			mt.PutSequenceARGHeader( this.SeqCbCreate.Count );
+			mt.PutSequenceARGHeader( this.SeqCbCreate.Count(c => c != null) );
 			for(int i1=0;i1<this.SeqCbCreate.Count;i1++)
 			{
 				if(this.SeqCbCreate[i1] != null)
@@ -97,9 +98,9 @@ namespace RenmeNia.API.icw2meta
 			mt.PutEnum<K_VATTR>(this.VattrSecond );
 			mt.PutSequenceId<ADClientAble>( this.SeqAllItems);
 			mt.PutTBoolean(this.LockOption );
-			// As with SeqCbCreate, null entries are counted in the header but not written, so the
-			// reader would fall out of step.
-			mt.PutSequenceARGHeader( this.List.Count );
+			// As with SeqCbCreate, null entries are neither counted in the header nor written, so the
+			// reader stays in step.
+			mt.PutSequenceARGHeader( this.List.Count(c => c != null) );
 			for(int i1=0;i1<this.List.Count;i1++)
 			{
 				if(this.List[i1] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -38,7 +39,7 @@ namespace RenmeNia.API.icw2meta
 
             telegram.PutARGTag(this, K_ARGTAG.UpdateTranslation);
             telegram.PutId<ELTranslationAble>(this.OhTrans);
-            telegram.PutSequenceARGHeader(this.SeqProp.Count);
+            telegram.PutSequenceARGHeader(this.SeqProp.Count(c => c != null));
             for (int i = 0; i < this.SeqProp.Count; i++)
             {
                 if (this.SeqProp[i] != null)

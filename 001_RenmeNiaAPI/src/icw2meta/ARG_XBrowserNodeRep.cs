@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -130,7 +131,7 @@ namespace RenmeNia.API.icw2meta {
                 // telegram.
                 tg.PutREF(ValImageRep);
 
-                tg.PutSequenceARGHeader(this.SeqColorRep.Count);
+                tg.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
                 for (int x = 0; x < this.SeqColorRep.Count; x++)
                 {
                     if (SeqColorRep[x] != null)
@@ -139,7 +140,7 @@ namespace RenmeNia.API.icw2meta {
                     }
                 }
 
-                tg.PutSequenceARGHeader(this.SeqText.Count);
+                tg.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
                 for (int x = 0; x < this.SeqText.Count; x++)
                 {
                     if (SeqText[x] != null)

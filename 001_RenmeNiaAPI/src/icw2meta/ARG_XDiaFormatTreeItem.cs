@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -53,7 +54,7 @@ namespace RenmeNia.API.icw2meta {
 			srvmt.PutTBoolean(HasModifyEntry);
 			// The header carries the entry count. Each entry then starts its body with its own
 			// tag.
-			srvmt.PutSequenceARGHeader(SeqEntry.Count);
+			srvmt.PutSequenceARGHeader(SeqEntry.Count(c => c != null));
 			for(int xLoop = 0; xLoop < SeqEntry.Count; xLoop++) {
 				if(SeqEntry[xLoop] != null) {
 					SeqEntry[xLoop].Marshal(srvmt);

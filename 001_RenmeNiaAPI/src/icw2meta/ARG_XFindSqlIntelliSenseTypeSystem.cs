@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
@@ -59,10 +60,9 @@ namespace RenmeNia.API.icw2meta
 			tel.PutTString(this.NameModel);
 			tel.PutTString(this.Uuid);
 
-			// The header carries the full Count, but null entries are skipped when writing. A list
-			// holding a null therefore announces more entries than are written, and the reader
-			// would misread the telegram.
-			tel.PutSequenceARGHeader(this.SeqTsOption.Count);
+			// The header carries the count of non-null entries, since null entries are skipped when
+			// writing and the reader expects one entry per count.
+			tel.PutSequenceARGHeader(this.SeqTsOption.Count(c => c != null));
 			for(int i=0;i<this.SeqTsOption.Count;i++)
 				if(this.SeqTsOption[i]!=null)
 					this.SeqTsOption[i].Marshal(tel);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;// from SrvDotNetGenerator /////////////////////////////////
 using System.Diagnostics;                    // debug support
+using System.Linq;
 
 namespace RenmeNia.API.icw2meta
 {
@@ -57,14 +58,14 @@ namespace RenmeNia.API.icw2meta
 
 			// Cells come before colours; each list has its own header, so reader and writer must
 			// keep this order.
-			telegram.PutSequenceARGHeader(this.SeqCell.Count);  // inline
+			telegram.PutSequenceARGHeader(this.SeqCell.Count(c => c != null));  // inline
 			for (int i = 0; i < this.SeqCell.Count; ++i)
 			{
-				// A null cell writes nothing even though the header count includes it.
+				// A null cell writes nothing and is not counted in the header.
 				if (null != SeqCell[i]) SeqCell[i].Marshal(telegram);
 			}
 
-			telegram.PutSequenceARGHeader(this.SeqColor.Count);  // inline
+			telegram.PutSequenceARGHeader(this.SeqColor.Count(c => c != null));  // inline
 			for (int i = 0; i < this.SeqColor.Count; ++i)
 			{
 				if (null != SeqColor[i]) SeqColor[i].Marshal(telegram);

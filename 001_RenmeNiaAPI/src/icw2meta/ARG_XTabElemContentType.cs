@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -55,10 +56,10 @@ public class ARG_XTabElemContentType
 		ARG_XTabElemContentTypeObject.PutTString(StrType); 
 		ARG_XTabElemContentTypeObject.PutTBoolean(IsCreateWithRequirement); 
 
-		// Each of the three sequences writes its full count, null entries included, but skips null
+		// Each of the three sequences writes the count of its non-null elements and skips null
 		// elements. They are written as columns, then rows, then templates, and Unmarshal must
 		// read them in that same order.
-		ARG_XTabElemContentTypeObject.PutSequenceARGHeader(this.SeqCol.Count);
+		ARG_XTabElemContentTypeObject.PutSequenceARGHeader(this.SeqCol.Count(c => c != null));
 		for(int i = 0; i < this.SeqCol.Count; i++)
 		{
 			if(SeqCol[i] != null)
@@ -67,7 +68,7 @@ public class ARG_XTabElemContentType
 			}
 		}
 
-		ARG_XTabElemContentTypeObject.PutSequenceARGHeader(this.SeqRow.Count);
+		ARG_XTabElemContentTypeObject.PutSequenceARGHeader(this.SeqRow.Count(c => c != null));
 		for(int i = 0; i < this.SeqRow.Count; i++)
 		{
 			if(SeqRow[i] != null)
@@ -76,7 +77,7 @@ public class ARG_XTabElemContentType
 			}
 		}
 
-		ARG_XTabElemContentTypeObject.PutSequenceARGHeader(this.SeqTemplate.Count);
+		ARG_XTabElemContentTypeObject.PutSequenceARGHeader(this.SeqTemplate.Count(c => c != null));
 		for(int i = 0; i < this.SeqTemplate.Count; i++)
 		{
 			if(SeqTemplate[i] != null)

@@ -49,9 +49,9 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutTBoolean(IsProtected);
 			tlg.PutEnum<RenmeNia.API.icw2elem.K_CMD>(KindCmd);
 			tlg.PutSequenceId<ADLockAble>(SeqOwnLocked);
-			// A null entry is counted in the header but writes nothing, which leaves the sequence
-			// out of step with its count for the reader.
-			tlg.PutSequenceARGHeader(SeqAttrVal.Count);
+			// A null entry is neither counted in the header nor written, which keeps the sequence
+			// in step with its count for the reader.
+			tlg.PutSequenceARGHeader(SeqAttrVal.Count(c => c != null));
 			for (int iAttrVal = 0; iAttrVal < SeqAttrVal.Count; iAttrVal++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???

@@ -82,10 +82,9 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutARGTag(this, RenmeNia.API.icw2elem.K_ARGTAG.FindSqlIntelliSense);
 			// x31 REDUNDANTBLOCK wenn ARG eine Liste ist 
 
-			tlg.PutSequenceARGHeader(SeqMetaClass.Count);
-			// The header carries the full Count, null entries included, but a null entry writes
-			// nothing. A list of three with one null therefore announces 3 and writes only 2
-			// elements, and the reader would then take the next data as the third element.
+			tlg.PutSequenceARGHeader(SeqMetaClass.Count(c => c != null));
+			// The header carries the count of non-null entries, since a null entry writes
+			// nothing and the reader takes one element per count.
 			for (int iMetaClass = 0; iMetaClass < SeqMetaClass.Count; iMetaClass++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
@@ -94,37 +93,37 @@ namespace RenmeNia.API.icw2meta
 			// Each sequence is written in a fixed order, and Unmarshal reads them back in that
 			// same order. Reordering, adding or removing a block on one side only shifts every
 			// later field.
-			tlg.PutSequenceARGHeader(SeqMetaProp.Count);
+			tlg.PutSequenceARGHeader(SeqMetaProp.Count(c => c != null));
 			for (int iMetaProp = 0; iMetaProp < SeqMetaProp.Count; iMetaProp++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqMetaProp[iMetaProp] != null) { SeqMetaProp[iMetaProp].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqMetaView.Count);
+			tlg.PutSequenceARGHeader(SeqMetaView.Count(c => c != null));
 			for (int iMetaView = 0; iMetaView < SeqMetaView.Count; iMetaView++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqMetaView[iMetaView] != null) { SeqMetaView[iMetaView].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqKEnumValue.Count);
+			tlg.PutSequenceARGHeader(SeqKEnumValue.Count(c => c != null));
 			for (int iKEnumValue = 0; iKEnumValue < SeqKEnumValue.Count; iKEnumValue++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqKEnumValue[iKEnumValue] != null) { SeqKEnumValue[iKEnumValue].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqProfile.Count);
+			tlg.PutSequenceARGHeader(SeqProfile.Count(c => c != null));
 			for (int iProfile = 0; iProfile < SeqProfile.Count; iProfile++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqProfile[iProfile] != null) { SeqProfile[iProfile].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqStereotype.Count);
+			tlg.PutSequenceARGHeader(SeqStereotype.Count(c => c != null));
 			for (int iStereotype = 0; iStereotype < SeqStereotype.Count; iStereotype++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqStereotype[iStereotype] != null) { SeqStereotype[iStereotype].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqStProp.Count);
+			tlg.PutSequenceARGHeader(SeqStProp.Count(c => c != null));
 			for (int iStProp = 0; iStProp < SeqStProp.Count; iStProp++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
@@ -132,25 +131,25 @@ namespace RenmeNia.API.icw2meta
 			}
 			// SeqStProp, SeqLabel and SeqText share one element type but stay separate positions
 			// in the message, so they cannot be merged or swapped.
-			tlg.PutSequenceARGHeader(SeqLabel.Count);
+			tlg.PutSequenceARGHeader(SeqLabel.Count(c => c != null));
 			for (int iLabel = 0; iLabel < SeqLabel.Count; iLabel++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqLabel[iLabel] != null) { SeqLabel[iLabel].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqText.Count);
+			tlg.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int iText = 0; iText < SeqText.Count; iText++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqText[iText] != null) { SeqText[iText].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqTypeSystem.Count);
+			tlg.PutSequenceARGHeader(SeqTypeSystem.Count(c => c != null));
 			for (int iTypeSystem = 0; iTypeSystem < SeqTypeSystem.Count; iTypeSystem++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???
 				if (SeqTypeSystem[iTypeSystem] != null) { SeqTypeSystem[iTypeSystem].Marshal(tlg); }
 			}
-			tlg.PutSequenceARGHeader(SeqValue.Count);
+			tlg.PutSequenceARGHeader(SeqValue.Count(c => c != null));
 			for (int iValue = 0; iValue < SeqValue.Count; iValue++)
 			{
 				// x12 ARG_CLASSGENERATOR M03PUT: if present???

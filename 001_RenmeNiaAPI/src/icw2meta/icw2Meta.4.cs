@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -707,16 +708,16 @@ namespace RenmeNia.API.icw2meta
 			tgMem.PutARGTag(this, K_ARGTAG.ClientSchema);
 			// Each list is written as a count header followed by its elements; Unmarshal reads the
 			// same two headers in the same order, attributes before classes.
-			tgMem.PutSequenceARGHeader(SeqM2Attribute.Count);
+			tgMem.PutSequenceARGHeader(SeqM2Attribute.Count(c => c != null));
 			for(int i=0; i<SeqM2Attribute.Count; i++)
 			{
-				// Null entries are skipped here, while the header above still counts them.
+				// Null entries are skipped here, and the header above does not count them.
 				if(SeqM2Attribute[i] != null)
 				{
 					SeqM2Attribute[i].Marshal(tgMem);
 				}
 			}
-			tgMem.PutSequenceARGHeader(SeqM2Class.Count);
+			tgMem.PutSequenceARGHeader(SeqM2Class.Count(c => c != null));
 			for(int i=0; i<SeqM2Class.Count; i++)
 			{
 				if(SeqM2Class[i] != null)

@@ -185,15 +185,15 @@ namespace RenmeNia.API.icw2meta {
 				return;
 			} //end if
 			tel.PutARGTag(this, icw2elem.K_ARGTAG.GetInfoPropertiesForImpactAnalysisOut);
-			// The header carries the full Count. Each nested record then writes its own ARG tag,
+			// The header carries the non-null count. Each nested record then writes its own ARG tag,
 			// which the reader consumes before creating the element.
-			tel.PutSequenceARGHeader(SeqElem.Count);
+			tel.PutSequenceARGHeader(SeqElem.Count(c => c != null));
 			for (int i = 0; i < SeqElem.Count; i++) {
 				if (SeqElem[i] != null) {
 					SeqElem[i].Marshal(tel);
 				} //end if
 			} //end for
-			tel.PutSequenceARGHeader(SeqInfoProp.Count);
+			tel.PutSequenceARGHeader(SeqInfoProp.Count(c => c != null));
 			for (int i = 0; i < SeqInfoProp.Count; i++) {
 				if (SeqInfoProp[i] != null) {
 					SeqInfoProp[i].Marshal(tel);
@@ -317,14 +317,14 @@ namespace RenmeNia.API.icw2meta {
 				return;
 			} //end if
 			tel.PutARGTag(this, icw2elem.K_ARGTAG.GetViewAttributesForImpactAnalysisOut);
-			// The header count includes null entries, but the loop writes only the non-null ones.
-			tel.PutSequenceARGHeader(SeqClass.Count);
+			// The header count leaves out null entries, and the loop writes only the non-null ones.
+			tel.PutSequenceARGHeader(SeqClass.Count(c => c != null));
 			for (int i = 0; i < SeqClass.Count; i++) {
 				if (SeqClass[i] != null) {
 					SeqClass[i].Marshal(tel);
 				} //end if
 			} //end for
-			tel.PutSequenceARGHeader(SeqViewAttr.Count);
+			tel.PutSequenceARGHeader(SeqViewAttr.Count(c => c != null));
 			for (int i = 0; i < SeqViewAttr.Count; i++) {
 				if (SeqViewAttr[i] != null) {
 					SeqViewAttr[i].Marshal(tel);

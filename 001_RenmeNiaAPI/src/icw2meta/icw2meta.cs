@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 
@@ -75,10 +76,9 @@ namespace RenmeNia.API.icw2meta
       tg.PutTString(this.StrUUID);
       tg.PutTBoolean(this.HasAccess);
       tg.PutEnum<RenmeNia.API.icw2elem.K_LOCKSTATUS>(this.KLockStatus);
-			// The header carries Count including null entries, but null entries write nothing, so
-			// a list holding nulls produces fewer elements than announced and the reader will go
-			// out of step. Lists sent must not contain nulls.
-			tg.PutSequenceARGHeader(this.SeqCell.Count);
+			// The header carries the count of non-null entries, since null entries write nothing
+			// and the reader expects one element per count.
+			tg.PutSequenceARGHeader(this.SeqCell.Count(c => c != null));
 			for (int ii=0; ii<this.SeqCell.Count; ii++)
 			{
 				if (this.SeqCell[ii]!=null)
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2meta
 					this.SeqCell[ii].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqColor.Count);
+			tg.PutSequenceARGHeader(this.SeqColor.Count(c => c != null));
 			for (int ii=0; ii<this.SeqColor.Count; ii++)
 			{
 				if (this.SeqColor[ii]!=null)
@@ -315,7 +315,7 @@ namespace RenmeNia.API.icw2meta
 			{
 				ValElement.Marshal(tg);
 			}
-			tg.PutSequenceARGHeader(this.SeqRowType.Count);
+			tg.PutSequenceARGHeader(this.SeqRowType.Count(c => c != null));
 			for (int ii=0; ii<this.SeqRowType.Count; ii++)
 			{
 				if (this.SeqRowType[ii]!=null)
@@ -323,7 +323,7 @@ namespace RenmeNia.API.icw2meta
 					this.SeqRowType[ii].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqRowList.Count);
+			tg.PutSequenceARGHeader(this.SeqRowList.Count(c => c != null));
 			for (int ii=0; ii<this.SeqRowList.Count; ii++)
 			{
 				if (this.SeqRowList[ii]!=null)
@@ -460,7 +460,7 @@ namespace RenmeNia.API.icw2meta
 			// Column names are written as a whole sequence before the rows, and Unmarshal reads
 			// them in the same order.
 			tg.PutSequenceTString(this.SeqColumnNames);
-			tg.PutSequenceARGHeader(this.SeqRows.Count);
+			tg.PutSequenceARGHeader(this.SeqRows.Count(c => c != null));
 			for (int ii=0; ii<this.SeqRows.Count; ii++)
 			{
 				if (this.SeqRows[ii]!=null)
@@ -568,7 +568,7 @@ namespace RenmeNia.API.icw2meta
       tg.PutTString(this.StrName);
       tg.PutTString(this.StrDisplayType);
       tg.PutTString(this.StrDisplayBitmap);
-      tg.PutSequenceARGHeader(this.SeqCell.Count);
+      tg.PutSequenceARGHeader(this.SeqCell.Count(c => c != null));
 			for (int ii=0; ii<this.SeqCell.Count; ii++)
 			{
 				if (this.SeqCell[ii]!=null)
@@ -576,7 +576,7 @@ namespace RenmeNia.API.icw2meta
 					this.SeqCell[ii].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqColor.Count);
+			tg.PutSequenceARGHeader(this.SeqColor.Count(c => c != null));
 			for (int ii=0; ii<this.SeqColor.Count; ii++)
 			{
 				if (this.SeqColor[ii]!=null)
@@ -584,7 +584,7 @@ namespace RenmeNia.API.icw2meta
 					this.SeqColor[ii].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqContent.Count);
+			tg.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 			for (int ii=0; ii<this.SeqContent.Count; ii++)
 			{
 				if (this.SeqContent[ii]!=null)
@@ -800,9 +800,8 @@ namespace RenmeNia.API.icw2meta
 			}
 
 			tg.PutARGTag(this, icw2elem.K_ARGTAG.F2ModifyByM2AttrCmd);
-			// Count is written including nulls, but null entries are skipped, so Seq must not
-			// contain nulls.
-			tg.PutSequenceARGHeader(this.Seq.Count);
+			// Count leaves out nulls, since null entries are skipped.
+			tg.PutSequenceARGHeader(this.Seq.Count(c => c != null));
 			for (int ii=0; ii<this.Seq.Count; ii++)
 			{
 				if (this.Seq[ii]!=null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -731,7 +732,7 @@ namespace RenmeNia.API.icw2meta
 			m.PutSequenceTString( this.SeqFont );
 			// The header carries SeqNode.Count, so SeqNode must not be null here. Each node then
 			// writes its own tag and fields in list order.
-			m.PutSequenceARGHeader( this.SeqNode.Count );
+			m.PutSequenceARGHeader( this.SeqNode.Count(c => c != null) );
 			for(int i = 0; i < this.SeqNode.Count; i++) {
 				if(this.SeqNode[i] != null) {
 					this.SeqNode[i].Marshal( m );

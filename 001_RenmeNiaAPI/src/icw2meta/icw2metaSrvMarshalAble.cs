@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
@@ -166,7 +167,7 @@ namespace RenmeNia.API.icw2meta
 			// first.
 			t.PutId<ADClientAble>(OhContext);
 			// write sequence header
-			t.PutSequenceARGHeader(this.SeqRule.Count);
+			t.PutSequenceARGHeader(this.SeqRule.Count(c => c != null));
 			// Each nested entry writes its own tag and fields right after the header. The reader
 			// therefore expects, for each counted entry, a tag followed by that entry's fields.
 			for (int i=0; i<this.SeqRule.Count; i++)
@@ -299,7 +300,7 @@ namespace RenmeNia.API.icw2meta
 			// sequence header.
 			t.PutId<MMFormatRule>(OhRule);
 			// write sequence header
-			t.PutSequenceARGHeader(this.SeqParVal.Count);
+			t.PutSequenceARGHeader(this.SeqParVal.Count(c => c != null));
 			for (int i=0; i<this.SeqParVal.Count; i++)
 			{
 				if (this.SeqParVal[i] != null) this.SeqParVal[i].Marshal(t);
@@ -513,7 +514,7 @@ namespace RenmeNia.API.icw2meta
 			// The parameter id precedes the sequence header on the wire.
 			t.PutId<MM2FormatRuleParameter>(OhPar);
 			// write sequence header
-			t.PutSequenceARGHeader(this.SeqParVal.Count);
+			t.PutSequenceARGHeader(this.SeqParVal.Count(c => c != null));
 			for (int i=0; i<this.SeqParVal.Count; i++)
 			{
 				if (this.SeqParVal[i] != null) this.SeqParVal[i].Marshal(t);

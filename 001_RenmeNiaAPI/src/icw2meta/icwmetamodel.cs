@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Xml.Serialization;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
@@ -181,7 +182,7 @@ namespace RenmeNia.API.icw2meta
 			tel.PutTBoolean(IsSingle);
 			// The header carries Seq.Count, and the loop below walks the same list. Seq must be
 			// non-null here; the parameterless constructor gives an empty list.
-			tel.PutSequenceARGHeader(Seq.Count);
+			tel.PutSequenceARGHeader(Seq.Count(c => c != null));
 			for ( int i=0; i < Seq.Count; ++i )
 			{
 				// Each element writes its own ARG tag before its fields, which is the layout
