@@ -6,6 +6,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace RenmeNia.API.icw2pres
@@ -82,9 +83,9 @@ namespace RenmeNia.API.icw2pres
 				srvMemTelegram.PutREF(ValDefaultImageRep);
 				srvMemTelegram.PutREF(ValImageRep);
 				srvMemTelegram.PutSequenceREF(SeqImageRep);
-				// The header carries the full Count, including any null entries, but only non-null
+				// The header carries the count of non-null entries, since only non-null
 				// entries write a body.
-				srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+				srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 				for (int i = 0; i < SeqColorRep.Count; i++)
 				{
 					if (SeqColorRep[i] != null)
@@ -92,7 +93,7 @@ namespace RenmeNia.API.icw2pres
 						SeqColorRep[i].Marshal(srvMemTelegram);
 					}
 				}
-				srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+				srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 				for (int j = 0; j < SeqText.Count; j++)
 				{
 					if (SeqText[j] != null)
@@ -100,7 +101,7 @@ namespace RenmeNia.API.icw2pres
 						SeqText[j].Marshal(srvMemTelegram);
 					}
 				}
-				srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+				srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 				for (int k = 0; k < SeqContent.Count; k++)
 				{
 					if (SeqContent[k] != null)

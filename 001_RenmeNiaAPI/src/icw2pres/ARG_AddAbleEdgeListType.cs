@@ -4,6 +4,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2pres
 {
@@ -77,9 +78,9 @@ namespace RenmeNia.API.icw2pres
             pvmem__.PutTBoolean(IsSourceSide);
             pvmem__.PutTInteger(KindRel);
             pvmem__.PutTString(StrRel);
-            // The header holds the full count, null entries included. A null entry writes nothing,
-            // so the reader expects more items than were sent and falls out of step.
-            pvmem__.PutSequenceARGHeader(SeqAdd.Count);
+            // The header holds the count of non-null entries, since a null entry writes nothing
+            // and the reader expects one item per count.
+            pvmem__.PutSequenceARGHeader(SeqAdd.Count(c => c != null));
             for (int i__ = 0; i__ < SeqAdd.Count; i__++)
             {
                 if (null != SeqAdd[i__])

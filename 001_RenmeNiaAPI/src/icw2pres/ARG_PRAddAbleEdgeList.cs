@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -32,8 +33,8 @@ namespace RenmeNia.API.icw2pres {
             if (memTelegram == null) return;
             memTelegram.PutARGTag(this, K_ARGTAG.PRAddAbleEdgeList);
             memTelegram.PutId(OhNode);
-            // Null entries are counted in the header but write no body.
-            memTelegram.PutSequenceARGHeader(SeqEdge.Count);
+            // Null entries are neither counted in the header nor written.
+            memTelegram.PutSequenceARGHeader(SeqEdge.Count(c => c != null));
             for (var i = 0; i < SeqEdge.Count; i++)
                 if ((ARG_PRAddAbleEdgeEntry)SeqEdge[i] != null) ((ARG_PRAddAbleEdgeEntry)SeqEdge[i]).Marshal(memTelegram);
         }

@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
@@ -45,9 +46,9 @@ namespace RenmeNia.API.icw2pres {
             memTelegram.PutTString(StrBmp);
             memTelegram.PutTString(StrPath);
             memTelegram.PutTBoolean(IsDefault);
-            // The count is written before the loop, and a null entry writes nothing, so the header
-            // and the elements that follow can disagree.
-            memTelegram.PutSequenceARGHeader(SeqContext.Count);
+            // The count of non-null entries is written before the loop, since a null entry writes
+            // nothing, so the header and the elements that follow agree.
+            memTelegram.PutSequenceARGHeader(SeqContext.Count(c => c != null));
             for (var i = 0; i < SeqContext.Count; i++)
                 if ((ARG_ReferenceContextOut)SeqContext[i] != null) ((ARG_ReferenceContextOut)SeqContext[i]).Marshal(memTelegram);
         }

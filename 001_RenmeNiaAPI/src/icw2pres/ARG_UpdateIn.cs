@@ -253,7 +253,7 @@ namespace RenmeNia.API.icw2pres
 
 			// The count is written before the entries. Unmarshal reads exactly this many tagged
 			// entries.
-			telegram.PutSequenceARGHeader(SeqComp.Count);
+			telegram.PutSequenceARGHeader(SeqComp.Count(c => c != null));
 			for (int i = 0; i < SeqComp.Count; i++)
 			{
 				if (SeqComp[i] != null)
@@ -401,7 +401,7 @@ namespace RenmeNia.API.icw2pres
 
 			// The three sequences are written as node, edge, order, each with its own count
 			// header. Unmarshal depends on exactly this order.
-			telegram.PutSequenceARGHeader(SeqNode.Count);
+			telegram.PutSequenceARGHeader(SeqNode.Count(c => c != null));
 			for (int i = 0; i < SeqNode.Count; i++)
 			{
 				if (SeqNode[i] != null)
@@ -410,7 +410,7 @@ namespace RenmeNia.API.icw2pres
 				}
 			}
 
-			telegram.PutSequenceARGHeader(SeqEdge.Count);
+			telegram.PutSequenceARGHeader(SeqEdge.Count(c => c != null));
 			for (int i = 0; i < SeqEdge.Count; i++)
 			{
 				if (SeqEdge[i] != null)
@@ -419,7 +419,7 @@ namespace RenmeNia.API.icw2pres
 				}
 			}
 
-			telegram.PutSequenceARGHeader(SeqOrder.Count);
+			telegram.PutSequenceARGHeader(SeqOrder.Count(c => c != null));
 			for (int i = 0; i < SeqOrder.Count; i++)
 			{
 				if (SeqOrder[i] != null)
@@ -761,7 +761,7 @@ namespace RenmeNia.API.icw2pres
 
 			// Child nodes are marshalled recursively, each one with its own tag. A deep tree
 			// therefore produces nested calls as deep as the tree.
-			telegram.PutSequenceARGHeader(SeqSonNode.Count);
+			telegram.PutSequenceARGHeader(SeqSonNode.Count(c => c != null));
 			for (int i = 0; i < SeqSonNode.Count; i++)
 			{
 				if (SeqSonNode[i] != null)
@@ -1195,7 +1195,7 @@ namespace RenmeNia.API.icw2pres
 
 			// The Bezier path nodes are full node arguments, each tagged and possibly carrying its
 			// own children.
-			telegram.PutSequenceARGHeader(SeqNode.Count);
+			telegram.PutSequenceARGHeader(SeqNode.Count(c => c != null));
 			for (int i = 0; i < SeqNode.Count; i++)
 			{
 				if (SeqNode[i] != null)

@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
@@ -44,15 +45,15 @@ namespace RenmeNia.API.icw2pres {
             // only the header is written and Unmarshal sets the property to null.
             memTelegram.PutARGHeader(ValPresElement);
             if ((ARG_XPresElementRep)ValPresElement != null) ((ARG_XPresElementRep)ValPresElement).Marshal(memTelegram);
-            // The count includes null entries, but null entries write nothing, so a list holding
-            // nulls writes fewer elements than its header announces.
-            memTelegram.PutSequenceARGHeader(SeqUsedFont.Count);
+            // The count leaves out null entries, since null entries write nothing, so a list holding
+            // nulls writes as many elements as its header announces.
+            memTelegram.PutSequenceARGHeader(SeqUsedFont.Count(c => c != null));
             for (var i = 0; i < SeqUsedFont.Count; i++)
                 if ((ARG_XFontRep)SeqUsedFont[i] != null) ((ARG_XFontRep)SeqUsedFont[i]).Marshal(memTelegram);
-            memTelegram.PutSequenceARGHeader(SeqUsedColor.Count);
+            memTelegram.PutSequenceARGHeader(SeqUsedColor.Count(c => c != null));
             for (var i = 0; i < SeqUsedColor.Count; i++)
                 if ((ARG_XColorRep)SeqUsedColor[i] != null) ((ARG_XColorRep)SeqUsedColor[i]).Marshal(memTelegram);
-            memTelegram.PutSequenceARGHeader(SeqUsedImage.Count);
+            memTelegram.PutSequenceARGHeader(SeqUsedImage.Count(c => c != null));
             for (var i = 0; i < SeqUsedImage.Count; i++)
                 if ((ARG_XImageRep)SeqUsedImage[i] != null) ((ARG_XImageRep)SeqUsedImage[i]).Marshal(memTelegram);
             memTelegram.PutTBoolean(ContentWithoutReadAccess);

@@ -6,6 +6,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace RenmeNia.API.icw2pres
@@ -130,10 +131,9 @@ namespace RenmeNia.API.icw2pres
             srvMemTelegram.PutREF(this.ValDefaultImageRep);
             srvMemTelegram.PutREF(this.ValImageRep);
             srvMemTelegram.PutSequenceREF(this.SeqImageRep);
-            // The header count includes null entries, but nulls write nothing; a list holding
-            // nulls announces more elements than follow, and the reader then takes later fields as
-            // elements.
-            srvMemTelegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+            // The header count leaves out null entries, since nulls write nothing and the reader
+            // takes one element per count.
+            srvMemTelegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (int i = 0; i < this.SeqColorRep.Count; i++)
             {
                 if (this.SeqColorRep[i] != null)
@@ -141,7 +141,7 @@ namespace RenmeNia.API.icw2pres
                     this.SeqColorRep[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(this.SeqText.Count);
+            srvMemTelegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i = 0; i < this.SeqText.Count; i++)
             {
                 if (this.SeqText[i] != null)
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2pres
                     this.SeqText[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(this.SeqContent.Count);
+            srvMemTelegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (int i = 0; i < this.SeqContent.Count; i++)
             {
                 if (this.SeqContent[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
@@ -224,21 +225,21 @@ namespace RenmeNia.API.icw2pres
       dtel.PutREF(this.ValDefaultImageRep);
       dtel.PutREF(this.ValImageRep);
       dtel.PutSequenceREF(this.SeqImageRep);
-      // The header carries the full count, including null entries, but a null entry writes no
-      // body, so a list holding nulls leaves fewer bodies than the reader expects.
-      dtel.PutSequenceARGHeader(this.SeqColorRep.Count);
+      // The header carries the count of non-null entries, since a null entry writes no
+      // body and the reader expects one body per count.
+      dtel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqColorRep.Count; ++i)
       {
         if (this.SeqColorRep[i] != null)
           this.SeqColorRep[i].Marshal(dtel);
       }
-      dtel.PutSequenceARGHeader(this.SeqText.Count);
+      dtel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqText.Count; ++i)
       {
         if (this.SeqText[i] != null)
           this.SeqText[i].Marshal(dtel);
       }
-      dtel.PutSequenceARGHeader(this.SeqContent.Count);
+      dtel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqContent.Count; ++i)
       {
         if (this.SeqContent[i] != null)
@@ -303,7 +304,7 @@ namespace RenmeNia.API.icw2pres
       dtel.PutTBoolean(this.HasTextFrame);
       dtel.PutTString(this.StrMD5Hash);
       // Dependency links go last, so they also have to be read last in Unmarshal.
-      dtel.PutSequenceARGHeader(this.SeqDep.Count);
+      dtel.PutSequenceARGHeader(this.SeqDep.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqDep.Count; ++i)
       {
         if (this.SeqDep[i] != null)

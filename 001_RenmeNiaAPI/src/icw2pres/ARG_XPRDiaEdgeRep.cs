@@ -3,6 +3,7 @@ namespace RenmeNia.API.icw2pres
    using System;
    using System.Windows;
    using System.Collections.Generic;
+   using System.Linq;
 
    using RenmeNia.API.srv;
    using RenmeNia.API.icw2elem;
@@ -208,9 +209,9 @@ namespace RenmeNia.API.icw2pres
       iBuffer.PutREF(this.ValDefaultImageRep);
       iBuffer.PutREF(this.ValImageRep);
       iBuffer.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-      // The header carries the full list count, and entries that are null are skipped when
+      // The header carries the count of non-null entries, and entries that are null are skipped when
       // writing.
-      iBuffer.PutSequenceARGHeader(this.SeqColorRep.Count);
+      iBuffer.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
       for (int ixx=0; ixx<this.SeqColorRep.Count; ixx++)
       {
       if (this.SeqColorRep[ixx] != null)
@@ -218,7 +219,7 @@ namespace RenmeNia.API.icw2pres
          this.SeqColorRep[ixx].Marshal(iBuffer);
          }
       }
-      iBuffer.PutSequenceARGHeader(this.SeqText.Count);
+      iBuffer.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
       for (int ixx=0; ixx<this.SeqText.Count; ixx++)
       {
       if (this.SeqText[ixx] != null)
@@ -226,7 +227,7 @@ namespace RenmeNia.API.icw2pres
          this.SeqText[ixx].Marshal(iBuffer);
          }
       }
-      iBuffer.PutSequenceARGHeader(this.SeqContent.Count);
+      iBuffer.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
       for (int ixx=0; ixx<this.SeqContent.Count; ixx++)
       {
       if (this.SeqContent[ixx] != null)

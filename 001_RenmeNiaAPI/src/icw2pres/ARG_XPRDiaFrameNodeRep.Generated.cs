@@ -2,6 +2,7 @@ namespace RenmeNia.API.icw2pres
 {
   using System;
   using System.Collections.Generic;
+  using System.Linq;
   using System.Windows;
   using RenmeNia.API.impl;
   using RenmeNia.API.icw2elem;
@@ -226,17 +227,17 @@ namespace RenmeNia.API.icw2pres
       tg.PutREF (ValDefaultImageRep);
       tg.PutREF (ValImageRep);
       tg.PutSequenceREF <ARG_XImageRep> (SeqImageRep);
-      // Only the count is written. The elements follow, and null elements are skipped without
-      // writing anything, so a list holding nulls yields fewer records than its header count.
-      tg.PutSequenceARGHeader (SeqColorRep.Count);
+      // Only the count of non-null elements is written. The elements follow, and null elements are
+      // skipped without writing anything, so the records match the header count.
+      tg.PutSequenceARGHeader (SeqColorRep.Count(c => c != null));
       for (int __i__ = 0; __i__ < SeqColorRep.Count; __i__++)
         if (SeqColorRep[__i__] != null)
           SeqColorRep[__i__].Marshal (tg);
-      tg.PutSequenceARGHeader (SeqText.Count);
+      tg.PutSequenceARGHeader (SeqText.Count(c => c != null));
       for (int __i__ = 0; __i__ < SeqText.Count; __i__++)
         if (SeqText[__i__] != null)
           SeqText[__i__].Marshal (tg);
-      tg.PutSequenceARGHeader (SeqContent.Count);
+      tg.PutSequenceARGHeader (SeqContent.Count(c => c != null));
       for (int __i__ = 0; __i__ < SeqContent.Count; __i__++)
         if (SeqContent[__i__] != null)
           SeqContent[__i__].Marshal (tg);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API;
 using RenmeNia.API.impl;
@@ -83,7 +84,7 @@ namespace RenmeNia.API.icw2pres
 			srvMemTelegram.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
 			// The header carries the list count, then each element marshals itself inline with its
 			// own tag.
-			srvMemTelegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+			srvMemTelegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < this.SeqColorRep.Count; i++)
 			{
 				if (this.SeqColorRep[i] != null)
@@ -91,7 +92,7 @@ namespace RenmeNia.API.icw2pres
 					this.SeqColorRep[i].Marshal(srvMemTelegram);
 				}
 			}
-			srvMemTelegram.PutSequenceARGHeader(this.SeqText.Count);
+			srvMemTelegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 			for (int j = 0; j < this.SeqText.Count; j++)
 			{
 				if (this.SeqText[j] != null)
@@ -99,7 +100,7 @@ namespace RenmeNia.API.icw2pres
 					this.SeqText[j].Marshal(srvMemTelegram);
 				}
 			}
-			srvMemTelegram.PutSequenceARGHeader(this.SeqContent.Count);
+			srvMemTelegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 			for (int k = 0; k < this.SeqContent.Count; k++)
 			{
 				if (this.SeqContent[k] != null)

@@ -7,6 +7,7 @@ using RenmeNia.API.srv.protocol;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 
@@ -87,10 +88,9 @@ namespace RenmeNia.API.icw2pres
             srvTelegram.PutREF( this.ValDefaultImageRep );
             srvTelegram.PutREF( this.ValImageRep );
             srvTelegram.PutSequenceREF<ARG_XImageRep>( this.SeqImageRep );
-            // The header carries the full Count, including slots whose element is null, because
-            // the loop below only skips nulls when writing their bodies. The same pattern applies
-            // to SeqText and SeqContent.
-            srvTelegram.PutSequenceARGHeader( this.SeqColorRep.Count );
+            // The header carries the count of non-null entries, because the loop below skips
+            // nulls when writing their bodies. The same pattern applies to SeqText and SeqContent.
+            srvTelegram.PutSequenceARGHeader( this.SeqColorRep.Count(c => c != null) );
             for( int i = 0; i < this.SeqColorRep.Count; i++ )
             {
                 if( this.SeqColorRep[i] != null )
@@ -98,7 +98,7 @@ namespace RenmeNia.API.icw2pres
                     this.SeqColorRep[i].Marshal( srvTelegram );
                 }
             }
-            srvTelegram.PutSequenceARGHeader( this.SeqText.Count );
+            srvTelegram.PutSequenceARGHeader( this.SeqText.Count(c => c != null) );
             for( int i = 0; i < this.SeqText.Count; i++ )
             {
                 if( this.SeqText[i] != null )
@@ -106,7 +106,7 @@ namespace RenmeNia.API.icw2pres
                     this.SeqText[i].Marshal( srvTelegram );
                 }
             }
-            srvTelegram.PutSequenceARGHeader( this.SeqContent.Count );
+            srvTelegram.PutSequenceARGHeader( this.SeqContent.Count(c => c != null) );
             for( int i = 0; i < this.SeqContent.Count; i++ )
             {
                 if( this.SeqContent[i] != null )

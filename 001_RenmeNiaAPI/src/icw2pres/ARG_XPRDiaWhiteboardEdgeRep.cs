@@ -6,6 +6,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace RenmeNia.API.icw2pres
@@ -119,19 +120,19 @@ namespace RenmeNia.API.icw2pres
       ohTelegram.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
       // For each nested list, the count goes first and the marshalled elements follow, because
       // Unmarshal reads a header and then loops that many times over tagged elements.
-      ohTelegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+      ohTelegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqColorRep.Count; i++)
       {
         if (this.SeqColorRep[i] != null)
           this.SeqColorRep[i].Marshal(ohTelegram);
       }
-      ohTelegram.PutSequenceARGHeader(this.SeqText.Count);
+      ohTelegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqText.Count; i++)
       {
         if (this.SeqText[i] != null)
           this.SeqText[i].Marshal(ohTelegram);
       }
-      ohTelegram.PutSequenceARGHeader(this.SeqContent.Count);
+      ohTelegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
       for (Int32 i = 0; i < this.SeqContent.Count; i++)
       {
         if (this.SeqContent[i] != null)

@@ -6,6 +6,7 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace RenmeNia.API.icw2pres
@@ -99,11 +100,11 @@ namespace RenmeNia.API.icw2pres
                         tgTrunk.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
                         // Each nested item writes its own tag and fields after this count header.
                         // The reading side creates each item from that tag.
-                        tgTrunk.PutSequenceARGHeader(this.SeqColorRep.Count);
+                        tgTrunk.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
                         for (int ih = 0; ih < this.SeqColorRep.Count; ih++) { if (this.SeqColorRep[ih] != null) { this.SeqColorRep[ih].Marshal(tgTrunk); } }
-                        tgTrunk.PutSequenceARGHeader(this.SeqText.Count);
+                        tgTrunk.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
                         for (int ih = 0; ih < this.SeqText.Count; ih++) { if (this.SeqText[ih] != null) { this.SeqText[ih].Marshal(tgTrunk); } }
-                        tgTrunk.PutSequenceARGHeader(this.SeqContent.Count);
+                        tgTrunk.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
                         for (int ih = 0; ih < this.SeqContent.Count; ih++) { if (this.SeqContent[ih] != null) { this.SeqContent[ih].Marshal(tgTrunk); } }
                         tgTrunk.PutTBoolean(this.HasStatus);
                         tgTrunk.PutTBoolean(this.HasAccess);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
@@ -149,19 +150,19 @@ namespace RenmeNia.API.icw2pres
             msg.PutREF(ValDefaultImageRep);
             msg.PutREF(ValImageRep);
             msg.PutSequenceREF(SeqImageRep);
-            // The header carries the full count, but null entries are skipped below. A list
-            // holding nulls would then announce more records than it writes.
-            msg.PutSequenceARGHeader(SeqColorRep.Count);
+            // The header carries the count of non-null entries, since null entries are skipped below
+            // and the reader expects one record per count.
+            msg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
             // Each nested record writes its own tag, so the reader can create the right subtype
             // per entry.
             for (int i = 0; i < SeqColorRep.Count; i++) {
                 if (SeqColorRep[i] != null) SeqColorRep[i].Marshal(msg);
             }
-            msg.PutSequenceARGHeader(SeqText.Count);
+            msg.PutSequenceARGHeader(SeqText.Count(c => c != null));
             for (int i = 0; i < SeqText.Count; i++) {
                 if (SeqText[i] != null) SeqText[i].Marshal(msg);
             }
-            msg.PutSequenceARGHeader(SeqContent.Count);
+            msg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
             for (int i = 0; i < SeqContent.Count; i++) {
                 if (SeqContent[i] != null) SeqContent[i].Marshal(msg);
             }

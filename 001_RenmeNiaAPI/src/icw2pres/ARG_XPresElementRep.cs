@@ -151,15 +151,15 @@ namespace RenmeNia.API.icw2pres {
 				ob.PutREF (ValDefaultImageRep) ;
 				ob.PutREF (ValImageRep) ;
 				ob.PutSequenceREF (SeqImageRep) ;
-				// The header count includes null entries, but null entries write no body. A list
-				// with a null item therefore announces more bodies than it writes.
-				ob.PutSequenceARGHeader ( SeqColorRep.Count) ;
+				// The header count leaves out null entries, since null entries write no body and the
+				// reader expects one body per count.
+				ob.PutSequenceARGHeader ( SeqColorRep.Count(c => c != null)) ;
 				for (int i=0; i < SeqColorRep.Count; i++) {
 					if (SeqColorRep [i] != null) {
 						SeqColorRep [i].Marshal (ob) ;
 					}
 				}
-				ob.PutSequenceARGHeader ( SeqText.Count) ;
+				ob.PutSequenceARGHeader ( SeqText.Count(c => c != null)) ;
 				for (int i=0; i < SeqText.Count; i++) {
 					if (SeqText [i] != null) {
 						SeqText [i].Marshal (ob) ;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2pres {
 				}
 				// Child elements nest recursively, so each child's whole field sequence is written
 				// before this element's flags.
-				ob.PutSequenceARGHeader ( SeqContent.Count) ;
+				ob.PutSequenceARGHeader ( SeqContent.Count(c => c != null)) ;
 				for (int i=0; i < SeqContent.Count; i++) {
 					if (SeqContent [i] != null) {
 						SeqContent [i].Marshal (ob) ;
