@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
@@ -24,9 +25,9 @@ namespace RenmeNia.API.icw2elem
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.FindByClientIdIn);
- 			// The count is written before the elements. Null entries are counted but not written,
- 			// so a list holding nulls leaves the reader expecting more records than were sent.
- 			tel.PutSequenceARGHeader(SeqId.Count);
+ 			// The count is written before the elements. Null entries are neither counted nor written,
+ 			// so the reader gets exactly the records announced.
+ 			tel.PutSequenceARGHeader(SeqId.Count(c => c != null));
  			for (int i=0; i<SeqId.Count; ++i) if (SeqId[i]!=null) SeqId[i].Marshal(tel);
 		}
 		public override void Unmarshal(object obj, SrvContext srvctx) {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
@@ -29,8 +30,8 @@ namespace RenmeNia.API.icw2elem
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.HyperlinkReferenceAbleList);
- 			// Null entries in SeqAll are counted but not written.
- 			tel.PutSequenceARGHeader(SeqAll.Count);
+ 			// Null entries in SeqAll are neither counted nor written.
+ 			tel.PutSequenceARGHeader(SeqAll.Count(c => c != null));
  			for (int i=0; i<SeqAll.Count; ++i) if (SeqAll[i]!=null) SeqAll[i].Marshal(tel);
  			// SeqElem goes out as references. Its entries are filled in later, not read during
  			// Unmarshal.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -33,9 +34,9 @@ namespace RenmeNia.API.icw2elem
 
 			outMsg.PutARGTag(this, K_ARGTAG.InfoBulkSequenceIn);
 			{
-				// Null entries are counted but not written, so the count and the written entries
-				// must agree for the reader to stay in step.
-				outMsg.PutSequenceARGHeader(this.SeqInfoBulk.Count);
+				// Null entries are neither counted nor written, so the count and the written entries
+				// agree and the reader stays in step.
+				outMsg.PutSequenceARGHeader(this.SeqInfoBulk.Count(c => c != null));
 				for (int i = 0; i < this.SeqInfoBulk.Count; i++)
 				{
 					if (this.SeqInfoBulk[i] != null)

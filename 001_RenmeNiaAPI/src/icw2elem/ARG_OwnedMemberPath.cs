@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl;
@@ -25,9 +26,9 @@ namespace RenmeNia.API.icw2elem
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.OwnedMemberPath);
- 			// The count includes null entries, but those entries are skipped when written, so the
- 			// reader would expect more records than arrive.
- 			tel.PutSequenceARGHeader(SeqSpecification.Count);
+ 			// The count leaves out null entries, since those entries are skipped when written, so the
+ 			// reader gets the records it expects.
+ 			tel.PutSequenceARGHeader(SeqSpecification.Count(c => c != null));
  			for (int i=0; i<SeqSpecification.Count; ++i) if (SeqSpecification[i]!=null) SeqSpecification[i].Marshal(tel);
 		}
 		public override void Unmarshal(object obj, SrvContext srvctx) {

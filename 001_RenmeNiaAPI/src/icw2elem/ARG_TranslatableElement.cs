@@ -52,8 +52,7 @@ namespace RenmeNia.API.icw2elem
 
         /// <summary>
         /// Writes the fields in a fixed order that Unmarshal mirrors. The sequence header counts
-        /// null entries too, but nulls are skipped in the loop, so the element count written can
-        /// fall below the header.
+        /// only the non-null entries, which alone the loop writes.
         /// </summary>
         public override void Marshal(Object obj)
         {
@@ -68,7 +67,7 @@ namespace RenmeNia.API.icw2elem
             tel.PutTString(this.StrNsp);
             {
                 // Sequence Protocol
-                tel.PutSequenceARGHeader(this.SeqProp.Count);
+                tel.PutSequenceARGHeader(this.SeqProp.Count(c => c != null));
                 for (int i = 0; i < this.SeqProp.Count; i++)
                 {
                     // Sequence Element

@@ -42,8 +42,8 @@ namespace RenmeNia.API.icw2elem
         }
 
         /// <summary>
-        /// Writes the id, the language, the locale, then the sequence. Null entries are counted in
-        /// the header but not written.
+        /// Writes the id, the language, the locale, then the sequence. Null entries are neither
+        /// counted in the header nor written.
         /// </summary>
         public override void Marshal(Object obj)
         {
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2elem
             tel.PutTString(this.StrLocale);
             {
                 // Sequence Protocol
-                tel.PutSequenceARGHeader(this.SeqTrans.Count);
+                tel.PutSequenceARGHeader(this.SeqTrans.Count(c => c != null));
                 for (int i = 0; i < this.SeqTrans.Count; i++)
                 {
                     // Sequence Element

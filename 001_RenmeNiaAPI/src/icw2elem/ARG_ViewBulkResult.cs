@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -44,9 +45,9 @@ namespace RenmeNia.API.icw2elem
 				{
 					this.ValView.Marshal(outMsg);
 				}
-				// The count includes null entries, but nulls write nothing, so a list with nulls
-				// leaves the reader out of step.
-				outMsg.PutSequenceARGHeader(this.SeqResultMap.Count);
+				// The count leaves out null entries, since nulls write nothing and the reader
+				// expects one entry per count.
+				outMsg.PutSequenceARGHeader(this.SeqResultMap.Count(c => c != null));
 				for (int i = 0; i < this.SeqResultMap.Count; i++)
 				{
 					if (this.SeqResultMap[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -33,9 +34,9 @@ namespace RenmeNia.API.icw2elem
 
 			outMsg.PutARGTag(this, K_ARGTAG.ViewBulkSequenceIn);
 			{
-				// The reader trusts this count, so any null entry, which writes nothing, shifts
-				// every field read after it.
-				outMsg.PutSequenceARGHeader(this.SeqViewBulk.Count);
+				// The reader trusts this count, so it leaves out null entries, which write
+				// nothing.
+				outMsg.PutSequenceARGHeader(this.SeqViewBulk.Count(c => c != null));
 				for (int i = 0; i < this.SeqViewBulk.Count; i++)
 				{
 					if (this.SeqViewBulk[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -47,7 +48,7 @@ namespace RenmeNia.API.icw2elem
 
 			telegram.PutARGTag(this,K_ARGTAG.XFindAndTerm);
 			telegram.PutTBoolean(this.IsNot);
-			telegram.PutSequenceARGHeader(this.SeqTerm.Count);
+			telegram.PutSequenceARGHeader(this.SeqTerm.Count(c => c != null));
 			for (int i = 0 ; i < this.SeqTerm.Count ; i++)
 			{
 				if (this.SeqTerm[i] != null)

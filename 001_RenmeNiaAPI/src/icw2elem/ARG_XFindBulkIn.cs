@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -52,9 +53,9 @@ namespace RenmeNia.API.icw2elem
 				outMsg.PutTBoolean(this.Recursive);
 				outMsg.PutTBoolean(this.WithConfig);
 				outMsg.PutTBoolean(this.SortIt);
-				// Null terms are counted but not written, which would throw the reader out of
+				// Null terms are neither counted nor written, which keeps the reader in
 				// step.
-				outMsg.PutSequenceARGHeader(this.SeqTerm.Count);
+				outMsg.PutSequenceARGHeader(this.SeqTerm.Count(c => c != null));
 				for (int i = 0; i < this.SeqTerm.Count; i++)
 				{
 					if (this.SeqTerm[i] != null)
