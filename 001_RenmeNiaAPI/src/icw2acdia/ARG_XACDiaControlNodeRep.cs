@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -216,18 +217,17 @@ namespace RenmeNia.API.icw2acdia {
             Tgr.PutREF( ValDefaultImageRep );
             Tgr.PutREF( ValImageRep );
             Tgr.PutSequenceREF( SeqImageRep );
-            // Each of these sequences writes its Count as header, yet null entries are skipped in
-            // the loop, so a list holding nulls would write fewer elements than the header
-            // announces. A null list throws here.
-            Tgr.PutSequenceARGHeader( SeqColorRep.Count );
+            // Each of these sequences writes its non-null count as header, and null entries are skipped in
+            // the loop, so the header matches the elements written. A null list throws here.
+            Tgr.PutSequenceARGHeader( SeqColorRep.Count(c => c != null) );
             for ( int I = 0; I < SeqColorRep.Count; I++ ) {
                 if ( SeqColorRep[I] != null ) { SeqColorRep[I].Marshal( Tgr ); }
             }
-            Tgr.PutSequenceARGHeader( SeqText.Count );
+            Tgr.PutSequenceARGHeader( SeqText.Count(c => c != null) );
             for ( int I = 0; I < SeqText.Count; I++ ) {
                 if ( SeqText[I] != null ) { SeqText[I].Marshal( Tgr ); }
             }
-            Tgr.PutSequenceARGHeader( SeqContent.Count );
+            Tgr.PutSequenceARGHeader( SeqContent.Count(c => c != null) );
             for ( int I = 0; I < SeqContent.Count; I++ ) {
                 if ( SeqContent[I] != null ) { SeqContent[I].Marshal( Tgr ); }
             }

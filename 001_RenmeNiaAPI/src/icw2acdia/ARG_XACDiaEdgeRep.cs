@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
@@ -152,22 +153,21 @@ namespace RenmeNia.API.icw2acdia
       mt.PutREF(ValDefaultImageRep);
       mt.PutREF(ValImageRep);
       mt.PutSequenceREF(SeqImageRep);
-      // The color, text and content lists are written inline, each as a count followed by the
-      // nested arguments. A null entry is counted but writes nothing, so the reader would then
-      // read the next argument's data in its place. Each list must be non-null, or Count throws.
-      mt.PutSequenceARGHeader(SeqColorRep.Count);
+      // The color, text and content lists are written inline, each as a count of the non-null
+      // entries followed by those nested arguments. Each list must be non-null, or Count throws.
+      mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0;i < SeqColorRep.Count; i++)
       {
         if (SeqColorRep[i] != null)
           SeqColorRep[i].Marshal(mt);
       }
-      mt.PutSequenceARGHeader(SeqText.Count);
+      mt.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for (int i = 0;i < SeqText.Count; i++)
       {
         if (SeqText[i] != null)
           SeqText[i].Marshal(mt);
       }
-      mt.PutSequenceARGHeader(SeqContent.Count);
+      mt.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i = 0;i < SeqContent.Count; i++)
       {
         if (SeqContent[i] != null)

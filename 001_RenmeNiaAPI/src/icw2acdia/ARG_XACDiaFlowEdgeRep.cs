@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
@@ -57,17 +58,17 @@ namespace RenmeNia.API.icw2acdia
       mt.PutREF(ValImageRep);
       mt.PutSequenceREF<M.ARG_XImageRep>(SeqImageRep);
 
-      mt.PutSequenceARGHeader(SeqColorRep.Count);
+      mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i=0; i<SeqColorRep.Count; i++) {
         if(SeqColorRep[i] != null) {SeqColorRep[i].Marshal(mt);}
       }
 
-      mt.PutSequenceARGHeader(SeqText.Count);
+      mt.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for (int i=0; i<SeqText.Count; i++) {
         if(SeqText[i] != null) {SeqText[i].Marshal(mt);}
       }
 
-      mt.PutSequenceARGHeader(SeqContent.Count);
+      mt.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i=0; i<SeqContent.Count; i++) {
         if(SeqContent[i] != null) {(SeqContent[i] as ARG_XPresElementRep).Marshal(mt);}
       }

@@ -61,21 +61,21 @@ namespace RenmeNia.API.icw2acdia {
             ctx.PutREF(this.ValDefaultImageRep);
             ctx.PutREF(this.ValImageRep);
             ctx.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-            // Each collection writes a header carrying the full Count, followed by the items that
-            // are not null. Unmarshal reads exactly that many items in the same order.
-            ctx.PutSequenceARGHeader(((int)(this.SeqColorRep.Count)));
+            // Each collection writes a header carrying the count of non-null items, followed by those
+            // items. Unmarshal reads exactly that many items in the same order.
+            ctx.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (int i_0 = 0; (i_0 < this.SeqColorRep.Count); i_0 = (i_0 + 1)) {
                 if ((null != this.SeqColorRep[i_0])) {
                     this.SeqColorRep[i_0].Marshal(ctx);
                 }
             }
-            ctx.PutSequenceARGHeader(((int)(this.SeqText.Count)));
+            ctx.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i_1 = 0; (i_1 < this.SeqText.Count); i_1 = (i_1 + 1)) {
                 if ((null != this.SeqText[i_1])) {
                     this.SeqText[i_1].Marshal(ctx);
                 }
             }
-            ctx.PutSequenceARGHeader(((int)(this.SeqContent.Count)));
+            ctx.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (int i_2 = 0; (i_2 < this.SeqContent.Count); i_2 = (i_2 + 1)) {
                 if ((null != this.SeqContent[i_2])) {
                     this.SeqContent[i_2].Marshal(ctx);

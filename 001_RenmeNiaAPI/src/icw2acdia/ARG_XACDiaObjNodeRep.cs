@@ -8,6 +8,7 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using System;
+using System.Linq;
 using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2acdia 
@@ -119,10 +120,9 @@ namespace RenmeNia.API.icw2acdia
 			mt.PutREF(ValImageRep);
 			mt.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
 
-			// The header sends the full Count, but null entries are skipped below, so a list
-			// holding a null sends fewer entries than its header says and the reader falls out of
-			// step. These lists must hold no nulls here.
-			mt.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header sends the count of non-null entries, and null entries are skipped below, so
+			// the reader gets exactly as many entries as its header says.
+			mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < SeqColorRep.Count; ++i) { 
 				if (SeqColorRep[i] == null) continue;
 				
@@ -130,7 +130,7 @@ namespace RenmeNia.API.icw2acdia
 				SeqColorRep[i].Marshal(mt);
 			} 
 	
-			mt.PutSequenceARGHeader(SeqText.Count);
+			mt.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int i = 0; i < SeqText.Count; ++i) { 
 				if (SeqText[i] == null) continue;
 				
@@ -138,7 +138,7 @@ namespace RenmeNia.API.icw2acdia
 				SeqText[i].Marshal(mt);
 			} 
 	
-			mt.PutSequenceARGHeader(SeqContent.Count);
+			mt.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for (int i = 0; i < SeqContent.Count; ++i) { 
 				if (SeqContent[i] == null) continue;
 				

@@ -2,6 +2,7 @@ namespace RenmeNia.API.icw2acdia
 {
     using global::System;
     using global::System.IO;
+    using global::System.Linq;
     using global::System.Text;
     using global::System.Runtime.Serialization;
     using global::System.Collections.Generic;
@@ -221,20 +222,19 @@ namespace RenmeNia.API.icw2acdia
             mt.PutREF(this.ValDefaultImageRep);
             mt.PutREF(this.ValImageRep);
             mt.PutSequenceREF(this.SeqImageRep);
-            // The header carries the full count, including null entries. Null entries write no
-            // body, yet Unmarshal reads one tagged object per counted entry, so a list with nulls
-            // puts the reader out of step. A null list throws here.
-            mt.PutSequenceARGHeader(this.SeqColorRep.Count);
+            // The header carries the count of non-null entries, which alone write a body, since
+            // Unmarshal reads one tagged object per counted entry. A null list throws here.
+            mt.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (Int32 idxSeqColorRep = 0; idxSeqColorRep < this.SeqColorRep.Count; idxSeqColorRep++)
             {
                 if (this.SeqColorRep[idxSeqColorRep] != null) { this.SeqColorRep[idxSeqColorRep].Marshal(mt); };
             }
-            mt.PutSequenceARGHeader(this.SeqText.Count);
+            mt.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (Int32 idxSeqText = 0; idxSeqText < this.SeqText.Count; idxSeqText++)
             {
                 if (this.SeqText[idxSeqText] != null) { this.SeqText[idxSeqText].Marshal(mt); };
             }
-            mt.PutSequenceARGHeader(this.SeqContent.Count);
+            mt.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (Int32 idxSeqContent = 0; idxSeqContent < this.SeqContent.Count; idxSeqContent++)
             {
                 if (this.SeqContent[idxSeqContent] != null) { this.SeqContent[idxSeqContent].Marshal(mt); };

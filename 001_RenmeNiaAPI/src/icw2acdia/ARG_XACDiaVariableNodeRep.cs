@@ -1,5 +1,6 @@
 using System; 
 using System.Collections.Generic; 
+using System.Linq;
 using System.Windows; 
 using RenmeNia.API.icw2elem; 
 using RenmeNia.API.icw2model; 
@@ -195,15 +196,15 @@ namespace RenmeNia.API.icw2acdia {
             mb.PutREF(this.ValImageRep);
             mb.PutSequenceREF(this.SeqImageRep);
             // SeqColorRep, SeqText and SeqContent are read through Count here, so they must not be
-            // null when marshalling. The header carries the list's Count, and null entries write
+            // null when marshalling. The header carries the non-null count, and null entries write
             // no body.
-            mb.PutSequenceARGHeader(this.SeqColorRep.Count); 
+            mb.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null)); 
             for (int i0 = 0; i0 < this.SeqColorRep.Count; i0++)
                 if (this.SeqColorRep[i0] != null) this.SeqColorRep[i0].Marshal(mb); 
-            mb.PutSequenceARGHeader(this.SeqText.Count); 
+            mb.PutSequenceARGHeader(this.SeqText.Count(c => c != null)); 
             for (int i0 = 0; i0 < this.SeqText.Count; i0++)
                 if (this.SeqText[i0] != null) this.SeqText[i0].Marshal(mb); 
-            mb.PutSequenceARGHeader(this.SeqContent.Count); 
+            mb.PutSequenceARGHeader(this.SeqContent.Count(c => c != null)); 
             for (int i0 = 0; i0 < this.SeqContent.Count; i0++)
                 if (this.SeqContent[i0] != null) this.SeqContent[i0].Marshal(mb);
             mb.PutTBoolean(this.HasStatus);

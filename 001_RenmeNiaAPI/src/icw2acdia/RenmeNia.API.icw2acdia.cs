@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
@@ -70,13 +71,13 @@ namespace RenmeNia.API.icw2acdia
             msg.PutREF(this.ValDefaultImageRep);
             msg.PutREF(this.ValImageRep);
             msg.PutSequenceREF(this.SeqImageRep);
-            // The header carries the full Count. Each non-null entry writes its own tag and
+            // The header carries the non-null count. Each non-null entry writes its own tag and
             // fields.
-            msg.PutSequenceARGHeader(this.SeqColorRep.Count);
+            msg.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (int i = 0; i < this.SeqColorRep.Count; i++) { if (this.SeqColorRep[i] != null) this.SeqColorRep[i].Marshal(msg); }
-            msg.PutSequenceARGHeader(this.SeqText.Count);
+            msg.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i = 0; i < this.SeqText.Count; i++) { if (this.SeqText[i] != null) this.SeqText[i].Marshal(msg); }
-            msg.PutSequenceARGHeader(this.SeqContent.Count);
+            msg.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (int i = 0; i < this.SeqContent.Count; i++) { if (this.SeqContent[i] != null) this.SeqContent[i].Marshal(msg); }
             msg.PutTBoolean(this.HasStatus);
             msg.PutTBoolean(this.HasAccess);
