@@ -3,6 +3,7 @@ namespace RenmeNia.API.icw2bpdia
 
   using System;
   using System.Collections.Generic;
+  using System.Linq;
   using System.Windows;
 
   using RenmeNia.API.icw2elem;
@@ -76,7 +77,7 @@ namespace RenmeNia.API.icw2bpdia
 
       inst.PutSequenceREF(SeqImageRep); // ARGELEMENT
 
-      inst.PutSequenceARGHeader(SeqColorRep.Count);
+      inst.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; i++)
       {
         if (SeqColorRep[i] != null)
@@ -85,7 +86,7 @@ namespace RenmeNia.API.icw2bpdia
         }
       }
 
-      inst.PutSequenceARGHeader(SeqText.Count);
+      inst.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for (int i = 0; i < SeqText.Count; i++)
       {
         if (SeqText[i] != null)
@@ -94,7 +95,7 @@ namespace RenmeNia.API.icw2bpdia
         }
       }
 
-      inst.PutSequenceARGHeader(SeqContent.Count);
+      inst.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i = 0; i < SeqContent.Count; i++)
       {
         if (SeqContent[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 using RenmeNia.API.impl;
@@ -51,22 +52,21 @@ namespace RenmeNia.API.icw2bpdia {
 			srvMT.PutREF(this.ValDefaultImageRep);
 			srvMT.PutREF(this.ValImageRep);
 			srvMT.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-			srvMT.PutSequenceARGHeader(this.SeqColorRep.Count);
+			srvMT.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < this.SeqColorRep.Count; i++) {
 				if (this.SeqColorRep[i] != null) {
 					this.SeqColorRep[i].Marshal(srvMT);
 				}
 			}
-			srvMT.PutSequenceARGHeader(this.SeqText.Count);
+			srvMT.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 			for (int i = 0; i < this.SeqText.Count; i++) {
 				if (this.SeqText[i] != null) {
 					this.SeqText[i].Marshal(srvMT);
 				}
 			}
-			// The header carries the full count, but null entries write nothing. A null in
-			// SeqColorRep, SeqText or SeqContent therefore leaves the reader expecting one more
-			// tagged entry than the stream holds.
-			srvMT.PutSequenceARGHeader(this.SeqContent.Count);
+			// The header carries the non-null count, since null entries write nothing and the reader
+			// expects one tagged entry per counted item in SeqColorRep, SeqText or SeqContent.
+			srvMT.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 			for (int i = 0; i < this.SeqContent.Count; i++) {
 				if (this.SeqContent[i] != null) {
 					this.SeqContent[i].Marshal(srvMT);

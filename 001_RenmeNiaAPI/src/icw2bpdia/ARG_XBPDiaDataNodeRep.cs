@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -97,17 +98,17 @@ namespace RenmeNia.API.icw2bpdia
 			srvMemTelegram.PutSequenceREF(SeqImageRep);
 			// SeqColorRep, SeqText and SeqContent must be non-null here, because their Count is
 			// read without a check.
-			srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < SeqColorRep.Count; i++)
 			{
 				SeqColorRep[i]?.Marshal(srvMemTelegram);
 			}
-			srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int j = 0; j < SeqText.Count; j++)
 			{
 				SeqText[j]?.Marshal(srvMemTelegram);
 			}
-			srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for (int k = 0; k < SeqContent.Count; k++)
 			{
 				SeqContent[k]?.Marshal(srvMemTelegram);

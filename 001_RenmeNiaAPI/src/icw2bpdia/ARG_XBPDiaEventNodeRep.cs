@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol; /* SrvMemTelegram */
 using RenmeNia.API.icw2elem; /* K_ARGTAG, K_VOCL, K_ALIGN, K_ORIENTATION, K_PRESSPEC_TEXT_POSITION, K_PRESSPEC_NODE_HEIGHT, K_PRESSPEC_ONFRAME_POSITION, K_CONTASGN */
@@ -88,13 +89,13 @@ namespace RenmeNia.API.icw2bpdia
 			msg.PutREF(ValDefaultImageRep); // ValDefaultImageRep
 			msg.PutREF(ValImageRep); // ValImageRep
 			msg.PutSequenceREF(SeqImageRep); // SeqImageRep
-			// The header count is the list length. A null SeqColorRep list throws here, while null
-			// entries inside it are skipped when writing.
-			msg.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header count is the number of non-null entries. A null SeqColorRep list throws here,
+			// while null entries inside it are skipped when writing.
+			msg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for(Int32 idxSeqColorRep=0;idxSeqColorRep<SeqColorRep.Count;idxSeqColorRep++){ if(SeqColorRep[idxSeqColorRep]!=null){ SeqColorRep[idxSeqColorRep].Marshal(msg); }} // SeqColorRep
-			msg.PutSequenceARGHeader(SeqText.Count);
+			msg.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for(Int32 idxSeqText=0;idxSeqText<SeqText.Count;idxSeqText++){ if(SeqText[idxSeqText]!=null){ SeqText[idxSeqText].Marshal(msg); }} // SeqText
-			msg.PutSequenceARGHeader(SeqContent.Count);
+			msg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for(Int32 idxSeqContent=0;idxSeqContent<SeqContent.Count;idxSeqContent++){ if(SeqContent[idxSeqContent]!=null){ SeqContent[idxSeqContent].Marshal(msg); }} // SeqContent
 			msg.PutTBoolean(HasStatus); // HasStatus
 			msg.PutTBoolean(HasAccess); // HasAccess

@@ -1,6 +1,7 @@
 namespace RenmeNia.API.icw2bpdia {
   using System;
   using System.Collections.Generic;
+  using System.Linq;
   
   /// <summary>
   /// Die Klasse versorgt die Präsentation des BPEN-Diagramms mit den Eigenschaften der 
@@ -410,15 +411,15 @@ namespace RenmeNia.API.icw2bpdia {
       memTel.PutSequenceREF <RenmeNia.API.icw2meta.ARG_XImageRep> ( this.SeqImageRep );
       // The header carries the list count. SeqColorRep must not be null here, because Count is
       // read without a check.
-      memTel.PutSequenceARGHeader ( this.SeqColorRep.Count);
+      memTel.PutSequenceARGHeader ( this.SeqColorRep.Count(c => c != null));
       for (int iIdx = 0; iIdx < this.SeqColorRep.Count; iIdx++) {
         if (this.SeqColorRep [iIdx] != null) {this.SeqColorRep [iIdx].Marshal (memTel);}
       }
-      memTel.PutSequenceARGHeader ( this.SeqText.Count);
+      memTel.PutSequenceARGHeader ( this.SeqText.Count(c => c != null));
       for (int iIdx = 0; iIdx < this.SeqText.Count; iIdx++) {
         if (this.SeqText [iIdx] != null) {this.SeqText [iIdx].Marshal (memTel);}
       }
-      memTel.PutSequenceARGHeader ( this.SeqContent.Count);
+      memTel.PutSequenceARGHeader ( this.SeqContent.Count(c => c != null));
       for (int iIdx = 0; iIdx < this.SeqContent.Count; iIdx++) {
         if (this.SeqContent [iIdx] != null) {this.SeqContent [iIdx].Marshal (memTel);}
       }

@@ -107,21 +107,21 @@ namespace RenmeNia.API.icw2bpdia
    int i;
    // Each nested sequence is a count header followed by the marshalled elements. Each element
    // writes its own tag.
-   dstmemt.PutSequenceARGHeader(this.SeqColorRep.Count);
+   dstmemt.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
    for (i = 0; i < this.SeqColorRep.Count; i++)
    {
     if (this.SeqColorRep[i] != null)
      this.SeqColorRep[i].Marshal(dstmemt);
    }
 
-   dstmemt.PutSequenceARGHeader(this.SeqText.Count);
+   dstmemt.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
    for (i = 0; i < this.SeqText.Count; i++)
    {
     if (this.SeqText[i] != null)
      this.SeqText[i].Marshal(dstmemt);
    }
 
-   dstmemt.PutSequenceARGHeader(this.SeqContent.Count);
+   dstmemt.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
    for (i = 0; i < this.SeqContent.Count; i++)
    {
     if (this.SeqContent[i] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using RenmeNia.API.icw2bp;
 using RenmeNia.API.icw2elem;
@@ -86,10 +87,10 @@ public class ARG_XBPDiaProcessViewNodeRep : ARG_XBPDiaViewNodeRep
         srvMemTelegram.PutREF(ValDefaultImageRep);
         srvMemTelegram.PutREF(ValImageRep);
         srvMemTelegram.PutSequenceREF(SeqImageRep);
-        // The header carries the full Count, including null entries, but a null entry writes no
-        // body. The reader expects one tagged item per counted entry, so the lists should hold no
-        // nulls. Each list must also be non-null, or Count throws.
-        srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+        // The header carries the count of non-null entries, since a null entry writes no body and
+        // the reader expects one tagged item per counted entry. Each list must also be non-null,
+        // or Count throws.
+        srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
         for (int i = 0; i < SeqColorRep.Count; i++)
         {
             if (SeqColorRep[i] != null)
@@ -97,7 +98,7 @@ public class ARG_XBPDiaProcessViewNodeRep : ARG_XBPDiaViewNodeRep
                 SeqColorRep[i].Marshal(srvMemTelegram);
             }
         }
-        srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+        srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
         for (int i = 0; i < SeqText.Count; i++)
         {
             if (SeqText[i] != null)
@@ -105,7 +106,7 @@ public class ARG_XBPDiaProcessViewNodeRep : ARG_XBPDiaViewNodeRep
                 SeqText[i].Marshal(srvMemTelegram);
             }
         }
-        srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+        srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
         for (int i = 0; i < SeqContent.Count; i++)
         {
             if (SeqContent[i] != null)

@@ -3,6 +3,7 @@
 	// Change the desired code on the concerning M2 elements //
 	///////////////////////////////////////////////////////////
 using System;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
@@ -359,9 +360,9 @@ namespace RenmeNia.API.icw2bpdia
       telegram.PutREF(ValImageRep);
       telegram.PutSequenceREF(SeqImageRep);
 
-      // The header carries the full Count, including null slots, while only the non-null entries
-      // are marshalled. Unmarshal reads one tag and body for every counted entry.
-      telegram.PutSequenceARGHeader(SeqColorRep.Count);
+      // The header carries the count of non-null entries, which alone are marshalled. Unmarshal
+      // reads one tag and body for every counted entry.
+      telegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for(var i = 0; i < SeqColorRep.Count; i++)
       {
         if(null != SeqColorRep[i])
@@ -370,7 +371,7 @@ namespace RenmeNia.API.icw2bpdia
         }
       }
 
-      telegram.PutSequenceARGHeader(SeqText.Count);
+      telegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for(var i = 0; i < SeqText.Count; i++)
       {
         if(null != SeqText[i])
@@ -379,7 +380,7 @@ namespace RenmeNia.API.icw2bpdia
         }
       }
 
-      telegram.PutSequenceARGHeader(SeqContent.Count);
+      telegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for(var i = 0; i < SeqContent.Count; i++)
       {
         if(null != SeqContent[i])

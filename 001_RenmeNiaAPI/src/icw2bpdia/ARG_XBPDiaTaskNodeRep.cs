@@ -6,6 +6,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 using RenmeNia.API.icw2elem;
@@ -99,17 +100,17 @@ namespace RenmeNia.API.icw2bpdia {
 			tg.PutREF(ValDefaultImageRep);
 			tg.PutREF(ValImageRep);
 			tg.PutSequenceREF(SeqImageRep);
-			// The header carries the full Count, and each element then writes its own tag and
+			// The header carries the non-null count, and each such element then writes its own tag and
 			// body.
-			tg.PutSequenceARGHeader(SeqColorRep.Count);
+			tg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for(int i = 0; i < SeqColorRep.Count; i++) {
 				if(SeqColorRep[i] != null) { SeqColorRep[i].Marshal(tg); }
 			}
-			tg.PutSequenceARGHeader(SeqText.Count);
+			tg.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for(int i = 0; i < SeqText.Count; i++) {
 				if(SeqText[i] != null) { SeqText[i].Marshal(tg); }
 			}
-			tg.PutSequenceARGHeader(SeqContent.Count);
+			tg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for(int i = 0; i < SeqContent.Count; i++) {
 				if(SeqContent[i] != null) { SeqContent[i].Marshal(tg); }
 			}
