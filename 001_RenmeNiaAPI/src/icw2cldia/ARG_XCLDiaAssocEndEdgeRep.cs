@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 
@@ -74,19 +75,19 @@ namespace RenmeNia.API.icw2cldia {
 			tel.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
 			// The three element sequences use per-element tagged headers, unlike the image
 			// sequence, so each child writes its own tag and body.
-			tel.PutSequenceARGHeader(this.SeqColorRep.Count);
+			tel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 			for (int i = 0; (i < this.SeqColorRep.Count); i = (i + 1)) {
 				if ((this.SeqColorRep[i] != null)) {
 					this.SeqColorRep[i].Marshal(tel);
 				}
 			}
-			tel.PutSequenceARGHeader(this.SeqText.Count);
+			tel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 			for (int i = 0; (i < this.SeqText.Count); i = (i + 1)) {
 				if ((this.SeqText[i] != null)) {
 					this.SeqText[i].Marshal(tel);
 				}
 			}
-			tel.PutSequenceARGHeader(this.SeqContent.Count);
+			tel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 			for (int i = 0; (i < this.SeqContent.Count); i = (i + 1)) {
 				if ((this.SeqContent[i] != null)) {
 					this.SeqContent[i].Marshal(tel);

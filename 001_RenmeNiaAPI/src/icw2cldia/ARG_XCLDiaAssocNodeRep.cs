@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2model;
@@ -171,9 +172,9 @@ namespace RenmeNia.API.icw2cldia
          memTgm.PutREF (ValImageRep);
          memTgm.PutSequenceREF <ARG_XImageRep> (this.SeqImageRep);
          {
-            // The header carries the full Count, including null entries, but a null entry writes
+            // The header carries the count of non-null entries, since a null entry writes
             // no body. The reader creates one element per counted entry.
-            memTgm.PutSequenceARGHeader (this.SeqColorRep.Count);
+            memTgm.PutSequenceARGHeader (this.SeqColorRep.Count(c => c != null));
             for (int idx_2 = 0; idx_2 < this.SeqColorRep.Count; idx_2++)
             {
                 if(this.SeqColorRep[idx_2] != null)
@@ -183,7 +184,7 @@ namespace RenmeNia.API.icw2cldia
             }
          }
          {
-            memTgm.PutSequenceARGHeader (this.SeqText.Count);
+            memTgm.PutSequenceARGHeader (this.SeqText.Count(c => c != null));
             for (int idx_2 = 0; idx_2 < this.SeqText.Count; idx_2++)
             {
                 if(this.SeqText[idx_2] != null)
@@ -193,7 +194,7 @@ namespace RenmeNia.API.icw2cldia
             }
          }
          {
-            memTgm.PutSequenceARGHeader (this.SeqContent.Count);
+            memTgm.PutSequenceARGHeader (this.SeqContent.Count(c => c != null));
             for (int idx_2 = 0; idx_2 < this.SeqContent.Count; idx_2++)
             {
                 if(this.SeqContent[idx_2] != null)

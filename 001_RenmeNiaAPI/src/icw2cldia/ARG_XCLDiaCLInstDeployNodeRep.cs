@@ -9,6 +9,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 #region Cpp insertion
@@ -182,14 +183,13 @@ public override void Marshal(System.Object obj)
  sMsg.PutREF(this.ValDefaultImageRep);
  sMsg.PutREF(this.ValImageRep);
  sMsg.PutSequenceREF(this.SeqImageRep);
- // The header holds the full count, including null entries, but a null entry writes no body. A
- // list with nulls therefore puts fewer bodies on the wire than the header announces. Each of
+ // The header holds the count of non-null entries, since a null entry writes no body. Each of
  // these three lists must be non-null, because Count is read without a check.
- sMsg.PutSequenceARGHeader(this.SeqColorRep.Count);
+ sMsg.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
  for (int iObj = 0; iObj < this.SeqColorRep.Count; iObj++) if (this.SeqColorRep[iObj] != null) this.SeqColorRep[iObj].Marshal(sMsg);
- sMsg.PutSequenceARGHeader(this.SeqText.Count);
+ sMsg.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
  for (int iObj = 0; iObj < this.SeqText.Count; iObj++) if (this.SeqText[iObj] != null) this.SeqText[iObj].Marshal(sMsg);
- sMsg.PutSequenceARGHeader(this.SeqContent.Count);
+ sMsg.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
  for (int iObj = 0; iObj < this.SeqContent.Count; iObj++) if (this.SeqContent[iObj] != null) this.SeqContent[iObj].Marshal(sMsg);
  sMsg.PutTBoolean(this.HasStatus);
  sMsg.PutTBoolean(this.HasAccess);

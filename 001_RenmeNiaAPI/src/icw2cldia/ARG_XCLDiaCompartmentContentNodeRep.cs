@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -82,7 +83,7 @@ namespace RenmeNia.API.icw2cldia
             memTel.PutSequenceREF(SeqImageRep);
             // Colours, texts and content entries are written inline. Each one is preceded by a
             // count header, and each element writes its own tag.
-            memTel.PutSequenceARGHeader(SeqColorRep.Count);
+            memTel.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
             for (int i_SeqColorRep = (0); (i_SeqColorRep < SeqColorRep.Count); i_SeqColorRep = (i_SeqColorRep + 1))
             {
                 if ((SeqColorRep[i_SeqColorRep] != null))
@@ -90,7 +91,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqColorRep[i_SeqColorRep].Marshal(memTel);
                 }
             }
-            memTel.PutSequenceARGHeader(SeqText.Count);
+            memTel.PutSequenceARGHeader(SeqText.Count(c => c != null));
             for (int i_SeqText = (0); (i_SeqText < SeqText.Count); i_SeqText = (i_SeqText + 1))
             {
                 if ((SeqText[i_SeqText] != null))
@@ -98,7 +99,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqText[i_SeqText].Marshal(memTel);
                 }
             }
-            memTel.PutSequenceARGHeader(SeqContent.Count);
+            memTel.PutSequenceARGHeader(SeqContent.Count(c => c != null));
             for (int i_SeqContent = (0); (i_SeqContent < SeqContent.Count); i_SeqContent = (i_SeqContent + 1))
             {
                 if ((SeqContent[i_SeqContent] != null))

@@ -9,6 +9,7 @@ using RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.icw2cldia;
 
 using System.Collections.Generic;
+using System.Linq;
 
 /// <summary>
 /// Carries one compartment of a class-diagram node. Marshal, Unmarshal and ResolveReferences must
@@ -118,7 +119,7 @@ public class ARG_XCLDiaCompartmentNodeRep : ARG_XPRDiaNodeRep
         telegram.PutSequenceREF(this.SeqImageRep);
         // The header carries the list count. Each element then writes its own tag and data through
         // its own Marshal.
-        telegram.PutSequenceARGHeader(SeqColorRep.Count);
+        telegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
         for (int i = 0; i < SeqColorRep.Count; ++i)
         {
             if (null != SeqColorRep[i])
@@ -126,7 +127,7 @@ public class ARG_XCLDiaCompartmentNodeRep : ARG_XPRDiaNodeRep
                 SeqColorRep[i].Marshal(telegram);
             }
         }
-        telegram.PutSequenceARGHeader(SeqText.Count);
+        telegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
         for (int i = 0; i < SeqText.Count; ++i)
         {
             if (null != SeqText[i])
@@ -134,7 +135,7 @@ public class ARG_XCLDiaCompartmentNodeRep : ARG_XPRDiaNodeRep
                 SeqText[i].Marshal(telegram);
             }
         }
-        telegram.PutSequenceARGHeader(SeqContent.Count);
+        telegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
         for (int i = 0; i < SeqContent.Count; ++i)
         {
             if (null != SeqContent[i])

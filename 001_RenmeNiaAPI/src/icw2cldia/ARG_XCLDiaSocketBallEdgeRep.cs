@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2cldia
             tg.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
             // Each nested sequence is written as a count header followed by the elements, each of
             // which marshals itself together with its own tag.
-            tg.PutSequenceARGHeader(SeqColorRep.Count);
+            tg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqColorRep[i].Marshal(tg);
             }
 
-            tg.PutSequenceARGHeader(SeqText.Count);
+            tg.PutSequenceARGHeader(SeqText.Count(c => c != null));
 
             for (int i = 0; i < SeqText.Count; i++)
             {
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqText[i].Marshal(tg);
             }
 
-            tg.PutSequenceARGHeader(SeqContent.Count);
+            tg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 
             for (int i = 0; i < SeqContent.Count; i++)
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2elem;
@@ -279,10 +280,10 @@ public  K_SOCKETBALL KSocketBall
             telegram.PutSequenceREF<ARG_XImageRep>(
                 SeqImageRep
                 );
-            // The header carries the full list count, null entries included, so the reader expects
-            // that many entries.
+            // The header carries the count of non-null entries, which the reader expects
+            // to follow.
             telegram.PutSequenceARGHeader(
-                SeqColorRep.Count
+                SeqColorRep.Count(c => c != null)
                 );
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
@@ -292,7 +293,7 @@ public  K_SOCKETBALL KSocketBall
                 }
             }
             telegram.PutSequenceARGHeader(
-                SeqText.Count
+                SeqText.Count(c => c != null)
                 );
             for (int i = 0; i < SeqText.Count; i++)
             {
@@ -302,7 +303,7 @@ public  K_SOCKETBALL KSocketBall
                 }
             }
             telegram.PutSequenceARGHeader(
-                SeqContent.Count
+                SeqContent.Count(c => c != null)
                 );
             for (int i = 0; i < SeqContent.Count; i++)
             {

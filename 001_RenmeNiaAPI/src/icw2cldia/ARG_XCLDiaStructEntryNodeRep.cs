@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
@@ -77,8 +78,8 @@ namespace RenmeNia.API.icw2cldia
 			sMTelegram.PutREF(this.ValImageRep);
 			sMTelegram.PutSequenceREF(this.SeqImageRep);
 			{
-				// The header carries the full Count, but null entries write no body.
-				sMTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+				// The header carries the non-null count, since null entries write no body.
+				sMTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 				for (int iIndex = 0; iIndex < SeqColorRep.Count; iIndex++)
 				{
 					if ((SeqColorRep[iIndex]) != null)
@@ -86,7 +87,7 @@ namespace RenmeNia.API.icw2cldia
 				}
 			}
 			{
-				sMTelegram.PutSequenceARGHeader(SeqText.Count);
+				sMTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 				for (int iIndex = 0; iIndex < SeqText.Count; iIndex++)
 				{
 					if ((SeqText[iIndex]) != null)
@@ -94,7 +95,7 @@ namespace RenmeNia.API.icw2cldia
 				}
 			}
 			{
-				sMTelegram.PutSequenceARGHeader(SeqContent.Count);
+				sMTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 				for (int iIndex = 0; iIndex < SeqContent.Count; iIndex++)
 				{
 					if ((SeqContent[iIndex]) != null)

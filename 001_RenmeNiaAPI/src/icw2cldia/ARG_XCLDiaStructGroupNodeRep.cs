@@ -7,6 +7,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 namespace RenmeNia.API.icw2cldia
 {
@@ -82,7 +83,7 @@ namespace RenmeNia.API.icw2cldia
 			srvMemTelegram.PutSequenceREF(SeqImageRep);
 			// The header carries the count. Items are then written inline, one after another, in
 			// list order.
-			srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < SeqColorRep.Count; i++)
 			{
 				if (SeqColorRep[i] != null)
@@ -90,7 +91,7 @@ namespace RenmeNia.API.icw2cldia
 					SeqColorRep[i].Marshal(srvMemTelegram);
 				}
 			}
-			srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int j = 0; j < SeqText.Count; j++)
 			{
 				if (SeqText[j] != null)
@@ -98,7 +99,7 @@ namespace RenmeNia.API.icw2cldia
 					SeqText[j].Marshal(srvMemTelegram);
 				}
 			}
-			srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for (int k = 0; k < SeqContent.Count; k++)
 			{
 				if (SeqContent[k] != null)
