@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -47,14 +48,14 @@ namespace RenmeNia.API.icw2class
 
 			// Each list is written as a count header followed by that many tagged elements, so
 			// Unmarshal reads the two lists back in this same order.
-			memTel.PutSequenceARGHeader(this.SeqType.Count);
+			memTel.PutSequenceARGHeader(this.SeqType.Count(c => c != null));
 			for (int i = 0; i < this.SeqType.Count; i++) 
 			{
-				// A null element is counted in the header but writes nothing, so the reader
-				// expects one more element than the telegram holds and goes out of step with it.
+				// A null element is neither counted in the header nor written, so the reader
+				// gets exactly the elements the header announces.
 				if(this.SeqType[i] != null) this.SeqType[i].Marshal(memTel);
 			}
-			memTel.PutSequenceARGHeader(this.SeqStereotype.Count);
+			memTel.PutSequenceARGHeader(this.SeqStereotype.Count(c => c != null));
 			for (int i = 0; i < this.SeqStereotype.Count; i++) 
 			{
 				if(this.SeqStereotype[i] != null) this.SeqStereotype[i].Marshal(memTel);
@@ -163,13 +164,13 @@ namespace RenmeNia.API.icw2class
 
 			// The same layout as ARG_VisibleTemplateParameterTypes, but its elements are template
 			// elements, not template parameter classes. The two are told apart only by their tag.
-			memTel.PutSequenceARGHeader(this.SeqType.Count);
+			memTel.PutSequenceARGHeader(this.SeqType.Count(c => c != null));
 			for (int i = 0; i < this.SeqType.Count; i++) 
 			{
 				if(this.SeqType[i] != null)
 					this.SeqType[i].Marshal(memTel);
 			}
-			memTel.PutSequenceARGHeader(this.SeqStereotype.Count);
+			memTel.PutSequenceARGHeader(this.SeqStereotype.Count(c => c != null));
 			for (int i = 0; i < this.SeqStereotype.Count; i++) 
 			{
 				if(this.SeqStereotype[i] != null)
@@ -275,7 +276,7 @@ namespace RenmeNia.API.icw2class
 			memTel.PutId<CLTemplateParameter>(this.OhFormal);
 			memTel.PutId<CLTemplateParameterAbleElement>(this.OhActual);
 
-			memTel.PutSequenceARGHeader(this.SeqPar.Count);
+			memTel.PutSequenceARGHeader(this.SeqPar.Count(c => c != null));
 			for (int i = 0; i < this.SeqPar.Count; i++) 
 			{
 				if(this.SeqPar[i] != null)
@@ -472,7 +473,7 @@ namespace RenmeNia.API.icw2class
 
 			// SeqParameter holds ARG_TemplateParameterSubstitution objects, which is not the
 			// ARG_CLTemplateParameterSubstitution class defined in this file.
-			memTel.PutSequenceARGHeader(this.SeqParameter.Count);
+			memTel.PutSequenceARGHeader(this.SeqParameter.Count(c => c != null));
 			for (int i = 0; i < this.SeqParameter.Count; i++) 
 			{
 				if(this.SeqParameter[i] != null)

@@ -4,6 +4,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2class
 {
@@ -54,9 +55,9 @@ namespace RenmeNia.API.icw2class
                 return;
             telegram.PutARGTag(this, K_ARGTAG.TemplateBoundElement);
             telegram.PutId<CLTemplateAbleElement>(this.OhTemplate);
-            // The count includes null entries, but null entries write no bytes. With a null entry,
-            // the receiver expects more parameter records than are actually sent.
-            telegram.PutSequenceARGHeader(this.SeqPar.Count);
+            // The count leaves out null entries, which write no bytes, so the receiver gets
+            // as many parameter records as announced.
+            telegram.PutSequenceARGHeader(this.SeqPar.Count(c => c != null));
             for (System.Int32 i = 0; (i < this.SeqPar.Count); i = (i + 1))
             {
                 if ((this.SeqPar[i] != null))

@@ -60,8 +60,8 @@ namespace RenmeNia.API.icw2class
         // string strName 
         me.PutTString( this.StrName);
         // sequence seqPar 
-        me.PutSequenceARGHeader (this.SeqPar.Count);
-        // Null entries are counted in the header but write no body.
+        me.PutSequenceARGHeader (this.SeqPar.Count(c => c != null));
+        // Null entries are neither counted in the header nor written.
         for(int i_0=0; i_0 < this.SeqPar.Count ; i_0++)
         {
             if (this.SeqPar[i_0] != null) this.SeqPar[i_0].Marshal(me);

@@ -209,11 +209,10 @@ namespace RenmeNia.API.icw2class
             tel.PutId<CLOperation>( OhOp );
             tel.PutTString( StrDecl );
             tel.PutTString( StrName );
-            // The header carries SeqPar.Count, including null entries, but null entries write
-            // nothing, so a list holding a null produces fewer records than the header announces
-            // and the reader will consume the following fields as a parameter declaration. SeqPar
+            // The header carries the count of non-null entries in SeqPar, since null entries write
+            // nothing and the reader takes one parameter declaration per counted entry. SeqPar
             // must also be non-null here, since Count is read without a check.
-            tel.PutSequenceARGHeader( SeqPar.Count );
+            tel.PutSequenceARGHeader( SeqPar.Count(c => c != null) );
             for ( int i_SeqPar = 0; i_SeqPar < SeqPar.Count; i_SeqPar ++ )
             {
                 if ( SeqPar[i_SeqPar] != null )

@@ -2,6 +2,7 @@
 // *** DO NOT MODIFY THIS FILE ***********************************************
 
 using System;
+using System.Linq;
 
 namespace RenmeNia.API.icw2class
 {
@@ -918,11 +919,11 @@ namespace RenmeNia.API.icw2class
       memc.PutSequenceTString(this.SeqExt);
       // The header count is the list Count. Unmarshal reads exactly that many tagged records after
       // the header.
-      memc.PutSequenceARGHeader(this.SeqStereotype.Count);
+      memc.PutSequenceARGHeader(this.SeqStereotype.Count(c => c != null));
       for (int i = 0; i < SeqStereotype.Count; i++) { if (SeqStereotype[i] != null) SeqStereotype[i].Marshal(memc); }
       // The second nested sequence comes directly after the first. The reader relies on this order
       // to tell the two sequences apart.
-      memc.PutSequenceARGHeader(this.SeqExtension.Count);
+      memc.PutSequenceARGHeader(this.SeqExtension.Count(c => c != null));
       for (int i = 0; i < SeqExtension.Count; i++) { if (SeqExtension[i] != null) SeqExtension[i].Marshal(memc); }
     }
 
@@ -1125,7 +1126,7 @@ namespace RenmeNia.API.icw2class
       memc.PutId<RenmeNia.API.icw2model.MEHierarchyAble>(this.Root);
       // This header carries the number of map pairs. Each pair follows with its own
       // ExtensionStereotypeMap tag.
-      memc.PutSequenceARGHeader(this.SeqExtStereoMap.Count);
+      memc.PutSequenceARGHeader(this.SeqExtStereoMap.Count(c => c != null));
       for (int i = 0; i < SeqExtStereoMap.Count; i++) { if (SeqExtStereoMap[i] != null) SeqExtStereoMap[i].Marshal(memc); }
       // SeqFile follows the nested records. The reader must finish all the pairs before it reads
       // the strings.
