@@ -7,6 +7,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 namespace RenmeNia.API.icw2brdia
 {
@@ -76,8 +77,8 @@ namespace RenmeNia.API.icw2brdia
             srvMemTelegram.PutREF(ValImageRep);
             srvMemTelegram.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
             // Each nested sequence is written as a count header followed by the marshalled
-            // elements. Null elements are counted in the header but are not written.
-            srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+            // elements. Null elements are neither counted in the header nor written.
+            srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
                 if (SeqColorRep[i] != null)
@@ -85,7 +86,7 @@ namespace RenmeNia.API.icw2brdia
                     SeqColorRep[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+            srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
             for (int j = 0; j < SeqText.Count; j++)
             {
                 if (SeqText[j] != null)
@@ -93,7 +94,7 @@ namespace RenmeNia.API.icw2brdia
                     SeqText[j].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+            srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
             for (int k = 0; k < SeqContent.Count; k++)
             {
                 if (SeqContent[k] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -363,21 +364,20 @@ namespace RenmeNia.API.icw2brdia
 			memTel.PutREF(this.ValImageRep);
 			memTel.PutSequenceREF(this.SeqImageRep);
 			// SeqColorRep must not be null here, since Count is read without a check; the header
-			// count includes null entries.
-			memTel.PutSequenceARGHeader(this.SeqColorRep.Count);
+			// count leaves out null entries.
+			memTel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 
 
 			// marshal list attribute: 'SeqColorRep'
 			for (int i = 0; i < this.SeqColorRep.Count; i++)
 			{
-				// A null entry counts in the header but writes no body, so the reader, which
-				// expects one tagged element per counted slot, gets out of step if any entry is
-				// null.
+				// A null entry is neither counted in the header nor written, so the reader, which
+				// expects one tagged element per counted slot, stays in step.
 				if (this.SeqColorRep[i] != null)
 					this.SeqColorRep[i].Marshal(memTel);
 			}
 			// SeqText must be non-null; the same count-versus-null rule as SeqColorRep applies.
-			memTel.PutSequenceARGHeader(this.SeqText.Count);
+			memTel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 
 
 			// marshal list attribute: 'SeqText'
@@ -386,8 +386,8 @@ namespace RenmeNia.API.icw2brdia
 				if (this.SeqText[i] != null)
 					this.SeqText[i].Marshal(memTel);
 			}
-			// SeqContent must be non-null; null entries are counted but not written, as above.
-			memTel.PutSequenceARGHeader(this.SeqContent.Count);
+			// SeqContent must be non-null; null entries are neither counted nor written, as above.
+			memTel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 
 
 			// marshal list attribute: 'SeqContent'

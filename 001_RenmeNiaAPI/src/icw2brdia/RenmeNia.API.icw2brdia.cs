@@ -84,7 +84,7 @@ tgmOutput.PutREF(this.ValDefaultImageRep);
 tgmOutput.PutREF(this.ValImageRep);
 tgmOutput.PutSequenceREF(this.SeqImageRep);
 // Nested sequences are written as a count followed by each element's own tagged Marshal output.
-tgmOutput.PutSequenceARGHeader(SeqColorRep.Count);
+tgmOutput.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 for (int iobjColorRepIndex127=0; iobjColorRepIndex127<SeqColorRep.Count; iobjColorRepIndex127++)
 {
 if (SeqColorRep[iobjColorRepIndex127] != null)
@@ -92,7 +92,7 @@ if (SeqColorRep[iobjColorRepIndex127] != null)
 SeqColorRep[iobjColorRepIndex127].Marshal(tgmOutput);
 };
 }
-tgmOutput.PutSequenceARGHeader(SeqText.Count);
+tgmOutput.PutSequenceARGHeader(SeqText.Count(c => c != null));
 for (int iobjTextIndex135=0; iobjTextIndex135<SeqText.Count; iobjTextIndex135++)
 {
 if (SeqText[iobjTextIndex135] != null)
@@ -100,7 +100,7 @@ if (SeqText[iobjTextIndex135] != null)
 SeqText[iobjTextIndex135].Marshal(tgmOutput);
 };
 }
-tgmOutput.PutSequenceARGHeader(SeqContent.Count);
+tgmOutput.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 for (int iobjContentIndex143=0; iobjContentIndex143<SeqContent.Count; iobjContentIndex143++)
 {
 if (SeqContent[iobjContentIndex143] != null)

@@ -6,6 +6,7 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2db;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.impl; 
 using RenmeNia.API.srv;
@@ -75,18 +76,17 @@ namespace RenmeNia.API.icw2dbdia
 			tel.PutREF ( this.ValDefaultImageRep);
 			tel.PutREF ( this.ValImageRep);
 			tel.PutSequenceREF<ARG_XImageRep>( this.SeqImageRep);
-			// The header count includes null entries, but nothing is written for a null entry, so
-			// a list holding nulls announces more records than it sends and the reader fails to
-			// match it; these lists also must not be null, since Count is read directly.
-			tel.PutSequenceARGHeader(this.SeqColorRep.Count );
+			// The header count leaves out null entries, since nothing is written for a null entry;
+			// these lists must not be null, since Count is read directly.
+			tel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null) );
 			for(int ctr = 0 ; ctr < this.SeqColorRep.Count ; ctr++)
 				if(this.SeqColorRep[ctr] != null)
 					this.SeqColorRep[ctr].Marshal(tel);
-			tel.PutSequenceARGHeader(this.SeqText.Count );
+			tel.PutSequenceARGHeader(this.SeqText.Count(c => c != null) );
 			for(int ctr = 0 ; ctr < this.SeqText.Count ; ctr++)
 				if(this.SeqText[ctr] != null)
 					this.SeqText[ctr].Marshal(tel);
-			tel.PutSequenceARGHeader(this.SeqContent.Count );
+			tel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null) );
 			for(int ctr = 0 ; ctr < this.SeqContent.Count ; ctr++)
 				if(this.SeqContent[ctr] != null)
 					this.SeqContent[ctr].Marshal(tel);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -167,21 +168,21 @@ namespace RenmeNia.API.icw2drdia
 			tg.PutREF(this.ValDefaultImageRep);
 			tg.PutREF(this.ValImageRep);
 			tg.PutSequenceREF(this.SeqImageRep);
-			// The header holds the full list count, including null entries, and only the non-null
-			// entries are then written.
-			tg.PutSequenceARGHeader(this.SeqColorRep.Count);
+			// The header holds the count of non-null entries, and only those entries are then
+			// written.
+			tg.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 			for (int i=0; i<this.SeqColorRep.Count; i++) {
 				if ( this.SeqColorRep[i] != null) {
 					this.SeqColorRep[i].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqText.Count);
+			tg.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 			for (int i=0; i<this.SeqText.Count; i++) {
 				if ( this.SeqText[i] != null) {
 					this.SeqText[i].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqContent.Count);
+			tg.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 			for (int i=0; i<this.SeqContent.Count; i++) {
 				if ( this.SeqContent[i] != null) {
 					this.SeqContent[i].Marshal(tg);

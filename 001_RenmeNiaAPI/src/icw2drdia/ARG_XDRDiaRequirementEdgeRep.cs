@@ -276,17 +276,16 @@ namespace RenmeNia.API.icw2drdia {
       mt.PutSequenceREF(SeqImageRep);
 
       // SeqColorRep, SeqText and SeqContent must not be null here, since Count is read unguarded.
-      // The header holds the full count, including null entries, but null entries write nothing.
-      // The reader then expects one tagged argument per counted item, so a list with a null entry
-      // gives a count that no longer matches the items written.
-      mt.PutSequenceARGHeader(SeqColorRep.Count);
+      // The header holds the count of non-null entries, since null entries write nothing and
+      // the reader expects one tagged argument per counted item.
+      mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; ++i) {
         if (SeqColorRep[i] != null) {
           SeqColorRep[i].Marshal(mt);
         }
       }
 
-      mt.PutSequenceARGHeader(SeqText.Count);
+      mt.PutSequenceARGHeader(SeqText.Count(c => c != null));
 
       for (int i = 0; i < SeqText.Count; ++i) {
         if (SeqText[i] != null) {
@@ -294,7 +293,7 @@ namespace RenmeNia.API.icw2drdia {
         }
       }
 
-      mt.PutSequenceARGHeader(SeqContent.Count);
+      mt.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 
       // Each child writes its own tag and fields, so a child's layout must fit the tag it puts.
       for (int i = 0; i < SeqContent.Count; ++i) {

@@ -10,6 +10,7 @@ namespace RenmeNia.API.icw2erdia {
     using RenmeNia.API.srv.protocol;
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows;
     
     
@@ -73,21 +74,21 @@ namespace RenmeNia.API.icw2erdia {
             tel.PutREF(this.ValDefaultImageRep);
             tel.PutREF(this.ValImageRep);
             tel.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-            // The header carries the list Count, and a null list throws here. Elements are written
+            // The header carries the non-null count, and a null list throws here. Elements are written
             // inline, each one starting with its own tag.
-            tel.PutSequenceARGHeader(this.SeqColorRep.Count);
+            tel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (int i = 0; (i < this.SeqColorRep.Count); i = (i + 1)) {
                 if ((this.SeqColorRep[i]!= null)) {
                     this.SeqColorRep[i].Marshal(tel);
                 }
             }
-            tel.PutSequenceARGHeader(this.SeqText.Count);
+            tel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i = 0; (i < this.SeqText.Count); i = (i + 1)) {
                 if ((this.SeqText[i]!= null)) {
                     this.SeqText[i].Marshal(tel);
                 }
             }
-            tel.PutSequenceARGHeader(this.SeqContent.Count);
+            tel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (int i = 0; (i < this.SeqContent.Count); i = (i + 1)) {
                 if ((this.SeqContent[i]!= null)) {
                     this.SeqContent[i].Marshal(tel);

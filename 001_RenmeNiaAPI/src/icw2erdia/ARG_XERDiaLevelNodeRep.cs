@@ -147,18 +147,17 @@ namespace RenmeNia.API.icw2erdia
 			telegram.PutREF(ValImageRep);
 			telegram.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
 			// marshal argument sequences
-			telegram.PutSequenceARGHeader(SeqColorRep.Count);
-			// The header writes the full count, but null entries write nothing, so a list holding
-			// a null writes fewer elements than its header claims while Unmarshal reads a full
-			// count of elements. Sequences passed in should hold no nulls.
+			telegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
+			// The header writes the count of non-null entries, since null entries write nothing
+			// and Unmarshal reads one element per counted entry.
 			for (int i1 = 0; i1 < SeqColorRep.Count; i1++) 
 				if (SeqColorRep[i1] != null) 
 				    SeqColorRep[i1].Marshal(telegram);
-			telegram.PutSequenceARGHeader(SeqText.Count);
+			telegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int i1 = 0; i1 < SeqText.Count; i1++) 
 				if (SeqText[i1] != null) 
 				    SeqText[i1].Marshal(telegram);
-			telegram.PutSequenceARGHeader(SeqContent.Count);
+			telegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for (int i1 = 0; i1 < SeqContent.Count; i1++) 
 				if (SeqContent[i1] != null) 
 				    SeqContent[i1].Marshal(telegram);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -93,19 +94,19 @@ namespace RenmeNia.API.icw2erdia {
             memTelegram.PutSequenceREF(this.SeqImageRep);
             // Color, text and content entries are written inline, each with its own tag. This lets
             // the reader build every entry as the concrete class named by its tag.
-            memTelegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+            memTelegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 
             for (int i = 0; i < this.SeqColorRep.Count; i++) {
                 this.SeqColorRep[i]?.Marshal(memTelegram);
             }
 
-            memTelegram.PutSequenceARGHeader(this.SeqText.Count);
+            memTelegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 
             for (int i = 0; i < this.SeqText.Count; i++) {
                 this.SeqText[i]?.Marshal(memTelegram);
             }
 
-            memTelegram.PutSequenceARGHeader(this.SeqContent.Count);
+            memTelegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 
             for (int i = 0; i < this.SeqContent.Count; i++) {
                 this.SeqContent[i]?.Marshal(memTelegram);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 using RenmeNia.API.impl;
@@ -218,16 +219,16 @@ namespace RenmeNia.API.icw2erdia
 		mdh.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
 		
 		// serialize SeqColorRep
-		mdh.PutSequenceARGHeader(this.SeqColorRep.Count);
-		// The header count comes from Count, and only non-null elements are written. A reader
-		// expects one tagged element per counted entry, so the list is assumed to hold no nulls.
+		mdh.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
+		// The header count leaves out null elements, which alone are skipped, since a reader
+		// expects one tagged element per counted entry.
 		// SeqColorRep must not be null here, since Count is read without a check.
 		for(int i=0;i<this.SeqColorRep.Count;i++)
 		{if (this.SeqColorRep[i]!=null)
 		 this.SeqColorRep[i].Marshal(mdh);}
 		
 		// serialize SeqText
-		mdh.PutSequenceARGHeader(this.SeqText.Count);
+		mdh.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 		// SeqText follows the same rule as SeqColorRep. The list must be non-null, and the header
 		// count must equal the number of elements actually written.
 		for(int i=0;i<this.SeqText.Count;i++)
@@ -235,7 +236,7 @@ namespace RenmeNia.API.icw2erdia
 		 this.SeqText[i].Marshal(mdh);}
 		
 		// serialize SeqContent
-		mdh.PutSequenceARGHeader(this.SeqContent.Count);
+		mdh.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 		// SeqContent follows the same rule. Each element writes its own tag, so the reader can
 		// rebuild derived presentation types.
 		for(int i=0;i<this.SeqContent.Count;i++)

@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2gcdia;
 using RenmeNia.API.icw2gc;
@@ -184,22 +185,22 @@ namespace RenmeNia.API.icw2gcdia
           telegram.PutREF(this.ValDefaultImageRep);
           telegram.PutREF(this.ValImageRep);
           telegram.PutSequenceREF<icw2meta.ARG_XImageRep>(this.SeqImageRep);
-          // The header carries Count, including null slots, but a null slot writes no body.
-          // Unmarshal reads one tagged body for each counted entry, so a null element here puts
-          // the stream out of step. The same holds for SeqText and SeqContent below.
-          telegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+          // The header carries the count of non-null slots, since a null slot writes no body and
+          // Unmarshal reads one tagged body for each counted entry. The same holds for SeqText and
+          // SeqContent below.
+          telegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
           for (int i1 = 0; (i1 < this.SeqColorRep.Count); i1 = (i1 + 1))
           {
             if ((this.SeqColorRep[i1] != null))
               this.SeqColorRep[i1].Marshal(telegram);
           }
-          telegram.PutSequenceARGHeader(this.SeqText.Count);
+          telegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
           for (int i2 = 0; (i2 < this.SeqText.Count); i2 = (i2 + 1))
           {
             if ((this.SeqText[i2] != null))
               this.SeqText[i2].Marshal(telegram);
           }
-          telegram.PutSequenceARGHeader(this.SeqContent.Count);
+          telegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
           for (int i3 = 0; (i3 < this.SeqContent.Count); i3 = (i3 + 1))
           {
             if ((this.SeqContent[i3] != null))

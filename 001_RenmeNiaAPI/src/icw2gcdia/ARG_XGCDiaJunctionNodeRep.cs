@@ -7,6 +7,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2gcdia {
   [Serializable]
@@ -54,15 +55,15 @@ namespace RenmeNia.API.icw2gcdia {
       msg.PutREF(ValDefaultImageRep);
       msg.PutREF(ValImageRep);
       msg.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-      msg.PutSequenceARGHeader(SeqColorRep.Count);
+      msg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; i++) {
         if (SeqColorRep[i] != null) SeqColorRep[i].Marshal(msg);
       }
-      msg.PutSequenceARGHeader(SeqText.Count);
+      msg.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for (int i = 0; i < SeqText.Count; i++) {
         if (SeqText[i] != null) SeqText[i].Marshal(msg);
       }
-      msg.PutSequenceARGHeader(SeqContent.Count);
+      msg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i = 0; i < SeqContent.Count; i++) {
         if (SeqContent[i] != null) SeqContent[i].Marshal(msg);
       }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -100,22 +101,21 @@ namespace RenmeNia.API.icw2gcdia
       telegram.PutREF(this.ValDefaultImageRep);
       telegram.PutREF(this.ValImageRep);
       telegram.PutSequenceREF(this.SeqImageRep);
-      // The header carries the full count, but null elements write nothing, so the reader would
-      // expect more elements than were sent. The three nested sequences therefore need non-null
-      // elements, and the lists themselves must not be null.
-      telegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+      // The header carries the count of non-null elements, since null elements write nothing
+      // and the reader expects one element per count. The lists themselves must not be null.
+      telegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
       for (int i = 0; i < this.SeqColorRep.Count; i++)
       {
         if (this.SeqColorRep[i] != null)
           this.SeqColorRep[i].Marshal(telegram);
       }
-      telegram.PutSequenceARGHeader(this.SeqText.Count);
+      telegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
       for (int i = 0; i < this.SeqText.Count; i++)
       {
         if (this.SeqText[i] != null)
           this.SeqText[i].Marshal(telegram);
       }
-      telegram.PutSequenceARGHeader(this.SeqContent.Count);
+      telegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
       for (int i = 0; i < this.SeqContent.Count; i++)
       {
         if (this.SeqContent[i] != null)

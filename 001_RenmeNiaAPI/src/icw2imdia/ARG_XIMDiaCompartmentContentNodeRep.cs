@@ -254,17 +254,17 @@ namespace RenmeNia.API.icw2imdia
 			
 			outputTelegram.PutSequenceREF<RenmeNia.API.icw2meta.ARG_XImageRep>(SeqImageRep);
 			
-			// Each count is written before its items, but null items are skipped while still
-			// counted, so the reader expects as many records as the count says.
-			outputTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+			// Each count is written before its items and leaves out null items, which are skipped,
+			// so the reader gets as many records as the count says.
+			outputTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < SeqColorRep.Count; i++) { if(SeqColorRep[i] != null) {
 			  SeqColorRep[i].Marshal(outputTelegram); } }
 			
-			outputTelegram.PutSequenceARGHeader(SeqText.Count);
+			outputTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int i = 0; i < SeqText.Count; i++) { if(SeqText[i] != null) {
 			  SeqText[i].Marshal(outputTelegram); } }
 			
-			outputTelegram.PutSequenceARGHeader(SeqContent.Count);
+			outputTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for (int i = 0; i < SeqContent.Count; i++) { if(SeqContent[i] != null) {
 			  SeqContent[i].Marshal(outputTelegram); } }
 			outputTelegram.PutTBoolean(HasStatus);
