@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -329,8 +330,8 @@ namespace RenmeNia.API.icw2be
 				telegram.PutId<BEBehavior>(this.OhBE); 
 				telegram.PutTString(this.StrDecl); 
 				telegram.PutTString(this.StrName); 
-				// The count written here is the full list length, including any null entries.
-				telegram.PutSequenceARGHeader(this.SeqPar.Count);
+				// The count written here leaves out null entries, which write nothing.
+				telegram.PutSequenceARGHeader(this.SeqPar.Count(c => c != null));
 				for (int _idx2 = 0; _idx2 < SeqPar.Count; _idx2++)
 					{
 						if (SeqPar[_idx2] != null)
@@ -508,7 +509,7 @@ namespace RenmeNia.API.icw2be
 				telegram.PutSequenceId<ADLockAble>(this.SeqOwnLocked); 
 				// The element count is written first. Each nested value info then writes its own
 				// tag.
-				telegram.PutSequenceARGHeader(this.Seq.Count);
+				telegram.PutSequenceARGHeader(this.Seq.Count(c => c != null));
 				for (int _idx2 = 0; _idx2 < Seq.Count; _idx2++)
 					{
 						if (Seq[_idx2] != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.srv;
 using RenmeNia.API.impl;
@@ -142,17 +143,17 @@ namespace RenmeNia.API.icw2dg
 				FooterA.Marshal(argSrvMemTelegram);
 			argSrvMemTelegram.PutTString(IndexEntry1);
 			argSrvMemTelegram.PutTString(IndexEntry2);
-			// The count is taken from SeqNode.Count, so a null SeqNode throws here. An element
-			// that is null is counted but writes no body.
-			argSrvMemTelegram.PutSequenceARGHeader(SeqNode.Count);
+			// The count is taken from SeqNode, so a null SeqNode throws here. An element
+			// that is null is neither counted nor written.
+			argSrvMemTelegram.PutSequenceARGHeader(SeqNode.Count(c => c != null));
 			for(int i=0; i<SeqNode.Count; i++)
 				{
 				if(SeqNode[i]!=null)
 					SeqNode[i].Marshal(argSrvMemTelegram);
 				}		
 			// ParamValues follows the same rule as SeqNode: a null list throws, and a null element
-			// is counted but writes nothing.
-			argSrvMemTelegram.PutSequenceARGHeader(ParamValues.Count);
+			// is neither counted nor written.
+			argSrvMemTelegram.PutSequenceARGHeader(ParamValues.Count(c => c != null));
 			for(int i=0; i<ParamValues.Count; i++)
 				{
 				if(ParamValues[i]!=null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2elem;
@@ -58,10 +59,10 @@ namespace RenmeNia.API.icw2dg
       memTel.PutARGTag(this, K_ARGTAG.DocuTableCell);
       // The content sequence comes first on the wire, right after the tag; Unmarshal must read it
       // before Uuid.
-      memTel.PutSequenceARGHeader(this.SeqContent.Count);
+      memTel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
       for (int i = 0; i < this.SeqContent.Count; ++i)
       {
-        // A null content entry is counted in the header but writes no data.
+        // A null content entry is neither counted in the header nor written.
         if (this.SeqContent[i] != null) this.SeqContent[i].Marshal(memTel);
       }
       memTel.PutTString(this.Uuid);

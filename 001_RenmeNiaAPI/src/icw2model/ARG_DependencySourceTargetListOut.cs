@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -35,9 +36,9 @@ namespace RenmeNia.API.icw2model
 			if (telegram == null) return;
 			telegram.PutARGTag(this, K_ARGTAG.DependencySourceTargetListOut);
 			{
-				// The header carries Seq.Count, including null entries. Those entries are skipped
-				// below, so the count can be larger than the number of elements written.
-				telegram.PutSequenceARGHeader(Seq.Count);
+				// The header carries the count of non-null entries in Seq. Null entries are skipped
+				// below, so the count equals the number of elements written.
+				telegram.PutSequenceARGHeader(Seq.Count(c => c != null));
 				for (int i = 0 ; i < Seq.Count; i++)
 				{
 					if (Seq[i] != null)

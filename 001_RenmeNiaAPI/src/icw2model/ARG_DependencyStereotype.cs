@@ -55,15 +55,15 @@ namespace RenmeNia.API.icw2model {
             telegram.PutTString(StrType); 
             telegram.PutTString(StrBitmap); 
             telegram.PutTString(StrColor); 
-            // The count is written first and then each non-null entry. A null entry would leave
-            // the count higher than the entries that follow.
-            telegram.PutSequenceARGHeader(SeqDep.Count); 
+            // The count of non-null entries is written first and then each non-null entry, so
+            // the count equals the entries that follow.
+            telegram.PutSequenceARGHeader(SeqDep.Count(c => c != null)); 
             for (int i = 0; i < SeqDep.Count; i++) { 
                 if (SeqDep[i] != null) { SeqDep[i].Marshal(telegram); } 
             } 
             // Both lists must be non-null when Marshal runs. The default constructor makes sure of
             // this.
-            telegram.PutSequenceARGHeader(SeqDepModel.Count); 
+            telegram.PutSequenceARGHeader(SeqDepModel.Count(c => c != null)); 
             for (int i = 0; i < SeqDepModel.Count; i++) { 
                 if (SeqDepModel[i] != null) { SeqDepModel[i].Marshal(telegram); } 
             } 

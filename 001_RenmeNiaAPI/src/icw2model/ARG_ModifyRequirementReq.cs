@@ -1,5 +1,6 @@
 namespace RenmeNia.API.icw2model {
 	using System;
+	using System.Linq;
 	using RenmeNia.API;
 	using RenmeNia.API.srv;
 	using RenmeNia.API.srv.protocol;
@@ -51,9 +52,8 @@ namespace RenmeNia.API.icw2model {
 			tgm.PutTString(StrId);
 			tgm.PutTString(StrStereo);
 			tgm.PutTString(StrStUUID);
-			// The header counts every slot, null items included, but null items write no body; a
-			// list holding nulls yields fewer bodies than the header announces.
-			tgm.PutSequenceARGHeader(SeqValue.Count);
+			// The header counts only the non-null slots, since null items write no body.
+			tgm.PutSequenceARGHeader(SeqValue.Count(c => c != null));
 			for (var i=0; i < SeqValue.Count; i++) {
 				if (SeqValue[i] != null)
 					SeqValue[i].Marshal(tgm);
