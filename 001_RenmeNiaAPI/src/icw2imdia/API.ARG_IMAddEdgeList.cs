@@ -103,8 +103,8 @@ namespace RenmeNia.API.icw2imdia
             _SrvMemTelegram.PutARGTag(this, K_ARGTAG.IMAddEdgeList);
             _SrvMemTelegram.PutSequenceId<ADClientAble>(this._seqSel);
             // The parse is case-sensitive and throws when the type name is not a K_VOCL member; a
-            // null type throws as well.
-            _SrvMemTelegram.PutEnum<K_VOCL>(((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this._kVOclPres.Name, false))));
+            // null type is sent as K_VOCL.NULL.
+            _SrvMemTelegram.PutEnum<K_VOCL>(this._kVOclPres == null ? K_VOCL.NULL : ((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this._kVOclPres.Name, false))));
             _SrvMemTelegram.PutTBoolean(this._isDirParent);
             _SrvMemTelegram.PutTBoolean(this._addNode);
         }

@@ -228,10 +228,10 @@ namespace RenmeNia.API.icw2imdia
 			
 			
 			// The pres and model kinds travel as K_VOCL values named after the CLR type, so each
-			// Type's Name must be a K_VOCL member or Enum.Parse throws.
-			outputTelegram.PutEnum<RenmeNia.API.icw2elem.K_VOCL>((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclPres.Name));
+			// Type's Name must be a K_VOCL member or Enum.Parse throws; a null Type is sent as K_VOCL.NULL.
+			outputTelegram.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(KVOclPres == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclPres.Name));
 		
-			outputTelegram.PutEnum<RenmeNia.API.icw2elem.K_VOCL>((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclModel.Name));
+			outputTelegram.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(KVOclModel == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclModel.Name));
 			
 			outputTelegram.PutTString(StrUUIDPres);
 			outputTelegram.PutSequenceTString(SeqUUIDModel);

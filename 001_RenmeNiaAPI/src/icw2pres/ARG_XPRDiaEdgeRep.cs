@@ -193,9 +193,9 @@ namespace RenmeNia.API.icw2pres
       iBuffer.PutId<PRPresElement>(this.OhPres);
       iBuffer.PutSequenceId<MEModelElement>(this.SeqModel);
       // The type is sent as the K_VOCL member whose name equals the type's simple name. Enum.Parse
-      // throws ArgumentException when no member has that name.
-      iBuffer.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-      iBuffer.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+      // throws ArgumentException when no member has that name; a null type is sent as K_VOCL.NULL.
+      iBuffer.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+      iBuffer.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
       iBuffer.PutTString(this.StrUUIDPres);
       iBuffer.PutSequenceTString(this.SeqUUIDModel);
       iBuffer.PutTString(this.StrHashCode);

@@ -211,9 +211,9 @@ namespace RenmeNia.API.icw2pres
       tg.PutId <PRPresElement> (OhPres);
       tg.PutSequenceId <MEModelElement> (SeqModel);
       // The class type is written by its simple type name. Parsing fails unless that name equals a
-      // K_VOCL member name. Unmarshal maps the enum back to a type with M2TypeHelper.
-      tg.PutEnum <K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name));
-      tg.PutEnum <K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name));
+      // K_VOCL member name; a null type is sent as K_VOCL.NULL. Unmarshal maps the enum back with M2TypeHelper.
+      tg.PutEnum <K_VOCL> (KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name));
+      tg.PutEnum <K_VOCL> (KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name));
       tg.PutTString (StrUUIDPres);
       tg.PutSequenceTString (SeqUUIDModel);
       tg.PutTString (StrHashCode);

@@ -81,10 +81,10 @@ namespace RenmeNia.API.icw2pres
                         tgTrunk.PutId<PRPresElement>(this.OhPres);
                         tgTrunk.PutSequenceId<MEModelElement>(this.SeqModel);
                         // Only the Name of the Type is sent, so it must exactly match a K_VOCL
-                        // member name. Otherwise Enum.Parse throws ArgumentException. On reading,
-                        // M2TypeHelper.GetTypeOf maps the enum back to a Type.
-                        tgTrunk.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-                        tgTrunk.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+                        // member name. Otherwise Enum.Parse throws ArgumentException. A null Type is
+                        // sent as K_VOCL.NULL. On reading, M2TypeHelper.GetTypeOf maps the enum back to a Type.
+                        tgTrunk.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+                        tgTrunk.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
                         tgTrunk.PutTString(this.StrUUIDPres);
                         tgTrunk.PutSequenceTString(this.SeqUUIDModel);
                         tgTrunk.PutTString(this.StrHashCode);
