@@ -143,9 +143,9 @@ namespace RenmeNia.API.icw2acdia
       obm.PutId<PRPresElement>(OhPres);
       obm.PutSequenceId<MEModelElement>(SeqModel);
       // The vocabulary is sent as an enum named like the Type, so KVOclPres.Name must match a
-      // K_VOCL member. Enum.Parse throws if it does not, and a null Type fails before any write.
-      obm.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-      obm.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+      // K_VOCL member. Enum.Parse throws if it does not, and a null Type is sent as K_VOCL.NULL.
+      obm.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+      obm.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
       obm.PutTString(StrUUIDPres);
       obm.PutSequenceTString(SeqUUIDModel);
       obm.PutTString(StrHashCode);

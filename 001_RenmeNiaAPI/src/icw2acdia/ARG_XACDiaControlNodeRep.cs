@@ -201,9 +201,9 @@ namespace RenmeNia.API.icw2acdia {
             Tgr.PutSequenceId<MEModelElement>( SeqModel );
 
             //Enum typeof(KVOclPres)
-            Tgr.PutEnum( (K_VOCL)Enum.Parse( typeof( K_VOCL ), this.KVOclPres.Name ) ); 
+            Tgr.PutEnum( this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse( typeof( K_VOCL ), this.KVOclPres.Name ) ); 
             //Enum typeof(KVOclModel)
-            Tgr.PutEnum( (K_VOCL)Enum.Parse( typeof( K_VOCL ), this.KVOclModel.Name ) );
+            Tgr.PutEnum( this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse( typeof( K_VOCL ), this.KVOclModel.Name ) );
             Tgr.PutTString( StrUUIDPres );
             Tgr.PutSequenceTString( SeqUUIDModel );
             Tgr.PutTString( StrHashCode );

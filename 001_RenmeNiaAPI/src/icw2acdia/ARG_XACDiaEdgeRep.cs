@@ -136,8 +136,8 @@ namespace RenmeNia.API.icw2acdia
       // Writes the type by its name as a K_VOCL value. Enum.Parse throws if a type's name has no
       // K_VOCL member of the same name. Unmarshal maps the value back to a Type through
       // M2TypeHelper.
-      mt.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-      mt.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+      mt.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+      mt.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
       mt.PutTString(StrUUIDPres);
       mt.PutSequenceTString(SeqUUIDModel);
       mt.PutTString(StrHashCode);

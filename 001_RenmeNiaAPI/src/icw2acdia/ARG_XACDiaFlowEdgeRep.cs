@@ -42,8 +42,8 @@ namespace RenmeNia.API.icw2acdia
 
       mt.PutId<PRPresElement>(OhPres);
       mt.PutSequenceId<MEModelElement>(SeqModel);
-      mt.PutEnum<K_VOCL>(((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name,false)));
-      mt.PutEnum<K_VOCL>(((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name,false)));
+      mt.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name,false)));
+      mt.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name,false)));
       mt.PutTString(StrUUIDPres);
       mt.PutSequenceTString(SeqUUIDModel);
       mt.PutTString(StrHashCode);

@@ -44,8 +44,8 @@ namespace RenmeNia.API.icw2acdia {
             // The type is sent as the K_VOCL member whose name equals the type's simple name.
             // Enum.Parse throws ArgumentException if no member has that exact name. Unmarshal maps
             // it back with M2TypeHelper.GetTypeOf.
-            ctx.PutEnum(((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), KVOclPres.Name))));
-            ctx.PutEnum(((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), KVOclModel.Name))));
+            ctx.PutEnum(KVOclPres == null ? K_VOCL.NULL : ((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), KVOclPres.Name))));
+            ctx.PutEnum(KVOclModel == null ? K_VOCL.NULL : ((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), KVOclModel.Name))));
             ctx.PutTString(this.StrUUIDPres);
             ctx.PutSequenceTString(this.SeqUUIDModel);
             ctx.PutTString(this.StrHashCode);

@@ -104,8 +104,8 @@ namespace RenmeNia.API.icw2acdia
 			mt.PutSequenceId<MEModelElement>(SeqModel);
 			// Parse throws if the type's Name is not also a K_VOCL member name, so KVOclPres and
 			// KVOclModel must be types whose names match that enum exactly.
-			mt.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-			mt.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+			mt.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+			mt.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 			mt.PutTString(StrUUIDPres);
 			mt.PutSequenceTString(SeqUUIDModel);
 			mt.PutTString(StrHashCode);

@@ -203,10 +203,10 @@ namespace RenmeNia.API.icw2acdia
             mt.PutId(this.OhPres);
             mt.PutSequenceId(this.SeqModel);
             // The vocabulary type is sent as the K_VOCL member whose name equals the type's name.
-            // Enum.Parse throws if no member has that name, and a null KVOclPres throws before
-            // that.
-            mt.PutEnum((global::RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(global::RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name));
-            mt.PutEnum((global::RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(global::RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name));
+            // Enum.Parse throws if no member has that name, and a null KVOclPres is sent as
+            // K_VOCL.NULL.
+            mt.PutEnum(this.KVOclPres == null ? global::RenmeNia.API.icw2elem.K_VOCL.NULL : (global::RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(global::RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name));
+            mt.PutEnum(this.KVOclModel == null ? global::RenmeNia.API.icw2elem.K_VOCL.NULL : (global::RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(global::RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name));
             mt.PutTString(this.StrUUIDPres);
             mt.PutSequenceTString(this.SeqUUIDModel);
             mt.PutTString(this.StrHashCode);

@@ -175,10 +175,10 @@ namespace RenmeNia.API.icw2acdia {
             // KVOclPres is written as the K_VOCL member named like the type. A type whose name is
             // not a K_VOCL member makes Enum.Parse throw ArgumentException.
             mb.PutEnum(
-                (K_VOCL)Enum.Parse(
+                this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(
                 typeof(K_VOCL), this.KVOclPres.Name));
             mb.PutEnum(
-                (K_VOCL)Enum.Parse(
+                this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(
                  typeof(K_VOCL), this.KVOclModel.Name));
             mb.PutTString(this.StrUUIDPres);
             mb.PutSequenceTString(this.SeqUUIDModel);

@@ -56,8 +56,8 @@ namespace RenmeNia.API.icw2acdia
             // The type's simple Name must equal a K_VOCL member name. For example, a type named
             // Foo becomes K_VOCL.Foo. If no member matches, Enum.Parse throws ArgumentException
             // and nothing after this point is written.
-            msg.PutEnum((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name));
-            msg.PutEnum((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name));
+            msg.PutEnum(this.KVOclPres == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name));
+            msg.PutEnum(this.KVOclModel == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name));
             msg.PutTString(this.StrUUIDPres);
             msg.PutSequenceTString(this.SeqUUIDModel);
             msg.PutTString(this.StrHashCode);

@@ -43,9 +43,9 @@ namespace RenmeNia.API.icw2bp
 
             rt.PutARGTag(this, K_ARGTAG.BPFlowElementToCreateByVOcl);
             // Sends the type by its simple name, parsed as a K_VOCL member. Enum.Parse throws if
-            // the name has no matching member, and a null KVOclFlowElement throws before anything
-            // is parsed.
-            rt.PutEnum((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclFlowElement.Name));
+            // the name has no matching member, and a null KVOclFlowElement is sent as
+            // K_VOCL.NULL.
+            rt.PutEnum(KVOclFlowElement == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclFlowElement.Name));
             rt.PutId(OhSel);
             rt.PutTPoint(Position);
         }

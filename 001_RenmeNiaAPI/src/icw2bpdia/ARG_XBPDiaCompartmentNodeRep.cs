@@ -58,8 +58,8 @@ namespace RenmeNia.API.icw2bpdia
       inst.PutId(OhPres); // ARGELEMENT
       inst.PutSequenceId(SeqModel); // ARGELEMENT
 
-      inst.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name)); // ARGATTRIBUTE
-      inst.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name)); // ARGATTRIBUTE
+      inst.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name)); // ARGATTRIBUTE
+      inst.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name)); // ARGATTRIBUTE
       inst.PutTString(StrUUIDPres); // ARGATTRIBUTE
       inst.PutSequenceTString(SeqUUIDModel); // ARGATTRIBUTE
 

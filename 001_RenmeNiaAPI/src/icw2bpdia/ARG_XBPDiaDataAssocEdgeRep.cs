@@ -35,8 +35,8 @@ namespace RenmeNia.API.icw2bpdia {
 			// The enum value is found by the simple name of the stored Type, so each type kept in
 			// KVOclPres or KVOclModel needs a K_VOCL member with exactly that name. Otherwise
 			// Enum.Parse throws and nothing after the tag is written.
-			srvMT.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-			srvMT.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+			srvMT.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+			srvMT.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
 			srvMT.PutTString(this.StrUUIDPres);
 			srvMT.PutSequenceTString(this.SeqUUIDModel);
 			srvMT.PutTString(this.StrHashCode);

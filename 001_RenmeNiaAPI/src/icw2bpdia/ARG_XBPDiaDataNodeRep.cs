@@ -81,8 +81,8 @@ namespace RenmeNia.API.icw2bpdia
 			// The VOCL type is sent as the K_VOCL member whose name equals the type's name.
 			// Enum.Parse throws if no such member exists. Unmarshal maps the value back with
 			// M2TypeHelper.GetTypeOf.
-			srvMemTelegram.PutEnum((icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), KVOclPres.Name));
-			srvMemTelegram.PutEnum((icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), KVOclModel.Name));
+			srvMemTelegram.PutEnum(KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), KVOclPres.Name));
+			srvMemTelegram.PutEnum(KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), KVOclModel.Name));
 			srvMemTelegram.PutTString(StrUUIDPres);
 			srvMemTelegram.PutSequenceTString(SeqUUIDModel);
 			srvMemTelegram.PutTString(StrHashCode);

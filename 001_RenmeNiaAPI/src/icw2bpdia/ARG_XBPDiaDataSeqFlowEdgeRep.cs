@@ -47,8 +47,8 @@ namespace RenmeNia.API.icw2bpdia
       // The enum is rebuilt from the type's Name with Enum.Parse. The Name must match a K_VOCL
       // member exactly, case included, or ArgumentException is thrown and nothing more is written.
       // Unmarshal maps it back with M2TypeHelper.GetTypeOf.
-      telegram.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclPres.Name)); // KVOclPres
-      telegram.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclModel.Name)); // KVOclModel
+      telegram.PutEnum<icw2elem.K_VOCL>(KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclPres.Name)); // KVOclPres
+      telegram.PutEnum<icw2elem.K_VOCL>(KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclModel.Name)); // KVOclModel
 
       telegram.PutTString(StrUUIDPres); // StrUUIDPres
       telegram.PutSequenceTString(SeqUUIDModel); // SeqUUIDModel

@@ -73,9 +73,9 @@ namespace RenmeNia.API.icw2bpdia
 			msg.PutSequenceId(SeqModel); // SeqModel
 			// Enum.Parse maps the CLR type to the K_VOCL member with the same name,
 			// case-sensitively. A type whose Name has no matching member throws ArgumentException,
-			// and a null KVOclPres or KVOclModel throws before anything is parsed.
-			msg.PutEnum((K_VOCL)System.Enum.Parse(typeof(K_VOCL),KVOclPres.Name,false)); // KVOclPres
-			msg.PutEnum((K_VOCL)System.Enum.Parse(typeof(K_VOCL),KVOclModel.Name,false)); // KVOclModel
+			// and a null KVOclPres or KVOclModel is sent as K_VOCL.NULL.
+			msg.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL),KVOclPres.Name,false)); // KVOclPres
+			msg.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL),KVOclModel.Name,false)); // KVOclModel
 			msg.PutTString(StrUUIDPres); // StrUUIDPres
 			msg.PutSequenceTString(SeqUUIDModel); // SeqUUIDModel
 			msg.PutTString(StrHashCode); // StrHashCode

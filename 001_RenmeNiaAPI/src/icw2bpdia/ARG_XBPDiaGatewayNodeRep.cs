@@ -390,10 +390,10 @@ namespace RenmeNia.API.icw2bpdia {
       memTel.PutSequenceId <RenmeNia.API.icw2model.MEModelElement> ( this.SeqModel );
       // Enum.Parse matches the Type's Name against the K_VOCL member names, with case ignoring
       // turned off. A type whose name is not a member throws ArgumentException, and a null
-      // KVOclPres throws NullReferenceException. Unmarshal turns the value back into a Type
+      // KVOclPres is sent as K_VOCL.NULL. Unmarshal turns the value back into a Type
       // through M2TypeHelper.GetTypeOf, so both mappings have to agree.
-      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name, false));
-      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name, false));
+      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( this.KVOclPres == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name, false));
+      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( this.KVOclModel == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name, false));
       memTel.PutTString ( this.StrUUIDPres );
       memTel.PutSequenceTString ( this.SeqUUIDModel );
       memTel.PutTString ( this.StrHashCode );

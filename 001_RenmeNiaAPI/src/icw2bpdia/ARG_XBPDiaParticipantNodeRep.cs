@@ -81,8 +81,8 @@ namespace RenmeNia.API.icw2bpdia
    // The vocabulary types are sent by their type name parsed as a K_VOCL member. For example, a
    // type named X becomes K_VOCL.X. Enum.Parse throws ArgumentException if the name is not a
    // member of K_VOCL.
-   dstmemt.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-   dstmemt.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+   dstmemt.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+   dstmemt.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
 
    dstmemt.PutTString(this.StrUUIDPres);
    dstmemt.PutSequenceTString(this.SeqUUIDModel);

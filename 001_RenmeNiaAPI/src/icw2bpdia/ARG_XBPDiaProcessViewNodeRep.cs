@@ -70,8 +70,8 @@ public class ARG_XBPDiaProcessViewNodeRep : ARG_XBPDiaViewNodeRep
         srvMemTelegram.PutSequenceId<MEModelElement>(SeqModel);
         // The stored value is a Type, but the wire carries a K_VOCL enum taken from the type's
         // simple name. A type whose Name has no matching K_VOCL member makes Enum.Parse throw.
-        srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-        srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+        srvMemTelegram.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+        srvMemTelegram.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
         srvMemTelegram.PutTString(StrUUIDPres);
         srvMemTelegram.PutSequenceTString(SeqUUIDModel);
         srvMemTelegram.PutTString(StrHashCode);

@@ -72,9 +72,9 @@ namespace RenmeNia.API.icw2bpdia
 			// Enum.Parse looks up the type's short name in K_VOCL with a case-sensitive match. It
 			// throws ArgumentException if there is no member of that name. Unmarshal maps the
 			// value back to a Type through M2TypeHelper.
-			mem.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+			mem.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
 
-			mem.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+			mem.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 
 			mem.PutTString(StrUUIDPres);
 

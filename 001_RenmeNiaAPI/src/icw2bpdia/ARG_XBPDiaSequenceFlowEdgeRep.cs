@@ -137,8 +137,8 @@ namespace RenmeNia.API.icw2bpdia {
       // The presentation type travels as a K_VOCL member whose name must equal the Type's Name
       // exactly, since ignoreCase is false. A type with no matching member makes Enum.Parse throw.
       // Unmarshal maps the enum back to a Type through M2TypeHelper.
-      memBuf.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-      memBuf.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+      memBuf.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+      memBuf.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
       memBuf.PutTString(StrUUIDPres);
       memBuf.PutSequenceTString(SeqUUIDModel);
       memBuf.PutTString(StrHashCode);

@@ -342,8 +342,8 @@ namespace RenmeNia.API.icw2bpdia
       // The VOCL kind is sent as a K_VOCL enum member parsed from the simple name of the stored
       // System.Type. The type's name must therefore equal a K_VOCL member name, or Enum.Parse
       // throws. Unmarshal turns the member back into a Type through M2TypeHelper.GetTypeOf.
-      telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-      telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+      telegram.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+      telegram.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
       telegram.PutTString(StrUUIDPres);
       telegram.PutSequenceTString(SeqUUIDModel);
       telegram.PutTString(StrHashCode);

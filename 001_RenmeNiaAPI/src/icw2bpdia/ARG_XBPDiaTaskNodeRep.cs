@@ -84,9 +84,9 @@ namespace RenmeNia.API.icw2bpdia {
 			tg.PutId(OhPres);
 			tg.PutSequenceId(SeqModel);
 			// Enum.Parse throws ArgumentException if the type's Name matches no K_VOCL member.
-			// KVOclPres and KVOclModel are dereferenced here without a null check.
-			tg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-			tg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			// A null KVOclPres or KVOclModel is sent as K_VOCL.NULL.
+			tg.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			tg.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 			tg.PutTString(this.StrUUIDPres);
 			tg.PutSequenceTString(this.SeqUUIDModel);
 			tg.PutTString(this.StrHashCode);

@@ -83,9 +83,9 @@ namespace RenmeNia.API.icw2bpdia
       srvmemtel.PutId<PRPresElement>(OhPres);
       srvmemtel.PutSequenceId<MEModelElement>(SeqModel);
       // Sends the Type's Name as a K_VOCL member. The name must match an enum member exactly, or
-      // Enum.Parse throws ArgumentException. A null type fails here with a NullReferenceException.
-      srvmemtel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-      srvmemtel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+      // Enum.Parse throws ArgumentException. A null type is sent as K_VOCL.NULL.
+      srvmemtel.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+      srvmemtel.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
       srvmemtel.PutTString(StrUUIDPres);
       srvmemtel.PutSequenceTString(SeqUUIDModel);
       srvmemtel.PutTString(StrHashCode);
