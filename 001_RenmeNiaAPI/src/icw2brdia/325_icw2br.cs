@@ -111,8 +111,8 @@ namespace RenmeNia.API.icw2brdia
 			tl.PutId<BRResourceRel>(this.OhResourceRel);
 			// Maps the type to the K_VOCL member with the same simple name. For example, a type
 			// named BRDia becomes K_VOCL.BRDia. A type with no matching member makes Enum.Parse
-			// throw, and a null type throws before anything is written after the relationship id.
-			tl.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+			// throw, and a null type is sent as K_VOCL.NULL.
+			tl.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
 			tl.PutId<BRDiaResourceNode>(this.OhNodeSrc);
 			tl.PutId<BRDiaResourceNode>(this.OhNodeTrg);
 			// When true, the flag asks the server to skip the add if such an edge is already
@@ -168,8 +168,8 @@ namespace RenmeNia.API.icw2brdia
 			tl.PutARGTag(this, K_ARGTAG.BRDiaAddNode);
 			tl.PutId<BRResource>(this.OhResource);
 			// Same name-based type-to-K_VOCL mapping as for edges, with the same failure on an
-			// unknown or null type.
-			tl.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+			// unknown type and K_VOCL.NULL for a null one.
+			tl.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
 			tl.PutTBoolean(this.AllowMultiple);
 			tl.PutTPoint(this.Position);
 			tl.PutTPoint(this.Size);

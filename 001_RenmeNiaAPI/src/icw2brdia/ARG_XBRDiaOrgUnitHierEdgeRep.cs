@@ -59,8 +59,8 @@ namespace RenmeNia.API.icw2brdia
             // The element type is sent by its type name. The name must match a K_VOCL member
             // exactly, including case, or Enum.Parse throws an ArgumentException. Unmarshal turns
             // the member back into a type through M2TypeHelper.
-            srvMemTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-            srvMemTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+            srvMemTelegram.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+            srvMemTelegram.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
             srvMemTelegram.PutTString(StrUUIDPres);
             srvMemTelegram.PutSequenceTString(SeqUUIDModel);
             srvMemTelegram.PutTString(StrHashCode);

@@ -344,10 +344,10 @@ namespace RenmeNia.API.icw2brdia
 			memTel.PutSequenceId(this.SeqModel);
 			// The presentation type travels as a K_VOCL enum found by the type's simple name, so
 			// Enum.Parse throws if KVOclPres names a type with no K_VOCL member of the same name.
-			memTel.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclPres.Name));
+			memTel.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclPres.Name));
 			// Same name-based mapping for the model type; Unmarshal reverses it through
 			// M2TypeHelper.GetTypeOf.
-			memTel.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclModel.Name));
+			memTel.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclModel.Name));
 			memTel.PutTString(this.StrUUIDPres);
 			memTel.PutSequenceTString(this.SeqUUIDModel);
 			memTel.PutTString(this.StrHashCode);

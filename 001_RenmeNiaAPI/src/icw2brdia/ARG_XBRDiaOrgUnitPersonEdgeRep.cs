@@ -70,8 +70,8 @@ namespace RenmeNia.API.icw2brdia {
       // The type's simple name must exactly match a K_VOCL member name. Otherwise Enum.Parse
       // throws ArgumentException and nothing after this point is written. Unmarshal maps the enum
       // back to a Type through M2TypeHelper.
-      srvcall.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-      srvcall.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+      srvcall.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+      srvcall.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
       srvcall.PutTString(this.StrUUIDPres);
       srvcall.PutSequenceTString(this.SeqUUIDModel);
       srvcall.PutTString(this.StrHashCode);

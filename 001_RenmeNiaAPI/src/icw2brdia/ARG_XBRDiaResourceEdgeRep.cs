@@ -178,10 +178,10 @@ namespace RenmeNia.API.icw2brdia
 			// Ids go out without their content. The receiver resolves them through its SrvContext.
 			telegram.PutSequenceId<MEModelElement>(SeqModel);
 			// The Type is converted to a K_VOCL member by its simple name. A type whose name is
-			// not a member of K_VOCL makes Enum.Parse throw, and a null Type throws before
-			// anything is parsed.
-			telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-			telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			// not a member of K_VOCL makes Enum.Parse throw, and a null Type is sent as
+			// K_VOCL.NULL.
+			telegram.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			telegram.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 			telegram.PutTString(StrUUIDPres);
 			telegram.PutSequenceTString(SeqUUIDModel);
 			telegram.PutTString(StrHashCode);

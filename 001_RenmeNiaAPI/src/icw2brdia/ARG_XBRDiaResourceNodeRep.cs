@@ -79,8 +79,8 @@ namespace RenmeNia.API.icw2brdia
             // The type is sent by its simple Name as a K_VOCL member. The match is case-sensitive,
             // and Enum.Parse throws ArgumentException if no member has that name. Unmarshal maps
             // the member back to a type through M2TypeHelper.GetTypeOf.
-            tel.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-            tel.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+            tel.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+            tel.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
             tel.PutTString(this.StrUUIDPres);
             tel.PutSequenceTString(this.SeqUUIDModel);
             tel.PutTString(this.StrHashCode);

@@ -66,8 +66,8 @@ tgmOutput.PutSequenceId(this.SeqModel);
 // The Type is sent as the K_VOCL member whose name equals the type's Name. Enum.Parse throws
 // ArgumentException when no member has that name. Unmarshal maps the value back with
 // M2TypeHelper.GetTypeOf.
-tgmOutput.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-tgmOutput.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+tgmOutput.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+tgmOutput.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
 tgmOutput.PutTString(this.StrUUIDPres);
 tgmOutput.PutSequenceTString(this.SeqUUIDModel);
 tgmOutput.PutTString(this.StrHashCode);

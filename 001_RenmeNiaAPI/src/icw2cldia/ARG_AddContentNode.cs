@@ -41,7 +41,7 @@ public class ARG_AddContentNode : SrvMarshalAble<ARG_AddContentNode>
 		srvMemTelegram.PutARGTag(this, K_ARGTAG.AddContentNode);
 		// The enum value is found by parsing the type's simple name, so KVOcl must be a type whose
 		// Name matches a K_VOCL member exactly, or Enum.Parse throws.
-		srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
+		srvMemTelegram.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
 		srvMemTelegram.PutId(OhElem);
 		srvMemTelegram.PutTPoint(PtPos);
     }

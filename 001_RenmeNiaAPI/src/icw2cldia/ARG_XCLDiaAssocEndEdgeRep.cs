@@ -58,8 +58,8 @@ namespace RenmeNia.API.icw2cldia {
 			tel.PutSequenceId<MEModelElement>(this.SeqModel);
 			// The type's simple name must equal a K_VOCL member name, or Enum.Parse throws and the
 			// telegram is left half written.
-			tel.PutEnum(((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
-			tel.PutEnum(((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
+			tel.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : ((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
+			tel.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : ((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
 			tel.PutTString(this.StrUUIDPres);
 			tel.PutSequenceTString(this.SeqUUIDModel);
 			tel.PutTString(this.StrHashCode);

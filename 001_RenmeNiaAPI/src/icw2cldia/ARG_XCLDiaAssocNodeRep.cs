@@ -152,10 +152,10 @@ namespace RenmeNia.API.icw2cldia
          memTgm.PutId <PRPresElement> (this.OhPres);
          memTgm.PutSequenceId <MEModelElement> (this.SeqModel);
          // The CLR type is sent as the K_VOCL member whose name equals the type's simple Name. A
-         // type with no member of that name makes Enum.Parse throw, and a null type fails on
-         // reading Name. Unmarshal reverses this step with M2TypeHelper.GetTypeOf.
-         memTgm.PutEnum <K_VOCL> ((K_VOCL) System.Enum.Parse (typeof (K_VOCL), this.KVOclPres.Name));
-         memTgm.PutEnum <K_VOCL> ((K_VOCL) System.Enum.Parse (typeof (K_VOCL), this.KVOclModel.Name));
+         // type with no member of that name makes Enum.Parse throw, and a null type is sent
+         // as K_VOCL.NULL. Unmarshal reverses this step with M2TypeHelper.GetTypeOf.
+         memTgm.PutEnum <K_VOCL> (this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) System.Enum.Parse (typeof (K_VOCL), this.KVOclPres.Name));
+         memTgm.PutEnum <K_VOCL> (this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) System.Enum.Parse (typeof (K_VOCL), this.KVOclModel.Name));
          memTgm.PutTString (this.StrUUIDPres);
          memTgm.PutSequenceTString (this.SeqUUIDModel);
          memTgm.PutTString (this.StrHashCode);

@@ -165,9 +165,9 @@ public override void Marshal(System.Object obj)
  sMsg.PutId(this.OhPres);
  sMsg.PutSequenceId(this.SeqModel);
  // The VOCL is held as a System.Type and sent as the enum member with the same name. Parse throws
- // if the type name has no matching K_VOCL member, and it also throws on a null type.
- sMsg.PutEnum((icw2elem.K_VOCL) System.Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name, false));
- sMsg.PutEnum((icw2elem.K_VOCL) System.Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name, false));
+ // if the type name has no matching K_VOCL member, and a null type is sent as K_VOCL.NULL.
+ sMsg.PutEnum(this.KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL) System.Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name, false));
+ sMsg.PutEnum(this.KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL) System.Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name, false));
  sMsg.PutTString(this.StrUUIDPres);
  sMsg.PutSequenceTString(this.SeqUUIDModel);
  sMsg.PutTString(this.StrHashCode);

@@ -64,8 +64,8 @@ namespace RenmeNia.API.icw2cldia
             // The VOCL enum value is looked up by the simple name of the type, so the type name
             // must equal a K_VOCL member name. For example, a type named MMClass maps only if
             // K_VOCL has a member MMClass. Enum.Parse throws ArgumentException if it has none.
-            memTel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            memTel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            memTel.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            memTel.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             memTel.PutTString(StrUUIDPres);
             memTel.PutSequenceTString(SeqUUIDModel);
             memTel.PutTString(StrHashCode);

@@ -100,8 +100,8 @@ public class ARG_XCLDiaCompartmentNodeRep : ARG_XPRDiaNodeRep
         telegram.PutSequenceId(this.SeqModel);
         // The type's Name must match a K_VOCL member name exactly, or Enum.Parse throws. Unmarshal
         // turns the enum back into a type through M2TypeHelper.GetTypeOf.
-        telegram.PutEnum((K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-        telegram.PutEnum((K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+        telegram.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+        telegram.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
         telegram.PutTString(this.StrUUIDPres);
         telegram.PutSequenceTString(this.SeqUUIDModel);
         telegram.PutTString(this.StrHashCode);

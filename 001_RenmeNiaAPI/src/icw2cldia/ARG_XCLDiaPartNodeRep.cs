@@ -108,8 +108,8 @@ namespace RenmeNia.API.icw2cldia
 			// The presentation and model kinds travel as K_VOCL values looked up by type name.
 			// Enum.Parse throws when a type name has no K_VOCL member of the same name, and
 			// Unmarshal maps the values back through M2TypeHelper.GetTypeOf.
-			srect.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name)); //VOCL sent as enum
-			srect.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name)); //VOCL sent as enum
+			srect.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name)); //VOCL sent as enum
+			srect.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name)); //VOCL sent as enum
 			srect.PutTString(StrUUIDPres);
 			srect.PutSequenceTString(SeqUUIDModel);
 			srect.PutTString(StrHashCode);

@@ -72,8 +72,8 @@ namespace RenmeNia.API.icw2cldia
 
             // Sends the type's name as a K_VOCL member. Enum.Parse throws if the type name matches
             // no member. Unmarshal maps the value back to a type through M2TypeHelper.
-            tg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            tg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            tg.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            tg.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 
             tg.PutTString(StrUUIDPres);
             tg.PutSequenceTString(SeqUUIDModel);

@@ -234,10 +234,10 @@ public  K_SOCKETBALL KSocketBall
             // Enum.Parse throw ArgumentException. Unmarshal turns the enum back into a Type with
             // M2TypeHelper.GetTypeOf.
             telegram.PutEnum<K_VOCL>(
-                (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false)
+                KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false)
                 );
             telegram.PutEnum<K_VOCL>(
-                (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false)
+                KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false)
                 );
             telegram.PutTString(
                 StrUUIDPres

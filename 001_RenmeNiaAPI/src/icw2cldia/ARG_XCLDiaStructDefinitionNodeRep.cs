@@ -61,10 +61,10 @@ namespace RenmeNia.API.icw2cldia
                 telegram.PutSequenceId<RenmeNia.API.icw2model.MEModelElement>(this.SeqModel);
                 // The enum member is found by the simple name of the stored Type, case-sensitive.
                 // A type named Foo must have a K_VOCL member Foo, otherwise Enum.Parse throws
-                // ArgumentException and the message is left half written. A null KVOclPres throws
-                // before that.
-                telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-                telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+                // ArgumentException and the message is left half written. A null KVOclPres is sent
+                // as K_VOCL.NULL.
+                telegram.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+                telegram.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
                 telegram.PutTString(this.StrUUIDPres);
                 telegram.PutSequenceTString(this.SeqUUIDModel);
                 telegram.PutTString(this.StrHashCode);

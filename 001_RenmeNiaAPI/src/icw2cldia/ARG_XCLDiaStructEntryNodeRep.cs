@@ -59,11 +59,10 @@ namespace RenmeNia.API.icw2cldia
 			sMTelegram.PutId(this.OhPres);
 			sMTelegram.PutSequenceId(this.SeqModel);
 			// Enum.Parse needs the name of the KVOclPres type to equal a K_VOCL member name. Any
-			// other name throws ArgumentException, and a null type throws before anything is
-			// parsed.
-			sMTelegram.PutEnum((icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name, false));
+			// other name throws ArgumentException, and a null type is sent as K_VOCL.NULL.
+			sMTelegram.PutEnum(this.KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name, false));
 			// Same rule as the line above, applied to KVOclModel.
-			sMTelegram.PutEnum((icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name, false));
+			sMTelegram.PutEnum(this.KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name, false));
 			sMTelegram.PutTString(this.StrUUIDPres);
 			sMTelegram.PutSequenceTString(this.SeqUUIDModel);
 			sMTelegram.PutTString(this.StrHashCode);

@@ -64,8 +64,8 @@ namespace RenmeNia.API.icw2cldia
 			// Only the type's simple name is sent. It must match a K_VOCL member name exactly, or
 			// Enum.Parse throws ArgumentException. Unmarshal maps it back to a Type with
 			// M2TypeHelper.GetTypeOf.
-			srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-			srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			srvMemTelegram.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			srvMemTelegram.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 			srvMemTelegram.PutTString(StrUUIDPres);
 			srvMemTelegram.PutSequenceTString(SeqUUIDModel);
 			srvMemTelegram.PutTString(StrHashCode);

@@ -352,7 +352,7 @@ namespace RenmeNia.API.icw2cldia
     public ARG_SourceTargetRelship(CLDiaElemNode ohSrcNode, CLDiaElemNode ohTrgNode, RenmeNia.API.icw2elem.ELRelshipBinDir ohRel, Type kVOclRel, string strRel)
       : base()
     {
-      // Values are stored without checks; KVOclRel must be non-null for Marshal to run.
+      // Values are stored without checks; Marshal sends a null KVOclRel as K_VOCL.NULL.
       this.OhSrcNode = ohSrcNode;
       this.OhTrgNode = ohTrgNode;
       this.OhRel = ohRel;
@@ -379,7 +379,7 @@ namespace RenmeNia.API.icw2cldia
       // marshal variable OhRel with type ELRelshipBinDir
       tgn.PutId(this.OhRel);
       // marshal variable KVOclRel with type Type
-      tgn.PutEnum((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclRel.Name));
+      tgn.PutEnum(KVOclRel == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclRel.Name));
       // marshal variable StrRel with type string
       tgn.PutTString(this.StrRel);
     }

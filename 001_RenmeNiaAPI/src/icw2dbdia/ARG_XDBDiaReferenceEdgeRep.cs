@@ -61,8 +61,8 @@ namespace RenmeNia.API.icw2dbdia
 	    // The presentation Type is sent as the K_VOCL member with the same name. Enum.Parse is
 	    // case-sensitive here and throws if the type's name is not a K_VOCL member. Unmarshal maps
 	    // the value back to a Type with M2TypeHelper.GetTypeOf.
-	    msg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-	    msg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+	    msg.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+	    msg.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
 	    msg.PutTString(this.StrUUIDPres);
 	    msg.PutSequenceTString(this.SeqUUIDModel);
 	    msg.PutTString(this.StrHashCode);

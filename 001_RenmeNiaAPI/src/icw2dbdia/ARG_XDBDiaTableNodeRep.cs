@@ -59,8 +59,8 @@ namespace RenmeNia.API.icw2dbdia
 			tel.PutSequenceId<MEModelElement>( this.SeqModel);
 			// The presentation type is sent as the K_VOCL member whose name equals the type name;
 			// Enum.Parse throws if no member has that name.
-			tel.PutEnum<K_VOCL>( (K_VOCL)Enum.Parse(typeof(K_VOCL),this.KVOclPres.Name));
-			tel.PutEnum<K_VOCL>( (K_VOCL)Enum.Parse(typeof(K_VOCL),this.KVOclModel.Name));
+			tel.PutEnum<K_VOCL>( this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),this.KVOclPres.Name));
+			tel.PutEnum<K_VOCL>( this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),this.KVOclModel.Name));
 			tel.PutTString ( this.StrUUIDPres);
 			tel.PutSequenceTString( this.SeqUUIDModel);
 			tel.PutTString ( this.StrHashCode);

@@ -151,8 +151,8 @@ namespace RenmeNia.API.icw2drdia
 			// The class is sent by the name of its Type, so that name must match a K_VOCL member;
 			// if it does not, Enum.Parse throws ArgumentException and nothing after this line is
 			// written.
-			tg.PutEnum(((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
-			tg.PutEnum(((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
+			tg.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
+			tg.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
 			tg.PutTString(this.StrUUIDPres);
 			tg.PutSequenceTString(this.SeqUUIDModel);
 			tg.PutTString(this.StrHashCode);

@@ -240,12 +240,12 @@ namespace RenmeNia.API.icw2drdia {
       mt.PutSequenceId<MEModelElement>(SeqModel);
 
       // The presentation type is sent by its class name parsed as a K_VOCL member; a type whose
-      // Name is not in that enumeration throws here, and a null type throws too. Unmarshal maps
-      // the value back to a Type through M2TypeHelper.
-      mt.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+      // Name is not in that enumeration throws here, and a null type is sent as K_VOCL.NULL.
+      // Unmarshal maps the value back to a Type through M2TypeHelper.
+      mt.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
 
       // The same name-to-enumeration rule applies to the model type.
-      mt.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+      mt.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 
       mt.PutTString(StrUUIDPres);
 

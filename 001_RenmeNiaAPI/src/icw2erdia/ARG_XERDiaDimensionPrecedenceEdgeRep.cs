@@ -139,8 +139,8 @@ namespace RenmeNia.API.icw2erdia
             // The runtime Type is sent as a K_VOCL member found by its simple type name. A type
             // whose Name is not a member of that enum makes Enum.Parse throw ArgumentException.
             // Unmarshal maps the enum back to a Type with M2TypeHelper.GetTypeOf.
-            tlg.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name));
-            tlg.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name));
+            tlg.PutEnum<icw2elem.K_VOCL>(this.KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name));
+            tlg.PutEnum<icw2elem.K_VOCL>(this.KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name));
             tlg.PutTString(this.StrUUIDPres);
             tlg.PutSequenceTString(this.SeqUUIDModel);
             tlg.PutTString(this.StrHashCode);

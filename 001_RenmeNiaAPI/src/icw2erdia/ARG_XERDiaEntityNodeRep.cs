@@ -57,8 +57,8 @@ namespace RenmeNia.API.icw2erdia {
             // a type named X is sent as K_VOCL.X. A type with no matching member makes Enum.Parse
             // throw an ArgumentException partway through the write. Unmarshal maps the value back
             // through M2TypeHelper.GetTypeOf.
-            tel.PutEnum<K_VOCL>((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
-            tel.PutEnum<K_VOCL>((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
+            tel.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
+            tel.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
             tel.PutTString(this.StrUUIDPres);
             tel.PutSequenceTString(this.SeqUUIDModel);
             tel.PutTString(this.StrHashCode);

@@ -210,8 +210,8 @@ namespace RenmeNia.API.icw2erdia
             // The type is sent as the K_VOCL member with the same name as the type. Enum.Parse
             // throws if no member of that name exists. On the reading side, M2TypeHelper.GetTypeOf
             // turns it back into a Type.
-            tg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-            tg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+            tg.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+            tg.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
             tg.PutTString(this.StrUUIDPres);
             tg.PutSequenceTString(this.SeqUUIDModel);
             tg.PutTString(this.StrHashCode);

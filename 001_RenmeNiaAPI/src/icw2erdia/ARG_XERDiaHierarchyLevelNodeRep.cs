@@ -52,8 +52,8 @@ namespace RenmeNia.API.icw2erdia
             msg.PutSequenceId(this.SeqModel);
             // The VOCL enum is found by the type's simple name, so Enum.Parse throws if a
             // presentation or model type has no K_VOCL member of the same name.
-            msg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-            msg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+            msg.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+            msg.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
             msg.PutTString(this.StrUUIDPres);
             msg.PutSequenceTString(this.SeqUUIDModel);
             msg.PutTString(this.StrHashCode);

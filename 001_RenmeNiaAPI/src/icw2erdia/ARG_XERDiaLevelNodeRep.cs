@@ -126,8 +126,8 @@ namespace RenmeNia.API.icw2erdia
 			telegram.PutId<PRPresElement>(OhPres);
 			telegram.PutSequenceId<MEModelElement>(SeqModel);
 			// marshal enumeration attributes
-			telegram.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-			telegram.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			telegram.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			telegram.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 			// marshal attributes
 			telegram.PutTString(StrUUIDPres);
 			telegram.PutSequenceTString(SeqUUIDModel);

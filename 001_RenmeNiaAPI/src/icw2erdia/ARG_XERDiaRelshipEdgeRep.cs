@@ -75,8 +75,8 @@ namespace RenmeNia.API.icw2erdia {
             // The Type's simple Name must match a K_VOCL member exactly. If it doesn't, Enum.Parse
             // throws an ArgumentException. Unmarshal maps the enum back to a Type with
             // M2TypeHelper.GetTypeOf.
-            memTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-            memTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+            memTelegram.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+            memTelegram.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
             memTelegram.PutTString(this.StrUUIDPres);
             memTelegram.PutSequenceTString(this.SeqUUIDModel);
             memTelegram.PutTString(this.StrHashCode);

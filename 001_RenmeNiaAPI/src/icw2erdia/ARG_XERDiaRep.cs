@@ -174,10 +174,10 @@ namespace RenmeNia.API.icw2erdia
 		mdh.PutSequenceId<MEModelElement>(this.SeqModel);
 		
 		// serialize KVOclPres
-		mdh.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+		mdh.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
 		
 		// serialize KVOclModel
-		mdh.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+		mdh.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
 		
 		// serialize StrUUIDPres
 		mdh.PutTString(this.StrUUIDPres);

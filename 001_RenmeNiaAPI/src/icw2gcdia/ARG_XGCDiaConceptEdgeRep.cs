@@ -63,8 +63,8 @@ public class ARG_XGCDiaConceptEdgeRep : ARG_XPRDiaEdgeRep
             // The visual type is sent as the K_VOCL member whose name equals the System.Type's
             // simple name. Enum.Parse throws if no member has that name. Unmarshal maps it back
             // with M2TypeHelper.GetTypeOf.
-            srvMemTelegram.PutEnum((K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            srvMemTelegram.PutEnum((K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            srvMemTelegram.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            srvMemTelegram.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             srvMemTelegram.PutTString(StrUUIDPres);
             srvMemTelegram.PutSequenceTString(SeqUUIDModel);
             srvMemTelegram.PutTString(StrHashCode);

@@ -166,10 +166,10 @@ namespace RenmeNia.API.icw2gcdia
           telegram.PutSequenceId<icw2model.MEModelElement>(this.SeqModel);
           // The type is turned into a K_VOCL by its simple Name, so it must be a type whose name
           // matches a K_VOCL member exactly, with case counting. Any other type makes Enum.Parse
-          // throw, and a null KVOclPres throws before the parse.
-          telegram.PutEnum<K_VOCL>((K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+          // throw, and a null KVOclPres is sent as K_VOCL.NULL.
+          telegram.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
           // Same rule as KVOclPres: KVOclModel's type name must match a K_VOCL member exactly.
-          telegram.PutEnum<K_VOCL>((K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+          telegram.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
           telegram.PutTString(this.StrUUIDPres);
           telegram.PutSequenceTString(this.SeqUUIDModel);
           telegram.PutTString(this.StrHashCode);

@@ -40,8 +40,8 @@ namespace RenmeNia.API.icw2gcdia {
       // The type's Name must spell a K_VOCL member exactly, because the parse does not ignore
       // case. Any other name throws instead of writing a value. Unmarshal turns the enum back into
       // a Type through M2TypeHelper.
-      msg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-      msg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+      msg.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+      msg.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
       msg.PutTString(StrUUIDPres);
       msg.PutSequenceTString(SeqUUIDModel);
       msg.PutTString(StrHashCode);

@@ -130,8 +130,8 @@ namespace RenmeNia.API.icw2gcdia
             // The type's Name must match a K_VOCL member exactly, or Enum.Parse throws
             // ArgumentException. Unmarshal turns the enum back into a Type through
             // M2TypeHelper.GetTypeOf.
-            srvmte.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            srvmte.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            srvmte.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            srvmte.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             srvmte.PutTString(StrUUIDPres);
             srvmte.PutSequenceTString(SeqUUIDModel);
             srvmte.PutTString(StrHashCode);

@@ -65,9 +65,9 @@ namespace RenmeNia.API.icw2gcdia
          // Enum.Parse is case-sensitive here, so the simple name of KVOclPres must equal a K_VOCL
          // member name exactly. If it does not, it throws ArgumentException and nothing further is
          // written.
-         t.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+         t.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
          // Same rule as above for KVOclModel.
-         t.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+         t.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
          t.PutTString(this.StrUUIDPres);
          t.PutSequenceTString(this.SeqUUIDModel);
          t.PutTString(this.StrHashCode);

@@ -86,8 +86,8 @@ namespace RenmeNia.API.icw2gcdia
       telegram.PutId(this.OhPres);
       telegram.PutSequenceId(this.SeqModel);
       // marshal attributes
-      telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-      telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+      telegram.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+      telegram.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
       telegram.PutTString(this.StrUUIDPres);
       telegram.PutSequenceTString(this.SeqUUIDModel);
       telegram.PutTString(this.StrHashCode);

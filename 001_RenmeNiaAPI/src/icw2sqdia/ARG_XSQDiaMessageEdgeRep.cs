@@ -217,9 +217,9 @@ namespace RenmeNia.API.icw2sqdia {
 			memout.PutSequenceId<MEModelElement>(SeqModel);
 			// The presentation and model types travel as enum values parsed from the type's simple
 			// name. A type whose name has no matching K_VOCL member makes Enum.Parse throw, and a
-			// null type throws before anything is parsed.
-			memout.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-			memout.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+			// null type is sent as K_VOCL.NULL.
+			memout.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+			memout.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 			memout.PutTString(StrUUIDPres);
 			memout.PutSequenceTString(SeqUUIDModel);
 			memout.PutTString(StrHashCode);
