@@ -49,8 +49,8 @@ namespace RenmeNia.API.icw2meta
             pkg.PutARGTag(this, K_ARGTAG.ADLoginCreateCmdIn);
             // Vocl travels as a K_VOCL member whose name must equal the type's simple name;
             // Enum.Parse is case-sensitive here and throws ArgumentException when no member
-            // matches, and a null Vocl throws before anything after the tag is written.
-            pkg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), Vocl.Name, false));
+            // matches, and a null Vocl is sent as K_VOCL.NULL.
+            pkg.PutEnum(Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), Vocl.Name, false));
             pkg.PutTString(NameUser);
             // The password uses its own put method, so the reader must use GetTPassword at the
             // same position.

@@ -40,7 +40,7 @@ namespace RenmeNia.API.icw2meta
             string nameModel,
             RenmeNia.API.icw2elem.K_ADMODEL methModel)
         {
-            // Vocl must not be null when Marshal runs, because its Name is dereferenced there.
+            // Vocl may be null; Marshal then sends K_VOCL.NULL.
             this.Vocl = vocl;
             this.NameUser = nameUser;
             this.Password = password;
@@ -61,7 +61,7 @@ namespace RenmeNia.API.icw2meta
             // The type's simple Name must match a K_VOCL member exactly, including case, because
             // ignoreCase is false. Otherwise Enum.Parse throws and nothing further is written
             // after the tag.
-            tel.PutEnum((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), this.Vocl.Name, false));
+            tel.PutEnum(this.Vocl == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), this.Vocl.Name, false));
             tel.PutTString(this.NameUser);
             // The password uses the password encoding, which is read back with GetTPassword.
             tel.PutTPassword(this.Password);

@@ -21,13 +21,13 @@ namespace RenmeNia.API.icw2meta {
     }
 
     /// <summary>
-    /// Vocl must be non-null, and its Name must be a K_VOCL member name, or Enum.Parse throws.
+    /// Vocl.Name must be a K_VOCL member name, or Enum.Parse throws; null is sent as K_VOCL.NULL.
     /// </summary>
     public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.ADLoginDelete);
-      tx.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name));
+      tx.PutEnum<K_VOCL>(this.Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name));
     }
 
     public override void Unmarshal(object obj, SrvContext srvctx) {

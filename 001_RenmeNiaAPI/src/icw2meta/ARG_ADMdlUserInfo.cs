@@ -56,9 +56,9 @@ namespace RenmeNia.API.icw2meta
                 return;
             tmg.PutARGTag(this, K_ARGTAG.ADMdlUserInfo);
             tmg.PutId<ADLoginAble>(User);
-            // Goes through the type's simple name, so VOCL must be non-null and its Name must
-            // match a K_VOCL member exactly, or Enum.Parse throws.
-            tmg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), VOCL.Name));
+            // Goes through the type's simple name, so its Name must match a K_VOCL member
+            // exactly, or Enum.Parse throws; a null VOCL is sent as K_VOCL.NULL.
+            tmg.PutEnum<K_VOCL>(VOCL == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), VOCL.Name));
             tmg.PutTString(Name);
             tmg.PutTBoolean(HasPass);
             tmg.PutEnum<K_LOGSTATUS>(LogStatus);

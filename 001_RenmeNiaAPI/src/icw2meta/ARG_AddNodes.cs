@@ -16,7 +16,7 @@ namespace RenmeNia.API.icw2meta
 		: SrvMarshalAble<ARG_AddNodes> {
 		/// <summary>
 		/// The type's simple Name must equal a K_VOCL member name. Otherwise Enum.Parse throws
-		/// while marshalling, and a null type throws as well.
+		/// while marshalling; a null type is sent as K_VOCL.NULL.
 		/// </summary>
 		public		System.Type									KVOclModel						{get; set;}
 		public		System.Type									KVOclPres						{get; set;}
@@ -58,8 +58,8 @@ namespace RenmeNia.API.icw2meta
 			info.PutARGTag(this, K_ARGTAG.AddNodes);
 			// Model is written before presentation, and Unmarshal reads them in the same order.
 			// Swapping them silently exchanges the two kinds.
-			info.PutEnum<K_VOCL>((K_VOCL)(Enum.Parse(typeof(K_VOCL),KVOclModel.Name))																							);
-			info.PutEnum<K_VOCL>((K_VOCL)(Enum.Parse(typeof(K_VOCL),KVOclPres.Name))																							);
+			info.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)(Enum.Parse(typeof(K_VOCL),KVOclModel.Name))																							);
+			info.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)(Enum.Parse(typeof(K_VOCL),KVOclPres.Name))																							);
 			info.PutSequenceId<ADClientAble>(
 				Adds
 				)																											;

@@ -46,9 +46,9 @@ public class ARG_AnnotatedElement
 		ARG_AnnotatedElementObject.PutTString(StrIcon); 
 
 		// The type's simple name must match a K_VOCL member exactly, since the parse is
-		// case-sensitive. A null KVOcl or a name with no matching member throws here, after the
-		// earlier fields are already written.
-		ARG_AnnotatedElementObject.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
+		// case-sensitive. A name with no matching member throws here, after the earlier fields
+		// are already written; a null KVOcl is sent as K_VOCL.NULL.
+		ARG_AnnotatedElementObject.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
 	}
 
 	public override void Unmarshal(Object obj, SrvContext srvctx)

@@ -53,8 +53,8 @@ namespace RenmeNia.API.icw2meta {
 
             tel.PutARGTag(this, K_ARGTAG.ClassViewAttrs);
             // The class Type travels as the K_VOCL member with the same short name, which throws
-            // on an unknown or null type.
-            tel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
+            // on an unknown type; a null type is sent as K_VOCL.NULL.
+            tel.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
             // The view attributes go out as references only, so shared ones are sent once and
             // filled in at resolve time.
             tel.PutSequenceREF(SeqViewAttr);

@@ -92,8 +92,8 @@ namespace RenmeNia.API.icw2meta
       Telegram.PutARGTag ( this, K_ARGTAG . ConditionClassificationList );
 
       // The enum value is found by matching KVOcl's type name to a K_VOCL member name. Enum.Parse
-      // throws if no member has that name, and KVOcl must not be null.
-      Telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),KVOcl.Name));
+      // throws if no member has that name, and a null KVOcl is sent as K_VOCL.NULL.
+      Telegram.PutEnum<K_VOCL>(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),KVOcl.Name));
 
       Telegram.PutTString(StrDisplayName);
 

@@ -91,10 +91,10 @@ namespace RenmeNia.API.icw2meta
 			info.PutTPoint(PosStartOrPosNode)																			;
 			info.PutTPoint(PosFinishOrSizNode)																			;
 			// The enums are written last, after the points. Unmarshal has to keep the same order.
-			info.PutEnum<K_VOCL>((K_VOCL)(
+			info.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)(
 				Enum.Parse(typeof(K_VOCL),KVOclModel.Name))
 				)																											;
-			info.PutEnum<K_VOCL>((K_VOCL)(
+			info.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)(
 				Enum.Parse(typeof(K_VOCL),KVOclPres.Name))
 				)																											;
 		}

@@ -35,9 +35,9 @@ namespace RenmeNia.API.icw2meta
             SrvMemTelegram tmg = obj as SrvMemTelegram;
             if (tmg == null)
                 return;
-            // KVOcl must be non-null with a Name that is a K_VOCL member, or Enum.Parse throws.
+            // KVOcl.Name must be a K_VOCL member, or Enum.Parse throws; null is sent as K_VOCL.NULL.
             tmg.PutARGTag(this, K_ARGTAG.DiffCreateByM2Attr);
-            tmg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
+            tmg.PutEnum<K_VOCL>(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
             // The header holds the count of non-null entries.
             tmg.PutSequenceARGHeader(SeqPropValue.Count(c => c != null));
             for (int i = 0; i < SeqPropValue.Count; i++)

@@ -49,7 +49,7 @@ namespace RenmeNia.API.icw2meta {
             telegram.PutARGTag(this, K_ARGTAG.DiffVOclAndUUID);
             // ***************************************
 
-            telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name,false));
+            telegram.PutEnum<K_VOCL>(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name,false));
             // ***************************************
 
             telegram.PutTString(Uuid);

@@ -23,14 +23,14 @@ namespace RenmeNia.API.icw2meta {
     }
 
     /// <summary>
-    /// ElementType must be non-null, and its Name must be a K_VOCL member name, or Enum.Parse
-    /// throws.
+    /// ElementType.Name must be a K_VOCL member name, or Enum.Parse throws; a null ElementType
+    /// is sent as K_VOCL.NULL.
     /// </summary>
     public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
       if (null == tx) return;
       tx.PutARGTag(this, K_ARGTAG.ElementHits);
-      tx.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.ElementType.Name));
+      tx.PutEnum<K_VOCL>(this.ElementType == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.ElementType.Name));
       tx.PutTLong(this.Hits);
     }
 

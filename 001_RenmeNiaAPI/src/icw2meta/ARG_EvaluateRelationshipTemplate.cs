@@ -61,10 +61,10 @@ namespace RenmeNia.API.icw2meta
 			tel.PutId<MMCreateTemplate>(OhTmpl);
 			tel.PutEnum<K_SIDE>(KSide);
 			tel.PutTPoint(PtPos);
-			// Enum.Parse throws if the type name is not a K_VOCL member, and a null type throws
-			// here; unlike ARG_MMEvalTemplateWithName there is no NULL fallback.
-			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclNode.Name, false));
-			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name, false));
+			// Enum.Parse throws if the type name is not a K_VOCL member, and a null type is sent
+			// as K_VOCL.NULL, as in ARG_MMEvalTemplateWithName.
+			tel.PutEnum<K_VOCL>(KVOclNode == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclNode.Name, false));
+			tel.PutEnum<K_VOCL>(KVOclEdge == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name, false));
 		}
 
 		/// <summary>

@@ -71,10 +71,10 @@ namespace RenmeNia.API.icw2meta
 			tel.PutId<ADClientAble>(OhRelReq);
 			tel.PutEnum<K_SIDE>(KSide);
 			tel.PutTPoint(PtPos);
-			// Node and edge types are required: a null type or a name outside K_VOCL throws and
-			// stops the write midway.
-			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclNode.Name, false));
-			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name, false));
+			// A type name outside K_VOCL throws and stops the write midway; a null type is sent as
+			// K_VOCL.NULL.
+			tel.PutEnum<K_VOCL>(KVOclNode == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclNode.Name, false));
+			tel.PutEnum<K_VOCL>(KVOclEdge == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name, false));
 		}
 
 		/// <summary>

@@ -43,7 +43,7 @@ namespace RenmeNia.API.icw2meta
                 return;
 
             telegram.PutARGTag(this, K_ARGTAG.FilterByStereotypeName);
-            telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name, false));
+            telegram.PutEnum(this.VoclM2Class == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name, false));
             telegram.PutTString(this.NameProfile);
             telegram.PutTString(this.NameStereotype);
             telegram.PutTBoolean(this.IsExact);

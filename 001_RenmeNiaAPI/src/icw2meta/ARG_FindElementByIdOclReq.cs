@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta
                 return;
 
             telegram.PutARGTag(this, K_ARGTAG.FindElementByIdOclReq);
-            telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name, false));
+            telegram.PutEnum(this.KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name, false));
             telegram.PutTLong(this.Id);
         }
 

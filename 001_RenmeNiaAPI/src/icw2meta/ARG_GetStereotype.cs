@@ -25,8 +25,8 @@ namespace RenmeNia.API.icw2meta {
     }
 
     /// <summary>
-    /// VoclM2Class must be non-null. Its simple Name must also match a K_VOCL member, or Enum.Parse
-    /// throws. For example, a type named ELElement needs a K_VOCL.ELElement member.
+    /// A null VoclM2Class is sent as K_VOCL.NULL. Its simple Name must otherwise match a K_VOCL
+    /// member, or Enum.Parse throws. For example, ELElement needs a K_VOCL.ELElement member.
     /// </summary>
     public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta {
       tx.PutARGTag(this, K_ARGTAG.GetStereotype);
       tx.PutTString(this.NameProfile);
       tx.PutTString(this.NameStereotype);
-      tx.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name));
+      tx.PutEnum<K_VOCL>(this.VoclM2Class == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name));
     }
 
     /// <summary>

@@ -25,8 +25,8 @@ namespace RenmeNia.API.icw2meta {
     }
 
     /// <summary>
-    /// VoclM2Class must be non-null, and its simple Name must be a K_VOCL member name, or
-    /// Enum.Parse throws.
+    /// VoclM2Class's simple Name must be a K_VOCL member name, or Enum.Parse throws; a null
+    /// VoclM2Class is sent as K_VOCL.NULL.
     /// </summary>
     public override void Marshal(object obj) {
       SrvMemTelegram tx = obj as SrvMemTelegram;
@@ -34,7 +34,7 @@ namespace RenmeNia.API.icw2meta {
       tx.PutARGTag(this, K_ARGTAG.GetTemplate);
       tx.PutTString(this.NameProfile);
       tx.PutTString(this.NameTemplate);
-      tx.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name));
+      tx.PutEnum<K_VOCL>(this.VoclM2Class == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name));
     }
 
     /// <summary>

@@ -248,9 +248,9 @@ namespace RenmeNia.API.icw2meta
         /// <param name="pb">Parameter block.</param>
         public override void marshalToPb(SrvParamBlock pb)
         {
-            // Throws if Vocl is null or if its Name is not a K_VOCL member name, and nothing is
-            // written after the throw.
-            pb.PutLong((int)System.Enum.Parse(typeof(K_VOCL), Vocl.Name));
+            // Throws if Vocl.Name is not a K_VOCL member name, and nothing is written after the
+            // throw; a null Vocl is sent as K_VOCL.NULL.
+            pb.PutLong(Vocl == null ? (int)K_VOCL.NULL : (int)System.Enum.Parse(typeof(K_VOCL), Vocl.Name));
             pb.PutString(Name);
             pb.PutString(TypeName);
             // Integers are sent with PutLong and read back with GetLong into an int, so each one

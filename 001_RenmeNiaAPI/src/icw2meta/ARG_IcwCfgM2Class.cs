@@ -92,8 +92,8 @@ namespace RenmeNia.API.icw2meta
         }
 
         /// <summary>
-        /// Fills every field at once. This constructor does no checks, so a null vocl only fails
-        /// later, when marshalToPb reads its Name.
+        /// Fills every field at once. This constructor does no checks; a null vocl is sent as
+        /// K_VOCL.NULL by marshalToPb.
         /// </summary>
         public ARG_IcwCfgM2Class(Type vocl, bool instantiateInFunction, bool instantiateInData, bool instantiateInObject, bool instantiateInBusiness, bool instantiateInProcess, bool instantiateInMeta, bool isRType, bool isCreateTemplateAble, string pkgName)
         {
@@ -116,8 +116,8 @@ namespace RenmeNia.API.icw2meta
         public override void marshalToPb(SrvParamBlock pb)
         {
             // The type name is parsed as a K_VOCL member name. Enum.Parse throws ArgumentException
-            // when no member has that name, and a null Vocl throws before the parse.
-            pb.PutLong((int)System.Enum.Parse(typeof(K_VOCL), Vocl.Name));
+            // when no member has that name, and a null Vocl is sent as K_VOCL.NULL.
+            pb.PutLong(Vocl == null ? (int)K_VOCL.NULL : (int)System.Enum.Parse(typeof(K_VOCL), Vocl.Name));
             // The eight flags follow in a fixed order. Moving one shifts every later read on the
             // other side.
             pb.PutBoolean(InstantiateInFunction);

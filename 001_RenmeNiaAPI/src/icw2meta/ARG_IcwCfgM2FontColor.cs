@@ -42,7 +42,7 @@ namespace RenmeNia.API.icw2meta {
     /// Enum.Parse throws.
     /// </summary>
     public override void marshalToPb(SrvParamBlock pb) {
-      pb.PutLong((int)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
+      pb.PutLong(this.KVOcl == null ? (int)K_VOCL.NULL : (int)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
       pb.PutLong((int)this.KFontCol);
     }
 

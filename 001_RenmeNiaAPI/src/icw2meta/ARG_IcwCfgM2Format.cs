@@ -62,10 +62,10 @@ namespace RenmeNia.API.icw2meta {
 
     /// <summary>
     /// Layout: K_VOCL number, type name, rule parameter, sort order. Enum.Parse throws if
-    /// KVOcl.Name is not a K_VOCL member, and a null KVOcl throws as well.
+    /// KVOcl.Name is not a K_VOCL member, and a null KVOcl is sent as K_VOCL.NULL.
     /// </summary>
     public override void marshalToPb(SrvParamBlock pb) {
-      pb.PutLong((int)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
+      pb.PutLong(this.KVOcl == null ? (int)K_VOCL.NULL : (int)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
       pb.PutString(this.TypeName);
       pb.PutLong((int)this.KFRuleParam);
       pb.PutLong(this.SortOrder);

@@ -52,8 +52,8 @@ namespace RenmeNia.API.icw2meta {
     /// member name.
     /// </summary>
     public override void marshalToPb(SrvParamBlock pb) {
-      // A null KVOcl throws a NullReferenceException here.
-      pb.PutLong((int)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
+      // A null KVOcl is sent as K_VOCL.NULL.
+      pb.PutLong(this.KVOcl == null ? (int)K_VOCL.NULL : (int)Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
       pb.PutString(this.TypeName);
       pb.PutLong((int)this.KPresentation);
     }

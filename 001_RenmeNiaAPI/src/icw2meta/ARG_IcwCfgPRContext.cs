@@ -31,10 +31,10 @@ namespace RenmeNia.API.icw2meta
         }
         public override void marshalToPb(SrvParamBlock pb)
         {
-            // Both types must be set, and each Type.Name must name a member of K_VOCL, or
-            // Enum.Parse throws.
-            pb.PutLong((int)Enum.Parse(typeof(icw2elem.K_VOCL), this.VoclContent.Name));
-            pb.PutLong((int)Enum.Parse(typeof(icw2elem.K_VOCL), this.VoclContext.Name));
+            // Each Type.Name must name a member of K_VOCL, or Enum.Parse throws; a null type is
+            // sent as K_VOCL.NULL.
+            pb.PutLong(this.VoclContent == null ? (int)icw2elem.K_VOCL.NULL : (int)Enum.Parse(typeof(icw2elem.K_VOCL), this.VoclContent.Name));
+            pb.PutLong(this.VoclContext == null ? (int)icw2elem.K_VOCL.NULL : (int)Enum.Parse(typeof(icw2elem.K_VOCL), this.VoclContext.Name));
         }
         public override void unmarshalFromPb(SrvParamBlock pb, srv.SrvContext srvctx)
         {

@@ -43,9 +43,9 @@ namespace RenmeNia.API.icw2meta
 				return;
 			
 			mt.PutARGTag(this, K_ARGTAG.NameInChangeSetLog);
-			// The type is sent by name through K_VOCL, so KVocl must be non-null and its Name must
-			// match a K_VOCL member, or Enum.Parse throws.
-			mt.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVocl.Name));
+			// The type is sent by name through K_VOCL, so its Name must match a K_VOCL member, or
+			// Enum.Parse throws; a null KVocl is sent as K_VOCL.NULL.
+			mt.PutEnum<K_VOCL>(this.KVocl == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVocl.Name));
 			// ClientId is an int but travels as a TLong; Unmarshal reads it back with GetTLong.
 			mt.PutTLong(this.ClientId );
 			mt.PutId<ELElement>( this.OhElem);

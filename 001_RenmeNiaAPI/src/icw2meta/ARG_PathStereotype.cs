@@ -89,8 +89,8 @@ namespace RenmeNia.API.icw2meta {
             tel.PutTString(StrType);
             tel.PutTString(StrIcon);
             // The Type is encoded by its short name as a K_VOCL member; Enum.Parse throws for an
-            // unknown name and a null KType also throws.
-            tel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KType.Name));
+            // unknown name and a null KType is sent as K_VOCL.NULL.
+            tel.PutEnum(KType == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KType.Name));
         }
 
         /// <summary>

@@ -53,8 +53,8 @@ namespace RenmeNia.API.icw2meta
 			srvMem.PutTString(this.NameProfile);
 			srvMem.PutTString(this.NameM2Class);
 			// The type's simple name must equal a K_VOCL member name, or Enum.Parse throws; a null
-			// VoclM2Class throws before anything else is done.
-			srvMem.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name));
+			// VoclM2Class is sent as K_VOCL.NULL.
+			srvMem.PutEnum<K_VOCL>(this.VoclM2Class == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclM2Class.Name));
 			srvMem.PutTBoolean(this.IsAbstract);
         }
 		#endregion IMarshalAble - Marshal

@@ -52,8 +52,8 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutARGTag (this, K_ARGTAG.TabCreateObjectIn);
 			tlg.PutId<MMCreateTemplate> (OhTmpl);
 			// Enum.Parse needs a K_VOCL member spelled exactly like KVOcl.Name, case included; a
-			// type without such a member throws, and a null KVOcl throws too.
-			tlg.PutEnum<K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
+			// type without such a member throws, and a null KVOcl is sent as K_VOCL.NULL.
+			tlg.PutEnum<K_VOCL> (KVOcl == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
 			tlg.PutEnum<K_VATTR> (KVAttr);
 			tlg.PutTString (StrPattern);
 			tlg.PutTBoolean (WithName);

@@ -59,8 +59,8 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutTString (StrBitmap);
 			tlg.PutId<MMCreateTemplate> (OhTmpl);
 			// KVOcl.Name must match a K_VOCL member exactly, case included, or Enum.Parse throws;
-			// a null KVOcl throws as well.
-			tlg.PutEnum<K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
+			// a null KVOcl is sent as K_VOCL.NULL.
+			tlg.PutEnum<K_VOCL> (KVOcl == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
 			tlg.PutTString (StrComment);
 		}
 		public override void Unmarshal (Object obj, SrvContext srvctx)

@@ -73,7 +73,7 @@ namespace RenmeNia.API.icw2meta
 			tlg.PutARGTag (this, K_ARGTAG.TabType);
 			// The conversion goes by type name; renaming a type whose name has a K_VOCL
 			// counterpart breaks marshaling of this record.
-			tlg.PutEnum<K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
+			tlg.PutEnum<K_VOCL> (KVOcl == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOcl.Name, false));
 			tlg.PutTBoolean (IsExact);
 			tlg.PutEnum<K_VATTR> (KVAttr);
 			tlg.PutTString (StrType);

@@ -34,8 +34,8 @@ namespace RenmeNia.API.icw2meta
 				return;
 			
 			mt.PutARGTag(this, K_ARGTAG.VOclAndId);
-			// Enum.Parse throws when KVocl is null or its Name is not a K_VOCL member.
-			mt.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVocl.Name));
+			// Enum.Parse throws when KVocl.Name is not a K_VOCL member; null is sent as K_VOCL.NULL.
+			mt.PutEnum<K_VOCL>(this.KVocl == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVocl.Name));
 			mt.PutTLong(this.ClientId );
 			
 		}

@@ -103,8 +103,8 @@ namespace RenmeNia.API.icw2meta {
             tel.PutEnum(KVAttr);
             tel.PutEnum(KVW2);
             // The Type is sent as the K_VOCL member whose name equals the type's short name.
-            // Enum.Parse throws when no such member exists, and a null KVOcl throws before that.
-            tel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
+            // Enum.Parse throws when no such member exists, and a null KVOcl is sent as K_VOCL.NULL.
+            tel.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name));
             tel.PutTBoolean(UseForDisplay);
             tel.PutTBoolean(IsToVersionRoot);
             tel.PutTBoolean(IsMultiValued);

@@ -123,8 +123,8 @@ namespace RenmeNia.API.icw2meta {
 
                 tg.PutId<ADClientAble>(OhElem);
                 // Enum.Parse throws if KVOclElem.Name is not a K_VOCL member name, and a null
-                // KVOclElem throws before that.
-                tg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclElem.Name));
+                // KVOclElem is sent as K_VOCL.NULL.
+                tg.PutEnum<K_VOCL>(KVOclElem == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclElem.Name));
                 tg.PutTLong(IdStereoElem);
                 tg.PutTLong(IdModel);
                 // Only a reference goes here; the image record itself is written elsewhere in the

@@ -80,9 +80,9 @@ namespace RenmeNia.API.icw2meta
 			tel.PutSequenceREF<ARG_XFindSqlIntelliSenseElement>(this.SeqView);
 			tel.PutTString(this.Bitmap);
 			tel.PutTBoolean(this.IsUsed);
-			// Enum.Parse is case-sensitive here and throws if Vocl is null or its name is not a
-			// K_VOCL member. For example, a Type named "Foo" needs K_VOCL.Foo.
-			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name, false));
+			// Enum.Parse is case-sensitive here and throws if Vocl.Name is not a K_VOCL
+			// member; a null Vocl is sent as K_VOCL.NULL. For example, a Type named "Foo" needs K_VOCL.Foo.
+			tel.PutEnum<K_VOCL>(this.Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name, false));
 			tel.PutTBoolean(this.IsAbstract);
 
 			tel.PutSequenceREF<ARG_XFindSqlIntelliSenseStereotype>(this.SeqStereotype);

@@ -49,9 +49,9 @@ public class ARG_XTabElemContentType
 		}
 
 		ARG_XTabElemContentTypeObject.PutARGTag(this,K_ARGTAG.XTabElemContentType);
-		// KVOcl must not be null here, unlike in ARG_DTreeItemOut. Its Name has to equal a K_VOCL
+		// A null KVOcl is sent as K_VOCL.NULL, as in ARG_DTreeItemOut. Its Name has to equal a K_VOCL
 		// member, with exact case, or the parse throws.
-		ARG_XTabElemContentTypeObject.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
+		ARG_XTabElemContentTypeObject.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
 
 		ARG_XTabElemContentTypeObject.PutTString(StrType); 
 		ARG_XTabElemContentTypeObject.PutTBoolean(IsCreateWithRequirement); 

@@ -786,9 +786,8 @@ namespace RenmeNia.API.icw2meta
 
 
 			// The type is sent by name: its Name must match a K_VOCL member exactly, otherwise
-			// Enum.Parse throws; a null KVOcl throws before anything of this field is written,
-			// leaving only the tag on the telegram.
-			par.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
+			// Enum.Parse throws; a null KVOcl is sent as K_VOCL.NULL.
+			par.PutEnum<K_VOCL>(this.KVOcl == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
 			par.PutTString(StrDisplayName);
 			par.PutTString(StrDisplayBitmap);
 			par.PutTString(StrUUID);

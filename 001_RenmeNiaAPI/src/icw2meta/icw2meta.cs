@@ -984,8 +984,8 @@ namespace RenmeNia.API.icw2meta
       // The template is sent by id and resolved again on the reading side through srvctx.
       tg.PutId<MMCreateTemplate>(this.OhTmpl);
       // The type is sent by its simple name, which must match a K_VOCL member exactly
-      // (case-sensitive); Enum.Parse throws for any other type, and KVOcl must not be null.
-      tg.PutEnum<RenmeNia.API.icw2elem.K_VOCL>((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOcl.Name, false));
+      // (case-sensitive); Enum.Parse throws for any other type; a null KVOcl is sent as K_VOCL.NULL.
+      tg.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(KVOcl == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOcl.Name, false));
       tg.PutEnum<RenmeNia.API.icw2elem.K_VATTR>(this.KVAttr);
       // The elements are sent as ids; an empty list writes an empty sequence.
       tg.PutSequenceId<ADClientAble>(SeqElem);
