@@ -28,8 +28,8 @@ namespace RenmeNia.API.icw2elem
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.ClientIdSpec);
  			// Enum.Parse is case-sensitive here and throws if KVOcl.Name is not a K_VOCL member.
- 			// It also throws if KVOcl is null.
- 			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),KVOcl.Name,false));
+ 			// A null KVOcl is sent as K_VOCL.NULL.
+ 			tel.PutEnum<K_VOCL>(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),KVOcl.Name,false));
  			// Written as a long and read back into an int through GetTLong.
  			tel.PutTLong(ClientId);
 		}

@@ -27,8 +27,8 @@ namespace RenmeNia.API.icw2elem
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.MemberSpecification);
  			tel.PutTString(Name);
- 			// Vocl must be non-null and named after a K_VOCL member, or Enum.Parse throws.
- 			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
+ 			// Vocl must be named after a K_VOCL member, or Enum.Parse throws; null is sent as K_VOCL.NULL.
+ 			tel.PutEnum<K_VOCL>(Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
 		}
 		public override void Unmarshal(object obj, SrvContext srvctx) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
@@ -38,7 +38,7 @@ namespace RenmeNia.API.icw2elem
 		}
 		public override void marshalToPb(SrvParamBlock pb) {
 			pb.PutString(Name);
-			pb.PutLong((int)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
+			pb.PutLong(Vocl == null ? (int)K_VOCL.NULL : (int)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
 		}
 		public override void unmarshalFromPb(SrvParamBlock pb, SrvContext srvctx) {
 			this.Name = pb.GetString();

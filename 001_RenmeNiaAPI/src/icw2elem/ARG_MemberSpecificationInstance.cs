@@ -31,8 +31,8 @@ namespace RenmeNia.API.icw2elem
 			if (tel==null) return;
  			tel.PutARGTag(this,K_ARGTAG.MemberSpecificationInstance);
  			tel.PutTString(Name);
- 			// Throws if Vocl is null or its name is not a K_VOCL member.
- 			tel.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
+ 			// Throws if Vocl.Name is not a K_VOCL member; a null Vocl is sent as K_VOCL.NULL.
+ 			tel.PutEnum<K_VOCL>(Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),Vocl.Name,false));
  			// The element sent is the one named by OhOpt.
  			tel.PutId(OhOpt);
 		}

@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2elem {
             tgbuf.PutEnum<K_CONTASGN>( Role );
 
             // KVOcl
-            tgbuf.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
+            tgbuf.PutEnum<K_VOCL>(KVOcl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOcl.Name, false));
 
             // KVAttr
             tgbuf.PutEnum<K_VATTR>(KVAttr);

@@ -36,8 +36,8 @@ namespace RenmeNia.API.icw2elem
 			outMsg.PutARGTag(this, K_ARGTAG.VOclInfo);
 			{
 				// The type's simple name must match a K_VOCL member exactly, with case checked;
-				// otherwise Enum.Parse throws. A null Vocl throws too.
-				outMsg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name, false));
+				// otherwise Enum.Parse throws. A null Vocl is sent as K_VOCL.NULL.
+				outMsg.PutEnum<K_VOCL>(this.Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.Vocl.Name, false));
 				outMsg.PutTString(this.Name);
 			}
 		}

@@ -84,8 +84,8 @@ public class ARG_View : SrvMarshalAble<ARG_View> {
   }
 
   /// <summary>
-  /// This constructor fills every field. The parameterless one leaves VoclTrg null, and that makes
-  /// Marshal throw.
+  /// This constructor fills every field. The parameterless one leaves VoclTrg null, which Marshal
+  /// sends as K_VOCL.NULL.
   /// </summary>
   public ARG_View(ELElement ohRef, Type voclTrg, K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, ELElement ohStereo, bool isExactStereotype) {
     this.OhRef = ohRef;
@@ -114,7 +114,7 @@ public class ARG_View : SrvMarshalAble<ARG_View> {
     srvtoken.PutId<ELElement>(this.OhRef);
     // The Type is sent as the K_VOCL member of the same name. Enum.Parse is case-sensitive here
     // and throws if there is no member with that name.
-    srvtoken.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclTrg.Name, false));
+    srvtoken.PutEnum<K_VOCL>(this.VoclTrg == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.VoclTrg.Name, false));
     srvtoken.PutEnum<K_VW2>(this.VWhat);
     srvtoken.PutTString(this.Pattern);
     // Kind, Mode, SelLimit and Cmp are all sent as plain integers. The reader tells them apart

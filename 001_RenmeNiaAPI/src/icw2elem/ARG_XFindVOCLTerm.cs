@@ -51,7 +51,7 @@ namespace RenmeNia.API.icw2elem
 
 			telegram.PutARGTag(this,K_ARGTAG.XFindVOCLTerm);
 			telegram.PutTBoolean(this.IsNot);
-			telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL),this.Vocl.Name,false));
+			telegram.PutEnum<K_VOCL>(this.Vocl == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL),this.Vocl.Name,false));
 			telegram.PutTBoolean(this.IsExact);
 		}
 

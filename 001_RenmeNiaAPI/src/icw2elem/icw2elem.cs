@@ -557,9 +557,9 @@ namespace RenmeNia.API.icw2elem
 			memTelegram.PutEnum<K_OPERATOR>(Op);
 			memTelegram.PutTInteger(Value);
 			// The wire carries a K_VOCL value, not a type: the .NET type's simple name must equal
-			// a K_VOCL member name, or Enum.Parse throws. A null VoclOutType throws before
-			// anything further is written, leaving the telegram partly filled.
-			memTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), VoclOutType.Name));
+			// a K_VOCL member name, or Enum.Parse throws. A null VoclOutType is sent as
+			// K_VOCL.NULL.
+			memTelegram.PutEnum<K_VOCL>(VoclOutType == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), VoclOutType.Name));
 			// The stereotype is written as an identifier rather than as an embedded object, and
 			// Unmarshal resolves it again through the server context.
 			memTelegram.PutId<ELElement>(ItemOutStereotype);

@@ -50,7 +50,7 @@ namespace RenmeNia.API.icw2model {
             telegram.PutARGTag(this, K_ARGTAG.DependencyStereotype);
             // The type's short Name must match a K_VOCL member name, or Enum.Parse throws.
             // KVOclDependency must also be set.
-            telegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclDependency.Name)); 
+            telegram.PutEnum(KVOclDependency == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclDependency.Name)); 
             telegram.PutId(OhStereo); 
             telegram.PutTString(StrType); 
             telegram.PutTString(StrBitmap); 

@@ -50,8 +50,8 @@ namespace RenmeNia.API.icw2model {
 			// magic to tell that this is the start of an arg-primitive
 			tgm.PutARGTag(this, K_ARGTAG.GetPossibleDependency);
 
-			// KVOcl must be non-null and its Name must be a K_VOCL member, or Enum.Parse throws.
-			tgm.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOcl.Name));
+			// KVOcl.Name must be a K_VOCL member, or Enum.Parse throws; null is sent as K_VOCL.NULL.
+			tgm.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOcl.Name));
 			tgm.PutTString(StrName);
 			tgm.PutSequenceId(SeqStereo);
 			tgm.PutSequenceTString(SeqStName);

@@ -44,8 +44,8 @@ namespace RenmeNia.API.icw2model {
 
 			tgm.PutId(OhStereo);
 			// The type name must match a K_VOCL member name; otherwise Enum.Parse throws. A null
-			// KVOcl throws here as well.
-			tgm.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOcl.Name));
+			// KVOcl is sent as K_VOCL.NULL.
+			tgm.PutEnum(KVOcl == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOcl.Name));
 			tgm.PutTBoolean(OnlyHierAble);
 
 		}

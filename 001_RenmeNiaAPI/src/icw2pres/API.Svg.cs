@@ -68,8 +68,8 @@ namespace RenmeNia.API.icw2pres
 				// The vocabulary type travels as its K_VOCL member, found from the Type's simple
 				// name. A Type whose Name matches no K_VOCL member makes Enum.Parse throw.
 				// Unmarshal maps the member back to a Type through M2TypeHelper.
-				srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-				srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+				srvMemTelegram.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+				srvMemTelegram.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 				srvMemTelegram.PutTString(StrUUIDPres);
 				srvMemTelegram.PutSequenceTString(SeqUUIDModel);
 				srvMemTelegram.PutTString(StrHashCode);

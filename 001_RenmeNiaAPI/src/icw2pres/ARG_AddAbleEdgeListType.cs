@@ -72,8 +72,8 @@ namespace RenmeNia.API.icw2pres
             if (null == pvmem__) return;
             pvmem__.PutARGTag(this, K_ARGTAG.AddAbleEdgeListType);
             // Enum.Parse needs KVOclRel.Name to match a K_VOCL member exactly. An unknown name
-            // makes it throw, and a null KVOclRel throws before that.
-            pvmem__.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclRel.Name));
+            // makes it throw; a null KVOclRel is sent as K_VOCL.NULL.
+            pvmem__.PutEnum(KVOclRel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclRel.Name));
             pvmem__.PutTBoolean(HasDirection);
             pvmem__.PutTBoolean(IsSourceSide);
             pvmem__.PutTInteger(KindRel);

@@ -62,8 +62,8 @@ namespace RenmeNia.API.icw2pres
             // Unmarshal reads them in exactly this order, so the two ids cannot be swapped.
             pvmem__.PutId(OhNode);
             pvmem__.PutId(OhElem);
-            // Throws if KVOclEdge is null or its Name does not match a K_VOCL member.
-            pvmem__.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
+            // Throws if KVOclEdge.Name does not match a K_VOCL member; null is sent as K_VOCL.NULL.
+            pvmem__.PutEnum(KVOclEdge == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
             // Goes through PutTPoint, so both coordinates of the Point make the round trip.
             pvmem__.PutTPoint(PtPos);
             pvmem__.PutTBoolean(IsSourceSide);

@@ -41,8 +41,8 @@ namespace RenmeNia.API.icw2pres
             if (null == pvmem__) return;
             pvmem__.PutARGTag(this, K_ARGTAG.AddEdgeAndTargetNodeList);
             pvmem__.PutId(OhNode);
-            // Throws if KVOclEdge is null or its Name is not a K_VOCL member.
-            pvmem__.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
+            // Throws if KVOclEdge.Name is not a K_VOCL member; null is sent as K_VOCL.NULL.
+            pvmem__.PutEnum(KVOclEdge == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
         }
 
         public override void Unmarshal(object obj, SrvContext srvctx)

@@ -72,7 +72,7 @@ namespace RenmeNia.API.icw2pres
             // The elements go out as a single id sequence, not as separate tagged records. Because
             // of that, Unmarshal reads them without registering any arguments.
             pvmem__.PutSequenceId(SeqElem);
-            pvmem__.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
+            pvmem__.PutEnum(KVOclEdge == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclEdge.Name));
             pvmem__.PutTPoint(PtPos);
             // PtPos and PtOffset are both Points. Swapping them would still pass type checks, so
             // the Put order here and the Get order in Unmarshal must match by hand.

@@ -116,8 +116,8 @@ namespace RenmeNia.API.icw2pres
             // The enum name must match the short type name of KVOclPres exactly (case-sensitive);
             // a type with no matching K_VOCL member makes Enum.Parse throw and aborts the whole
             // message.
-            srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-            srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+            srvMemTelegram.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+            srvMemTelegram.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
             srvMemTelegram.PutTString(this.StrUUIDPres);
             srvMemTelegram.PutSequenceTString(this.SeqUUIDModel);
             srvMemTelegram.PutTString(this.StrHashCode);

@@ -205,10 +205,10 @@ namespace RenmeNia.API.icw2pres
       // The presentation and model types go out as K_VOCL values parsed from the type name, so
       // each type's Name must match a K_VOCL member or Enum.Parse throws.
       dtel.PutEnum(
-        (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)
+        this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)
         );
       dtel.PutEnum(
-        (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)
+        this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)
         );
       dtel.PutTString(this.StrUUIDPres);
       dtel.PutSequenceTString(this.SeqUUIDModel);

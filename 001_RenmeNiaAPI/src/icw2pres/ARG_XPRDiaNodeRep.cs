@@ -118,8 +118,8 @@ namespace RenmeNia.API.icw2pres
             // The Type's simple name is parsed as a K_VOCL member, so each Type stored in
             // KVOclPres and KVOclModel needs a K_VOCL member with the same name, otherwise
             // Enum.Parse throws. Unmarshal maps the value back through M2TypeHelper.GetTypeOf.
-            telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            telegram.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            telegram.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             telegram.PutTString(StrUUIDPres);
             telegram.PutSequenceTString(SeqUUIDModel);
             telegram.PutTString(StrHashCode);

@@ -65,8 +65,8 @@ namespace RenmeNia.API.icw2pres
 			// The Type is sent as the K_VOCL member of the same name, parsed case-sensitively. A
 			// type whose Name matches no member throws ArgumentException here, before anything
 			// after the tag is written. For example, a type named Foo is sent as K_VOCL.Foo.
-			srvMemTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-			srvMemTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+			srvMemTelegram.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+			srvMemTelegram.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
 			srvMemTelegram.PutTString(this.StrUUIDPres);
 			srvMemTelegram.PutSequenceTString(this.SeqUUIDModel);
 			srvMemTelegram.PutTString(this.StrHashCode);

@@ -71,10 +71,10 @@ namespace RenmeNia.API.icw2pres
             srvTelegram.PutSequenceId<MEModelElement>( this.SeqModel );
             // KVOclPres is held as a Type, but the wire carries a K_VOCL value. The type's simple
             // name must match a K_VOCL member name, or Enum.Parse throws ArgumentException; a null
-            // type fails before that. Unmarshal maps the value back through
+            // type is sent as K_VOCL.NULL. Unmarshal maps the value back through
             // M2TypeHelper.GetTypeOf.
-            srvTelegram.PutEnum<K_VOCL>( (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name) );
-            srvTelegram.PutEnum<K_VOCL>( (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name) );
+            srvTelegram.PutEnum<K_VOCL>( this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name) );
+            srvTelegram.PutEnum<K_VOCL>( this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name) );
             srvTelegram.PutTString( this.StrUUIDPres );
             srvTelegram.PutSequenceTString( this.SeqUUIDModel );
             srvTelegram.PutTString( this.StrHashCode );

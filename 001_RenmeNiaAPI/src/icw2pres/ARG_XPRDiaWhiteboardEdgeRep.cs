@@ -103,8 +103,8 @@ namespace RenmeNia.API.icw2pres
       // The Type's simple name must be a member name of K_VOCL. Enum.Parse is case-sensitive here
       // (ignoreCase false) and throws ArgumentException when no member matches. Unmarshal maps the
       // enum back to a Type with M2TypeHelper.GetTypeOf.
-      ohTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-      ohTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+      ohTelegram.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+      ohTelegram.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
       ohTelegram.PutTString(this.StrUUIDPres);
       ohTelegram.PutSequenceTString(this.SeqUUIDModel);
       ohTelegram.PutTString(this.StrHashCode);

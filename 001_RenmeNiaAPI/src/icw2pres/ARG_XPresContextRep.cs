@@ -132,9 +132,9 @@ namespace RenmeNia.API.icw2pres
             msg.PutId(OhPres);
             msg.PutSequenceId(SeqModel);
             // The type is sent by its name as a K_VOCL member; Enum.Parse throws if the type name
-            // has no matching member, and a null type throws before that.
-            msg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            msg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            // has no matching member; a null type is sent as K_VOCL.NULL.
+            msg.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            msg.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             msg.PutTString(StrUUIDPres);
             msg.PutSequenceTString(SeqUUIDModel);
             msg.PutTString(StrHashCode);

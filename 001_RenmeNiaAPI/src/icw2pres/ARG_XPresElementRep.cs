@@ -133,9 +133,9 @@ namespace RenmeNia.API.icw2pres {
 				ob.PutId (OhPres) ;
 				ob.PutSequenceId (SeqModel) ;
 				// The type's simple name must match a K_VOCL member name exactly, otherwise
-				// Enum.Parse throws. A null KVOclPres or KVOclModel throws as well.
-				ob.PutEnum ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name)) ;
-				ob.PutEnum ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name)) ;
+				// Enum.Parse throws. A null KVOclPres or KVOclModel is sent as K_VOCL.NULL.
+				ob.PutEnum (KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name)) ;
+				ob.PutEnum (KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name)) ;
 				ob.PutTString ( StrUUIDPres) ;
 				ob.PutSequenceTString (SeqUUIDModel) ;
 				ob.PutTString ( StrHashCode) ;

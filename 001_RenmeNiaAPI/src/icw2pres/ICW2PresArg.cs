@@ -216,9 +216,9 @@ namespace RenmeNia.API.icw2pres {
 				ob.PutARGTag (this, K_ARGTAG.PRAddAbleEdgeEntry) ;
 				ob.PutId (OhElem) ;
 				ob.PutTString ( StrElem) ;
-				// KVOclEdge must be non-null, and its simple name must parse as a K_VOCL member,
-				// otherwise this throws.
-				ob.PutEnum ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclEdge.Name)) ;
+				// A null KVOclEdge is sent as K_VOCL.NULL; otherwise its simple name must parse as a
+				// K_VOCL member, or this throws.
+				ob.PutEnum (KVOclEdge == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclEdge.Name)) ;
 				ob.PutTBoolean (IsSourceSide) ;
 				ob.PutSequenceId (SeqNode) ;
 				// The header marks whether a body follows. A null representation writes only the

@@ -116,9 +116,9 @@ namespace RenmeNia.API.icw2util
 
       tel.PutARGTag(this, K_ARGTAG.InstClass);
 
-      // Vocl is sent by its type name, which must also be a member name of K_VOCL. A null Vocl or
-      // a name with no matching member throws here.
-      tel.PutEnum<K_VOCL>(( K_VOCL )Enum.Parse(typeof(K_VOCL), Vocl.Name));
+      // Vocl is sent by its type name, which must also be a member name of K_VOCL. A name with
+      // no matching member throws here; a null Vocl is sent as K_VOCL.NULL.
+      tel.PutEnum<K_VOCL>(Vocl == null ? K_VOCL.NULL : ( K_VOCL )Enum.Parse(typeof(K_VOCL), Vocl.Name));
       tel.PutTBoolean(IsRType);
       tel.PutTString(LocalizedName);
       tel.PutTBoolean(IsClientAble);
