@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Microsoft.Extensions.Configuration;
 using RenmeNia.API;
 using RenmeNia.API.client;
 using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2elem;
+using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
 using RenmeNia.API.net.caching;
 using RenmeNia.API.srv.protocol;
@@ -120,6 +122,46 @@ namespace RenmeNia.Tests
             var v = (ARG_View)got;
             Assert.Equal((typeof(CLClass), K_VW2.OwnedElement, "Cust*", 1, 2, 3, true, false, 4, true),
                 (v.VoclTrg, v.VWhat, v.Pattern, v.Kind, v.Mode, v.SelLimit, v.IsExact, v.SortIt, v.Cmp, v.IsExactStereotype));
+        }
+
+        [Fact]
+        public void AListWithAnEmptySlotComesBackWithItsRecords()
+        {
+            var info = new List<ARG_DeleteOclReqOut> { new ARG_DeleteOclReqOut { StrType = "Class", StrElement = "Customer" }, null };
+            SrvMarshalAble<ARG_DeleteReq> sent = new ARG_DeleteReq(info, new List<ELDeleteAble>());
+            var tel = new SrvMemTelegram();
+            tel.PutARGHeader(sent);
+            sent.Marshal(tel);
+            tel.Flip();
+            var read = (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
+            Assert.True(read.GetARGHeader(out _, out _));
+            SrvMarshalAble<ARG_DeleteReq> got = new ARG_DeleteReq();
+            got.Unmarshal(read, null);
+            var d = (ARG_DeleteReq)got;
+            Assert.Equal(new[] { "Customer" }, d.SeqInfo.ConvertAll(i => i.StrElement));
+            Assert.Empty(d.SeqDelAble);
+        }
+
+        [Fact]
+        public void AHistoryRecordKeepsItsTimeThroughAParameterBlock()
+        {
+            var time = new DateTime(2024, 5, 17, 14, 30, 0, DateTimeKind.Local);
+            var pb = new SrvParamBlock();
+            new ARG_ADHistory(null, 1, default(K_CONTASGN), "note", "alice", time).marshalToPb(pb);
+            pb.Rewind();
+            var got = new ARG_ADHistory();
+            got.unmarshalFromPb(pb, null);
+            Assert.Equal(("note", "alice", time), (got.Note, got.UsrName, got.Ltime));
+        }
+
+        [Fact]
+        public void TheCacheAnswersARequestThatCameInTwoBlocks()
+        {
+            var bytes = Request(false).ToArray();
+            var cache = new SrvDataTelegramCache();
+            cache.PutEntry((SrvMemTelegram)SrvTelegram.create(new List<byte[]> { bytes.Take(40).ToArray(), bytes.Skip(40).ToArray() }), Received(new SrvMemTelegram(), "Shop"));
+            Assert.True(cache.GetEntry(Request(false), out var cached));
+            Assert.Equal("Shop", ((SrvMemTelegram)cached).GetTString());
         }
 
         static SrvMemTelegram Request(bool command)

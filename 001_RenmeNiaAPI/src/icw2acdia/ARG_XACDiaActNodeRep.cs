@@ -143,9 +143,9 @@ namespace RenmeNia.API.icw2acdia
       obm.PutId<PRPresElement>(OhPres);
       obm.PutSequenceId<MEModelElement>(SeqModel);
       // The vocabulary is sent as an enum named like the Type, so KVOclPres.Name must match a
-      // K_VOCL member. Enum.Parse throws if it does not, and a null Type fails before any write.
-      obm.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-      obm.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+      // K_VOCL member. Enum.Parse throws if it does not, and a null Type is sent as K_VOCL.NULL.
+      obm.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+      obm.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
       obm.PutTString(StrUUIDPres);
       obm.PutSequenceTString(SeqUUIDModel);
       obm.PutTString(StrHashCode);
@@ -159,8 +159,8 @@ namespace RenmeNia.API.icw2acdia
       obm.PutREF(ValDefaultImageRep);
       obm.PutREF(ValImageRep);
       obm.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-      // The header carries the full Count. A reader expects that many nested entries to follow.
-      obm.PutSequenceARGHeader(SeqColorRep.Count);
+      // The header carries the number of non-null entries. A reader expects that many nested entries to follow.
+      obm.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; i++)
       {
         if (SeqColorRep[i] != null)
@@ -168,7 +168,7 @@ namespace RenmeNia.API.icw2acdia
           SeqColorRep[i].Marshal(obm);
         }
       }
-      obm.PutSequenceARGHeader(SeqText.Count);
+      obm.PutSequenceARGHeader(SeqText.Count(t => t != null));
       for (int i = 0; i < SeqText.Count; i++)
       {
         if (SeqText[i] != null)
@@ -176,7 +176,7 @@ namespace RenmeNia.API.icw2acdia
           SeqText[i].Marshal(obm);
         }
       }
-      obm.PutSequenceARGHeader(SeqContent.Count);
+      obm.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i = 0; i < SeqContent.Count; i++)
       {
         if (SeqContent[i] != null)

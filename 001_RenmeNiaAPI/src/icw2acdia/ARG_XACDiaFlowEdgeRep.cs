@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
@@ -41,8 +42,8 @@ namespace RenmeNia.API.icw2acdia
 
       mt.PutId<PRPresElement>(OhPres);
       mt.PutSequenceId<MEModelElement>(SeqModel);
-      mt.PutEnum<K_VOCL>(((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name,false)));
-      mt.PutEnum<K_VOCL>(((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name,false)));
+      mt.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name,false)));
+      mt.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name,false)));
       mt.PutTString(StrUUIDPres);
       mt.PutSequenceTString(SeqUUIDModel);
       mt.PutTString(StrHashCode);
@@ -57,17 +58,17 @@ namespace RenmeNia.API.icw2acdia
       mt.PutREF(ValImageRep);
       mt.PutSequenceREF<M.ARG_XImageRep>(SeqImageRep);
 
-      mt.PutSequenceARGHeader(SeqColorRep.Count);
+      mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i=0; i<SeqColorRep.Count; i++) {
         if(SeqColorRep[i] != null) {SeqColorRep[i].Marshal(mt);}
       }
 
-      mt.PutSequenceARGHeader(SeqText.Count);
+      mt.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for (int i=0; i<SeqText.Count; i++) {
         if(SeqText[i] != null) {SeqText[i].Marshal(mt);}
       }
 
-      mt.PutSequenceARGHeader(SeqContent.Count);
+      mt.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i=0; i<SeqContent.Count; i++) {
         if(SeqContent[i] != null) {(SeqContent[i] as ARG_XPresElementRep).Marshal(mt);}
       }

@@ -47,8 +47,8 @@ namespace RenmeNia.API.icw2bpdia
       // The enum is rebuilt from the type's Name with Enum.Parse. The Name must match a K_VOCL
       // member exactly, case included, or ArgumentException is thrown and nothing more is written.
       // Unmarshal maps it back with M2TypeHelper.GetTypeOf.
-      telegram.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclPres.Name)); // KVOclPres
-      telegram.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclModel.Name)); // KVOclModel
+      telegram.PutEnum<icw2elem.K_VOCL>(KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclPres.Name)); // KVOclPres
+      telegram.PutEnum<icw2elem.K_VOCL>(KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)System.Enum.Parse(typeof(icw2elem.K_VOCL), KVOclModel.Name)); // KVOclModel
 
       telegram.PutTString(StrUUIDPres); // StrUUIDPres
       telegram.PutSequenceTString(SeqUUIDModel); // SeqUUIDModel
@@ -72,8 +72,8 @@ namespace RenmeNia.API.icw2bpdia
       telegram.PutSequenceREF<icw2meta.ARG_XImageRep>(SeqImageRep); // SeqImageRep
 
       // Marshal hierarchical arguments
-      telegram.PutSequenceARGHeader(SeqColorRep.Count);
-      // The header carries the full Count, including null entries. The reader uses that header
+      telegram.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
+      // The header carries the number of non-null entries. The reader uses that header
       // count when it reads the sub-arguments.
       for (int j = 0; j < SeqColorRep.Count; j++) {
         if (SeqColorRep[j] != null) {
@@ -82,7 +82,7 @@ namespace RenmeNia.API.icw2bpdia
       } //j
 
       // Marshal hierarchical arguments
-      telegram.PutSequenceARGHeader(SeqText.Count);
+      telegram.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
       for (int j = 0; j < SeqText.Count; j++) {
         if (SeqText[j] != null) {
           SeqText[j].Marshal(telegram);
@@ -90,7 +90,7 @@ namespace RenmeNia.API.icw2bpdia
       } //j
 
       // Marshal hierarchical arguments
-      telegram.PutSequenceARGHeader(SeqContent.Count);
+      telegram.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
       for (int j = 0; j < SeqContent.Count; j++) {
         if (SeqContent[j] != null) {
           SeqContent[j].Marshal(telegram);

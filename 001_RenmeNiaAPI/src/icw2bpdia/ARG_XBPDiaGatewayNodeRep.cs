@@ -1,6 +1,7 @@
 namespace RenmeNia.API.icw2bpdia {
   using System;
   using System.Collections.Generic;
+  using System.Linq;
   
   /// <summary>
   /// Die Klasse versorgt die Präsentation des BPEN-Diagramms mit den Eigenschaften der 
@@ -389,10 +390,10 @@ namespace RenmeNia.API.icw2bpdia {
       memTel.PutSequenceId <RenmeNia.API.icw2model.MEModelElement> ( this.SeqModel );
       // Enum.Parse matches the Type's Name against the K_VOCL member names, with case ignoring
       // turned off. A type whose name is not a member throws ArgumentException, and a null
-      // KVOclPres throws NullReferenceException. Unmarshal turns the value back into a Type
+      // KVOclPres is sent as K_VOCL.NULL. Unmarshal turns the value back into a Type
       // through M2TypeHelper.GetTypeOf, so both mappings have to agree.
-      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name, false));
-      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name, false));
+      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( this.KVOclPres == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclPres.Name, false));
+      memTel.PutEnum <RenmeNia. API.icw2elem.K_VOCL > ( this.KVOclModel == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : ( RenmeNia.API.icw2elem.K_VOCL ) System.Enum.Parse (typeof (RenmeNia.API.icw2elem.K_VOCL), this.KVOclModel.Name, false));
       memTel.PutTString ( this.StrUUIDPres );
       memTel.PutSequenceTString ( this.SeqUUIDModel );
       memTel.PutTString ( this.StrHashCode );
@@ -410,15 +411,15 @@ namespace RenmeNia.API.icw2bpdia {
       memTel.PutSequenceREF <RenmeNia.API.icw2meta.ARG_XImageRep> ( this.SeqImageRep );
       // The header carries the list count. SeqColorRep must not be null here, because Count is
       // read without a check.
-      memTel.PutSequenceARGHeader ( this.SeqColorRep.Count);
+      memTel.PutSequenceARGHeader ( this.SeqColorRep.Count(c => c != null));
       for (int iIdx = 0; iIdx < this.SeqColorRep.Count; iIdx++) {
         if (this.SeqColorRep [iIdx] != null) {this.SeqColorRep [iIdx].Marshal (memTel);}
       }
-      memTel.PutSequenceARGHeader ( this.SeqText.Count);
+      memTel.PutSequenceARGHeader ( this.SeqText.Count(c => c != null));
       for (int iIdx = 0; iIdx < this.SeqText.Count; iIdx++) {
         if (this.SeqText [iIdx] != null) {this.SeqText [iIdx].Marshal (memTel);}
       }
-      memTel.PutSequenceARGHeader ( this.SeqContent.Count);
+      memTel.PutSequenceARGHeader ( this.SeqContent.Count(c => c != null));
       for (int iIdx = 0; iIdx < this.SeqContent.Count; iIdx++) {
         if (this.SeqContent [iIdx] != null) {this.SeqContent [iIdx].Marshal (memTel);}
       }

@@ -81,8 +81,8 @@ namespace RenmeNia.API.icw2bpdia
    // The vocabulary types are sent by their type name parsed as a K_VOCL member. For example, a
    // type named X becomes K_VOCL.X. Enum.Parse throws ArgumentException if the name is not a
    // member of K_VOCL.
-   dstmemt.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-   dstmemt.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+   dstmemt.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+   dstmemt.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
 
    dstmemt.PutTString(this.StrUUIDPres);
    dstmemt.PutSequenceTString(this.SeqUUIDModel);
@@ -107,21 +107,21 @@ namespace RenmeNia.API.icw2bpdia
    int i;
    // Each nested sequence is a count header followed by the marshalled elements. Each element
    // writes its own tag.
-   dstmemt.PutSequenceARGHeader(this.SeqColorRep.Count);
+   dstmemt.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
    for (i = 0; i < this.SeqColorRep.Count; i++)
    {
     if (this.SeqColorRep[i] != null)
      this.SeqColorRep[i].Marshal(dstmemt);
    }
 
-   dstmemt.PutSequenceARGHeader(this.SeqText.Count);
+   dstmemt.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
    for (i = 0; i < this.SeqText.Count; i++)
    {
     if (this.SeqText[i] != null)
      this.SeqText[i].Marshal(dstmemt);
    }
 
-   dstmemt.PutSequenceARGHeader(this.SeqContent.Count);
+   dstmemt.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
    for (i = 0; i < this.SeqContent.Count; i++)
    {
     if (this.SeqContent[i] != null)

@@ -72,9 +72,9 @@ namespace RenmeNia.API.icw2bpdia
 			// Enum.Parse looks up the type's short name in K_VOCL with a case-sensitive match. It
 			// throws ArgumentException if there is no member of that name. Unmarshal maps the
 			// value back to a Type through M2TypeHelper.
-			mem.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+			mem.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
 
-			mem.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+			mem.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 
 			mem.PutTString(StrUUIDPres);
 
@@ -102,9 +102,9 @@ namespace RenmeNia.API.icw2bpdia
 
 			mem.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
 
-			// The header carries the full Count, nulls included, and is followed by one tagged
-			// record for each non-null entry.
-			mem.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header carries the number of non-null entries and is followed by one tagged
+			// record for each of them.
+			mem.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
 			for(int _n = 0; _n < SeqColorRep.Count; _n++)
 			{
 				if(SeqColorRep[_n] != null)
@@ -113,7 +113,7 @@ namespace RenmeNia.API.icw2bpdia
 				}
 			}
 
-			mem.PutSequenceARGHeader(SeqText.Count);
+			mem.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
 			for(int _n = 0; _n < SeqText.Count; _n++)
 			{
 				if(SeqText[_n] != null)
@@ -122,7 +122,7 @@ namespace RenmeNia.API.icw2bpdia
 				}
 			}
 
-			mem.PutSequenceARGHeader(SeqContent.Count);
+			mem.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
 			for(int _n = 0; _n < SeqContent.Count; _n++)
 			{
 				if(SeqContent[_n] != null)

@@ -137,8 +137,8 @@ namespace RenmeNia.API.icw2bpdia {
       // The presentation type travels as a K_VOCL member whose name must equal the Type's Name
       // exactly, since ignoreCase is false. A type with no matching member makes Enum.Parse throw.
       // Unmarshal maps the enum back to a Type through M2TypeHelper.
-      memBuf.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-      memBuf.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+      memBuf.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+      memBuf.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
       memBuf.PutTString(StrUUIDPres);
       memBuf.PutSequenceTString(SeqUUIDModel);
       memBuf.PutTString(StrHashCode);
@@ -157,19 +157,19 @@ namespace RenmeNia.API.icw2bpdia {
       // Each nested sequence is a header carrying the list count, followed by each element
       // marshalled with its own tag. Unmarshal reads the same count and expects one tagged element
       // per slot.
-      memBuf.PutSequenceARGHeader(SeqColorRep.Count);
+      memBuf.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqColorRep.Count; i++) {
         if (SeqColorRep[i] != null) {
           SeqColorRep[i].Marshal(memBuf);
         }
       }
-      memBuf.PutSequenceARGHeader(SeqText.Count);
+      memBuf.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqText.Count; i++) {
         if (SeqText[i] != null) {
           SeqText[i].Marshal(memBuf);
         }
       }
-      memBuf.PutSequenceARGHeader(SeqContent.Count);
+      memBuf.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
       for (int i = 0; i < SeqContent.Count; i++) {
         if (SeqContent[i] != null) {
           SeqContent[i].Marshal(memBuf);

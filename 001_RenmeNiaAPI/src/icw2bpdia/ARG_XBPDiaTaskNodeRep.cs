@@ -6,6 +6,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 using RenmeNia.API.icw2elem;
@@ -83,9 +84,9 @@ namespace RenmeNia.API.icw2bpdia {
 			tg.PutId(OhPres);
 			tg.PutSequenceId(SeqModel);
 			// Enum.Parse throws ArgumentException if the type's Name matches no K_VOCL member.
-			// KVOclPres and KVOclModel are dereferenced here without a null check.
-			tg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-			tg.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			// A null KVOclPres or KVOclModel is sent as K_VOCL.NULL.
+			tg.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			tg.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 			tg.PutTString(this.StrUUIDPres);
 			tg.PutSequenceTString(this.SeqUUIDModel);
 			tg.PutTString(this.StrHashCode);
@@ -99,17 +100,17 @@ namespace RenmeNia.API.icw2bpdia {
 			tg.PutREF(ValDefaultImageRep);
 			tg.PutREF(ValImageRep);
 			tg.PutSequenceREF(SeqImageRep);
-			// The header carries the full Count, and each element then writes its own tag and
+			// The header carries the non-null count, and each such element then writes its own tag and
 			// body.
-			tg.PutSequenceARGHeader(SeqColorRep.Count);
+			tg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for(int i = 0; i < SeqColorRep.Count; i++) {
 				if(SeqColorRep[i] != null) { SeqColorRep[i].Marshal(tg); }
 			}
-			tg.PutSequenceARGHeader(SeqText.Count);
+			tg.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for(int i = 0; i < SeqText.Count; i++) {
 				if(SeqText[i] != null) { SeqText[i].Marshal(tg); }
 			}
-			tg.PutSequenceARGHeader(SeqContent.Count);
+			tg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for(int i = 0; i < SeqContent.Count; i++) {
 				if(SeqContent[i] != null) { SeqContent[i].Marshal(tg); }
 			}

@@ -7,6 +7,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 namespace RenmeNia.API.icw2brdia
 {
@@ -58,8 +59,8 @@ namespace RenmeNia.API.icw2brdia
             // The element type is sent by its type name. The name must match a K_VOCL member
             // exactly, including case, or Enum.Parse throws an ArgumentException. Unmarshal turns
             // the member back into a type through M2TypeHelper.
-            srvMemTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-            srvMemTelegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+            srvMemTelegram.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+            srvMemTelegram.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
             srvMemTelegram.PutTString(StrUUIDPres);
             srvMemTelegram.PutSequenceTString(SeqUUIDModel);
             srvMemTelegram.PutTString(StrHashCode);
@@ -76,8 +77,8 @@ namespace RenmeNia.API.icw2brdia
             srvMemTelegram.PutREF(ValImageRep);
             srvMemTelegram.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
             // Each nested sequence is written as a count header followed by the marshalled
-            // elements. Null elements are counted in the header but are not written.
-            srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+            // elements. Null elements are neither counted in the header nor written.
+            srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
                 if (SeqColorRep[i] != null)
@@ -85,7 +86,7 @@ namespace RenmeNia.API.icw2brdia
                     SeqColorRep[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+            srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
             for (int j = 0; j < SeqText.Count; j++)
             {
                 if (SeqText[j] != null)
@@ -93,7 +94,7 @@ namespace RenmeNia.API.icw2brdia
                     SeqText[j].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+            srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
             for (int k = 0; k < SeqContent.Count; k++)
             {
                 if (SeqContent[k] != null)

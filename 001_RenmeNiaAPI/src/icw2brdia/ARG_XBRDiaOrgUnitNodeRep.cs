@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -343,10 +344,10 @@ namespace RenmeNia.API.icw2brdia
 			memTel.PutSequenceId(this.SeqModel);
 			// The presentation type travels as a K_VOCL enum found by the type's simple name, so
 			// Enum.Parse throws if KVOclPres names a type with no K_VOCL member of the same name.
-			memTel.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclPres.Name));
+			memTel.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclPres.Name));
 			// Same name-based mapping for the model type; Unmarshal reverses it through
 			// M2TypeHelper.GetTypeOf.
-			memTel.PutEnum((K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclModel.Name));
+			memTel.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL),this.KVOclModel.Name));
 			memTel.PutTString(this.StrUUIDPres);
 			memTel.PutSequenceTString(this.SeqUUIDModel);
 			memTel.PutTString(this.StrHashCode);
@@ -363,21 +364,20 @@ namespace RenmeNia.API.icw2brdia
 			memTel.PutREF(this.ValImageRep);
 			memTel.PutSequenceREF(this.SeqImageRep);
 			// SeqColorRep must not be null here, since Count is read without a check; the header
-			// count includes null entries.
-			memTel.PutSequenceARGHeader(this.SeqColorRep.Count);
+			// count leaves out null entries.
+			memTel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 
 
 			// marshal list attribute: 'SeqColorRep'
 			for (int i = 0; i < this.SeqColorRep.Count; i++)
 			{
-				// A null entry counts in the header but writes no body, so the reader, which
-				// expects one tagged element per counted slot, gets out of step if any entry is
-				// null.
+				// A null entry is neither counted in the header nor written, so the reader, which
+				// expects one tagged element per counted slot, stays in step.
 				if (this.SeqColorRep[i] != null)
 					this.SeqColorRep[i].Marshal(memTel);
 			}
 			// SeqText must be non-null; the same count-versus-null rule as SeqColorRep applies.
-			memTel.PutSequenceARGHeader(this.SeqText.Count);
+			memTel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 
 
 			// marshal list attribute: 'SeqText'
@@ -386,8 +386,8 @@ namespace RenmeNia.API.icw2brdia
 				if (this.SeqText[i] != null)
 					this.SeqText[i].Marshal(memTel);
 			}
-			// SeqContent must be non-null; null entries are counted but not written, as above.
-			memTel.PutSequenceARGHeader(this.SeqContent.Count);
+			// SeqContent must be non-null; null entries are neither counted nor written, as above.
+			memTel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 
 
 			// marshal list attribute: 'SeqContent'

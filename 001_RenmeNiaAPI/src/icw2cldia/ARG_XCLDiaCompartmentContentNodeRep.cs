@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -63,8 +64,8 @@ namespace RenmeNia.API.icw2cldia
             // The VOCL enum value is looked up by the simple name of the type, so the type name
             // must equal a K_VOCL member name. For example, a type named MMClass maps only if
             // K_VOCL has a member MMClass. Enum.Parse throws ArgumentException if it has none.
-            memTel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            memTel.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            memTel.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            memTel.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             memTel.PutTString(StrUUIDPres);
             memTel.PutSequenceTString(SeqUUIDModel);
             memTel.PutTString(StrHashCode);
@@ -82,7 +83,7 @@ namespace RenmeNia.API.icw2cldia
             memTel.PutSequenceREF(SeqImageRep);
             // Colours, texts and content entries are written inline. Each one is preceded by a
             // count header, and each element writes its own tag.
-            memTel.PutSequenceARGHeader(SeqColorRep.Count);
+            memTel.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
             for (int i_SeqColorRep = (0); (i_SeqColorRep < SeqColorRep.Count); i_SeqColorRep = (i_SeqColorRep + 1))
             {
                 if ((SeqColorRep[i_SeqColorRep] != null))
@@ -90,7 +91,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqColorRep[i_SeqColorRep].Marshal(memTel);
                 }
             }
-            memTel.PutSequenceARGHeader(SeqText.Count);
+            memTel.PutSequenceARGHeader(SeqText.Count(c => c != null));
             for (int i_SeqText = (0); (i_SeqText < SeqText.Count); i_SeqText = (i_SeqText + 1))
             {
                 if ((SeqText[i_SeqText] != null))
@@ -98,7 +99,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqText[i_SeqText].Marshal(memTel);
                 }
             }
-            memTel.PutSequenceARGHeader(SeqContent.Count);
+            memTel.PutSequenceARGHeader(SeqContent.Count(c => c != null));
             for (int i_SeqContent = (0); (i_SeqContent < SeqContent.Count); i_SeqContent = (i_SeqContent + 1))
             {
                 if ((SeqContent[i_SeqContent] != null))

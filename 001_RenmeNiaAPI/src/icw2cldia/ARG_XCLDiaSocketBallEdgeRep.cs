@@ -72,8 +72,8 @@ namespace RenmeNia.API.icw2cldia
 
             // Sends the type's name as a K_VOCL member. Enum.Parse throws if the type name matches
             // no member. Unmarshal maps the value back to a type through M2TypeHelper.
-            tg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            tg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            tg.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            tg.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 
             tg.PutTString(StrUUIDPres);
             tg.PutSequenceTString(SeqUUIDModel);
@@ -95,7 +95,7 @@ namespace RenmeNia.API.icw2cldia
             tg.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
             // Each nested sequence is written as a count header followed by the elements, each of
             // which marshals itself together with its own tag.
-            tg.PutSequenceARGHeader(SeqColorRep.Count);
+            tg.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
@@ -103,7 +103,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqColorRep[i].Marshal(tg);
             }
 
-            tg.PutSequenceARGHeader(SeqText.Count);
+            tg.PutSequenceARGHeader(SeqText.Count(c => c != null));
 
             for (int i = 0; i < SeqText.Count; i++)
             {
@@ -111,7 +111,7 @@ namespace RenmeNia.API.icw2cldia
                     SeqText[i].Marshal(tg);
             }
 
-            tg.PutSequenceARGHeader(SeqContent.Count);
+            tg.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 
             for (int i = 0; i < SeqContent.Count; i++)
             {

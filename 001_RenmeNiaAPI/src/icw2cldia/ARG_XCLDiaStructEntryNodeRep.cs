@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.srv;
@@ -58,11 +59,10 @@ namespace RenmeNia.API.icw2cldia
 			sMTelegram.PutId(this.OhPres);
 			sMTelegram.PutSequenceId(this.SeqModel);
 			// Enum.Parse needs the name of the KVOclPres type to equal a K_VOCL member name. Any
-			// other name throws ArgumentException, and a null type throws before anything is
-			// parsed.
-			sMTelegram.PutEnum((icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name, false));
+			// other name throws ArgumentException, and a null type is sent as K_VOCL.NULL.
+			sMTelegram.PutEnum(this.KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name, false));
 			// Same rule as the line above, applied to KVOclModel.
-			sMTelegram.PutEnum((icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name, false));
+			sMTelegram.PutEnum(this.KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL) Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name, false));
 			sMTelegram.PutTString(this.StrUUIDPres);
 			sMTelegram.PutSequenceTString(this.SeqUUIDModel);
 			sMTelegram.PutTString(this.StrHashCode);
@@ -77,8 +77,8 @@ namespace RenmeNia.API.icw2cldia
 			sMTelegram.PutREF(this.ValImageRep);
 			sMTelegram.PutSequenceREF(this.SeqImageRep);
 			{
-				// The header carries the full Count, but null entries write no body.
-				sMTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+				// The header carries the non-null count, since null entries write no body.
+				sMTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 				for (int iIndex = 0; iIndex < SeqColorRep.Count; iIndex++)
 				{
 					if ((SeqColorRep[iIndex]) != null)
@@ -86,7 +86,7 @@ namespace RenmeNia.API.icw2cldia
 				}
 			}
 			{
-				sMTelegram.PutSequenceARGHeader(SeqText.Count);
+				sMTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 				for (int iIndex = 0; iIndex < SeqText.Count; iIndex++)
 				{
 					if ((SeqText[iIndex]) != null)
@@ -94,7 +94,7 @@ namespace RenmeNia.API.icw2cldia
 				}
 			}
 			{
-				sMTelegram.PutSequenceARGHeader(SeqContent.Count);
+				sMTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 				for (int iIndex = 0; iIndex < SeqContent.Count; iIndex++)
 				{
 					if ((SeqContent[iIndex]) != null)

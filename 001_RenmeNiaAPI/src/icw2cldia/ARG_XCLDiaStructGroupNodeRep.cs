@@ -7,6 +7,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 namespace RenmeNia.API.icw2cldia
 {
@@ -63,8 +64,8 @@ namespace RenmeNia.API.icw2cldia
 			// Only the type's simple name is sent. It must match a K_VOCL member name exactly, or
 			// Enum.Parse throws ArgumentException. Unmarshal maps it back to a Type with
 			// M2TypeHelper.GetTypeOf.
-			srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-			srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+			srvMemTelegram.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+			srvMemTelegram.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
 			srvMemTelegram.PutTString(StrUUIDPres);
 			srvMemTelegram.PutSequenceTString(SeqUUIDModel);
 			srvMemTelegram.PutTString(StrHashCode);
@@ -82,7 +83,7 @@ namespace RenmeNia.API.icw2cldia
 			srvMemTelegram.PutSequenceREF(SeqImageRep);
 			// The header carries the count. Items are then written inline, one after another, in
 			// list order.
-			srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
 			for (int i = 0; i < SeqColorRep.Count; i++)
 			{
 				if (SeqColorRep[i] != null)
@@ -90,7 +91,7 @@ namespace RenmeNia.API.icw2cldia
 					SeqColorRep[i].Marshal(srvMemTelegram);
 				}
 			}
-			srvMemTelegram.PutSequenceARGHeader(SeqText.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqText.Count(c => c != null));
 			for (int j = 0; j < SeqText.Count; j++)
 			{
 				if (SeqText[j] != null)
@@ -98,7 +99,7 @@ namespace RenmeNia.API.icw2cldia
 					SeqText[j].Marshal(srvMemTelegram);
 				}
 			}
-			srvMemTelegram.PutSequenceARGHeader(SeqContent.Count);
+			srvMemTelegram.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 			for (int k = 0; k < SeqContent.Count; k++)
 			{
 				if (SeqContent[k] != null)

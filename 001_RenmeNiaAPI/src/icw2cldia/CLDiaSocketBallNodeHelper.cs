@@ -152,9 +152,9 @@ namespace RenmeNia.API.icw2cldia
       // marshal variable OhNode with type PRDiaNode
       tgn.PutId(this.OhNode);
       // marshal variable SeqSocketBall with type SeqSocketBall
-      tgn.PutSequenceARGHeader(SeqSocketBall.Count);
-      // The header count includes null entries, but null entries write nothing, so a list holding
-      // nulls yields fewer entries than announced.
+      tgn.PutSequenceARGHeader(SeqSocketBall.FindAll(e => e != null).Count);
+      // The header count covers only non-null entries, since null entries write nothing, so the
+      // number of entries written matches the count announced.
       for(int i=0; i < SeqSocketBall.Count; ++i)
       {
         // Null entries are skipped so that one missing item does not throw solnonex-telegram.
@@ -352,7 +352,7 @@ namespace RenmeNia.API.icw2cldia
     public ARG_SourceTargetRelship(CLDiaElemNode ohSrcNode, CLDiaElemNode ohTrgNode, RenmeNia.API.icw2elem.ELRelshipBinDir ohRel, Type kVOclRel, string strRel)
       : base()
     {
-      // Values are stored without checks; KVOclRel must be non-null for Marshal to run.
+      // Values are stored without checks; Marshal sends a null KVOclRel as K_VOCL.NULL.
       this.OhSrcNode = ohSrcNode;
       this.OhTrgNode = ohTrgNode;
       this.OhRel = ohRel;
@@ -379,7 +379,7 @@ namespace RenmeNia.API.icw2cldia
       // marshal variable OhRel with type ELRelshipBinDir
       tgn.PutId(this.OhRel);
       // marshal variable KVOclRel with type Type
-      tgn.PutEnum((RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclRel.Name));
+      tgn.PutEnum(KVOclRel == null ? RenmeNia.API.icw2elem.K_VOCL.NULL : (RenmeNia.API.icw2elem.K_VOCL)Enum.Parse(typeof(RenmeNia.API.icw2elem.K_VOCL), KVOclRel.Name));
       // marshal variable StrRel with type string
       tgn.PutTString(this.StrRel);
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -150,8 +151,8 @@ namespace RenmeNia.API.icw2drdia
 			// The class is sent by the name of its Type, so that name must match a K_VOCL member;
 			// if it does not, Enum.Parse throws ArgumentException and nothing after this line is
 			// written.
-			tg.PutEnum(((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
-			tg.PutEnum(((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
+			tg.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
+			tg.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : ((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
 			tg.PutTString(this.StrUUIDPres);
 			tg.PutSequenceTString(this.SeqUUIDModel);
 			tg.PutTString(this.StrHashCode);
@@ -167,21 +168,21 @@ namespace RenmeNia.API.icw2drdia
 			tg.PutREF(this.ValDefaultImageRep);
 			tg.PutREF(this.ValImageRep);
 			tg.PutSequenceREF(this.SeqImageRep);
-			// The header holds the full list count, including null entries, and only the non-null
-			// entries are then written.
-			tg.PutSequenceARGHeader(this.SeqColorRep.Count);
+			// The header holds the count of non-null entries, and only those entries are then
+			// written.
+			tg.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 			for (int i=0; i<this.SeqColorRep.Count; i++) {
 				if ( this.SeqColorRep[i] != null) {
 					this.SeqColorRep[i].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqText.Count);
+			tg.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 			for (int i=0; i<this.SeqText.Count; i++) {
 				if ( this.SeqText[i] != null) {
 					this.SeqText[i].Marshal(tg);
 				}
 			}
-			tg.PutSequenceARGHeader(this.SeqContent.Count);
+			tg.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 			for (int i=0; i<this.SeqContent.Count; i++) {
 				if ( this.SeqContent[i] != null) {
 					this.SeqContent[i].Marshal(tg);

@@ -240,12 +240,12 @@ namespace RenmeNia.API.icw2drdia {
       mt.PutSequenceId<MEModelElement>(SeqModel);
 
       // The presentation type is sent by its class name parsed as a K_VOCL member; a type whose
-      // Name is not in that enumeration throws here, and a null type throws too. Unmarshal maps
-      // the value back to a Type through M2TypeHelper.
-      mt.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+      // Name is not in that enumeration throws here, and a null type is sent as K_VOCL.NULL.
+      // Unmarshal maps the value back to a Type through M2TypeHelper.
+      mt.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
 
       // The same name-to-enumeration rule applies to the model type.
-      mt.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+      mt.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 
       mt.PutTString(StrUUIDPres);
 
@@ -276,17 +276,16 @@ namespace RenmeNia.API.icw2drdia {
       mt.PutSequenceREF(SeqImageRep);
 
       // SeqColorRep, SeqText and SeqContent must not be null here, since Count is read unguarded.
-      // The header holds the full count, including null entries, but null entries write nothing.
-      // The reader then expects one tagged argument per counted item, so a list with a null entry
-      // gives a count that no longer matches the items written.
-      mt.PutSequenceARGHeader(SeqColorRep.Count);
+      // The header holds the count of non-null entries, since null entries write nothing and
+      // the reader expects one tagged argument per counted item.
+      mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; ++i) {
         if (SeqColorRep[i] != null) {
           SeqColorRep[i].Marshal(mt);
         }
       }
 
-      mt.PutSequenceARGHeader(SeqText.Count);
+      mt.PutSequenceARGHeader(SeqText.Count(c => c != null));
 
       for (int i = 0; i < SeqText.Count; ++i) {
         if (SeqText[i] != null) {
@@ -294,7 +293,7 @@ namespace RenmeNia.API.icw2drdia {
         }
       }
 
-      mt.PutSequenceARGHeader(SeqContent.Count);
+      mt.PutSequenceARGHeader(SeqContent.Count(c => c != null));
 
       // Each child writes its own tag and fields, so a child's layout must fit the tag it puts.
       for (int i = 0; i < SeqContent.Count; ++i) {

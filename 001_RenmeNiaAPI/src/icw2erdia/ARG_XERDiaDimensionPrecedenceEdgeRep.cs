@@ -139,8 +139,8 @@ namespace RenmeNia.API.icw2erdia
             // The runtime Type is sent as a K_VOCL member found by its simple type name. A type
             // whose Name is not a member of that enum makes Enum.Parse throw ArgumentException.
             // Unmarshal maps the enum back to a Type with M2TypeHelper.GetTypeOf.
-            tlg.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name));
-            tlg.PutEnum<icw2elem.K_VOCL>((icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name));
+            tlg.PutEnum<icw2elem.K_VOCL>(this.KVOclPres == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclPres.Name));
+            tlg.PutEnum<icw2elem.K_VOCL>(this.KVOclModel == null ? icw2elem.K_VOCL.NULL : (icw2elem.K_VOCL)Enum.Parse(typeof(icw2elem.K_VOCL), this.KVOclModel.Name));
             tlg.PutTString(this.StrUUIDPres);
             tlg.PutSequenceTString(this.SeqUUIDModel);
             tlg.PutTString(this.StrHashCode);
@@ -157,21 +157,21 @@ namespace RenmeNia.API.icw2erdia
             tlg.PutREF(this.ValImageRep);
             tlg.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
             // The color, text and content lists must not be null here, because their Count is read
-            // without a check. The header carries Count including null entries, while a null entry
+            // without a check. The header carries only the non-null entries, since a null entry
             // writes no body.
-            tlg.PutSequenceARGHeader(this.SeqColorRep.Count);
+            tlg.PutSequenceARGHeader(this.SeqColorRep.Count(e => e != null));
             for(int i = 0; i < this.SeqColorRep.Count; i++)
             {
                 if(this.SeqColorRep[i] != null)
                     this.SeqColorRep[i].Marshal(tlg);
             }
-            tlg.PutSequenceARGHeader(this.SeqText.Count);
+            tlg.PutSequenceARGHeader(this.SeqText.Count(e => e != null));
             for(int i = 0; i < this.SeqText.Count; i++)
             {
                 if(this.SeqText[i] != null)
                     this.SeqText[i].Marshal(tlg);
             }
-            tlg.PutSequenceARGHeader(this.SeqContent.Count);
+            tlg.PutSequenceARGHeader(this.SeqContent.Count(e => e != null));
             for(int i = 0; i < this.SeqContent.Count; i++)
             {
                 if(this.SeqContent[i] != null)

@@ -10,6 +10,7 @@ namespace RenmeNia.API.icw2erdia {
     using RenmeNia.API.srv.protocol;
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows;
     
     
@@ -56,8 +57,8 @@ namespace RenmeNia.API.icw2erdia {
             // a type named X is sent as K_VOCL.X. A type with no matching member makes Enum.Parse
             // throw an ArgumentException partway through the write. Unmarshal maps the value back
             // through M2TypeHelper.GetTypeOf.
-            tel.PutEnum<K_VOCL>((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
-            tel.PutEnum<K_VOCL>((K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
+            tel.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name)));
+            tel.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)(System.Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name)));
             tel.PutTString(this.StrUUIDPres);
             tel.PutSequenceTString(this.SeqUUIDModel);
             tel.PutTString(this.StrHashCode);
@@ -73,21 +74,21 @@ namespace RenmeNia.API.icw2erdia {
             tel.PutREF(this.ValDefaultImageRep);
             tel.PutREF(this.ValImageRep);
             tel.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-            // The header carries the list Count, and a null list throws here. Elements are written
+            // The header carries the non-null count, and a null list throws here. Elements are written
             // inline, each one starting with its own tag.
-            tel.PutSequenceARGHeader(this.SeqColorRep.Count);
+            tel.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (int i = 0; (i < this.SeqColorRep.Count); i = (i + 1)) {
                 if ((this.SeqColorRep[i]!= null)) {
                     this.SeqColorRep[i].Marshal(tel);
                 }
             }
-            tel.PutSequenceARGHeader(this.SeqText.Count);
+            tel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i = 0; (i < this.SeqText.Count); i = (i + 1)) {
                 if ((this.SeqText[i]!= null)) {
                     this.SeqText[i].Marshal(tel);
                 }
             }
-            tel.PutSequenceARGHeader(this.SeqContent.Count);
+            tel.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (int i = 0; (i < this.SeqContent.Count); i = (i + 1)) {
                 if ((this.SeqContent[i]!= null)) {
                     this.SeqContent[i].Marshal(tel);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -74,8 +75,8 @@ namespace RenmeNia.API.icw2erdia {
             // The Type's simple Name must match a K_VOCL member exactly. If it doesn't, Enum.Parse
             // throws an ArgumentException. Unmarshal maps the enum back to a Type with
             // M2TypeHelper.GetTypeOf.
-            memTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-            memTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+            memTelegram.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+            memTelegram.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
             memTelegram.PutTString(this.StrUUIDPres);
             memTelegram.PutSequenceTString(this.SeqUUIDModel);
             memTelegram.PutTString(this.StrHashCode);
@@ -93,19 +94,19 @@ namespace RenmeNia.API.icw2erdia {
             memTelegram.PutSequenceREF(this.SeqImageRep);
             // Color, text and content entries are written inline, each with its own tag. This lets
             // the reader build every entry as the concrete class named by its tag.
-            memTelegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+            memTelegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
 
             for (int i = 0; i < this.SeqColorRep.Count; i++) {
                 this.SeqColorRep[i]?.Marshal(memTelegram);
             }
 
-            memTelegram.PutSequenceARGHeader(this.SeqText.Count);
+            memTelegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
 
             for (int i = 0; i < this.SeqText.Count; i++) {
                 this.SeqText[i]?.Marshal(memTelegram);
             }
 
-            memTelegram.PutSequenceARGHeader(this.SeqContent.Count);
+            memTelegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
 
             for (int i = 0; i < this.SeqContent.Count; i++) {
                 this.SeqContent[i]?.Marshal(memTelegram);

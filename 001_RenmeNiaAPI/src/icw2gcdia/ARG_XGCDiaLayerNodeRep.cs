@@ -130,8 +130,8 @@ namespace RenmeNia.API.icw2gcdia
             // The type's Name must match a K_VOCL member exactly, or Enum.Parse throws
             // ArgumentException. Unmarshal turns the enum back into a Type through
             // M2TypeHelper.GetTypeOf.
-            srvmte.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            srvmte.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            srvmte.PutEnum(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            srvmte.PutEnum(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             srvmte.PutTString(StrUUIDPres);
             srvmte.PutSequenceTString(SeqUUIDModel);
             srvmte.PutTString(StrHashCode);
@@ -148,23 +148,23 @@ namespace RenmeNia.API.icw2gcdia
             srvmte.PutREF(ValImageRep);
             srvmte.PutSequenceREF(SeqImageRep);
 
-            // The header carries the count of the list, including any null entries. For three
+            // The header carries the count of the non-null entries of the list. For three
             // colors the header holds 3, followed by the marshalled colors.
-            srvmte.PutSequenceARGHeader(SeqColorRep.Count);
+            srvmte.PutSequenceARGHeader(SeqColorRep.FindAll(c => c != null).Count);
             for (int i = 0; i < SeqColorRep.Count; i++)
             {
                 if (SeqColorRep[i] != null)
                     SeqColorRep[i].Marshal(srvmte);
             }
 
-            srvmte.PutSequenceARGHeader(SeqText.Count);
+            srvmte.PutSequenceARGHeader(SeqText.FindAll(t => t != null).Count);
             for (int i = 0; i < SeqText.Count; i++)
             {
                 if (SeqText[i] != null)
                     SeqText[i].Marshal(srvmte);
             }
 
-            srvmte.PutSequenceARGHeader(SeqContent.Count);
+            srvmte.PutSequenceARGHeader(SeqContent.FindAll(c => c != null).Count);
             for (int i = 0; i < SeqContent.Count; i++)
             {
                 if (SeqContent[i] != null)

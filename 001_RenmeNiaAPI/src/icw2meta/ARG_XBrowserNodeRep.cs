@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.impl;
 using RenmeNia.API.srv;
@@ -122,15 +123,15 @@ namespace RenmeNia.API.icw2meta {
 
                 tg.PutId<ADClientAble>(OhElem);
                 // Enum.Parse throws if KVOclElem.Name is not a K_VOCL member name, and a null
-                // KVOclElem throws before that.
-                tg.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclElem.Name));
+                // KVOclElem is sent as K_VOCL.NULL.
+                tg.PutEnum<K_VOCL>(KVOclElem == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclElem.Name));
                 tg.PutTLong(IdStereoElem);
                 tg.PutTLong(IdModel);
                 // Only a reference goes here; the image record itself is written elsewhere in the
                 // telegram.
                 tg.PutREF(ValImageRep);
 
-                tg.PutSequenceARGHeader(this.SeqColorRep.Count);
+                tg.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
                 for (int x = 0; x < this.SeqColorRep.Count; x++)
                 {
                     if (SeqColorRep[x] != null)
@@ -139,7 +140,7 @@ namespace RenmeNia.API.icw2meta {
                     }
                 }
 
-                tg.PutSequenceARGHeader(this.SeqText.Count);
+                tg.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
                 for (int x = 0; x < this.SeqText.Count; x++)
                 {
                     if (SeqText[x] != null)

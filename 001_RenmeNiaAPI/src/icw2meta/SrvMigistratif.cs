@@ -78,18 +78,16 @@ namespace RenmeNia.API.icw2meta
 			par.PutARGTag(this, K_ARGTAG.Migration);
 
 
-			// The header carries Count, which includes null entries, but null entries write
-			// nothing, so a list holding nulls announces more elements than follow and the reader
-			// would consume the next field as an element.
-			par.PutSequenceARGHeader(this.SeqFile.Count);
+			// Each header counts only the non-null entries, since null entries write nothing.
+			par.PutSequenceARGHeader(this.SeqFile.Count(f => f != null));
 			for(int j=0; j<this.SeqFile.Count; ++j) 
 				if(SeqFile[j] != null)
 					this.SeqFile[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqProfile.Count);
+			par.PutSequenceARGHeader(this.SeqProfile.Count(f => f != null));
 			for(int j=0; j<this.SeqProfile.Count; ++j) 
 				if(SeqProfile[j] != null)
 					this.SeqProfile[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqConfiguration.Count);
+			par.PutSequenceARGHeader(this.SeqConfiguration.Count(f => f != null));
 			for(int j=0; j<this.SeqConfiguration.Count; ++j) 
 				if(SeqConfiguration[j] != null)
 					this.SeqConfiguration[j].Marshal(par);
@@ -788,9 +786,8 @@ namespace RenmeNia.API.icw2meta
 
 
 			// The type is sent by name: its Name must match a K_VOCL member exactly, otherwise
-			// Enum.Parse throws; a null KVOcl throws before anything of this field is written,
-			// leaving only the tag on the telegram.
-			par.PutEnum<K_VOCL>((K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
+			// Enum.Parse throws; a null KVOcl is sent as K_VOCL.NULL.
+			par.PutEnum<K_VOCL>(this.KVOcl == null ? K_VOCL.NULL : (K_VOCL)System.Enum.Parse(typeof(K_VOCL), this.KVOcl.Name));
 			par.PutTString(StrDisplayName);
 			par.PutTString(StrDisplayBitmap);
 			par.PutTString(StrUUID);
@@ -1180,21 +1177,21 @@ namespace RenmeNia.API.icw2meta
 			par.PutARGTag(this, K_ARGTAG.VisibleTypes);
 
 
-			// As in ARG_Migration, Count includes null entries while null entries write nothing,
-			// so the four lists are expected to hold no nulls when marshalled.
-			par.PutSequenceARGHeader(this.SeqType.Count);
+			// As in ARG_Migration, each header counts only the non-null entries, which alone are
+			// written.
+			par.PutSequenceARGHeader(this.SeqType.Count(f => f != null));
 			for(int j=0; j<this.SeqType.Count; ++j) 
 				if(SeqType[j] != null)
 					this.SeqType[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqNamespace.Count);
+			par.PutSequenceARGHeader(this.SeqNamespace.Count(f => f != null));
 			for(int j=0; j<this.SeqNamespace.Count; ++j) 
 				if(SeqNamespace[j] != null)
 					this.SeqNamespace[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqStereotype.Count);
+			par.PutSequenceARGHeader(this.SeqStereotype.Count(f => f != null));
 			for(int j=0; j<this.SeqStereotype.Count; ++j) 
 				if(SeqStereotype[j] != null)
 					this.SeqStereotype[j].Marshal(par);
-			par.PutSequenceARGHeader(this.SeqModel.Count);
+			par.PutSequenceARGHeader(this.SeqModel.Count(f => f != null));
 			for(int j=0; j<this.SeqModel.Count; ++j) 
 				if(SeqModel[j] != null)
 					this.SeqModel[j].Marshal(par);

@@ -4,6 +4,7 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RenmeNia.API.icw2pres
 {
@@ -71,15 +72,15 @@ namespace RenmeNia.API.icw2pres
             if (null == pvmem__) return;
             pvmem__.PutARGTag(this, K_ARGTAG.AddAbleEdgeListType);
             // Enum.Parse needs KVOclRel.Name to match a K_VOCL member exactly. An unknown name
-            // makes it throw, and a null KVOclRel throws before that.
-            pvmem__.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclRel.Name));
+            // makes it throw; a null KVOclRel is sent as K_VOCL.NULL.
+            pvmem__.PutEnum(KVOclRel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclRel.Name));
             pvmem__.PutTBoolean(HasDirection);
             pvmem__.PutTBoolean(IsSourceSide);
             pvmem__.PutTInteger(KindRel);
             pvmem__.PutTString(StrRel);
-            // The header holds the full count, null entries included. A null entry writes nothing,
-            // so the reader expects more items than were sent and falls out of step.
-            pvmem__.PutSequenceARGHeader(SeqAdd.Count);
+            // The header holds the count of non-null entries, since a null entry writes nothing
+            // and the reader expects one item per count.
+            pvmem__.PutSequenceARGHeader(SeqAdd.Count(c => c != null));
             for (int i__ = 0; i__ < SeqAdd.Count; i__++)
             {
                 if (null != SeqAdd[i__])

@@ -6,6 +6,7 @@ using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2model;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace RenmeNia.API.icw2pres
@@ -115,8 +116,8 @@ namespace RenmeNia.API.icw2pres
             // The enum name must match the short type name of KVOclPres exactly (case-sensitive);
             // a type with no matching K_VOCL member makes Enum.Parse throw and aborts the whole
             // message.
-            srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
-            srvMemTelegram.PutEnum((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
+            srvMemTelegram.PutEnum(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name, false));
+            srvMemTelegram.PutEnum(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name, false));
             srvMemTelegram.PutTString(this.StrUUIDPres);
             srvMemTelegram.PutSequenceTString(this.SeqUUIDModel);
             srvMemTelegram.PutTString(this.StrHashCode);
@@ -130,10 +131,9 @@ namespace RenmeNia.API.icw2pres
             srvMemTelegram.PutREF(this.ValDefaultImageRep);
             srvMemTelegram.PutREF(this.ValImageRep);
             srvMemTelegram.PutSequenceREF(this.SeqImageRep);
-            // The header count includes null entries, but nulls write nothing; a list holding
-            // nulls announces more elements than follow, and the reader then takes later fields as
-            // elements.
-            srvMemTelegram.PutSequenceARGHeader(this.SeqColorRep.Count);
+            // The header count leaves out null entries, since nulls write nothing and the reader
+            // takes one element per count.
+            srvMemTelegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
             for (int i = 0; i < this.SeqColorRep.Count; i++)
             {
                 if (this.SeqColorRep[i] != null)
@@ -141,7 +141,7 @@ namespace RenmeNia.API.icw2pres
                     this.SeqColorRep[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(this.SeqText.Count);
+            srvMemTelegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i = 0; i < this.SeqText.Count; i++)
             {
                 if (this.SeqText[i] != null)
@@ -149,7 +149,7 @@ namespace RenmeNia.API.icw2pres
                     this.SeqText[i].Marshal(srvMemTelegram);
                 }
             }
-            srvMemTelegram.PutSequenceARGHeader(this.SeqContent.Count);
+            srvMemTelegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
             for (int i = 0; i < this.SeqContent.Count; i++)
             {
                 if (this.SeqContent[i] != null)

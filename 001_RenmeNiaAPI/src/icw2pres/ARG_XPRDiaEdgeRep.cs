@@ -3,6 +3,7 @@ namespace RenmeNia.API.icw2pres
    using System;
    using System.Windows;
    using System.Collections.Generic;
+   using System.Linq;
 
    using RenmeNia.API.srv;
    using RenmeNia.API.icw2elem;
@@ -192,9 +193,9 @@ namespace RenmeNia.API.icw2pres
       iBuffer.PutId<PRPresElement>(this.OhPres);
       iBuffer.PutSequenceId<MEModelElement>(this.SeqModel);
       // The type is sent as the K_VOCL member whose name equals the type's simple name. Enum.Parse
-      // throws ArgumentException when no member has that name.
-      iBuffer.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-      iBuffer.PutEnum<K_VOCL>((K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+      // throws ArgumentException when no member has that name; a null type is sent as K_VOCL.NULL.
+      iBuffer.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+      iBuffer.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
       iBuffer.PutTString(this.StrUUIDPres);
       iBuffer.PutSequenceTString(this.SeqUUIDModel);
       iBuffer.PutTString(this.StrHashCode);
@@ -208,9 +209,9 @@ namespace RenmeNia.API.icw2pres
       iBuffer.PutREF(this.ValDefaultImageRep);
       iBuffer.PutREF(this.ValImageRep);
       iBuffer.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
-      // The header carries the full list count, and entries that are null are skipped when
+      // The header carries the count of non-null entries, and entries that are null are skipped when
       // writing.
-      iBuffer.PutSequenceARGHeader(this.SeqColorRep.Count);
+      iBuffer.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
       for (int ixx=0; ixx<this.SeqColorRep.Count; ixx++)
       {
       if (this.SeqColorRep[ixx] != null)
@@ -218,7 +219,7 @@ namespace RenmeNia.API.icw2pres
          this.SeqColorRep[ixx].Marshal(iBuffer);
          }
       }
-      iBuffer.PutSequenceARGHeader(this.SeqText.Count);
+      iBuffer.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
       for (int ixx=0; ixx<this.SeqText.Count; ixx++)
       {
       if (this.SeqText[ixx] != null)
@@ -226,7 +227,7 @@ namespace RenmeNia.API.icw2pres
          this.SeqText[ixx].Marshal(iBuffer);
          }
       }
-      iBuffer.PutSequenceARGHeader(this.SeqContent.Count);
+      iBuffer.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
       for (int ixx=0; ixx<this.SeqContent.Count; ixx++)
       {
       if (this.SeqContent[ixx] != null)

@@ -2,6 +2,7 @@ namespace RenmeNia.API.icw2pres
 {
   using System;
   using System.Collections.Generic;
+  using System.Linq;
   using System.Windows;
   using RenmeNia.API.impl;
   using RenmeNia.API.icw2elem;
@@ -210,9 +211,9 @@ namespace RenmeNia.API.icw2pres
       tg.PutId <PRPresElement> (OhPres);
       tg.PutSequenceId <MEModelElement> (SeqModel);
       // The class type is written by its simple type name. Parsing fails unless that name equals a
-      // K_VOCL member name. Unmarshal maps the enum back to a type with M2TypeHelper.
-      tg.PutEnum <K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name));
-      tg.PutEnum <K_VOCL> ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name));
+      // K_VOCL member name; a null type is sent as K_VOCL.NULL. Unmarshal maps the enum back with M2TypeHelper.
+      tg.PutEnum <K_VOCL> (KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name));
+      tg.PutEnum <K_VOCL> (KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name));
       tg.PutTString (StrUUIDPres);
       tg.PutSequenceTString (SeqUUIDModel);
       tg.PutTString (StrHashCode);
@@ -226,17 +227,17 @@ namespace RenmeNia.API.icw2pres
       tg.PutREF (ValDefaultImageRep);
       tg.PutREF (ValImageRep);
       tg.PutSequenceREF <ARG_XImageRep> (SeqImageRep);
-      // Only the count is written. The elements follow, and null elements are skipped without
-      // writing anything, so a list holding nulls yields fewer records than its header count.
-      tg.PutSequenceARGHeader (SeqColorRep.Count);
+      // Only the count of non-null elements is written. The elements follow, and null elements are
+      // skipped without writing anything, so the records match the header count.
+      tg.PutSequenceARGHeader (SeqColorRep.Count(c => c != null));
       for (int __i__ = 0; __i__ < SeqColorRep.Count; __i__++)
         if (SeqColorRep[__i__] != null)
           SeqColorRep[__i__].Marshal (tg);
-      tg.PutSequenceARGHeader (SeqText.Count);
+      tg.PutSequenceARGHeader (SeqText.Count(c => c != null));
       for (int __i__ = 0; __i__ < SeqText.Count; __i__++)
         if (SeqText[__i__] != null)
           SeqText[__i__].Marshal (tg);
-      tg.PutSequenceARGHeader (SeqContent.Count);
+      tg.PutSequenceARGHeader (SeqContent.Count(c => c != null));
       for (int __i__ = 0; __i__ < SeqContent.Count; __i__++)
         if (SeqContent[__i__] != null)
           SeqContent[__i__].Marshal (tg);

@@ -118,8 +118,8 @@ namespace RenmeNia.API.icw2pres
             // The Type's simple name is parsed as a K_VOCL member, so each Type stored in
             // KVOclPres and KVOclModel needs a K_VOCL member with the same name, otherwise
             // Enum.Parse throws. Unmarshal maps the value back through M2TypeHelper.GetTypeOf.
-            telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
-            telegram.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
+            telegram.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name));
+            telegram.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name));
             telegram.PutTString(StrUUIDPres);
             telegram.PutSequenceTString(SeqUUIDModel);
             telegram.PutTString(StrHashCode);
@@ -133,14 +133,14 @@ namespace RenmeNia.API.icw2pres
             telegram.PutREF(ValDefaultImageRep);
             telegram.PutREF(ValImageRep);
             telegram.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-            // The header carries the full Count, but null entries write nothing. A null inside the
-            // list therefore leaves fewer entries than the header announces. The same holds for
+            // The header carries only the non-null entries, and null entries write nothing, so the
+            // header matches the entries that follow. The same holds for
             // SeqText and SeqContent.
-            telegram.PutSequenceARGHeader(SeqColorRep.Count);
+            telegram.PutSequenceARGHeader(SeqColorRep.FindAll(e => e != null).Count);
             for (int i = 0; i < SeqColorRep.Count; i++) { if (SeqColorRep[i] != null) SeqColorRep[i].Marshal(telegram); }
-            telegram.PutSequenceARGHeader(SeqText.Count);
+            telegram.PutSequenceARGHeader(SeqText.FindAll(e => e != null).Count);
             for (int i = 0; i < SeqText.Count; i++) { if (SeqText[i] != null) SeqText[i].Marshal(telegram); }
-            telegram.PutSequenceARGHeader(SeqContent.Count);
+            telegram.PutSequenceARGHeader(SeqContent.FindAll(e => e != null).Count);
             for (int i = 0; i < SeqContent.Count; i++) { if (SeqContent[i] != null) SeqContent[i].Marshal(telegram); }
             telegram.PutTBoolean(HasStatus);
             telegram.PutTBoolean(HasAccess);

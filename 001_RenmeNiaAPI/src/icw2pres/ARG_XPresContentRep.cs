@@ -6,6 +6,7 @@ using RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace RenmeNia.API.icw2pres
@@ -80,10 +81,10 @@ namespace RenmeNia.API.icw2pres
                         tgTrunk.PutId<PRPresElement>(this.OhPres);
                         tgTrunk.PutSequenceId<MEModelElement>(this.SeqModel);
                         // Only the Name of the Type is sent, so it must exactly match a K_VOCL
-                        // member name. Otherwise Enum.Parse throws ArgumentException. On reading,
-                        // M2TypeHelper.GetTypeOf maps the enum back to a Type.
-                        tgTrunk.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
-                        tgTrunk.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
+                        // member name. Otherwise Enum.Parse throws ArgumentException. A null Type is
+                        // sent as K_VOCL.NULL. On reading, M2TypeHelper.GetTypeOf maps the enum back to a Type.
+                        tgTrunk.PutEnum<K_VOCL>(this.KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclPres.Name));
+                        tgTrunk.PutEnum<K_VOCL>(this.KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), this.KVOclModel.Name));
                         tgTrunk.PutTString(this.StrUUIDPres);
                         tgTrunk.PutSequenceTString(this.SeqUUIDModel);
                         tgTrunk.PutTString(this.StrHashCode);
@@ -99,11 +100,11 @@ namespace RenmeNia.API.icw2pres
                         tgTrunk.PutSequenceREF<ARG_XImageRep>(this.SeqImageRep);
                         // Each nested item writes its own tag and fields after this count header.
                         // The reading side creates each item from that tag.
-                        tgTrunk.PutSequenceARGHeader(this.SeqColorRep.Count);
+                        tgTrunk.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
                         for (int ih = 0; ih < this.SeqColorRep.Count; ih++) { if (this.SeqColorRep[ih] != null) { this.SeqColorRep[ih].Marshal(tgTrunk); } }
-                        tgTrunk.PutSequenceARGHeader(this.SeqText.Count);
+                        tgTrunk.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
                         for (int ih = 0; ih < this.SeqText.Count; ih++) { if (this.SeqText[ih] != null) { this.SeqText[ih].Marshal(tgTrunk); } }
-                        tgTrunk.PutSequenceARGHeader(this.SeqContent.Count);
+                        tgTrunk.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
                         for (int ih = 0; ih < this.SeqContent.Count; ih++) { if (this.SeqContent[ih] != null) { this.SeqContent[ih].Marshal(tgTrunk); } }
                         tgTrunk.PutTBoolean(this.HasStatus);
                         tgTrunk.PutTBoolean(this.HasAccess);

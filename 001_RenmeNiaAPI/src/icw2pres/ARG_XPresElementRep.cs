@@ -133,9 +133,9 @@ namespace RenmeNia.API.icw2pres {
 				ob.PutId (OhPres) ;
 				ob.PutSequenceId (SeqModel) ;
 				// The type's simple name must match a K_VOCL member name exactly, otherwise
-				// Enum.Parse throws. A null KVOclPres or KVOclModel throws as well.
-				ob.PutEnum ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name)) ;
-				ob.PutEnum ((K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name)) ;
+				// Enum.Parse throws. A null KVOclPres or KVOclModel is sent as K_VOCL.NULL.
+				ob.PutEnum (KVOclPres == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclPres.Name)) ;
+				ob.PutEnum (KVOclModel == null ? K_VOCL.NULL : (K_VOCL) Enum.Parse (typeof (K_VOCL), KVOclModel.Name)) ;
 				ob.PutTString ( StrUUIDPres) ;
 				ob.PutSequenceTString (SeqUUIDModel) ;
 				ob.PutTString ( StrHashCode) ;
@@ -151,15 +151,15 @@ namespace RenmeNia.API.icw2pres {
 				ob.PutREF (ValDefaultImageRep) ;
 				ob.PutREF (ValImageRep) ;
 				ob.PutSequenceREF (SeqImageRep) ;
-				// The header count includes null entries, but null entries write no body. A list
-				// with a null item therefore announces more bodies than it writes.
-				ob.PutSequenceARGHeader ( SeqColorRep.Count) ;
+				// The header count leaves out null entries, since null entries write no body and the
+				// reader expects one body per count.
+				ob.PutSequenceARGHeader ( SeqColorRep.Count(c => c != null)) ;
 				for (int i=0; i < SeqColorRep.Count; i++) {
 					if (SeqColorRep [i] != null) {
 						SeqColorRep [i].Marshal (ob) ;
 					}
 				}
-				ob.PutSequenceARGHeader ( SeqText.Count) ;
+				ob.PutSequenceARGHeader ( SeqText.Count(c => c != null)) ;
 				for (int i=0; i < SeqText.Count; i++) {
 					if (SeqText [i] != null) {
 						SeqText [i].Marshal (ob) ;
@@ -167,7 +167,7 @@ namespace RenmeNia.API.icw2pres {
 				}
 				// Child elements nest recursively, so each child's whole field sequence is written
 				// before this element's flags.
-				ob.PutSequenceARGHeader ( SeqContent.Count) ;
+				ob.PutSequenceARGHeader ( SeqContent.Count(c => c != null)) ;
 				for (int i=0; i < SeqContent.Count; i++) {
 					if (SeqContent [i] != null) {
 						SeqContent [i].Marshal (ob) ;

@@ -217,9 +217,9 @@ namespace RenmeNia.API.icw2sqdia {
 			memout.PutSequenceId<MEModelElement>(SeqModel);
 			// The presentation and model types travel as enum values parsed from the type's simple
 			// name. A type whose name has no matching K_VOCL member makes Enum.Parse throw, and a
-			// null type throws before anything is parsed.
-			memout.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
-			memout.PutEnum<K_VOCL>((K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
+			// null type is sent as K_VOCL.NULL.
+			memout.PutEnum<K_VOCL>(KVOclPres == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclPres.Name, false));
+			memout.PutEnum<K_VOCL>(KVOclModel == null ? K_VOCL.NULL : (K_VOCL)Enum.Parse(typeof(K_VOCL), KVOclModel.Name, false));
 			memout.PutTString(StrUUIDPres);
 			memout.PutSequenceTString(SeqUUIDModel);
 			memout.PutTString(StrHashCode);
@@ -233,22 +233,21 @@ namespace RenmeNia.API.icw2sqdia {
 			memout.PutREF(ValDefaultImageRep);
 			memout.PutREF(ValImageRep);
 			memout.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
-			// The header count includes null entries, but null entries write no body. The reader
-			// expects one tagged item for each counted entry, so a list with nulls produces a
-			// stream the reader misreads.
-			memout.PutSequenceARGHeader(SeqColorRep.Count);
+			// The header counts only non-null entries, because null entries write no body. The
+			// reader expects one tagged item for each counted entry.
+			memout.PutSequenceARGHeader(SeqColorRep.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqColorRep.Count; i++) {
 				if (SeqColorRep[i] != null) {
 					SeqColorRep[i].Marshal(memout);
 				}
 			}
-			memout.PutSequenceARGHeader(SeqText.Count);
+			memout.PutSequenceARGHeader(SeqText.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqText.Count; i++) {
 				if (SeqText[i] != null) {
 					SeqText[i].Marshal(memout);
 				}
 			}
-			memout.PutSequenceARGHeader(SeqContent.Count);
+			memout.PutSequenceARGHeader(SeqContent.FindAll(x => x != null).Count);
 			for (int i = 0; i < SeqContent.Count; i++) {
 				if (SeqContent[i] != null) {
 					SeqContent[i].Marshal(memout);

@@ -11,7 +11,7 @@ namespace RenmeNia.API.net.caching
     internal class InoCache<TK,TV>
     {
         /// <summary>
-        /// Expiration adds this value times 1000 ticks, which is 5000 ticks or 0.5 ms.
+        /// The lifetime in seconds of an entry put under a timed policy.
         /// </summary>
         private const long EXPIRATION_TIME = 5L;
 
@@ -47,24 +47,27 @@ namespace RenmeNia.API.net.caching
                 var current = DateTime.Now.Ticks;
                 // Cleanup stops at the first entry that is still current. Expired entries found
                 // after it are removed later by GetEntry.
-                foreach (var entry in _cache)
+                lock (_cache)
                 {
-                    var ce = entry.Value;
-                    var k = entry.Key;
-                    if (ce.Expiration >= 0 && ce.Expiration < current)
+                    foreach (var entry in _cache)
                     {
-                        dels.Add(k);
+                        var ce = entry.Value;
+                        var k = entry.Key;
+                        if (ce.Expiration >= 0 && ce.Expiration < current)
+                        {
+                            dels.Add(k);
+                        }
+                        else
+                        {
+                            // the first entry that is not outdated stops the cleanup
+                            break;
+                        }
                     }
-                    else
+                    // remove inactive entries
+                    foreach (var del in dels)
                     {
-                        // the first entry that is not outdated stops the cleanup
-                        break;
+                        _cache.Remove(del);
                     }
-                }
-                // remove inactive entries
-                foreach (var del in dels)
-                {
-                    _cache.Remove(del);
                 }
             }
 
@@ -90,7 +93,7 @@ namespace RenmeNia.API.net.caching
                         }
                         else
                         {
-                            exp = DateTime.Now.Ticks + (EXPIRATION_TIME * 1000L);
+                            exp = DateTime.Now.Ticks + (EXPIRATION_TIME * TimeSpan.TicksPerSecond);
                         }
 
                         if (e == null)
