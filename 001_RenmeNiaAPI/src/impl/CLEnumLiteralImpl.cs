@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace RenmeNia.API.icw2class {}
 namespace RenmeNia.API.impl
 {
 	using srv;
