@@ -7,29 +7,29 @@ namespace RenmeNia.API.client;
 /// Pre-order walk over a node and all its descendants, taken as a snapshot when the iterator is
 /// created.
 /// </summary>
-public class Itr<T> : IEnumerator<IClientTreeNode<T>> where T : new() {
+public class ClientTreeNodeEnumerator<T> : IEnumerator<IClientTreeNode<T>> where T : new() {
 	private readonly IEnumerator<IClientTreeNode<T>> _cursor;
 
-	public Itr(IClientTreeNode<T> node) {
+	public ClientTreeNodeEnumerator(IClientTreeNode<T> node) {
 		// An empty node gives no items at all, not even the node itself.
-		List<IClientTreeNode<T>> ctnl = node.IsEmpty() ? new List<IClientTreeNode<T>>() : addSonsAll(node);
-		_cursor = ctnl.GetEnumerator();
-	} // Itr
+		List<IClientTreeNode<T>> nodes = node.IsEmpty() ? new List<IClientTreeNode<T>>() : CollectPreOrder(node);
+		_cursor = nodes.GetEnumerator();
+	} // ClientTreeNodeEnumerator
 
 	/// <summary>
 	/// Recursive: each node comes before its sons, and very deep trees can overflow the stack.
 	/// </summary>
-	private List<IClientTreeNode<T>> addSonsAll(IClientTreeNode<T> node) {
-		List<IClientTreeNode<T>> cl = new();
+	private List<IClientTreeNode<T>> CollectPreOrder(IClientTreeNode<T> node) {
+		List<IClientTreeNode<T>> list = new();
 		if (node != null) {
-			cl.Add(node);
+			list.Add(node);
 
 			foreach (IClientTreeNode<T> son in node.Sons) {
-				cl.AddRange(addSonsAll(son));
+				list.AddRange(CollectPreOrder(son));
 			} // foreach
 		} // if
-		return cl;
-	} // addSonsAll
+		return list;
+	} // CollectPreOrder
 
 	public IClientTreeNode<T> Current {
 		get {

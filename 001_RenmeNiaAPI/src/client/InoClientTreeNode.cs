@@ -168,9 +168,9 @@ namespace RenmeNia.API.client
         /// </summary>
         public new IEnumerator<IClientTreeNode<T>> GetEnumerator()
         {
-            // Both enumerators build Itr over this node, so generic and non-generic enumeration
-            // match.
-            return new Itr<T>(this);
+            // Both enumerators build a ClientTreeNodeEnumerator over this node, so generic and
+            // non-generic enumeration match.
+            return new ClientTreeNodeEnumerator<T>(this);
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace RenmeNia.API.client
         /// </summary>
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return (System.Collections.IEnumerator)new Itr<T>(this);
+            return new ClientTreeNodeEnumerator<T>(this);
         }
 
 		/// <summary>
