@@ -4,7 +4,7 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using Ent = RenmeNia.API.icw2model;
+using icw2model = RenmeNia.API.icw2model;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2class;
 
@@ -219,7 +219,7 @@ namespace RenmeNia.API.icw2class
     /// </summary>
     public static List<CLArtifact> CreateByWorkingDirectory(
                                     SrvContext srvCtx,
-                                    Ent.MEHierarchyAble root,
+                                    icw2model.MEHierarchyAble root,
                                     IList<ARG_ExtensionStereotypeMap> seqExtStereoMap,
                                     IList<string> seqFile)
     {

@@ -2,7 +2,6 @@ using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using Ent = RenmeNia.API.icw2model;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2class;
 

@@ -5,8 +5,7 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using osmt = RenmeNia.API.icw2meta;
-using osm = RenmeNia.API.icw2elem;
+using icw2elem = RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.icw2db {
 	/// <summary>
@@ -16,12 +15,12 @@ namespace RenmeNia.API.icw2db {
 	[Serializable]
 	public  class ARG_DBConnection : SrvMarshalAble<ARG_DBConnection> {
 		public string HistoryValue { get; set; }
-		public osm.ELContainerAble OhOwner { get; set; }
+		public icw2elem.ELContainerAble OhOwner { get; set; }
 		public int ContSortOrder { get; set; }
-		public osm.K_CONTASGN AsgnKind { get; set; }
+		public icw2elem.K_CONTASGN AsgnKind { get; set; }
 		public string Name { get; set; }
-		public osm.K_NAME NameKind { get; set; }
-		public osm.K_VISIBILITY Visibility { get; set; }
+		public icw2elem.K_NAME NameKind { get; set; }
+		public icw2elem.K_VISIBILITY Visibility { get; set; }
 		public int SecurityLevel { get; set; }
 		public string DatabaseSystem { get; set; }
 		public string DriverName { get; set; }
@@ -43,12 +42,12 @@ namespace RenmeNia.API.icw2db {
 
 		public ARG_DBConnection(
 			string historyValue,
-			osm.ELContainerAble ohOwner,
+			icw2elem.ELContainerAble ohOwner,
 			int contSortOrder,
-			osm.K_CONTASGN asgnKind,
+			icw2elem.K_CONTASGN asgnKind,
 			string name,
-			osm.K_NAME nameKind,
-			osm.K_VISIBILITY visibility,
+			icw2elem.K_NAME nameKind,
+			icw2elem.K_VISIBILITY visibility,
 			int securityLevel,
 			string databaseSystem,
 			string driverName,
@@ -96,15 +95,15 @@ namespace RenmeNia.API.icw2db {
 		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
-			tel.PutARGTag(this, osm.K_ARGTAG.DBConnection);
+			tel.PutARGTag(this, icw2elem.K_ARGTAG.DBConnection);
 			tel.PutTString( HistoryValue);
 			// The owner is sent as an id, and the receiver resolves it through its context.
-			tel.PutId<osm.ELContainerAble>( OhOwner);
+			tel.PutId<icw2elem.ELContainerAble>( OhOwner);
 			tel.PutTInteger( ContSortOrder);
-			tel.PutEnum<osm.K_CONTASGN>( AsgnKind);
+			tel.PutEnum<icw2elem.K_CONTASGN>( AsgnKind);
 			tel.PutTString( Name);
-			tel.PutEnum<osm.K_NAME>( NameKind);
-			tel.PutEnum<osm.K_VISIBILITY>( Visibility);
+			tel.PutEnum<icw2elem.K_NAME>( NameKind);
+			tel.PutEnum<icw2elem.K_VISIBILITY>( Visibility);
 			// SecurityLevel is the last element field before the connection settings begin.
 			tel.PutTInteger( SecurityLevel);
 			tel.PutTString( DatabaseSystem);
@@ -132,12 +131,12 @@ namespace RenmeNia.API.icw2db {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			HistoryValue = tel.GetTString(); 
-			OhOwner = tel.GetId<osm.ELContainerAble>(srvctx); 
+			OhOwner = tel.GetId<icw2elem.ELContainerAble>(srvctx); 
 			ContSortOrder = tel.GetTInteger(); 
-			AsgnKind = tel.GetEnum<osm.K_CONTASGN>(); 
+			AsgnKind = tel.GetEnum<icw2elem.K_CONTASGN>(); 
 			Name = tel.GetTString(); 
-			NameKind = tel.GetEnum<osm.K_NAME>(); 
-			Visibility = tel.GetEnum<osm.K_VISIBILITY>(); 
+			NameKind = tel.GetEnum<icw2elem.K_NAME>(); 
+			Visibility = tel.GetEnum<icw2elem.K_VISIBILITY>(); 
 			SecurityLevel = tel.GetTInteger(); 
 			DatabaseSystem = tel.GetTString(); 
 			DriverName = tel.GetTString(); 

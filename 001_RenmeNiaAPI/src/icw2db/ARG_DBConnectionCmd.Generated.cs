@@ -5,8 +5,7 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using osmt = RenmeNia.API.icw2meta;
-using osm = RenmeNia.API.icw2elem;
+using icw2elem = RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.icw2db {
 	/// <summary>
@@ -29,7 +28,7 @@ namespace RenmeNia.API.icw2db {
 		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
-			tel.PutARGTag(this, osm.K_ARGTAG.DBConnectionCmd);
+			tel.PutARGTag(this, icw2elem.K_ARGTAG.DBConnectionCmd);
 			// The header is written even when ValDBConnection is null, so the reader can tell an
 			// absent record from a present one.
 			tel.PutARGHeader(ValDBConnection);
@@ -39,7 +38,7 @@ namespace RenmeNia.API.icw2db {
 		}
 
 		public override void Unmarshal(object obj,SrvContext srvctx) {
-			osm.K_ARGTAG tag = osm.K_ARGTAG.NULL;
+			icw2elem.K_ARGTAG tag = icw2elem.K_ARGTAG.NULL;
 			int oid = 0;
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;

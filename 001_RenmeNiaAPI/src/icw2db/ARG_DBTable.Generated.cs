@@ -5,8 +5,8 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using osmt = RenmeNia.API.icw2meta;
-using osm = RenmeNia.API.icw2elem;
+using icw2meta = RenmeNia.API.icw2meta;
+using icw2elem = RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.icw2db {
 	/// <summary>
@@ -18,15 +18,15 @@ namespace RenmeNia.API.icw2db {
 		public string HistoryValue { get; set; }
 		public string ElementColor { get; set; }
 		public string Name { get; set; }
-		public osm.K_NAME NameKind { get; set; }
-		public osm.ELContainerAble OhOwner { get; set; }
+		public icw2elem.K_NAME NameKind { get; set; }
+		public icw2elem.ELContainerAble OhOwner { get; set; }
 		public int ContSortOrder { get; set; }
-		public osm.K_CONTASGN AsgnKind { get; set; }
-		public osm.K_VISIBILITY Visibility { get; set; }
-		public osmt.MMStereotype OhStereotype { get; set; }
+		public icw2elem.K_CONTASGN AsgnKind { get; set; }
+		public icw2elem.K_VISIBILITY Visibility { get; set; }
+		public icw2meta.MMStereotype OhStereotype { get; set; }
 		public bool IsRequirementElement { get; set; }
 		public bool IsMapped { get; set; }
-		public osm.K_DBMERGE_DIRECTION Direction { get; set; }
+		public icw2elem.K_DBMERGE_DIRECTION Direction { get; set; }
 		public bool HasSamePrimaryKey { get; set; }
 
 		public ARG_DBMergedTable() {
@@ -36,15 +36,15 @@ namespace RenmeNia.API.icw2db {
 			string historyValue,
 			string elementColor,
 			string name,
-			osm.K_NAME nameKind,
-			osm.ELContainerAble ohOwner,
+			icw2elem.K_NAME nameKind,
+			icw2elem.ELContainerAble ohOwner,
 			int contSortOrder,
-			osm.K_CONTASGN asgnKind,
-			osm.K_VISIBILITY visibility,
-			osmt.MMStereotype ohStereotype,
+			icw2elem.K_CONTASGN asgnKind,
+			icw2elem.K_VISIBILITY visibility,
+			icw2meta.MMStereotype ohStereotype,
 			bool isRequirementElement,
 			bool isMapped,
-			osm.K_DBMERGE_DIRECTION direction,
+			icw2elem.K_DBMERGE_DIRECTION direction,
 			bool hasSamePrimaryKey) {
 			HistoryValue = historyValue;
 			ElementColor = elementColor;
@@ -71,20 +71,20 @@ namespace RenmeNia.API.icw2db {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
 			// The tag comes first so the receiver can tell which record type follows.
-			tel.PutARGTag(this, osm.K_ARGTAG.DBMergedTable);
+			tel.PutARGTag(this, icw2elem.K_ARGTAG.DBMergedTable);
 			tel.PutTString( HistoryValue);
 			tel.PutTString( ElementColor);
 			tel.PutTString( Name);
-			tel.PutEnum<osm.K_NAME>( NameKind);
+			tel.PutEnum<icw2elem.K_NAME>( NameKind);
 			// Only the identity of the owner is written, not its contents.
-			tel.PutId<osm.ELContainerAble>( OhOwner);
+			tel.PutId<icw2elem.ELContainerAble>( OhOwner);
 			tel.PutTInteger( ContSortOrder);
-			tel.PutEnum<osm.K_CONTASGN>( AsgnKind);
-			tel.PutEnum<osm.K_VISIBILITY>( Visibility);
-			tel.PutId<osmt.MMStereotype>( OhStereotype);
+			tel.PutEnum<icw2elem.K_CONTASGN>( AsgnKind);
+			tel.PutEnum<icw2elem.K_VISIBILITY>( Visibility);
+			tel.PutId<icw2meta.MMStereotype>( OhStereotype);
 			tel.PutTBoolean( IsRequirementElement);
 			tel.PutTBoolean( IsMapped);
-			tel.PutEnum<osm.K_DBMERGE_DIRECTION>( Direction);
+			tel.PutEnum<icw2elem.K_DBMERGE_DIRECTION>( Direction);
 			tel.PutTBoolean( HasSamePrimaryKey);
 		}
 
@@ -98,17 +98,17 @@ namespace RenmeNia.API.icw2db {
 			HistoryValue = tel.GetTString(); 
 			ElementColor = tel.GetTString(); 
 			Name = tel.GetTString(); 
-			NameKind = tel.GetEnum<osm.K_NAME>(); 
+			NameKind = tel.GetEnum<icw2elem.K_NAME>(); 
 			// Element references are resolved through the server context, which is why this method
 			// takes srvctx while Marshal does not.
-			OhOwner = tel.GetId<osm.ELContainerAble>(srvctx); 
+			OhOwner = tel.GetId<icw2elem.ELContainerAble>(srvctx); 
 			ContSortOrder = tel.GetTInteger(); 
-			AsgnKind = tel.GetEnum<osm.K_CONTASGN>(); 
-			Visibility = tel.GetEnum<osm.K_VISIBILITY>(); 
-			OhStereotype = tel.GetId<osmt.MMStereotype>(srvctx); 
+			AsgnKind = tel.GetEnum<icw2elem.K_CONTASGN>(); 
+			Visibility = tel.GetEnum<icw2elem.K_VISIBILITY>(); 
+			OhStereotype = tel.GetId<icw2meta.MMStereotype>(srvctx); 
 			IsRequirementElement = tel.GetTBoolean(); 
 			IsMapped = tel.GetTBoolean(); 
-			Direction = tel.GetEnum<osm.K_DBMERGE_DIRECTION>(); 
+			Direction = tel.GetEnum<icw2elem.K_DBMERGE_DIRECTION>(); 
 			HasSamePrimaryKey = tel.GetTBoolean(); 
 		}
 

@@ -5,8 +5,7 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using osmt = RenmeNia.API.icw2meta;
-using osm = RenmeNia.API.icw2elem;
+using icw2elem = RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.icw2db {
 	/// <summary>
@@ -79,7 +78,7 @@ namespace RenmeNia.API.icw2db {
 		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
-			tel.PutARGTag(this, osm.K_ARGTAG.ModifyDBConnection);
+			tel.PutARGTag(this, icw2elem.K_ARGTAG.ModifyDBConnection);
 			tel.PutTString( Name);
 			tel.PutTString( DatabaseSystem);
 			tel.PutTString( DriverName);

@@ -6,8 +6,7 @@ using RenmeNia.API.impl;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using osmt = RenmeNia.API.icw2meta;
-using osm = RenmeNia.API.icw2elem;
+using icw2elem = RenmeNia.API.icw2elem;
 
 namespace RenmeNia.API.icw2db {
 	/// <summary>
@@ -39,7 +38,7 @@ namespace RenmeNia.API.icw2db {
 		public override void Marshal(object obj) {
 			SrvMemTelegram tel = obj as SrvMemTelegram;
 			if( tel == null) return;
-			tel.PutARGTag(this, osm.K_ARGTAG.SplitOclCmd);
+			tel.PutARGTag(this, icw2elem.K_ARGTAG.SplitOclCmd);
 			// Tables are sent as ids, and the list is sent as a sequence of ids.
 			tel.PutId<DBMergedTable>( NewTable);
 			tel.PutSequenceId<DBMergedTable>(MergedTables);

@@ -1,10 +1,9 @@
 using System;
-using a = RenmeNia.API.icw2elem;
-using c = RenmeNia.API.srv;
-using d = RenmeNia.API.impl;
-using e = RenmeNia.API.icw2meta;
-using g = RenmeNia.API.srv.protocol;
-using h2 = System.IO;
+using icw2elem = RenmeNia.API.icw2elem;
+using srv = RenmeNia.API.srv;
+using impl = RenmeNia.API.impl;
+using icw2meta = RenmeNia.API.icw2meta;
+using protocol = RenmeNia.API.srv.protocol;
 
 
 
@@ -13,22 +12,22 @@ namespace RenmeNia.API.icw2model {
 	/// Summary description for the class implementing the ARG_ class family.
 	/// </summary>		
 	[Serializable]
-	public class ARG_MEConfigurationManagement: d.SrvMarshalAble<ARG_MEConfigurationManagement> {
+	public class ARG_MEConfigurationManagement: impl.SrvMarshalAble<ARG_MEConfigurationManagement> {
 		
 		/// <summary>
 		/// Holds only the thirteen common element fields, with no extra field at the end.
 		/// </summary>
 		public string ElementColor { get; set; }
-		public a.ELContainerAble OhOwner { get; set; }
+		public icw2elem.ELContainerAble OhOwner { get; set; }
 		public int ContSortOrder { get; set; }
-		public a.K_CONTASGN AsgnKind { get; set; }
-		public e.MMStereotype OhStereotype { get; set; }
+		public icw2elem.K_CONTASGN AsgnKind { get; set; }
+		public icw2meta.MMStereotype OhStereotype { get; set; }
 		public bool IsRequirementElement { get; set; }
 		public bool IsMapped { get; set; }
 		public string Name { get; set; }
-		public a.K_NAME NameKind { get; set; }
+		public icw2elem.K_NAME NameKind { get; set; }
 		public string HistoryValue { get; set; }
-		public a.K_VISIBILITY Visibility { get; set; }
+		public icw2elem.K_VISIBILITY Visibility { get; set; }
 		public int SecurityLevel { get; set; }
 		public bool IsProtected { get; set; }
 		
@@ -36,7 +35,7 @@ namespace RenmeNia.API.icw2model {
 		/// <summary>
 		/// Copies the arguments unchanged, with no validation.
 		/// </summary>
-		public ARG_MEConfigurationManagement(string elementColor, a.ELContainerAble ohOwner, int contSortOrder, a.K_CONTASGN asgnKind, e.MMStereotype ohStereotype, bool isRequirementElement, bool isMapped, string name, a.K_NAME nameKind, string historyValue, a.K_VISIBILITY visibility, int securityLevel, bool isProtected) {
+		public ARG_MEConfigurationManagement(string elementColor, icw2elem.ELContainerAble ohOwner, int contSortOrder, icw2elem.K_CONTASGN asgnKind, icw2meta.MMStereotype ohStereotype, bool isRequirementElement, bool isMapped, string name, icw2elem.K_NAME nameKind, string historyValue, icw2elem.K_VISIBILITY visibility, int securityLevel, bool isProtected) {
 			ElementColor = elementColor;
 			OhOwner = ohOwner;
 			ContSortOrder = contSortOrder;
@@ -56,21 +55,21 @@ namespace RenmeNia.API.icw2model {
 		/// ignored.
 		/// </summary>
 		public override void Marshal(object obj) {
-			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
+			protocol.SrvMemTelegram m = obj as protocol.SrvMemTelegram;
 			if (m == null) return;
-			m.PutARGTag(this, a.K_ARGTAG.MEConfigurationManagement );
+			m.PutARGTag(this, icw2elem.K_ARGTAG.MEConfigurationManagement );
 			m.PutTString(ElementColor );
 			// The owner and stereotype travel as ids and are resolved again on the reading side.
-			m.PutId<a.ELContainerAble>(OhOwner );
+			m.PutId<icw2elem.ELContainerAble>(OhOwner );
 			m.PutTInteger(ContSortOrder );
-			m.PutEnum<a.K_CONTASGN>(AsgnKind );
-			m.PutId<e.MMStereotype>(OhStereotype );
+			m.PutEnum<icw2elem.K_CONTASGN>(AsgnKind );
+			m.PutId<icw2meta.MMStereotype>(OhStereotype );
 			m.PutTBoolean(IsRequirementElement );
 			m.PutTBoolean(IsMapped );
 			m.PutTString(Name );
-			m.PutEnum<a.K_NAME>(NameKind );
+			m.PutEnum<icw2elem.K_NAME>(NameKind );
 			m.PutTString(HistoryValue );
-			m.PutEnum<a.K_VISIBILITY>(Visibility );
+			m.PutEnum<icw2elem.K_VISIBILITY>(Visibility );
 			m.PutTInteger(SecurityLevel );
 			m.PutTBoolean(IsProtected );
 		}
@@ -79,20 +78,20 @@ namespace RenmeNia.API.icw2model {
 		/// Must mirror Marshal field by field after the tag; the record carries no count or length,
 		/// so a mismatch is not detected.
 		/// </summary>
-		public override void Unmarshal(object obj, c.SrvContext srvctx) {
-			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
+			protocol.SrvMemTelegram m = obj as protocol.SrvMemTelegram;
 			if (m == null) return;
 			ElementColor = m.GetTString();
-			OhOwner = m.GetId<a.ELContainerAble>(srvctx);
+			OhOwner = m.GetId<icw2elem.ELContainerAble>(srvctx);
 			ContSortOrder = m.GetTInteger();
-			AsgnKind = m.GetEnum<a.K_CONTASGN>();
-			OhStereotype = m.GetId<e.MMStereotype>(srvctx);
+			AsgnKind = m.GetEnum<icw2elem.K_CONTASGN>();
+			OhStereotype = m.GetId<icw2meta.MMStereotype>(srvctx);
 			IsRequirementElement = m.GetTBoolean();
 			IsMapped = m.GetTBoolean();
 			Name = m.GetTString();
-			NameKind = m.GetEnum<a.K_NAME>();
+			NameKind = m.GetEnum<icw2elem.K_NAME>();
 			HistoryValue = m.GetTString();
-			Visibility = m.GetEnum<a.K_VISIBILITY>();
+			Visibility = m.GetEnum<icw2elem.K_VISIBILITY>();
 			SecurityLevel = m.GetTInteger();
 			IsProtected = m.GetTBoolean();
 		}

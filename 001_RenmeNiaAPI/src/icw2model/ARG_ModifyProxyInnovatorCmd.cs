@@ -1,10 +1,8 @@
 using System;
-using a = RenmeNia.API.icw2elem;
-using c = RenmeNia.API.srv;
-using d = RenmeNia.API.impl;
-using e = RenmeNia.API.icw2meta;
-using g = RenmeNia.API.srv.protocol;
-using h2 = System.IO;
+using icw2elem = RenmeNia.API.icw2elem;
+using srv = RenmeNia.API.srv;
+using impl = RenmeNia.API.impl;
+using protocol = RenmeNia.API.srv.protocol;
 
 
 
@@ -13,7 +11,7 @@ namespace RenmeNia.API.icw2model {
 	/// Summary description for the class implementing the ARG_ class family.
 	/// </summary>		
 	[Serializable]
-	public class ARG_ModifyProxyInnovatorCmd: d.SrvMarshalAble<ARG_ModifyProxyInnovatorCmd> {
+	public class ARG_ModifyProxyInnovatorCmd: impl.SrvMarshalAble<ARG_ModifyProxyInnovatorCmd> {
 		
 		/// <summary>
 		/// Each Val value is paired with a Modify flag of the same suffix; the flag marks whether
@@ -58,9 +56,9 @@ namespace RenmeNia.API.icw2model {
 		/// Writes all seven values before all seven flags; Unmarshal relies on this grouping.
 		/// </summary>
 		public override void Marshal(object obj) {
-			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
+			protocol.SrvMemTelegram m = obj as protocol.SrvMemTelegram;
 			if (m == null) return;
-			m.PutARGTag(this, a.K_ARGTAG.ModifyProxyInnovatorCmd );
+			m.PutARGTag(this, icw2elem.K_ARGTAG.ModifyProxyInnovatorCmd );
 			m.PutTString(ValElemDisplayName );
 			m.PutTInteger(ValElemType );
 			m.PutTInteger(ValElemKind );
@@ -85,8 +83,8 @@ namespace RenmeNia.API.icw2model {
 		/// Reads the values and then the flags in Marshal's order; srvctx is not used because
 		/// nothing here is an element reference.
 		/// </summary>
-		public override void Unmarshal(object obj, c.SrvContext srvctx) {
-			g.SrvMemTelegram m = obj as g.SrvMemTelegram;
+		public override void Unmarshal(object obj, srv.SrvContext srvctx) {
+			protocol.SrvMemTelegram m = obj as protocol.SrvMemTelegram;
 			if (m == null) return;
 			ValElemDisplayName = m.GetTString();
 			ValElemType = m.GetTInteger();

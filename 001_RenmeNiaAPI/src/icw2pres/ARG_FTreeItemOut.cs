@@ -6,17 +6,6 @@ using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2pres
 {
-	using int32 = System.Int32;
-	using int16 = System.Int16;
-	using int8  = System.SByte;
-	using float32 = System.Single;
-	using wchar = System.Int16;
-
-	using uint32 = System.UInt32;
-	using uint16 = System.UInt16;
-	using uint8  = System.Byte;
-
-
 	/****************  ARG_FTreeItemOut    ************************/
 
 	public class ARG_FTreeItemOut : SrvMarshalAble<ARG_FTreeItemOut>
