@@ -31,7 +31,7 @@ namespace RenmeNia.API.srv.protocol
             InsertLanguageTel();
             // For example, type 4 and table 70 give (4 << 12) | 70 = 0x4046. The type is masked to
             // 4 bits and the table to 12 bits.
-            ushort header = (ushort)(0 | (61440 & ((int)(short)type << 12)) | (ushort)(4095 & (int)(short)teltab));
+            ushort header = (ushort)((HIMASK & ((int)type << 12)) | (LOMASK & (int)teltab));
             PutShort((short)header);
         }
 
@@ -68,8 +68,8 @@ namespace RenmeNia.API.srv.protocol
         public SrvDataTelegram(List<byte[]> bytesList) : base(bytesList)
         {
             int shorts = GetShort();
-            TeleType = (DataTelType)(short)((61440 & shorts) >> 12);
-            TelTab = (DataTelTab)(short)(4095 & shorts);
+            TeleType = (DataTelType)((HIMASK & shorts) >> 12);
+            TelTab = (DataTelTab)(LOMASK & shorts);
             if (TeleType != DataTelType.T_LNG)
                 return;
             GetUtf8String();
@@ -79,8 +79,8 @@ namespace RenmeNia.API.srv.protocol
             GetUtf8String();
             GetInt();
             shorts = GetShort();
-            TeleType = (DataTelType)(short)((61440 & shorts) >> 12);
-            TelTab = (DataTelTab)(short)(4095 & shorts);
+            TeleType = (DataTelType)((HIMASK & shorts) >> 12);
+            TelTab = (DataTelTab)(LOMASK & shorts);
         }
 
         public bool IsError => TeleType == DataTelType.T_ERR;
@@ -113,7 +113,7 @@ namespace RenmeNia.API.srv.protocol
             while (markableMemoryStream.Position + 2L < markableMemoryStream.Length)
             {
                 var shorts = markableMemoryStream.GetShort();
-                switch ((DataTelType)(short)((61440 & shorts) >> 12))
+                switch ((DataTelType)((HIMASK & shorts) >> 12))
                 {
                     case DataTelType.T_LNG:
                         markableMemoryStream.GetUtf8String();
