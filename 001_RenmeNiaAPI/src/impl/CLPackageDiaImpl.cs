@@ -55,8 +55,8 @@ List<T> retValue = new List<T>();
         int startRow = 0;
         int rowCount = 0;
         int pb_advise = 0;
-        bool polymorphic = false;
-		bool exactReturnType = false;
+        bool exactReturnType = false;
+		bool patternMatching = false;
         int srcAbility = 10000007;
         // The server reads this block by position, so every Put here and below must keep its order
         // and type. Inserting, dropping or reordering a value would shift every later field the
@@ -79,10 +79,10 @@ List<T> retValue = new List<T>();
 	       			 throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg("RenmeNia.API.impl.unsupportedFeatureSorted", "GetOwnedPackageNode"));
 		     	   }
 	
-			// ExactReturnType is the only flag that changes the request: it sets the polymorphic
-			// value sent below. exactReturnType itself stays false. Other flags are accepted
+			// ExactReturnType is the only flag that changes the request: it sets the exactReturnType
+			// value sent below. patternMatching stays false. Other flags are accepted
 			// without effect.
-			if(behaviourFlags[i]==K_CONTROL_OPTION.ExactReturnType) polymorphic=true;
+			if(behaviourFlags[i]==K_CONTROL_OPTION.ExactReturnType) exactReturnType=true;
 			
 			// SimplePattern is refused the same way as Unsorted, because this query takes no
 			// pattern.
@@ -104,9 +104,9 @@ List<T> retValue = new List<T>();
         paramBlock.PutString(item);
         paramBlock.PutLong(startRow);
         paramBlock.PutLong(rowCount);
-        paramBlock.PutLong((int)pb_advise);
-        paramBlock.PutBoolean(polymorphic);
+        paramBlock.PutLong(pb_advise);
         paramBlock.PutBoolean(exactReturnType);
+        paramBlock.PutBoolean(patternMatching);
         // srcAbility is sent exactly as given in the declaration above; its meaning is decided on
         // the server side.
         paramBlock.PutLong(srcAbility);
@@ -165,8 +165,8 @@ List<T> retValue = new List<T>();
       int startRow = 0;
       int rowCount = 0;
       int pb_advise = 0;
-      bool polymorphic = false;
       bool exactReturnType = false;
+      bool patternMatching = false;
       int srcAbility = 10000007;
       //DDV_loopOver_
       paramBlock.PutSrv2Id(id); paramBlock.PutLong(2021); //SRV2_INT_CLASS_NR
@@ -187,9 +187,9 @@ List<T> retValue = new List<T>();
       paramBlock.PutString(item);
       paramBlock.PutLong(startRow);
       paramBlock.PutLong(rowCount);
-      paramBlock.PutLong((int)pb_advise);
-      paramBlock.PutBoolean(polymorphic);
+      paramBlock.PutLong(pb_advise);
       paramBlock.PutBoolean(exactReturnType);
+      paramBlock.PutBoolean(patternMatching);
       paramBlock.PutLong(srcAbility);
       paramBlock.PutString(null);
       paramBlock.PutString(null);
