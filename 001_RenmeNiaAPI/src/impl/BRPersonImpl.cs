@@ -112,7 +112,7 @@ namespace RenmeNia.API.impl
             seqElement.Add(id);
             arg.Vattr = K_VATTR.BRPerson_Title;
             // IsMaintaining is always false for this setter.
-            arg.IsMaintaining = (bool)false;
+            arg.IsMaintaining = false;
             // The new value goes into SeqStrVal because Title is a string attribute. Gender uses
             // SeqEnumVal instead.
             arg.SeqStrVal.Add(val);
@@ -191,7 +191,7 @@ namespace RenmeNia.API.impl
 
             seqElement.Add(id);
             arg.Vattr = K_VATTR.BRPerson_Gender;
-            arg.IsMaintaining = (bool)false;
+            arg.IsMaintaining = false;
             // The enum is sent as its integer value. This mirrors the cast from SeqLong in
             // GenderImpl.
             arg.SeqEnumVal.Add((int)val);
@@ -262,7 +262,7 @@ namespace RenmeNia.API.impl
 
             seqElement.Add(id);
             arg.Vattr = K_VATTR.BRPerson_FirstName;
-            arg.IsMaintaining = (bool)false;
+            arg.IsMaintaining = false;
             arg.SeqStrVal.Add(val);
             seqArg1.Add(arg);
             ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seqElement, seqArg1);
@@ -331,7 +331,7 @@ namespace RenmeNia.API.impl
 
             seqElement.Add(id);
             arg.Vattr = K_VATTR.BRPerson_OtherNames;
-            arg.IsMaintaining = (bool)false;
+            arg.IsMaintaining = false;
             arg.SeqStrVal.Add(val);
             seqArg1.Add(arg);
             ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seqElement, seqArg1);
@@ -400,7 +400,7 @@ namespace RenmeNia.API.impl
 
             seqElement.Add(id);
             arg.Vattr = K_VATTR.BRPerson_Surname;
-            arg.IsMaintaining = (bool)false;
+            arg.IsMaintaining = false;
             arg.SeqStrVal.Add(val);
             seqArg1.Add(arg);
             ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seqElement, seqArg1);
@@ -488,8 +488,8 @@ namespace RenmeNia.API.impl
             view.VoclTrg = typeof(BROrgUnitMemberRel);
             view.VWhat = K_VW2.OrgUnitMembership;
             // Non-exact means the result may include subtypes of BROrgUnitMemberRel.
-            view.IsExact = (bool)false;
-            view.SortIt = (bool)false;
+            view.IsExact = false;
+            view.SortIt = false;
             view.Cmp = 10000007;
             m.PutARGHeader(view);
             view.Marshal(m);
@@ -525,9 +525,9 @@ namespace RenmeNia.API.impl
             ARG_View view = new ARG_View();
             view.VoclTrg = typeof(BRPersonInRole);
             view.VWhat = K_VW2.PotentialRole;
-            view.IsExact = (bool)false;
+            view.IsExact = false;
             // Sorting is set first so that an Unsorted flag in the loop below can switch it off.
-            view.SortIt = (bool)true;
+            view.SortIt = true;
             view.Cmp = 10000007;
 
             // Flags are processed in order. An unsupported flag throws as soon as it is reached,
@@ -586,8 +586,8 @@ namespace RenmeNia.API.impl
             ARG_View view = new ARG_View();
             view.VoclTrg = typeof(BROrgUnitPersonRel);
             view.VWhat = K_VW2.AssignmentToOrgUnit;
-            view.IsExact = (bool)false;
-            view.SortIt = (bool)false;
+            view.IsExact = false;
+            view.SortIt = false;
             view.Cmp = 10000007;
             m.PutARGHeader(view);
             view.Marshal(m);
@@ -624,8 +624,8 @@ namespace RenmeNia.API.impl
             ARG_View view = new ARG_View();
             view.VoclTrg = typeof(BRPersonContactData);
             view.VWhat = K_VW2.ContactData;
-            view.IsExact = (bool)false;
-            view.SortIt = (bool)true;
+            view.IsExact = false;
+            view.SortIt = true;
             view.Cmp = 10000007;
 
             // Unsupported flags are checked before the telegram is completed, so an invalid call

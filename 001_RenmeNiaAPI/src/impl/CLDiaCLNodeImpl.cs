@@ -119,7 +119,7 @@ namespace RenmeNia.API.impl
 
 			// Only the first entry is used; any further entries are ignored. With none, null is
 			// returned rather than throwing, so callers must handle a null classifier.
-			if (_rV.Count > (int)0
+			if (_rV.Count > 0
 				)
 				_retVal =
 					_rV[
@@ -222,7 +222,7 @@ namespace RenmeNia.API.impl
 					);
 
 			// An empty reply yields null; only the first element is taken.
-			if (_rV.Count > (int)0
+			if (_rV.Count > 0
 				)
 				_retVal =
 					_rV[
@@ -323,7 +323,7 @@ namespace RenmeNia.API.impl
 					);
 
 			// Null on an empty reply; extra entries are ignored.
-			if (_rV.Count > (int)0
+			if (_rV.Count > 0
 				)
 				_retVal =
 					_rV[
@@ -424,7 +424,7 @@ namespace RenmeNia.API.impl
 					);
 
 			// Null on an empty reply; only the first entry counts.
-			if (_rV.Count > (int)0
+			if (_rV.Count > 0
 				)
 				_retVal =
 					_rV[
@@ -525,7 +525,7 @@ namespace RenmeNia.API.impl
 					);
 
 			// Null on an empty reply; extra entries are ignored.
-			if (_rV.Count > (int)0
+			if (_rV.Count > 0
 				)
 				_retVal =
 					_rV[

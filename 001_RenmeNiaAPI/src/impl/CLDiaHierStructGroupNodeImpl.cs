@@ -61,7 +61,7 @@ namespace RenmeNia.API.impl {
 			arg.VWhat = K_VW2.StructureGroup;
 			// The comparison value is sent exactly as written. Changing it changes the request the
 			// server evaluates.
-			arg.Cmp = (int)10000007;
+			arg.Cmp = 10000007;
 			// The header goes in before Marshal writes the argument body. The header describes the
 			// body that follows it, so this order must hold.
 			req.PutARGHeader(arg);

@@ -309,7 +309,7 @@ internal static List<T> GetValueImpl<T>(RenmeNia.API.icw2class.CLSlot id, params
 		{
 			// The message is built by InoNls from the option that was passed, so it names the flag
 			// the server does not support.
-			throw new System.ArgumentOutOfRangeException ((string) "behaviourFlags", (string) InoNls.Msg (RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, option));
+			throw new System.ArgumentOutOfRangeException ("behaviourFlags", InoNls.Msg (RenmeNia.Core.Nls.SrvMsgFeatureNotSupported, option));
 		}
 	}
 	// The header and body are written only after all flags have been applied to arg. Changing arg

@@ -245,7 +245,7 @@ namespace RenmeNia.API.impl // internal namespace
       {
         // The items are copied one by one in list order, so the server gets them in the caller's
         // order. Duplicates and null entries are passed on unchanged.
-        for (int i = (int) 0 ; i < vals.Count ; i++) 
+        for (int i = 0 ; i < vals.Count ; i++) 
         {
           arg.SeqOhVal.Add (vals[i]);
         }

@@ -93,7 +93,7 @@ namespace RenmeNia.API.impl
             pb.PutLong(p_Semantics);
             // The zero and the two false flags fill fixed positions the server expects, even
             // though this caller has no value for them.
-            pb.PutLong((int)0);
+            pb.PutLong(0);
             pb.PutBoolean(false);
             pb.PutBoolean(false);
             pb.PutLong(p_qualifiedBehavior);

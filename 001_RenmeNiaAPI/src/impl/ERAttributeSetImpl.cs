@@ -62,7 +62,7 @@ namespace RenmeNia.API.impl
             // shape serves other info kinds with a different K_CW2 value.
             argIn.CWhat = K_CW2.IOName;
             // The protocol carries the flag as an int: true is sent as 1 and false as 0.
-            argIn.Mode = (mode) ? ((int)1) : ((int)0);
+            argIn.Mode = (mode) ? 1 : 0;
 
             // The header must be written before the marshalled arguments, because it precedes them
             // in the telegram layout.

@@ -396,7 +396,7 @@ namespace RenmeNia.API.util
             {
                 // Bytes are read big-endian: each step shifts the running value left by 8 and ORs
                 // in the next byte, so 0x01,0x02 yields 0x0102.
-                rv = rv << j | (byte)((int)255 & ba[index + i]);
+                rv = rv << j | (byte)(255 & ba[index + i]);
             }
             return rv;
         }
