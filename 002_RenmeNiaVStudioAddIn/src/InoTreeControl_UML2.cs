@@ -1340,8 +1340,7 @@ namespace RenmeNia.VStudio.AddIn
 						{
                             elementlistoutputad.Add((ADClientAble)el);
                         }
-						ARG_TreeArgNameAbleSelectDlgNode inotree = ADM2AttrModifyAbleHelper.GetAsTree(settings.admodel.Context,elementlistoutputad,"",false,false,false);
-						return inotree;
+						return ADM2AttrModifyAbleHelper.GetAsTree(settings.admodel.Context,elementlistoutputad,"",false,false,false);
 					}
 				}
 			}

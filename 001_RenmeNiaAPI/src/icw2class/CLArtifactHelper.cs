@@ -305,8 +305,7 @@ namespace RenmeNia.API.icw2class
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
       // The reply holds only the new element's id, which is resolved against the context.
-      CLArtifact ret = icwRecTel.GetId<CLArtifact>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLArtifact>(srvCtx);
     }
 
     #endregion
@@ -346,8 +345,7 @@ namespace RenmeNia.API.icw2class
       icwArg.Marshal(icwTel);
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
-      CLArtifact ret = icwRecTel.GetId<CLArtifact>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLArtifact>(srvCtx);
     }
 
     #endregion

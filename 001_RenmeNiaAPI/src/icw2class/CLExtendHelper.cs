@@ -56,8 +56,7 @@ namespace RenmeNia.API.icw2class
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
       // The reply holds the id of the new extend link, resolved against the context.
-      CLExtend ret = icwRecTel.GetId<CLExtend>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLExtend>(srvCtx);
     }
 
     #endregion
@@ -103,8 +102,7 @@ namespace RenmeNia.API.icw2class
       icwArg.Marshal(icwTel);
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
-      CLExtend ret = icwRecTel.GetId<CLExtend>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLExtend>(srvCtx);
     }
 
     #endregion

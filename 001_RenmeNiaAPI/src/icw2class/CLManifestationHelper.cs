@@ -55,8 +55,7 @@ namespace RenmeNia.API.icw2class
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
       // The new link comes back only as an id, resolved through the context.
-      CLManifestation ret = icwRecTel.GetId<CLManifestation>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLManifestation>(srvCtx);
     }
 
     #endregion
@@ -104,8 +103,7 @@ namespace RenmeNia.API.icw2class
       icwArg.Marshal(icwTel);
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
-      CLManifestation ret = icwRecTel.GetId<CLManifestation>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLManifestation>(srvCtx);
     }
 
     #endregion

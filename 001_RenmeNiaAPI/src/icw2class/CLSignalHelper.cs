@@ -51,8 +51,7 @@ namespace RenmeNia.API.icw2class
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
       // The reply gives the id of the new signal, resolved against the context.
-      CLSignal ret = icwRecTel.GetId<CLSignal>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLSignal>(srvCtx);
     }
 
     #endregion
@@ -95,8 +94,7 @@ namespace RenmeNia.API.icw2class
       icwArg.Marshal(icwTel);
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
-      CLSignal ret = icwRecTel.GetId<CLSignal>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLSignal>(srvCtx);
     }
 
     #endregion

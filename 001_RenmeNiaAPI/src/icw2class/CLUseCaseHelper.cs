@@ -50,8 +50,7 @@ namespace RenmeNia.API.icw2class
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
       // Only the new use case's id is returned by the server, and it is resolved via the context.
-      CLUseCase ret = icwRecTel.GetId<CLUseCase>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLUseCase>(srvCtx);
     }
 
     #endregion
@@ -93,8 +92,7 @@ namespace RenmeNia.API.icw2class
       icwArg.Marshal(icwTel);
       SrvMemTelegram icwRecTel
         = icwCon.SendAndReceive(icwTel) as SrvMemTelegram;
-      CLUseCase ret = icwRecTel.GetId<CLUseCase>(srvCtx);
-      return ret;
+      return icwRecTel.GetId<CLUseCase>(srvCtx);
     }
 
     #endregion

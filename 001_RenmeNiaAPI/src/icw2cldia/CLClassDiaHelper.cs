@@ -50,8 +50,7 @@ namespace RenmeNia.API.icw2cldia
             SrvMemTelegram resTel = (SrvMemTelegram)srvConn.SendAndReceive(reqTel);
             // The reply carries only the id of the new class diagram, resolved through the
             // context.
-            CLClassDia newCLClassDia = resTel.GetId<CLClassDia>(srvCtx);
-            return newCLClassDia;
+            return resTel.GetId<CLClassDia>(srvCtx);
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace RenmeNia.API.icw2cldia
             // Blocking round trip. The cast throws on any other reply type.
             SrvMemTelegram resTel = (SrvMemTelegram)srvConn.SendAndReceive(reqTel);
             // Only the new diagram's id is read from the reply.
-            CLClassDia newCLClassDia = resTel.GetId<CLClassDia>(srvCtx);
-            return newCLClassDia;
+            return resTel.GetId<CLClassDia>(srvCtx);
         }
 
         #endregion

@@ -50,8 +50,7 @@ namespace RenmeNia.API.icw2cldia
             SrvMemTelegram resTel = (SrvMemTelegram)srvConn.SendAndReceive(reqTel);
             // The reply carries only the id of the new component diagram, resolved through the
             // context.
-            CLComponentDia newCLComponentDia = resTel.GetId<CLComponentDia>(srvCtx);
-            return newCLComponentDia;
+            return resTel.GetId<CLComponentDia>(srvCtx);
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace RenmeNia.API.icw2cldia
             // Blocking round trip. The cast throws on any other reply type.
             SrvMemTelegram resTel = (SrvMemTelegram)srvConn.SendAndReceive(reqTel);
             // Only the new diagram's id is read from the reply.
-            CLComponentDia newCLComponentDia = resTel.GetId<CLComponentDia>(srvCtx);
-            return newCLComponentDia;
+            return resTel.GetId<CLComponentDia>(srvCtx);
         }
 
         #endregion

@@ -50,8 +50,7 @@ namespace RenmeNia.API.icw2cldia
             SrvMemTelegram resTel = (SrvMemTelegram)srvConn.SendAndReceive(reqTel);
             // The reply carries only the id of the new diagram, which is resolved through the
             // context.
-            CLUseCaseDia newCLUseCaseDia = resTel.GetId<CLUseCaseDia>(srvCtx);
-            return newCLUseCaseDia;
+            return resTel.GetId<CLUseCaseDia>(srvCtx);
         }
 
         /// <summary>
@@ -88,8 +87,7 @@ namespace RenmeNia.API.icw2cldia
             // throw.
             SrvMemTelegram resTel = (SrvMemTelegram)srvConn.SendAndReceive(reqTel);
             // Only the new diagram's id is read from the reply.
-            CLUseCaseDia newCLUseCaseDia = resTel.GetId<CLUseCaseDia>(srvCtx);
-            return newCLUseCaseDia;
+            return resTel.GetId<CLUseCaseDia>(srvCtx);
         }
 
         #endregion

@@ -43,8 +43,7 @@ namespace RenmeNia.API.icw2db
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
 			// GetSequenceId reads the whole id sequence from the answer, which may hold any number
 			// of columns.
-			List<DBTableColumn> result = ans.GetSequenceId<DBTableColumn>(srvCtx);
-			return result;
+			return ans.GetSequenceId<DBTableColumn>(srvCtx);
 		}
 
 		/// <summary>
@@ -74,8 +73,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBTableColumn result = ans.GetId<DBTableColumn>(srvCtx);
-			return result;
+			return ans.GetId<DBTableColumn>(srvCtx);
 		}
 
 		/// <summary>
@@ -103,8 +101,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBTableColumn result = ans.GetId<DBTableColumn>(srvCtx);
-			return result;
+			return ans.GetId<DBTableColumn>(srvCtx);
 		}
 
 		/// <summary>
@@ -131,8 +128,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBTableColumn result = ans.GetId<DBTableColumn>(srvCtx);
-			return result;
+			return ans.GetId<DBTableColumn>(srvCtx);
 		}
 
 		/// <summary>

@@ -47,8 +47,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBViewFrom result = ans.GetId<DBViewFrom>(srvCtx);
-			return result;
+			return ans.GetId<DBViewFrom>(srvCtx);
 		}
 
 		/// <summary>
@@ -77,8 +76,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBViewFrom result = ans.GetId<DBViewFrom>(srvCtx);
-			return result;
+			return ans.GetId<DBViewFrom>(srvCtx);
 		}
 
 		/// <summary>
@@ -109,8 +107,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBViewFrom result = ans.GetId<DBViewFrom>(srvCtx);
-			return result;
+			return ans.GetId<DBViewFrom>(srvCtx);
 		}
 
 		/// <summary>
@@ -140,8 +137,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBViewFrom result = ans.GetId<DBViewFrom>(srvCtx);
-			return result;
+			return ans.GetId<DBViewFrom>(srvCtx);
 		}
 	}
 }

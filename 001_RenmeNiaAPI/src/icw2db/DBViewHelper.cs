@@ -82,8 +82,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBView result = ans.GetId<DBView>(srvCtx);
-			return result;
+			return ans.GetId<DBView>(srvCtx);
 		}
 
 		/// <summary>
@@ -111,8 +110,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBView result = ans.GetId<DBView>(srvCtx);
-			return result;
+			return ans.GetId<DBView>(srvCtx);
 		}
 	}
 }

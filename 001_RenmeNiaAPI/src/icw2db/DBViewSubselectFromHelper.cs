@@ -45,8 +45,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBViewSubselectFrom result = ans.GetId<DBViewSubselectFrom>(srvCtx);
-			return result;
+			return ans.GetId<DBViewSubselectFrom>(srvCtx);
 		}
 
 		/// <summary>
@@ -76,8 +75,7 @@ namespace RenmeNia.API.icw2db
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			srv.protocol.SrvMemTelegram ans = (srv.protocol.SrvMemTelegram) srvConn.SendAndReceive(req);
-			DBViewSubselectFrom result = ans.GetId<DBViewSubselectFrom>(srvCtx);
-			return result;
+			return ans.GetId<DBViewSubselectFrom>(srvCtx);
 		}
 	}
 }

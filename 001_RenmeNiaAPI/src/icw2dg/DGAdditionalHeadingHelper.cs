@@ -49,8 +49,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       reqTel.PutARGHeader(cmdArg);
       cmdArg.Marshal(reqTel);
       var resTel = (msgprot.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
-      var res = resTel.GetId<DGAdditionalHeading>(srvCtx);
-      return res;
+      return resTel.GetId<DGAdditionalHeading>(srvCtx);
     }
 
     /// <summary>
@@ -72,8 +71,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       reqTel.PutARGHeader(cmdArg);
       cmdArg.Marshal(reqTel);
       var resTel = (msgprot.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
-      var res = resTel.GetId<DGAdditionalHeading>(srvCtx);
-      return res;
+      return resTel.GetId<DGAdditionalHeading>(srvCtx);
     }
 
     /// <summary>
@@ -95,8 +93,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       reqTel.PutARGHeader(cmdArg);
       cmdArg.Marshal(reqTel);
       var resTel = (msgprot.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
-      var res = resTel.GetId<DGAdditionalHeading>(srvCtx);
-      return res;
+      return resTel.GetId<DGAdditionalHeading>(srvCtx);
     }
     #endregion
   } /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/

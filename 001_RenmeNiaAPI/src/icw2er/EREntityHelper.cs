@@ -33,8 +33,7 @@ namespace RenmeNia.API.icw2er
             outMsg.PutARGHeader(arg);
             arg.Marshal(outMsg);
             SrvMemTelegram inMsg = (SrvMemTelegram)srvConn.SendAndReceive(outMsg);
-            EREntity result = inMsg.GetId<EREntity>(srvCtx);
-            return result;
+            return inMsg.GetId<EREntity>(srvCtx);
         }
 
         /// <summary>
@@ -56,8 +55,7 @@ namespace RenmeNia.API.icw2er
             outMsg.PutARGHeader(arg);
             arg.Marshal(outMsg);
             SrvMemTelegram inMsg = (SrvMemTelegram)srvConn.SendAndReceive(outMsg);
-            EREntity result = inMsg.GetId<EREntity>(srvCtx);
-            return result;
+            return inMsg.GetId<EREntity>(srvCtx);
         }
     }
 }

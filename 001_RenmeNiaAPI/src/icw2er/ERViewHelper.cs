@@ -61,8 +61,7 @@ namespace RenmeNia.API.icw2er
             outMsg.PutARGHeader(arg);
             arg.Marshal(outMsg);
             SrvMemTelegram inMsg = (SrvMemTelegram)srvConn.SendAndReceive(outMsg);
-            ERView result = inMsg.GetId<ERView>(srvCtx);
-            return result;
+            return inMsg.GetId<ERView>(srvCtx);
         }
 
         /// <summary>
@@ -84,8 +83,7 @@ namespace RenmeNia.API.icw2er
             outMsg.PutARGHeader(arg);
             arg.Marshal(outMsg);
             SrvMemTelegram inMsg = (SrvMemTelegram)srvConn.SendAndReceive(outMsg);
-            ERView result = inMsg.GetId<ERView>(srvCtx);
-            return result;
+            return inMsg.GetId<ERView>(srvCtx);
         }
     }
 }

@@ -55,8 +55,7 @@ namespace RenmeNia.API.icw2ia
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
 			// The id read from the reply is typed as IALifeline for this context. It is returned
 			// as is, with no further check here.
-			IALifeline tmpId = data.GetId<IALifeline>(srvCtx);
-			return tmpId;
+			return data.GetId<IALifeline>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IALifeline by template and inserts it to a container (kind of the target), also by means of requirements.
@@ -91,8 +90,7 @@ namespace RenmeNia.API.icw2ia
 
 			// A reply that is not a memory telegram makes this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IALifeline tmpId = data.GetId<IALifeline>(srvCtx);
-			return tmpId;
+			return data.GetId<IALifeline>(srvCtx);
 		}
 	}
 
@@ -132,8 +130,7 @@ namespace RenmeNia.API.icw2ia
 
 			// A reply of another telegram type makes this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IALoop tmpId = data.GetId<IALoop>(srvCtx);
-			return tmpId;
+			return data.GetId<IALoop>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IALoop by template and inserts it to a container (kind of the target).
@@ -163,8 +160,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IALoop tmpId = data.GetId<IALoop>(srvCtx);
-			return tmpId;
+			return data.GetId<IALoop>(srvCtx);
 		}
 	}
 
@@ -202,8 +198,7 @@ namespace RenmeNia.API.icw2ia
 
 			// A reply of another telegram type makes this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IALostAndFound tmpId = data.GetId<IALostAndFound>(srvCtx);
-			return tmpId;
+			return data.GetId<IALostAndFound>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IALostAndFound by template and inserts it to a container (kind of the target).
@@ -232,8 +227,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IALostAndFound tmpId = data.GetId<IALostAndFound>(srvCtx);
-			return tmpId;
+			return data.GetId<IALostAndFound>(srvCtx);
 		}
 	}
 
@@ -270,8 +264,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IANeg tmpId = data.GetId<IANeg>(srvCtx);
-			return tmpId;
+			return data.GetId<IANeg>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IANeg by template and inserts it to a container (kind of the target).
@@ -300,8 +293,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IANeg tmpId = data.GetId<IANeg>(srvCtx);
-			return tmpId;
+			return data.GetId<IANeg>(srvCtx);
 		}
 	}
 
@@ -344,8 +336,7 @@ namespace RenmeNia.API.icw2ia
 			// The new operand's id is read from the reply. A reply of another telegram type makes
 			// this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAOperand tmpId = data.GetId<IAOperand>(srvCtx);
-			return tmpId;
+			return data.GetId<IAOperand>(srvCtx);
 		}
 	}
 
@@ -382,8 +373,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAOpt tmpId = data.GetId<IAOpt>(srvCtx);
-			return tmpId;
+			return data.GetId<IAOpt>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IAOpt by template and inserts it to a container (kind of the target).
@@ -412,8 +402,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAOpt tmpId = data.GetId<IAOpt>(srvCtx);
-			return tmpId;
+			return data.GetId<IAOpt>(srvCtx);
 		}
 	}
 
@@ -459,8 +448,7 @@ namespace RenmeNia.API.icw2ia
 
 			// A reply of another telegram type makes this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAOrdering tmpId = data.GetId<IAOrdering>(srvCtx);
-			return tmpId;
+			return data.GetId<IAOrdering>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IAOrdering by template and inserts it to a container (kind of the target) as well as relate it with source and target.
@@ -493,8 +481,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAOrdering tmpId = data.GetId<IAOrdering>(srvCtx);
-			return tmpId;
+			return data.GetId<IAOrdering>(srvCtx);
 		}
 	}
 
@@ -531,8 +518,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAPar tmpId = data.GetId<IAPar>(srvCtx);
-			return tmpId;
+			return data.GetId<IAPar>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IAPar by template and inserts it to a container (kind of the target).
@@ -561,8 +547,7 @@ namespace RenmeNia.API.icw2ia
 			arg.Marshal(cmd);
 
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAPar tmpId = data.GetId<IAPar>(srvCtx);
-			return tmpId;
+			return data.GetId<IAPar>(srvCtx);
 		}
 	}
 
@@ -600,8 +585,7 @@ namespace RenmeNia.API.icw2ia
 
 			// A reply of another telegram type makes this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAReplyMessage tmpId = data.GetId<IAReplyMessage>(srvCtx);
-			return tmpId;
+			return data.GetId<IAReplyMessage>(srvCtx);
 		}
 		/// <summary>
 		/// Creates a new IAReplyMessage by template and inserts it to a container (kind of the target).
@@ -631,8 +615,7 @@ namespace RenmeNia.API.icw2ia
 
 			// A reply of another telegram type makes this cast throw.
 			srv.protocol.SrvMemTelegram data = (srv.protocol.SrvMemTelegram)cnn.SendAndReceive(cmd);
-			IAReplyMessage tmpId = data.GetId<IAReplyMessage>(srvCtx);
-			return tmpId;
+			return data.GetId<IAReplyMessage>(srvCtx);
 		}
 	}
 }

@@ -39,8 +39,7 @@ namespace RenmeNia.API.icw2meta
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
             SrvMemTelegram answer = (SrvMemTelegram)conn.SendAndReceive(tel);
-            ELElement retVal = answer.GetId<ELElement>(srvCtx);
-            return retVal;
+            return answer.GetId<ELElement>(srvCtx);
         }
 
         /// <param name="srvCtx"></param>

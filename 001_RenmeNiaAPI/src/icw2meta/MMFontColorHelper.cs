@@ -124,8 +124,7 @@ namespace RenmeNia.API.icw2meta
 			_outTel.PutId(item);
 			SrvMemTelegram _inTel = (SrvMemTelegram)cn.SendAndReceive(_outTel);
 			// The reply holds only the id of the created object, resolved through the context.
-			MMFontColor returnValue = _inTel.GetId<MMFontColor>(srvCtx);
-			return returnValue;
+			return _inTel.GetId<MMFontColor>(srvCtx);
 		}
 	}
 }

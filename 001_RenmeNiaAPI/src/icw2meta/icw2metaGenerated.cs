@@ -172,8 +172,7 @@ namespace RenmeNia.API.icw2meta
             protocol.SrvMemTelegram tgResp = (protocol.SrvMemTelegram)srvCnn.SendAndReceive(tgReq);
 
             // The response body is a single id, which is resolved in srvCtx to an MMSyncSet.
-            MMSyncSet objResult = tgResp.GetId<MMSyncSet>(srvCtx);
-            return objResult;
+            return tgResp.GetId<MMSyncSet>(srvCtx);
         }
     }
     public static class MMSyncSetPropertyHelper
@@ -227,8 +226,7 @@ namespace RenmeNia.API.icw2meta
             tgReq.PutId(item);
             protocol.SrvMemTelegram tgResp = (protocol.SrvMemTelegram)srvCnn.SendAndReceive(tgReq);
 
-            MMSyncSetProperty objResult = tgResp.GetId<MMSyncSetProperty>(srvCtx);
-            return objResult;
+            return tgResp.GetId<MMSyncSetProperty>(srvCtx);
         }
         /// <summary>
         /// Target and source items with their properties are sent in one ARG record. The response
@@ -292,8 +290,7 @@ namespace RenmeNia.API.icw2meta
 
             protocol.SrvMemTelegram tgResp = (protocol.SrvMemTelegram)srvCnn.SendAndReceive(tgReq);
 
-            MMStereotypeProperty objResult = tgResp.GetId<MMStereotypeProperty>(srvCtx);
-            return objResult;
+            return tgResp.GetId<MMStereotypeProperty>(srvCtx);
         }
     }
 }

@@ -46,8 +46,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByStereotypeAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEAbstraction result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEAbstraction>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEAbstraction>(srvCtx);
         }
         
         /// <summary>
@@ -81,8 +80,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByTemplateAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEAbstraction result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEAbstraction>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEAbstraction>(srvCtx);
         }
     }
 }

@@ -49,8 +49,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByStereotypeAndContainer.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEComment result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEComment>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEComment>(srvCtx);
         }
         
         /// <summary>
@@ -83,8 +82,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByTemplateAndContainer.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEComment result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEComment>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEComment>(srvCtx);
         }
     }
 }

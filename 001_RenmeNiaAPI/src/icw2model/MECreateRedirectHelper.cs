@@ -51,8 +51,7 @@ namespace RenmeNia.API.icw2model
             
             // The reply is cast to the memory telegram type; the connection is expected to answer
             // in kind.
-            RenmeNia.API.icw2model.MECreateRedirect result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MECreateRedirect>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MECreateRedirect>(srvCtx);
         }
         
         /// <summary>
@@ -89,8 +88,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByTemplateAndSourceTargetWithRequirement.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MECreateRedirect result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MECreateRedirect>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MECreateRedirect>(srvCtx);
         }
     }
 }

@@ -192,8 +192,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByStereotypeAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEDependency result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEDependency>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEDependency>(srvCtx);
         }
         
         /// <summary>
@@ -227,8 +226,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByTemplateAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEDependency result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEDependency>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEDependency>(srvCtx);
         }
     }
 }

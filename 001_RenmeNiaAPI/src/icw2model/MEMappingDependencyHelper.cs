@@ -45,8 +45,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByStereotypeAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEMappingDependency result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEMappingDependency>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEMappingDependency>(srvCtx);
         }
         
         /// <summary>
@@ -82,8 +81,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByTemplateAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEMappingDependency result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEMappingDependency>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEMappingDependency>(srvCtx);
         }
     }
 }

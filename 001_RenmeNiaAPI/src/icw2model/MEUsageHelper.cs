@@ -45,8 +45,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByStereotypeAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEUsage result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEUsage>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEUsage>(srvCtx);
         }
         
         /// <summary>
@@ -81,8 +80,7 @@ namespace RenmeNia.API.icw2model
             arg_NewByTemplateAndSourceTarget.Marshal(tel);
             
             
-            RenmeNia.API.icw2model.MEUsage result = ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEUsage>(srvCtx);
-            return result;
+            return ((SrvMemTelegram)cn.SendAndReceive(tel)).GetId<RenmeNia.API.icw2model.MEUsage>(srvCtx);
         }
     }
 }

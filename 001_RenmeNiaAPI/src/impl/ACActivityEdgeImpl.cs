@@ -385,8 +385,7 @@ namespace RenmeNia.API.impl
 			SrvMemTelegram msgRcv = (SrvMemTelegram)conn.SendAndReceive(telegram);
 			// An empty result is returned as an empty list. This view never throws on an empty
 			// reply.
-			List<T> ret = msgRcv.GetSequenceId<T>(id.Context);
-			return ret;
+			return msgRcv.GetSequenceId<T>(id.Context);
 		}
 
 		public List<T> GetInGroupImplicit<T>(params K_CONTROL_OPTION[] behaviourFlags)
@@ -432,8 +431,7 @@ namespace RenmeNia.API.impl
 			opArgIn.Marshal(telegram);
 
 			SrvMemTelegram msgRcv = (SrvMemTelegram)conn.SendAndReceive(telegram);
-			List<T> ret = msgRcv.GetSequenceId<T>(id.Context);
-			return ret;
+			return msgRcv.GetSequenceId<T>(id.Context);
 		}
 
 		public ACInterruptibleRegion Interrupts
@@ -503,8 +501,7 @@ namespace RenmeNia.API.impl
 			SrvMemTelegram msgRcv = (SrvMemTelegram)conn.SendAndReceive(telegram);
 			// The server returns an edge after the insert. It can differ from this edge, so
 			// callers should use the returned value.
-			ACActivityEdge ret = msgRcv.GetId<ACActivityEdge>(id.Context);
-			return ret;
+			return msgRcv.GetId<ACActivityEdge>(id.Context);
 		}
 
 		public ACActivityEdge Reconnect(ADClientAble ohNew, K_SIDE side, Point pos)
@@ -539,8 +536,7 @@ namespace RenmeNia.API.impl
 			opArgIn.Marshal(telegram);
 
 			SrvMemTelegram msgRcv = (SrvMemTelegram)conn.SendAndReceive(telegram);
-			ACActivityEdge ret = msgRcv.GetId<ACActivityEdge>(id.Context);
-			return ret;
+			return msgRcv.GetId<ACActivityEdge>(id.Context);
 		}
 
 
@@ -625,8 +621,7 @@ namespace RenmeNia.API.impl
 			opArgIn.Marshal(telegram);
 
 			SrvMemTelegram msgRcv = (SrvMemTelegram)conn.SendAndReceive(telegram);
-			List<T> ret = msgRcv.GetSequenceId<T>(id.Context);
-			return ret;
+			return msgRcv.GetSequenceId<T>(id.Context);
 		}
 
 		/// <summary>

@@ -86,8 +86,7 @@ namespace RenmeNia.API.impl
 			tel.PutId<ACExceptionHandler>(id);
 			tel.PutId(item);
 			SrvMemTelegram ret = (SrvMemTelegram)conn.SendAndReceive(tel);
-			ANInputPin retVal = ret.GetId<ANInputPin>(id.Context);
-			return retVal;
+			return ret.GetId<ANInputPin>(id.Context);
 		}
 
 		public void MaintainExceptionTypes()
@@ -159,8 +158,7 @@ namespace RenmeNia.API.impl
 			tel.PutARGHeader(@params);
 			@params.Marshal(tel);
 			SrvMemTelegram ret = (SrvMemTelegram)conn.SendAndReceive(tel);
-			ACExceptionHandler retVal = ret.GetId<ACExceptionHandler>(id.Context);
-			return retVal;
+			return ret.GetId<ACExceptionHandler>(id.Context);
 		}
 
 		/// <summary>
@@ -245,8 +243,7 @@ namespace RenmeNia.API.impl
 			// adding PatternParams for GetView
 			@params.Marshal(tel);
 			SrvMemTelegram ret = (SrvMemTelegram)conn.SendAndReceive(tel);
-			List<T> retVal = ret.GetSequenceId<T>(id.Context);
-			return retVal;
+			return ret.GetSequenceId<T>(id.Context);
 		}
 
 		/// <summary>

@@ -277,8 +277,7 @@ namespace RenmeNia.API.impl
 			protPut.PutARGHeader(arg);
 			arg.Marshal(protPut);
 			SrvMemTelegram telGet =(SrvMemTelegram)connect.SendAndReceive(protPut);
-			List<ACPartition> ret = telGet.GetSequenceId<ACPartition>(id.Context);
-			return ret;
+			return telGet.GetSequenceId<ACPartition>(id.Context);
 		}
 		
 		
@@ -356,8 +355,7 @@ namespace RenmeNia.API.impl
 			protPut.PutARGHeader(arg);
 			arg.Marshal(protPut);
 			SrvMemTelegram telGet =(SrvMemTelegram)connect.SendAndReceive(protPut);
-			List<ACPartition> ret = telGet.GetSequenceId<ACPartition>(id.Context);
-			return ret;
+			return telGet.GetSequenceId<ACPartition>(id.Context);
 		}
 		
 		
@@ -399,8 +397,7 @@ namespace RenmeNia.API.impl
 			protPut.PutARGHeader(arg);
 			arg.Marshal(protPut);
 			SrvMemTelegram telGet =(SrvMemTelegram)connect.SendAndReceive(protPut);
-			List<ACPartition> ret = telGet.GetSequenceId<ACPartition>(id.Context);
-			return ret;
+			return telGet.GetSequenceId<ACPartition>(id.Context);
 		}
 		
 		
@@ -569,8 +566,7 @@ namespace RenmeNia.API.impl
 			protPut.PutARGHeader(arg);
 			arg.Marshal(protPut);
 			SrvMemTelegram telGet =(SrvMemTelegram)connect.SendAndReceive(protPut);
-			List<ACPartition> ret = telGet.GetSequenceId<ACPartition>(id.Context);
-			return ret;
+			return telGet.GetSequenceId<ACPartition>(id.Context);
 		}
 		
 		

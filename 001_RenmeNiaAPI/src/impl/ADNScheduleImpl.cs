@@ -178,8 +178,7 @@ namespace RenmeNia.API.impl {
     argPa.Marshal( srvTg );
     SrvMemTelegram srvRp = (SrvMemTelegram)srvCn.SendAndReceive( srvTg );
     // Ids in the reply are resolved against the caller's context into typed handles.
-    List<T> retval = srvRp.GetSequenceId<T>( id.Context );
-    return retval;
+    return srvRp.GetSequenceId<T>( id.Context );
   }
 
   /// <summary>
@@ -292,8 +291,7 @@ namespace RenmeNia.API.impl {
     srvTg.PutARGHeader( argPa );
     argPa.Marshal( srvTg );
     SrvMemTelegram srvRp = (SrvMemTelegram)srvCn.SendAndReceive( srvTg );
-    List<ADNScheduledElement> retval = srvRp.GetSequenceId<ADNScheduledElement>( id.Context );
-    return retval;
+    return srvRp.GetSequenceId<ADNScheduledElement>( id.Context );
   }
 
 // OwningNotification

@@ -458,8 +458,7 @@ namespace RenmeNia.API.impl
       tx.PutId(loginId);
       tx.PutId<ADRepository>(id);
       SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
-      String path = rx.GetTString();
-      return path;
+      return rx.GetTString();
     } // GetRepositoryPathImpl
 
     #endregion
@@ -2189,8 +2188,7 @@ namespace RenmeNia.API.impl
       tx.PutId(id);
       tx.PutTString(item);
       SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
-      String retObj = rx.GetTString();
-      return retObj;
+      return rx.GetTString();
     } // GetMemPoolStatistic
 
     #endregion
@@ -2216,8 +2214,7 @@ namespace RenmeNia.API.impl
       tx.PutARGHeader(arg); // the header and some data
       arg.Marshal(tx);
       SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
-      ADModel retObj = rx.GetId<ADModel>(srvCtx);
-      return retObj;
+      return rx.GetId<ADModel>(srvCtx);
     } // GetModel
 
     #endregion
@@ -2232,8 +2229,7 @@ namespace RenmeNia.API.impl
       tx.PutEnum(K_CMD.ModifySingleSignOnOclReq);
       // This sends only the class and command, with no login. The reply is a single boolean.
       SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
-      bool retObj = rx.GetTBoolean();
-      return retObj;
+      return rx.GetTBoolean();
     } // GetModifySingleSignOn
 
     #endregion
@@ -2303,8 +2299,7 @@ namespace RenmeNia.API.impl
       tx.PutARGHeader(arg); // the header and some data
       arg.Marshal(tx);
       SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
-      ADLogin retObj = rx.GetId<ADLogin>(srvCtx);
-      return retObj;
+      return rx.GetId<ADLogin>(srvCtx);
     } // Connect
 
     #endregion
@@ -2336,8 +2331,7 @@ namespace RenmeNia.API.impl
       tx.PutARGHeader(arg); // the header and some data
       arg.Marshal(tx);
       SrvMemTelegram rx = (SrvMemTelegram)con.SendAndReceive(tx);
-      ADLogin retObj = rx.GetId<ADLogin>(srvCtx);
-      return retObj;
+      return rx.GetId<ADLogin>(srvCtx);
     } // Login
 
     #endregion

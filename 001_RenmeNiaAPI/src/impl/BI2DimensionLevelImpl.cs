@@ -63,8 +63,7 @@ namespace RenmeNia.API.impl
         SrvMemTelegram q = s.SendAndReceive(r);
         // The reply is turned into typed proxies bound to the same Context, so the returned levels
         // can be queried the same way.
-        var seqResult15398 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
-        return seqResult15398;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
     }
 
 
@@ -98,8 +97,7 @@ namespace RenmeNia.API.impl
         seqARG15399.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15399 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
-        return seqResult15399;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
     }
 
 
@@ -133,8 +131,7 @@ namespace RenmeNia.API.impl
         seqARG15400.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15400 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
-        return seqResult15400;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
     }
 
 
@@ -165,8 +162,7 @@ namespace RenmeNia.API.impl
         seqARG15401.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15401 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
-        return seqResult15401;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionLevel>(id.Context);
     }
 
 
@@ -200,8 +196,7 @@ namespace RenmeNia.API.impl
 
         // The command sends no ARG block. The element id alone is enough for the server to act on.
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15402 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionIdAttribute>(id.Context);
-        return seqResult15402;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionIdAttribute>(id.Context);
     }
 
 
@@ -229,8 +224,7 @@ namespace RenmeNia.API.impl
         r.PutId(id);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15403 = q.GetSequenceId<RenmeNia.API.icw2model.MEStereotypeAble>(id.Context);
-        return seqResult15403;
+        return q.GetSequenceId<RenmeNia.API.icw2model.MEStereotypeAble>(id.Context);
     }
 
 
@@ -310,8 +304,7 @@ namespace RenmeNia.API.impl
         seqARG15404.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15404 = q.GetSequenceId<T>(id.Context);
-        return seqResult15404;
+        return q.GetSequenceId<T>(id.Context);
     }
 
 
@@ -344,8 +337,7 @@ namespace RenmeNia.API.impl
         seqARG15405.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15405 = q.GetSequenceId<RenmeNia.API.icw2er.BI2HierarchyLevel>(id.Context);
-        return seqResult15405;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2HierarchyLevel>(id.Context);
     }
 
 
@@ -378,8 +370,7 @@ namespace RenmeNia.API.impl
         seqARG15406.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15406 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionPrecedence>(id.Context);
-        return seqResult15406;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionPrecedence>(id.Context);
     }
 
 
@@ -411,8 +402,7 @@ namespace RenmeNia.API.impl
         seqARG15407.Marshal(r);
 
         SrvMemTelegram q = s.SendAndReceive(r);
-        var seqResult15407 = q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionPrecedence>(id.Context);
-        return seqResult15407;
+        return q.GetSequenceId<RenmeNia.API.icw2er.BI2DimensionPrecedence>(id.Context);
     }
 
 

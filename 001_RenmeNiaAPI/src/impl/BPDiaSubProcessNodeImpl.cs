@@ -57,8 +57,7 @@ namespace RenmeNia.API.impl {
             // any other telegram type, this throws InvalidCastException rather than returning an
             // empty list.
             SrvMemTelegram answ = (SrvMemTelegram)conn.SendAndReceive(tel);
-            List<BPDiaEventNode> o = answ.GetSequenceId<BPDiaEventNode>(id.Context);
-            return o;
+            return answ.GetSequenceId<BPDiaEventNode>(id.Context);
         }
         public BPDiaTaskNode RefactorAsExpandedCallToNewProcess() {
             return RefactorAsExpandedCallToNewProcessImpl(this);
@@ -117,8 +116,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
             SrvMemTelegram answ = (SrvMemTelegram)conn.SendAndReceive(tel);
-            List<BPDiaDataNode> o = answ.GetSequenceId<BPDiaDataNode>(id.Context);
-            return o;
+            return answ.GetSequenceId<BPDiaDataNode>(id.Context);
         }
         public List<T> GetOwnedSequenceFlowNode<T>(params K_CONTROL_OPTION[] behaviourFlags)
             where T : BPDiaSequenceFlowNode {
@@ -170,8 +168,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
             SrvMemTelegram answ = (SrvMemTelegram)conn.SendAndReceive(tel);
-            List<T> o = answ.GetSequenceId<T>(id.Context);
-            return o;
+            return answ.GetSequenceId<T>(id.Context);
         }
         public List<T> GetOwnedArtifactNode<T>(params K_CONTROL_OPTION[] behaviourFlags)
             where T : BPDiaArtifactNode {
@@ -214,8 +211,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
             SrvMemTelegram answ = (SrvMemTelegram)conn.SendAndReceive(tel);
-            List<T> o = answ.GetSequenceId<T>(id.Context);
-            return o;
+            return answ.GetSequenceId<T>(id.Context);
         }
         public List<BPDiaEventNode> OwnedEventNode {
             get {
@@ -246,8 +242,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
             SrvMemTelegram answ = (SrvMemTelegram)conn.SendAndReceive(tel);
-            List<BPDiaEventNode> o = answ.GetSequenceId<BPDiaEventNode>(id.Context);
-            return o;
+            return answ.GetSequenceId<BPDiaEventNode>(id.Context);
         }
         public List<PRDiaCalloutNode> OwnedCalloutNode {
             get {
@@ -277,8 +272,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(arg);
             arg.Marshal(tel);
             SrvMemTelegram answ = (SrvMemTelegram)conn.SendAndReceive(tel);
-            List<PRDiaCalloutNode> o = answ.GetSequenceId<PRDiaCalloutNode>(id.Context);
-            return o;
+            return answ.GetSequenceId<PRDiaCalloutNode>(id.Context);
         }
         public BPDiaResourceNode OwnedResourceNode {
             get {

@@ -214,8 +214,7 @@ namespace RenmeNia.API.impl
 			arg.Marshal(srvTel);
 			//Return: View
 			RenmeNia.API.srv.protocol.SrvMemTelegram __tel = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConn.SendAndReceive(srvTel);
-			List<RenmeNia.API.icw2bp.BPError> __result = __tel.GetSequenceId<RenmeNia.API.icw2bp.BPError>(id.Context);
-			return __result;
+			return __tel.GetSequenceId<RenmeNia.API.icw2bp.BPError>(id.Context);
 		}
 		/// <summary>
 		/// Replaces the whole error reference list in one modify request. A null argument is
@@ -297,8 +296,7 @@ namespace RenmeNia.API.impl
 			RenmeNia.API.srv.protocol.SrvMemTelegram __tel = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConn.SendAndReceive(srvTel);
 			// The ids in the reply are read back as T, so T has to match what the server returns
 			// for the requested target type.
-			List<T> __result = __tel.GetSequenceId<T>(id.Context);
-			return __result;
+			return __tel.GetSequenceId<T>(id.Context);
 		}
 		virtual public List<T> GetEventDefinition<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:BPEventDefinition
 		{
@@ -352,8 +350,7 @@ namespace RenmeNia.API.impl
 			arg.Marshal(srvTel);
 			//Return: View
 			RenmeNia.API.srv.protocol.SrvMemTelegram __tel = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConn.SendAndReceive(srvTel);
-			List<T> __result = __tel.GetSequenceId<T>(id.Context);
-			return __result;
+			return __tel.GetSequenceId<T>(id.Context);
 		}
 		virtual public RenmeNia.API.icw2bp.BPInterface OwningBPInterface
 		{

@@ -58,8 +58,7 @@ namespace RenmeNia.API.impl
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
             // The returned ids are bound to this element's context; the list may be empty when the
             // server finds no matching view nodes.
-            List<BPDiaProcessViewNode> l = ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
         } //ProcessViewNode
 
 
@@ -151,8 +150,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPDiaProcessViewNode> l = ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
         } //NonMasterProcessViewNode
 
 
@@ -194,8 +192,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPDiaProcessViewNode> l = ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
         } //SynchronizedProcessViewNode
 
 
@@ -237,8 +234,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPDiaProcessViewNode> l = ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPDiaProcessViewNode>(id.Context);
         } //NonSynchronizedProcessViewNode
 
 
@@ -330,8 +326,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPProcess> l = ret.GetSequenceId<BPProcess>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPProcess>(id.Context);
         } //ProcessCalled
 
 
@@ -375,8 +370,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPProcess> l = ret.GetSequenceId<BPProcess>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPProcess>(id.Context);
         } //ProcessCalledTransitive
 
         /// <exception cref="SrvException"><see cref="InoResult.VIEW_ONLY"/></exception>
@@ -449,8 +443,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<T> l = ret.GetSequenceId<T>(id.Context);
-            return l;
+            return ret.GetSequenceId<T>(id.Context);
         } //GetPossiblePathElement
 
 
@@ -493,8 +486,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPItemDefinition> l = ret.GetSequenceId<BPItemDefinition>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPItemDefinition>(id.Context);
         } //ItemDefinitionUsed
 
         /// <exception cref="SrvException"><see cref="InoResult.VIEW_ONLY"/></exception>
@@ -560,8 +552,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<T> l = ret.GetSequenceId<T>(id.Context);
-            return l;
+            return ret.GetSequenceId<T>(id.Context);
         } //GetEventDefinitionUsed
 
 
@@ -626,8 +617,7 @@ namespace RenmeNia.API.impl
             req.PutARGHeader(vArg);
             vArg.Marshal(req);
             SrvMemTelegram ret = c.SendAndReceive(req) as SrvMemTelegram;
-            List<BPMessage> l = ret.GetSequenceId<BPMessage>(id.Context);
-            return l;
+            return ret.GetSequenceId<BPMessage>(id.Context);
         } //GetMessageUsed
 
 

@@ -107,8 +107,7 @@ namespace RenmeNia.API.impl
 				throw new SystemException();
 
 			// Only the first boolean is used; any further values in the reply are ignored.
-			bool val = arg_info.SeqBoolean[0];
-			return val;
+			return arg_info.SeqBoolean[0];
 		}
 		#endregion RTValue implementation
 

@@ -1804,8 +1804,7 @@ namespace RenmeNia.API.impl {
     GetOwnedStereotypePropertyValSpec<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T:icw2elem.ELValSpec {
         // Storing the result in a local before returning it has the same effect as returning the
         // call directly.
-        var val = MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
-        return val;
+        return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
     }
     /// <summary> * get all owned MMStereotypeTSOption VS</summary>
     public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T:icw2elem.ELValSpec {

@@ -496,8 +496,7 @@ namespace RenmeNia.API.impl
 
             SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive(m);
 
-            List<BROrgUnitMemberRel> getList = response.GetSequenceId<BROrgUnitMemberRel>(id.Context);
-            return getList;
+            return response.GetSequenceId<BROrgUnitMemberRel>(id.Context);
         }
 
         public List<BRPersonInRole> GetPotentialRole(params K_CONTROL_OPTION[] behaviourFlags)
@@ -554,8 +553,7 @@ namespace RenmeNia.API.impl
 
             SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive(m);
 
-            List<BRPersonInRole> getList = response.GetSequenceId<BRPersonInRole>(id.Context);
-            return getList;
+            return response.GetSequenceId<BRPersonInRole>(id.Context);
         }
 
         public List<BROrgUnitPersonRel> AssignmentToOrgUnit
@@ -594,8 +592,7 @@ namespace RenmeNia.API.impl
 
             SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive(m);
 
-            List<BROrgUnitPersonRel> getList = response.GetSequenceId<BROrgUnitPersonRel>(id.Context);
-            return getList;
+            return response.GetSequenceId<BROrgUnitPersonRel>(id.Context);
         }
 
         public List<BRPersonContactData> GetContactData(params K_CONTROL_OPTION[] behaviourFlags)
@@ -646,8 +643,7 @@ namespace RenmeNia.API.impl
             SrvMemTelegram response = (SrvMemTelegram)conn.SendAndReceive(m);
 
             // An empty result gives an empty list.
-            List<BRPersonContactData> getList = response.GetSequenceId<BRPersonContactData>(id.Context);
-            return getList;
+            return response.GetSequenceId<BRPersonContactData>(id.Context);
         }
         #endregion // BRPerson methods
 

@@ -122,8 +122,7 @@ namespace RenmeNia.API.impl {
           // as a failure rather than read as false.
           if(cRet.SeqBoolean.Count == 0) throw new System.SystemException();
           // Only the first boolean is used; any further entries in the sequence are ignored.
-          bool ret = cRet.SeqBoolean[0];
-          return ret;
+          return cRet.SeqBoolean[0];
         }
       }
       /// <summary>
@@ -178,8 +177,7 @@ namespace RenmeNia.API.impl {
         // argument that follows.
         tg.PutARGHeader(arg);
         arg.Marshal(tg);
-        List<CLProperty> lRet = ((SrvMemTelegram)srvCn.SendAndReceive(tg)).GetSequenceId<CLProperty>(id.Context);
-        return lRet;
+        return ((SrvMemTelegram)srvCn.SendAndReceive(tg)).GetSequenceId<CLProperty>(id.Context);
       }
 
       public List<CLAssociation> DissociateProperty(bool item) {
@@ -203,8 +201,7 @@ namespace RenmeNia.API.impl {
         tg.PutId(refLog);
         tg.PutId(id);
         tg.PutTBoolean(item);
-        List<CLAssociation> lRet = ((SrvMemTelegram)srvCn.SendAndReceive(tg)).GetSequenceId<CLAssociation>(id.Context);
-        return lRet;
+        return ((SrvMemTelegram)srvCn.SendAndReceive(tg)).GetSequenceId<CLAssociation>(id.Context);
       }
 
       public void InvertReadDirection() {
@@ -259,8 +256,7 @@ namespace RenmeNia.API.impl {
         tg.PutARGHeader(arg);
         arg.Marshal(tg);
         SrvMemTelegram srvAns = (SrvMemTelegram)srvCn.SendAndReceive(tg);
-        List<ANClearAssociation> lRet = srvAns.GetSequenceId<ANClearAssociation>(id.Context);
-        return lRet;
+        return srvAns.GetSequenceId<ANClearAssociation>(id.Context);
       }
 
       public List<T> GetOwnedEnd<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLProperty {
@@ -303,8 +299,7 @@ namespace RenmeNia.API.impl {
         tg.PutARGHeader(arg);
         arg.Marshal(tg);
         SrvMemTelegram srvAns = (SrvMemTelegram)srvCn.SendAndReceive(tg);
-        List<T> lRet = srvAns.GetSequenceId<T>(id.Context);
-        return lRet;
+        return srvAns.GetSequenceId<T>(id.Context);
       }
 
       public List<CLConnector> Connector {
@@ -333,8 +328,7 @@ namespace RenmeNia.API.impl {
         tg.PutARGHeader(arg);
         arg.Marshal(tg);
         SrvMemTelegram srvAns = (SrvMemTelegram)srvCn.SendAndReceive(tg);
-        List<CLConnector> lRet = srvAns.GetSequenceId<CLConnector>(id.Context);
-        return lRet;
+        return srvAns.GetSequenceId<CLConnector>(id.Context);
       }
 
       public List<T> GetAssociationEndProperty<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : CLProperty {
@@ -376,8 +370,7 @@ namespace RenmeNia.API.impl {
         tg.PutARGHeader(arg);
         arg.Marshal(tg);
         SrvMemTelegram srvAns = (SrvMemTelegram)srvCn.SendAndReceive(tg);
-        List<T> lRet = srvAns.GetSequenceId<T>(id.Context);
-        return lRet;
+        return srvAns.GetSequenceId<T>(id.Context);
       }
 
     #endregion icw2class.CLAssociation Members

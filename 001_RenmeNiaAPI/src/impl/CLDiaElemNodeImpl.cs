@@ -96,8 +96,7 @@ namespace RenmeNia.API.impl
             SrvMemTelegram ansTel = (SrvMemTelegram) srvConn.SendAndReceive(dataTel);
             // Turns the ids in the answer into proxies of type T bound to the node's context. The
             // server decides the order of the list because no sorting was requested.
-            List<T> retObj = ansTel.GetSequenceId<T>(id.Context);
-            return retObj;
+            return ansTel.GetSequenceId<T>(id.Context);
         }
 
         public List<T> GetOwnedMergeAbleEdge<T>(params K_CONTROL_OPTION[] behaviourFlags)
@@ -160,8 +159,7 @@ namespace RenmeNia.API.impl
             arg.Marshal(dataTel);
             // Blocks on the round trip. The cast assumes the answer is an in-memory telegram.
             SrvMemTelegram ansTel = (SrvMemTelegram) srvConn.SendAndReceive(dataTel);
-            List<T> retObj = ansTel.GetSequenceId<T>(id.Context);
-            return retObj;
+            return ansTel.GetSequenceId<T>(id.Context);
         }
 
         /// <summary>

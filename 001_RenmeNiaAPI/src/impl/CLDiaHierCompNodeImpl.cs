@@ -222,8 +222,7 @@ namespace RenmeNia.API.impl
 			args.PutARGHeader(argView);
 			argView.Marshal(args);
 			SrvMemTelegram tel = (SrvMemTelegram)connection.SendAndReceive(args);
-			List<CLDiaSocketBallNode> ret = tel.GetSequenceId<CLDiaSocketBallNode>(id.Context);
-			return ret;
+			return tel.GetSequenceId<CLDiaSocketBallNode>(id.Context);
 		}
 
 		public List<CLDiaCLNode> OwnedClassifierNode
@@ -259,8 +258,7 @@ namespace RenmeNia.API.impl
 			args.PutARGHeader(argView);
 			argView.Marshal(args);
 			SrvMemTelegram tel = (SrvMemTelegram)connection.SendAndReceive(args);
-			List<CLDiaCLNode> ret = tel.GetSequenceId<CLDiaCLNode>(id.Context);
-			return ret;
+			return tel.GetSequenceId<CLDiaCLNode>(id.Context);
 		}
 
 		public List<CLDiaPkgNode> OwnedPackageNode
@@ -295,8 +293,7 @@ namespace RenmeNia.API.impl
 			args.PutARGHeader(argView);
 			argView.Marshal(args);
 			SrvMemTelegram tel = (SrvMemTelegram)connection.SendAndReceive(args);
-			List<CLDiaPkgNode> ret = tel.GetSequenceId<CLDiaPkgNode>(id.Context);
-			return ret;
+			return tel.GetSequenceId<CLDiaPkgNode>(id.Context);
 		}
 
 		/// <summary>

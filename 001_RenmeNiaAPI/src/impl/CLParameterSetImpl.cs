@@ -63,8 +63,7 @@ internal class CLParameterSetImpl : SrvId, CLParameterSet {
             // connection would throw an invalid cast here.
             SrvMemTelegram rx = (SrvMemTelegram) conn.SendAndReceive(tel);
             
-                var ret = rx.GetSequenceId<CLParameter>(id.Context);
-                return ret;
+                return rx.GetSequenceId<CLParameter>(id.Context);
             
         }
         /// <summary>
@@ -123,8 +122,7 @@ internal class CLParameterSetImpl : SrvId, CLParameterSet {
                 cmd.Marshal(tel);
             SrvMemTelegram rx = (SrvMemTelegram) conn.SendAndReceive(tel);
             
-                var ret = rx.GetSequenceId<MESimpleConstraint>(id.Context);
-                return ret;
+                return rx.GetSequenceId<MESimpleConstraint>(id.Context);
             
         }
 
@@ -173,8 +171,7 @@ internal class CLParameterSetImpl : SrvId, CLParameterSet {
                 cmd.Marshal(tel);
             SrvMemTelegram rx = (SrvMemTelegram) conn.SendAndReceive(tel);
             
-                var ret = rx.GetSequenceId<T>(id.Context);
-                return ret;
+                return rx.GetSequenceId<T>(id.Context);
             
         }
 
@@ -219,8 +216,7 @@ internal class CLParameterSetImpl : SrvId, CLParameterSet {
                 cmd.Marshal(tel);
             SrvMemTelegram rx = (SrvMemTelegram) conn.SendAndReceive(tel);
             
-                var ret = rx.GetSequenceId<T>(id.Context);
-                return ret;
+                return rx.GetSequenceId<T>(id.Context);
             
         }
 

@@ -90,8 +90,7 @@ namespace RenmeNia.API.impl {
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
             // The ids in the reply are bound to this element's context. With no matching elements
             // the result is an empty list, as far as GetSequenceId returns one.
-            List<T> list = telOut.GetSequenceId<T>(id.Context);
-            return list;
+            return telOut.GetSequenceId<T>(id.Context);
         }
         /// <summary>
         /// Every read of this property makes a new server round trip and returns a fresh list.
@@ -126,8 +125,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(view);
             view.Marshal(tel);
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
-            List<IASignalMessage> list = telOut.GetSequenceId<IASignalMessage>(id.Context);
-            return list;
+            return telOut.GetSequenceId<IASignalMessage>(id.Context);
         }
         /// <summary>
         /// Each read makes a server round trip; see MessageImpl.
@@ -161,8 +159,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(view);
             view.Marshal(tel);
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
-            List<CLReception> list = telOut.GetSequenceId<CLReception>(id.Context);
-            return list;
+            return telOut.GetSequenceId<CLReception>(id.Context);
         }
         /// <summary>
         /// Each read makes a server round trip.
@@ -196,8 +193,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(view);
             view.Marshal(tel);
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
-            List<BESignalEvent> list = telOut.GetSequenceId<BESignalEvent>(id.Context);
-            return list;
+            return telOut.GetSequenceId<BESignalEvent>(id.Context);
         }
         /// <summary>
         /// Each read makes a server round trip.
@@ -231,8 +227,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(view);
             view.Marshal(tel);
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
-            List<ANBroadcastSignal> list = telOut.GetSequenceId<ANBroadcastSignal>(id.Context);
-            return list;
+            return telOut.GetSequenceId<ANBroadcastSignal>(id.Context);
         }
         /// <summary>
         /// Each read makes a server round trip.
@@ -265,8 +260,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(view);
             view.Marshal(tel);
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
-            List<ANSendSignal> list = telOut.GetSequenceId<ANSendSignal>(id.Context);
-            return list;
+            return telOut.GetSequenceId<ANSendSignal>(id.Context);
         }
         /// <summary>
         /// Unlike the other views in this class, owned attributes come back sorted unless Unsorted
@@ -311,8 +305,7 @@ namespace RenmeNia.API.impl {
             tel.PutARGHeader(view);
             view.Marshal(tel);
             SrvMemTelegram telOut = (SrvMemTelegram)con.SendAndReceive(tel);
-            List<T> list = telOut.GetSequenceId<T>(id.Context);
-            return list;
+            return telOut.GetSequenceId<T>(id.Context);
         }
         /// <summary>
         /// The members from here on only forward to shared helper implementations, passing this

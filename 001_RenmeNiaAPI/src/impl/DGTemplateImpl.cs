@@ -69,8 +69,7 @@ namespace RenmeNia.API.impl
 			argView.Marshal (telBuf);
 			// The request is blocking: SendAndReceive waits for the server's reply, and each
 			// reading of the DGLink property makes a new round trip with nothing cached.
-			var telRes = conn.SendAndReceive (telBuf).GetSequenceId<DGLink> (id.Context);
-			return telRes;
+			return conn.SendAndReceive (telBuf).GetSequenceId<DGLink> (id.Context);
 			#endregion
 		}
 

@@ -70,8 +70,7 @@ namespace RenmeNia.API.impl
       
       // The reply holds a single id, resolved against the same context the request used. Ids from
       // another context are not meant to be mixed with this one.
-      RenmeNia.API.icw2dm.DMLiteralExpression result = tel2.GetId<RenmeNia.API.icw2dm.DMLiteralExpression>(id.Context);
-      return result;
+      return tel2.GetId<RenmeNia.API.icw2dm.DMLiteralExpression>(id.Context);
     }
     public System.Collections.Generic.List<T> GetOwnedExpressions<T>(params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : RenmeNia.API.icw2dm.DMExpression
     {
@@ -139,8 +138,7 @@ namespace RenmeNia.API.impl
       
       // The reply is read as a sequence of ids typed as T in the caller's context. An owner with
       // no expressions gives back an empty list, not null.
-      System.Collections.Generic.List<T> result = tel2.GetSequenceId<T>(id.Context);
-      return result;
+      return tel2.GetSequenceId<T>(id.Context);
     }
     /// <summary>
     /// Each read makes a new server round trip. Nothing is cached, so two reads can differ if the

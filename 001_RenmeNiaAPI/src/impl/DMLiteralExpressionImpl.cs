@@ -277,8 +277,7 @@ namespace RenmeNia.API.impl
             srvtel.PutARGHeader(arg);
             arg.Marshal(srvtel);
             SrvMemTelegram srvans = (SrvMemTelegram)cnc.SendAndReceive(srvtel);
-            List<DMInformationItem> seq = srvans.GetSequenceId<DMInformationItem>(id.Context);
-            return seq;
+            return srvans.GetSequenceId<DMInformationItem>(id.Context);
         }
 
         /// <summary>

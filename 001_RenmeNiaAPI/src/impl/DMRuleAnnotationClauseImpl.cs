@@ -71,8 +71,7 @@ namespace RenmeNia.API.impl
       SrvMemTelegram outTel = (SrvMemTelegram)connection.SendAndReceive(dataTel);
       // The list read from the reply is returned as is. No null or duplicate filtering happens
       // here.
-      List<DMRuleAnnotation> lResult = outTel.GetSequenceId<DMRuleAnnotation>(id.Context);
-      return lResult;
+      return outTel.GetSequenceId<DMRuleAnnotation>(id.Context);
     }
     /// <summary>
     /// Each read sends a new server request. The result may be null when the server returns no

@@ -101,8 +101,7 @@ namespace RenmeNia.API.impl
 			
 			// The reply is read as a sequence of ids bound to this context. The result is a list,
 			// possibly empty when nothing is owned, rather than null.
-			List<DRKnowledgeRequirement> result = inT.GetSequenceId<DRKnowledgeRequirement>(id.Context);
-			return result;
+			return inT.GetSequenceId<DRKnowledgeRequirement>(id.Context);
 		}
 		#endregion
 		#region DRBusinessKnowledgeModel
@@ -158,8 +157,7 @@ namespace RenmeNia.API.impl
 			SrvMemTelegram inT = (SrvMemTelegram)srvCon.SendAndReceive(outT);
 			
 			// Returns a list of authority requirements, possibly empty.
-			List<DRAuthorityRequirement> result = inT.GetSequenceId<DRAuthorityRequirement>(id.Context);
-			return result;
+			return inT.GetSequenceId<DRAuthorityRequirement>(id.Context);
 		}
 		#endregion
 		#region DRBusinessKnowledgeModel

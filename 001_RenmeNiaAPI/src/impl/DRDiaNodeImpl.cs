@@ -126,8 +126,7 @@ namespace RenmeNia.API.impl {
 			// step. A node that belongs to no group gives an empty list. Adding, removing or
 			// sorting entries changes only this local list and sends nothing back to the
 			// repository.
-			List<RenmeNia.API.icw2drdia.DRDiaGroupNode> seq = inTele.GetSequenceId<RenmeNia.API.icw2drdia.DRDiaGroupNode>(id.Context);
-			return seq;
+			return inTele.GetSequenceId<RenmeNia.API.icw2drdia.DRDiaGroupNode>(id.Context);
 		}
 
 		public RenmeNia.API.icw2drdia.DRDecisionRequirementDia OwningDecisionRequirementDiagram {

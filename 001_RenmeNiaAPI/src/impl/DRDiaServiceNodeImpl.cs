@@ -78,8 +78,7 @@ namespace RenmeNia.API.impl
       SrvMemTelegram retTel = (SrvMemTelegram)con.SendAndReceive(tel);
       // Ids in the reply are bound to the caller's context, so the returned nodes use the same
       // connection. An empty reply gives an empty list.
-      List<icw2drdia.DRDiaCompartmentNode> seqNode = retTel.GetSequenceId<icw2drdia.DRDiaCompartmentNode>(id.Context);
-      return seqNode;
+      return retTel.GetSequenceId<icw2drdia.DRDiaCompartmentNode>(id.Context);
     }
 
     public icw2dm.DRGElement DRGElement => DRDiaNodeImpl.DRGElementImpl(this);

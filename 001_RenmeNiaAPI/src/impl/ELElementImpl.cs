@@ -62,8 +62,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqLong.Count == 0) {
         throw new System.SystemException();
       }
-      System.Int32 ret0001 = ((System.Int32)(argRpl.SeqLong[0]));
-      return ret0001;
+      return ((System.Int32)(argRpl.SeqLong[0]));
     }
 
     public bool IsUnresolved 
@@ -107,8 +106,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqBoolean.Count == 0) {
         throw new System.SystemException();
       }
-      System.Boolean ret0001 = ((System.Boolean)(argRpl.SeqBoolean[0]));
-      return ret0001;
+      return ((System.Boolean)(argRpl.SeqBoolean[0]));
     }
 
     /// <summary>
@@ -170,8 +168,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string DisplayColor 
@@ -210,8 +207,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string DisplayFont 
@@ -250,8 +246,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string DisplayNSName 
@@ -290,8 +285,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string DisplayName 
@@ -330,8 +324,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string DisplayLine 
@@ -370,8 +363,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public bool IsContainedInProfile 
@@ -410,8 +402,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqBoolean.Count == 0) {
         throw new System.SystemException();
       }
-      System.Boolean ret0001 = ((System.Boolean)(argRpl.SeqBoolean[0]));
-      return ret0001;
+      return ((System.Boolean)(argRpl.SeqBoolean[0]));
     }
 
     public string QualifiedNamespaceName 
@@ -450,8 +441,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string GetElementMappingInformation(bool mode)
@@ -489,8 +479,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     public string DisplayNameShort 
@@ -529,8 +518,7 @@ namespace RenmeNia.API.impl {
       if (argRpl.SeqString.Count == 0) {
         throw new System.SystemException();
       }
-      System.String ret0001 = ((System.String)(argRpl.SeqString[0]));
-      return ret0001;
+      return ((System.String)(argRpl.SeqString[0]));
     }
 
     /// <summary>
@@ -865,8 +853,7 @@ namespace RenmeNia.API.impl {
       SrvMemTelegram rplTelegram = ((SrvMemTelegram)(con.SendAndReceive(telegram)));
       // The reply carries only the id of the new element, with no argument header, so it is read
       // directly.
-      ELElement rpl = rplTelegram.GetId<ELElement>(id.Context);
-      return rpl;
+      return rplTelegram.GetId<ELElement>(id.Context);
     }
 
     public void LockUnit()

@@ -81,8 +81,7 @@ namespace RenmeNia.API.impl
 			SrvMemTelegram tr = (SrvMemTelegram) cx.SendAndReceive ( tx );
 			// The ids in the reply are turned into elements of this context. An empty reply gives
 			// an empty list, not null.
-			List<T> rc = tr.GetSequenceId<T> ( id.Context );
-			return rc;
+			return tr.GetSequenceId<T> ( id.Context );
 		}
 
 		/// <summary>
@@ -116,8 +115,7 @@ namespace RenmeNia.API.impl
 			tx.PutARGHeader ( xx );
 			xx.Marshal ( tx );
 			SrvMemTelegram tr = (SrvMemTelegram) cx.SendAndReceive ( tx );
-			List<ELValSpecUnlimNatValue> rc = tr.GetSequenceId<ELValSpecUnlimNatValue> ( id.Context );
-			return rc;
+			return tr.GetSequenceId<ELValSpecUnlimNatValue> ( id.Context );
 		}
 
 		/// <summary>
@@ -150,8 +148,7 @@ namespace RenmeNia.API.impl
 			tx.PutARGHeader ( xx );
 			xx.Marshal ( tx );
 			SrvMemTelegram tr = (SrvMemTelegram) cx.SendAndReceive ( tx );
-			List<ELValSpecNullValue> rc = tr.GetSequenceId<ELValSpecNullValue> ( id.Context );
-			return rc;
+			return tr.GetSequenceId<ELValSpecNullValue> ( id.Context );
 		}
 
 		public List<T> GetM2AttributeOfKind<T> ( params K_CONTROL_OPTION [] behaviourFlags ) where T : ELM2Attribute
@@ -193,8 +190,7 @@ namespace RenmeNia.API.impl
 			tx.PutARGHeader ( xx );
 			xx.Marshal ( tx );
 			SrvMemTelegram tr = (SrvMemTelegram) cx.SendAndReceive ( tx );
-			List<T> rc = tr.GetSequenceId<T> ( id.Context );
-			return rc;
+			return tr.GetSequenceId<T> ( id.Context );
 		}
 
 		public List<T> GetM2AttributeOfMode<T> ( params K_CONTROL_OPTION [] behaviourFlags ) where T : ELM2Attribute
@@ -236,8 +232,7 @@ namespace RenmeNia.API.impl
 			tx.PutARGHeader ( xx );
 			xx.Marshal ( tx );
 			SrvMemTelegram tr = (SrvMemTelegram) cx.SendAndReceive ( tx );
-			List<T> rc = tr.GetSequenceId<T> ( id.Context );
-			return rc;
+			return tr.GetSequenceId<T> ( id.Context );
 		}
 
 		/// <summary>

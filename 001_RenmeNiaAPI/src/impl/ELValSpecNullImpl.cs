@@ -61,8 +61,7 @@ namespace RenmeNia.API.impl {
     // The cast assumes the connection answers an in-memory request with an in-memory telegram. Any
     // other reply type throws InvalidCastException here.
     SrvMemTelegram answer = (SrvMemTelegram)conn.SendAndReceive(req);
-    List<RenmeNia.API.icw2elem.ELValSpecNullValue> ret = answer.GetSequenceId<RenmeNia.API.icw2elem.ELValSpecNullValue>(id.Context);
-    return ret;
+    return answer.GetSequenceId<RenmeNia.API.icw2elem.ELValSpecNullValue>(id.Context);
 	}
   public RenmeNia.API.icw2elem.ELM2Schema Schema {
     get {

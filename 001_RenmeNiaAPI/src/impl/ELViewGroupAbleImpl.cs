@@ -74,8 +74,7 @@ namespace RenmeNia.API.impl
             {
                throw new System.SystemException();
             }
-            K_GROUPTYPE ret = (K_GROUPTYPE)arg2.SeqLong[0];
-			      return ret;
+            return (K_GROUPTYPE)arg2.SeqLong[0];
 		    }     
         /// <summary>
         /// Writes the group type through the shared attribute-modify dialog call, with one target
@@ -142,8 +141,7 @@ namespace RenmeNia.API.impl
             {
                throw new System.SystemException();
             }
-            K_XSD_ELEM ret = (K_XSD_ELEM)arg2.SeqLong[0];
-			      return ret;
+            return (K_XSD_ELEM)arg2.SeqLong[0];
 		    }     
         /// <summary>
         /// Same as SetGroupTypeImpl but for the schema element type attribute; the enum goes over
@@ -215,8 +213,7 @@ namespace RenmeNia.API.impl
 			      t.PutARGHeader(arg);
 			      arg.Marshal(t);
 			      SrvMemTelegram ar = (SrvMemTelegram)conn.SendAndReceive(t);
-			      List<T> ret = ar.GetSequenceId<T>(id.Context);
-			      return ret;
+			      return ar.GetSequenceId<T>(id.Context);
 		    }
         public List<T> GetFeatureNotUsedByEntry<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELFeature
         {
@@ -264,8 +261,7 @@ namespace RenmeNia.API.impl
             t.PutARGHeader(arg);
             arg.Marshal(t);
             SrvMemTelegram ar = (SrvMemTelegram)conn.SendAndReceive(t);
-            List<T> ret = ar.GetSequenceId<T>(id.Context);
-            return ret;
+            return ar.GetSequenceId<T>(id.Context);
         }
 	
         public ELClassifier ViewGroupClassifier
@@ -377,8 +373,7 @@ namespace RenmeNia.API.impl
 			      t.PutARGHeader(arg);
 			      arg.Marshal(t);
 			      SrvMemTelegram ar = (SrvMemTelegram)conn.SendAndReceive(t);
-			      List<T> ret = ar.GetSequenceId<T>(id.Context);
-			      return ret;
+			      return ar.GetSequenceId<T>(id.Context);
 		    }
 		    public List<T> GetOwnedViewGroup<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELViewGroup
 		    {
@@ -426,8 +421,7 @@ namespace RenmeNia.API.impl
 			      t.PutARGHeader(arg);
 			      arg.Marshal(t);
 			      SrvMemTelegram ar = (SrvMemTelegram)conn.SendAndReceive(t);
-			      List<T> ret = ar.GetSequenceId<T>(id.Context);
-			      return ret;
+			      return ar.GetSequenceId<T>(id.Context);
 		    }
 		    // ELNamespaceAble
 		    public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble

@@ -290,8 +290,7 @@ internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereo
     SrvMemTelegram result = (SrvMemTelegram)connection.SendAndReceive(telegram);
     // Unlike the InfoReq paths, the reply is read as an id sequence without a separate header
     // check.
-    List<T> seqOhRef = result.GetSequenceId<T>(id.Context);
-    return seqOhRef;
+    return result.GetSequenceId<T>(id.Context);
   }
   /// <summary>
   /// Replaces the realizing elements through the M2 attribute modify. A null list sends the
@@ -427,8 +426,7 @@ internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereo
     telegram.PutARGHeader(Args);
     Args.Marshal(telegram);
     SrvMemTelegram result = (SrvMemTelegram)connection.SendAndReceive(telegram);
-    List<GCConcept> seqOhRef = result.GetSequenceId<GCConcept>(id.Context);
-    return seqOhRef;
+    return result.GetSequenceId<GCConcept>(id.Context);
   }
   #endregion
   #region GetNestedConceptsByDiagram Impl
@@ -494,8 +492,7 @@ internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereo
     telegram.PutARGHeader(Args);
     Args.Marshal(telegram);
     SrvMemTelegram result = (SrvMemTelegram)connection.SendAndReceive(telegram);
-    List<GCConcept> seqOhRef = result.GetSequenceId<GCConcept>(id.Context);
-    return seqOhRef;
+    return result.GetSequenceId<GCConcept>(id.Context);
   }
   #endregion
   #region AddRealizingElements Impl
@@ -662,8 +659,7 @@ internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereo
     telegram.PutARGHeader(Args);
     Args.Marshal(telegram);
     SrvMemTelegram result = (SrvMemTelegram)connection.SendAndReceive(telegram);
-    List<GCConceptRealization> seqOhRef = result.GetSequenceId<GCConceptRealization>(id.Context);
-    return seqOhRef;
+    return result.GetSequenceId<GCConceptRealization>(id.Context);
   }
   #endregion
   #region OwnedConcept Impl
@@ -702,8 +698,7 @@ internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereo
     telegram.PutARGHeader(Args);
     Args.Marshal(telegram);
     SrvMemTelegram result = (SrvMemTelegram)connection.SendAndReceive(telegram);
-    List<GCConcept> seqOhRef = result.GetSequenceId<GCConcept>(id.Context);
-    return seqOhRef;
+    return result.GetSequenceId<GCConcept>(id.Context);
   }
   #endregion
   #region StartDynDia Impl
@@ -740,8 +735,7 @@ internal class GCConceptImpl : SrvId, GCConcept, RenmeNia.API.icw2model.MEStereo
     telegram.PutARGHeader(Args);
     Args.Marshal(telegram);
     SrvMemTelegram result = (SrvMemTelegram)connection.SendAndReceive(telegram);
-    List<GCDynDia> seqOhRef = result.GetSequenceId<GCDynDia>(id.Context);
-    return seqOhRef;
+    return result.GetSequenceId<GCDynDia>(id.Context);
   }
   #endregion
   #region OwningConcept Impl

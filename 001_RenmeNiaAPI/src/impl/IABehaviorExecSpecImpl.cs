@@ -136,8 +136,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<RenmeNia.API.icw2ia.IAOrdering> GetGeneralOrdering(params K_CONTROL_OPTION[] behaviourFlags) 
   {
-    List<RenmeNia.API.icw2ia.IAOrdering> rObj = IAFragmentImpl.GetGeneralOrderingImpl(this, behaviourFlags);
-    return rObj;
+    return IAFragmentImpl.GetGeneralOrderingImpl(this, behaviourFlags);
   }
 
 
@@ -153,8 +152,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetCoveredBy<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IACovering
   {
-    List<T> rObj = IACoveredImpl.GetCoveredByImpl<T>(this, behaviourFlags);
-    return rObj;
+    return IACoveredImpl.GetCoveredByImpl<T>(this, behaviourFlags);
   }
   #endregion //gen-P:icw2ia.IACovered
 
@@ -200,16 +198,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags);
   }
 
 
 
   public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags);
   }
   #endregion //gen-P:icw2elem.ELNamespaceAble
 
@@ -217,96 +213,84 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedMemberByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedMemberTransitiveByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags);
   }
 
 
 
   public List<ELNamespaceAsgnAble> GetOwnedMemberByPath(IList<ARG_MemberSpecification> seqSpecification) 
   {
-    List<RenmeNia.API.icw2elem.ELNamespaceAsgnAble> rObj = ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
-    return rObj;
+    return ELNamespaceAbleImpl.GetOwnedMemberByPathImpl(this, seqSpecification);
   }
 
 
 
   public List<T> GetOwnedMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetElementImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELElementImport
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetPackageImport<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageImport
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELConstraint
   {
-    List<T> rObj = ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetAssignedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraint
   {
-    List<T> rObj = MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MEConstraintAbleImpl.GetAssignedConstraintImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetConstraintAssign<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEConstraintAssign
   {
-    List<T> rObj = MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MEConstraintAbleImpl.GetConstraintAssignImpl<T>(this, behaviourFlags);
   }
 
 
@@ -321,24 +305,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetMappingTargetElement<T>(RenmeNia.API.icw2elem.ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MENamedElement
   {
-    List<T> rObj = MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return MEStereotypeAbleImpl.GetMappingTargetElementImpl<T>(this, refObj, behaviourFlags);
   }
 
 
 
   public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, string sRepositoryName, string sModelName, K_ADMODEL? kModelType, string sMappingName, bool bIsForwardMapping, int iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) 
   {
-    List<RenmeNia.API.icw2model.ARG_MEProxyProperty> rObj = MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
-    return rObj;
+    return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel);
   }
 
 
 
   public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact
   {
-    List<T> rObj = MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags);
   }
 
 
@@ -381,8 +362,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetSignatureMessage<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : IAMessage
   {
-    List<T> rObj = MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MENamespaceAsgnAbleImpl.GetSignatureMessageImpl<T>(this, behaviourFlags);
   }
 
 
@@ -393,64 +373,56 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
   {
-    List<T> rObj = ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
   {
-    List<T> rObj = ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
   }
 
 
 
   public ELContainerAble GetRedirectedModelContainer(MM2Classification refObj) 
   {
-    RenmeNia.API.icw2elem.ELContainerAble rObj = ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
-    return rObj;
+    return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
   }
 
 
 
   public List<T> GetSelfAndOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
   {
-    List<T> rObj = ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
   }
 
 
 
   public List<T> GetSelfAndOwnedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
   {
-    List<T> rObj = ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedRelshipBinDirWithTarget<T>(ELElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
   {
-    List<T> rObj = ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
   {
-    List<T> rObj = ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<ARG_ElemNameIcon> GetSortedContents(System.Type item) 
   {
-    List<RenmeNia.API.icw2elem.ARG_ElemNameIcon> rObj = ELContainerAbleImpl.GetSortedContentsImpl(this, item);
-    return rObj;
+    return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
   }
 
 
@@ -464,24 +436,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetOwnedElement<T>(K_CONTASGN? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELContAsgnAble
   {
-    List<T> rObj = ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
   }
 
 
 
   public List<T> GetRelshipBinDirSource<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
   {
-    List<T> rObj = ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
   {
-    List<T> rObj = ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
   }
   #endregion //gen-P:icw2elem.ELElement
 
@@ -545,8 +514,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public string GetElementMappingInformation(bool mode) 
   {
-    string rObj = ELElementImpl.GetElementMappingInformationImpl(this, mode);
-    return rObj;
+    return ELElementImpl.GetElementMappingInformationImpl(this, mode);
   }
 
 
@@ -557,8 +525,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
   {
-    List<T> rObj = ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
-    return rObj;
+    return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
   }
 
 
@@ -571,8 +538,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELObject
   {
-    List<T> rObj = ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
   }
 
 
@@ -581,16 +547,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : ELElement
   {
-    List<T> rObj = ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
   }
 
 
 
   public List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
   {
-    List<T> rObj = ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
   }
 
 
@@ -601,16 +565,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public RenmeNia.API.icw2elem.ARG_ElementCache GetElementCache() 
   {
-    RenmeNia.API.icw2elem.ARG_ElementCache rObj = ELElementImpl.GetElementCacheImpl(this);
-    return rObj;
+    return ELElementImpl.GetElementCacheImpl(this);
   }
 
 
 
   public RenmeNia.API.icw2elem.ELElement DuplicateElement() 
   {
-    RenmeNia.API.icw2elem.ELElement rObj = ELElementImpl.DuplicateElementImpl(this);
-    return rObj;
+    return ELElementImpl.DuplicateElementImpl(this);
   }
 
 
@@ -631,8 +593,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELRelshipBinDir
   {
-    List<T> rObj = ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
   }
 
 
@@ -656,48 +617,42 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public string GetSInfoByM2Attribute(ELM2Attribute refObj) 
   {
-    string rObj = ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
-    return rObj;
+    return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
   }
 
 
 
   public string GetSInfoByVAttr(K_VATTR kind) 
   {
-    string rObj = ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
-    return rObj;
+    return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
   }
 
 
 
   public int GetVLInfoByM2Attribute(ELM2Attribute refObj) 
   {
-    int rObj = ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
-    return rObj;
+    return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
   }
 
 
 
   public int GetVLInfoByVAttr(K_VATTR kind) 
   {
-    int rObj = ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
-    return rObj;
+    return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
   }
 
 
 
   public bool HasRead(ADUsrRole refObj) 
   {
-    bool rObj = ELObjectImpl.HasReadImpl(this, refObj);
-    return rObj;
+    return ELObjectImpl.HasReadImpl(this, refObj);
   }
 
 
 
   public RenmeNia.API.icw2elem.ELObject GetInViewByM2Attribute(ELM2Attribute refObj) 
   {
-    RenmeNia.API.icw2elem.ELObject rObj = ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
-    return rObj;
+    return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
   }
 
 
@@ -721,8 +676,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public string GetQualifiedName(ELNamespaceAble refObj) 
   {
-    string rObj = ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
-    return rObj;
+    return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj);
   }
 
 
@@ -733,8 +687,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public ARG_Ask GetModifyNameDlgCheck(string item) 
   {
-    RenmeNia.API.icw2elem.ARG_Ask rObj = ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
-    return rObj;
+    return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
   }
 
 
@@ -757,8 +710,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency
   {
-    List<T> rObj = ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
   }
   #endregion //gen-P:icw2elem.ELNamedElement
 
@@ -778,24 +730,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<MMStereotype> GetContentStereotypeByClass(System.Type kind) 
   {
-    List<RenmeNia.API.icw2meta.MMStereotype> rObj = MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
-    return rObj;
+    return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
   }
 
 
 
   public List<MMCreateTemplate> GetCreateTemplateByClass(System.Type kind) 
   {
-    List<RenmeNia.API.icw2meta.MMCreateTemplate> rObj = MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
-    return rObj;
+    return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
   }
 
 
 
   public MMStereotype GetFirstValidContentStereotype(System.Type kind) 
   {
-    RenmeNia.API.icw2meta.MMStereotype rObj = MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
-    return rObj;
+    return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
   }
 
 
@@ -809,16 +758,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement
   {
-    List<T> rObj = MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext
   {
-    List<T> rObj = MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
   }
 
 
@@ -829,8 +776,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public string GetPresetMapping(K_ADMODEL item) 
   {
-    string rObj = MEModelElementImpl.GetPresetMappingImpl(this, item);
-    return rObj;
+    return MEModelElementImpl.GetPresetMappingImpl(this, item);
   }
 
 
@@ -844,8 +790,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent
   {
-    List<T> rObj = MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
   }
 
 
@@ -869,8 +814,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble
   {
-    List<T> rObj = ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
   }
 
 
@@ -881,64 +825,56 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<ARG_AnnotationNode> GetAnnotationTree() 
   {
-    List<RenmeNia.API.icw2meta.ARG_AnnotationNode> rObj = ADClientAbleImpl.GetAnnotationTreeImpl(this);
-    return rObj;
+    return ADClientAbleImpl.GetAnnotationTreeImpl(this);
   }
 
 
 
   public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, bool isReverse) 
   {
-    RenmeNia.API.icw2meta.ARG_ConfigClientJumpOut rObj = ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
-    return rObj;
+    return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
   }
 
 
 
   public ARG_ConfigClientProfileListOut GetConfigClientProfileList(K_CTREE kCTree) 
   {
-    RenmeNia.API.icw2meta.ARG_ConfigClientProfileListOut rObj = ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
-    return rObj;
+    return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
   }
 
 
 
   public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, string strPattern, bool isCaseSensitive, MM2Class ohM2Class) 
   {
-    List<RenmeNia.API.icw2meta.ARG_FindProfileContentOut> rObj = ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
-    return rObj;
+    return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
   }
 
 
 
   public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() 
   {
-    RenmeNia.API.icw2meta.ARG_ModifyExpressionDlgInit rObj = ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
-    return rObj;
+    return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
   }
 
 
 
   public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) 
   {
-    RenmeNia.API.icw2meta.ARG_ADStatusInfoOut rObj = ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
-    return rObj;
+    return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
   }
 
 
 
   public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) 
   {
-    RenmeNia.API.icw2meta.ARG_XBrowserJumpContextOut rObj = ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
-    return rObj;
+    return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
   }
 
 
 
   public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) 
   {
-    RenmeNia.API.icw2meta.ARG_XBrowserJumpOut rObj = ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
-    return rObj;
+    return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
   }
 
 
@@ -969,128 +905,112 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, System.Type kVOcl, bool isExact) 
   {
-    RenmeNia.API.icw2meta.ARG_ModifyByM2AttrOhValueListOut rObj = ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
   }
 
 
 
   public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) 
   {
-    RenmeNia.API.icw2meta.ARG_ModifyDialogFolderInitDlg rObj = ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
   }
 
 
 
   public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) 
   {
-    RenmeNia.API.icw2meta.ARG_ModifyDialogFolderTabInitDlg rObj = ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
   }
 
 
 
   public ARG_ModifyNameDlgInit GetModifyNameDlgInit() 
   {
-    RenmeNia.API.icw2meta.ARG_ModifyNameDlgInit rObj = ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
   }
 
 
 
   public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, string strValue, IList<ADClientAble> seqValue) 
   {
-    RenmeNia.API.icw2elem.ARG_DeleteReq rObj = ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
   }
 
 
 
   public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, string strPattern, bool withName) 
   {
-    RenmeNia.API.icw2meta.ARG_TabCellObjectList rObj = ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
   }
 
 
 
   public ARG_TabCell GetTabCell(ELElement item) 
   {
-    RenmeNia.API.icw2meta.ARG_TabCell rObj = ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
   }
 
 
 
   public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, string strPattern, bool withName) 
   {
-    RenmeNia.API.icw2meta.ARG_TabCellObjectList rObj = ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
   }
 
 
 
   public List<ARG_TabCreateTemplate> GetTabCreateTemplate(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) 
   {
-    List<RenmeNia.API.icw2meta.ARG_TabCreateTemplate> rObj = ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
   }
 
 
 
   public List<ARG_TabType> GetTabElementRelshipTypeList() 
   {
-    List<RenmeNia.API.icw2meta.ARG_TabType> rObj = ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
   }
 
 
 
   public ARG_TabElement GetTabElement(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) 
   {
-    RenmeNia.API.icw2meta.ARG_TabElement rObj = ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
   }
 
 
 
   public ARG_TabElementRowList GetTabElementRowList(bool wantColor, string strColorLabel, bool wantText, IList<MM2TypedElement> seqPropHidden) 
   {
-    RenmeNia.API.icw2meta.ARG_TabElementRowList rObj = ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
   }
 
 
 
   public List<ARG_TabType> GetTabElementRowTypeList() 
   {
-    List<RenmeNia.API.icw2meta.ARG_TabType> rObj = ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
   }
 
 
 
   public ARG_TabRowList GetTabRelshipList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) 
   {
-    RenmeNia.API.icw2meta.ARG_TabRowList rObj = ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
   }
 
 
 
   public ARG_TabRowList GetTabRowList(System.Type kVOcl, bool isExact, K_VATTR kVAttr, string strType, string strAttr, ADClientAble ohElem, bool hasVAttrSecond, bool wantColor, string strColorLabel, bool wantText) 
   {
-    RenmeNia.API.icw2meta.ARG_TabRowList rObj = ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
   }
 
 
 
   public ARG_XTabElementContentOut GetXTabElementContent(bool wantColor, string strColorLabel, bool wantTemplate, IList<System.Type> seqType) 
   {
-    RenmeNia.API.icw2meta.ARG_XTabElementContentOut rObj = ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
   }
 
 
@@ -1111,8 +1031,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, System.Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) 
   {
-    List<RenmeNia.API.icw2meta.ADClientAble> rObj = ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
-    return rObj;
+    return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
   }
 
 
@@ -1138,8 +1057,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<MEComment> GetOwnedComment(params K_CONTROL_OPTION[] behaviourFlags) 
   {
-    List<RenmeNia.API.icw2model.MEComment> rObj = MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
-    return rObj;
+    return MMCommentContainerAbleImpl.GetOwnedCommentImpl(this, behaviourFlags);
   }
 
 
@@ -1154,8 +1072,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetTerm<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : METerm
   {
-    List<T> rObj = METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
-    return rObj;
+    return METermAbleImpl.GetTermImpl<T>(this, behaviourFlags);
   }
 
 
@@ -1170,24 +1087,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public bool GetPropBoolValue(MMStereotypeProperty refObj, string pattern) 
   {
-    bool rObj = MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
-    return rObj;
+    return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern);
   }
 
 
 
   public int GetPropLongValue(MMStereotypeProperty refObj, string pattern) 
   {
-    int rObj = MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
-    return rObj;
+    return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern);
   }
 
 
 
   public string GetPropStringValue(MMStereotypeProperty refObj, string pattern) 
   {
-    string rObj = MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
-    return rObj;
+    return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern);
   }
 
 
@@ -1206,8 +1120,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public string GetDisplayType(K_CLIENT_LOCATION? kind) 
   {
-    string rObj = MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
-    return rObj;
+    return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
   }
 
 
@@ -1220,24 +1133,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public bool GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, string pattern) 
   {
-    bool rObj = MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern);
   }
 
 
 
   public int GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, string pattern) 
   {
-    int rObj = MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern);
   }
 
 
 
   public string GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, string pattern) 
   {
-    string rObj = MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern);
   }
 
 
@@ -1252,16 +1162,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj) 
   {
-    List<RenmeNia.API.icw2elem.ELM2TypedElementCnstr> rObj = MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
-    return rObj;
+    return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj);
   }
 
 
 
   public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags) 
   {
-    List<RenmeNia.API.icw2meta.MMStereotypeProperty> rObj = MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags);
   }
 
 
@@ -1270,16 +1178,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetStereoPropValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags);
   }
 
 
 
   public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags) 
   {
-    List<RenmeNia.API.icw2meta.MMStereotypeTSOption> rObj = MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags);
   }
 
 
@@ -1288,8 +1194,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetStereotypeTSOptionValueByPattern<T>(string pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags);
   }
 
 
@@ -1299,8 +1204,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags);
   }
 
 
@@ -1314,32 +1218,28 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetOutgoingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
   }
 
 
 
   public List<T> GetIncomingRelatedElementByStereotype<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(this, refObj, behaviourFlags);
   }
 
 
 
   public List<ARG_NameValueDefault> GetStereotypePropertyNameValue() 
   {
-    List<RenmeNia.API.icw2meta.ARG_NameValueDefault> rObj = MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypePropertyNameValueImpl(this);
   }
 
 
 
   public List<ARG_NameValueDefault> GetStereotypeTSOptionNameValue() 
   {
-    List<RenmeNia.API.icw2meta.ARG_NameValueDefault> rObj = MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
-    return rObj;
+    return MMStereotypeAbleImpl.GetStereotypeTSOptionNameValueImpl(this);
   }
 
 
@@ -1353,8 +1253,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public MMStereotypeAble CloneElement() 
   {
-    RenmeNia.API.icw2meta.MMStereotypeAble rObj = MMStereotypeAbleImpl.CloneElementImpl(this);
-    return rObj;
+    return MMStereotypeAbleImpl.CloneElementImpl(this);
   }
 
 
@@ -1421,24 +1320,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags) 
   {
-    List<RenmeNia.API.icw2meta.MMFormat> rObj = MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec
   {
-    List<T> rObj = MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
   }
 
 
@@ -1470,24 +1366,21 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public bool IsTransitiveChildOf(ELContainerAble refObj) 
   {
-    bool rObj = ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
-    return rObj;
+    return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
   }
 
 
 
   public List<T> GetOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
   {
-    List<T> rObj = ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
   }
 
 
 
   public List<T> GetSelfAndOwnerTransitive<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELContainerAble
   {
-    List<T> rObj = ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
   }
 
 
@@ -1498,8 +1391,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public ELContainerAble GetFirstOwnerWhichIsConformTo(System.Type kind) 
   {
-    RenmeNia.API.icw2elem.ELContainerAble rObj = ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
-    return rObj;
+    return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
   }
 
 
@@ -1511,8 +1403,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetValueReUseAble<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble
   {
-    List<T> rObj = ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(this, behaviourFlags);
   }
 
 
@@ -1535,8 +1426,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public RenmeNia.API.icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() 
   {
-    RenmeNia.API.icw2elem.ARG_HyperlinkReferenceAbleList rObj = ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
-    return rObj;
+    return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
   }
 
 
@@ -1547,8 +1437,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute
   {
-    List<T> rObj = ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
-    return rObj;
+    return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
   }
   #endregion //gen-P:icw2elem.ELUUIDAble
 
@@ -1572,16 +1461,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) 
   {
-    List<RenmeNia.API.icw2elem.ARG_MemberSpecificationInstance> rObj = ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
-    return rObj;
+    return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
   }
 
 
 
   public string SetUniqueName(string nameStart) 
   {
-    string rObj = ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
-    return rObj;
+    return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart);
   }
 
 
@@ -1596,16 +1483,14 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   public List<T> GetMappingSourceElement<T>(RenmeNia.API.icw2elem.ELContainerAble refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MEStereotypeAble
   {
-    List<T> rObj = MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
-    return rObj;
+    return MENamedElementImpl.GetMappingSourceElementImpl<T>(this, refObj, behaviourFlags);
   }
 
 
 
   public List<T> GetMESupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEDependency
   {
-    List<T> rObj = MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
-    return rObj;
+    return MENamedElementImpl.GetMESupplierDependencyImpl<T>(this, behaviourFlags);
   }
 
 
@@ -1703,8 +1588,7 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
   /// </param>
   internal RenmeNia.API.icw2elem.ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) 
   {
-    RenmeNia.API.icw2elem.ARG_Info rObj = ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
-    return rObj;
+    return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
   }
 
 
@@ -1776,40 +1660,35 @@ internal class IABehaviorExecSpecImpl : SrvId, IABehaviorExecSpec
 
   internal int GetVIInfoByM2Attribute(ELM2Attribute refObj) 
   {
-    int rObj = ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
-    return rObj;
+    return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
   }
 
 
 
   internal int GetVIInfoByVAttr(K_VATTR kind) 
   {
-    int rObj = ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
-    return rObj;
+    return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
   }
 
 
 
   internal RenmeNia.API.icw2elem.ELObject GetViewByM2Attribute(ELM2Attribute refObj) 
   {
-    RenmeNia.API.icw2elem.ELObject rObj = ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
-    return rObj;
+    return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
   }
 
 
 
   internal ARG_DTreeOut GetDTree(ELElement item) 
   {
-    RenmeNia.API.icw2meta.ARG_DTreeOut rObj = ADClientAbleImpl.GetDTreeImpl(this, item);
-    return rObj;
+    return ADClientAbleImpl.GetDTreeImpl(this, item);
   }
 
 
 
   internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, System.Type kVOcl, K_VATTR kVAttr) 
   {
-    RenmeNia.API.icw2meta.ARG_TreeArgNameAbleSelectDlgNode rObj = ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
-    return rObj;
+    return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
   }
 
   /// <summary>

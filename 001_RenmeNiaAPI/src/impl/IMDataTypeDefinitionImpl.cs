@@ -553,8 +553,7 @@ namespace RenmeNia.API.impl
 			ohView.Marshal(ohRequest);
 			RenmeNia.API.srv.protocol.SrvMemTelegram ohAnswer = (RenmeNia.API.srv.protocol.SrvMemTelegram)(ohConnection.SendAndReceive(ohRequest));
 			// An empty answer gives an empty list, not null.
-			System.Collections.Generic.List<T> seqId = ohAnswer.GetSequenceId<T>(id.Context);
-			return seqId;
+			return ohAnswer.GetSequenceId<T>(id.Context);
 		}
 
 

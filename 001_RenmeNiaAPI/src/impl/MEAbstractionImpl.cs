@@ -126,8 +126,7 @@ namespace RenmeNia.API.impl
 			// another type.
 			var m_reply = (SrvMemTelegram) m_Connection.SendAndReceive(m_request);
 			// The reply ids are resolved against this element's context and returned as a List<T>.
-			var retVal = m_reply.GetSequenceId<T>(id.Context);
-			return retVal;
+			return m_reply.GetSequenceId<T>(id.Context);
 		}
 
 		#endregion Operations

@@ -122,8 +122,7 @@ namespace RenmeNia.API.impl
 			arg.Marshal(req);
 			var rep = ((SrvMemTelegram)sd.SendAndReceive(req));
 			// The result can be empty but is returned as it comes from the reply.
-			var returnValue = rep.GetSequenceId<global::RenmeNia.API.icw2model.MEMappingPackageContent>(id.Context);
-			return returnValue;
+			return rep.GetSequenceId<global::RenmeNia.API.icw2model.MEMappingPackageContent>(id.Context);
 		}
 
 
@@ -174,8 +173,7 @@ namespace RenmeNia.API.impl
 			req.PutARGHeader(arg);
 			arg.Marshal(req);
 			var rep = ((SrvMemTelegram)sd.SendAndReceive(req));
-			var returnValue = rep.GetSequenceId<T>(id.Context);
-			return returnValue;
+			return rep.GetSequenceId<T>(id.Context);
 		}
 
 

@@ -538,8 +538,7 @@ namespace RenmeNia.API.impl
             req.PutEnum(item);
             // Send and receive
             SrvMemTelegram res = ((SrvMemTelegram)(conn.SendAndReceive(req)));
-            string result = res.GetTString();
-            return result;
+            return res.GetTString();
         }
         
         [SuppressMessage("Microsoft.Style", "$message")]

@@ -468,8 +468,7 @@ namespace RenmeNia.API.impl
             SrvMemTelegram response = (SrvMemTelegram)connection.SendAndReceive(buffer);
             // The reply holds one element id, which is converted in this context. No header check
             // is made.
-            ELElement retVal = response.GetId<ELElement>(id.Context);
-            return retVal;
+            return response.GetId<ELElement>(id.Context);
         }
         #endregion
 
@@ -526,8 +525,7 @@ namespace RenmeNia.API.impl
             outArgs.Marshal(buffer);
             SrvMemTelegram response = (SrvMemTelegram)connection.SendAndReceive(buffer);
             // The created element comes back as a single id.
-            ELElement retVal = response.GetId<ELElement>(id.Context);
-            return retVal;
+            return response.GetId<ELElement>(id.Context);
         }
         #endregion
 

@@ -52,8 +52,7 @@ namespace RenmeNia.API.impl {
             inp.PutARGHeader(outARG);
             outARG.Marshal(inp);
             SrvMemTelegram outp = (SrvMemTelegram)srvCon.SendAndReceive(inp);
-            List<T> res = outp.GetSequenceId<T>(id.Context);
-            return res;
+            return outp.GetSequenceId<T>(id.Context);
         }//Query
         /// Access multi-valued property <c>FilterProperty</c>
         public MM2Property FilterProperty {

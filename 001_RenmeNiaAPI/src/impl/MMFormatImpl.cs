@@ -95,8 +95,7 @@ namespace RenmeNia.API.impl
 
             // Ids in the reply are bound to this element's context, so they use the same
             // connection for later calls.
-            List<MMFormatRuleSetOfClass> returnVal = telRep.GetSequenceId<MMFormatRuleSetOfClass>(id.Context);
-            return returnVal;
+            return telRep.GetSequenceId<MMFormatRuleSetOfClass>(id.Context);
         }
 
         /// <summary>
@@ -169,8 +168,7 @@ namespace RenmeNia.API.impl
             SrvMemTelegram telRep = (SrvMemTelegram)conn.SendAndReceive(telReq);
 
             // Returned ids are bound to this element's context.
-            List<MMPresEntry> returnVal = telRep.GetSequenceId<MMPresEntry>(id.Context);
-            return returnVal;
+            return telRep.GetSequenceId<MMPresEntry>(id.Context);
         }
 
         /// <summary>

@@ -106,8 +106,7 @@ namespace RenmeNia.API.impl
             // The ids in the reply are turned into MMSyncSet objects bound to this profile's
             // context. The list order is the server's order, which is sorted unless Unsorted was
             // passed.
-            System.Collections.Generic.List<MMSyncSet> result = sqIn.GetSequenceId<MMSyncSet>(id.Context);
-            return result;
+            return sqIn.GetSequenceId<MMSyncSet>(id.Context);
         }
         public bool HasValidLicense(string pattern)
         {

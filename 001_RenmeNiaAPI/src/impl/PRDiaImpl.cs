@@ -310,8 +310,7 @@ namespace RenmeNia.API.impl
 				arg.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
 			// Returns the ids of the created content, bound to this context.
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRPresContent> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRPresContent>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRPresContent>(id.Context);
 		}
 		/// <summary>
 		/// Add edge and target node.
@@ -365,8 +364,7 @@ namespace RenmeNia.API.impl
 			arg.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
 			// The reply holds only the id of the new edge. No argument block is read.
-			RenmeNia.API.icw2pres.PRDiaEdge result = trgPdu.GetId<RenmeNia.API.icw2pres.PRDiaEdge>(id.Context);
-			return result;
+			return trgPdu.GetId<RenmeNia.API.icw2pres.PRDiaEdge>(id.Context);
 		}
 		/// <summary>
 		/// Add edges and target nodes.
@@ -424,8 +422,7 @@ namespace RenmeNia.API.impl
 			arg.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
 			// Returns one id for each edge the server reports as created.
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaEdge> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaEdge>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaEdge>(id.Context);
 		}
 		/// <summary>
 		/// Coord.
@@ -908,8 +905,7 @@ namespace RenmeNia.API.impl
 			argView.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
 			// Always a list bound to this context. Its length is what the server returned.
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaNote> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaNote>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaNote>(id.Context);
 		}
 		/// <summary>
 		/// Get owned dia notes of type T: the OwnedDiaNote view with the caller's target type and
@@ -985,8 +981,7 @@ namespace RenmeNia.API.impl
 			dtPdu.PutARGHeader(argView);
 			argView.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaCalloutNode> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaCalloutNode>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaCalloutNode>(id.Context);
 		}
 		/// <summary>
 		/// Get owned frame node.
@@ -1029,8 +1024,7 @@ namespace RenmeNia.API.impl
 			dtPdu.PutARGHeader(argView);
 			argView.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaFrameNode> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaFrameNode>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaFrameNode>(id.Context);
 		}
 		/// <summary>
 		/// Get dia whiteboard node.
@@ -1073,8 +1067,7 @@ namespace RenmeNia.API.impl
 			dtPdu.PutARGHeader(argView);
 			argView.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaWhiteboardNode> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaWhiteboardNode>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaWhiteboardNode>(id.Context);
 		}
 		/// <summary>
 		/// Get owned dia attachment node.
@@ -1117,8 +1110,7 @@ namespace RenmeNia.API.impl
 			dtPdu.PutARGHeader(argView);
 			argView.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
-			System.Collections.Generic.List<RenmeNia.API.icw2pres.PRDiaAttachmentNode> result = trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaAttachmentNode>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2pres.PRDiaAttachmentNode>(id.Context);
 		}
 		/// <summary>
 		/// Get owned annotations.
@@ -1175,8 +1167,7 @@ namespace RenmeNia.API.impl
 			arg.Marshal(dtPdu);
 			RenmeNia.API.srv.protocol.SrvMemTelegram trgPdu = (RenmeNia.API.srv.protocol.SrvMemTelegram)srvConnection.SendAndReceive(dtPdu);
 			// The list is read as ADAnnotation ids.
-			System.Collections.Generic.List<RenmeNia.API.icw2meta.ADAnnotation> result = trgPdu.GetSequenceId<RenmeNia.API.icw2meta.ADAnnotation>(id.Context);
-			return result;
+			return trgPdu.GetSequenceId<RenmeNia.API.icw2meta.ADAnnotation>(id.Context);
 		}
 
 		#endregion

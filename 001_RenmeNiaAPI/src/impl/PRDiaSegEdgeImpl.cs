@@ -146,8 +146,7 @@ namespace RenmeNia.API.impl
             arg.Marshal(telegram);
             SrvMemTelegram answer = (SrvMemTelegram)connection.SendAndReceive(telegram);
             // The list from the answer is returned directly, with no copying or filtering.
-            List<ACDiaValSpecNode> result = answer.GetSequenceId<ACDiaValSpecNode>(id.Context);
-            return result;
+            return answer.GetSequenceId<ACDiaValSpecNode>(id.Context);
         }
         #endregion
         #region PRDiaSegEdge - Methods and Properties

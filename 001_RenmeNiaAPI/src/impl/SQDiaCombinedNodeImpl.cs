@@ -67,8 +67,7 @@ namespace RenmeNia.API.impl
             // different telegram type from the connection would throw here.
             SrvMemTelegram sRetTel = (SrvMemTelegram)lConn.SendAndReceive(sTel);
             // The list may be empty; it never holds this node itself unless the server returns it.
-            List<SQDiaOperandNode> oRetVal = sRetTel.GetSequenceId<SQDiaOperandNode>(id.Context);
-            return oRetVal;
+            return sRetTel.GetSequenceId<SQDiaOperandNode>(id.Context);
         }
         /// <summary>
         /// Gets SQDiaCombinedNode.MessageEndNode property.
@@ -102,8 +101,7 @@ namespace RenmeNia.API.impl
             // Each call sends a new request. Results are not cached, so repeated property reads
             // cost one round trip each.
             SrvMemTelegram sRetTel = (SrvMemTelegram)lConn.SendAndReceive(sTel);
-            List<SQDiaMessageEndNode> oRetVal = sRetTel.GetSequenceId<SQDiaMessageEndNode>(id.Context);
-            return oRetVal;
+            return sRetTel.GetSequenceId<SQDiaMessageEndNode>(id.Context);
         }
         /// <summary>
         /// Gets SQDiaCombinedNode.IANode property.

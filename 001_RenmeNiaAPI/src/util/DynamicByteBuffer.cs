@@ -100,8 +100,7 @@ namespace RenmeNia.API.util
 		/// </returns>
 		public static DynamicByteBuffer wrap(byte[] ba)
 		{
-			DynamicByteBuffer buffer = new DynamicByteBuffer(ba);
-			return buffer;
+			return new DynamicByteBuffer(ba);
 		}
 		
 		/// <summary> Adds a byte to the buffer
@@ -284,8 +283,7 @@ namespace RenmeNia.API.util
 		/// </returns>
 		public virtual int GetInt(int index)
 		{
-            int rv = (int)readBytes(buffer, index, 4);
-			return rv;
+            return (int)readBytes(buffer, index, 4);
 		}
 		
 		/// <summary> Reads the next long (8 bytes) value from buffer
@@ -309,8 +307,7 @@ namespace RenmeNia.API.util
 		/// </returns>
 		public virtual long GetLong(int index)
 		{
-            long rv = (long)readBytes(buffer, index, 8);
-			return rv;
+            return (long)readBytes(buffer, index, 8);
 		}
 
         public virtual short GetShort()
@@ -323,8 +320,7 @@ namespace RenmeNia.API.util
 
         public virtual short GetShort(int index)
         {
-            short rv = (short)readBytes(buffer, index, 2);
-            return rv;
+            return (short)readBytes(buffer, index, 2);
         }
 		
 		/// <summary> Compares the value of this object with the value provided by the parameter object.

@@ -44,8 +44,7 @@ namespace RenmeNia.API.util
                             var port = Args[1];
                             if (port is int)
                             {
-                                var varPort = (int) port;
-                                return varPort;
+                                return (int) port;
                             }
                         }
                     }
@@ -56,8 +55,7 @@ namespace RenmeNia.API.util
                             var port = Args[2];
                             if (port is int)
                             {
-                                var varPort = (int) port;
-                                return varPort;
+                                return (int) port;
                             }
                         }
                     }
@@ -68,8 +66,7 @@ namespace RenmeNia.API.util
                             var port = Args[1];
                             if (port is int)
                             {
-                                var varPort = (int) port;
-                                return varPort;
+                                return (int) port;
                             }
                         }
                     }
@@ -80,8 +77,7 @@ namespace RenmeNia.API.util
                             var port = Args[2];
                             if (port is int)
                             {
-                                var varPort = (int) port;
-                                return varPort;
+                                return (int) port;
                             }
                         }
                     }
