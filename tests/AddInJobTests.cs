@@ -17,7 +17,7 @@ using Xunit;
 
 namespace RenmeNia.Tests
 {
-    // A3-A15: the add-in started by the Visual Studio stand-in (stubs/VisualStudio), its repository browser,
+    // The add-in started by the Visual Studio stand-in (stubs/VisualStudio), its repository browser,
     // tree windows and dialogs, with models of the repository stand-in logged in behind the licence refusal.
     // Every modal box is answered or closed by a timer. Needs a display (xvfb-run).
     [Collection("stand-ins")]
@@ -137,7 +137,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A3_TheBrowsersRefreshShowsTheRefusalAndTheServerItAsked()
+        public void TheBrowsersRefreshShowsTheRefusalAndTheServerItAsked()
         {
             Start();
             InoRepControl browser = Browser;
@@ -158,7 +158,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A4_TheServerEnteredInTheSettingsDialogIsAskedAfterOk()
+        public void TheServerEnteredInTheSettingsDialogIsAskedAfterOk()
         {
             Start();
             var settings = new SettingsRepData { key = @"Software\RenmeNia.Tests\" + Guid.NewGuid().ToString("N") };
@@ -184,7 +184,7 @@ namespace RenmeNia.Tests
         [InlineData("admin", "admin", null)]
         [InlineData("guest", "guest", null)]
         [InlineData("bob", "bob", "Reviewer")]
-        public void A5_TheLoginDialogLogsInAsAdminGuestOrUserWithRoleForTheTreeWindow(string user, string password, string role)
+        public void TheLoginDialogLogsInAsAdminGuestOrUserWithRoleForTheTreeWindow(string user, string password, string role)
         {
             Start();
             RepositoryServer rep = _standIns.NewRepository();
@@ -222,7 +222,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A6_TheTreeLoadsOnExpandAndFlagsWhatIsNotGeneratedOrNotLoaded()
+        public void TheTreeLoadsOnExpandAndFlagsWhatIsNotGeneratedOrNotLoaded()
         {
             Model shop = LoggedIn();
             string customerLink = AoxUrl.CreateFrom((ELElement)shop.AsExcellenceModel.ModelRoot
@@ -253,7 +253,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A6_TheTreeShowsOnlyElementsWithTheChosenStereotypesAndTheirOwners()
+        public void TheTreeShowsOnlyElementsWithTheChosenStereotypesAndTheirOwners()
         {
             Model shop = LoggedIn();
             Start();
@@ -265,7 +265,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A7_ARefreshKeepsExpandedNodesAndTheSelection()
+        public void ARefreshKeepsExpandedNodesAndTheSelection()
         {
             Model shop = LoggedIn();
             Start();
@@ -286,7 +286,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A7_ARefreshShowsARenameMadeThroughAnotherLogin()
+        public void ARefreshShowsARenameMadeThroughAnotherLogin()
         {
             Model shop = LoggedIn();
             Start();
@@ -305,7 +305,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A8_TheJumpToSourceOpensTheFileWithTheLinkElseTheClassOrOperationAtItsLine()
+        public void TheJumpToSourceOpensTheFileWithTheLinkElseTheClassOrOperationAtItsLine()
         {
             Model shop = LoggedIn();
             string customerLink = AoxUrl.CreateFrom((ELElement)shop.AsExcellenceModel.ModelRoot
@@ -328,7 +328,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A9_OpeningInTheModelingToolStartsTheLinkAndDiagramsGetTheOpenCommand()
+        public void OpeningInTheModelingToolStartsTheLinkAndDiagramsGetTheOpenCommand()
         {
             Model shop = LoggedIn();
             Start();
@@ -364,7 +364,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A10_ARightClickSelectsTheNodeThatExpandAllAndCollapseWorkOn()
+        public void ARightClickSelectsTheNodeThatExpandAllAndCollapseWorkOn()
         {
             Model shop = LoggedIn();
             Start();
@@ -383,7 +383,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A11_LogoutClosesItsWindowAndUnloadingLogsOutEveryModel()
+        public void LogoutClosesItsWindowAndUnloadingLogsOutEveryModel()
         {
             Model shop = LoggedIn(), billing = LoggedIn("Billing");
             Connect connect = Start();
@@ -405,7 +405,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A12_TheModelSettingsDialogKeepsFolderProjectAndTheSortedStereotypeList()
+        public void TheModelSettingsDialogKeepsFolderProjectAndTheSortedStereotypeList()
         {
             Model shop = LoggedIn();
             Start();
@@ -439,7 +439,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A12_TheStereotypeListIsSavedAsXmlConfigAndLoadedAgain()
+        public void TheStereotypeListIsSavedAsXmlConfigAndLoadedAgain()
         {
             Model shop = LoggedIn();
             Start();
@@ -467,7 +467,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A13_TheStereotypePickerOffersTheModelsOtherStereotypesAndAddsTheCheckedOnes()
+        public void TheStereotypePickerOffersTheModelsOtherStereotypesAndAddsTheCheckedOnes()
         {
             Model shop = LoggedIn();
             Start();
@@ -497,7 +497,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A14_LoadingSourcesAddsTheGeneratedCsFilesAndFoldersToTheProject()
+        public void LoadingSourcesAddsTheGeneratedCsFilesAndFoldersToTheProject()
         {
             Model shop = LoggedIn();
             Start("Customer.cs", "// older");
@@ -523,7 +523,7 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
-        public void A15_VerifyListsTheElementsOfTheTreeOfADataModel()
+        public void VerifyListsTheElementsOfTheTreeOfADataModel()
         {
             Model warehouse = LoggedIn("Warehouse");
             Start();

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RenmeNia.Tests
 {
-    // Issue 11: the add-in's own classes.
+    // The add-in's own classes.
     public class AddInTests
     {
         [Theory]

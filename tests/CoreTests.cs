@@ -18,7 +18,7 @@ using Xunit;
 
 namespace RenmeNia.Tests
 {
-    // B1: service start-up.
+    // Service start-up.
     public class ServicesTests
     {
         [Fact]
@@ -37,7 +37,7 @@ namespace RenmeNia.Tests
         }
     }
 
-    // B7: batch-program framework (the runs that need no server; the job itself is in ServerTests).
+    // Batch-program framework (the runs that need no server; the run against the server is in ServerTests).
     public class BatchFrameworkTests
     {
         public BatchFrameworkTests() => StaticApiServices.InitDefault();
@@ -71,7 +71,7 @@ namespace RenmeNia.Tests
         public int Count => getPropertyProvider().GetOptionalIntegerProperty("count");
     }
 
-    // B8: links.
+    // Links.
     public class AoxUrlTests
     {
         [Fact]
@@ -88,7 +88,7 @@ namespace RenmeNia.Tests
         }
     }
 
-    // B9 (issue 3): telegram cache and ARG marshalling.
+    // Telegram cache and ARG marshalling.
     public class TelegramTests
     {
         public TelegramTests() => StaticApiServices.InitDefault();
@@ -181,7 +181,7 @@ namespace RenmeNia.Tests
         }
     }
 
-    // B5 rule: every kind SrvTransform wraps gets the wrapper of that kind.
+    // Every kind SrvTransform wraps gets the wrapper of that kind.
     public class TransformTests
     {
         [Fact]
@@ -206,10 +206,10 @@ namespace RenmeNia.Tests
         }
     }
 
-    // B10: hosts, programs, proxy settings.
-    public class HostTests10
+    // Hosts, programs, proxy settings.
+    public class HostProgramAndProxyTests
     {
-        public HostTests10() => StaticApiServices.InitDefault();
+        public HostProgramAndProxyTests() => StaticApiServices.InitDefault();
 
         [Theory]
         [InlineData("build.example.7000", true)]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace RenmeNia.Tests
 {
-    // A1, A2: the add-in started through Connect.OnConnection by the Visual Studio stand-in (stubs/VisualStudio),
+    // The add-in started through Connect.OnConnection by the Visual Studio stand-in (stubs/VisualStudio),
     // both code-window commands on a document with an "inno:/" link above the caret. Needs a display (xvfb-run).
     public class HostTests
     {
@@ -57,7 +57,7 @@ namespace RenmeNia.Tests
                 host.Main.Box.SelectionStart = host.Main.LineStart(6) + 10;
                 List<ToolStripMenuItem> menu = host.CodeWindowMenu();
 
-                // A1: jump to the model - the link is started through the shell (from the script's folder only
+                // Jump to the model - the link is started through the shell (from the script's folder only
                 // for that moment: other tests may run alongside).
                 string cwd = Environment.CurrentDirectory;
                 Environment.CurrentDirectory = shell;
@@ -78,7 +78,7 @@ namespace RenmeNia.Tests
                 }
                 Assert.Equal(opener, startedAs);
 
-                // A2: show the element - no tree window is open, so the repository browser is raised with the
+                // Show the element - no tree window is open, so the repository browser is raised with the
                 // link's model selected. The licence-server stand-in refuses the repository list, so the test puts
                 // in the nodes that list gives (repository, its models).
                 Form browserWindow = host.ToolWindows[Connect.inorepcontrolguid];

@@ -42,7 +42,6 @@ namespace RenmeNia.Tests
             return _model.ModelRoot.GetOwnedElementTransitiveDownExcludeProfiles<MMStereotypeAble>().OfType<ELNamedElement>().Single(e => e.Name == name);
         }
 
-        // B2
         [Fact]
         public void TheLicenceServersRefusalReachesTheCaller()
         {
@@ -57,7 +56,6 @@ namespace RenmeNia.Tests
             Assert.False(new LicenseServer("127.0.0.1", _standIns.LicensePort).IsRegistered);
         }
 
-        // B3
         [Fact]
         public void TheRepositoryAdminLogsInAndOut()
         {
@@ -96,7 +94,6 @@ namespace RenmeNia.Tests
                 xml.SelectNodes("/repository/model/@name").Cast<System.Xml.XmlAttribute>().Select(a => a.Value));
         }
 
-        // B4
         [Theory]
         [InlineData("user", "alice", "alice", "Developer", true)]
         [InlineData("user", "alice", "wrong", "Developer", false)]
@@ -149,7 +146,7 @@ namespace RenmeNia.Tests
             finally { other.Disconnect(); }
         }
 
-        // B3/B4 administration
+        // Administration
         [Fact]
         public void TheRepositoryAdminCreatesExportsAndDeletesAModelThenShutsDown()
         {
@@ -176,7 +173,6 @@ namespace RenmeNia.Tests
             Assert.False(_rep.Connection.Connected);
         }
 
-        // B5
         [Fact]
         public void ModelElementsComeBackWithTheirNamesAndTakeARename()
         {
@@ -224,7 +220,7 @@ namespace RenmeNia.Tests
             finally { comment.Delete(); }
         }
 
-        // B6: the administration data answers empty when the licence server refuses.
+        // The administration data answers empty when the licence server refuses.
         [Fact]
         public void ProjectDataAnswersEmptyWhenTheLicenceServerRefuses()
         {
@@ -233,7 +229,6 @@ namespace RenmeNia.Tests
             Assert.Equal((0, "", null), (project.LockedFiles.Count, project.LogFileContent, project.ProjectData));
         }
 
-        // B7
         [Fact]
         public void ABatchProgramGetsItsArgumentsAndReportsTheRefusal()
         {
@@ -244,7 +239,6 @@ namespace RenmeNia.Tests
             Assert.Contains("refused", output);
         }
 
-        // B8
         [Fact]
         public void TheLinkOfAnElementNamesItsRepositoryModelAndUuid()
         {
@@ -253,7 +247,6 @@ namespace RenmeNia.Tests
             Assert.Equal((StandIns.Repository, "INOX", "Shop", "6f1c2a10-0d51-4c8e-9a3f-5b0a1d2e3f02"), (url.Rep, url.ModelType, url.Model, url.Uuid));
         }
 
-        // B9
         [Fact]
         public void TwoRepositoriesOnDifferentDataAnswerWithTheirOwnNames()
         {
@@ -267,7 +260,6 @@ namespace RenmeNia.Tests
             Assert.Contains("Kunde", names[1]);
         }
 
-        // B11
         [Fact]
         public void AnEngineeringRequestFileNamesTheModelAndTheAction()
         {

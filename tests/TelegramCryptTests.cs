@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RenmeNia.Tests
 {
-    // B9: telegram encryption (OptimizedAes).
+    // Telegram encryption (OptimizedAes).
     public class TelegramCryptTests
     {
         private static readonly byte[] Key = Encoding.ASCII.GetBytes("a pass phrase of the test");
