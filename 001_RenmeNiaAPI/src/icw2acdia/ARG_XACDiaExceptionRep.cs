@@ -5,7 +5,7 @@ using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2model;
-using M=RenmeNia.API.icw2meta;
+using icw2meta=RenmeNia.API.icw2meta;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2acdia
       mt.PutSequenceTString(SeqUUIDModel);
       mt.PutTString(StrHashCode);
       mt.PutTString(StrHashCodeCalc);
-      mt.PutId<M.MMStereotype>(OhStereo);
+      mt.PutId<icw2meta.MMStereotype>(OhStereo);
       mt.PutTString(StrStereo);
       mt.PutTLong(IdStereoModel);
       mt.PutTLong(IdModel);
@@ -56,7 +56,7 @@ namespace RenmeNia.API.icw2acdia
       mt.PutEnum<K_CONTASGN>(KContAsgnPres);
       mt.PutREF(ValDefaultImageRep);
       mt.PutREF(ValImageRep);
-      mt.PutSequenceREF<M.ARG_XImageRep>(SeqImageRep);
+      mt.PutSequenceREF<icw2meta.ARG_XImageRep>(SeqImageRep);
 
       mt.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i=0; i<SeqColorRep.Count; i++) {
@@ -93,7 +93,7 @@ namespace RenmeNia.API.icw2acdia
       mt.PutTBoolean(IsDuplicateAble);
       mt.PutTBoolean(IsUnresolved);
       mt.PutTInteger(IOpacity);
-      mt.PutSequenceId<M.ADClientAble>(SeqSyncElem);
+      mt.PutSequenceId<icw2meta.ADClientAble>(SeqSyncElem);
       mt.PutTPoint(PPosText);
       mt.PutTPoint(PSizeText);
       mt.PutTBoolean(IsUpdateAble);
@@ -155,29 +155,29 @@ namespace RenmeNia.API.icw2acdia
       SeqUUIDModel = mt.GetSequenceTString();
       StrHashCode = mt.GetTString();
       StrHashCodeCalc = mt.GetTString();
-      OhStereo = mt.GetId<M.MMStereotype>(srvctx);
+      OhStereo = mt.GetId<icw2meta.MMStereotype>(srvctx);
       StrStereo = mt.GetTString();
       IdStereoModel = mt.GetTLong();
       IdModel = mt.GetTLong();
       IdPicture = mt.GetTLong();
       KContAsgnPres = mt.GetEnum<K_CONTASGN>();
-      ValDefaultImageRep = ((M.ARG_XImageRep)null);
+      ValDefaultImageRep = ((icw2meta.ARG_XImageRep)null);
       mt.PushReference();
-      ValImageRep = ((M.ARG_XImageRep)null);
+      ValImageRep = ((icw2meta.ARG_XImageRep)null);
       mt.PushReference();
       int seqSzImg = 0;
       if(mt.GetSequenceREF(out seqSzImg)){
-       SeqImageRep = new List<M.ARG_XImageRep>(seqSzImg);
-       for(int i=0; i<seqSzImg;i++){SeqImageRep.Add(((M.ARG_XImageRep)null));}
+       SeqImageRep = new List<icw2meta.ARG_XImageRep>(seqSzImg);
+       for(int i=0; i<seqSzImg;i++){SeqImageRep.Add(((icw2meta.ARG_XImageRep)null));}
       }
 
       seqSzImg = 0;
       if(mt.GetSequenceARGHeader(out seqSzImg)){
-       SeqColorRep = new List<M.ARG_XColorKindRep>(seqSzImg);
+       SeqColorRep = new List<icw2meta.ARG_XColorKindRep>(seqSzImg);
        for(int i=0; i<seqSzImg;i++){
-         SeqColorRep.Add(((M.ARG_XColorKindRep)null));
+         SeqColorRep.Add(((icw2meta.ARG_XColorKindRep)null));
          mt.GetARGTag(out tg, out argpos);
-         SeqColorRep[i] = ArgHelper.CreateArgByTag<M.ARG_XColorKindRep>(tg);
+         SeqColorRep[i] = ArgHelper.CreateArgByTag<icw2meta.ARG_XColorKindRep>(tg);
          mt.RegisterArg(argpos, SeqColorRep[i]);
          SeqColorRep[i].Unmarshal(mt, srvctx);
         }
@@ -185,11 +185,11 @@ namespace RenmeNia.API.icw2acdia
 
       seqSzImg = 0;
       if(mt.GetSequenceARGHeader(out seqSzImg)){
-       SeqText = new List<M.ARG_XTextRep>(seqSzImg);
+       SeqText = new List<icw2meta.ARG_XTextRep>(seqSzImg);
        for(int i=0; i<seqSzImg;i++){
-         SeqText.Add(((M.ARG_XTextRep)null));
+         SeqText.Add(((icw2meta.ARG_XTextRep)null));
          mt.GetARGTag(out tg, out argpos);
-         SeqText[i] = ArgHelper.CreateArgByTag<M.ARG_XTextRep>(tg);
+         SeqText[i] = ArgHelper.CreateArgByTag<icw2meta.ARG_XTextRep>(tg);
          mt.RegisterArg(argpos, SeqText[i]);
          SeqText[i].Unmarshal(mt, srvctx);
         }
@@ -227,7 +227,7 @@ namespace RenmeNia.API.icw2acdia
       IsDuplicateAble = mt.GetTBoolean();
       IsUnresolved = mt.GetTBoolean();
       IOpacity = mt.GetTInteger();
-      SeqSyncElem = mt.GetSequenceId<M.ADClientAble>(srvctx);
+      SeqSyncElem = mt.GetSequenceId<icw2meta.ADClientAble>(srvctx);
       PPosText = mt.GetTPoint();
       PSizeText = mt.GetTPoint();
       IsUpdateAble = mt.GetTBoolean();
@@ -277,10 +277,10 @@ namespace RenmeNia.API.icw2acdia
     /// <param name="obj">Must be of type SrvMemTelegram.</param>
     public override void ResolveReferences(object obj) {
       SrvMemTelegram mt = obj as SrvMemTelegram; 
-      ValDefaultImageRep = (M.ARG_XImageRep)mt.PopReference();
-      ValImageRep = (M.ARG_XImageRep)mt.PopReference();
+      ValDefaultImageRep = (icw2meta.ARG_XImageRep)mt.PopReference();
+      ValImageRep = (icw2meta.ARG_XImageRep)mt.PopReference();
       for(int i=0; SeqImageRep != null && i<SeqImageRep.Count;i++){
-        SeqImageRep[i] = (M.ARG_XImageRep)mt.PopReference();
+        SeqImageRep[i] = (icw2meta.ARG_XImageRep)mt.PopReference();
        }
       for(int i=0; SeqColorRep != null && i<SeqColorRep.Count;i++){
 

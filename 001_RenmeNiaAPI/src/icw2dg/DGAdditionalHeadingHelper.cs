@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using System.Security;
 using System.Security.Cryptography;
 using srv=RenmeNia.API.srv;
-using msgprot=RenmeNia.API.srv.protocol;
+using protocol=RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
 {
@@ -33,7 +33,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       var srvCon = srvCtx.Connection;
       // Header order: object kind, command, sequence id and name, then the login id. The server
       // reads them positionally.
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.CMD, protocol.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGAdditionalHeading);
       reqTel.PutEnum(K_CMD.DGHierCreateOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -48,7 +48,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       // The argument header must come before the marshalled body.
       reqTel.PutARGHeader(cmdArg);
       cmdArg.Marshal(reqTel);
-      var resTel = (msgprot.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
+      var resTel = (protocol.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
       return resTel.GetId<DGAdditionalHeading>(srvCtx);
     }
 
@@ -58,7 +58,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
     public static DGAdditionalHeading DGHierDelete(srv.SrvContext srvCtx, IList<MMMetamodelElement> seqOh) // DGAdditionalHeading
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.CMD, protocol.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGAdditionalHeading);
       reqTel.PutEnum(K_CMD.DGHierDeleteOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       if (seqOh != null) cmdArg.SeqOh.AddRange(seqOh);
       reqTel.PutARGHeader(cmdArg);
       cmdArg.Marshal(reqTel);
-      var resTel = (msgprot.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
+      var resTel = (protocol.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
       return resTel.GetId<DGAdditionalHeading>(srvCtx);
     }
 
@@ -80,7 +80,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
     public static DGAdditionalHeading DGHierMerge(srv.SrvContext srvCtx, IList<MMMetamodelElement> seqOh) // DGAdditionalHeading
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.CMD, protocol.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGAdditionalHeading);
       reqTel.PutEnum(K_CMD.DGHierMergeOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -92,7 +92,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGAdditionalHeadingHelper.cs*/
       if (seqOh != null) cmdArg.SeqOh.AddRange(seqOh);
       reqTel.PutARGHeader(cmdArg);
       cmdArg.Marshal(reqTel);
-      var resTel = (msgprot.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
+      var resTel = (protocol.SrvMemTelegram)srvCon.SendAndReceive(reqTel);
       return resTel.GetId<DGAdditionalHeading>(srvCtx);
     }
     #endregion

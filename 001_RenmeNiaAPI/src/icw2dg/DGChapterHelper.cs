@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using System.Security;
 using System.Security.Cryptography;
 using srv=RenmeNia.API.srv;
-using msgprot=RenmeNia.API.srv.protocol;
+using protocol=RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGChapterHelper.cs*/
 {
@@ -31,7 +31,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGChapterHelper.cs*/
     public static void SetFade(srv.SrvContext srvCtx, IList<ELElement> seq) // void
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.CMD, protocol.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGChapter);
       reqTel.PutEnum(K_CMD.SetFadeOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -52,7 +52,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGChapterHelper.cs*/
     public static void SetNumber(srv.SrvContext srvCtx, IList<ELElement> seq) // void
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.CMD, protocol.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGChapter);
       reqTel.PutEnum(K_CMD.SetNumberOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);
@@ -70,7 +70,7 @@ namespace RenmeNia.API.icw2dg /*RenmeNia.API/DGChapterHelper.cs*/
     public static void SetSuppressHeading(srv.SrvContext srvCtx, IList<ELElement> seq) // void
     {
       var srvCon = srvCtx.Connection;
-      var reqTel = new msgprot.SrvMemTelegram(msgprot.SrvMemTelegram.DataTelType.CMD, msgprot.SrvDataTelegram.DataTelTab.APix);
+      var reqTel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.CMD, protocol.SrvDataTelegram.DataTelTab.APix);
       reqTel.PutEnum(K_VOCL.DGChapter);
       reqTel.PutEnum(K_CMD.SetSuppressHeadingOclCmd);
       reqTel.PutTString(srvCtx.CommandSequenceId);

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using SrvMM = RenmeNia.API.srv.protocol.SrvMemTelegram;
+using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using RenmeNia.API.srv;
-using TCfg = RenmeNia.API.srv.protocol.SrvDataTelegram;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 
@@ -66,7 +65,7 @@ namespace RenmeNia.API.icw2gcdia
         /// </summary>
         public override void Marshal(object obj)
         {
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             if (mm == null) return;
             mm.PutARGTag(this, K_ARGTAG.DynamicLayoutConfiguration);
             mm.PutEnum<K_GCDIA_LAYOUT>(KActLayout); 
@@ -88,7 +87,7 @@ namespace RenmeNia.API.icw2gcdia
         {
             K_ARGTAG KArgTag = K_ARGTAG.NULL;
             int KArgTagIndex = 0;
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             if (mm == null) return;
             KActLayout = mm.GetEnum<K_GCDIA_LAYOUT>(); 
             KNewLayout = mm.GetEnum<K_GCDIA_LAYOUT>(); 
@@ -121,7 +120,7 @@ namespace RenmeNia.API.icw2gcdia
         /// </summary>
         public override void ResolveReferences(object obj)
         {
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             for (int iSeqLayer = 0; SeqLayer != null && iSeqLayer < SeqLayer.Count; iSeqLayer++)
             {
                 if (SeqLayer[iSeqLayer] != null)

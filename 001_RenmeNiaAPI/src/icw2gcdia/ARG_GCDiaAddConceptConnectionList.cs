@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using SrvMM = RenmeNia.API.srv.protocol.SrvMemTelegram;
+using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using RenmeNia.API.srv;
-using TCfg = RenmeNia.API.srv.protocol.SrvDataTelegram;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2gc;
@@ -67,7 +66,7 @@ namespace RenmeNia.API.icw2gcdia
 
         public override void Marshal(object obj)
         {
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             if (mm == null) return;
             mm.PutARGTag(this, K_ARGTAG.GCDiaAddConceptConnectionList);
             // The lists are sent as sequences of ids. The two sequences and the two flags must be
@@ -79,7 +78,7 @@ namespace RenmeNia.API.icw2gcdia
         }
         public override void Unmarshal(object obj, SrvContext srvctx)
         {
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             if (mm == null) return;
             // Unmarshal replaces both lists with the ones read from the telegram and resolves the
             // ids through srvctx.

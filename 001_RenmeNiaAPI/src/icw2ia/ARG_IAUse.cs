@@ -1,7 +1,6 @@
 using System;
-using SrvMM = RenmeNia.API.srv.protocol.SrvMemTelegram;
+using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using RenmeNia.API.srv;
-using TCfg = RenmeNia.API.srv.protocol.SrvDataTelegram;
 using RenmeNia.API.impl;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
@@ -117,7 +116,7 @@ namespace RenmeNia.API.icw2ia
         /// </summary>
         public override void Marshal(object obj)
         {
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             // Any object that is not an SrvMemTelegram is ignored silently, so nothing is written.
             if (mm == null) return;
             // Only Marshal writes the tag. Unmarshal does not read it back, so the caller must
@@ -144,7 +143,7 @@ namespace RenmeNia.API.icw2ia
         /// </summary>
         public override void Unmarshal(object obj, SrvContext srvctx)
         {
-            SrvMM mm = obj as SrvMM;
+            SrvMemTelegram mm = obj as SrvMemTelegram;
             if (mm == null) return;
             HistoryValue = mm.GetTString(); 
             Name = mm.GetTString(); 

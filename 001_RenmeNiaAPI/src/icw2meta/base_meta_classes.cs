@@ -6,13 +6,13 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 //the alias is used to avoid ambiguous objects
-using t1 = RenmeNia.API.impl;
+using impl = RenmeNia.API.impl;
 using RenmeNia.API.icw2pres;
 
 namespace RenmeNia.API.icw2meta
 {
 	/// <exclude/>
-	public class ARG_MMTSOptionViewColumn : t1.SrvMarshalAble<ARG_MMTSOptionViewColumn>
+	public class ARG_MMTSOptionViewColumn : impl.SrvMarshalAble<ARG_MMTSOptionViewColumn>
 	{
 		
 		/// <exclude/>
@@ -88,7 +88,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// The write order here must match unmarshalFromPb field for field, because the block
@@ -107,7 +107,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			// The owner arrives as an id and is resolved against srvctx, so the reading side needs
@@ -127,7 +127,7 @@ namespace RenmeNia.API.icw2meta
 	}
 
 	/// <exclude/>
-	public class ARG_GetMappedTypeOut : t1.SrvMarshalAble<ARG_GetMappedTypeOut>
+	public class ARG_GetMappedTypeOut : impl.SrvMarshalAble<ARG_GetMappedTypeOut>
 	{
 		ELElement ohType = null;
 		/// <exclude/>
@@ -160,7 +160,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// A presence flag is written first because the type may be null; a reader that skips
@@ -175,7 +175,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			bool bool_OhType = pb.GetBoolean();
@@ -191,7 +191,7 @@ namespace RenmeNia.API.icw2meta
 	}
 
 	/// <exclude/>
-	public class ARG_DGCommandProperties : t1.SrvMarshalAble<ARG_DGCommandProperties>
+	public class ARG_DGCommandProperties : impl.SrvMarshalAble<ARG_DGCommandProperties>
 	{
 		/// <exclude/>
 		string name;
@@ -476,7 +476,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// Twenty-five scalar fields come first and both list blocks last, in this order;
@@ -531,7 +531,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			Name = pb.GetString();
@@ -580,7 +580,7 @@ namespace RenmeNia.API.icw2meta
 	}
 
 	/// <exclude/>
-	public class ARG_CopyFormatDlgInitOut : t1.SrvMarshalAble<ARG_CopyFormatDlgInitOut>
+	public class ARG_CopyFormatDlgInitOut : impl.SrvMarshalAble<ARG_CopyFormatDlgInitOut>
 	{
 		/// <exclude/>
 		List<MMStereotype> seqStereo = new List<MMStereotype>();
@@ -625,7 +625,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			{
@@ -657,7 +657,7 @@ namespace RenmeNia.API.icw2meta
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			{

@@ -4,14 +4,14 @@ using RenmeNia.API.srv;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2pres;
 //the alias is used to avoid ambiguous objects
-using t1 = RenmeNia.API.impl;
+using impl = RenmeNia.API.impl;
 using System.Windows;
 using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.icw2pres
 {
 	/// <exclude/>
-	public class ARG_PRTableCell : t1.SrvMarshalAble<ARG_PRTableCell>
+	public class ARG_PRTableCell : impl.SrvMarshalAble<ARG_PRTableCell>
 	{
 		
 		/// <exclude/>
@@ -117,7 +117,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// Cell layout is written as the shared container fields, then coordinate info,
@@ -142,7 +142,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			OhOwner = (ELContainerAble)pb.GetId<ELContainerAble>(srvctx);
@@ -163,7 +163,7 @@ namespace RenmeNia.API.icw2pres
 	}
 
 	/// <exclude/>
-	public class ARG_PRTable : t1.SrvMarshalAble<ARG_PRTable>
+	public class ARG_PRTable : impl.SrvMarshalAble<ARG_PRTable>
 	{
 
 		/// <exclude/>
@@ -323,7 +323,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// The first six values repeat the layout of ARG_MMTSOptionViewColumn, then coordinate
@@ -352,7 +352,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			OhOwner = (ELContainerAble)pb.GetId<ELContainerAble>(srvctx);
@@ -380,7 +380,7 @@ namespace RenmeNia.API.icw2pres
 	}
 
 	/// <exclude/>
-	public class ARG_PRTableColumn : t1.SrvMarshalAble<ARG_PRTableColumn>
+	public class ARG_PRTableColumn : impl.SrvMarshalAble<ARG_PRTableColumn>
 	{
 
 		/// <exclude/>
@@ -466,7 +466,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// Column and row blocks share one layout: owner, sort order, assignment kind,
@@ -485,7 +485,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			OhOwner = (ELContainerAble)pb.GetId<ELContainerAble>(srvctx);
@@ -502,7 +502,7 @@ namespace RenmeNia.API.icw2pres
 	}
 
 	/// <exclude/>
-	public class ARG_PRTableRow : t1.SrvMarshalAble<ARG_PRTableRow>
+	public class ARG_PRTableRow : impl.SrvMarshalAble<ARG_PRTableRow>
 	{
 
 		/// <exclude/>
@@ -588,7 +588,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void marshalToPb(t1.SrvParamBlock pb)
+		public override void marshalToPb(impl.SrvParamBlock pb)
 		{
 
 			// Same field order as ARG_PRTableColumn; any change to one of these layouts has to be
@@ -606,7 +606,7 @@ namespace RenmeNia.API.icw2pres
 		}
 
 		/// <exclude/>
-		public override void unmarshalFromPb(t1.SrvParamBlock pb, SrvContext srvctx)
+		public override void unmarshalFromPb(impl.SrvParamBlock pb, SrvContext srvctx)
 		{
 
 			OhOwner = (ELContainerAble)pb.GetId<ELContainerAble>(srvctx);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RenmeNia.Core;
-using MD = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using RenmeNia.API.icw2acdia;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;

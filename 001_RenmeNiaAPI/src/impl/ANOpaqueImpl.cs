@@ -14,8 +14,6 @@ using RenmeNia.API.icw2gc;
 using System.Collections.Generic;
 using System.Windows;
 using System;
-using Cw = RenmeNia.API;
-using Ci=RenmeNia.API.icw2ac;
 
 namespace RenmeNia.API.impl
 {
@@ -113,7 +111,7 @@ internal static void SetBodyImpl(ANOpaque id, string val)
     attrArg.SeqStrVal.Add(val);
     seqAttr.Add(attrArg);
 
-    Cw.impl.ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, ohElem, seqAttr);
+    ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, ohElem, seqAttr);
 }
 
     /// <summary>
@@ -188,7 +186,7 @@ internal static void SetLanguageImpl(ANOpaque id, string val)
     attrArg.SeqStrVal.Add(val);
     seqAttr.Add(attrArg);
 
-    Cw.impl.ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, ohElem, seqAttr);
+    ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, ohElem, seqAttr);
 }
 
     public List<T> GetInputValue <T>(params  K_CONTROL_OPTION[] behaviourFlags) where T : ANInputPin

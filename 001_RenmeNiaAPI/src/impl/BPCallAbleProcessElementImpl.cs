@@ -20,18 +20,6 @@ using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {
-	using util = RenmeNia.API.util;
-	using elem = RenmeNia.API.icw2elem;
-	using meta = RenmeNia.API.icw2meta;
-	using ac = RenmeNia.API.icw2ac;
-	using bc = RenmeNia.API.icw2bc;
-	using bp = RenmeNia.API.icw2bp;
-	using cl = RenmeNia.API.icw2class;
-	using dm = RenmeNia.API.icw2dm;
-	using gc = RenmeNia.API.icw2gc;
-	using ia = RenmeNia.API.icw2ia;
-	using model = RenmeNia.API.icw2model;
-	using pres = RenmeNia.API.icw2pres;
 
 	using RenmeNia.API.srv;
 	using RenmeNia.Core;

@@ -5,8 +5,8 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
-using L = RenmeNia.Core.Nls;
-using X = RenmeNia.API.util.InoNls;
+using Nls = RenmeNia.Core.Nls;
+using InoNls = RenmeNia.API.util.InoNls;
 //E include
 //E using
 namespace RenmeNia.API.impl
@@ -283,11 +283,11 @@ namespace RenmeNia.API.impl
 				{
 					// Unsorted is refused even though SortIt is already false here; the message
 					// text says the feature is not supported.
-					throw new ArgumentOutOfRangeException("behaviourFlags", X.Msg(L.SrvMsgFeatureNotSupported, item));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, item));
 				}
 				if (item == K_CONTROL_OPTION.SimplePattern)
 				{
-					throw new ArgumentOutOfRangeException("behaviourFlags", X.Msg(L.SrvMsgFeatureNotSupported, item));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, item));
 				}
 			}
 			srvTel.PutARGHeader(arg);
@@ -339,11 +339,11 @@ namespace RenmeNia.API.impl
 				}
 				if (item == K_CONTROL_OPTION.Unsorted)
 				{
-					throw new ArgumentOutOfRangeException("behaviourFlags", X.Msg(L.SrvMsgFeatureNotSupported, item));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, item));
 				}
 				if (item == K_CONTROL_OPTION.SimplePattern)
 				{
-					throw new ArgumentOutOfRangeException("behaviourFlags", X.Msg(L.SrvMsgFeatureNotSupported, item));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, item));
 				}
 			}
 			srvTel.PutARGHeader(arg);

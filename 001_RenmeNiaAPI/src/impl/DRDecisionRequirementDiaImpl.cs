@@ -13,13 +13,8 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.srv;
 using RenmeNia.API.util;
-using M = RenmeNia.API.icw2model;
-using G = RenmeNia.API.icw2gc;
-using C = RenmeNia.API.icw2class;
-using RB = RenmeNia.API;
 using CMD = RenmeNia.API.srv.protocol.SrvMemTelegram;
-using DT = RenmeNia.API.srv.protocol.SrvDataTelegram;
-using SRV = RenmeNia.API.srv;
+using SrvDataTelegram = RenmeNia.API.srv.protocol.SrvDataTelegram;
 
 namespace RenmeNia.API.impl {
 /// <summary>
@@ -42,7 +37,7 @@ where T : DRDiaNode {
 internal static List<T> GetOwnedDecisionRequirementNodeImpl<T>(DRDecisionRequirementDia id, params K_CONTROL_OPTION[] behaviourFlags)
 where T : DRDiaNode {
 	SrvConnection srvConnection = id.Context.Connection;
-	CMD cmd = new CMD(DT.DataTelType.Req, DT.DataTelTab.@return);
+	CMD cmd = new CMD(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
 	cmd.PutEnum(K_VOCL.ELElement);
 	cmd.PutEnum(K_CMD.ViewReq);
 	// Without a login, a null id is written in the login slot rather than the slot being left out.
@@ -109,7 +104,7 @@ public List<DRDiaGroupNode> OwnedGroupNode {
 /// </summary>
 internal static List<DRDiaGroupNode> OwnedGroupNodeImpl(DRDecisionRequirementDia id) {
 	SrvConnection srvConnection = id.Context.Connection;
-	CMD cmd = new CMD(DT.DataTelType.Req, DT.DataTelTab.@return);
+	CMD cmd = new CMD(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
 	cmd.PutEnum(K_VOCL.ELElement);
 	cmd.PutEnum(K_CMD.ViewReq);
 	ADLogin loginId = null;
@@ -2590,7 +2585,7 @@ internal ARG_DRDecisionRequirementDia GetDRDecisionRequirementDia()
 internal static ARG_DRDecisionRequirementDia GetDRDecisionRequirementDiaImpl(DRDecisionRequirementDia id)
 {
 	SrvConnection srvConnection = id.Context.Connection;
-	CMD	cmd = new CMD(DT.DataTelType.Req, DT.DataTelTab.@return);
+	CMD	cmd = new CMD(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
 	cmd.PutEnum(K_VOCL.DRDecisionRequirementDia);
 	cmd.PutEnum(K_CMD.EntModifyReq);
 	ADLogin	loginId = null;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Resources;
-using M2 = RenmeNia.API.icw2meta ;
+using icw2meta = RenmeNia.API.icw2meta ;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.impl;
@@ -117,7 +117,7 @@ public new string QualifiedNamespaceName { get { return ELElementImpl.QualifiedN
 public new string GetElementMappingInformation(bool mode) { return ELElementImpl.GetElementMappingInformationImpl(this, mode); }
 public new string DisplayNameShort { get { return ELElementImpl.DisplayNameShortImpl(this); } }
 public new List<T> GetAssignAbleToVattr<T>(K_VATTR kind, params K_CONTROL_OPTION[] behaviourFlags) where T:ELElement { return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags); }
-public new M2.MM2Classification MetaClassification { get { return ELElementImpl.MetaClassificationImpl(this); } }
+public new icw2meta.MM2Classification MetaClassification { get { return ELElementImpl.MetaClassificationImpl(this); } }
 public new List<T> GetOutViewByM2Attribute<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T:ELObject { return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags); }
 public new List<T> GetOutViewByM2AttributeFollowRType<T>(ELM2Attribute refObj, params K_CONTROL_OPTION[] behaviourFlags) where T:ELElement { return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags); }
 public new List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags); }
@@ -125,7 +125,7 @@ public new List<T> GetRelshipBinDir<T>(params K_CONTROL_OPTION[] behaviourFlags)
 /// Locking works on the unit this property returns, which can be an element other than this one;
 /// LockUnit and UnlockUnit use the same helper and should be used as a pair.
 /// </summary>
-public new M2.ADLockAble UnitToLock { get { return ELElementImpl.UnitToLockImpl(this); } }
+public new icw2meta.ADLockAble UnitToLock { get { return ELElementImpl.UnitToLockImpl(this); } }
 public new ARG_ElementCache GetElementCache() { return ELElementImpl.GetElementCacheImpl(this); }
 /// <summary>
 /// Returns the copy the element helper makes; its concrete type is the one that helper creates.
@@ -134,7 +134,7 @@ public new ELElement DuplicateElement() { return ELElementImpl.DuplicateElementI
 public new void LockUnit() { ELElementImpl.LockUnitImpl(this); }
 public new void UnlockUnit() { ELElementImpl.UnlockUnitImpl(this); }
 public new List<T> GetRelshipBinDirTarget<T>(params K_CONTROL_OPTION[] behaviourFlags) where T:ELRelshipBinDir { return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags); }
-public new M2.MMCreateTemplate CreateTemplateOfInstance { get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); } }
+public new icw2meta.MMCreateTemplate CreateTemplateOfInstance { get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); } }
 public new List<ELValSpecELElement> ValSpecElement { get { return ELElementImpl.ValSpecElementImpl(this); } }
 public new List<ADNElement> NotificationElement { get { return ELElementImpl.NotificationElementImpl(this); } }
 

@@ -3,8 +3,6 @@ namespace RenmeNia.API.impl
   using RenmeNia.API.srv.protocol;
   using RenmeNia.API.icw2meta;
   using RenmeNia.API.icw2elem;
-  using O = RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType;
-  using T = RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab;
   
   /// <summary>
   /// Client-side element that supports localized names. Only the three localized-name members build
@@ -34,7 +32,7 @@ namespace RenmeNia.API.impl
       // The request layout is fixed and the server reads it in this order: vocabulary class,
       // command, login id, element id, then the argument header and body. Reordering the Put calls
       // breaks the request.
-      SrvMemTelegram tel = new SrvMemTelegram(O.DTREQUEST, T.SID); // Data tele requ, app 7, semid
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTREQUEST, SrvDataTelegram.DataTelTab.SID); // Data tele requ, app 7, semid
       tel.PutEnum(K_VOCL.ELElement);
       tel.PutEnum(K_CMD.InfoReq);
       // With no login on the context a null login id is sent. The id slot is still written so the
@@ -82,7 +80,7 @@ namespace RenmeNia.API.impl
     internal static bool HasLocalizedNameImpl(MMLocalizAble id, MM2Locale refObj, string pattern)
     {
       srv.SrvConnection conn = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(O.DTREQUEST, T.SID); // Data tele requ, app 7, semid
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTREQUEST, SrvDataTelegram.DataTelTab.SID); // Data tele requ, app 7, semid
       tel.PutEnum(K_VOCL.ELElement);
       tel.PutEnum(K_CMD.InfoReq);
       ADLogin l = null;
@@ -131,7 +129,7 @@ namespace RenmeNia.API.impl
     internal static ARG_ModifyLocalizedNamesInit GetLocalizedNamesDlgInitImpl(MMLocalizAble id)
     {
       srv.SrvConnection conn = id.Context.Connection;
-      SrvMemTelegram tel = new SrvMemTelegram(O.DTREQUEST, T.SID); // Data tele requ, app 7, semid
+      SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DTREQUEST, SrvDataTelegram.DataTelTab.SID); // Data tele requ, app 7, semid
       tel.PutEnum(K_VOCL.MMLocalizAble);
       tel.PutEnum(K_CMD.GetLocalizedNamesDlgInitReq);
       ADLogin l = null;

@@ -10,7 +10,7 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 
-using rc = RenmeNia.Core.Nls;
+using Nls = RenmeNia.Core.Nls;
 
 namespace RenmeNia.API.impl {
 	/// <summary>
@@ -138,10 +138,10 @@ namespace RenmeNia.API.impl {
 				if (flag == K_CONTROL_OPTION.Unsorted) {
 					// The message names the rejected flag through the localized "feature not
 					// supported" text.
-					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(rc.SrvMsgFeatureNotSupported, flag));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, flag));
 				}
 				if (flag == K_CONTROL_OPTION.SimplePattern) {
-					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(rc.SrvMsgFeatureNotSupported, flag));
+					throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, flag));
 				}
 			}
 			req.PutARGHeader(arg);

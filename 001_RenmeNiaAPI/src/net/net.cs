@@ -3,12 +3,6 @@ using System;
 using System.Net.Sockets;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using N = RenmeNia.API.net;
-using M = RenmeNia.API;
-using QC = System.Security.Cryptography;
-using C = RenmeNia.API.client;
-using S = RenmeNia.API.srv;
-using P = RenmeNia.API.srv.protocol;
 using System.ServiceModel;
 
 namespace RenmeNia.API.net {
