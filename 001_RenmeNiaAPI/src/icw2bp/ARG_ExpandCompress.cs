@@ -1,3 +1,0 @@
-namespace RenmeNia.API.icw2bp
-{
-}
