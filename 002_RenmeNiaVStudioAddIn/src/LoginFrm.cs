@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using RenmeNia.API.srv;
-using FS = RenmeNia.API.icw2elem;
-using FM = RenmeNia.API.icw2meta;
-using FMH = RenmeNia.API.icw2meta.ADModelHelper;
+using icw2meta = RenmeNia.API.icw2meta;
 
-using FILE = System.IO;
 using Microsoft.Win32; 
 
 namespace RenmeNia.VStudio.AddIn
@@ -125,20 +122,20 @@ namespace RenmeNia.VStudio.AddIn
 
                 try
                 {
-                    FM.ARG_ADListLoginOut ad_output = new FM.ARG_ADListLoginOut();
-                    ad_output = FM.ADModelHelper.GetListLogin((SrvContext)data.rep, data.model.Name, data.model.ModelType, cboBenutzer.SelectedItem.ToString());
+                    icw2meta.ARG_ADListLoginOut ad_output = new icw2meta.ARG_ADListLoginOut();
+                    ad_output = icw2meta.ADModelHelper.GetListLogin((SrvContext)data.rep, data.model.Name, data.model.ModelType, cboBenutzer.SelectedItem.ToString());
 
-                    List<FM.ADMdlUser> MdlUserList = ad_output.SeqMdlUser;
+                    List<icw2meta.ADMdlUser> MdlUserList = ad_output.SeqMdlUser;
 
-                    foreach (FM.ADMdlUser mdluser in MdlUserList)
+                    foreach (icw2meta.ADMdlUser mdluser in MdlUserList)
                     {
                         // Only entries whose Name equals the selected text exactly, case included,
                         // contribute roles.
                         if (cboBenutzer.SelectedItem.ToString() == mdluser.Name)
                         {
-                            List<FM.ADUsrRole> rollen = mdluser.UsrRole;
+                            List<icw2meta.ADUsrRole> rollen = mdluser.UsrRole;
 
-                            foreach (FM.ADUsrRole rolle in rollen)
+                            foreach (icw2meta.ADUsrRole rolle in rollen)
                             {
                                 cboRolle.Items.Add(rolle.Name);
                             }

@@ -4,11 +4,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using FS = RenmeNia.API.icw2elem;
-using FM = RenmeNia.API.icw2meta;
-using FMH = RenmeNia.API.icw2meta.ADModelHelper;
+using icw2meta = RenmeNia.API.icw2meta;
 
-using FILE = System.IO;
+using System.IO;
 
 namespace RenmeNia.VStudio.AddIn
 {
@@ -64,7 +62,7 @@ namespace RenmeNia.VStudio.AddIn
             {
                 trvStereotypes.Nodes.Clear();
 
-                foreach (FM.ARG_StereotypeInfo info in data.ListAllStereotypes)
+                foreach (icw2meta.ARG_StereotypeInfo info in data.ListAllStereotypes)
                 {
                     bool found = false;
 
@@ -122,7 +120,7 @@ namespace RenmeNia.VStudio.AddIn
             {
                 foreach (TreeNode box in category.Nodes)
                 {
-                    if (box.Checked) data.DisplayNewStereotypes.Add((FM.ARG_StereotypeInfo)box.Tag);
+                    if (box.Checked) data.DisplayNewStereotypes.Add((icw2meta.ARG_StereotypeInfo)box.Tag);
                 }
             }
 
@@ -213,13 +211,13 @@ namespace RenmeNia.VStudio.AddIn
                     inodir = Environment.GetEnvironmentVariable("INODIR");
                 if (inodir == null)
                     inodir = @"C:\Programme\Innovator\11.1\inodir";
-                else if (inodir == string.Empty || !FILE.Directory.Exists(inodir))
+                else if (inodir == string.Empty || !Directory.Exists(inodir))
                     inodir = @"C:\Programme\Innovator\11.1\inodir";
                 
-                if (!FILE.Directory.Exists(inodir))
+                if (!Directory.Exists(inodir))
                     inodir = @"C:\Programme\Innovator\2010\inodir";
 
-                if (inodir != null && FILE.Directory.Exists(inodir))
+                if (inodir != null && Directory.Exists(inodir))
                 {
                     path = inodir + @"\icons\default\" + imagename;
                     Image image1 = Image.FromFile(path, false);
@@ -232,7 +230,7 @@ namespace RenmeNia.VStudio.AddIn
                 }
                 else return 0;
             }
-            catch (FILE.FileNotFoundException) { return 0; }
+            catch (FileNotFoundException) { return 0; }
             catch (Exception e)
             {
                 MessageBox.Show("Ausnahme: " + e.Message, "Innovator 11 Add-In");
@@ -297,7 +295,7 @@ namespace RenmeNia.VStudio.AddIn
             //Image auslesen
             foreach (TreeNode node in e.Node.Nodes)
             {
-                FM.ARG_StereotypeInfo info = (FM.ARG_StereotypeInfo)node.Tag;
+                icw2meta.ARG_StereotypeInfo info = (icw2meta.ARG_StereotypeInfo)node.Tag;
                 node.SelectedImageIndex = node.ImageIndex = LoadBitmapAndGetIndex(info.BitmapStereo);
             }
         }

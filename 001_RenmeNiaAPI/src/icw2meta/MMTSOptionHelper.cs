@@ -5,7 +5,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.impl;
 
 using RenmeNia.API.icw2elem;
-using ICW2DATATYPE = RenmeNia.API.icw2elem.ICW2DATATYPE;
 
 
 namespace RenmeNia.API.icw2meta

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Array = System.Array;
 using WinPoint = System.Windows.Point;
 
 using RenmeNia.API;

@@ -11,7 +11,6 @@ using RenmeNia.API.srv.protocol;
 using System;
 using System.Collections.Generic;
 
-using Object = System.Object;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2acdia;

@@ -4,7 +4,6 @@ using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 using icw2elem = RenmeNia.API.icw2elem;
 using icw2meta = RenmeNia.API.icw2meta;
-using icw = RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API;

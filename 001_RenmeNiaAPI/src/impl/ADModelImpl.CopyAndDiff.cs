@@ -17,7 +17,6 @@ namespace RenmeNia.API.impl {
     using DataTelType = RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelType;
     using DataTelTab = RenmeNia.API.srv.protocol.SrvDataTelegram.DataTelTab;
   
-    using SrvConnection = RenmeNia.API.srv.SrvConnection;
     using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
   
     using ARG_View = RenmeNia.API.icw2elem.ARG_View;

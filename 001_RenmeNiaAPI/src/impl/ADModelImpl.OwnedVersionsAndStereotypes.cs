@@ -7,11 +7,10 @@ namespace RenmeNia.API.impl
   using System.Collections;
 
   using srv = RenmeNia.API.srv;
-  using impl = RenmeNia.API.impl;
   using icw2meta = RenmeNia.API.icw2meta;
   using icw2elem = RenmeNia.API.icw2elem;
-  using srvprot = RenmeNia.API.srv.protocol;
-  using innonls = RenmeNia.API.util.InoNls;
+  using protocol = RenmeNia.API.srv.protocol;
+  using InoNls = RenmeNia.API.util.InoNls;
   using RenmeNia.Core;
 
   internal partial class ADModelImpl : SrvId, icw2meta.ADModel
@@ -38,7 +37,7 @@ namespace RenmeNia.API.impl
 
       // Every request in this class is a query-execute telegram of type Voc_SQL; only the view
       // argument differs from one to the next.
-      var tel = new srvprot.SrvMemTelegram(srvprot.SrvMemTelegram.DataTelType.Voc_SQL, srvprot.SrvMemTelegram.DataTelTab.QueryExec);
+      var tel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.Voc_SQL, protocol.SrvMemTelegram.DataTelTab.QueryExec);
 
       // put the variable claiming fields
       tel.PutEnum(icw2elem.K_VOCL.ELElement);
@@ -85,14 +84,14 @@ namespace RenmeNia.API.impl
         {
           // ExactReturnType is refused before anything is sent, so an unsupported option never
           // reaches the server.
-          throw new ArgumentOutOfRangeException("behaviourFlags", innonls.Msg(Nls.SrvMsgFeatureNotSupported, v));
+          throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, v));
         }
 
         if (v == icw2elem.K_CONTROL_OPTION.SimplePattern)
         {
           // SimplePattern is refused the same way; the first unsupported flag in the array decides
           // the exception.
-          throw new ArgumentOutOfRangeException("behaviourFlags", innonls.Msg(Nls.SrvMsgFeatureNotSupported, v));
+          throw new ArgumentOutOfRangeException("behaviourFlags", InoNls.Msg(Nls.SrvMsgFeatureNotSupported, v));
         }
 
       }
@@ -127,7 +126,7 @@ namespace RenmeNia.API.impl
     {
       var conn = id.Context.Connection;
 
-      var tel = new srvprot.SrvMemTelegram(srvprot.SrvMemTelegram.DataTelType.Voc_SQL, srvprot.SrvMemTelegram.DataTelTab.QueryExec);
+      var tel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.Voc_SQL, protocol.SrvMemTelegram.DataTelTab.QueryExec);
 
       // put the variable claiming fields
       tel.PutEnum(icw2elem.K_VOCL.ELElement);
@@ -186,7 +185,7 @@ namespace RenmeNia.API.impl
     {
       var conn = id.Context.Connection;
 
-      var tel = new srvprot.SrvMemTelegram(srvprot.SrvMemTelegram.DataTelType.Voc_SQL, srvprot.SrvMemTelegram.DataTelTab.QueryExec);
+      var tel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.Voc_SQL, protocol.SrvMemTelegram.DataTelTab.QueryExec);
 
       // put the variable claiming fields
       tel.PutEnum(icw2elem.K_VOCL.ELElement);
@@ -243,7 +242,7 @@ namespace RenmeNia.API.impl
     {
       var conn = id.Context.Connection;
 
-      var tel = new srvprot.SrvMemTelegram(srvprot.SrvMemTelegram.DataTelType.Voc_SQL, srvprot.SrvMemTelegram.DataTelTab.QueryExec);
+      var tel = new protocol.SrvMemTelegram(protocol.SrvMemTelegram.DataTelType.Voc_SQL, protocol.SrvMemTelegram.DataTelTab.QueryExec);
 
       // put the variable claiming fields
       tel.PutEnum(icw2elem.K_VOCL.ELElement);

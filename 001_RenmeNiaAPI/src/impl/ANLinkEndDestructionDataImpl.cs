@@ -1,5 +1,4 @@
 namespace RenmeNia.API.impl {
-	using interfaces = RenmeNia.API;
 	#region IcwMetaId;EntityStructure;NotImplementedElementList
 	using RenmeNia.API.icw2ac;
 	using RenmeNia.API.icw2class;
@@ -18,7 +17,7 @@ namespace RenmeNia.API.impl {
 	/// and the DestroyAt pin have their own server calls. Every other member forwards to the shared
 	/// helper of the interface that declares it, passing this proxy as the element id.
 	/// </summary>
-	internal class ANLinkEndDestructionDataImpl : SrvId, interfaces.icw2ac.ANLinkEndDestructionData, ELContAsgnAble, ELUUIDAble {
+	internal class ANLinkEndDestructionDataImpl : SrvId, icw2ac.ANLinkEndDestructionData, ELContAsgnAble, ELUUIDAble {
 		#region Attribute
 		/// <summary>
 		/// Each get or set is a server round trip; the value is never cached in this object.
@@ -32,8 +31,8 @@ namespace RenmeNia.API.impl {
 		/// Static so that the shared helpers can call it with any object that implements the
 		/// interface, not only with this proxy class.
 		/// </summary>
-		internal static bool IsRemoveDuplicatesImpl(interfaces.icw2ac.ANLinkEndDestructionData id) {
-			interfaces.srv.SrvConnection cnx = id.Context.Connection;
+		internal static bool IsRemoveDuplicatesImpl(icw2ac.ANLinkEndDestructionData id) {
+			srv.SrvConnection cnx = id.Context.Connection;
 			// When the context is a Model with a login, the flag is read from the full entity
 			// record fetched by GetANLinkEndDestructionDataImpl. Any other context asks the server
 			// for this one attribute through an info request instead.
@@ -48,7 +47,7 @@ namespace RenmeNia.API.impl {
 			outTel.PutEnum<K_CMD>(K_CMD.InfoReq);
 			// With no login, a null login id is still written. This keeps the field positions the
 			// same for sessions that are not logged in.
-			interfaces.icw2meta.ADLogin adLoginId = null;
+			icw2meta.ADLogin adLoginId = null;
 			if (id.Context.Login != null) {
 				adLoginId = id.Context.Login.AsExcellence.LoginId;
 			}
@@ -81,7 +80,7 @@ namespace RenmeNia.API.impl {
 		/// one-element unit with a single attribute change, so it follows the same server handling
 		/// as every other attribute edit.
 		/// </summary>
-		internal static void RemoveDuplicatesImpl(interfaces.icw2ac.ANLinkEndDestructionData id, bool val) {
+		internal static void RemoveDuplicatesImpl(icw2ac.ANLinkEndDestructionData id, bool val) {
 			List<ELElement> unit = new List<ELElement>();
 			List<ARG_ModifyByM2Attr> attrArg = new List<ARG_ModifyByM2Attr>();
 			ARG_ModifyByM2Attr ma0 = new ARG_ModifyByM2Attr();
@@ -104,7 +103,7 @@ namespace RenmeNia.API.impl {
 		/// Read-only here; the relationship is only read through this proxy. The value is null when
 		/// the server reports no pin.
 		/// </summary>
-		public interfaces.icw2ac.ANInputPin DestroyAt {
+		public icw2ac.ANInputPin DestroyAt {
 			get { return DestroyAtImpl(this); }
 		}
 		
@@ -112,12 +111,12 @@ namespace RenmeNia.API.impl {
 		/// Reads the input pin that gives the destroyed link end, using a view request against this
 		/// element.
 		/// </summary>
-		internal static interfaces.icw2ac.ANInputPin DestroyAtImpl(interfaces.icw2ac.ANLinkEndDestructionData id) {
-			interfaces.srv.SrvConnection cnx = id.Context.Connection;
+		internal static icw2ac.ANInputPin DestroyAtImpl(icw2ac.ANLinkEndDestructionData id) {
+			srv.SrvConnection cnx = id.Context.Connection;
 			SrvMemTelegram outTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.tab70);
 			outTel.PutEnum<K_VOCL>(K_VOCL.ELElement);
 			outTel.PutEnum<K_CMD>(K_CMD.ViewReq);
-			interfaces.icw2meta.ADLogin adLoginId = null;
+			icw2meta.ADLogin adLoginId = null;
 			if (id.Context.Login != null) {
 				adLoginId = id.Context.Login.AsExcellence.LoginId;
 			}
@@ -134,7 +133,7 @@ namespace RenmeNia.API.impl {
 			outTel.PutARGHeader(vi0);
 			vi0.Marshal(outTel);
 			SrvMemTelegram inTel = (SrvMemTelegram)cnx.SendAndReceive(outTel);
-			interfaces.icw2ac.ANInputPin result = null;
+			icw2ac.ANInputPin result = null;
 			// The reply is read as a sequence even though DestroyAt is a single reference. The ids
 			// are resolved in this element's context.
 			List<ANInputPin> retSeq = inTel.GetSequenceId<ANInputPin>(id.Context);
@@ -151,16 +150,16 @@ namespace RenmeNia.API.impl {
 		/// Link end members (Value, GetQualifier, End, OwnerAction) come from the general link end
 		/// data helpers. This element shares those with other link end data kinds.
 		/// </summary>
-		public interfaces.icw2ac.ANInputPin Value {
+		public icw2ac.ANInputPin Value {
 			get { return ANLinkEndDataImpl.ValueImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2ac.ANQualifierValue> GetQualifier(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
+		public System.Collections.Generic.List<icw2ac.ANQualifierValue> GetQualifier(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) {
 			return ANLinkEndDataImpl.GetQualifierImpl(this, behaviourFlags);
 		}
-		public interfaces.icw2class.CLProperty End {
+		public icw2class.CLProperty End {
 			get { return ANLinkEndDataImpl.EndImpl(this); }
 		}
-		public interfaces.icw2ac.ANLink OwnerAction {
+		public icw2ac.ANLink OwnerAction {
 			get { return ANLinkEndDataImpl.OwnerActionImpl(this); }
 		}
 		/// <summary>
@@ -177,43 +176,43 @@ namespace RenmeNia.API.impl {
 		public string DataModelName {
 			get { return MEModelElementImpl.DataModelNameImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.MMStereotype> GetContentStereotypeByClass(System.Type kind) {
+		public System.Collections.Generic.List<icw2meta.MMStereotype> GetContentStereotypeByClass(System.Type kind) {
 			return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.MMCreateTemplate> GetCreateTemplateByClass(System.Type kind) {
+		public System.Collections.Generic.List<icw2meta.MMCreateTemplate> GetCreateTemplateByClass(System.Type kind) {
 			return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind);
 		}
-		public interfaces.icw2meta.MMStereotype GetFirstValidContentStereotype(System.Type kind) {
+		public icw2meta.MMStereotype GetFirstValidContentStereotype(System.Type kind) {
 			return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.MMTypeSystem> KnownTypeSystems {
+		public System.Collections.Generic.List<icw2meta.MMTypeSystem> KnownTypeSystems {
 			get { return MEModelElementImpl.KnownTypeSystemsImpl(this); }
 		}
-		public System.Collections.Generic.List<T> GetModelElement<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2model.MEModelElement {
+		public System.Collections.Generic.List<T> GetModelElement<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2model.MEModelElement {
 			return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetPresContext<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2pres.PRPresContext {
+		public System.Collections.Generic.List<T> GetPresContext<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRPresContext {
 			return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags);
 		}
-		public interfaces.icw2model.MEPackage DataModel {
+		public icw2model.MEPackage DataModel {
 			get { return MEModelElementImpl.DataModelImpl(this); }
 		}
-		public string GetPresetMapping(interfaces.icw2elem.K_ADMODEL item) {
+		public string GetPresetMapping(icw2elem.K_ADMODEL item) {
 			return MEModelElementImpl.GetPresetMappingImpl(this, item);
 		}
 		public void BuildProxyConnection(string proxyBuildInformation, string mappingName) {
 			MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName);
 		}
-		public System.Collections.Generic.List<T> GetPRPresContent<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2pres.PRPresContent {
+		public System.Collections.Generic.List<T> GetPRPresContent<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRPresContent {
 			return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<interfaces.icw2ac.ACPartition> ActivityPartition {
+		public System.Collections.Generic.List<icw2ac.ACPartition> ActivityPartition {
 			get { return MEModelElementImpl.ActivityPartitionImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2ia.IAConsider> Consider {
+		public System.Collections.Generic.List<icw2ia.IAConsider> Consider {
 			get { return MEModelElementImpl.ConsiderImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2ia.IAIgnore> Ignore {
+		public System.Collections.Generic.List<icw2ia.IAIgnore> Ignore {
 			get { return MEModelElementImpl.IgnoreImpl(this); }
 		}
 		/// <summary>
@@ -224,114 +223,114 @@ namespace RenmeNia.API.impl {
 			get { return ELContAsgnAbleImpl.ContSortOrderImpl(this); }
 			set { ELContAsgnAbleImpl.SetContSortOrderImpl(this, value); }
 		}
-		public interfaces.icw2elem.K_CONTASGN AsgnKind {
+		public icw2elem.K_CONTASGN AsgnKind {
 			get { return ELContAsgnAbleImpl.AsgnKindImpl(this); }
 			set { ELContAsgnAbleImpl.SetAsgnKindImpl(this, value); }
 		}
-		public bool IsTransitiveChildOf(interfaces.icw2elem.ELContainerAble refObj) {
+		public bool IsTransitiveChildOf(icw2elem.ELContainerAble refObj) {
 			return ELContAsgnAbleImpl.IsTransitiveChildOfImpl(this, refObj);
 		}
-		public System.Collections.Generic.List<T> GetOwnerTransitive<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContainerAble {
+		public System.Collections.Generic.List<T> GetOwnerTransitive<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContainerAble {
 			return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetSelfAndOwnerTransitive<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContainerAble {
+		public System.Collections.Generic.List<T> GetSelfAndOwnerTransitive<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContainerAble {
 			return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
 		}
-		public interfaces.icw2elem.ELElement VersionRoot {
+		public icw2elem.ELElement VersionRoot {
 			get { return ELContAsgnAbleImpl.VersionRootImpl(this); }
 		}
-		public interfaces.icw2elem.ELContainerAble GetFirstOwnerWhichIsConformTo(System.Type kind) {
+		public icw2elem.ELContainerAble GetFirstOwnerWhichIsConformTo(System.Type kind) {
 			return ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl(this, kind);
 		}
 		/// <summary>
 		/// Setting Owner moves the element to another container through the shared helper.
 		/// </summary>
-		public interfaces.icw2elem.ELContainerAble Owner {
+		public icw2elem.ELContainerAble Owner {
 			get { return ELContAsgnAbleImpl.OwnerImpl(this); }
 			set { ELContAsgnAbleImpl.SetOwnerImpl(this, value); }
 		}
-		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDown<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContAsgnAble {
+		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDown<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble {
 			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContAsgnAble {
+		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble {
 			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
 		}
-		public interfaces.icw2elem.ELContainerAble GetRedirectedModelContainer(interfaces.icw2meta.MM2Classification refObj) {
+		public icw2elem.ELContainerAble GetRedirectedModelContainer(icw2meta.MM2Classification refObj) {
 			return ELContainerAbleImpl.GetRedirectedModelContainerImpl(this, refObj);
 		}
-		public System.Collections.Generic.List<T> GetSelfAndOwnedElement<T>(System.Nullable<interfaces.icw2elem.K_CONTASGN> kind, params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContAsgnAble {
+		public System.Collections.Generic.List<T> GetSelfAndOwnedElement<T>(System.Nullable<icw2elem.K_CONTASGN> kind, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble {
 			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(this, kind, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDown<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContAsgnAble {
+		public System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDown<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble {
 			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTarget<T>(interfaces.icw2elem.ELElement refObj, params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELRelshipBinDir {
+		public System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTarget<T>(icw2elem.ELElement refObj, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir {
 			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(this, refObj, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContAsgnAble {
+		public System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDown<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble {
 			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
 		}
 		public System.Collections.Generic.List<ARG_ElemNameIcon> GetSortedContents(System.Type item) {
 			return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
 		}
-		public void SortContents(IList<interfaces.icw2elem.ELElement> seq) {
+		public void SortContents(IList<icw2elem.ELElement> seq) {
 			ELContainerAbleImpl.SortContentsImpl(this, seq);
 		}
-		public System.Collections.Generic.List<T> GetOwnedElement<T>(System.Nullable<interfaces.icw2elem.K_CONTASGN> kind, params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELContAsgnAble {
+		public System.Collections.Generic.List<T> GetOwnedElement<T>(System.Nullable<icw2elem.K_CONTASGN> kind, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble {
 			return ELContainerAbleImpl.GetOwnedElementImpl<T>(this, kind, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetRelshipBinDirSource<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELRelshipBinDir {
+		public System.Collections.Generic.List<T> GetRelshipBinDirSource<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir {
 			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetClientDependency<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELDependency {
+		public System.Collections.Generic.List<T> GetClientDependency<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELDependency {
 			return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
 		}
 		public int ClientKind {
 			get { return ADClientAbleImpl.ClientKindImpl(this); }
 		}
-		public System.Collections.Generic.List<T> GetLogic<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble {
+		public System.Collections.Generic.List<T> GetLogic<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : ADClientAble {
 			return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
 		}
-		public interfaces.icw2pres.PRPresContext PresentationContext {
+		public icw2pres.PRPresContext PresentationContext {
 			get { return ADClientAbleImpl.PresentationContextImpl(this); }
 		}
 		public System.Collections.Generic.List<ARG_AnnotationNode> GetAnnotationTree() {
 			return ADClientAbleImpl.GetAnnotationTreeImpl(this);
 		}
-		public interfaces.icw2meta.ARG_ConfigClientJumpOut GetConfigClientJump(interfaces.icw2meta.MMProfile ohProfile, interfaces.icw2meta.ADClientAble ohMeta, interfaces.icw2elem.K_CTREE kCTree, System.Boolean isReverse) {
+		public icw2meta.ARG_ConfigClientJumpOut GetConfigClientJump(icw2meta.MMProfile ohProfile, icw2meta.ADClientAble ohMeta, icw2elem.K_CTREE kCTree, System.Boolean isReverse) {
 			return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
 		}
-		public interfaces.icw2meta.ARG_ConfigClientProfileListOut GetConfigClientProfileList(interfaces.icw2elem.K_CTREE kCTree) {
+		public icw2meta.ARG_ConfigClientProfileListOut GetConfigClientProfileList(icw2elem.K_CTREE kCTree) {
 			return ADClientAbleImpl.GetConfigClientProfileListImpl(this, kCTree);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ARG_FindProfileContentOut> GetFindProfileContent(interfaces.icw2elem.K_CTREE kCTree, System.String strPattern, System.Boolean isCaseSensitive, interfaces.icw2meta.MM2Class ohM2Class) {
+		public System.Collections.Generic.List<icw2meta.ARG_FindProfileContentOut> GetFindProfileContent(icw2elem.K_CTREE kCTree, System.String strPattern, System.Boolean isCaseSensitive, icw2meta.MM2Class ohM2Class) {
 			return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class);
 		}
-		public interfaces.icw2meta.ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
+		public icw2meta.ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() {
 			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this);
 		}
-		public interfaces.icw2meta.ARG_ADStatusInfoOut GetStatusInfo(IList<interfaces.icw2elem.K_STATUSLINE> seqMode) {
+		public icw2meta.ARG_ADStatusInfoOut GetStatusInfo(IList<icw2elem.K_STATUSLINE> seqMode) {
 			return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
 		}
-		public interfaces.icw2meta.ARG_XBrowserJumpContextOut GetXBrowserJumpContext(interfaces.icw2elem.K_CLIENT_LOCATION kLocation, interfaces.icw2meta.ADClientAble ohContext) {
+		public icw2meta.ARG_XBrowserJumpContextOut GetXBrowserJumpContext(icw2elem.K_CLIENT_LOCATION kLocation, icw2meta.ADClientAble ohContext) {
 			return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
 		}
-		public interfaces.icw2meta.ARG_XBrowserJumpOut GetXBrowserJump(interfaces.icw2elem.K_CLIENT_LOCATION kLocation) {
+		public icw2meta.ARG_XBrowserJumpOut GetXBrowserJump(icw2elem.K_CLIENT_LOCATION kLocation) {
 			return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation);
 		}
 		public void ModifyExpressionDlg(System.String item) {
 			ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ADAnnotation> Annotation {
+		public System.Collections.Generic.List<icw2meta.ADAnnotation> Annotation {
 			get { return ADClientAbleImpl.AnnotationImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2model.MESection> Section {
+		public System.Collections.Generic.List<icw2model.MESection> Section {
 			get { return ADClientAbleImpl.SectionImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2pres.PRAnalysisDia> StartAnalysisDia {
+		public System.Collections.Generic.List<icw2pres.PRAnalysisDia> StartAnalysisDia {
 			get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2pres.PRAnalysisDia> EndAnalysisDia {
+		public System.Collections.Generic.List<icw2pres.PRAnalysisDia> EndAnalysisDia {
 			get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
 		}
 		/// <summary>
@@ -382,28 +381,28 @@ namespace RenmeNia.API.impl {
 		public System.String DisplayNameShort {
 			get { return ELElementImpl.DisplayNameShortImpl(this); }
 		}
-		public System.Collections.Generic.List<T> GetAssignAbleToVattr<T>(interfaces.icw2elem.K_VATTR kind, params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELElement {
+		public System.Collections.Generic.List<T> GetAssignAbleToVattr<T>(icw2elem.K_VATTR kind, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElement {
 			return ELElementImpl.GetAssignAbleToVattrImpl<T>(this, kind, behaviourFlags);
 		}
-		public interfaces.icw2meta.MM2Classification MetaClassification {
+		public icw2meta.MM2Classification MetaClassification {
 			get { return ELElementImpl.MetaClassificationImpl(this); }
 		}
-		public System.Collections.Generic.List<T> GetOutViewByM2Attribute<T>(interfaces.icw2elem.ELM2Attribute refObj, params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELObject {
+		public System.Collections.Generic.List<T> GetOutViewByM2Attribute<T>(icw2elem.ELM2Attribute refObj, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELObject {
 			return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetOutViewByM2AttributeFollowRType<T>(interfaces.icw2elem.ELM2Attribute refObj, params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELElement {
+		public System.Collections.Generic.List<T> GetOutViewByM2AttributeFollowRType<T>(icw2elem.ELM2Attribute refObj, params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElement {
 			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj, behaviourFlags);
 		}
-		public System.Collections.Generic.List<T> GetRelshipBinDir<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELRelshipBinDir {
+		public System.Collections.Generic.List<T> GetRelshipBinDir<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir {
 			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
 		}
-		public interfaces.icw2meta.ADLockAble UnitToLock {
+		public icw2meta.ADLockAble UnitToLock {
 			get { return ELElementImpl.UnitToLockImpl(this); }
 		}
-		public interfaces.icw2elem.ARG_ElementCache GetElementCache() {
+		public icw2elem.ARG_ElementCache GetElementCache() {
 			return ELElementImpl.GetElementCacheImpl(this);
 		}
-		public interfaces.icw2elem.ELElement DuplicateElement() {
+		public icw2elem.ELElement DuplicateElement() {
 			return ELElementImpl.DuplicateElementImpl(this);
 		}
 		/// <summary>
@@ -416,97 +415,97 @@ namespace RenmeNia.API.impl {
 		public void UnlockUnit() {
 			ELElementImpl.UnlockUnitImpl(this);
 		}
-		public System.Collections.Generic.List<T> GetRelshipBinDirTarget<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELRelshipBinDir {
+		public System.Collections.Generic.List<T> GetRelshipBinDirTarget<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir {
 			return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
 		}
-		public interfaces.icw2meta.MMCreateTemplate CreateTemplateOfInstance {
+		public icw2meta.MMCreateTemplate CreateTemplateOfInstance {
 			get { return ELElementImpl.CreateTemplateOfInstanceImpl(this); }
 		}
 		public System.Collections.Generic.List<ELValSpecELElement> ValSpecElement {
 			get { return ELElementImpl.ValSpecElementImpl(this); }
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ADNElement> NotificationElement {
+		public System.Collections.Generic.List<icw2meta.ADNElement> NotificationElement {
 			get { return ELElementImpl.NotificationElementImpl(this); }
 		}
 		public System.String MetaName {
 			get { return ELObjectImpl.MetaNameImpl(this); }
 		}
-		public System.String GetSInfoByM2Attribute(interfaces.icw2elem.ELM2Attribute refObj) {
+		public System.String GetSInfoByM2Attribute(icw2elem.ELM2Attribute refObj) {
 			return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj);
 		}
-		public System.String GetSInfoByVAttr(interfaces.icw2elem.K_VATTR kind) {
+		public System.String GetSInfoByVAttr(icw2elem.K_VATTR kind) {
 			return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
 		}
-		public int GetVLInfoByM2Attribute(interfaces.icw2elem.ELM2Attribute refObj) {
+		public int GetVLInfoByM2Attribute(icw2elem.ELM2Attribute refObj) {
 			return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
 		}
-		public int GetVLInfoByVAttr(interfaces.icw2elem.K_VATTR kind) {
+		public int GetVLInfoByVAttr(icw2elem.K_VATTR kind) {
 			return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
 		}
-		public bool HasRead(interfaces.icw2meta.ADUsrRole refObj) {
+		public bool HasRead(icw2meta.ADUsrRole refObj) {
 			return ELObjectImpl.HasReadImpl(this, refObj);
 		}
-		public interfaces.icw2elem.ELObject GetInViewByM2Attribute(interfaces.icw2elem.ELM2Attribute refObj) {
+		public icw2elem.ELObject GetInViewByM2Attribute(icw2elem.ELM2Attribute refObj) {
 			return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
 		}
-		public interfaces.icw2elem.ELM2Class MetaClass {
+		public icw2elem.ELM2Class MetaClass {
 			get { return ELObjectImpl.MetaClassImpl(this); }
 		}
-		public interfaces.icw2meta.ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(interfaces.icw2elem.K_VATTR kVAttr, System.Type kVOcl, System.Boolean isExact) {
+		public icw2meta.ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(icw2elem.K_VATTR kVAttr, System.Type kVOcl, System.Boolean isExact) {
 			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl(this, kVAttr, kVOcl, isExact);
 		}
-		public interfaces.icw2meta.ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(interfaces.icw2elem.ELM2Class ohFolder, interfaces.icw2elem.K_CONTASGN role, System.Type kVOcl, interfaces.icw2elem.K_VATTR kVAttr) {
+		public icw2meta.ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(icw2elem.ELM2Class ohFolder, icw2elem.K_CONTASGN role, System.Type kVOcl, icw2elem.K_VATTR kVAttr) {
 			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
 		}
-		public interfaces.icw2meta.ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(interfaces.icw2elem.ELM2Class ohFolder, interfaces.icw2elem.K_CONTASGN role, System.Type kVOcl, interfaces.icw2elem.K_VATTR kVAttr) {
+		public icw2meta.ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(icw2elem.ELM2Class ohFolder, icw2elem.K_CONTASGN role, System.Type kVOcl, icw2elem.K_VATTR kVAttr) {
 			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(this, ohFolder, role, kVOcl, kVAttr);
 		}
-		public interfaces.icw2meta.ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
+		public icw2meta.ARG_ModifyNameDlgInit GetModifyNameDlgInit() {
 			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl(this);
 		}
-		public interfaces.icw2elem.ARG_DeleteReq GetTabCellModifyDelete(interfaces.icw2meta.MM2TypedElement ohCell, System.String strValue, IList<ADClientAble> seqValue) {
+		public icw2elem.ARG_DeleteReq GetTabCellModifyDelete(icw2meta.MM2TypedElement ohCell, System.String strValue, IList<ADClientAble> seqValue) {
 			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
 		}
-		public interfaces.icw2meta.ARG_TabCellObjectList GetTabCellObjectList(interfaces.icw2meta.MM2TypedElement ohCell, System.String strPattern, System.Boolean withName) {
+		public icw2meta.ARG_TabCellObjectList GetTabCellObjectList(icw2meta.MM2TypedElement ohCell, System.String strPattern, System.Boolean withName) {
 			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName);
 		}
-		public interfaces.icw2meta.ARG_TabCell GetTabCell(interfaces.icw2elem.ELElement item) {
+		public icw2meta.ARG_TabCell GetTabCell(icw2elem.ELElement item) {
 			return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item);
 		}
-		public interfaces.icw2meta.ARG_TabCellObjectList GetTabCreateTemplateObjectList(interfaces.icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, interfaces.icw2elem.K_VATTR kVAttr, System.String strPattern, System.Boolean withName) {
+		public icw2meta.ARG_TabCellObjectList GetTabCreateTemplateObjectList(icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, icw2elem.K_VATTR kVAttr, System.String strPattern, System.Boolean withName) {
 			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate(System.Type kVOcl, System.Boolean isExact, interfaces.icw2elem.K_VATTR kVAttr, System.String strType, System.String strAttr, interfaces.icw2meta.ADClientAble ohElem, System.Boolean hasVAttrSecond, System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText) {
+		public System.Collections.Generic.List<icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate(System.Type kVOcl, System.Boolean isExact, icw2elem.K_VATTR kVAttr, System.String strType, System.String strAttr, icw2meta.ADClientAble ohElem, System.Boolean hasVAttrSecond, System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText) {
 			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ARG_TabType> GetTabElementRelshipTypeList() {
+		public System.Collections.Generic.List<icw2meta.ARG_TabType> GetTabElementRelshipTypeList() {
 			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
 		}
-		public interfaces.icw2meta.ARG_TabElement GetTabElement(System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText, IList<MM2TypedElement> seqPropHidden) {
+		public icw2meta.ARG_TabElement GetTabElement(System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText, IList<MM2TypedElement> seqPropHidden) {
 			return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
 		}
-		public interfaces.icw2meta.ARG_TabElementRowList GetTabElementRowList(System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText, IList<MM2TypedElement> seqPropHidden) {
+		public icw2meta.ARG_TabElementRowList GetTabElementRowList(System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText, IList<MM2TypedElement> seqPropHidden) {
 			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ARG_TabType> GetTabElementRowTypeList() {
+		public System.Collections.Generic.List<icw2meta.ARG_TabType> GetTabElementRowTypeList() {
 			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
 		}
-		public interfaces.icw2meta.ARG_TabRowList GetTabRelshipList(System.Type kVOcl, System.Boolean isExact, interfaces.icw2elem.K_VATTR kVAttr, System.String strType, System.String strAttr, interfaces.icw2meta.ADClientAble ohElem, System.Boolean hasVAttrSecond, System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText) {
+		public icw2meta.ARG_TabRowList GetTabRelshipList(System.Type kVOcl, System.Boolean isExact, icw2elem.K_VATTR kVAttr, System.String strType, System.String strAttr, icw2meta.ADClientAble ohElem, System.Boolean hasVAttrSecond, System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText) {
 			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
 		}
-		public interfaces.icw2meta.ARG_TabRowList GetTabRowList(System.Type kVOcl, System.Boolean isExact, interfaces.icw2elem.K_VATTR kVAttr, System.String strType, System.String strAttr, interfaces.icw2meta.ADClientAble ohElem, System.Boolean hasVAttrSecond, System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText) {
+		public icw2meta.ARG_TabRowList GetTabRowList(System.Type kVOcl, System.Boolean isExact, icw2elem.K_VATTR kVAttr, System.String strType, System.String strAttr, icw2meta.ADClientAble ohElem, System.Boolean hasVAttrSecond, System.Boolean wantColor, System.String strColorLabel, System.Boolean wantText) {
 			return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText);
 		}
-		public interfaces.icw2meta.ARG_XTabElementContentOut GetXTabElementContent(System.Boolean wantColor, System.String strColorLabel, System.Boolean wantTemplate, IList<System.Type> seqType) {
+		public icw2meta.ARG_XTabElementContentOut GetXTabElementContent(System.Boolean wantColor, System.String strColorLabel, System.Boolean wantTemplate, IList<System.Type> seqType) {
 			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
 		}
 		public void F2ModifyByM2Attr(IList<ARG_VAttrStringValue> seq) {
 			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
 		}
-		public void TabCellModify(interfaces.icw2meta.MM2TypedElement ohCell, System.String strValue, IList<ADClientAble> seqValue) {
+		public void TabCellModify(icw2meta.MM2TypedElement ohCell, System.String strValue, IList<ADClientAble> seqValue) {
 			ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
 		}
-		public System.Collections.Generic.List<interfaces.icw2meta.ADClientAble> TabCreateTemplate(interfaces.icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, interfaces.icw2elem.K_VATTR kVAttr, IList<ADClientAble> seqElem) {
+		public System.Collections.Generic.List<icw2meta.ADClientAble> TabCreateTemplate(icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl, icw2elem.K_VATTR kVAttr, IList<ADClientAble> seqElem) {
 			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
 		}
 		public void TabElementModify(IList<ARG_TabCellModify> seqCell) {
@@ -523,13 +522,13 @@ namespace RenmeNia.API.impl {
 		public System.String InnoRef {
 			get { return ELUUIDAbleImpl.InnoRefImpl(this); }
 		}
-		public interfaces.icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
+		public icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() {
 			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this);
 		}
-		public System.Collections.Generic.List<interfaces.icw2elem.ELTranslatedValue> TranslatedValue {
+		public System.Collections.Generic.List<icw2elem.ELTranslatedValue> TranslatedValue {
 			get { return ELUUIDAbleImpl.TranslatedValueImpl(this); }
 		}
-		public System.Collections.Generic.List<T> GetNotToTranslateAttribute<T>(params interfaces.icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : interfaces.icw2elem.ELM2Attribute {
+		public System.Collections.Generic.List<T> GetNotToTranslateAttribute<T>(params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELM2Attribute {
 			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
 		}
 		#endregion HallOfInterfaces
@@ -538,7 +537,7 @@ namespace RenmeNia.API.impl {
 		/// Instance shortcut to the static full-record fetch. It returns null when the server sends
 		/// no record.
 		/// </summary>
-		internal interfaces.icw2ac.ARG_ANLinkEndDestructionData GetANLinkEndDestructionData() {
+		internal icw2ac.ARG_ANLinkEndDestructionData GetANLinkEndDestructionData() {
 			return GetANLinkEndDestructionDataImpl(this);
 		}
 		#endregion Implementations
@@ -546,27 +545,27 @@ namespace RenmeNia.API.impl {
 		/// Fetches the complete attribute record of this element in one round trip. The request is
 		/// tagged with this element's own vocabulary class rather than the generic ELElement class.
 		/// </summary>
-		internal static interfaces.icw2ac.ARG_ANLinkEndDestructionData GetANLinkEndDestructionDataImpl(interfaces.icw2ac.ANLinkEndDestructionData id) {
-			interfaces.srv.SrvConnection cnx = id.Context.Connection;
+		internal static icw2ac.ARG_ANLinkEndDestructionData GetANLinkEndDestructionDataImpl(icw2ac.ANLinkEndDestructionData id) {
+			srv.SrvConnection cnx = id.Context.Connection;
 			SrvMemTelegram outTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.DataReq, SrvDataTelegram.DataTelTab.tab70);
-			outTel.PutEnum<interfaces.icw2elem.K_VOCL>(K_VOCL.ANLinkEndDestructionData);
+			outTel.PutEnum<icw2elem.K_VOCL>(K_VOCL.ANLinkEndDestructionData);
 			// The entity modify request command is used here to read the whole record; nothing is
 			// changed by this call.
-			outTel.PutEnum<interfaces.icw2elem.K_CMD>(K_CMD.EntModifyReq);
-			interfaces.icw2meta.ADLogin adLoginId = null;
+			outTel.PutEnum<icw2elem.K_CMD>(K_CMD.EntModifyReq);
+			icw2meta.ADLogin adLoginId = null;
 			if (id.Context.Login != null) {
 				adLoginId = id.Context.Login.AsExcellence.LoginId;
 			}
-			outTel.PutId<interfaces.icw2meta.ADLogin>(adLoginId);
-			outTel.PutId<interfaces.icw2ac.ANLinkEndDestructionData>(id);
+			outTel.PutId<icw2meta.ADLogin>(adLoginId);
+			outTel.PutId<icw2ac.ANLinkEndDestructionData>(id);
 			SrvMemTelegram inTel = (SrvMemTelegram)cnx.SendAndReceive(outTel);
-			interfaces.icw2ac.ARG_ANLinkEndDestructionData result = null;
+			icw2ac.ARG_ANLinkEndDestructionData result = null;
 			int argId;
-			interfaces.icw2elem.K_ARGTAG argTag;
+			icw2elem.K_ARGTAG argTag;
 			// Without an argument header, the method returns null and no record is built. Callers
 			// must allow for a null result.
 			if (inTel.GetARGHeader(out argTag, out argId)) {
-				result = new interfaces.icw2ac.ARG_ANLinkEndDestructionData();
+				result = new icw2ac.ARG_ANLinkEndDestructionData();
 				// The record is registered under its argument id before it is unmarshalled, so
 				// references inside the reply that point back to this id can find it.
 				inTel.RegisterArg(argId, result);
@@ -582,15 +581,15 @@ namespace RenmeNia.API.impl {
 		/// The internal members below expose the generic tree, dialog, info and view helpers to
 		/// other proxies in this assembly. They are not part of the public interface.
 		/// </summary>
-		internal interfaces.icw2meta.ARG_DTreeOut GetDTree(interfaces.icw2elem.ELElement item) {
+		internal icw2meta.ARG_DTreeOut GetDTree(icw2elem.ELElement item) {
 			return ADClientAbleImpl.GetDTreeImpl(this, item);
 		}
 		
-		internal interfaces.icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(interfaces.icw2elem.ELM2Class ohFolder, interfaces.icw2elem.K_CONTASGN role, System.Type kVOcl, interfaces.icw2elem.K_VATTR kVAttr) {
+		internal icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(icw2elem.ELM2Class ohFolder, icw2elem.K_CONTASGN role, System.Type kVOcl, icw2elem.K_VATTR kVAttr) {
 			return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
 		}
 		
-		internal interfaces.icw2elem.ARG_Info GetInfo(interfaces.icw2elem.ELElement ohRef, interfaces.icw2elem.K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
+		internal icw2elem.ARG_Info GetInfo(icw2elem.ELElement ohRef, icw2elem.K_CW2 cWhat, string pattern, int kind, int mode, int selLimit, int useTranslation) {
 			return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation);
 		}
 		
@@ -598,19 +597,19 @@ namespace RenmeNia.API.impl {
 		/// A general view query. Any parameter passed as zero, null or false is forwarded
 		/// unchanged, and the helper decides what it means.
 		/// </summary>
-		internal System.Collections.Generic.List<interfaces.icw2elem.ELElement> GetView(interfaces.icw2elem.ELElement ohRef, System.Type voclTrg, interfaces.icw2elem.K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, interfaces.icw2elem.ELElement ohStereo, bool isExactStereotype) {
+		internal System.Collections.Generic.List<icw2elem.ELElement> GetView(icw2elem.ELElement ohRef, System.Type voclTrg, icw2elem.K_VW2 vWhat, string pattern, int kind, int mode, int selLimit, bool isExact, bool sortIt, int cmp, icw2elem.ELElement ohStereo, bool isExactStereotype) {
 			return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype);
 		}
 		
-		internal int GetVIInfoByM2Attribute(interfaces.icw2elem.ELM2Attribute refObj) {
+		internal int GetVIInfoByM2Attribute(icw2elem.ELM2Attribute refObj) {
 			return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj);
 		}
 		
-		internal int GetVIInfoByVAttr(interfaces.icw2elem.K_VATTR kind) {
+		internal int GetVIInfoByVAttr(icw2elem.K_VATTR kind) {
 			return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
 		}
 		
-		internal interfaces.icw2elem.ELObject GetViewByM2Attribute(interfaces.icw2elem.ELM2Attribute refObj) {
+		internal icw2elem.ELObject GetViewByM2Attribute(icw2elem.ELM2Attribute refObj) {
 			return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj);
 		}
 		#region constructors

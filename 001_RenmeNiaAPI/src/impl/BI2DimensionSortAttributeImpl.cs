@@ -17,7 +17,6 @@ using RenmeNia.API.srv.protocol;
 
 namespace RenmeNia.API.impl
 {
-    using SRV = RenmeNia.API.srv;
     
     /// <summary>
     /// Client-side wrapper for a sort attribute element, built on the server id it holds. Only the

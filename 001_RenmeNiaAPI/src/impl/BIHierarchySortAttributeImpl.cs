@@ -10,7 +10,7 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2ac;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using Telegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
+using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -84,7 +84,7 @@ namespace RenmeNia.API.impl
       // The steps below write the request in a fixed order: object class, command, login id,
       // element id, argument header, then the argument body. The server reads them in that same
       // sequence, so reordering them breaks the request.
-      var telMsg = new Telegram(SrvDataTelegram.DataTelType.SRV_TEL_SQL, SrvDataTelegram.DataTelTab.SRV_TAB_DATA);
+      var telMsg = new SrvMemTelegram(SrvDataTelegram.DataTelType.SRV_TEL_SQL, SrvDataTelegram.DataTelTab.SRV_TAB_DATA);
       // The request is addressed as a generic element view request rather than one specific to
       // this class.
       telMsg.PutEnum(K_VOCL.ELElement);
@@ -111,7 +111,7 @@ namespace RenmeNia.API.impl
       telMsg.PutARGHeader(arg);
       arg.Marshal(telMsg);
 
-      Telegram telAns = (Telegram)conn.SendAndReceive(telMsg);
+      SrvMemTelegram telAns = (SrvMemTelegram)conn.SendAndReceive(telMsg);
       ERUsedAttribute result = null;
       // The answer is decoded into proxies bound to the caller's context, so the objects returned
       // belong to the same connection as this element.
@@ -1905,7 +1905,7 @@ namespace RenmeNia.API.impl
       SrvConnection conn = id.Context.Connection;
       // A fresh telegram is built for each call and nothing is cached, so every call costs one
       // server round trip.
-      Telegram telMsg = new Telegram(SrvDataTelegram.DataTelType.SRV_TEL_SQL, SrvDataTelegram.DataTelTab.SRV_TAB_DATA);
+      SrvMemTelegram telMsg = new SrvMemTelegram(SrvDataTelegram.DataTelType.SRV_TEL_SQL, SrvDataTelegram.DataTelTab.SRV_TAB_DATA);
       // The object class and the command must be the first two entries. The server reads the
       // request in this fixed order.
       telMsg.PutEnum(K_VOCL.BIHierarchySortAttribute);
@@ -1924,7 +1924,7 @@ namespace RenmeNia.API.impl
 
       // The reply is cast straight to the telegram type, so the connection must answer with that
       // type. Any other type throws InvalidCastException here.
-      Telegram telAns = (Telegram)conn.SendAndReceive(telMsg);
+      SrvMemTelegram telAns = (SrvMemTelegram)conn.SendAndReceive(telMsg);
 
       ARG_BIHierarchySortAttribute result = null;
       K_ARGTAG tag;

@@ -18,7 +18,7 @@ namespace RenmeNia.API.impl
     using icw2gc = RenmeNia.API.icw2gc;
 
     using srv = RenmeNia.API.srv;
-    using com = RenmeNia.API.srv.protocol;
+    using protocol = RenmeNia.API.srv.protocol;
 
     /// <summary>
     /// Client-side proxy for a conditional event definition stored on the repository server. It
@@ -61,7 +61,7 @@ namespace RenmeNia.API.impl
                 // The telegram is a data command. The fields must be written in the order the
                 // server reads them: class, command, login id, target id, then the argument header
                 // and body.
-                var tlg = new com.SrvMemTelegram(com.SrvDataTelegram.DataTelType.Command, com.SrvDataTelegram.DataTelTab.Data);
+                var tlg = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.Data);
 
                 // The info request is addressed to the generic ELElement class, so the server
                 // resolves which attribute to return from CWhat.
@@ -90,7 +90,7 @@ namespace RenmeNia.API.impl
 
                 // The cast assumes the connection always answers with an in-memory telegram. Any
                 // other reply type throws an InvalidCastException.
-                var ergTlg = (com.SrvMemTelegram)cnx.SendAndReceive(tlg);
+                var ergTlg = (protocol.SrvMemTelegram)cnx.SendAndReceive(tlg);
 
                 icw2elem.K_ARGTAG kArgTag;
                 int argId;
@@ -158,7 +158,7 @@ namespace RenmeNia.API.impl
         internal static icw2bc.BCExpression ExpressionImpl(icw2bp.BPConditionalEventDefinition id)
         { // view
             var cnx = id.Context.Connection;
-            var tlg = new com.SrvMemTelegram(com.SrvDataTelegram.DataTelType.Command, com.SrvDataTelegram.DataTelTab.Data);
+            var tlg = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.Data);
 
             // As with the info request, the view is addressed to ELElement, and VWhat picks the
             // relation.
@@ -188,7 +188,7 @@ namespace RenmeNia.API.impl
 
             // No header check is made here, unlike the info path. An empty id list is the only
             // absent-value signal.
-            var ergTlg = (com.SrvMemTelegram)cnx.SendAndReceive(tlg);
+            var ergTlg = (protocol.SrvMemTelegram)cnx.SendAndReceive(tlg);
 
             icw2bc.BCExpression ret = null;
             // The view reply is a list of ids. Zero entries means no expression is set, so the
@@ -1026,7 +1026,7 @@ namespace RenmeNia.API.impl
         internal static icw2bp.ARG_BPConditionalEventDefinition GetBPConditionalEventDefinitionImpl(icw2bp.BPConditionalEventDefinition id)
         {
             var cnx = id.Context.Connection;
-            var tlg = new com.SrvMemTelegram(com.SrvDataTelegram.DataTelType.Command, com.SrvDataTelegram.DataTelTab.Data);
+            var tlg = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Command, protocol.SrvDataTelegram.DataTelTab.Data);
 
             // Unlike the info and view requests, this telegram is addressed to the concrete class,
             // together with the EntModifyReq command.
@@ -1043,7 +1043,7 @@ namespace RenmeNia.API.impl
 
             // A reply without a header is not treated as an error here. It produces the null
             // result.
-            var ergTlg = (com.SrvMemTelegram)cnx.SendAndReceive(tlg);
+            var ergTlg = (protocol.SrvMemTelegram)cnx.SendAndReceive(tlg);
 
             icw2bp.ARG_BPConditionalEventDefinition result = null;
             icw2elem.K_ARGTAG kArgTag;

@@ -9,8 +9,6 @@ using RenmeNia.API.icw2meta;
 // @cond SUPRESS_WARNINGS
 
 namespace RenmeNia.API.impl {
-
-    using icw2bpdia = RenmeNia.API.icw2bpdia;
     
     /// <summary>
     /// Client-side handle for one message-flow edge of a process diagram. It holds only the server

@@ -5,7 +5,7 @@ namespace RenmeNia.API.impl {
   using icw2bp = RenmeNia.API.icw2bp;
   using icw2gc = RenmeNia.API.icw2gc;
   using icw2meta = RenmeNia.API.icw2meta;
-  using icw2en = RenmeNia.API.icw2elem;
+  using icw2elem = RenmeNia.API.icw2elem;
   using srv;
   using srv.protocol;
 
@@ -18,16 +18,16 @@ namespace RenmeNia.API.impl {
   internal class BPGatewayResourceImpl: SrvId, icw2bp.BPGatewayResource,
     icw2bp.BPResourceRole, icw2bc.BCBaseNamedStereotypeAble,
     icw2model.MEStereotypeAble, icw2model.MEModelElement,
-    icw2en.ELContainerAble, icw2en.ELDeleteAble, icw2en.ELElement,
-    icw2en.ELObject, icw2meta.ADClientAble, icw2meta.ADM2AttrModifyAble,
+    icw2elem.ELContainerAble, icw2elem.ELDeleteAble, icw2elem.ELElement,
+    icw2elem.ELObject, icw2meta.ADClientAble, icw2meta.ADM2AttrModifyAble,
     icw2meta.MMCommentContainerAble, icw2meta.MMStereotypeAble,
-    icw2en.ELContAsgnAble, icw2en.ELUUIDAble, icw2meta.ADFindAble,
-    icw2en.ELValueContainerAble, icw2model.METermAble,
+    icw2elem.ELContAsgnAble, icw2elem.ELUUIDAble, icw2meta.ADFindAble,
+    icw2elem.ELValueContainerAble, icw2model.METermAble,
     icw2bc.BCBaseElement, icw2meta.ADHistoryAble,
     icw2model.MEConstraintAble, icw2model.MECommentAble,
     icw2meta.MMLabelTextAttachmentAble, icw2meta.MMTextAble,
     icw2meta.MMLabelAble, icw2meta.MMAttachmentAble,
-    icw2model.MENamedElement, icw2en.ELNamedElement,
+    icw2model.MENamedElement, icw2elem.ELNamedElement,
     icw2br.BRCostCenterAble
   {
     #region BPResourceRole
@@ -35,14 +35,14 @@ namespace RenmeNia.API.impl {
     // 
     // Base member function for 'BPResourceRole'
     // 
-    public icw2en.K_BP_ACTIVITYRESOURCE_RACI_TYPE AssignmentType {
+    public icw2elem.K_BP_ACTIVITYRESOURCE_RACI_TYPE AssignmentType {
       // The getter and setter both go through the shared resource-role helper. Reading the value
       // after setting it returns whatever the helper returns, not a locally cached copy.
       get  { return BPResourceRoleImpl.AssignmentTypeImpl(this); }
       set  { BPResourceRoleImpl.SetAssignmentTypeImpl(this, value); }
     }
 
-    public icw2en.K_BP_RESOURCE_ROLE_TYPE ResourceType {
+    public icw2elem.K_BP_RESOURCE_ROLE_TYPE ResourceType {
       get  { return BPResourceRoleImpl.ResourceTypeImpl(this); }
       set  { BPResourceRoleImpl.SetResourceTypeImpl(this, value); }
     }
@@ -132,11 +132,11 @@ namespace RenmeNia.API.impl {
       RenmeNia.API.icw2model.MEMappingPackageType ohMappingPackageType,
       string sRepositoryName,
       string sModelName,
-      icw2en.K_ADMODEL? kModelType,
+      icw2elem.K_ADMODEL? kModelType,
       string sMappingName,
       bool bIsForwardMapping,
       int iRestriction,
-      icw2en.K_PROXY_DETAILLEVEL iDetailLevel)
+      icw2elem.K_PROXY_DETAILLEVEL iDetailLevel)
     {
       return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this,
         ohMappingPackageType, sRepositoryName, sModelName,
@@ -287,7 +287,7 @@ namespace RenmeNia.API.impl {
     }
 
     public string GetPresetMapping(
-      icw2en.K_ADMODEL item)  {
+      icw2elem.K_ADMODEL item)  {
       return MEModelElementImpl.GetPresetMappingImpl(this, item);
     }
 
@@ -335,7 +335,7 @@ namespace RenmeNia.API.impl {
     /// over together.
     /// </summary>
     public void ReplaceRealizedConcepts(
-      IList<icw2en.ELElement> seq) {
+      IList<icw2elem.ELElement> seq) {
       MMCommentContainerAbleImpl.ReplaceRealizedConceptsImpl(this, seq);
     }
 
@@ -380,7 +380,7 @@ namespace RenmeNia.API.impl {
     // 
     public List<T> GetOwnedElementTransitiveDown<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContAsgnAble
+        where T: icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(
       this, behaviourFlags);
@@ -388,7 +388,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContAsgnAble
+        where T: icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.
         GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(
@@ -408,7 +408,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetSelfAndOwnedElement<T>(
       RenmeNia.API.icw2elem.K_CONTASGN? kind,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContAsgnAble
+        where T: icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetSelfAndOwnedElementImpl<T>(
             this, kind, behaviourFlags);
@@ -416,7 +416,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetSelfAndOwnedElementTransitiveDown<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContAsgnAble
+        where T: icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(
             this, behaviourFlags);
@@ -425,7 +425,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetOwnedRelshipBinDirWithTarget<T>(
       RenmeNia.API.icw2elem.ELElement refObj,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELRelshipBinDir
+        where T: icw2elem.ELRelshipBinDir
     {
       return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl<T>(
             this, refObj, behaviourFlags);
@@ -433,19 +433,19 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContAsgnAble
+        where T: icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(
             this, behaviourFlags);
     }
 
-   public List<icw2en.ARG_ElemNameIcon> GetSortedContents(
+   public List<icw2elem.ARG_ElemNameIcon> GetSortedContents(
      Type item)  {
      return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
    }
 
    public void SortContents(
-     IList<icw2en.ELElement> seq) {
+     IList<icw2elem.ELElement> seq) {
      ELContainerAbleImpl.SortContentsImpl(this, seq);
    }
 
@@ -455,7 +455,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetOwnedElement<T>(
       Nullable<RenmeNia.API.icw2elem.K_CONTASGN> kind,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContAsgnAble
+        where T: icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetOwnedElementImpl<T>(
             this, kind, behaviourFlags);
@@ -463,7 +463,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetRelshipBinDirSource<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELRelshipBinDir
+        where T: icw2elem.ELRelshipBinDir
     {
       return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this,
             behaviourFlags);
@@ -471,7 +471,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetClientDependency<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELDependency
+        where T: icw2elem.ELDependency
     {
       return ELContainerAbleImpl.GetClientDependencyImpl<T>(this,
             behaviourFlags);
@@ -507,21 +507,21 @@ namespace RenmeNia.API.impl {
     public RenmeNia.API.icw2meta.ARG_ConfigClientJumpOut
       GetConfigClientJump(
       icw2meta.MMProfile ohProfile, RenmeNia.API.icw2meta.ADClientAble ohMeta,
-      icw2en.K_CTREE kCTree, bool isReverse)  {
+      icw2elem.K_CTREE kCTree, bool isReverse)  {
       return ADClientAbleImpl.GetConfigClientJumpImpl(this,
         ohProfile, ohMeta, kCTree, isReverse);
     }
 
     public RenmeNia.API.icw2meta.ARG_ConfigClientProfileListOut
       GetConfigClientProfileList(
-      icw2en.K_CTREE kCTree)  {
+      icw2elem.K_CTREE kCTree)  {
       return ADClientAbleImpl.GetConfigClientProfileListImpl(this,
         kCTree);
     }
 
     public List<RenmeNia.API.icw2meta.ARG_FindProfileContentOut>
       GetFindProfileContent(
-      icw2en.K_CTREE kCTree, string strPattern,
+      icw2elem.K_CTREE kCTree, string strPattern,
       bool isCaseSensitive, icw2meta.MM2Class ohM2Class)  {
       return ADClientAbleImpl.GetFindProfileContentImpl(this,
       kCTree, strPattern, isCaseSensitive, ohM2Class);
@@ -533,7 +533,7 @@ namespace RenmeNia.API.impl {
     }
 
     public RenmeNia.API.icw2meta.ARG_ADStatusInfoOut GetStatusInfo(
-      IList<icw2en.K_STATUSLINE> seqMode)  {
+      IList<icw2elem.K_STATUSLINE> seqMode)  {
       return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
     }
 
@@ -643,7 +643,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetAssignAbleToVattr<T>(
       RenmeNia.API.icw2elem.K_VATTR kind,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELElement
+        where T: icw2elem.ELElement
     {
       return ELElementImpl.GetAssignAbleToVattrImpl<T>(this,
             kind, behaviourFlags);
@@ -657,7 +657,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetOutViewByM2Attribute<T>(
       RenmeNia.API.icw2elem.ELM2Attribute refObj,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELObject
+        where T: icw2elem.ELObject
     {
       return ELElementImpl.GetOutViewByM2AttributeImpl<T>(this, refObj,
       behaviourFlags);
@@ -666,7 +666,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetOutViewByM2AttributeFollowRType<T>(
       RenmeNia.API.icw2elem.ELM2Attribute refObj,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELElement
+        where T: icw2elem.ELElement
     {
       return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl<T>(this, refObj,
       behaviourFlags);
@@ -674,7 +674,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetRelshipBinDir<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELRelshipBinDir
+        where T: icw2elem.ELRelshipBinDir
     {
       return ELElementImpl.GetRelshipBinDirImpl<T>(this,
             behaviourFlags);
@@ -685,14 +685,14 @@ namespace RenmeNia.API.impl {
       get  { return ELElementImpl.UnitToLockImpl(this); }
     }
 
-    public icw2en.ARG_ElementCache GetElementCache()  {
+    public icw2elem.ARG_ElementCache GetElementCache()  {
       return ELElementImpl.GetElementCacheImpl(this);
     }
 
     /// <summary>
     /// Returns the helper's result as a general element, not as this class.
     /// </summary>
-    public icw2en.ELElement DuplicateElement()  {
+    public icw2elem.ELElement DuplicateElement()  {
       return ELElementImpl.DuplicateElementImpl(this);
     }
 
@@ -710,7 +710,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetRelshipBinDirTarget<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELRelshipBinDir
+        where T: icw2elem.ELRelshipBinDir
     {
       return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this,
             behaviourFlags);
@@ -748,17 +748,17 @@ namespace RenmeNia.API.impl {
     }
 
     public string GetSInfoByVAttr(
-      icw2en.K_VATTR kind)  {
+      icw2elem.K_VATTR kind)  {
       return ELObjectImpl.GetSInfoByVAttrImpl(this, kind);
     }
 
     public int GetVLInfoByM2Attribute(
-      icw2en.ELM2Attribute refObj)  {
+      icw2elem.ELM2Attribute refObj)  {
       return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj);
     }
 
     public int GetVLInfoByVAttr(
-      icw2en.K_VATTR kind)  {
+      icw2elem.K_VATTR kind)  {
       return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind);
     }
 
@@ -769,7 +769,7 @@ namespace RenmeNia.API.impl {
 
     public RenmeNia.API.icw2elem.ELObject
       GetInViewByM2Attribute(
-      icw2en.ELM2Attribute refObj)  {
+      icw2elem.ELM2Attribute refObj)  {
       return ELObjectImpl.GetInViewByM2AttributeImpl(this, refObj);
     }
 
@@ -794,8 +794,8 @@ namespace RenmeNia.API.impl {
 
     public RenmeNia.API.icw2meta.ARG_ModifyDialogFolderInitDlg
       GetModifyDialogFolderDlgInit(
-      icw2en.ELM2Class ohFolder, icw2en.K_CONTASGN role,
-      System.Type kVOcl, icw2en.K_VATTR kVAttr)  {
+      icw2elem.ELM2Class ohFolder, icw2elem.K_CONTASGN role,
+      System.Type kVOcl, icw2elem.K_VATTR kVAttr)  {
       return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl(this,
       ohFolder, role, kVOcl, kVAttr);
     }
@@ -805,7 +805,7 @@ namespace RenmeNia.API.impl {
       GetModifyDialogFolderTabDlgInit(
       RenmeNia.API.icw2elem.ELM2Class ohFolder,
       RenmeNia.API.icw2elem.K_CONTASGN role,
-      System.Type kVOcl, icw2en.K_VATTR kVAttr)  {
+      System.Type kVOcl, icw2elem.K_VATTR kVAttr)  {
       return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl(
       this, ohFolder, role, kVOcl, kVAttr);
     }
@@ -839,14 +839,14 @@ namespace RenmeNia.API.impl {
     public RenmeNia.API.icw2meta.ARG_TabCellObjectList
       GetTabCreateTemplateObjectList(
       icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl,
-      icw2en.K_VATTR kVAttr, string strPattern, bool withName)  {
+      icw2elem.K_VATTR kVAttr, string strPattern, bool withName)  {
       return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(
       this, ohTmpl, kVOcl, kVAttr, strPattern, withName);
     }
 
     public List<RenmeNia.API.icw2meta.ARG_TabCreateTemplate>
       GetTabCreateTemplate(
-      Type kVOcl, bool isExact, icw2en.K_VATTR kVAttr,
+      Type kVOcl, bool isExact, icw2elem.K_VATTR kVAttr,
       string strType, string strAttr,
       RenmeNia.API.icw2meta.ADClientAble ohElem,
       bool hasVAttrSecond, bool wantColor,
@@ -882,7 +882,7 @@ namespace RenmeNia.API.impl {
     }
 
     public icw2meta.ARG_TabRowList GetTabRelshipList(
-      Type kVOcl, bool isExact, icw2en.K_VATTR kVAttr,
+      Type kVOcl, bool isExact, icw2elem.K_VATTR kVAttr,
       string strType, string strAttr,
       RenmeNia.API.icw2meta.ADClientAble ohElem,
       bool hasVAttrSecond, bool wantColor,
@@ -893,7 +893,7 @@ namespace RenmeNia.API.impl {
     }
 
     public RenmeNia.API.icw2meta.ARG_TabRowList GetTabRowList(
-      System.Type kVOcl, bool isExact, icw2en.K_VATTR kVAttr,
+      System.Type kVOcl, bool isExact, icw2elem.K_VATTR kVAttr,
       string strType, string strAttr,
       RenmeNia.API.icw2meta.ADClientAble ohElem,
       bool hasVAttrSecond, bool wantColor,
@@ -926,7 +926,7 @@ namespace RenmeNia.API.impl {
     public List<RenmeNia.API.icw2meta.ADClientAble>
       TabCreateTemplate(
       icw2meta.MMCreateTemplate ohTmpl, System.Type kVOcl,
-      icw2en.K_VATTR kVAttr,
+      icw2elem.K_VATTR kVAttr,
       IList<RenmeNia.API.icw2meta.ADClientAble> seqElem)  {
       return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this,
       ohTmpl, kVOcl, kVAttr, seqElem);
@@ -980,7 +980,7 @@ namespace RenmeNia.API.impl {
    }
 
    public string GetDisplayType(
-     icw2en.K_CLIENT_LOCATION? kind)  {
+     icw2elem.K_CLIENT_LOCATION? kind)  {
      return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind);
    }
 
@@ -1039,7 +1039,7 @@ namespace RenmeNia.API.impl {
    public List<T> GetStereoPropValueByPattern<T>(
      string pattern,
      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-       where T: icw2en.ELValueReUseAble
+       where T: icw2elem.ELValueReUseAble
    {
      return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(
        this, pattern, behaviourFlags);
@@ -1055,7 +1055,7 @@ namespace RenmeNia.API.impl {
    public List<T> GetStereotypeTSOptionValueByPattern<T>(
      string pattern,
      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-       where T: icw2en.ELValueReUseAble
+       where T: icw2elem.ELValueReUseAble
    {
      return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(
        this, pattern, behaviourFlags);
@@ -1080,7 +1080,7 @@ namespace RenmeNia.API.impl {
 
    public List<T> GetOutgoingRelatedElementByStereotype<T>(
      icw2meta.MMStereotype refObj,
-     params icw2en.K_CONTROL_OPTION[] behaviourFlags)
+     params icw2elem.K_CONTROL_OPTION[] behaviourFlags)
        where T: icw2meta.MMStereotypeAble
    {
      return MMStereotypeAbleImpl.GetOutgoingRelatedElementByStereotypeImpl<T>(
@@ -1089,7 +1089,7 @@ namespace RenmeNia.API.impl {
 
    public List<T> GetIncomingRelatedElementByStereotype<T>(
      icw2meta.MMStereotype refObj,
-     params icw2en.K_CONTROL_OPTION[] behaviourFlags)
+     params icw2elem.K_CONTROL_OPTION[] behaviourFlags)
        where T: icw2meta.MMStereotypeAble
    {
      return MMStereotypeAbleImpl.GetIncomingRelatedElementByStereotypeImpl<T>(
@@ -1109,7 +1109,7 @@ namespace RenmeNia.API.impl {
    }
 
    public void AssignStereotypeDlg(
-     icw2en.ELElement item) {
+     icw2elem.ELElement item) {
      MMStereotypeAbleImpl.AssignStereotypeDlgImpl(this, item);
    }
 
@@ -1154,7 +1154,7 @@ namespace RenmeNia.API.impl {
 
    public List<T> GetOwnedStereotypePropertyValSpec<T>(
      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-       where T: icw2en.ELValSpec
+       where T: icw2elem.ELValSpec
    {
      return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(
        this, behaviourFlags);
@@ -1162,7 +1162,7 @@ namespace RenmeNia.API.impl {
 
    public List<T> GetOwnedStereotypeTSOptionValSpec<T>(
      params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-       where T: icw2en.ELValSpec
+       where T: icw2elem.ELValSpec
    {
      return MMStereotypeAbleImpl.
        GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags);
@@ -1210,7 +1210,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetOwnerTransitive<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContainerAble
+        where T: icw2elem.ELContainerAble
     {
       return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(
             this, behaviourFlags);
@@ -1218,7 +1218,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetSelfAndOwnerTransitive<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELContainerAble
+        where T: icw2elem.ELContainerAble
     {
       return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(
             this, behaviourFlags);
@@ -1258,7 +1258,7 @@ namespace RenmeNia.API.impl {
     // 
     public List<T> GetValueReUseAble<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELValueReUseAble
+        where T: icw2elem.ELValueReUseAble
     {
       return ELValueContainerAbleImpl.GetValueReUseAbleImpl<T>(
             this, behaviourFlags);
@@ -1300,7 +1300,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetNotToTranslateAttribute<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELM2Attribute
+        where T: icw2elem.ELM2Attribute
     {
       return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(
             this, behaviourFlags);
@@ -1434,7 +1434,7 @@ namespace RenmeNia.API.impl {
     /// <summary>
     /// The text, value and default lists are passed together unchanged.
     /// </summary>
-    public icw2en.ARG_Ask GetModifyTextValuesDlgCheck(
+    public icw2elem.ARG_Ask GetModifyTextValuesDlgCheck(
       IList<RenmeNia.API.icw2meta.MMText> seqText,
       IList<string> seqValue,
       IList<bool> seqDefault, bool checkCnstr)  {
@@ -1532,7 +1532,7 @@ namespace RenmeNia.API.impl {
     public List<T> GetLabelValueByPattern<T>(
       string pattern,
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELValueReUseAble
+        where T: icw2elem.ELValueReUseAble
     {
       return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this,
         pattern, behaviourFlags);
@@ -1555,7 +1555,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetOwnedLabelValSpec<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELValSpec
+        where T: icw2elem.ELValSpec
     {
       return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this,
         behaviourFlags);
@@ -1624,7 +1624,7 @@ namespace RenmeNia.API.impl {
       get  { return ELNamedElementImpl.QualifiedTLNameImpl(this); }
     }
 
-    public icw2en.ARG_Ask GetModifyNameDlgCheck(
+    public icw2elem.ARG_Ask GetModifyNameDlgCheck(
       string item)  {
       return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item);
     }
@@ -1644,7 +1644,7 @@ namespace RenmeNia.API.impl {
 
     public List<T> GetSupplierDependency<T>(
       params RenmeNia.API.icw2elem.K_CONTROL_OPTION[] behaviourFlags)
-        where T: icw2en.ELDependency
+        where T: icw2elem.ELDependency
     {
       return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this,
             behaviourFlags);
@@ -1682,9 +1682,9 @@ namespace RenmeNia.API.impl {
       // The payload order is the element class, then the command, then the login id, then the
       // element id. The server reads fields by position, so reordering or inserting a field shifts
       // every later one.
-      tgRequest.PutEnum<icw2en.K_VOCL>(
-                                    icw2en.K_VOCL.BPGatewayResource);
-      tgRequest.PutEnum<icw2en.K_CMD>(icw2en.K_CMD.EntModifyReq);
+      tgRequest.PutEnum<icw2elem.K_VOCL>(
+                                    icw2elem.K_VOCL.BPGatewayResource);
+      tgRequest.PutEnum<icw2elem.K_CMD>(icw2elem.K_CMD.EntModifyReq);
       // With no login on the context, a null login id is still written, so the element id stays in
       // the fourth position.
       icw2meta.ADLogin hLogin = null;
@@ -1702,7 +1702,7 @@ namespace RenmeNia.API.impl {
                       (SrvMemTelegram)cn.SendAndReceive(tgRequest);
       icw2bp.ARG_BPGatewayResource arg = null;
       int iArgPos;
-      icw2en.K_ARGTAG kArgType;
+      icw2elem.K_ARGTAG kArgType;
       // GetARGHeader reports whether a result argument is present and, if so, its tag and
       // position. The tag is read but not checked, and arg stays null when no header is found.
       if (tgResponse.GetARGHeader(out kArgType, out iArgPos)) {
@@ -1739,7 +1739,7 @@ namespace RenmeNia.API.impl {
                  RenmeNia.API.icw2elem.ELM2Class ohFolder,
                  RenmeNia.API.icw2elem.K_CONTASGN role,
                  System.Type kVOcl,
-                 icw2en.K_VATTR kVAttr){
+                 icw2elem.K_VATTR kVAttr){
       return ADClientAbleImpl.GetDialogFolderCreateImpl(this,
         ohFolder, role, kVOcl, kVAttr);
     }
@@ -1751,9 +1751,9 @@ namespace RenmeNia.API.impl {
     // 
     #region ELElement
 
-    internal icw2en.ARG_Info GetInfo(
+    internal icw2elem.ARG_Info GetInfo(
       RenmeNia.API.icw2elem.ELElement ohRef,
-      icw2en.K_CW2 cWhat, string pattern,
+      icw2elem.K_CW2 cWhat, string pattern,
       int kind, int mode, int selLimit,
       int useTranslation)  {
       // All filter and limit arguments are passed unchanged to the helper.
@@ -1761,12 +1761,12 @@ namespace RenmeNia.API.impl {
         cWhat, pattern, kind, mode, selLimit, useTranslation);
     }
 
-    internal List<icw2en.ELElement> GetView(
-      icw2en.ELElement ohRef,
-      Type voclTrg, icw2en.K_VW2 vWhat,
+    internal List<icw2elem.ELElement> GetView(
+      icw2elem.ELElement ohRef,
+      Type voclTrg, icw2elem.K_VW2 vWhat,
       string pattern, int kind, int mode,
       int selLimit, bool isExact, bool sortIt, int cmp,
-      icw2en.ELElement ohStereo,
+      icw2elem.ELElement ohStereo,
       bool isExactStereotype)  {
       // All filter, sort and limit arguments are passed unchanged to the helper.
       return ELElementImpl.GetViewImpl(this, ohRef,
@@ -1783,18 +1783,18 @@ namespace RenmeNia.API.impl {
     #region ELObject
 
     internal int GetVIInfoByM2Attribute(
-      icw2en.ELM2Attribute refObj)  {
+      icw2elem.ELM2Attribute refObj)  {
       return ELObjectImpl.GetVIInfoByM2AttributeImpl(
         this, refObj);
     }
 
     internal int GetVIInfoByVAttr(
-      icw2en.K_VATTR kind)  {
+      icw2elem.K_VATTR kind)  {
       return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind);
     }
 
-    internal icw2en.ELObject GetViewByM2Attribute(
-      icw2en.ELM2Attribute refObj)  {
+    internal icw2elem.ELObject GetViewByM2Attribute(
+      icw2elem.ELM2Attribute refObj)  {
       return ELObjectImpl.GetViewByM2AttributeImpl(
         this, refObj);
     }
@@ -1821,7 +1821,7 @@ namespace RenmeNia.API.impl {
     // 
     #region MMTextAble
 
-    internal icw2en.ARG_Ask GetModifyFlowValuesDlgCheck(
+    internal icw2elem.ARG_Ask GetModifyFlowValuesDlgCheck(
       IList<RenmeNia.API.icw2meta.MMText> seqText,
       IList<string> seqValue,
       IList<bool> seqDefault, bool checkCnstr)  {

@@ -12,25 +12,6 @@ using RenmeNia.API.icw2ac;
 using RenmeNia.API.icw2bp;
 
 namespace RenmeNia.API.impl {    
-    using SID = System.Int32;
-    using UID = System.String;
-    using Msg = System.String;
-    using BCD = System.Decimal;
-    using Num = System.Int32;
-    using TOC = System.UInt32;
-    using BOL = System.Boolean;
-    using TxN = System.String;
-    using Dat = System.String;
-    using Tme = System.String;
-    using TuD = System.String;
-    using Lit = System.Int32;
-    using Cnt = System.UInt32;
-    using I64 = System.Int64;
-    using Ptr = System.IntPtr;
-    using BIN = System.Byte[];
-    using TxB = System.Byte[];
-
-    using TCLASS = System.Type;
 
     /// <summary>
     /// Client-side proxy for a call task. It holds only the server identity inherited from SrvId,
@@ -157,17 +138,17 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public List<MMStereotype> GetContentStereotypeByClass(TCLASS kind) {
+    public List<MMStereotype> GetContentStereotypeByClass(Type kind) {
             return
             MEModelElementImpl.GetContentStereotypeByClassImpl((this),kind);
         
     }
-    public List<MMCreateTemplate> GetCreateTemplateByClass(TCLASS kind) {
+    public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind) {
             return
             MEModelElementImpl.GetCreateTemplateByClassImpl((this),kind);
         
     }
-    public MMStereotype GetFirstValidContentStereotype(TCLASS kind) {
+    public MMStereotype GetFirstValidContentStereotype(Type kind) {
             return
             MEModelElementImpl.GetFirstValidContentStereotypeImpl((this),kind);
         
@@ -235,7 +216,7 @@ namespace RenmeNia.API.impl {
     /// Sort order and assignment kind are stored per containment assignment, which is why they come
     /// from the ELContAsgnAble helper and not from the container helper.
     /// </summary>
-    public SID ContSortOrder {
+    public Int32 ContSortOrder {
         get {
             return
             ELContAsgnAbleImpl.ContSortOrderImpl((this));
@@ -279,7 +260,7 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public ELContainerAble GetFirstOwnerWhichIsConformTo(TCLASS kind) {
+    public ELContainerAble GetFirstOwnerWhichIsConformTo(Type kind) {
             return
             ELContAsgnAbleImpl.GetFirstOwnerWhichIsConformToImpl((this),kind);
         
@@ -334,7 +315,7 @@ namespace RenmeNia.API.impl {
             ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>((this), behaviourFlags);
         
     }
-    public List<ARG_ElemNameIcon> GetSortedContents(TCLASS item) {
+    public List<ARG_ElemNameIcon> GetSortedContents(Type item) {
             return
             ELContainerAbleImpl.GetSortedContentsImpl((this),item);
         
@@ -358,7 +339,7 @@ namespace RenmeNia.API.impl {
             ELContainerAbleImpl.GetClientDependencyImpl<T>((this), behaviourFlags);
         
     }
-    public SID ClientKind {
+    public Int32 ClientKind {
         get {
             return
             ADClientAbleImpl.ClientKindImpl((this));
@@ -382,7 +363,7 @@ namespace RenmeNia.API.impl {
             ADClientAbleImpl.GetAnnotationTreeImpl((this));
         
     }
-    public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, BOL isReverse) {
+    public ARG_ConfigClientJumpOut GetConfigClientJump(MMProfile ohProfile, ADClientAble ohMeta, K_CTREE kCTree, Boolean isReverse) {
             return
             ADClientAbleImpl.GetConfigClientJumpImpl((this),ohProfile,ohMeta,kCTree,isReverse);
         
@@ -392,7 +373,7 @@ namespace RenmeNia.API.impl {
             ADClientAbleImpl.GetConfigClientProfileListImpl((this),kCTree);
         
     }
-    public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, TxN strPattern, BOL isCaseSensitive, MM2Class ohM2Class) {
+    public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, String strPattern, Boolean isCaseSensitive, MM2Class ohM2Class) {
             return
             ADClientAbleImpl.GetFindProfileContentImpl((this),kCTree,strPattern,isCaseSensitive,ohM2Class);
         
@@ -417,7 +398,7 @@ namespace RenmeNia.API.impl {
             ADClientAbleImpl.GetXBrowserJumpImpl((this),kLocation);
         
     }
-    public void ModifyExpressionDlg(TxN item) {
+    public void ModifyExpressionDlg(String item) {
             ADClientAbleImpl.ModifyExpressionDlgImpl(this, item);
         
     }
@@ -453,7 +434,7 @@ namespace RenmeNia.API.impl {
             ELDeleteAbleImpl.DeleteImpl(this);
         
     }
-    public SID ClientId {
+    public Int32 ClientId {
         get {
             return
             ELElementImpl.ClientIdImpl((this));
@@ -475,42 +456,42 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public Dat DisplayBitmap {
+    public String DisplayBitmap {
         get {
             return
             ELElementImpl.DisplayBitmapImpl((this));
         
         }
     }
-    public Dat DisplayColor {
+    public String DisplayColor {
         get {
             return
             ELElementImpl.DisplayColorImpl((this));
         
         }
     }
-    public Dat DisplayFont {
+    public String DisplayFont {
         get {
             return
             ELElementImpl.DisplayFontImpl((this));
         
         }
     }
-    public Msg DisplayNSName {
+    public String DisplayNSName {
         get {
             return
             ELElementImpl.DisplayNSNameImpl((this));
         
         }
     }
-    public Msg DisplayName {
+    public String DisplayName {
         get {
             return
             ELElementImpl.DisplayNameImpl((this));
         
         }
     }
-    public Msg DisplayLine {
+    public String DisplayLine {
         get {
             return
             ELElementImpl.DisplayLineImpl((this));
@@ -524,7 +505,7 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public Msg QualifiedNamespaceName {
+    public String QualifiedNamespaceName {
         get {
             return
             ELElementImpl.QualifiedNamespaceNameImpl((this));
@@ -536,7 +517,7 @@ namespace RenmeNia.API.impl {
             ELElementImpl.GetElementMappingInformationImpl((this),mode);
         
     }
-    public Msg DisplayNameShort {
+    public String DisplayNameShort {
         get {
             return
             ELElementImpl.DisplayNameShortImpl((this));
@@ -625,29 +606,29 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public Msg MetaName {
+    public String MetaName {
         get {
             return
             ELObjectImpl.MetaNameImpl((this));
         
         }
     }
-    public Msg GetSInfoByM2Attribute(ELM2Attribute refObj) {
+    public String GetSInfoByM2Attribute(ELM2Attribute refObj) {
             return
             ELObjectImpl.GetSInfoByM2AttributeImpl((this),refObj);
         
     }
-    public Msg GetSInfoByVAttr(K_VATTR kind) {
+    public String GetSInfoByVAttr(K_VATTR kind) {
             return
             ELObjectImpl.GetSInfoByVAttrImpl((this),kind);
         
     }
-    public SID GetVLInfoByM2Attribute(ELM2Attribute refObj) {
+    public Int32 GetVLInfoByM2Attribute(ELM2Attribute refObj) {
             return
             ELObjectImpl.GetVLInfoByM2AttributeImpl((this),refObj);
         
     }
-    public SID GetVLInfoByVAttr(K_VATTR kind) {
+    public Int32 GetVLInfoByVAttr(K_VATTR kind) {
             return
             ELObjectImpl.GetVLInfoByVAttrImpl((this),kind);
         
@@ -669,17 +650,17 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, TCLASS kVOcl, BOL isExact) {
+    public ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList(K_VATTR kVAttr, Type kVOcl, Boolean isExact) {
             return
             ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl((this),kVAttr,kVOcl,isExact);
         
     }
-    public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, TCLASS kVOcl, K_VATTR kVAttr) {
+    public ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
             return
             ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl((this),ohFolder,role,kVOcl,kVAttr);
         
     }
-    public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, TCLASS kVOcl, K_VATTR kVAttr) {
+    public ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr) {
             return
             ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl((this),ohFolder,role,kVOcl,kVAttr);
         
@@ -689,12 +670,12 @@ namespace RenmeNia.API.impl {
             ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl((this));
         
     }
-    public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, TxN strValue, IList<ADClientAble> seqValue) {
+    public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, String strValue, IList<ADClientAble> seqValue) {
             return
             ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl((this),ohCell,strValue,seqValue);
         
     }
-    public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, TxN strPattern, BOL withName) {
+    public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, String strPattern, Boolean withName) {
             return
             ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl((this),ohCell,strPattern,withName);
         
@@ -704,12 +685,12 @@ namespace RenmeNia.API.impl {
             ADM2AttrModifyAbleImpl.GetTabCellImpl((this),item);
         
     }
-    public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, TCLASS kVOcl, K_VATTR kVAttr, TxN strPattern, BOL withName) {
+    public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, String strPattern, Boolean withName) {
             return
             ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl((this),ohTmpl,kVOcl,kVAttr,strPattern,withName);
         
     }
-    public List<ARG_TabCreateTemplate> GetTabCreateTemplate(TCLASS kVOcl, BOL isExact, K_VATTR kVAttr, TxN strType, TxN strAttr, ADClientAble ohElem, BOL hasVAttrSecond, BOL wantColor, TxN strColorLabel, BOL wantText) {
+    public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, Boolean isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, String strColorLabel, Boolean wantText) {
             return
             ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl((this),kVOcl,isExact,kVAttr,strType,strAttr,ohElem,hasVAttrSecond,wantColor,strColorLabel,wantText);
         
@@ -719,12 +700,12 @@ namespace RenmeNia.API.impl {
             ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl((this));
         
     }
-    public ARG_TabElement GetTabElement(BOL wantColor, TxN strColorLabel, BOL wantText, IList<MM2TypedElement> seqPropHidden) {
+    public ARG_TabElement GetTabElement(Boolean wantColor, String strColorLabel, Boolean wantText, IList<MM2TypedElement> seqPropHidden) {
             return
             ADM2AttrModifyAbleImpl.GetTabElementImpl((this),wantColor,strColorLabel,wantText,seqPropHidden);
         
     }
-    public ARG_TabElementRowList GetTabElementRowList(BOL wantColor, TxN strColorLabel, BOL wantText, IList<MM2TypedElement> seqPropHidden) {
+    public ARG_TabElementRowList GetTabElementRowList(Boolean wantColor, String strColorLabel, Boolean wantText, IList<MM2TypedElement> seqPropHidden) {
             return
             ADM2AttrModifyAbleImpl.GetTabElementRowListImpl((this),wantColor,strColorLabel,wantText,seqPropHidden);
         
@@ -734,17 +715,17 @@ namespace RenmeNia.API.impl {
             ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl((this));
         
     }
-    public ARG_TabRowList GetTabRelshipList(TCLASS kVOcl, BOL isExact, K_VATTR kVAttr, TxN strType, TxN strAttr, ADClientAble ohElem, BOL hasVAttrSecond, BOL wantColor, TxN strColorLabel, BOL wantText) {
+    public ARG_TabRowList GetTabRelshipList(Type kVOcl, Boolean isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, String strColorLabel, Boolean wantText) {
             return
             ADM2AttrModifyAbleImpl.GetTabRelshipListImpl((this),kVOcl,isExact,kVAttr,strType,strAttr,ohElem,hasVAttrSecond,wantColor,strColorLabel,wantText);
         
     }
-    public ARG_TabRowList GetTabRowList(TCLASS kVOcl, BOL isExact, K_VATTR kVAttr, TxN strType, TxN strAttr, ADClientAble ohElem, BOL hasVAttrSecond, BOL wantColor, TxN strColorLabel, BOL wantText) {
+    public ARG_TabRowList GetTabRowList(Type kVOcl, Boolean isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, String strColorLabel, Boolean wantText) {
             return
             ADM2AttrModifyAbleImpl.GetTabRowListImpl((this),kVOcl,isExact,kVAttr,strType,strAttr,ohElem,hasVAttrSecond,wantColor,strColorLabel,wantText);
         
     }
-    public ARG_XTabElementContentOut GetXTabElementContent(BOL wantColor, TxN strColorLabel, BOL wantTemplate, IList<TCLASS> seqType) {
+    public ARG_XTabElementContentOut GetXTabElementContent(Boolean wantColor, String strColorLabel, Boolean wantTemplate, IList<Type> seqType) {
             return
             ADM2AttrModifyAbleImpl.GetXTabElementContentImpl((this),wantColor,strColorLabel,wantTemplate,seqType);
         
@@ -753,11 +734,11 @@ namespace RenmeNia.API.impl {
             ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
         
     }
-    public void TabCellModify(MM2TypedElement ohCell, TxN strValue, IList<ADClientAble> seqValue) {
+    public void TabCellModify(MM2TypedElement ohCell, String strValue, IList<ADClientAble> seqValue) {
             ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
         
     }
-    public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, TCLASS kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) {
+    public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) {
             return
             ADM2AttrModifyAbleImpl.TabCreateTemplateImpl((this),ohTmpl,kVOcl,kVAttr,seqElem);
         
@@ -766,7 +747,7 @@ namespace RenmeNia.API.impl {
             ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
         
     }
-    public UID UUID {
+    public String UUID {
         get {
             return
             ELUUIDAbleImpl.UUIDImpl((this));
@@ -777,7 +758,7 @@ namespace RenmeNia.API.impl {
         
         }
     }
-    public UID InnoRef {
+    public String InnoRef {
         get {
             return
             ELUUIDAbleImpl.InnoRefImpl((this));
@@ -845,19 +826,19 @@ namespace RenmeNia.API.impl {
     /// </summary>
     internal ARG_DTreeOut GetDTree(ELElement item)
         { return ADClientAbleImpl.GetDTreeImpl(this, item); }
-    internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, TCLASS kVOcl, K_VATTR kVAttr)
+    internal ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
         { return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr); }
-    internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, TxN pattern, Num kind, Num mode, Num selLimit, Num useTranslation)
+    internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, String pattern, Int32 kind, Int32 mode, Int32 selLimit, Int32 useTranslation)
         { return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation); }
     /// <summary>
     /// A general form of the view queries above. The named properties fix voclTrg, vWhat and cmp
     /// themselves, while this form lets the caller pass every view parameter.
     /// </summary>
-    internal List<ELElement> GetView(ELElement ohRef, TCLASS voclTrg, K_VW2 vWhat, TxN pattern, Num kind, Num mode, Num selLimit, BOL isExact, BOL sortIt, SID cmp, ELElement ohStereo, BOL isExactStereotype)
+    internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, String pattern, Int32 kind, Int32 mode, Int32 selLimit, Boolean isExact, Boolean sortIt, Int32 cmp, ELElement ohStereo, Boolean isExactStereotype)
         { return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype); }
-    internal SID GetVIInfoByM2Attribute(ELM2Attribute refObj)
+    internal Int32 GetVIInfoByM2Attribute(ELM2Attribute refObj)
         { return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj); }
-    internal SID GetVIInfoByVAttr(K_VATTR kind)
+    internal Int32 GetVIInfoByVAttr(K_VATTR kind)
         { return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind); }
     internal ELObject GetViewByM2Attribute(ELM2Attribute refObj)
         { return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj); }

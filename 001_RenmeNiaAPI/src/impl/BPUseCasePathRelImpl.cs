@@ -1,6 +1,4 @@
 namespace RenmeNia.API.impl {
-  using exc = System.IO;
-  using tel = RenmeNia.API.srv.protocol;
 
   using RenmeNia.API.srv;
   using RenmeNia.API.srv.protocol;

@@ -18,7 +18,6 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2pres;
 
 using Nls = RenmeNia.Core.Nls;
-using Midint = RenmeNia.API;
 
 namespace RenmeNia.API.impl
 {

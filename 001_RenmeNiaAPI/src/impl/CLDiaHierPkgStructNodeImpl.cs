@@ -8,7 +8,6 @@ namespace RenmeNia.API.impl
     using RenmeNia.API.icw2meta;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
-    using _VOCL = icw2cldia;
 
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated-Code")]
     [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated-Code")]
@@ -27,7 +26,7 @@ namespace RenmeNia.API.impl
     [SuppressMessage("Microsoft.Performance", "CA1818:DoNotConcatenateStringsInsideLoops", Justification = "Generated-Code")]
     [SuppressMessage("Microsoft.Security", "CA2104:DoNotDeclareReadOnlyMutableReferenceTypes", Justification = "Generated-Code")]
     internal class CLDiaHierPkgStructNodeImpl : SrvId
-        , _VOCL.CLDiaHierPkgStructNode
+        , icw2cldia.CLDiaHierPkgStructNode
     {
         // The node is identified only by the server id copied from the argument; all data is
         // fetched from the server on demand.
@@ -39,7 +38,7 @@ namespace RenmeNia.API.impl
         #region properties
         // Each read makes a new server round trip; the result is not cached, so store it locally
         // when it is needed repeatedly.
-        public _VOCL.CLCompositeStructureDia OwningCompositeStructureDiagram
+        public icw2cldia.CLCompositeStructureDia OwningCompositeStructureDiagram
         {
             get
             {
@@ -52,7 +51,7 @@ namespace RenmeNia.API.impl
         // through a view request on the node's own connection. The method is static and takes the
         // interface type so other implementations can use it with any node of this kind. It
         // returns null when the server reports no owner.
-        internal static _VOCL.CLCompositeStructureDia OwningCompositeStructureDiagramImpl(_VOCL.CLDiaHierPkgStructNode id)
+        internal static icw2cldia.CLCompositeStructureDia OwningCompositeStructureDiagramImpl(icw2cldia.CLDiaHierPkgStructNode id)
         {
 
             SrvConnection connection = id.Context.Connection;
@@ -91,7 +90,7 @@ namespace RenmeNia.API.impl
             var arg = new ARG_View();
             // The target type limits the result to composite-structure diagrams, which is why the
             // reply can be read as a sequence of that type below.
-            arg.VoclTrg = typeof(_VOCL.CLCompositeStructureDia);
+            arg.VoclTrg = typeof(icw2cldia.CLCompositeStructureDia);
             arg.VWhat = K_VW2.OwningCompositeStructureDiagram;
             // The comparison value is sent to the server unchanged as the condition operator of
             // the view request.
@@ -104,10 +103,10 @@ namespace RenmeNia.API.impl
             // The call blocks until the server replies, and the reply is cast to a memory telegram
             // because it is read with the typed getters below.
             var ret = (SrvMemTelegram)connection.SendAndReceive(tel);
-            _VOCL.CLCompositeStructureDia retModel = null;
+            icw2cldia.CLCompositeStructureDia retModel = null;
             // The reply is read as a sequence of ids resolved in this node's context, so the
             // returned diagram belongs to the same context as the node.
-            var seq = ret.GetSequenceId<_VOCL.CLCompositeStructureDia>(id.Context);
+            var seq = ret.GetSequenceId<icw2cldia.CLCompositeStructureDia>(id.Context);
 
             // An empty reply yields null rather than an exception. If the server returns more than
             // one diagram, only the first is used and the rest are dropped.
@@ -136,7 +135,7 @@ namespace RenmeNia.API.impl
         #region overrides
         // Position, size and offset are passed through unchanged; the helper creates one node per
         // entry that it accepts and returns those nodes.
-        public List<_VOCL.CLDiaHierCompNode> AddHierCompNode(Type kVOclModel, Type kVOclPres, IList<icw2meta.ADClientAble> adds, Point position, Point size, Point offset)
+        public List<icw2cldia.CLDiaHierCompNode> AddHierCompNode(Type kVOclModel, Type kVOclPres, IList<icw2meta.ADClientAble> adds, Point position, Point size, Point offset)
         {
             return CLDiaHierCompNodeImpl.AddHierCompNodeImpl(
                 this,
@@ -147,27 +146,27 @@ namespace RenmeNia.API.impl
                 size,
                 offset);
         }
-        public List<_VOCL.CLDiaPortNode> AddPortNode(IList<ELElement> seq)
+        public List<icw2cldia.CLDiaPortNode> AddPortNode(IList<ELElement> seq)
         {
             return CLDiaHierCompNodeImpl.AddPortNodeImpl(
                 this,
                 seq);
         }
-        public List<_VOCL.CLDiaSocketBallNode> OwnedSocketBallNode
+        public List<icw2cldia.CLDiaSocketBallNode> OwnedSocketBallNode
         {
             get
             {
                 return CLDiaHierCompNodeImpl.OwnedSocketBallNodeImpl(this);
             }
         }
-        public List<_VOCL.CLDiaCLNode> OwnedClassifierNode
+        public List<icw2cldia.CLDiaCLNode> OwnedClassifierNode
         {
             get
             {
                 return CLDiaHierCompNodeImpl.OwnedClassifierNodeImpl(this);
             }
         }
-        public List<_VOCL.CLDiaPkgNode> OwnedPackageNode
+        public List<icw2cldia.CLDiaPkgNode> OwnedPackageNode
         {
             get
             {
@@ -175,7 +174,7 @@ namespace RenmeNia.API.impl
             }
         }
         // Content and nested nodes are handled like those of any hierarchical node.
-        public _VOCL.CLDiaElemNode AddContentNode(Type kVOcl, icw2model.MEModelElement ohElem, Point ptPos)
+        public icw2cldia.CLDiaElemNode AddContentNode(Type kVOcl, icw2model.MEModelElement ohElem, Point ptPos)
         {
             return CLDiaHierNodeImpl.AddContentNodeImpl(
                 this,
@@ -183,7 +182,7 @@ namespace RenmeNia.API.impl
                 ohElem,
                 ptPos);
         }
-        public _VOCL.CLDiaHierNode AddNestedHierNode(icw2model.MEModelElement ohElem, Point ptPos, Point ptSize)
+        public icw2cldia.CLDiaHierNode AddNestedHierNode(icw2model.MEModelElement ohElem, Point ptPos, Point ptSize)
         {
             return CLDiaHierNodeImpl.AddNestedHierNodeImpl(
                 this,
@@ -193,12 +192,12 @@ namespace RenmeNia.API.impl
         }
         // Replacing the node returns a new node object; this instance should not be used for that
         // diagram element afterwards.
-        public _VOCL.CLDiaCompartmentAbleNode ReplaceByCompartmentAbleNode()
+        public icw2cldia.CLDiaCompartmentAbleNode ReplaceByCompartmentAbleNode()
         {
             return CLDiaHierNodeImpl.ReplaceByCompartmentAbleNodeImpl(
                 this);
         }
-        public List<P6> GetOwnedHierarchicalNode<P6>(params K_CONTROL_OPTION[] behaviourFlags) where P6 : _VOCL.CLDiaHierNode
+        public List<P6> GetOwnedHierarchicalNode<P6>(params K_CONTROL_OPTION[] behaviourFlags) where P6 : icw2cldia.CLDiaHierNode
         {
             return CLDiaHierNodeImpl.GetOwnedHierarchicalNodeImpl<P6>(
                 this,
@@ -218,7 +217,7 @@ namespace RenmeNia.API.impl
                 return CLDiaHierNodeImpl.OwnedCalloutNodeImpl(this);
             }
         }
-        public _VOCL.CLDiaHierNode OwningHierarchicalNode
+        public icw2cldia.CLDiaHierNode OwningHierarchicalNode
         {
             get
             {
@@ -232,7 +231,7 @@ namespace RenmeNia.API.impl
                 return CLDiaCompartmentAbleNodeImpl.AllowedCompartmentImpl(this);
             }
         }
-        public List<_VOCL.CLDiaCompartmentContentNode> AddCompartmentContent(K_COMPARTMENT kComp, IList<icw2model.MEModelElement> seqElem)
+        public List<icw2cldia.CLDiaCompartmentContentNode> AddCompartmentContent(K_COMPARTMENT kComp, IList<icw2model.MEModelElement> seqElem)
         {
             return CLDiaCompartmentAbleNodeImpl.AddCompartmentContentImpl(
                 this,
@@ -240,24 +239,24 @@ namespace RenmeNia.API.impl
                 seqElem);
         }
         // Returns the replacing node; the caller should switch to the returned object.
-        public _VOCL.CLDiaHierNode ReplaceByHierNode()
+        public icw2cldia.CLDiaHierNode ReplaceByHierNode()
         {
             return CLDiaCompartmentAbleNodeImpl.ReplaceByHierNodeImpl(
                 this);
         }
-        public List<P7> GetOwnedCompartmentNode<P7>(params K_CONTROL_OPTION[] behaviourFlags) where P7 : _VOCL.CLDiaCompartmentNode
+        public List<P7> GetOwnedCompartmentNode<P7>(params K_CONTROL_OPTION[] behaviourFlags) where P7 : icw2cldia.CLDiaCompartmentNode
         {
             return CLDiaCompartmentAbleNodeImpl.GetOwnedCompartmentNodeImpl<P7>(
                 this,
                 behaviourFlags);
         }
-        public List<P8> GetOwnedMergeAbleNode<P8>(params K_CONTROL_OPTION[] behaviourFlags) where P8 : _VOCL.CLDiaMergeAbleNode
+        public List<P8> GetOwnedMergeAbleNode<P8>(params K_CONTROL_OPTION[] behaviourFlags) where P8 : icw2cldia.CLDiaMergeAbleNode
         {
             return CLDiaElemNodeImpl.GetOwnedMergeAbleNodeImpl<P8>(
                 this,
                 behaviourFlags);
         }
-        public List<P9> GetOwnedMergeAbleEdge<P9>(params K_CONTROL_OPTION[] behaviourFlags) where P9 : _VOCL.CLDiaMergeAbleEdge
+        public List<P9> GetOwnedMergeAbleEdge<P9>(params K_CONTROL_OPTION[] behaviourFlags) where P9 : icw2cldia.CLDiaMergeAbleEdge
         {
             return CLDiaElemNodeImpl.GetOwnedMergeAbleEdgeImpl<P9>(
                 this,
@@ -1354,7 +1353,7 @@ namespace RenmeNia.API.impl
 
         #region getTreeImplemantation
         // Fetches this node's editable data from the server in one round trip.
-        internal _VOCL.ARG_CLDiaHierPkgStructNode GetCLDiaHierPkgStructNode()
+        internal icw2cldia.ARG_CLDiaHierPkgStructNode GetCLDiaHierPkgStructNode()
         {
             return GetCLDiaHierPkgStructNodeImpl(this);
         }
@@ -1363,7 +1362,7 @@ namespace RenmeNia.API.impl
         // Sends a modify request for the given node and reads the editable data the server
         // returns. It is static so it works on any instance of the interface, and it returns null
         // when the reply holds no argument.
-        internal static _VOCL.ARG_CLDiaHierPkgStructNode GetCLDiaHierPkgStructNodeImpl(_VOCL.CLDiaHierPkgStructNode id)
+        internal static icw2cldia.ARG_CLDiaHierPkgStructNode GetCLDiaHierPkgStructNodeImpl(icw2cldia.CLDiaHierPkgStructNode id)
         {
 
             SrvConnection connection = id.Context.Connection;
@@ -1397,7 +1396,7 @@ namespace RenmeNia.API.impl
             // The reply is read in place, and the argument header decides whether any editable
             // data came back.
             var ret = (SrvMemTelegram)connection.SendAndReceive(tel);
-            _VOCL.ARG_CLDiaHierPkgStructNode argRet = null;
+            icw2cldia.ARG_CLDiaHierPkgStructNode argRet = null;
             K_ARGTAG argTag;
             int argId;
 
@@ -1407,7 +1406,7 @@ namespace RenmeNia.API.impl
             {
                 // A new argument object is built for each call; nothing is cached between
                 // requests.
-                argRet = new _VOCL.ARG_CLDiaHierPkgStructNode();
+                argRet = new icw2cldia.ARG_CLDiaHierPkgStructNode();
                 // The argument is registered under the id from the header before it is
                 // unmarshalled, so references inside the reply that point back to this id can be
                 // matched to this instance. Moving the registration after Unmarshal would leave

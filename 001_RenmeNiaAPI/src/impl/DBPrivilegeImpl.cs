@@ -16,7 +16,6 @@ using RenmeNia.API.icw2ia;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.icw2bp;
 
-using AnyType = System.Object ;
 using RenmeNia.API.util;
 using System.IO.Packaging;
 using System.Security;

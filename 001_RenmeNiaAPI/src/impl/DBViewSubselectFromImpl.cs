@@ -18,7 +18,6 @@ namespace RenmeNia.API.impl
 	using ELRelshipBinDir = RenmeNia.API.icw2elem.ELRelshipBinDir;
 	using ELDependency = RenmeNia.API.icw2elem.ELDependency;
 	using ADLockAble = RenmeNia.API.icw2meta.ADLockAble;
-	using ELDeleteAble = RenmeNia.API.icw2elem.ELDeleteAble;
 	using MMCreateTemplate = RenmeNia.API.icw2meta.MMCreateTemplate;
 	using ELValSpecELElement = RenmeNia.API.icw2elem.ELValSpecELElement;
 	using ADNElement = RenmeNia.API.icw2meta.ADNElement;
@@ -120,8 +119,6 @@ namespace RenmeNia.API.impl
 	using ELElementImport = RenmeNia.API.icw2elem.ELElementImport;
 	using ELPackageImport = RenmeNia.API.icw2elem.ELPackageImport;
 	using ELConstraint = RenmeNia.API.icw2elem.ELConstraint;
-	using ADHistoryAble = RenmeNia.API.icw2meta.ADHistoryAble;
-	using ELViewElement = RenmeNia.API.icw2elem.ELViewElement;
 	using ELView = RenmeNia.API.icw2elem.ELView;
 	using K_NAME = RenmeNia.API.icw2elem.K_NAME;
 	using K_JOIN_KIND = RenmeNia.API.icw2elem.K_JOIN_KIND;
@@ -154,10 +151,8 @@ namespace RenmeNia.API.impl
 	using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 	using ADLogin = RenmeNia.API.icw2meta.ADLogin;
 	using Boolean = System.Boolean;
-	using strg = System.String;
 	using Int32 = System.Int32;
 	using Type = System.Type;
-	using UInt64 = System.UInt64;
 	/// <summary>
 	/// Server-side handle for one view subselect source element. It keeps no state beyond what it
 	/// inherits from SrvId. Every member forwards to a static helper of the interface it fulfils
@@ -244,19 +239,19 @@ namespace RenmeNia.API.impl
 			// counterpart of this getter.
 			set { ELElementImpl.UnresolvedImpl(this, value); } 
 		}
-		public strg DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl(this); } }
-		public strg DisplayColor { get { return ELElementImpl.DisplayColorImpl(this); } }
-		public strg DisplayFont { get { return ELElementImpl.DisplayFontImpl(this); } }
-		public strg DisplayNSName { get { return ELElementImpl.DisplayNSNameImpl(this); } }
-		public strg DisplayName { get { return ELElementImpl.DisplayNameImpl(this); } }
-		public strg DisplayLine { get { return ELElementImpl.DisplayLineImpl(this); } }
+		public String DisplayBitmap { get { return ELElementImpl.DisplayBitmapImpl(this); } }
+		public String DisplayColor { get { return ELElementImpl.DisplayColorImpl(this); } }
+		public String DisplayFont { get { return ELElementImpl.DisplayFontImpl(this); } }
+		public String DisplayNSName { get { return ELElementImpl.DisplayNSNameImpl(this); } }
+		public String DisplayName { get { return ELElementImpl.DisplayNameImpl(this); } }
+		public String DisplayLine { get { return ELElementImpl.DisplayLineImpl(this); } }
 		public Boolean IsContainedInProfile { get { return ELElementImpl.IsContainedInProfileImpl(this); } }
-		public strg QualifiedNamespaceName { get { return ELElementImpl.QualifiedNamespaceNameImpl(this); } }
+		public String QualifiedNamespaceName { get { return ELElementImpl.QualifiedNamespaceNameImpl(this); } }
 		/// <summary>
 		/// The flag is passed straight through. Its meaning is decided by the helper alone.
 		/// </summary>
-		public strg GetElementMappingInformation(Boolean mode) { return ELElementImpl.GetElementMappingInformationImpl(this, mode); }
-		public strg DisplayNameShort { get { return ELElementImpl.DisplayNameShortImpl(this); } }
+		public String GetElementMappingInformation(Boolean mode) { return ELElementImpl.GetElementMappingInformationImpl(this, mode); }
+		public String DisplayNameShort { get { return ELElementImpl.DisplayNameShortImpl(this); } }
 		/// <summary>
 		/// The kind picks the attribute. The flags are optional and become an empty array when left
 		/// out.
@@ -290,9 +285,9 @@ namespace RenmeNia.API.impl
 		public List<ADNElement> NotificationElement { get { return ELElementImpl.NotificationElementImpl(this); } }
 		// <- ELElementImpl
 		// -> ELObjectImpl// WRAPPED_INS// cd::
-		public strg MetaName { get { return ELObjectImpl.MetaNameImpl(this); } }
-		public strg GetSInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj); }
-		public strg GetSInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetSInfoByVAttrImpl(this, kind); }
+		public String MetaName { get { return ELObjectImpl.MetaNameImpl(this); } }
+		public String GetSInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetSInfoByM2AttributeImpl(this, refObj); }
+		public String GetSInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetSInfoByVAttrImpl(this, kind); }
 		public Int32 GetVLInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetVLInfoByM2AttributeImpl(this, refObj); }
 		public Int32 GetVLInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetVLInfoByVAttrImpl(this, kind); }
 		public Boolean HasRead(ADUsrRole refObj) { return ELObjectImpl.HasReadImpl(this, refObj); }
@@ -301,38 +296,38 @@ namespace RenmeNia.API.impl
 		// <- ELObjectImpl
 		// -> ADHistoryAbleImpl// WRAPPED_INS// cd::
 		public System.DateTime CreateTime { get { return ADHistoryAbleImpl.CreateTimeImpl(this); } }
-		public strg Creator { get { return ADHistoryAbleImpl.CreatorImpl(this); } }
-		public strg History { 
+		public String Creator { get { return ADHistoryAbleImpl.CreatorImpl(this); } }
+		public String History { 
 			get { return ADHistoryAbleImpl.HistoryImpl(this); }
 			set { ADHistoryAbleImpl.SetHistoryImpl(this, value); } 
 		}
-		public strg Modifier { get { return ADHistoryAbleImpl.ModifierImpl(this); } }
+		public String Modifier { get { return ADHistoryAbleImpl.ModifierImpl(this); } }
 		public System.DateTime ModifyTime { get { return ADHistoryAbleImpl.ModifyTimeImpl(this); } }
 		/// <summary>
 		/// Creator and modifier are written in one call. The four values are passed in the order
 		/// creator name, creator time, modifier name, modifier time.
 		/// </summary>
-		public void ModifyHistory(strg crtName, System.DateTime crtTime, strg mfyName, System.DateTime mfyTime) { ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime); }
+		public void ModifyHistory(String crtName, System.DateTime crtTime, String mfyName, System.DateTime mfyTime) { ADHistoryAbleImpl.ModifyHistoryImpl(this, crtName, crtTime, mfyName, mfyTime); }
 		/// <summary>
 		/// Internal access to the raw history value, separate from the History property.
 		/// </summary>
-		internal strg GetHistoryValue() { return ADHistoryAbleImpl.GetHistoryValueImpl(this); }
+		internal String GetHistoryValue() { return ADHistoryAbleImpl.GetHistoryValueImpl(this); }
 		// <- ADHistoryAbleImpl
 		// -> ELViewElementImpl// WRAPPED_INS// cd::
-		public strg ConcreteExpression { 
+		public String ConcreteExpression { 
 			get { return ELViewElementImpl.ConcreteExpressionImpl(this); }
 			set { ELViewElementImpl.SetConcreteExpressionImpl(this, value); } 
 		}
 		/// <summary>
 		/// The pattern is passed to the helper unchanged.
 		/// </summary>
-		public strg GetConcreteExpressionQuoted(strg pattern) { return ELViewElementImpl.GetConcreteExpressionQuotedImpl(this, pattern); }
-		public strg ExprText { get { return ELViewElementImpl.ExprTextImpl(this); } }
-		public strg ExprFlowText { 
+		public String GetConcreteExpressionQuoted(String pattern) { return ELViewElementImpl.GetConcreteExpressionQuotedImpl(this, pattern); }
+		public String ExprText { get { return ELViewElementImpl.ExprTextImpl(this); } }
+		public String ExprFlowText { 
 			get { return ELViewElementImpl.ExprFlowTextImpl(this); }
 			set { ELViewElementImpl.SetExprFlowTextImpl(this, value); } 
 		}
-		public strg ExprInnoRefText { 
+		public String ExprInnoRefText { 
 			get { return ELViewElementImpl.ExprInnoRefTextImpl(this); }
 			set { ELViewElementImpl.SetExprInnoRefTextImpl(this, value); } 
 		}
@@ -342,7 +337,7 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// Plain text and flow text are set together in one call so that they stay in step.
 		/// </summary>
-		public void ModifyViewExpressionFlow(strg strText, strg strFlowText) { ELViewElementImpl.ModifyViewExpressionFlowImpl(this, strText, strFlowText); }
+		public void ModifyViewExpressionFlow(String strText, String strFlowText) { ELViewElementImpl.ModifyViewExpressionFlowImpl(this, strText, strFlowText); }
 		public List<T> GetUsedFeature<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELFeature { return ELViewElementImpl.GetUsedFeatureImpl<T>(this, behaviourFlags); }
 		/// <summary>
 		/// Used features are replaced as one whole list.
@@ -376,7 +371,7 @@ namespace RenmeNia.API.impl
 		public List<T> GetClientDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags); }
 		// <- ELContainerAbleImpl
 		// -> ADFindAbleImpl// WRAPPED_INS// cd::
-		public strg FindDlgName { get { return ADFindAbleImpl.FindDlgNameImpl(this); } }
+		public String FindDlgName { get { return ADFindAbleImpl.FindDlgNameImpl(this); } }
 		// <- ADFindAbleImpl
 		// -> ELDeleteAbleImpl// WRAPPED_INS// cd::
 		public void Delete() { ELDeleteAbleImpl.DeleteImpl(this); }
@@ -386,14 +381,14 @@ namespace RenmeNia.API.impl
 			get { return ELNamespaceAsgnAbleImpl.VisibilityImpl(this); }
 			set { ELNamespaceAsgnAbleImpl.SetVisibilityImpl(this, value); } 
 		}
-		public strg MnClassicTREFName { get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); } }
-		public strg Separator { get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); } }
-		public strg NamespaceName { get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); } }
+		public String MnClassicTREFName { get { return ELNamespaceAsgnAbleImpl.MnClassicTREFNameImpl(this); } }
+		public String Separator { get { return ELNamespaceAsgnAbleImpl.SeparatorImpl(this); } }
+		public String NamespaceName { get { return ELNamespaceAsgnAbleImpl.NamespaceNameImpl(this); } }
 		public List<ARG_MemberSpecificationInstance> GetPath(ELElement item) { return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item); }
 		/// <summary>
 		/// Returns the name the helper actually set, which can differ from the requested start.
 		/// </summary>
-		public strg SetUniqueName(strg nameStart) { return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart); }
+		public String SetUniqueName(String nameStart) { return ELNamespaceAsgnAbleImpl.SetUniqueNameImpl(this, nameStart); }
 		public ELNamespaceAble Namespace { get { return ELNamespaceAsgnAbleImpl.NamespaceImpl(this); } }
 		// <- ELNamespaceAsgnAbleImpl
 		// -> ELContAsgnAbleImpl// WRAPPED_INS// cd::
@@ -420,7 +415,7 @@ namespace RenmeNia.API.impl
 		}
 		// <- ELContAsgnAbleImpl
 		// -> ELNamedElementImpl// WRAPPED_INS// cd::
-		public strg Name { 
+		public String Name { 
 			get { return ELNamedElementImpl.NameImpl(this); }
 			// A plain name set. It has no constraint flag, unlike Rename and ModifyNameDlg.
 			set { ELNamedElementImpl.SetNameImpl(this, value); } 
@@ -429,27 +424,27 @@ namespace RenmeNia.API.impl
 			get { return ELNamedElementImpl.NameKindImpl(this); }
 			set { ELNamedElementImpl.SetNameKindImpl(this, value); } 
 		}
-		public strg QualifiedDisplayName { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
-		public strg GetQualifiedName(ELNamespaceAble refObj) { return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj); }
-		public strg QualifiedTLName { get { return ELNamedElementImpl.QualifiedTLNameImpl(this); } }
+		public String QualifiedDisplayName { get { return ELNamedElementImpl.QualifiedDisplayNameImpl(this); } }
+		public String GetQualifiedName(ELNamespaceAble refObj) { return ELNamedElementImpl.GetQualifiedNameImpl(this, refObj); }
+		public String QualifiedTLName { get { return ELNamedElementImpl.QualifiedTLNameImpl(this); } }
 		/// <summary>
 		/// Checks a proposed name before ModifyNameDlg is used.
 		/// </summary>
-		public ARG_Ask GetModifyNameDlgCheck(strg item) { return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item); }
-		public void ModifyNameDlg(strg name, Boolean checkCnstr) { ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr); }
+		public ARG_Ask GetModifyNameDlgCheck(String item) { return ELNamedElementImpl.GetModifyNameDlgCheckImpl(this, item); }
+		public void ModifyNameDlg(String name, Boolean checkCnstr) { ELNamedElementImpl.ModifyNameDlgImpl(this, name, checkCnstr); }
 		/// <summary>
 		/// The checkCnstr flag is passed on and decides whether constraints are checked during the
 		/// rename.
 		/// </summary>
-		public void Rename(strg name, Boolean checkCnstr) { ELNamedElementImpl.RenameImpl(this, name, checkCnstr); }
+		public void Rename(String name, Boolean checkCnstr) { ELNamedElementImpl.RenameImpl(this, name, checkCnstr); }
 		public List<T> GetSupplierDependency<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELDependency { return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags); }
 		// <- ELNamedElementImpl
 		// -> ELUUIDAbleImpl// WRAPPED_INS// cd::
-		public strg UUID { 
+		public String UUID { 
 			get { return ELUUIDAbleImpl.UUIDImpl(this); }
 			set { ELUUIDAbleImpl.SetUUIDImpl(this, value); } 
 		}
-		public strg InnoRef { get { return ELUUIDAbleImpl.InnoRefImpl(this); } }
+		public String InnoRef { get { return ELUUIDAbleImpl.InnoRefImpl(this); } }
 		public ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble() { return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl(this); }
 		public List<ELTranslatedValue> TranslatedValue { get { return ELUUIDAbleImpl.TranslatedValueImpl(this); } }
 		public List<T> GetNotToTranslateAttribute<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELM2Attribute { return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags); }
@@ -465,7 +460,7 @@ namespace RenmeNia.API.impl
 		/// All mapping parameters are forwarded in the order given. A null model type is allowed by
 		/// the nullable parameter.
 		/// </summary>
-		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, strg sRepositoryName, strg sModelName, K_ADMODEL? kModelType, strg sMappingName, Boolean bIsForwardMapping, Int32 iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) { return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel); }
+		public List<ARG_MEProxyProperty> GetProxyAsgProperty(MEMappingPackageType ohMappingPackageType, String sRepositoryName, String sModelName, K_ADMODEL? kModelType, String sMappingName, Boolean bIsForwardMapping, Int32 iRestriction, K_PROXY_DETAILLEVEL iDetailLevel) { return MEStereotypeAbleImpl.GetProxyAsgPropertyImpl(this, ohMappingPackageType, sRepositoryName, sModelName, kModelType, sMappingName, bIsForwardMapping, iRestriction, iDetailLevel); }
 		public List<T> GetRepresentingArtifact<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : BPArtifact { return MEStereotypeAbleImpl.GetRepresentingArtifactImpl<T>(this, behaviourFlags); }
 		/// <summary>
 		/// The whole stakeholder requirement list is replaced on each set.
@@ -505,13 +500,13 @@ namespace RenmeNia.API.impl
 		public ELViewGroupAble OwningViewGroupAble { get { return ELViewGroupImpl.OwningViewGroupAbleImpl(this); } }
 		// <- ELViewGroupImpl
 		// -> MEModelElementImpl// WRAPPED_INS// cd::
-		public strg ElementColor { 
+		public String ElementColor { 
 			// The color is stored as a string and passed through unchanged.
 			get { return MEModelElementImpl.ElementColorImpl(this); }
 			set { MEModelElementImpl.SetElementColorImpl(this, value); } 
 		}
-		public strg MEModelName { get { return MEModelElementImpl.MEModelNameImpl(this); } }
-		public strg DataModelName { get { return MEModelElementImpl.DataModelNameImpl(this); } }
+		public String MEModelName { get { return MEModelElementImpl.MEModelNameImpl(this); } }
+		public String DataModelName { get { return MEModelElementImpl.DataModelNameImpl(this); } }
 		public List<MMStereotype> GetContentStereotypeByClass(Type kind) { return MEModelElementImpl.GetContentStereotypeByClassImpl(this, kind); }
 		public List<MMCreateTemplate> GetCreateTemplateByClass(Type kind) { return MEModelElementImpl.GetCreateTemplateByClassImpl(this, kind); }
 		public MMStereotype GetFirstValidContentStereotype(Type kind) { return MEModelElementImpl.GetFirstValidContentStereotypeImpl(this, kind); }
@@ -519,11 +514,11 @@ namespace RenmeNia.API.impl
 		public List<T> GetModelElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : MEModelElement { return MEModelElementImpl.GetModelElementImpl<T>(this, behaviourFlags); }
 		public List<T> GetPresContext<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContext { return MEModelElementImpl.GetPresContextImpl<T>(this, behaviourFlags); }
 		public MEPackage DataModel { get { return MEModelElementImpl.DataModelImpl(this); } }
-		public strg GetPresetMapping(K_ADMODEL item) { return MEModelElementImpl.GetPresetMappingImpl(this, item); }
+		public String GetPresetMapping(K_ADMODEL item) { return MEModelElementImpl.GetPresetMappingImpl(this, item); }
 		/// <summary>
 		/// Both strings go to the helper unchanged.
 		/// </summary>
-		public void BuildProxyConnection(strg proxyBuildInformation, strg mappingName) { MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName); }
+		public void BuildProxyConnection(String proxyBuildInformation, String mappingName) { MEModelElementImpl.BuildProxyConnectionImpl(this, proxyBuildInformation, mappingName); }
 		public List<T> GetPRPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : PRPresContent { return MEModelElementImpl.GetPRPresContentImpl<T>(this, behaviourFlags); }
 		public List<ACPartition> ActivityPartition { get { return MEModelElementImpl.ActivityPartitionImpl(this); } }
 		public List<IAConsider> Consider { get { return MEModelElementImpl.ConsiderImpl(this); } }
@@ -559,7 +554,7 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// Case sensitivity and the class filter are left to the helper.
 		/// </summary>
-		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, strg strPattern, Boolean isCaseSensitive, MM2Class ohM2Class) { return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class); }
+		public List<ARG_FindProfileContentOut> GetFindProfileContent(K_CTREE kCTree, String strPattern, Boolean isCaseSensitive, MM2Class ohM2Class) { return ADClientAbleImpl.GetFindProfileContentImpl(this, kCTree, strPattern, isCaseSensitive, ohM2Class); }
 		public ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit() { return ADClientAbleImpl.GetModifyExpressionDlgInitImpl(this); }
 		/// <summary>
 		/// The order of the status line kinds passed in is handed to the helper as it is.
@@ -567,7 +562,7 @@ namespace RenmeNia.API.impl
 		public ARG_ADStatusInfoOut GetStatusInfo(IList<K_STATUSLINE> seqMode) { return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode); }
 		public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, ADClientAble ohContext) { return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext); }
 		public ARG_XBrowserJumpOut GetXBrowserJump(K_CLIENT_LOCATION kLocation) { return ADClientAbleImpl.GetXBrowserJumpImpl(this, kLocation); }
-		public void ModifyExpressionDlg(strg item) { ADClientAbleImpl.ModifyExpressionDlgImpl(this, item); }
+		public void ModifyExpressionDlg(String item) { ADClientAbleImpl.ModifyExpressionDlgImpl(this, item); }
 		public List<ADAnnotation> Annotation { get { return ADClientAbleImpl.AnnotationImpl(this); } }
 		public List<MESection> Section { get { return ADClientAbleImpl.SectionImpl(this); } }
 		public List<PRAnalysisDia> StartAnalysisDia { get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); } }
@@ -581,18 +576,18 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// Returns a delete request for the cell change rather than applying it.
 		/// </summary>
-		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, strg strValue, IList<ADClientAble> seqValue) { return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue); }
-		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, strg strPattern, Boolean withName) { return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName); }
+		public ARG_DeleteReq GetTabCellModifyDelete(MM2TypedElement ohCell, String strValue, IList<ADClientAble> seqValue) { return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue); }
+		public ARG_TabCellObjectList GetTabCellObjectList(MM2TypedElement ohCell, String strPattern, Boolean withName) { return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl(this, ohCell, strPattern, withName); }
 		public ARG_TabCell GetTabCell(ELElement item) { return ADM2AttrModifyAbleImpl.GetTabCellImpl(this, item); }
-		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, strg strPattern, Boolean withName) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName); }
-		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, Boolean isExact, K_VATTR kVAttr, strg strType, strg strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, strg strColorLabel, Boolean wantText) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+		public ARG_TabCellObjectList GetTabCreateTemplateObjectList(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, String strPattern, Boolean withName) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl(this, ohTmpl, kVOcl, kVAttr, strPattern, withName); }
+		public List<ARG_TabCreateTemplate> GetTabCreateTemplate(Type kVOcl, Boolean isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, String strColorLabel, Boolean wantText) { return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
 		public List<ARG_TabType> GetTabElementRelshipTypeList() { return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this); }
-		public ARG_TabElement GetTabElement(Boolean wantColor, strg strColorLabel, Boolean wantText, IList<MM2TypedElement> seqPropHidden) { return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden); }
-		public ARG_TabElementRowList GetTabElementRowList(Boolean wantColor, strg strColorLabel, Boolean wantText, IList<MM2TypedElement> seqPropHidden) { return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden); }
+		public ARG_TabElement GetTabElement(Boolean wantColor, String strColorLabel, Boolean wantText, IList<MM2TypedElement> seqPropHidden) { return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden); }
+		public ARG_TabElementRowList GetTabElementRowList(Boolean wantColor, String strColorLabel, Boolean wantText, IList<MM2TypedElement> seqPropHidden) { return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden); }
 		public List<ARG_TabType> GetTabElementRowTypeList() { return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this); }
-		public ARG_TabRowList GetTabRelshipList(Type kVOcl, Boolean isExact, K_VATTR kVAttr, strg strType, strg strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, strg strColorLabel, Boolean wantText) { return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
-		public ARG_TabRowList GetTabRowList(Type kVOcl, Boolean isExact, K_VATTR kVAttr, strg strType, strg strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, strg strColorLabel, Boolean wantText) { return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
-		public ARG_XTabElementContentOut GetXTabElementContent(Boolean wantColor, strg strColorLabel, Boolean wantTemplate, IList<Type> seqType) { return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType); }
+		public ARG_TabRowList GetTabRelshipList(Type kVOcl, Boolean isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, String strColorLabel, Boolean wantText) { return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+		public ARG_TabRowList GetTabRowList(Type kVOcl, Boolean isExact, K_VATTR kVAttr, String strType, String strAttr, ADClientAble ohElem, Boolean hasVAttrSecond, Boolean wantColor, String strColorLabel, Boolean wantText) { return ADM2AttrModifyAbleImpl.GetTabRowListImpl(this, kVOcl, isExact, kVAttr, strType, strAttr, ohElem, hasVAttrSecond, wantColor, strColorLabel, wantText); }
+		public ARG_XTabElementContentOut GetXTabElementContent(Boolean wantColor, String strColorLabel, Boolean wantTemplate, IList<Type> seqType) { return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType); }
 		/// <summary>
 		/// Applies a batch of attribute values in a single call.
 		/// </summary>
@@ -600,7 +595,7 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// Writes one table cell, as either a string or a list of client elements.
 		/// </summary>
-		public void TabCellModify(MM2TypedElement ohCell, strg strValue, IList<ADClientAble> seqValue) { ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue); }
+		public void TabCellModify(MM2TypedElement ohCell, String strValue, IList<ADClientAble> seqValue) { ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue); }
 		public List<ADClientAble> TabCreateTemplate(MMCreateTemplate ohTmpl, Type kVOcl, K_VATTR kVAttr, IList<ADClientAble> seqElem) { return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem); }
 		/// <summary>
 		/// Writes all the given cells in a single call.
@@ -608,33 +603,33 @@ namespace RenmeNia.API.impl
 		public void TabElementModify(IList<ARG_TabCellModify> seqCell) { ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell); }
 		// <- ADM2AttrModifyAbleImpl
 		// -> MMStereotypeAbleImpl// WRAPPED_INS// cd::
-		public Boolean GetPropBoolValue(MMStereotypeProperty refObj, strg pattern) { return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern); }
-		public Int32 GetPropLongValue(MMStereotypeProperty refObj, strg pattern) { return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern); }
-		public strg GetPropStringValue(MMStereotypeProperty refObj, strg pattern) { return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern); }
-		public List<strg> PropValueList { get { return MMStereotypeAbleImpl.PropValueListImpl(this); } }
-		public strg StereotypeName { get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); } }
+		public Boolean GetPropBoolValue(MMStereotypeProperty refObj, String pattern) { return MMStereotypeAbleImpl.GetPropBoolValueImpl(this, refObj, pattern); }
+		public Int32 GetPropLongValue(MMStereotypeProperty refObj, String pattern) { return MMStereotypeAbleImpl.GetPropLongValueImpl(this, refObj, pattern); }
+		public String GetPropStringValue(MMStereotypeProperty refObj, String pattern) { return MMStereotypeAbleImpl.GetPropStringValueImpl(this, refObj, pattern); }
+		public List<String> PropValueList { get { return MMStereotypeAbleImpl.PropValueListImpl(this); } }
+		public String StereotypeName { get { return MMStereotypeAbleImpl.StereotypeNameImpl(this); } }
 		/// <summary>
 		/// The info string is read and written as one value through the helper.
 		/// </summary>
-		public strg StereotypePropertyInfo { 
+		public String StereotypePropertyInfo { 
 			get { return MMStereotypeAbleImpl.StereotypePropertyInfoImpl(this); }
 			set { MMStereotypeAbleImpl.SetStereotypePropertyInfoImpl(this, value); } 
 		}
-		public strg GetDisplayType(K_CLIENT_LOCATION? kind) { return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind); }
+		public String GetDisplayType(K_CLIENT_LOCATION? kind) { return MMStereotypeAbleImpl.GetDisplayTypeImpl(this, kind); }
 		public Boolean IsCloneAbleElement { get { return MMStereotypeAbleImpl.IsCloneAbleElementImpl(this); } }
-		public Boolean GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, strg pattern) { return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern); }
-		public Int32 GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, strg pattern) { return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern); }
-		public strg GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, strg pattern) { return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern); }
-		public List<strg> StereotypeTSOptionValueList { get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); } }
-		public strg StereotypeTSOptionInfo { 
+		public Boolean GetStereotypeTSOptionBoolValue(MMStereotypeTSOption refObj, String pattern) { return MMStereotypeAbleImpl.GetStereotypeTSOptionBoolValueImpl(this, refObj, pattern); }
+		public Int32 GetStereotypeTSOptionLongValue(MMStereotypeTSOption refObj, String pattern) { return MMStereotypeAbleImpl.GetStereotypeTSOptionLongValueImpl(this, refObj, pattern); }
+		public String GetStereotypeTSOptionStringValue(MMStereotypeTSOption refObj, String pattern) { return MMStereotypeAbleImpl.GetStereotypeTSOptionStringValueImpl(this, refObj, pattern); }
+		public List<String> StereotypeTSOptionValueList { get { return MMStereotypeAbleImpl.StereotypeTSOptionValueListImpl(this); } }
+		public String StereotypeTSOptionInfo { 
 			get { return MMStereotypeAbleImpl.StereotypeTSOptionInfoImpl(this); }
 			set { MMStereotypeAbleImpl.SetStereotypeTSOptionInfoImpl(this, value); } 
 		}
 		public List<ELM2TypedElementCnstr> GetAttrCnstrEffective(ELM2Attribute refObj) { return MMStereotypeAbleImpl.GetAttrCnstrEffectiveImpl(this, refObj); }
 		public List<MMStereotypeProperty> GetStereotypeProperty(params K_CONTROL_OPTION[] behaviourFlags) { return MMStereotypeAbleImpl.GetStereotypePropertyImpl(this, behaviourFlags); }
-		public List<T> GetStereoPropValueByPattern<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble { return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags); }
+		public List<T> GetStereoPropValueByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble { return MMStereotypeAbleImpl.GetStereoPropValueByPatternImpl<T>(this, pattern, behaviourFlags); }
 		public List<MMStereotypeTSOption> GetStereotypeTSOption(params K_CONTROL_OPTION[] behaviourFlags) { return MMStereotypeAbleImpl.GetStereotypeTSOptionImpl(this, behaviourFlags); }
-		public List<T> GetStereotypeTSOptionValueByPattern<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble { return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags); }
+		public List<T> GetStereotypeTSOptionValueByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble { return MMStereotypeAbleImpl.GetStereotypeTSOptionValueByPatternImpl<T>(this, pattern, behaviourFlags); }
 		public List<T> GetSyncedStereotypeAble<T>(MMStereotype refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : MMStereotypeAble { return MMStereotypeAbleImpl.GetSyncedStereotypeAbleImpl<T>(this, refObj, behaviourFlags); }
 		/// <summary>
 		/// Synced elements are replaced as one whole list.
@@ -662,11 +657,11 @@ namespace RenmeNia.API.impl
 		/// The name, value and default lists are matched by position, so they should have the same
 		/// length.
 		/// </summary>
-		public void ModifyStereotypePropertyValuesByName(IList<strg> seqName, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
+		public void ModifyStereotypePropertyValuesByName(IList<String> seqName, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMStereotypeAbleImpl.ModifyStereotypePropertyValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
 		/// <summary>
 		/// The three lists are matched by position, as in the property variant.
 		/// </summary>
-		public void ModifyStereotypeTSOptionValuesByName(IList<strg> seqName, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
+		public void ModifyStereotypeTSOptionValuesByName(IList<String> seqName, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMStereotypeAbleImpl.ModifyStereotypeTSOptionValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
 		public List<MMFormat> GetOwnedFormat(params K_CONTROL_OPTION[] behaviourFlags) { return MMStereotypeAbleImpl.GetOwnedFormatImpl(this, behaviourFlags); }
 		public List<T> GetOwnedStereotypePropertyValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec { return MMStereotypeAbleImpl.GetOwnedStereotypePropertyValSpecImpl<T>(this, behaviourFlags); }
 		public List<T> GetOwnedStereotypeTSOptionValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec { return MMStereotypeAbleImpl.GetOwnedStereotypeTSOptionValSpecImpl<T>(this, behaviourFlags); }
@@ -692,12 +687,12 @@ namespace RenmeNia.API.impl
 		public List<MEMappingDependency> MESupplierMappingDependency { get { return MENamedElementImpl.MESupplierMappingDependencyImpl(this); } }
 		// <- MENamedElementImpl
 		// -> ELMultiplicityAbleImpl// WRAPPED_INS// cd::
-		public strg Lower { 
+		public String Lower { 
 			// Bounds are held as strings, not numbers.
 			get { return ELMultiplicityAbleImpl.LowerImpl(this); }
 			set { ELMultiplicityAbleImpl.SetLowerImpl(this, value); } 
 		}
-		public strg Upper { 
+		public String Upper { 
 			get { return ELMultiplicityAbleImpl.UpperImpl(this); }
 			set { ELMultiplicityAbleImpl.SetUpperImpl(this, value); } 
 		}
@@ -716,8 +711,8 @@ namespace RenmeNia.API.impl
 		public Boolean HasMultiplicity11 { get { return ELMultiplicityAbleImpl.HasMultiplicity11Impl(this); } }
 		public Boolean HasUpper1 { get { return ELMultiplicityAbleImpl.HasUpper1Impl(this); } }
 		public Boolean IsMultivalued { get { return ELMultiplicityAbleImpl.IsMultivaluedImpl(this); } }
-		public strg LowerBoundAsString { get { return ELMultiplicityAbleImpl.LowerBoundAsStringImpl(this); } }
-		public strg UpperBoundAsString { get { return ELMultiplicityAbleImpl.UpperBoundAsStringImpl(this); } }
+		public String LowerBoundAsString { get { return ELMultiplicityAbleImpl.LowerBoundAsStringImpl(this); } }
+		public String UpperBoundAsString { get { return ELMultiplicityAbleImpl.UpperBoundAsStringImpl(this); } }
 		/// <summary>
 		/// Optional and Many are separate settable flags that the helper handles alongside the
 		/// string bounds.
@@ -758,10 +753,10 @@ namespace RenmeNia.API.impl
 		public List<T> GetImportedElement<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackageAble { return ELNamespaceAbleImpl.GetImportedElementImpl<T>(this, kind, behaviourFlags); }
 		public List<T> GetImportedPackage<T>(K_VISIBILITY? kind, params K_CONTROL_OPTION[] behaviourFlags) where T : ELPackage { return ELNamespaceAbleImpl.GetImportedPackageImpl<T>(this, kind, behaviourFlags); }
 		public List<T> GetMember<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags); }
-		public List<T> GetMemberByPattern<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags); }
-		public List<T> GetOwnedMemberByPattern<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags); }
-		public List<T> GetOwnedMemberTransitiveByPattern<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags); }
-		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags); }
+		public List<T> GetMemberByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetMemberByPatternImpl<T>(this, pattern, behaviourFlags); }
+		public List<T> GetOwnedMemberByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetOwnedMemberByPatternImpl<T>(this, pattern, behaviourFlags); }
+		public List<T> GetOwnedMemberTransitiveByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternImpl<T>(this, pattern, behaviourFlags); }
+		public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELNamespaceAsgnAble { return ELNamespaceAbleImpl.GetOwnedMemberTransitiveByPatternIgnoreCaseImpl<T>(this, pattern, behaviourFlags); }
 		/// <summary>
 		/// The path is matched in the order of the specification list.
 		/// </summary>
@@ -772,61 +767,61 @@ namespace RenmeNia.API.impl
 		public List<T> GetOwnedConstraint<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELConstraint { return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags); }
 		// <- ELNamespaceAbleImpl
 		// -> MMTextAbleImpl// WRAPPED_INS// cd::
-		public strg GetTextExpandedValue(MMText refObj, strg pattern) { return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern); }
-		public strg GetTextStringValue(MMText refObj, strg pattern) { return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern); }
-		public List<strg> URIList { get { return MMTextAbleImpl.URIListImpl(this); } }
-		public strg GetFlowValue(MMText refObj, strg pattern) { return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern); }
-		public strg GetFlowExpandedValue(MMText refObj, strg pattern) { return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern); }
-		public List<MMTextValue> GetOwnedTextValueByPattern(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) { return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags); }
+		public String GetTextExpandedValue(MMText refObj, String pattern) { return MMTextAbleImpl.GetTextExpandedValueImpl(this, refObj, pattern); }
+		public String GetTextStringValue(MMText refObj, String pattern) { return MMTextAbleImpl.GetTextStringValueImpl(this, refObj, pattern); }
+		public List<String> URIList { get { return MMTextAbleImpl.URIListImpl(this); } }
+		public String GetFlowValue(MMText refObj, String pattern) { return MMTextAbleImpl.GetFlowValueImpl(this, refObj, pattern); }
+		public String GetFlowExpandedValue(MMText refObj, String pattern) { return MMTextAbleImpl.GetFlowExpandedValueImpl(this, refObj, pattern); }
+		public List<MMTextValue> GetOwnedTextValueByPattern(String pattern, params K_CONTROL_OPTION[] behaviourFlags) { return MMTextAbleImpl.GetOwnedTextValueByPatternImpl(this, pattern, behaviourFlags); }
 		public List<MMText> Text { get { return MMTextAbleImpl.TextImpl(this); } }
 		public ARG_ModifyFlowDocumentsReq GetModifyFlowDocuments() { return MMTextAbleImpl.GetModifyFlowDocumentsImpl(this); }
 		/// <summary>
 		/// Checks text values before ModifyTextValuesDlg. The lists are matched by position.
 		/// </summary>
-		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
+		public ARG_Ask GetModifyTextValuesDlgCheck(IList<MMText> seqText, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { return MMTextAbleImpl.GetModifyTextValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
 		public ARG_ModifyTextValuesDlgInit GetModifyTextValuesDlgInit() { return MMTextAbleImpl.GetModifyTextValuesDlgInitImpl(this); }
 		public ARG_MMTextValueList GetModifyTextValues() { return MMTextAbleImpl.GetModifyTextValuesImpl(this); }
 		/// <summary>
 		/// Rich and plain values are matched to the texts by position.
 		/// </summary>
-		public void ModifyFlowDocuments(IList<MMText> seqText, IList<strg> seqRichValue, IList<strg> seqPlainValue) { MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue); }
-		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
+		public void ModifyFlowDocuments(IList<MMText> seqText, IList<String> seqRichValue, IList<String> seqPlainValue) { MMTextAbleImpl.ModifyFlowDocumentsImpl(this, seqText, seqRichValue, seqPlainValue); }
+		public void ModifyTextValuesDlg(IList<MMText> seqText, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMTextAbleImpl.ModifyTextValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
 		public List<MMTextValue> GetOwnedTextValue(params K_CONTROL_OPTION[] behaviourFlags) { return MMTextAbleImpl.GetOwnedTextValueImpl(this, behaviourFlags); }
 		// <- MMTextAbleImpl
-		internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
+		internal ARG_Ask GetModifyFlowValuesDlgCheck(IList<MMText> seqText, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { return MMTextAbleImpl.GetModifyFlowValuesDlgCheckImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
 		internal ARG_ModifyTextValuesDlgInit GetModifyFlowValuesDlgInit() { return MMTextAbleImpl.GetModifyFlowValuesDlgInitImpl(this); }
 		/// <summary>
 		/// Internal read and write of the text values named STG. The name and value lists are
 		/// matched by position.
 		/// </summary>
 		internal ARG_TextReq GetSTG() { return MMTextAbleImpl.GetSTGImpl(this); }
-		internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
-		internal void ModifySTG(IList<strg> seqName, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
+		internal void ModifyFlowValuesDlg(IList<MMText> seqText, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMTextAbleImpl.ModifyFlowValuesDlgImpl(this, seqText, seqValue, seqDefault, checkCnstr); }
+		internal void ModifySTG(IList<String> seqName, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMTextAbleImpl.ModifySTGImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
 		// -> MMLabelAbleImpl// WRAPPED_INS// cd::
-		public Boolean HasLabel(strg pattern) { return MMLabelAbleImpl.HasLabelImpl(this, pattern); }
-		public Boolean GetLabelBoolValue(MMLabel refObj, strg pattern) { return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern); }
-		public strg GetLabelColor(strg pattern) { return MMLabelAbleImpl.GetLabelColorImpl(this, pattern); }
-		public strg LabelInfo { 
+		public Boolean HasLabel(String pattern) { return MMLabelAbleImpl.HasLabelImpl(this, pattern); }
+		public Boolean GetLabelBoolValue(MMLabel refObj, String pattern) { return MMLabelAbleImpl.GetLabelBoolValueImpl(this, refObj, pattern); }
+		public String GetLabelColor(String pattern) { return MMLabelAbleImpl.GetLabelColorImpl(this, pattern); }
+		public String LabelInfo { 
 			get { return MMLabelAbleImpl.LabelInfoImpl(this); }
 			set { MMLabelAbleImpl.SetLabelInfoImpl(this, value); } 
 		}
-		public Int32 GetLabelLongValue(MMLabel refObj, strg pattern) { return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern); }
-		public strg GetLabelStringValue(MMLabel refObj, strg pattern) { return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern); }
+		public Int32 GetLabelLongValue(MMLabel refObj, String pattern) { return MMLabelAbleImpl.GetLabelLongValueImpl(this, refObj, pattern); }
+		public String GetLabelStringValue(MMLabel refObj, String pattern) { return MMLabelAbleImpl.GetLabelStringValueImpl(this, refObj, pattern); }
 		/// <summary>
 		/// The mode flag is passed on without being read here.
 		/// </summary>
-		public List<strg> GetLabelValueList(Boolean mode) { return MMLabelAbleImpl.GetLabelValueListImpl(this, mode); }
-		public List<MMLabel> GetLabel(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) { return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags); }
-		public List<T> GetLabelValueByPattern<T>(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble { return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags); }
+		public List<String> GetLabelValueList(Boolean mode) { return MMLabelAbleImpl.GetLabelValueListImpl(this, mode); }
+		public List<MMLabel> GetLabel(String pattern, params K_CONTROL_OPTION[] behaviourFlags) { return MMLabelAbleImpl.GetLabelImpl(this, pattern, behaviourFlags); }
+		public List<T> GetLabelValueByPattern<T>(String pattern, params K_CONTROL_OPTION[] behaviourFlags) where T : ELValueReUseAble { return MMLabelAbleImpl.GetLabelValueByPatternImpl<T>(this, pattern, behaviourFlags); }
 		public List<ARG_NameValueDefault> GetLabelNameValue() { return MMLabelAbleImpl.GetLabelNameValueImpl(this); }
 		/// <summary>
 		/// The name, value and default lists are matched by position.
 		/// </summary>
-		public void ModifyLabelValuesByName(IList<strg> seqName, IList<strg> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
+		public void ModifyLabelValuesByName(IList<String> seqName, IList<String> seqValue, IList<Boolean> seqDefault, Boolean checkCnstr) { MMLabelAbleImpl.ModifyLabelValuesByNameImpl(this, seqName, seqValue, seqDefault, checkCnstr); }
 		public List<T> GetOwnedLabelValSpec<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : ELValSpec { return MMLabelAbleImpl.GetOwnedLabelValSpecImpl<T>(this, behaviourFlags); }
 		// <- MMLabelAbleImpl
 		// -> MMAttachmentAbleImpl// WRAPPED_INS// cd::
-		public List<MEAttachment> GetAssignedAttachment(strg pattern, params K_CONTROL_OPTION[] behaviourFlags) { return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags); }
+		public List<MEAttachment> GetAssignedAttachment(String pattern, params K_CONTROL_OPTION[] behaviourFlags) { return MMAttachmentAbleImpl.GetAssignedAttachmentImpl(this, pattern, behaviourFlags); }
 		/// <summary>
 		/// Setting the default attachment goes through the attachment helper.
 		/// </summary>
@@ -885,12 +880,12 @@ namespace RenmeNia.API.impl
 		/// <summary>
 		/// Internal general query. Every argument is forwarded unchanged to the element helper.
 		/// </summary>
-		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, strg pattern, Int32 kind, Int32 mode, Int32 selLimit, Int32 useTranslation) { return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation); }
+		internal ARG_Info GetInfo(ELElement ohRef, K_CW2 cWhat, String pattern, Int32 kind, Int32 mode, Int32 selLimit, Int32 useTranslation) { return ELElementImpl.GetInfoImpl(this, ohRef, cWhat, pattern, kind, mode, selLimit, useTranslation); }
 		/// <summary>
 		/// Internal general view query. The limit, sort and stereotype arguments are all left to
 		/// the helper.
 		/// </summary>
-		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, strg pattern, Int32 kind, Int32 mode, Int32 selLimit, Boolean isExact, Boolean sortIt, Int32 cmp, ELElement ohStereo, Boolean isExactStereotype) { return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype); }
+		internal List<ELElement> GetView(ELElement ohRef, Type voclTrg, K_VW2 vWhat, String pattern, Int32 kind, Int32 mode, Int32 selLimit, Boolean isExact, Boolean sortIt, Int32 cmp, ELElement ohStereo, Boolean isExactStereotype) { return ELElementImpl.GetViewImpl(this, ohRef, voclTrg, vWhat, pattern, kind, mode, selLimit, isExact, sortIt, cmp, ohStereo, isExactStereotype); }
 		internal Int32 GetVIInfoByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetVIInfoByM2AttributeImpl(this, refObj); }
 		internal Int32 GetVIInfoByVAttr(K_VATTR kind) { return ELObjectImpl.GetVIInfoByVAttrImpl(this, kind); }
 		internal ELObject GetViewByM2Attribute(ELM2Attribute refObj) { return ELObjectImpl.GetViewByM2AttributeImpl(this, refObj); }

@@ -13,7 +13,7 @@ using RenmeNia.API.icw2class;
 using RenmeNia.API.icw2gc;
 using RenmeNia.API.srv;
 using RenmeNia.API.util;
-using CMD = RenmeNia.API.srv.protocol.SrvMemTelegram;
+using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 using SrvDataTelegram = RenmeNia.API.srv.protocol.SrvDataTelegram;
 
 namespace RenmeNia.API.impl {
@@ -37,7 +37,7 @@ where T : DRDiaNode {
 internal static List<T> GetOwnedDecisionRequirementNodeImpl<T>(DRDecisionRequirementDia id, params K_CONTROL_OPTION[] behaviourFlags)
 where T : DRDiaNode {
 	SrvConnection srvConnection = id.Context.Connection;
-	CMD cmd = new CMD(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
+	SrvMemTelegram cmd = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
 	cmd.PutEnum(K_VOCL.ELElement);
 	cmd.PutEnum(K_CMD.ViewReq);
 	// Without a login, a null id is written in the login slot rather than the slot being left out.
@@ -83,7 +83,7 @@ where T : DRDiaNode {
 	argView.Marshal(cmd);
 	// The reply is read as a sequence of ids resolved in this diagram's context, so the returned
 	// objects belong to the same connection. An empty reply yields an empty list.
-	return ((CMD)srvConnection.SendAndReceive(cmd)).GetSequenceId<T>(id.Context);
+	return ((SrvMemTelegram)srvConnection.SendAndReceive(cmd)).GetSequenceId<T>(id.Context);
 }
 #endregion
 
@@ -104,7 +104,7 @@ public List<DRDiaGroupNode> OwnedGroupNode {
 /// </summary>
 internal static List<DRDiaGroupNode> OwnedGroupNodeImpl(DRDecisionRequirementDia id) {
 	SrvConnection srvConnection = id.Context.Connection;
-	CMD cmd = new CMD(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
+	SrvMemTelegram cmd = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
 	cmd.PutEnum(K_VOCL.ELElement);
 	cmd.PutEnum(K_CMD.ViewReq);
 	ADLogin loginId = null;
@@ -120,7 +120,7 @@ internal static List<DRDiaGroupNode> OwnedGroupNodeImpl(DRDecisionRequirementDia
 	argView.Cmp = 10000007;
 	cmd.PutARGHeader(argView);
 	argView.Marshal(cmd);
-	return ((CMD)srvConnection.SendAndReceive(cmd)).GetSequenceId<DRDiaGroupNode>(id.Context);
+	return ((SrvMemTelegram)srvConnection.SendAndReceive(cmd)).GetSequenceId<DRDiaGroupNode>(id.Context);
 }
 #endregion
 
@@ -2585,7 +2585,7 @@ internal ARG_DRDecisionRequirementDia GetDRDecisionRequirementDia()
 internal static ARG_DRDecisionRequirementDia GetDRDecisionRequirementDiaImpl(DRDecisionRequirementDia id)
 {
 	SrvConnection srvConnection = id.Context.Connection;
-	CMD	cmd = new CMD(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
+	SrvMemTelegram	cmd = new SrvMemTelegram(SrvDataTelegram.DataTelType.Req, SrvDataTelegram.DataTelTab.@return);
 	cmd.PutEnum(K_VOCL.DRDecisionRequirementDia);
 	cmd.PutEnum(K_CMD.EntModifyReq);
 	ADLogin	loginId = null;
@@ -2595,7 +2595,7 @@ internal static ARG_DRDecisionRequirementDia GetDRDecisionRequirementDiaImpl(DRD
 	cmd.PutId(id);
 	// This is a synchronous call, and any failure raised by the connection reaches the caller
 	// unchanged.
-	CMD cmdRet = (CMD)srvConnection.SendAndReceive(cmd);
+	SrvMemTelegram cmdRet = (SrvMemTelegram)srvConnection.SendAndReceive(cmd);
 	ARG_DRDecisionRequirementDia arg = null;
 	int handle;
 	K_ARGTAG argtag;

@@ -19,7 +19,7 @@ using RenmeNia.API.icw2drdia;
 using RenmeNia.API.srv.protocol;
 using RenmeNia.API.util;
 
-using icw2dmI = RenmeNia.API.icw2dm;
+using icw2dm = RenmeNia.API.icw2dm;
 
 namespace RenmeNia.API.impl
 {
@@ -28,7 +28,7 @@ namespace RenmeNia.API.impl
   /// all inherited interface members forward this instance to the shared static helpers of each
   /// interface, so behaviour there is common to every element kind.
   /// </summary>
-  internal class DRGElementImpl : SrvId, icw2dmI.DRGElement
+  internal class DRGElementImpl : SrvId, icw2dm.DRGElement
   {
     #region A_DRGELEMENT attribute
 
@@ -47,7 +47,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <returns>The variable name.</returns>
-    internal static String VariableNameImpl(icw2dmI.DRGElement id)
+    internal static String VariableNameImpl(icw2dm.DRGElement id)
     {
       SrvConnection ohCon = id.Context.Connection;
       // Each call builds a fresh request telegram on the icw2_dm_io table and sends it
@@ -62,7 +62,7 @@ namespace RenmeNia.API.impl
       // element is the request layout every call in this class writes.
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_InfoIn arg = new ARG_InfoIn();
       arg.CWhat = K_CW2.VariableName;
@@ -91,7 +91,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <param name="val">The new variable name.</param>
-    internal static void SetVariableNameImpl(icw2dmI.DRGElement id, String val)
+    internal static void SetVariableNameImpl(icw2dm.DRGElement id, String val)
     {
       List<ELElement> seqObjectRef = new List<ELElement>();
       List<ARG_ModifyByM2Attr> seqArg = new List<ARG_ModifyByM2Attr>();
@@ -121,7 +121,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <returns>The element class or null.</returns>
-    internal static CLClassifier VariableTypeImpl(icw2dmI.DRGElement id)
+    internal static CLClassifier VariableTypeImpl(icw2dm.DRGElement id)
     {
       SrvConnection ohCon = id.Context.Connection;
       SrvMemTelegram sendTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_dm_io);
@@ -131,7 +131,7 @@ namespace RenmeNia.API.impl
       ADLogin lgn = null;
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_View arg = new ARG_View();
       arg.VoclTrg = typeof(CLClassifier);
@@ -157,7 +157,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <param name="val">The new element class or null.</param>
-    internal static void SetVariableTypeImpl(icw2dmI.DRGElement id, CLClassifier val)
+    internal static void SetVariableTypeImpl(icw2dm.DRGElement id, CLClassifier val)
     {
       List<ELElement> seqObjectRef = new List<ELElement>();
       List<ARG_ModifyByM2Attr> seqArg = new List<ARG_ModifyByM2Attr>();
@@ -176,7 +176,7 @@ namespace RenmeNia.API.impl
     /// Gets or sets the function definitions which are available for the current element as the function implementation.
     /// </summary>
     /// <returns>The sequence of functions.</returns>
-    public List<icw2dmI.DMFunctionDefinition> AvailableFunctionDefinitions
+    public List<icw2dm.DMFunctionDefinition> AvailableFunctionDefinitions
     {
       get { return AvailableFunctionDefinitionsImpl(this); }
       set { SetAvailableFunctionDefinitionsImpl(this, value); }
@@ -187,7 +187,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <returns>The sequence of functions.</returns>
-    internal static List<icw2dmI.DMFunctionDefinition> AvailableFunctionDefinitionsImpl(icw2dmI.DRGElement id)
+    internal static List<icw2dm.DMFunctionDefinition> AvailableFunctionDefinitionsImpl(icw2dm.DRGElement id)
     {
       SrvConnection ohCon = id.Context.Connection;
       SrvMemTelegram sendTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_dm_io);
@@ -197,10 +197,10 @@ namespace RenmeNia.API.impl
       ADLogin lgn = null;
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(icw2dmI.DMFunctionDefinition);
+      arg.VoclTrg = typeof(icw2dm.DMFunctionDefinition);
       arg.VWhat = K_VW2.AvailableFunctionDefinitions;
 
       // Not exact, so subtypes of the target class are included in the result; results are not
@@ -214,7 +214,7 @@ namespace RenmeNia.API.impl
       SrvMemTelegram recTel = (SrvMemTelegram)ohCon.SendAndReceive(sendTel);
       // The returned list is new for each call, so changing it does not change the model; assign
       // it back through the setter to store changes.
-      return recTel.GetSequenceId<icw2dmI.DMFunctionDefinition>(id.Context);
+      return recTel.GetSequenceId<icw2dm.DMFunctionDefinition>(id.Context);
     }
 
     /// <summary>
@@ -222,7 +222,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <param name="vals">The new functions or null.</param>
-    internal static void SetAvailableFunctionDefinitionsImpl(icw2dmI.DRGElement id, List<icw2dmI.DMFunctionDefinition> vals)
+    internal static void SetAvailableFunctionDefinitionsImpl(icw2dm.DRGElement id, List<icw2dm.DMFunctionDefinition> vals)
     {
       List<ELElement> seqObjectRef = new List<ELElement>();
       List<ARG_ModifyByM2Attr> seqArg = new List<ARG_ModifyByM2Attr>();
@@ -248,7 +248,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="behaviourFlags">List of control options.</param>
     /// <returns>References to the found elements.</returns>
-    public List<T> GetOwnedRequirement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dmI.DRRequirement
+    public List<T> GetOwnedRequirement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dm.DRRequirement
     {
       return GetOwnedRequirementImpl<T>(this, behaviourFlags);
     }
@@ -259,7 +259,7 @@ namespace RenmeNia.API.impl
     /// <param name="id">The current instance.</param>
     /// <param name="behaviourFlags">List of control options.</param>
     /// <returns>References to the found elements.</returns>
-    internal static List<T> GetOwnedRequirementImpl<T>(icw2dmI.DRGElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dmI.DRRequirement
+    internal static List<T> GetOwnedRequirementImpl<T>(icw2dm.DRGElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dm.DRRequirement
     {
       SrvConnection ohCon = id.Context.Connection;
       SrvMemTelegram sendTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_dm_io);
@@ -269,7 +269,7 @@ namespace RenmeNia.API.impl
       ADLogin lgn = null;
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_View arg = new ARG_View();
       arg.VoclTrg = typeof(T);
@@ -301,7 +301,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="behaviourFlags">List of control options.</param>
     /// <returns>References to the found elements.</returns>
-    public List<T> GetRequiredBy<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dmI.DRRequirement
+    public List<T> GetRequiredBy<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dm.DRRequirement
     {
       return GetRequiredByImpl<T>(this, behaviourFlags);
     }
@@ -312,7 +312,7 @@ namespace RenmeNia.API.impl
     /// <param name="id">The current instance.</param>
     /// <param name="behaviourFlags">List of control options.</param>
     /// <returns>References to the found elements.</returns>
-    internal static List<T> GetRequiredByImpl<T>(icw2dmI.DRGElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dmI.DRRequirement
+    internal static List<T> GetRequiredByImpl<T>(icw2dm.DRGElement id, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2dm.DRRequirement
     {
       SrvConnection ohCon = id.Context.Connection;
       SrvMemTelegram sendTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_dm_io);
@@ -322,7 +322,7 @@ namespace RenmeNia.API.impl
       ADLogin lgn = null;
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_View arg = new ARG_View();
       arg.VoclTrg = typeof(T);
@@ -360,7 +360,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <returns>The references on the print contexts.</returns>
-    internal static List<DRPrintContext> OwnedPrintContextImpl(icw2dmI.DRGElement id)
+    internal static List<DRPrintContext> OwnedPrintContextImpl(icw2dm.DRGElement id)
     {
       SrvConnection ohCon = id.Context.Connection;
       SrvMemTelegram sendTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_dm_io);
@@ -370,7 +370,7 @@ namespace RenmeNia.API.impl
       ADLogin lgn = null;
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_View arg = new ARG_View();
       arg.VoclTrg = typeof(DRPrintContext);
@@ -390,7 +390,7 @@ namespace RenmeNia.API.impl
     /// Receives the object references of 'icw2dm.DMGroup' which are identified on the element level by the element group association.
     /// </summary>
     /// <value>The references on the groups.</value>
-    public List<icw2dmI.DMGroup> ElementGroup
+    public List<icw2dm.DMGroup> ElementGroup
     {
       get { return ElementGroupImpl(this); }
     }
@@ -400,7 +400,7 @@ namespace RenmeNia.API.impl
     /// </summary>
     /// <param name="id">The current instance.</param>
     /// <returns>The references on the groups.</returns>
-    internal static List<icw2dmI.DMGroup> ElementGroupImpl(icw2dmI.DRGElement id)
+    internal static List<icw2dm.DMGroup> ElementGroupImpl(icw2dm.DRGElement id)
     {
       SrvConnection ohCon = id.Context.Connection;
       SrvMemTelegram sendTel = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.icw2_dm_io);
@@ -410,10 +410,10 @@ namespace RenmeNia.API.impl
       ADLogin lgn = null;
       if (id.Context.Login != null) lgn = id.Context.Login.AsExcellence.LoginId;
       sendTel.PutId<ADLogin>(lgn);
-      sendTel.PutId<icw2dmI.DRGElement>(id);
+      sendTel.PutId<icw2dm.DRGElement>(id);
 
       ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(icw2dmI.DMGroup);
+      arg.VoclTrg = typeof(icw2dm.DMGroup);
       arg.VWhat = K_VW2.ElementGroup;
 
       arg.IsExact = false;
@@ -423,7 +423,7 @@ namespace RenmeNia.API.impl
       sendTel.PutARGHeader(arg);
       arg.Marshal(sendTel);
       SrvMemTelegram recTel = (SrvMemTelegram)ohCon.SendAndReceive(sendTel);
-      return recTel.GetSequenceId<icw2dmI.DMGroup>(id.Context);
+      return recTel.GetSequenceId<icw2dm.DMGroup>(id.Context);
     }
 
     #endregion
@@ -494,11 +494,11 @@ namespace RenmeNia.API.impl
 
     public List<MEMappingDependency> ClientMappingDependency { get { return MEStereotypeAbleImpl.ClientMappingDependencyImpl(this); } }
 
-    public List<icw2dmI.DRKnowledgeSource> KnowledgeSourceOfOwner { get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); } }
+    public List<icw2dm.DRKnowledgeSource> KnowledgeSourceOfOwner { get { return MEStereotypeAbleImpl.KnowledgeSourceOfOwnerImpl(this); } }
 
-    public List<icw2dmI.DRDecision> DecisionMade { get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); } }
+    public List<icw2dm.DRDecision> DecisionMade { get { return MEStereotypeAbleImpl.DecisionMadeImpl(this); } }
 
-    public List<icw2dmI.DRDecision> DecisionOwned { get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); } }
+    public List<icw2dm.DRDecision> DecisionOwned { get { return MEStereotypeAbleImpl.DecisionOwnedImpl(this); } }
 
     public List<PRAnalysisDia> ApplicableAnalysisDia { get { return MEStereotypeAbleImpl.ApplicableAnalysisDiaImpl(this); } }
 
@@ -528,7 +528,7 @@ namespace RenmeNia.API.impl
 
     #region interface DMNElement
 
-    public icw2dmI.ARG_DMNBoxedExpressionClient GetBoxedExpressionClient() { return DMNElementImpl.GetBoxedExpressionClientImpl(this); }
+    public icw2dm.ARG_DMNBoxedExpressionClient GetBoxedExpressionClient() { return DMNElementImpl.GetBoxedExpressionClientImpl(this); }
 
     #endregion
 

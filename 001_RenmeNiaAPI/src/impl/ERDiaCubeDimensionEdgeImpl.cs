@@ -13,12 +13,12 @@ using RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.impl
 {
   // interfaces
-  using ER = RenmeNia.API.icw2erdia;
+  using icw2erdia = RenmeNia.API.icw2erdia;
 
   #region class RenmeNia.API.impl.ERDiaCubeDimensionEdgeImpl
 
   /// <summary>Local implementation of the ER diagram cube dimension edge.</summary>
-  internal class ERDiaCubeDimensionEdgeImpl : SrvId, ER.ERDiaCubeDimensionEdge
+  internal class ERDiaCubeDimensionEdgeImpl : SrvId, icw2erdia.ERDiaCubeDimensionEdge
   {
     #region constructor
 
@@ -57,7 +57,7 @@ namespace RenmeNia.API.impl
     /// </returns>
 
     internal static ARG_ERDiaCubeDimensionEdge GetERDiaCubeDimensionEdgeImpl(
-    ER.ERDiaCubeDimensionEdge id)
+    icw2erdia.ERDiaCubeDimensionEdge id)
     {
       // Uses the connection of the edge's own context, so the request goes to the server session
       // that owns this identifier.
@@ -179,7 +179,7 @@ namespace RenmeNia.API.impl
     #endregion
 
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge]
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge]
 
     /// <summary>
     /// Returns the edge type.
@@ -612,7 +612,7 @@ namespace RenmeNia.API.impl
     #endregion
 
 
-    #region methods of ER.icw2erdia.ERDiaNode [PRPresContent]
+    #region methods of icw2erdia.ERDiaNode [PRPresContent]
 
     /// <summary>
     /// Returns the text position.
@@ -855,7 +855,7 @@ namespace RenmeNia.API.impl
     #endregion
 
 
-    #region methods of ER.icw2erdia.ERDiaElement [PRPresElement]
+    #region methods of icw2erdia.ERDiaElement [PRPresElement]
 
     /// <summary>
     /// Returns the color.
@@ -972,7 +972,7 @@ namespace RenmeNia.API.impl
     #endregion
 
 
-    #region methods of ER.icw2erdia.ERDiaElement [PRPresElement].ELContainerAble
+    #region methods of icw2erdia.ERDiaElement [PRPresElement].ELContainerAble
 
     /// <summary>
     /// Returns all owned contents transitive down.
@@ -1151,7 +1151,7 @@ namespace RenmeNia.API.impl
     #endregion
 
 
-    #region methods of ER.icw2erdia.ERDiaElement [PRPresElement].ELContainerAble.ELContAsgnAble
+    #region methods of icw2erdia.ERDiaElement [PRPresElement].ELContainerAble.ELContAsgnAble
 
     /// <summary>
     /// Returns the sort order within the container.
@@ -1280,7 +1280,7 @@ namespace RenmeNia.API.impl
     #endregion
 
 
-    #region methods of ER.icw2erdia.ERDiaElement [PRPresElement].ELContainerAble.ELContAsgnAble.MMFormatAble
+    #region methods of icw2erdia.ERDiaElement [PRPresElement].ELContainerAble.ELContAsgnAble.MMFormatAble
 
     /// <summary>
     /// Returns the copy dialog profile selection.
@@ -1491,7 +1491,7 @@ namespace RenmeNia.API.impl
 
     #endregion
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble
 
     /// <summary>
     /// Deletes this element.
@@ -1509,7 +1509,7 @@ namespace RenmeNia.API.impl
 
     #endregion
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement
 
     /// <summary>
     /// Returns the client identifier: A[0.7] N[8] R[9] O[10].
@@ -1922,7 +1922,7 @@ namespace RenmeNia.API.impl
 
     #endregion
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELObject
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELObject
 
     /// <summary>
     /// Returns the name of the logic meta class.
@@ -2072,7 +2072,7 @@ namespace RenmeNia.API.impl
 
     #endregion
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELUUIDAble
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELUUIDAble
 
     /// <summary>
     /// Returns the globally unique id.
@@ -2148,7 +2148,7 @@ namespace RenmeNia.API.impl
 
     #endregion
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELObject.ADClientAble
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELObject.ADClientAble
 
     /// <summary>
     /// Returns the client kind as K_MELE.
@@ -2402,7 +2402,7 @@ namespace RenmeNia.API.impl
 
     #endregion
 
-    #region methods of ER.icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELObject.ADClientAble.ADM2AttrModifyAble
+    #region methods of icw2erdia.ERDiaEdge [PRDiaEdge].ELContainerAble.ELContAsgnAble.MMFormatAble.ELDeleteAble.ELElement.ELObject.ADClientAble.ADM2AttrModifyAble
 
     /// <summary>
     /// Returns the elements for F2 modification from vattr.

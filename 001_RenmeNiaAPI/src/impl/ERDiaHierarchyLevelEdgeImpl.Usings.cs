@@ -1,7 +1,6 @@
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.impl {
-	using impl = RenmeNia.API.impl;
 	using RenmeNia.API;
 	using RenmeNia.API.icw2elem;
 	using RenmeNia.API.icw2erdia;

@@ -1,11 +1,7 @@
-using icw2cldia = RenmeNia.API.icw2cldia;
 using icw2elem = RenmeNia.API.icw2elem;
 using icw2erdia = RenmeNia.API.icw2erdia;
 using icw2meta = RenmeNia.API.icw2meta;
-using icw2model = RenmeNia.API.icw2model;
-using icw2pres = RenmeNia.API.icw2pres;
 using srv = RenmeNia.API.srv;
-using protocol = RenmeNia.API.srv.protocol;
 namespace RenmeNia.API.impl {
     using impl = RenmeNia.API.impl;
 

@@ -1,4 +1,3 @@
-using system = global::System;
 
 using RenmeNia.API;
 using RenmeNia.API.icw2cldia;

@@ -12,7 +12,6 @@ using RenmeNia.API.icw2model;
 using RenmeNia.API.icw2pres;
 using SrvDataTelegram = RenmeNia.API.srv.protocol.SrvDataTelegram;
 using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
-using SrvTelegram = RenmeNia.API.srv.protocol.SrvTelegram;
 
 #endregion
 

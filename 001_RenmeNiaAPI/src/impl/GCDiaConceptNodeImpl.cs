@@ -7,15 +7,15 @@ using RenmeNia.API.icw2meta;
 
 namespace RenmeNia.API.impl
 {
-  using icw = RenmeNia.API.icw2meta;
-  using icwgc = RenmeNia.API.icw2gc;
-  using icwpres = RenmeNia.API.icw2pres;
-  using icwgcdia = RenmeNia.API.icw2gcdia;
+  using icw2meta = RenmeNia.API.icw2meta;
+  using icw2gc = RenmeNia.API.icw2gc;
+  using icw2pres = RenmeNia.API.icw2pres;
+  using icw2gcdia = RenmeNia.API.icw2gcdia;
 
   using util = RenmeNia.API.util;
   using Nls = RenmeNia.Core.Nls;
 
-  internal partial class GCDiaConceptNodeImpl : SrvId, icwgcdia.GCDiaConceptNode
+  internal partial class GCDiaConceptNodeImpl : SrvId, icw2gcdia.GCDiaConceptNode
   {
     public bool IsContainerNode
     {
@@ -23,7 +23,7 @@ namespace RenmeNia.API.impl
       set { ContainerNodeImpl(this, value); }
     }
 
-    internal static bool IsContainerNodeImpl(icwgcdia.GCDiaConceptNode id)
+    internal static bool IsContainerNodeImpl(icw2gcdia.GCDiaConceptNode id)
     {
       SrvConnection connect = id.Context.Connection;
       // Inside a Model with an active login, the flag is read from the full node record fetched by
@@ -82,7 +82,7 @@ namespace RenmeNia.API.impl
     /// ARG_ModifyByM2Attr carrying a single boolean. The two lists are positional, so an element
     /// and its argument must stay at the same index.
     /// </summary>
-    internal static void ContainerNodeImpl(icwgcdia.GCDiaConceptNode id, bool val)
+    internal static void ContainerNodeImpl(icw2gcdia.GCDiaConceptNode id, bool val)
     {
       List<ELElement> seq_vals = new List<ELElement>();
       List<ARG_ModifyByM2Attr> seq_arg = new List<ARG_ModifyByM2Attr>();
@@ -97,7 +97,7 @@ namespace RenmeNia.API.impl
       ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seq_vals, seq_arg);
     }
 
-    internal icwgcdia.ARG_GCDiaConceptNode GetGCDiaConceptNode()
+    internal icw2gcdia.ARG_GCDiaConceptNode GetGCDiaConceptNode()
     {
       return GetGCDiaConceptNodeImpl(this);
     }
@@ -106,7 +106,7 @@ namespace RenmeNia.API.impl
     /// Fetches the whole node record in one round trip. It returns null when the reply carries no
     /// argument header, so a caller that dereferences the result needs a reply that has one.
     /// </summary>
-    internal static icwgcdia.ARG_GCDiaConceptNode GetGCDiaConceptNodeImpl(icwgcdia.GCDiaConceptNode id)
+    internal static icw2gcdia.ARG_GCDiaConceptNode GetGCDiaConceptNodeImpl(icw2gcdia.GCDiaConceptNode id)
     {
       SrvConnection connect = id.Context.Connection;
       // The field order is the same as in the info request, but there is no argument body. The
@@ -124,12 +124,12 @@ namespace RenmeNia.API.impl
       tel.PutId(id);
 
       SrvMemTelegram ret = (SrvMemTelegram)connect.SendAndReceive(tel);
-      icwgcdia.ARG_GCDiaConceptNode arg_out = null;
+      icw2gcdia.ARG_GCDiaConceptNode arg_out = null;
       int iLen;
       K_ARGTAG kArgTag;
       if (ret.GetARGHeader(out kArgTag, out iLen))
       {
-        arg_out = new icwgcdia.ARG_GCDiaConceptNode();
+        arg_out = new icw2gcdia.ARG_GCDiaConceptNode();
         // The argument is registered with the reply before it is unmarshalled. References are
         // resolved only afterwards, once the whole record has been read from the telegram.
         ret.RegisterArg(iLen, arg_out);
@@ -145,7 +145,7 @@ namespace RenmeNia.API.impl
       set { SetArrangeTypeImpl(this, value); }
     }
 
-    internal static K_NODE_ARRANGE_TYPE ArrangeTypeImpl(icwgcdia.GCDiaConceptNode id)
+    internal static K_NODE_ARRANGE_TYPE ArrangeTypeImpl(icw2gcdia.GCDiaConceptNode id)
     {
       SrvConnection connect = id.Context.Connection;
       // This is the same Model-with-login shortcut as for the container flag. The arrangement is
@@ -189,7 +189,7 @@ namespace RenmeNia.API.impl
       return (K_NODE_ARRANGE_TYPE)arg_out.SeqLong[0];
     }
 
-    internal static void SetArrangeTypeImpl(icwgcdia.GCDiaConceptNode id, K_NODE_ARRANGE_TYPE val)
+    internal static void SetArrangeTypeImpl(icw2gcdia.GCDiaConceptNode id, K_NODE_ARRANGE_TYPE val)
     {
       List<ELElement> seq_vals = new List<ELElement>();
       List<ARG_ModifyByM2Attr> seq_arg = new List<ARG_ModifyByM2Attr>();
@@ -204,7 +204,7 @@ namespace RenmeNia.API.impl
       ADM2AttrModifyAbleImpl.ModifyByM2AttrDlg(id.Context, seq_vals, seq_arg);
     }
 
-    public void AddContainedNodes(IList<icwgcdia.ARG_GCDiaNodeWithPos> seq)
+    public void AddContainedNodes(IList<icw2gcdia.ARG_GCDiaNodeWithPos> seq)
     {
       AddContainedNodesImpl(this, seq);
     }
@@ -213,7 +213,7 @@ namespace RenmeNia.API.impl
     /// Sends one command that adds every node in seq to this node as contained nodes. The reply is
     /// awaited but not inspected, so nothing is returned.
     /// </summary>
-    internal static void AddContainedNodesImpl(icwgcdia.GCDiaConceptNode id, IList<icwgcdia.ARG_GCDiaNodeWithPos> seq)
+    internal static void AddContainedNodesImpl(icw2gcdia.GCDiaConceptNode id, IList<icw2gcdia.ARG_GCDiaNodeWithPos> seq)
     {
       SrvConnection connect = id.Context.Connection;
       // This command uses telegram type D2 and writes the context's command-sequence id and name
@@ -234,7 +234,7 @@ namespace RenmeNia.API.impl
       // The sequence header announces seq.Count. Exactly that many items must be marshalled after
       // it, in list order. An empty list still sends a header with count zero.
       tel.PutSequenceARGHeader(seq.Count);
-      foreach (icwgcdia.ARG_GCDiaNodeWithPos item in seq)
+      foreach (icw2gcdia.ARG_GCDiaNodeWithPos item in seq)
       {
         item.Marshal(tel);
       }
@@ -244,7 +244,7 @@ namespace RenmeNia.API.impl
       connect.SendAndReceive(tel);
     }
 
-    public icwgc.GCConcept Concept
+    public icw2gc.GCConcept Concept
     {
       get { return ConceptImpl(this); }
     }
@@ -253,7 +253,7 @@ namespace RenmeNia.API.impl
     /// Asks for the concept this node shows. The reply is a sequence of ids, and only its first
     /// entry is used.
     /// </summary>
-    internal static icwgc.GCConcept ConceptImpl(icwgcdia.GCDiaConceptNode id)
+    internal static icw2gc.GCConcept ConceptImpl(icw2gcdia.GCDiaConceptNode id)
     {
       SrvConnection connect = id.Context.Connection;
       SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.D3, SrvDataTelegram.DataTelTab.Int16);
@@ -269,15 +269,15 @@ namespace RenmeNia.API.impl
       ARG_View arg = new ARG_View();
       // VoclTrg is the type the returned ids are read as. It must match the type argument passed
       // to GetSequenceId below.
-      arg.VoclTrg = typeof(icwgc.GCConcept);
+      arg.VoclTrg = typeof(icw2gc.GCConcept);
       arg.VWhat = K_VW2.Concept;
       arg.Cmp = 10000007;
       tel.PutARGHeader(arg);
       arg.Marshal(tel);
 
       SrvMemTelegram ret = (SrvMemTelegram)connect.SendAndReceive(tel);
-      icwgc.GCConcept value = null;
-      List<icwgc.GCConcept> seq_out = ret.GetSequenceId<icwgc.GCConcept>(id.Context);
+      icw2gc.GCConcept value = null;
+      List<icw2gc.GCConcept> seq_out = ret.GetSequenceId<icw2gc.GCConcept>(id.Context);
       // An empty reply yields null, not an exception, so a node with no concept gives Concept ==
       // null.
       if (seq_out.Count > 0)
@@ -287,7 +287,7 @@ namespace RenmeNia.API.impl
       return value;
     }
 
-    public List<icwpres.PRDiaCalloutNode> OwnedCalloutNode
+    public List<icw2pres.PRDiaCalloutNode> OwnedCalloutNode
     {
       get { return OwnedCalloutNodeImpl(this); }
     }
@@ -296,7 +296,7 @@ namespace RenmeNia.API.impl
     /// Lists the callout nodes owned by this node. IsExact and SortIt are set to false, and the
     /// list is returned exactly as the server sends it.
     /// </summary>
-    internal static List<icwpres.PRDiaCalloutNode> OwnedCalloutNodeImpl(icwgcdia.GCDiaConceptNode id)
+    internal static List<icw2pres.PRDiaCalloutNode> OwnedCalloutNodeImpl(icw2gcdia.GCDiaConceptNode id)
     {
       SrvConnection connect = id.Context.Connection;
       SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.D3, SrvDataTelegram.DataTelTab.Int16);
@@ -310,7 +310,7 @@ namespace RenmeNia.API.impl
       tel.PutId(login);
       tel.PutId(id);
       ARG_View arg = new ARG_View();
-      arg.VoclTrg = typeof(icwpres.PRDiaCalloutNode);
+      arg.VoclTrg = typeof(icw2pres.PRDiaCalloutNode);
       arg.VWhat = K_VW2.OwnedCalloutNode;
       arg.IsExact = false;
       arg.SortIt = false;
@@ -319,10 +319,10 @@ namespace RenmeNia.API.impl
       arg.Marshal(tel);
 
       SrvMemTelegram ret = (SrvMemTelegram)connect.SendAndReceive(tel);
-      return ret.GetSequenceId<icwpres.PRDiaCalloutNode>(id.Context);
+      return ret.GetSequenceId<icw2pres.PRDiaCalloutNode>(id.Context);
     }
 
-    public List<T> GetNestedNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icwgcdia.GCDiaNode
+    public List<T> GetNestedNode<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2gcdia.GCDiaNode
     {
       return GetNestedNodeImpl<T>(this, behaviourFlags);
     }
@@ -331,8 +331,8 @@ namespace RenmeNia.API.impl
     /// Lists the nested nodes of type T. The behaviour flags are checked before the request is
     /// built, so a rejected flag throws before anything is sent.
     /// </summary>
-    internal static List<T> GetNestedNodeImpl<T>(icwgcdia.GCDiaConceptNode id, params K_CONTROL_OPTION[] behaviourFlags) 
-      where T : icwgcdia.GCDiaNode
+    internal static List<T> GetNestedNodeImpl<T>(icw2gcdia.GCDiaConceptNode id, params K_CONTROL_OPTION[] behaviourFlags) 
+      where T : icw2gcdia.GCDiaNode
     {
       SrvConnection connect = id.Context.Connection;
       SrvMemTelegram tel = new SrvMemTelegram(SrvDataTelegram.DataTelType.D3, SrvDataTelegram.DataTelTab.Int16);
@@ -389,7 +389,7 @@ namespace RenmeNia.API.impl
     /// The members from here on only forward to the shared helpers, passing this node as the
     /// element. Their behaviour is defined by those helpers.
     /// </summary>
-    public icwgcdia.GCDiaConceptNode OwningConceptNode
+    public icw2gcdia.GCDiaConceptNode OwningConceptNode
     {
       get { return GCDiaNodeImpl.OwningConceptNodeImpl(this); }
     }
@@ -397,7 +397,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwgcdia.GCDia OwningDiagram
+    public icw2gcdia.GCDia OwningDiagram
     {
       get { return GCDiaNodeImpl.OwningDiagramImpl(this); }
     }
@@ -470,7 +470,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRDia Diagram
+    public icw2pres.PRDia Diagram
     {
       get { return PRDiaNodeImpl.DiagramImpl(this); }
     }
@@ -478,7 +478,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRPresContext ExpandedPresContext
+    public icw2pres.PRPresContext ExpandedPresContext
     {
       get { return PRDiaNodeImpl.ExpandedPresContextImpl(this); }
     }
@@ -486,7 +486,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRDiaNode ExpandedNodeRoot
+    public icw2pres.PRDiaNode ExpandedNodeRoot
     {
       get { return PRDiaNodeImpl.ExpandedNodeRootImpl(this); }
     }
@@ -494,7 +494,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRPresElement GetPresContainer(icwpres.PRPresElement refObj)
+    public icw2pres.PRPresElement GetPresContainer(icw2pres.PRPresElement refObj)
     {
       return PRDiaNodeImpl.GetPresContainerImpl(this, refObj);
     }
@@ -502,7 +502,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, icw2model.MESection ohSection)
+    public icw2pres.ARG_XClientOut GetXClientNode(string nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, icw2model.MESection ohSection)
     {
       return PRDiaNodeImpl.GetXClientNodeImpl(this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection);
     }
@@ -550,7 +550,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRDiaFrameNode OwningFrameNode
+    public icw2pres.PRDiaFrameNode OwningFrameNode
     {
       get { return PRDiaNodeImpl.OwningFrameNodeImpl(this); }
     }
@@ -601,7 +601,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ELContainerAble GetModelContainer(icw.ADClientAble refObj, Type kind, Type mode)
+    public ELContainerAble GetModelContainer(icw2meta.ADClientAble refObj, Type kind, Type mode)
     {
       return PRPresContentImpl.GetModelContainerImpl(this, refObj, kind, mode);
     }
@@ -633,7 +633,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icwpres.PRDiaEdge
+    public List<T> GetIncoming<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRDiaEdge
     {
       return PRPresContentImpl.GetIncomingImpl<T>(this, behaviourFlags);
     }
@@ -641,7 +641,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icwpres.PRDiaEdge
+    public List<T> GetOutgoing<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRDiaEdge
     {
       return PRPresContentImpl.GetOutgoingImpl<T>(this, behaviourFlags);
     }
@@ -657,7 +657,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icwpres.PRPresContent
+    public List<T> GetOwnedPresContent<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRPresContent
     {
       return PRPresContentImpl.GetOwnedPresContentImpl<T>(this, behaviourFlags);
     }
@@ -665,7 +665,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRPresContent OwningPresContent
+    public icw2pres.PRPresContent OwningPresContent
     {
       get { return PRPresContentImpl.OwningPresContentImpl(this); }
     }
@@ -673,7 +673,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRPresContext OwningPresContext
+    public icw2pres.PRPresContext OwningPresContext
     {
       get { return PRPresContentImpl.OwningPresContextImpl(this); }
     }
@@ -681,7 +681,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRPresElement OwningPresElement
+    public icw2pres.PRPresElement OwningPresElement
     {
       get { return PRPresContentImpl.OwningPresElementImpl(this); }
     }
@@ -707,7 +707,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<T> GetPresentationOfLogic<T>(icw2model.MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icwpres.PRPresContent
+    public List<T> GetPresentationOfLogic<T>(icw2model.MEModelElement refObj, params K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRPresContent
     {
       return PRPresElementImpl.GetPresentationOfLogicImpl<T>(this, refObj, behaviourFlags);
     }
@@ -731,7 +731,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icwpres.PRPresContent
+    public List<T> GetOwnedPresContentElement<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2pres.PRPresContent
     {
       return PRPresElementImpl.GetOwnedPresContentElementImpl<T>(this, behaviourFlags);
     }
@@ -919,7 +919,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(icw.MMProfile ohProfile)
+    public ARG_CopyProfileContentDlgInitOut GetCopyFormatDlgInit(icw2meta.MMProfile ohProfile)
     {
       return MMFormatAbleImpl.GetCopyFormatDlgInitImpl(this, ohProfile);
     }
@@ -927,7 +927,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(icw.MMProfile ohProfile, icw.MMProfile ohSrcProfile, icw.MMStereotype ohSrcStereo)
+    public ARG_ADClientAbleTreeOut GetCopyFormatDlgTree(icw2meta.MMProfile ohProfile, icw2meta.MMProfile ohSrcProfile, icw2meta.MMStereotype ohSrcStereo)
     {
       return MMFormatAbleImpl.GetCopyFormatDlgTreeImpl(this, ohProfile, ohSrcProfile, ohSrcStereo);
     }
@@ -935,7 +935,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_DTreeOut GetFormatTree(icw.MMProfile ohProfile, bool withImport)
+    public ARG_DTreeOut GetFormatTree(icw2meta.MMProfile ohProfile, bool withImport)
     {
       return MMFormatAbleImpl.GetFormatTreeImpl(this, ohProfile, withImport);
     }
@@ -959,7 +959,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(icw.ADClientAble ohContext, bool withImport)
+    public ARG_ModifyFormatRulePresentationInitDlgOut GetModifyFormatRulePresentationDlgInit(icw2meta.ADClientAble ohContext, bool withImport)
     {
       return MMFormatAbleImpl.GetModifyFormatRulePresentationDlgInitImpl(this, ohContext, withImport);
     }
@@ -967,7 +967,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(icw.ADClientAble ohContext, icw.MMMetamodelElement ohMeta, bool withImport)
+    public ARG_ModifyFormatRuleTabInitDlgOut GetModifyFormatRuleTabDlgInit(icw2meta.ADClientAble ohContext, icw2meta.MMMetamodelElement ohMeta, bool withImport)
     {
       return MMFormatAbleImpl.GetModifyFormatRuleTabDlgInitImpl(this, ohContext, ohMeta, withImport);
     }
@@ -975,7 +975,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_XDiaFormatTreeOut GetXDiaFormatTree(icw.ADClientAble ohSel, bool onlyModifyAble)
+    public ARG_XDiaFormatTreeOut GetXDiaFormatTree(icw2meta.ADClientAble ohSel, bool onlyModifyAble)
     {
       return MMFormatAbleImpl.GetXDiaFormatTreeImpl(this, ohSel, onlyModifyAble);
     }
@@ -983,7 +983,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public void CopyFormatDlg(icw.MMProfile ohProfile, icw.MMProfile ohSrcProfile, icw.MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<icw.MMFormatAble> seqRules)
+    public void CopyFormatDlg(icw2meta.MMProfile ohProfile, icw2meta.MMProfile ohSrcProfile, icw2meta.MMStereotype ohSrcStereo, bool useExistingRules, bool replaceEntries, bool copyAll, IList<icw2meta.MMFormatAble> seqRules)
     {
       MMFormatAbleImpl.CopyFormatDlgImpl(this, ohProfile, ohSrcProfile, ohSrcStereo, useExistingRules, replaceEntries, copyAll, seqRules);
     }
@@ -991,7 +991,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icw.MMFormatRule CopyFormatRule(icw.MMProfile ohProfile, icw.MMFormatRule ohRule)
+    public icw2meta.MMFormatRule CopyFormatRule(icw2meta.MMProfile ohProfile, icw2meta.MMFormatRule ohRule)
     {
       return MMFormatAbleImpl.CopyFormatRuleImpl(this, ohProfile, ohRule);
     }
@@ -999,7 +999,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public void ModifyFormatRulePresentationDlg(icw.ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
+    public void ModifyFormatRulePresentationDlg(icw2meta.ADClientAble ohContext, IList<ARG_ModifyFormatRulePresentationEntry> seqEntry)
     {
       MMFormatAbleImpl.ModifyFormatRulePresentationDlgImpl(this, ohContext, seqEntry);
     }
@@ -1007,7 +1007,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public void SortFormatContents(icw.MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
+    public void SortFormatContents(icw2meta.MMProfile ohProfile, IList<ELContAsgnAble> seqElem)
     {
       MMFormatAbleImpl.SortFormatContentsImpl(this, ohProfile, seqElem);
     }
@@ -1015,7 +1015,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<icw.MMFormat> Format
+    public List<icw2meta.MMFormat> Format
     {
       get { return MMFormatAbleImpl.FormatImpl(this); }
     }
@@ -1170,7 +1170,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icw.ADLockAble UnitToLock
+    public icw2meta.ADLockAble UnitToLock
     {
       get { return ELElementImpl.UnitToLockImpl(this); }
     }
@@ -1356,7 +1356,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw.ADClientAble
+    public List<T> GetLogic<T>(params K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.ADClientAble
     {
       return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
     }
@@ -1364,7 +1364,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public icwpres.PRPresContext PresentationContext
+    public icw2pres.PRPresContext PresentationContext
     {
       get { return ADClientAbleImpl.PresentationContextImpl(this); }
     }
@@ -1380,7 +1380,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_ConfigClientJumpOut GetConfigClientJump(icw.MMProfile ohProfile, icw.ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
+    public ARG_ConfigClientJumpOut GetConfigClientJump(icw2meta.MMProfile ohProfile, icw2meta.ADClientAble ohMeta, K_CTREE kCTree, bool isReverse)
     {
       return ADClientAbleImpl.GetConfigClientJumpImpl(this, ohProfile, ohMeta, kCTree, isReverse);
     }
@@ -1420,7 +1420,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, icw.ADClientAble ohContext)
+    public ARG_XBrowserJumpContextOut GetXBrowserJumpContext(K_CLIENT_LOCATION kLocation, icw2meta.ADClientAble ohContext)
     {
       return ADClientAbleImpl.GetXBrowserJumpContextImpl(this, kLocation, ohContext);
     }
@@ -1444,7 +1444,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<icw.ADAnnotation> Annotation
+    public List<icw2meta.ADAnnotation> Annotation
     {
       get { return ADClientAbleImpl.AnnotationImpl(this); }
     }
@@ -1460,7 +1460,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<icwpres.PRAnalysisDia> StartAnalysisDia
+    public List<icw2pres.PRAnalysisDia> StartAnalysisDia
     {
       get { return ADClientAbleImpl.StartAnalysisDiaImpl(this); }
     }
@@ -1468,7 +1468,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    public List<icwpres.PRAnalysisDia> EndAnalysisDia
+    public List<icw2pres.PRAnalysisDia> EndAnalysisDia
     {
       get { return ADClientAbleImpl.EndAnalysisDiaImpl(this); }
     }
@@ -1500,7 +1500,7 @@ namespace RenmeNia.API.impl
 
   partial class GCDiaConceptNodeImpl
   {
-    internal icw.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
+    internal icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate(ELM2Class ohFolder, K_CONTASGN role, Type kVOcl, K_VATTR kVAttr)
     {
       return ADClientAbleImpl.GetDialogFolderCreateImpl(this, ohFolder, role, kVOcl, kVAttr);
     }

@@ -10,7 +10,7 @@ using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2cldia;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using SrvProtocol = RenmeNia.API.srv.protocol.SrvDataTelegram;
+using SrvDataTelegram = RenmeNia.API.srv.protocol.SrvDataTelegram;
 
 namespace RenmeNia.API.impl
 {
@@ -43,7 +43,7 @@ namespace RenmeNia.API.impl
             // The telegram uses the large data kind and is routed to the table for this diagram
             // family. The Put calls below write fields one after another, so their order is the
             // message layout and must not be changed.
-            SrvMemTelegram telegram = new SrvMemTelegram(SrvProtocol.DataTelType.FL_DATA_BIG,
+            SrvMemTelegram telegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.FL_DATA_BIG,
                 SrvDataTelegram.DataTelTab.TAB_ICW2IMDIA);
             // The class tag and the command tag come first, so the receiver knows which object
             // kind and which command the rest of the payload belongs to.

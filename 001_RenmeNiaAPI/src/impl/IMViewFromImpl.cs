@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using RenmeNia.API;
 using RenmeNia.API.srv;
 using RenmeNia.API.srv.protocol;
-using Obj = RenmeNia.API;
-using Nls = RenmeNia.API.util.InoNls;
 
 namespace RenmeNia.API.impl
 {

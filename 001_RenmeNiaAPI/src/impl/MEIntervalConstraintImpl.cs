@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using RenmeNia.API.icw2model;
 using RenmeNia.API.srv.protocol;
-using SrvProtocol = RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2meta;
 using RenmeNia.API.icw2elem;
 using RenmeNia.API.util;

@@ -5,9 +5,9 @@
 using System;
 using System.Collections.Generic;
 
-using CO = RenmeNia.API.srv.protocol.SrvDataTelegram;
+using SrvDataTelegram = RenmeNia.API.srv.protocol.SrvDataTelegram;
 
-using MT = RenmeNia.API.srv.protocol.SrvMemTelegram;
+using SrvMemTelegram = RenmeNia.API.srv.protocol.SrvMemTelegram;
 
 namespace RenmeNia.API.impl
 {
@@ -2063,7 +2063,7 @@ namespace RenmeNia.API.impl
         internal static RenmeNia.API.icw2model.ARG_MEMappingPackageTypeForward GetMEMappingPackageTypeForwardImpl(RenmeNia.API.icw2model.MEMappingPackageTypeForward id)
         {
            RenmeNia.API.srv.SrvConnection conn = id.Context.Connection;
-           RenmeNia.API.srv.protocol.SrvMemTelegram telOut = new RenmeNia.API.srv.protocol.SrvMemTelegram(CO.DataTelType.DTT_ARGOUT, CO.DataTelTab._DTT_OTHER);
+           RenmeNia.API.srv.protocol.SrvMemTelegram telOut = new RenmeNia.API.srv.protocol.SrvMemTelegram(SrvDataTelegram.DataTelType.DTT_ARGOUT, SrvDataTelegram.DataTelTab._DTT_OTHER);
            telOut.PutEnum<RenmeNia.API.icw2elem.K_VOCL>(RenmeNia.API.icw2elem.K_VOCL.MEMappingPackageTypeForward);
            telOut.PutEnum<RenmeNia.API.icw2elem.K_CMD>(RenmeNia.API.icw2elem.K_CMD.EntModifyReq);
            RenmeNia.API.icw2meta.ADLogin login = null;
@@ -2072,7 +2072,7 @@ namespace RenmeNia.API.impl
            }
            telOut.PutId<RenmeNia.API.icw2meta.ADLogin>(login);
            telOut.PutId<RenmeNia.API.icw2model.MEMappingPackageTypeForward>(id);
-           MT telIn = (MT) conn.SendAndReceive(telOut);
+           SrvMemTelegram telIn = (SrvMemTelegram) conn.SendAndReceive(telOut);
            RenmeNia.API.icw2model.ARG_MEMappingPackageTypeForward arg = null;
            int tabPos;
            RenmeNia.API.icw2elem.K_ARGTAG tag;

@@ -8,7 +8,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using LLockable = RenmeNia.API.icw2meta.ADLockAble;
+using ADLockAble = RenmeNia.API.icw2meta.ADLockAble;
 using RenmeNia.API.icw2brdia;
 using RenmeNia.API.icw2pres;
 using RenmeNia.API.icw2ia;
@@ -1381,7 +1381,7 @@ namespace RenmeNia.API.impl
 			return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
 		}
 
-		public LLockable UnitToLock
+		public ADLockAble UnitToLock
 		{
 			get
 			{

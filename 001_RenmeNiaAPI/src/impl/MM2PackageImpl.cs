@@ -1,6 +1,3 @@
-using SysColGen = System.Collections.Generic;
-
-
 namespace RenmeNia.API.impl
 {
   using icw2model = RenmeNia.API.icw2model;
@@ -78,7 +75,7 @@ namespace RenmeNia.API.impl
     /// This is a property, yet every read makes a new server round trip and returns a new list, so
     /// callers should keep the result instead of reading it in a loop.
     /// </summary>
-    public SysColGen.List<icw2meta.MMVerifyPackage> VerifyPackage
+    public List<icw2meta.MMVerifyPackage> VerifyPackage
     {
       get
       {
@@ -89,7 +86,7 @@ namespace RenmeNia.API.impl
     /// <summary>
     /// Requests the verification results for this package as a view of verification objects.
     /// </summary>
-    internal static SysColGen.List<icw2meta.MMVerifyPackage> VerifyPackageImpl(
+    internal static List<icw2meta.MMVerifyPackage> VerifyPackageImpl(
       icw2meta.MM2Package id)
     {
       srv.SrvConnection Conn = id.Context.Connection;
@@ -141,7 +138,7 @@ namespace RenmeNia.API.impl
     /// Forwarded with the caller's option flags unchanged; the params array is empty, never null,
     /// when no flags are given.
     /// </summary>
-    public SysColGen.List<T> GetOwnedClass<T>(
+    public List<T> GetOwnedClass<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELM2Class
     {
       return ELM2PackageImpl.GetOwnedClassImpl<T>(this, behaviourFlags);
@@ -167,7 +164,7 @@ namespace RenmeNia.API.impl
     // ELPackage
     #region Method "GetAppliedProfile"
 
-    public SysColGen.List<T> GetAppliedProfile<T>(
+    public List<T> GetAppliedProfile<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMProfile
     {
       return ELPackageImpl.GetAppliedProfileImpl<T>(this, behaviourFlags);
@@ -177,7 +174,7 @@ namespace RenmeNia.API.impl
     #region Method "SetAppliedProfile"
 
     public void SetAppliedProfile(
-      SysColGen.List<icw2meta.MMProfile> newVal)
+      List<icw2meta.MMProfile> newVal)
     {
       // The new profile list goes to the shared helper as given; this class neither copies nor
       // checks it.
@@ -187,7 +184,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetAppliedProfileTransitive"
 
-    public SysColGen.List<T> GetAppliedProfileTransitive<T>(
+    public List<T> GetAppliedProfileTransitive<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMProfile
     {
       return ELPackageImpl.GetAppliedProfileTransitiveImpl<T>(this, behaviourFlags);
@@ -196,7 +193,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetImportingNamespace"
 
-    public SysColGen.List<T> GetImportingNamespace<T>(
+    public List<T> GetImportingNamespace<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAble
     {
       return ELPackageImpl.GetImportingNamespaceImpl<T>(this, behaviourFlags);
@@ -205,7 +202,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetImportingNamespaceTransitive"
 
-    public SysColGen.List<T> GetImportingNamespaceTransitive<T>(
+    public List<T> GetImportingNamespaceTransitive<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAble
     {
       return ELPackageImpl.GetImportingNamespaceTransitiveImpl<T>(this, behaviourFlags);
@@ -214,7 +211,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetPublicImportedPackage"
 
-    public SysColGen.List<T> GetPublicImportedPackage<T>(
+    public List<T> GetPublicImportedPackage<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackage
     {
       return ELPackageImpl.GetPublicImportedPackageImpl<T>(this, behaviourFlags);
@@ -223,7 +220,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetPublicImportedPackageTransitive"
 
-    public SysColGen.List<T> GetPublicImportedPackageTransitive<T>(
+    public List<T> GetPublicImportedPackageTransitive<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackage
     {
       return ELPackageImpl.GetPublicImportedPackageTransitiveImpl<T>(this, behaviourFlags);
@@ -232,7 +229,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetPackageImported"
 
-    public SysColGen.List<T> GetPackageImported<T>(
+    public List<T> GetPackageImported<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackageImport
     {
       return ELPackageImpl.GetPackageImportedImpl<T>(this, behaviourFlags);
@@ -241,7 +238,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetPackagedElement"
 
-    public SysColGen.List<T> GetPackagedElement<T>(
+    public List<T> GetPackagedElement<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackageAble
     {
       return ELPackageImpl.GetPackagedElementImpl<T>(this, behaviourFlags);
@@ -250,7 +247,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetElementImportingNamespace"
 
-    public SysColGen.List<T> GetElementImportingNamespace<T>(
+    public List<T> GetElementImportingNamespace<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAble
     {
       return ELPackageAbleImpl.GetElementImportingNamespaceImpl<T>(this, behaviourFlags);
@@ -259,7 +256,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetImportedPackageAble"
 
-    public SysColGen.List<T> GetImportedPackageAble<T>(
+    public List<T> GetImportedPackageAble<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElementImport
     {
       return ELPackageAbleImpl.GetImportedPackageAbleImpl<T>(this, behaviourFlags);
@@ -279,7 +276,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetImportedElement"
 
-    public SysColGen.List<T> GetImportedElement<T>(
+    public List<T> GetImportedElement<T>(
       icw2elem.K_VISIBILITY? kind,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackageAble
     {
@@ -291,7 +288,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetImportedPackage"
 
-    public SysColGen.List<T> GetImportedPackage<T>(
+    public List<T> GetImportedPackage<T>(
       icw2elem.K_VISIBILITY? kind,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackage
     {
@@ -301,7 +298,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetMember"
 
-    public SysColGen.List<T> GetMember<T>(
+    public List<T> GetMember<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAsgnAble
     {
       return ELNamespaceAbleImpl.GetMemberImpl<T>(this, behaviourFlags);
@@ -310,7 +307,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetMemberByPattern"
 
-    public SysColGen.List<T> GetMemberByPattern<T>(
+    public List<T> GetMemberByPattern<T>(
       string pattern,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAsgnAble
     {
@@ -320,7 +317,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOwnedMemberByPattern"
 
-    public SysColGen.List<T> GetOwnedMemberByPattern<T>(
+    public List<T> GetOwnedMemberByPattern<T>(
       string pattern,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAsgnAble
     {
@@ -330,7 +327,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOwnedMemberTransitiveByPattern"
 
-    public SysColGen.List<T> GetOwnedMemberTransitiveByPattern<T>(
+    public List<T> GetOwnedMemberTransitiveByPattern<T>(
       string pattern,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAsgnAble
     {
@@ -340,7 +337,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOwnedMemberTransitiveByPatternIgnoreCase"
 
-    public SysColGen.List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(
+    public List<T> GetOwnedMemberTransitiveByPatternIgnoreCase<T>(
       string pattern,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAsgnAble
     {
@@ -350,8 +347,8 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOwnedMemberByPath"
 
-    public SysColGen.List<icw2elem.ELNamespaceAsgnAble> GetOwnedMemberByPath(
-      SysColGen.IList<icw2elem.ARG_MemberSpecification> seqSpecification)
+    public List<icw2elem.ELNamespaceAsgnAble> GetOwnedMemberByPath(
+      IList<icw2elem.ARG_MemberSpecification> seqSpecification)
     {
       // The path specification goes through unchanged; an empty sequence is handed to the helper
       // as is.
@@ -361,7 +358,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOwnedMember"
 
-    public SysColGen.List<T> GetOwnedMember<T>(
+    public List<T> GetOwnedMember<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELNamespaceAsgnAble
     {
       return ELNamespaceAbleImpl.GetOwnedMemberImpl<T>(this, behaviourFlags);
@@ -370,7 +367,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetElementImport"
 
-    public SysColGen.List<T> GetElementImport<T>(
+    public List<T> GetElementImport<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElementImport
     {
       return ELNamespaceAbleImpl.GetElementImportImpl<T>(this, behaviourFlags);
@@ -379,7 +376,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetPackageImport"
 
-    public SysColGen.List<T> GetPackageImport<T>(
+    public List<T> GetPackageImport<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELPackageImport
     {
       return ELNamespaceAbleImpl.GetPackageImportImpl<T>(this, behaviourFlags);
@@ -388,7 +385,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOwnedConstraint"
 
-    public SysColGen.List<T> GetOwnedConstraint<T>(
+    public List<T> GetOwnedConstraint<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELConstraint
     {
       return ELNamespaceAbleImpl.GetOwnedConstraintImpl<T>(this, behaviourFlags);
@@ -450,7 +447,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetPath"
 
-    public SysColGen.List<icw2elem.ARG_MemberSpecificationInstance> GetPath(
+    public List<icw2elem.ARG_MemberSpecificationInstance> GetPath(
       icw2elem.ELElement item)
     {
       return ELNamespaceAsgnAbleImpl.GetPathImpl(this, item);
@@ -522,7 +519,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetOwnerTransitive"
 
-    public SysColGen.List<T> GetOwnerTransitive<T>(
+    public List<T> GetOwnerTransitive<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContainerAble
     {
       return ELContAsgnAbleImpl.GetOwnerTransitiveImpl<T>(this, behaviourFlags);
@@ -531,7 +528,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetSelfAndOwnerTransitive"
 
-    public SysColGen.List<T> GetSelfAndOwnerTransitive<T>(
+    public List<T> GetSelfAndOwnerTransitive<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContainerAble
     {
       return ELContAsgnAbleImpl.GetSelfAndOwnerTransitiveImpl<T>(this, behaviourFlags);
@@ -669,7 +666,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetSupplierDependency"
 
-    public SysColGen.List<T> GetSupplierDependency<T>(
+    public List<T> GetSupplierDependency<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELDependency
     {
       return ELNamedElementImpl.GetSupplierDependencyImpl<T>(this, behaviourFlags);
@@ -715,7 +712,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "TranslatedValue"
 
-    public SysColGen.List<icw2elem.ELTranslatedValue> TranslatedValue
+    public List<icw2elem.ELTranslatedValue> TranslatedValue
     {
       get
       {
@@ -726,7 +723,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetNotToTranslateAttribute"
 
-    public SysColGen.List<T> GetNotToTranslateAttribute<T>(
+    public List<T> GetNotToTranslateAttribute<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELM2Attribute
     {
       return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl<T>(this, behaviourFlags);
@@ -872,7 +869,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetAssignAbleToVattr"
 
-    public SysColGen.List<T> GetAssignAbleToVattr<T>(
+    public List<T> GetAssignAbleToVattr<T>(
       icw2elem.K_VATTR kind,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElement
     {
@@ -893,7 +890,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOutViewByM2Attribute"
 
-    public SysColGen.List<T> GetOutViewByM2Attribute<T>(
+    public List<T> GetOutViewByM2Attribute<T>(
       icw2elem.ELM2Attribute refObj,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELObject
     {
@@ -903,7 +900,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetOutViewByM2AttributeFollowRType"
 
-    public SysColGen.List<T> GetOutViewByM2AttributeFollowRType<T>(
+    public List<T> GetOutViewByM2AttributeFollowRType<T>(
       icw2elem.ELM2Attribute refObj,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELElement
     {
@@ -913,7 +910,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetRelshipBinDir"
 
-    public SysColGen.List<T> GetRelshipBinDir<T>(
+    public List<T> GetRelshipBinDir<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir
     {
       return ELElementImpl.GetRelshipBinDirImpl<T>(this, behaviourFlags);
@@ -965,7 +962,7 @@ namespace RenmeNia.API.impl
 
     #region Method "GetRelshipBinDirTarget"
 
-    public SysColGen.List<T> GetRelshipBinDirTarget<T>(
+    public List<T> GetRelshipBinDirTarget<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir
     {
       return ELElementImpl.GetRelshipBinDirTargetImpl<T>(this, behaviourFlags);
@@ -985,7 +982,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "ValSpecElement"
 
-    public SysColGen.List<icw2elem.ELValSpecELElement> ValSpecElement
+    public List<icw2elem.ELValSpecELElement> ValSpecElement
     {
       get
       {
@@ -996,7 +993,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "NotificationElement"
 
-    public SysColGen.List<icw2meta.ADNElement> NotificationElement
+    public List<icw2meta.ADNElement> NotificationElement
     {
       get
       {
@@ -1086,7 +1083,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetOwnedElementTransitiveDown"
 
-    public SysColGen.List<T> GetOwnedElementTransitiveDown<T>(
+    public List<T> GetOwnedElementTransitiveDown<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
@@ -1095,7 +1092,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetOwnedElementTransitiveDownAndUnresolved"
 
-    public SysColGen.List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(
+    public List<T> GetOwnedElementTransitiveDownAndUnresolved<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl<T>(this, behaviourFlags);
@@ -1113,7 +1110,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetSelfAndOwnedElement"
 
-    public SysColGen.List<T> GetSelfAndOwnedElement<T>(
+    public List<T> GetSelfAndOwnedElement<T>(
       icw2elem.K_CONTASGN? kind,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
     {
@@ -1123,7 +1120,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetSelfAndOwnedElementTransitiveDown"
 
-    public SysColGen.List<T> GetSelfAndOwnedElementTransitiveDown<T>(
+    public List<T> GetSelfAndOwnedElementTransitiveDown<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl<T>(this, behaviourFlags);
@@ -1132,7 +1129,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetOwnedRelshipBinDirWithTarget"
 
-    public SysColGen.List<T> GetOwnedRelshipBinDirWithTarget<T>(
+    public List<T> GetOwnedRelshipBinDirWithTarget<T>(
       icw2elem.ELElement refObj,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir
     {
@@ -1142,7 +1139,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetOwnedOrReferencedElementTransitiveDown"
 
-    public SysColGen.List<T> GetOwnedOrReferencedElementTransitiveDown<T>(
+    public List<T> GetOwnedOrReferencedElementTransitiveDown<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
     {
       return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl<T>(this, behaviourFlags);
@@ -1151,7 +1148,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetSortedContents"
 
-    public SysColGen.List<icw2elem.ARG_ElemNameIcon> GetSortedContents(
+    public List<icw2elem.ARG_ElemNameIcon> GetSortedContents(
       System.Type item)
     {
       return ELContainerAbleImpl.GetSortedContentsImpl(this, item);
@@ -1161,7 +1158,7 @@ namespace RenmeNia.API.impl
     #region Operation "SortContents"
 
     public void SortContents(
-      SysColGen.IList<icw2elem.ELElement> seq)
+      IList<icw2elem.ELElement> seq)
     {
       ELContainerAbleImpl.SortContentsImpl(this, seq);
     }
@@ -1169,7 +1166,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetOwnedElement"
 
-    public SysColGen.List<T> GetOwnedElement<T>(
+    public List<T> GetOwnedElement<T>(
       icw2elem.K_CONTASGN? kind,
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELContAsgnAble
     {
@@ -1179,7 +1176,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetRelshipBinDirSource"
 
-    public SysColGen.List<T> GetRelshipBinDirSource<T>(
+    public List<T> GetRelshipBinDirSource<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELRelshipBinDir
     {
       return ELContainerAbleImpl.GetRelshipBinDirSourceImpl<T>(this, behaviourFlags);
@@ -1188,7 +1185,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetClientDependency"
 
-    public SysColGen.List<T> GetClientDependency<T>(
+    public List<T> GetClientDependency<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2elem.ELDependency
     {
       return ELContainerAbleImpl.GetClientDependencyImpl<T>(this, behaviourFlags);
@@ -1210,7 +1207,7 @@ namespace RenmeNia.API.impl
     // MMMetamodelElement
     #region Operation "GetIgnoringProfile"
 
-    public SysColGen.List<T> GetIgnoringProfile<T>(
+    public List<T> GetIgnoringProfile<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.MMProfile
     {
       return MMMetamodelElementImpl.GetIgnoringProfileImpl<T>(this, behaviourFlags);
@@ -1233,7 +1230,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetLogic"
 
-    public SysColGen.List<T> GetLogic<T>(
+    public List<T> GetLogic<T>(
       params icw2elem.K_CONTROL_OPTION[] behaviourFlags) where T : icw2meta.ADClientAble
     {
       return ADClientAbleImpl.GetLogicImpl<T>(this, behaviourFlags);
@@ -1253,7 +1250,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetAnnotationTree"
 
-    public SysColGen.List<icw2meta.ARG_AnnotationNode> GetAnnotationTree()
+    public List<icw2meta.ARG_AnnotationNode> GetAnnotationTree()
     {
       return ADClientAbleImpl.GetAnnotationTreeImpl(this);
     }
@@ -1282,7 +1279,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetFindProfileContent"
 
-    public SysColGen.List<icw2meta.ARG_FindProfileContentOut> GetFindProfileContent(
+    public List<icw2meta.ARG_FindProfileContentOut> GetFindProfileContent(
       icw2elem.K_CTREE kCTree,
       string strPattern,
       bool isCaseSensitive,
@@ -1303,7 +1300,7 @@ namespace RenmeNia.API.impl
     #region Operation "GetStatusInfo"
 
     public icw2meta.ARG_ADStatusInfoOut GetStatusInfo(
-      SysColGen.IList<icw2elem.K_STATUSLINE> seqMode)
+      IList<icw2elem.K_STATUSLINE> seqMode)
     {
       return ADClientAbleImpl.GetStatusInfoImpl(this, seqMode);
     }
@@ -1339,7 +1336,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "Annotation"
 
-    public SysColGen.List<icw2meta.ADAnnotation> Annotation
+    public List<icw2meta.ADAnnotation> Annotation
     {
       get
       {
@@ -1350,7 +1347,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "Section"
 
-    public SysColGen.List<icw2model.MESection> Section
+    public List<icw2model.MESection> Section
     {
       get
       {
@@ -1361,7 +1358,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "StartAnalysisDia"
 
-    public SysColGen.List<icw2pres.PRAnalysisDia> StartAnalysisDia
+    public List<icw2pres.PRAnalysisDia> StartAnalysisDia
     {
       get
       {
@@ -1372,7 +1369,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "EndAnalysisDia"
 
-    public SysColGen.List<icw2pres.PRAnalysisDia> EndAnalysisDia
+    public List<icw2pres.PRAnalysisDia> EndAnalysisDia
     {
       get
       {
@@ -1432,7 +1429,7 @@ namespace RenmeNia.API.impl
     public icw2elem.ARG_DeleteReq GetTabCellModifyDelete(
       icw2meta.MM2TypedElement ohCell,
       string strValue,
-      SysColGen.IList<icw2meta.ADClientAble> seqValue)
+      IList<icw2meta.ADClientAble> seqValue)
     {
       return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl(this, ohCell, strValue, seqValue);
     }
@@ -1473,7 +1470,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetTabCreateTemplate"
 
-    public SysColGen.List<icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate(
+    public List<icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate(
       System.Type kVOcl,
       bool isExact,
       icw2elem.K_VATTR kVAttr,
@@ -1491,7 +1488,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetTabElementRelshipTypeList"
 
-    public SysColGen.List<icw2meta.ARG_TabType> GetTabElementRelshipTypeList()
+    public List<icw2meta.ARG_TabType> GetTabElementRelshipTypeList()
     {
       return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl(this);
     }
@@ -1503,7 +1500,7 @@ namespace RenmeNia.API.impl
       bool wantColor,
       string strColorLabel,
       bool wantText,
-      SysColGen.IList<icw2meta.MM2TypedElement> seqPropHidden)
+      IList<icw2meta.MM2TypedElement> seqPropHidden)
     {
       return ADM2AttrModifyAbleImpl.GetTabElementImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
     }
@@ -1515,7 +1512,7 @@ namespace RenmeNia.API.impl
       bool wantColor,
       string strColorLabel,
       bool wantText,
-      SysColGen.IList<icw2meta.MM2TypedElement> seqPropHidden)
+      IList<icw2meta.MM2TypedElement> seqPropHidden)
     {
       return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl(this, wantColor, strColorLabel, wantText, seqPropHidden);
     }
@@ -1523,7 +1520,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "GetTabElementRowTypeList"
 
-    public SysColGen.List<icw2meta.ARG_TabType> GetTabElementRowTypeList()
+    public List<icw2meta.ARG_TabType> GetTabElementRowTypeList()
     {
       return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl(this);
     }
@@ -1571,7 +1568,7 @@ namespace RenmeNia.API.impl
       bool wantColor,
       string strColorLabel,
       bool wantTemplate,
-      SysColGen.IList<System.Type> seqType)
+      IList<System.Type> seqType)
     {
       return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl(this, wantColor, strColorLabel, wantTemplate, seqType);
     }
@@ -1580,7 +1577,7 @@ namespace RenmeNia.API.impl
     #region Operation "F2ModifyByM2Attr"
 
     public void F2ModifyByM2Attr(
-      SysColGen.IList<icw2meta.ARG_VAttrStringValue> seq)
+      IList<icw2meta.ARG_VAttrStringValue> seq)
     {
       ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl(this, seq);
     }
@@ -1591,7 +1588,7 @@ namespace RenmeNia.API.impl
     public void TabCellModify(
       icw2meta.MM2TypedElement ohCell,
       string strValue,
-      SysColGen.IList<icw2meta.ADClientAble> seqValue)
+      IList<icw2meta.ADClientAble> seqValue)
     {
       ADM2AttrModifyAbleImpl.TabCellModifyImpl(this, ohCell, strValue, seqValue);
     }
@@ -1599,11 +1596,11 @@ namespace RenmeNia.API.impl
 
     #region Operation "TabCreateTemplate"
 
-    public SysColGen.List<icw2meta.ADClientAble> TabCreateTemplate(
+    public List<icw2meta.ADClientAble> TabCreateTemplate(
       icw2meta.MMCreateTemplate ohTmpl,
       System.Type kVOcl,
       icw2elem.K_VATTR kVAttr,
-      SysColGen.IList<icw2meta.ADClientAble> seqElem)
+      IList<icw2meta.ADClientAble> seqElem)
     {
       return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl(this, ohTmpl, kVOcl, kVAttr, seqElem);
     }
@@ -1612,7 +1609,7 @@ namespace RenmeNia.API.impl
     #region Operation "TabElementModify"
 
     public void TabElementModify(
-      SysColGen.IList<icw2meta.ARG_TabCellModify> seqCell)
+      IList<icw2meta.ARG_TabCellModify> seqCell)
     {
       ADM2AttrModifyAbleImpl.TabElementModifyImpl(this, seqCell);
     }
@@ -1687,7 +1684,7 @@ namespace RenmeNia.API.impl
 
     #region Operation "View"
 
-    internal SysColGen.List<icw2elem.ELElement> GetView(
+    internal List<icw2elem.ELElement> GetView(
       icw2elem.ELElement ohRef, 
       System.Type voclTrg, 
       icw2elem.K_VW2 vWhat, 

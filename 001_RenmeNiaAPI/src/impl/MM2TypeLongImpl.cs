@@ -10,7 +10,7 @@ namespace RenmeNia.API.impl
 
     using System.Collections.Generic;
 
-    using srvProtocol = RenmeNia.API.srv.protocol;
+    using protocol = RenmeNia.API.srv.protocol;
 
     /// <summary>
     /// Client-side proxy for one metamodel type element. It holds no element state of its own: each
@@ -759,7 +759,7 @@ namespace RenmeNia.API.impl
             // The telegram type marks this as a high-cost operation, and the table tag selects the
             // server table for this metamodel type. Both must match the element kind written on
             // the next line, or the server will read the request against the wrong table.
-            srvProtocol.SrvMemTelegram telegram = new srvProtocol.SrvMemTelegram(srvProtocol.SrvDataTelegram.DataTelType.Req_OperationHighCost, srvProtocol.SrvDataTelegram.DataTelTab.IC2MM2TYPELONG);
+            protocol.SrvMemTelegram telegram = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Req_OperationHighCost, protocol.SrvDataTelegram.DataTelTab.IC2MM2TYPELONG);
             // The element kind written here matches this class even when the call is made through
             // the static helper, because the parameter is typed as MM2TypeLong.
             telegram.PutEnum<icw2elem.K_VOCL>(icw2elem.K_VOCL.MM2TypeLong);
@@ -775,7 +775,7 @@ namespace RenmeNia.API.impl
             // This call blocks until the server replies. The cast assumes the connection returns a
             // memory telegram for a memory telegram request; any other reply type would throw an
             // invalid cast exception here.
-            srvProtocol.SrvMemTelegram result = (srvProtocol.SrvMemTelegram)connection.SendAndReceive(telegram);
+            protocol.SrvMemTelegram result = (protocol.SrvMemTelegram)connection.SendAndReceive(telegram);
             icw2meta.ARG_MM2TypeLong rarg = null;
             // Both values are filled by GetARGHeader; num is the argument number used to register
             // the result.

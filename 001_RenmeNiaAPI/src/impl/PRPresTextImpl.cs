@@ -3,7 +3,6 @@ namespace RenmeNia.API.impl
     using System;
     using RenmeNia.API.icw2elem;
     using RenmeNia.API.icw2meta;
-    using cr02pres = RenmeNia.API.icw2pres;
     using RenmeNia.API.srv;
     using RenmeNia.API.srv.protocol;
     using RenmeNia.API;

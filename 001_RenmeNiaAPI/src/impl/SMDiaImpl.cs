@@ -4,7 +4,7 @@ using System.Windows;
 using System.IO;
 
 using RenmeNia.API.srv;
-using srvp = RenmeNia.API.srv.protocol;
+using protocol = RenmeNia.API.srv.protocol;
 using RenmeNia.API.icw2sm;
 using RenmeNia.API.icw2smdia;
 using RenmeNia.API.icw2elem;
@@ -58,7 +58,7 @@ namespace RenmeNia.API.impl {
           var connection = id.Context.Connection;
           // A Cmd telegram on the AIF table, unlike the Get telegrams used by the read members
           // below.
-          var cmd = new srvp.SrvMemTelegram(srvp.SrvDataTelegram.DataTelType.Cmd, srvp.SrvDataTelegram.DataTelTab.AIF);
+          var cmd = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Cmd, protocol.SrvDataTelegram.DataTelTab.AIF);
           cmd.PutEnum(K_VOCL.SMDia);
           cmd.PutEnum(K_CMD.BuildDiagramCmd);
           // The current command sequence id and name travel with the request, so the build is tied
@@ -91,7 +91,7 @@ namespace RenmeNia.API.impl {
         /// </summary>
         internal static new RenmeNia.API.icw2smdia.SMDiaSMNode SMNodeImpl (RenmeNia.API.icw2smdia.SMDia id) {
           var connection = id.Context.Connection;
-          var cmd = new srvp.SrvMemTelegram(srvp.SrvDataTelegram.DataTelType.Get, srvp.SrvDataTelegram.DataTelTab.AIF);
+          var cmd = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Get, protocol.SrvDataTelegram.DataTelTab.AIF);
           // The vocabulary is ELElement rather than SMDia because the generic view request is used
           // here; the target type and view kind travel in ARG_View.
           cmd.PutEnum(K_VOCL.ELElement);
@@ -113,7 +113,7 @@ namespace RenmeNia.API.impl {
           arg_idx_0.Marshal(cmd);
           // The cast throws InvalidCastException if the connection returns any other telegram
           // type.
-          srvp.SrvMemTelegram retTel = (srvp.SrvMemTelegram) connection.SendAndReceive(cmd);
+          protocol.SrvMemTelegram retTel = (protocol.SrvMemTelegram) connection.SendAndReceive(cmd);
           RenmeNia.API.icw2smdia.SMDiaSMNode retVal = null;
           // The reply is read as a sequence of ids, resolved against this context.
           var tmpList_idx_0 = retTel.GetSequenceId<RenmeNia.API.icw2smdia.SMDiaSMNode>(id.Context);
@@ -140,7 +140,7 @@ namespace RenmeNia.API.impl {
         /// </summary>
         internal static new RenmeNia.API.icw2sm.SMStateMachine StateMachineImpl (RenmeNia.API.icw2smdia.SMDia id) {
           var connection = id.Context.Connection;
-          var cmd = new srvp.SrvMemTelegram(srvp.SrvDataTelegram.DataTelType.Get, srvp.SrvDataTelegram.DataTelTab.AIF);
+          var cmd = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Get, protocol.SrvDataTelegram.DataTelTab.AIF);
           cmd.PutEnum(K_VOCL.ELElement);
           cmd.PutEnum(K_CMD.ViewReq);
           ADLogin login_id =
@@ -153,7 +153,7 @@ namespace RenmeNia.API.impl {
           arg_idx_0.Cmp = 10000007;
           cmd.PutARGHeader(arg_idx_0);
           arg_idx_0.Marshal(cmd);
-          srvp.SrvMemTelegram retTel = (srvp.SrvMemTelegram) connection.SendAndReceive(cmd);
+          protocol.SrvMemTelegram retTel = (protocol.SrvMemTelegram) connection.SendAndReceive(cmd);
           RenmeNia.API.icw2sm.SMStateMachine retVal = null;
           // Returns null when the diagram has no state machine in the reply. Only the first id is
           // used.
@@ -995,14 +995,14 @@ namespace RenmeNia.API.impl {
         /// </summary>
         internal static new RenmeNia.API.icw2smdia.ARG_SMDia GetSMDiaImpl (RenmeNia.API.icw2smdia.SMDia id) {
           var connection = id.Context.Connection;
-          var cmd = new srvp.SrvMemTelegram(srvp.SrvDataTelegram.DataTelType.Get, srvp.SrvDataTelegram.DataTelTab.AIF);
+          var cmd = new protocol.SrvMemTelegram(protocol.SrvDataTelegram.DataTelType.Get, protocol.SrvDataTelegram.DataTelTab.AIF);
           cmd.PutEnum(K_VOCL.SMDia);
           cmd.PutEnum(K_CMD.EntModifyReq);
           ADLogin login_id =
              (id.Context.Login == null)? null : id.Context.Login.AsExcellence.LoginId;
           cmd.PutId(login_id);
           cmd.PutId(id);
-          srvp.SrvMemTelegram retTel = (srvp.SrvMemTelegram) connection.SendAndReceive(cmd);
+          protocol.SrvMemTelegram retTel = (protocol.SrvMemTelegram) connection.SendAndReceive(cmd);
           RenmeNia.API.icw2smdia.ARG_SMDia retVal = null; int arg_len_it_idx_0; K_ARGTAG cur_argtag_idx_0;
             
           // GetARGHeader reports whether any argument follows and yields its length. When it

@@ -4,8 +4,8 @@ namespace RenmeNia.API.impl
   using System.Collections.Generic;
   using System.Windows;
 
-  using SysM = RenmeNia.API.icw2model;
-  using SysMesg = RenmeNia.API.icw2sqdia;
+  using icw2model = RenmeNia.API.icw2model;
+  using icw2sqdia = RenmeNia.API.icw2sqdia;
   using RenmeNia.API.icw2pres;
   using RenmeNia.API.icw2elem;
   using RenmeNia.API.icw2meta;
@@ -18,7 +18,7 @@ namespace RenmeNia.API.impl
   /// An occurrence specification node of a UML sequence diagram.
   /// </summary>
   internal class SQDiaOccSpecNodeImpl : SrvId
-    , SysMesg.SQDiaOccSpecNode
+    , icw2sqdia.SQDiaOccSpecNode
   {
     #region association "SQDiaOccSpecNode.OutgoingMessage" (CPPF-of-pres.SQDiaOccSpecNode => CPPT-of-pres.SQDiaMessageEdge )
     /// <summary>
@@ -596,7 +596,7 @@ namespace RenmeNia.API.impl
     /// <summary> getXClientNode implementation
     /// 
     /// </summary> 
-    public ARG_XClientOut GetXClientNode (String nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, SysM.MESection ohSection)
+    public ARG_XClientOut GetXClientNode (String nameLabel, bool dispCompleteness, bool withAddAbleEdge, bool withAddAbleCompartments, icw2model.MESection ohSection)
     {
        return PRDiaNodeImpl.GetXClientNodeImpl (this, nameLabel, dispCompleteness, withAddAbleEdge, withAddAbleCompartments, ohSection) ;
     }

@@ -1,9 +1,4 @@
 using System;
-using M = RenmeNia.API;
-using C = RenmeNia.API.client;
-using N = RenmeNia.API.net;
-using S = RenmeNia.API.srv;
-using P = RenmeNia.API.srv.protocol;
 using RenmeNia.API.srv;
 using System.ServiceModel;
 

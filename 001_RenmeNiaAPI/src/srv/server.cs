@@ -7,11 +7,7 @@ using System.Xml.XmlConfiguration;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using N = RenmeNia.API.net;
-using M = RenmeNia.API;
-using C = RenmeNia.API.client;
-using S = RenmeNia.API.srv;
-using P = RenmeNia.API.srv.protocol;
+using client = RenmeNia.API.client;
 using System.Net.Sockets;
 using System.Net;
 using System.ServiceModel;
@@ -103,7 +99,7 @@ namespace RenmeNia.API.srv {
         String MainInohost { get; }
         String Licensee { get; }
         Boolean IsRegistered { get; }
-        C.InoVersion Version { get; }
+        client.InoVersion Version { get; }
         Int32 SerialNumber { get; }
         Int32 UpdateInterval { get; }
         Boolean IsRunning { get; }
@@ -117,7 +113,7 @@ namespace RenmeNia.API.srv {
         void LockLicense(LicenseServer.License license);
         void RegisterLicense(String key);
         void SendLicenseFile(Byte[] fileContent);
-        void RegisterProgram(C.InoProgram.ProgType progType);
+        void RegisterProgram(client.InoProgram.ProgType progType);
         /// <summary>
         /// forced defaults to false, so a plain call asks for an ordinary unregister.
         /// </summary>
@@ -131,7 +127,7 @@ namespace RenmeNia.API.srv {
         /// network again.
         /// </summary>
         RepositoryServer FindServer(String repName, Boolean useCache);
-        List<C.InoNetClient> GetInnovatorClients();
+        List<client.InoNetClient> GetInnovatorClients();
         /// <summary>
         /// repName defaults to null, and in that case no repository name is given for filtering.
         /// </summary>
@@ -139,11 +135,11 @@ namespace RenmeNia.API.srv {
 
         String Host { get; }
         Int32 Port { get; }
-        C.InoVersion Version { get; }
+        client.InoVersion Version { get; }
     }
 
     internal interface IUserService {
-        List<C.InoUser> GetUserList();
+        List<client.InoUser> GetUserList();
     }
 
 
