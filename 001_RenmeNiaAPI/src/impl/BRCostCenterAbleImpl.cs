@@ -12,14 +12,14 @@ using RenmeNia.API.impl;
 
 namespace RenmeNia.API.impl
 {
-    using id = icw2br.BRCostCenterAble;
+    using BRCostCenterAble = icw2br.BRCostCenterAble;
 
     /// <summary>
     /// Client proxy for a cost-center-capable element. The cost center property is implemented
     /// here; every other member passes this instance to a shared static helper, so a change in
     /// behaviour belongs in those helpers and not in this class.
     /// </summary>
-    internal class BRCostCenterAbleImpl : SrvId, id, icw2model.MEModelElement, icw2elem.ELContainerAble, icw2elem.ELDeleteAble, icw2elem.ELElement, icw2elem.ELObject, icw2meta.ADClientAble, icw2meta.ADM2AttrModifyAble
+    internal class BRCostCenterAbleImpl : SrvId, BRCostCenterAble, icw2model.MEModelElement, icw2elem.ELContainerAble, icw2elem.ELDeleteAble, icw2elem.ELElement, icw2elem.ELObject, icw2meta.ADClientAble, icw2meta.ADM2AttrModifyAble
     {
         /// <summary>
         /// Every read asks the server again, and every write replaces the whole assignment. To add

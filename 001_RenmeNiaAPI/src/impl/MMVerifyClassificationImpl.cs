@@ -6,7 +6,6 @@ namespace RenmeNia.API.impl
 
 	using RenmeNia.API.util;
 
-	using API = RenmeNia.API;	
 	using Core = RenmeNia.Core;
 
 	using RenmeNia.API.srv;
@@ -37,7 +36,7 @@ namespace RenmeNia.API.impl
 		/// metamodel elements the server reports back. allLevel is sent as it is and is interpreted
 		/// by the server.
 		/// </summary>
-		public System.Collections.Generic.List< API.icw2meta.MMMetamodelElement> AssignContent( API.icw2meta.MMProfile ohProfile ,  System.Collections.Generic.IList< API.icw2meta.MMMetamodelElement > seqOh ,  System.Collections.Generic.IList<System.Type> seqVOcl ,  bool allLevel )
+		public System.Collections.Generic.List< icw2meta.MMMetamodelElement> AssignContent( icw2meta.MMProfile ohProfile ,  System.Collections.Generic.IList< icw2meta.MMMetamodelElement > seqOh ,  System.Collections.Generic.IList<System.Type> seqVOcl ,  bool allLevel )
 		{
 			return AssignContentImpl( this , ohProfile , seqOh , seqVOcl , allLevel );
 		}
@@ -46,7 +45,7 @@ namespace RenmeNia.API.impl
 		/// Static so that other proxies implementing MMVerifyClassification can reuse the same
 		/// request code; the instance method only passes itself in.
 		/// </summary>
-		internal static System.Collections.Generic.List< API.icw2meta.MMMetamodelElement> AssignContentImpl(API.icw2meta.MMVerifyClassification _this,  API.icw2meta.MMProfile ohProfile ,  System.Collections.Generic.IList< API.icw2meta.MMMetamodelElement > seqOh ,  System.Collections.Generic.IList<System.Type> seqVOcl ,  bool allLevel )
+		internal static System.Collections.Generic.List< icw2meta.MMMetamodelElement> AssignContentImpl(icw2meta.MMVerifyClassification _this,  icw2meta.MMProfile ohProfile ,  System.Collections.Generic.IList< icw2meta.MMMetamodelElement > seqOh ,  System.Collections.Generic.IList<System.Type> seqVOcl ,  bool allLevel )
 		{
 			SrvConnection conn = _this.Context.Connection;
 			// This uses the SMsg telegram type, while the view and modify requests below use
@@ -90,7 +89,7 @@ namespace RenmeNia.API.impl
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
 			// The reply is read as a sequence of ids and turned into proxies within the same
 			// context, so the returned elements share this element's connection and login.
-			return resultTel.GetSequenceId< API.icw2meta.MMMetamodelElement>(_this.Context);
+			return resultTel.GetSequenceId< icw2meta.MMMetamodelElement>(_this.Context);
 		}
 
 		/// <summary>
@@ -98,12 +97,12 @@ namespace RenmeNia.API.impl
 		/// server-side sorting; ExactReturnType and SimplePattern throw
 		/// ArgumentOutOfRangeException.
 		/// </summary>
-		public System.Collections.Generic.List< API.icw2meta.MMVerifyMsg> GetOwnedVerifyMessage(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags )
+		public System.Collections.Generic.List< icw2meta.MMVerifyMsg> GetOwnedVerifyMessage(params icw2elem.K_CONTROL_OPTION[] behaviourFlags )
 		{
 			return GetOwnedVerifyMessageImpl( this , behaviourFlags );
 		}
 
-		internal static System.Collections.Generic.List< API.icw2meta.MMVerifyMsg> GetOwnedVerifyMessageImpl(API.icw2meta.MMVerifyClassification _this,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags )
+		internal static System.Collections.Generic.List< icw2meta.MMVerifyMsg> GetOwnedVerifyMessageImpl(icw2meta.MMVerifyClassification _this,params icw2elem.K_CONTROL_OPTION[] behaviourFlags )
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -120,7 +119,7 @@ namespace RenmeNia.API.impl
 			tel.PutId( login );
 			tel.PutId(  _this );
 			ARG_View arg = new ARG_View();
-			arg.VoclTrg = typeof( API.icw2meta.MMVerifyMsg);
+			arg.VoclTrg = typeof( icw2meta.MMVerifyMsg);
 			arg.VWhat =  K_VW2.OwnedVerifyMessage;
 			// IsExact false means members whose class derives from MMVerifyMsg are included too;
 			// ExactReturnType cannot override this, because that flag throws below.
@@ -156,19 +155,19 @@ namespace RenmeNia.API.impl
 			tel.PutARGHeader(arg);
 			arg.Marshal( tel );
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			return resultTel.GetSequenceId< API.icw2meta.MMVerifyMsg>(_this.Context);
+			return resultTel.GetSequenceId< icw2meta.MMVerifyMsg>(_this.Context);
 		}
 
 		/// <summary>
 		/// Lists the sub-classifications this classification owns, under the same flag rules as
 		/// GetOwnedVerifyMessage.
 		/// </summary>
-		public System.Collections.Generic.List< API.icw2meta.MMVerifyClassification> GetOwnedVerifyClassification(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags )
+		public System.Collections.Generic.List< icw2meta.MMVerifyClassification> GetOwnedVerifyClassification(params icw2elem.K_CONTROL_OPTION[] behaviourFlags )
 		{
 			return GetOwnedVerifyClassificationImpl( this , behaviourFlags );
 		}
 
-		internal static System.Collections.Generic.List< API.icw2meta.MMVerifyClassification> GetOwnedVerifyClassificationImpl(API.icw2meta.MMVerifyClassification _this,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags )
+		internal static System.Collections.Generic.List< icw2meta.MMVerifyClassification> GetOwnedVerifyClassificationImpl(icw2meta.MMVerifyClassification _this,params icw2elem.K_CONTROL_OPTION[] behaviourFlags )
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -182,7 +181,7 @@ namespace RenmeNia.API.impl
 			tel.PutId( login );
 			tel.PutId(  _this );
 			ARG_View arg = new ARG_View();
-			arg.VoclTrg = typeof( API.icw2meta.MMVerifyClassification);
+			arg.VoclTrg = typeof( icw2meta.MMVerifyClassification);
 			arg.VWhat =  K_VW2.OwnedVerifyClassification;
 			arg.IsExact= false;
 			arg.SortIt= true;
@@ -207,19 +206,19 @@ namespace RenmeNia.API.impl
 			tel.PutARGHeader(arg);
 			arg.Marshal( tel );
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			return resultTel.GetSequenceId< API.icw2meta.MMVerifyClassification>(_this.Context);
+			return resultTel.GetSequenceId< icw2meta.MMVerifyClassification>(_this.Context);
 		}
 
 		/// <summary>
 		/// Lists the engineering actions this classification owns, under the same flag rules as
 		/// GetOwnedVerifyMessage.
 		/// </summary>
-		public System.Collections.Generic.List< API.icw2meta.MMEngineeringAction> GetOwnedEngineeringAction(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags )
+		public System.Collections.Generic.List< icw2meta.MMEngineeringAction> GetOwnedEngineeringAction(params icw2elem.K_CONTROL_OPTION[] behaviourFlags )
 		{
 			return GetOwnedEngineeringActionImpl( this , behaviourFlags );
 		}
 
-		internal static System.Collections.Generic.List< API.icw2meta.MMEngineeringAction> GetOwnedEngineeringActionImpl(API.icw2meta.MMVerifyClassification _this,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags )
+		internal static System.Collections.Generic.List< icw2meta.MMEngineeringAction> GetOwnedEngineeringActionImpl(icw2meta.MMVerifyClassification _this,params icw2elem.K_CONTROL_OPTION[] behaviourFlags )
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -233,7 +232,7 @@ namespace RenmeNia.API.impl
 			tel.PutId( login );
 			tel.PutId(  _this );
 			ARG_View arg = new ARG_View();
-			arg.VoclTrg = typeof( API.icw2meta.MMEngineeringAction);
+			arg.VoclTrg = typeof( icw2meta.MMEngineeringAction);
 			arg.VWhat =  K_VW2.OwnedEngineeringAction;
 			arg.IsExact= false;
 			arg.SortIt= true;
@@ -258,13 +257,13 @@ namespace RenmeNia.API.impl
 			tel.PutARGHeader(arg);
 			arg.Marshal( tel );
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			return resultTel.GetSequenceId< API.icw2meta.MMEngineeringAction>(_this.Context);
+			return resultTel.GetSequenceId< icw2meta.MMEngineeringAction>(_this.Context);
 		}
 
 
 
 
-		public API.icw2meta.MM2Classification Classification
+		public icw2meta.MM2Classification Classification
 		{
 			get
 			{
@@ -277,7 +276,7 @@ namespace RenmeNia.API.impl
 		/// Returns null when the server sends back no element, and only the first element when it
 		/// sends back several.
 		/// </summary>
-		internal static API.icw2meta.MM2Classification ClassificationImpl(API.icw2meta.MMVerifyClassification _this)
+		internal static icw2meta.MM2Classification ClassificationImpl(icw2meta.MMVerifyClassification _this)
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -291,7 +290,7 @@ namespace RenmeNia.API.impl
 			tel.PutId( login );
 			tel.PutId(  _this );
 			ARG_View arg = new ARG_View();
-			arg.VoclTrg = typeof( API.icw2meta.MM2Classification);
+			arg.VoclTrg = typeof( icw2meta.MM2Classification);
 			arg.VWhat =  K_VW2.Classification;
 			// The same comparator value as in the list views is sent here too, although only one
 			// result is used.
@@ -299,8 +298,8 @@ namespace RenmeNia.API.impl
 			tel.PutARGHeader(arg);
 			arg.Marshal( tel );
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			API.icw2meta.MM2Classification retVal = null;
-			List< API.icw2meta.MM2Classification> lst = resultTel.GetSequenceId< API.icw2meta.MM2Classification>(_this.Context);
+			icw2meta.MM2Classification retVal = null;
+			List< icw2meta.MM2Classification> lst = resultTel.GetSequenceId< icw2meta.MM2Classification>(_this.Context);
 			// An empty reply means there is no classification, and it becomes null rather than an
 			// exception, so callers have to check for null.
 			if (lst.Count > 0)
@@ -312,7 +311,7 @@ namespace RenmeNia.API.impl
 
 
 
-		public API.icw2meta.MMVerifyClassification OwningVerifyClassification
+		public icw2meta.MMVerifyClassification OwningVerifyClassification
 		{
 			get
 			{
@@ -324,7 +323,7 @@ namespace RenmeNia.API.impl
 		/// Returns the parent classification, or null when there is none, for example for a
 		/// classification owned directly by a package.
 		/// </summary>
-		internal static API.icw2meta.MMVerifyClassification OwningVerifyClassificationImpl(API.icw2meta.MMVerifyClassification _this)
+		internal static icw2meta.MMVerifyClassification OwningVerifyClassificationImpl(icw2meta.MMVerifyClassification _this)
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -338,14 +337,14 @@ namespace RenmeNia.API.impl
 			tel.PutId( login );
 			tel.PutId(  _this );
 			ARG_View arg = new ARG_View();
-			arg.VoclTrg = typeof( API.icw2meta.MMVerifyClassification);
+			arg.VoclTrg = typeof( icw2meta.MMVerifyClassification);
 			arg.VWhat =  K_VW2.OwningVerifyClassification;
 			arg.Cmp = 10000007;
 			tel.PutARGHeader(arg);
 			arg.Marshal( tel );
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			API.icw2meta.MMVerifyClassification retVal = null;
-			List< API.icw2meta.MMVerifyClassification> lst = resultTel.GetSequenceId< API.icw2meta.MMVerifyClassification>(_this.Context);
+			icw2meta.MMVerifyClassification retVal = null;
+			List< icw2meta.MMVerifyClassification> lst = resultTel.GetSequenceId< icw2meta.MMVerifyClassification>(_this.Context);
 			if (lst.Count > 0)
 			{
 				retVal = lst[0];
@@ -355,7 +354,7 @@ namespace RenmeNia.API.impl
 
 
 
-		public API.icw2meta.MMVerifyPackage OwningVerifyPackage
+		public icw2meta.MMVerifyPackage OwningVerifyPackage
 		{
 			get
 			{
@@ -367,7 +366,7 @@ namespace RenmeNia.API.impl
 		/// Returns the owning verification package, or null when the server reports none. Extra
 		/// results after the first are ignored.
 		/// </summary>
-		internal static API.icw2meta.MMVerifyPackage OwningVerifyPackageImpl(API.icw2meta.MMVerifyClassification _this)
+		internal static icw2meta.MMVerifyPackage OwningVerifyPackageImpl(icw2meta.MMVerifyClassification _this)
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -381,14 +380,14 @@ namespace RenmeNia.API.impl
 			tel.PutId( login );
 			tel.PutId(  _this );
 			ARG_View arg = new ARG_View();
-			arg.VoclTrg = typeof( API.icw2meta.MMVerifyPackage);
+			arg.VoclTrg = typeof( icw2meta.MMVerifyPackage);
 			arg.VWhat =  K_VW2.OwningVerifyPackage;
 			arg.Cmp = 10000007;
 			tel.PutARGHeader(arg);
 			arg.Marshal( tel );
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			API.icw2meta.MMVerifyPackage retVal = null;
-			List< API.icw2meta.MMVerifyPackage> lst = resultTel.GetSequenceId< API.icw2meta.MMVerifyPackage>(_this.Context);
+			icw2meta.MMVerifyPackage retVal = null;
+			List< icw2meta.MMVerifyPackage> lst = resultTel.GetSequenceId< icw2meta.MMVerifyPackage>(_this.Context);
 			if (lst.Count > 0)
 			{
 				retVal = lst[0];
@@ -402,67 +401,67 @@ namespace RenmeNia.API.impl
 		/// From here on, the members only pass this element to the shared implementation class for
 		/// each interface, so those rules apply unchanged to this type.
 		/// </summary>
-		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDown< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELContAsgnAble
+		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDown< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELContAsgnAble
 		{
 			return ELContainerAbleImpl.GetOwnedElementTransitiveDownImpl< T >( this , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolved< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELContAsgnAble
+		public System.Collections.Generic.List<T> GetOwnedElementTransitiveDownAndUnresolved< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELContAsgnAble
 		{
 			return ELContainerAbleImpl.GetOwnedElementTransitiveDownAndUnresolvedImpl< T >( this , behaviourFlags );
 		}
 
-		public API.icw2elem.ELContainerAble GetRedirectedModelContainer( API.icw2meta.MM2Classification refObj )
+		public icw2elem.ELContainerAble GetRedirectedModelContainer( icw2meta.MM2Classification refObj )
 		{
 			return ELContainerAbleImpl.GetRedirectedModelContainerImpl( this , refObj );
 		}
 
-		public System.Collections.Generic.List<T> GetSelfAndOwnedElement< T >( System.Nullable< API.icw2elem.K_CONTASGN> kind ,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELContAsgnAble
+		public System.Collections.Generic.List<T> GetSelfAndOwnedElement< T >( System.Nullable< icw2elem.K_CONTASGN> kind ,params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELContAsgnAble
 		{
 			return ELContainerAbleImpl.GetSelfAndOwnedElementImpl< T >( this , kind , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDown< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELContAsgnAble
+		public System.Collections.Generic.List<T> GetSelfAndOwnedElementTransitiveDown< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELContAsgnAble
 		{
 			return ELContainerAbleImpl.GetSelfAndOwnedElementTransitiveDownImpl< T >( this , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTarget< T >( API.icw2elem.ELElement refObj ,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELRelshipBinDir
+		public System.Collections.Generic.List<T> GetOwnedRelshipBinDirWithTarget< T >( icw2elem.ELElement refObj ,params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELRelshipBinDir
 		{
 			return ELContainerAbleImpl.GetOwnedRelshipBinDirWithTargetImpl< T >( this , refObj , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDown< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELContAsgnAble
+		public System.Collections.Generic.List<T> GetOwnedOrReferencedElementTransitiveDown< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELContAsgnAble
 		{
 			return ELContainerAbleImpl.GetOwnedOrReferencedElementTransitiveDownImpl< T >( this , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List< API.icw2elem.ARG_ElemNameIcon> GetSortedContents( System.Type item )
+		public System.Collections.Generic.List< icw2elem.ARG_ElemNameIcon> GetSortedContents( System.Type item )
 		{
 			return ELContainerAbleImpl.GetSortedContentsImpl( this , item );
 		}
 
-		public void SortContents( System.Collections.Generic.IList< API.icw2elem.ELElement> seq )
+		public void SortContents( System.Collections.Generic.IList< icw2elem.ELElement> seq )
 		{
 			ELContainerAbleImpl.SortContentsImpl( this , seq );
 		}
 
-		public System.Collections.Generic.List<T> GetOwnedElement< T >( System.Nullable< API.icw2elem.K_CONTASGN> kind ,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELContAsgnAble
+		public System.Collections.Generic.List<T> GetOwnedElement< T >( System.Nullable< icw2elem.K_CONTASGN> kind ,params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELContAsgnAble
 		{
 			return ELContainerAbleImpl.GetOwnedElementImpl< T >( this , kind , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetRelshipBinDirSource< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELRelshipBinDir
+		public System.Collections.Generic.List<T> GetRelshipBinDirSource< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELRelshipBinDir
 		{
 			return ELContainerAbleImpl.GetRelshipBinDirSourceImpl< T >( this , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetClientDependency< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELDependency
+		public System.Collections.Generic.List<T> GetClientDependency< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELDependency
 		{
 			return ELContainerAbleImpl.GetClientDependencyImpl< T >( this , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetIgnoringProfile< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2meta.MMProfile
+		public System.Collections.Generic.List<T> GetIgnoringProfile< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2meta.MMProfile
 		{
 			return MMMetamodelElementImpl.GetIgnoringProfileImpl< T >( this , behaviourFlags );
 		}
@@ -569,12 +568,12 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List<T> GetAssignAbleToVattr< T >( API.icw2elem.K_VATTR kind ,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELElement
+		public System.Collections.Generic.List<T> GetAssignAbleToVattr< T >( icw2elem.K_VATTR kind ,params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELElement
 		{
 			return ELElementImpl.GetAssignAbleToVattrImpl< T >( this , kind , behaviourFlags );
 		}
 
-		public API.icw2meta.MM2Classification MetaClassification
+		public icw2meta.MM2Classification MetaClassification
 		{
 			get
 			{
@@ -582,22 +581,22 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List<T> GetOutViewByM2Attribute< T >( API.icw2elem.ELM2Attribute refObj ,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELObject
+		public System.Collections.Generic.List<T> GetOutViewByM2Attribute< T >( icw2elem.ELM2Attribute refObj ,params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELObject
 		{
 			return ELElementImpl.GetOutViewByM2AttributeImpl< T >( this , refObj , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetOutViewByM2AttributeFollowRType< T >( API.icw2elem.ELM2Attribute refObj ,params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELElement
+		public System.Collections.Generic.List<T> GetOutViewByM2AttributeFollowRType< T >( icw2elem.ELM2Attribute refObj ,params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELElement
 		{
 			return ELElementImpl.GetOutViewByM2AttributeFollowRTypeImpl< T >( this , refObj , behaviourFlags );
 		}
 
-		public System.Collections.Generic.List<T> GetRelshipBinDir< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELRelshipBinDir
+		public System.Collections.Generic.List<T> GetRelshipBinDir< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELRelshipBinDir
 		{
 			return ELElementImpl.GetRelshipBinDirImpl< T >( this , behaviourFlags );
 		}
 
-		public API.icw2meta.ADLockAble UnitToLock
+		public icw2meta.ADLockAble UnitToLock
 		{
 			get
 			{
@@ -605,12 +604,12 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public API.icw2elem.ARG_ElementCache GetElementCache( )
+		public icw2elem.ARG_ElementCache GetElementCache( )
 		{
 			return ELElementImpl.GetElementCacheImpl( this );
 		}
 
-		public API.icw2elem.ELElement DuplicateElement( )
+		public icw2elem.ELElement DuplicateElement( )
 		{
 			return ELElementImpl.DuplicateElementImpl( this );
 		}
@@ -625,12 +624,12 @@ namespace RenmeNia.API.impl
 			ELElementImpl.UnlockUnitImpl( this );
 		}
 
-		public System.Collections.Generic.List<T> GetRelshipBinDirTarget< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELRelshipBinDir
+		public System.Collections.Generic.List<T> GetRelshipBinDirTarget< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELRelshipBinDir
 		{
 			return ELElementImpl.GetRelshipBinDirTargetImpl< T >( this , behaviourFlags );
 		}
 
-		public API.icw2meta.MMCreateTemplate CreateTemplateOfInstance
+		public icw2meta.MMCreateTemplate CreateTemplateOfInstance
 		{
 			get
 			{
@@ -638,7 +637,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List< API.icw2elem.ELValSpecELElement> ValSpecElement
+		public System.Collections.Generic.List< icw2elem.ELValSpecELElement> ValSpecElement
 		{
 			get
 			{
@@ -646,7 +645,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ADNElement> NotificationElement
+		public System.Collections.Generic.List< icw2meta.ADNElement> NotificationElement
 		{
 			get
 			{
@@ -662,37 +661,37 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public string GetSInfoByM2Attribute( API.icw2elem.ELM2Attribute refObj )
+		public string GetSInfoByM2Attribute( icw2elem.ELM2Attribute refObj )
 		{
 			return ELObjectImpl.GetSInfoByM2AttributeImpl( this , refObj );
 		}
 
-		public string GetSInfoByVAttr( API.icw2elem.K_VATTR kind )
+		public string GetSInfoByVAttr( icw2elem.K_VATTR kind )
 		{
 			return ELObjectImpl.GetSInfoByVAttrImpl( this , kind );
 		}
 
-		public int GetVLInfoByM2Attribute( API.icw2elem.ELM2Attribute refObj )
+		public int GetVLInfoByM2Attribute( icw2elem.ELM2Attribute refObj )
 		{
 			return ELObjectImpl.GetVLInfoByM2AttributeImpl( this , refObj );
 		}
 
-		public int GetVLInfoByVAttr( API.icw2elem.K_VATTR kind )
+		public int GetVLInfoByVAttr( icw2elem.K_VATTR kind )
 		{
 			return ELObjectImpl.GetVLInfoByVAttrImpl( this , kind );
 		}
 
-		public bool HasRead( API.icw2meta.ADUsrRole refObj )
+		public bool HasRead( icw2meta.ADUsrRole refObj )
 		{
 			return ELObjectImpl.HasReadImpl( this , refObj );
 		}
 
-		public API.icw2elem.ELObject GetInViewByM2Attribute( API.icw2elem.ELM2Attribute refObj )
+		public icw2elem.ELObject GetInViewByM2Attribute( icw2elem.ELM2Attribute refObj )
 		{
 			return ELObjectImpl.GetInViewByM2AttributeImpl( this , refObj );
 		}
 
-		public API.icw2elem.ELM2Class MetaClass
+		public icw2elem.ELM2Class MetaClass
 		{
 			get
 			{
@@ -708,12 +707,12 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List<T> GetLogic< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2meta.ADClientAble
+		public System.Collections.Generic.List<T> GetLogic< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2meta.ADClientAble
 		{
 			return ADClientAbleImpl.GetLogicImpl< T >( this , behaviourFlags );
 		}
 
-		public API.icw2pres.PRPresContext PresentationContext
+		public icw2pres.PRPresContext PresentationContext
 		{
 			get
 			{
@@ -721,42 +720,42 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ARG_AnnotationNode> GetAnnotationTree( )
+		public System.Collections.Generic.List< icw2meta.ARG_AnnotationNode> GetAnnotationTree( )
 		{
 			return ADClientAbleImpl.GetAnnotationTreeImpl( this );
 		}
 
-		public API.icw2meta.ARG_ConfigClientJumpOut GetConfigClientJump( API.icw2meta.MMProfile ohProfile ,  API.icw2meta.ADClientAble ohMeta ,  API.icw2elem.K_CTREE kCTree ,  bool isReverse )
+		public icw2meta.ARG_ConfigClientJumpOut GetConfigClientJump( icw2meta.MMProfile ohProfile ,  icw2meta.ADClientAble ohMeta ,  icw2elem.K_CTREE kCTree ,  bool isReverse )
 		{
 			return ADClientAbleImpl.GetConfigClientJumpImpl( this , ohProfile , ohMeta , kCTree , isReverse );
 		}
 
-		public API.icw2meta.ARG_ConfigClientProfileListOut GetConfigClientProfileList( API.icw2elem.K_CTREE kCTree )
+		public icw2meta.ARG_ConfigClientProfileListOut GetConfigClientProfileList( icw2elem.K_CTREE kCTree )
 		{
 			return ADClientAbleImpl.GetConfigClientProfileListImpl( this , kCTree );
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ARG_FindProfileContentOut> GetFindProfileContent( API.icw2elem.K_CTREE kCTree ,  string strPattern ,  bool isCaseSensitive ,  API.icw2meta.MM2Class ohM2Class )
+		public System.Collections.Generic.List< icw2meta.ARG_FindProfileContentOut> GetFindProfileContent( icw2elem.K_CTREE kCTree ,  string strPattern ,  bool isCaseSensitive ,  icw2meta.MM2Class ohM2Class )
 		{
 			return ADClientAbleImpl.GetFindProfileContentImpl( this , kCTree , strPattern , isCaseSensitive , ohM2Class );
 		}
 
-		public API.icw2meta.ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit( )
+		public icw2meta.ARG_ModifyExpressionDlgInit GetModifyExpressionDlgInit( )
 		{
 			return ADClientAbleImpl.GetModifyExpressionDlgInitImpl( this );
 		}
 
-		public API.icw2meta.ARG_ADStatusInfoOut GetStatusInfo( System.Collections.Generic.IList< API.icw2elem.K_STATUSLINE> seqMode )
+		public icw2meta.ARG_ADStatusInfoOut GetStatusInfo( System.Collections.Generic.IList< icw2elem.K_STATUSLINE> seqMode )
 		{
 			return ADClientAbleImpl.GetStatusInfoImpl( this , seqMode );
 		}
 
-		public API.icw2meta.ARG_XBrowserJumpContextOut GetXBrowserJumpContext( API.icw2elem.K_CLIENT_LOCATION kLocation ,  API.icw2meta.ADClientAble ohContext )
+		public icw2meta.ARG_XBrowserJumpContextOut GetXBrowserJumpContext( icw2elem.K_CLIENT_LOCATION kLocation ,  icw2meta.ADClientAble ohContext )
 		{
 			return ADClientAbleImpl.GetXBrowserJumpContextImpl( this , kLocation , ohContext );
 		}
 
-		public API.icw2meta.ARG_XBrowserJumpOut GetXBrowserJump( API.icw2elem.K_CLIENT_LOCATION kLocation )
+		public icw2meta.ARG_XBrowserJumpOut GetXBrowserJump( icw2elem.K_CLIENT_LOCATION kLocation )
 		{
 			return ADClientAbleImpl.GetXBrowserJumpImpl( this , kLocation );
 		}
@@ -766,7 +765,7 @@ namespace RenmeNia.API.impl
 			ADClientAbleImpl.ModifyExpressionDlgImpl( this , item );
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ADAnnotation> Annotation
+		public System.Collections.Generic.List< icw2meta.ADAnnotation> Annotation
 		{
 			get
 			{
@@ -862,102 +861,102 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public API.icw2meta.ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList( API.icw2elem.K_VATTR kVAttr ,  System.Type kVOcl ,  bool isExact )
+		public icw2meta.ARG_ModifyByM2AttrOhValueListOut GetModifyByM2AttrOhValueList( icw2elem.K_VATTR kVAttr ,  System.Type kVOcl ,  bool isExact )
 		{
 			return ADM2AttrModifyAbleImpl.GetModifyByM2AttrOhValueListImpl( this , kVAttr , kVOcl , isExact );
 		}
 
-		public API.icw2meta.ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit( API.icw2elem.ELM2Class ohFolder ,  API.icw2elem.K_CONTASGN role ,  System.Type kVOcl ,  API.icw2elem.K_VATTR kVAttr )
+		public icw2meta.ARG_ModifyDialogFolderInitDlg GetModifyDialogFolderDlgInit( icw2elem.ELM2Class ohFolder ,  icw2elem.K_CONTASGN role ,  System.Type kVOcl ,  icw2elem.K_VATTR kVAttr )
 		{
 			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderDlgInitImpl( this , ohFolder , role , kVOcl , kVAttr );
 		}
 
-		public API.icw2meta.ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit( API.icw2elem.ELM2Class ohFolder ,  API.icw2elem.K_CONTASGN role ,  System.Type kVOcl ,  API.icw2elem.K_VATTR kVAttr )
+		public icw2meta.ARG_ModifyDialogFolderTabInitDlg GetModifyDialogFolderTabDlgInit( icw2elem.ELM2Class ohFolder ,  icw2elem.K_CONTASGN role ,  System.Type kVOcl ,  icw2elem.K_VATTR kVAttr )
 		{
 			return ADM2AttrModifyAbleImpl.GetModifyDialogFolderTabDlgInitImpl( this , ohFolder , role , kVOcl , kVAttr );
 		}
 
-		public API.icw2meta.ARG_ModifyNameDlgInit GetModifyNameDlgInit( )
+		public icw2meta.ARG_ModifyNameDlgInit GetModifyNameDlgInit( )
 		{
 			return ADM2AttrModifyAbleImpl.GetModifyNameDlgInitImpl( this );
 		}
 
-		public API.icw2elem.ARG_DeleteReq GetTabCellModifyDelete( API.icw2meta.MM2TypedElement ohCell ,  string strValue ,  System.Collections.Generic.IList< API.icw2meta.ADClientAble> seqValue )
+		public icw2elem.ARG_DeleteReq GetTabCellModifyDelete( icw2meta.MM2TypedElement ohCell ,  string strValue ,  System.Collections.Generic.IList< icw2meta.ADClientAble> seqValue )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabCellModifyDeleteImpl( this , ohCell , strValue , seqValue );
 		}
 
-		public API.icw2meta.ARG_TabCellObjectList GetTabCellObjectList( API.icw2meta.MM2TypedElement ohCell ,  string strPattern ,  bool withName )
+		public icw2meta.ARG_TabCellObjectList GetTabCellObjectList( icw2meta.MM2TypedElement ohCell ,  string strPattern ,  bool withName )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabCellObjectListImpl( this , ohCell , strPattern , withName );
 		}
 
-		public API.icw2meta.ARG_TabCell GetTabCell( API.icw2elem.ELElement item )
+		public icw2meta.ARG_TabCell GetTabCell( icw2elem.ELElement item )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabCellImpl( this , item );
 		}
 
-		public API.icw2meta.ARG_TabCellObjectList GetTabCreateTemplateObjectList( API.icw2meta.MMCreateTemplate ohTmpl ,  System.Type kVOcl ,  API.icw2elem.K_VATTR kVAttr ,  string strPattern ,  bool withName )
+		public icw2meta.ARG_TabCellObjectList GetTabCreateTemplateObjectList( icw2meta.MMCreateTemplate ohTmpl ,  System.Type kVOcl ,  icw2elem.K_VATTR kVAttr ,  string strPattern ,  bool withName )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateObjectListImpl( this , ohTmpl , kVOcl , kVAttr , strPattern , withName );
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate( System.Type kVOcl ,  bool isExact ,  API.icw2elem.K_VATTR kVAttr ,  string strType ,  string strAttr ,  API.icw2meta.ADClientAble ohElem ,  bool hasVAttrSecond ,  bool wantColor ,  string strColorLabel ,  bool wantText )
+		public System.Collections.Generic.List< icw2meta.ARG_TabCreateTemplate> GetTabCreateTemplate( System.Type kVOcl ,  bool isExact ,  icw2elem.K_VATTR kVAttr ,  string strType ,  string strAttr ,  icw2meta.ADClientAble ohElem ,  bool hasVAttrSecond ,  bool wantColor ,  string strColorLabel ,  bool wantText )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabCreateTemplateImpl( this , kVOcl , isExact , kVAttr , strType , strAttr , ohElem , hasVAttrSecond , wantColor , strColorLabel , wantText );
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ARG_TabType> GetTabElementRelshipTypeList( )
+		public System.Collections.Generic.List< icw2meta.ARG_TabType> GetTabElementRelshipTypeList( )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabElementRelshipTypeListImpl( this );
 		}
 
-		public API.icw2meta.ARG_TabElement GetTabElement( bool wantColor ,  string strColorLabel ,  bool wantText ,  System.Collections.Generic.IList< API.icw2meta.MM2TypedElement> seqPropHidden )
+		public icw2meta.ARG_TabElement GetTabElement( bool wantColor ,  string strColorLabel ,  bool wantText ,  System.Collections.Generic.IList< icw2meta.MM2TypedElement> seqPropHidden )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabElementImpl( this , wantColor , strColorLabel , wantText , seqPropHidden );
 		}
 
-		public API.icw2meta.ARG_TabElementRowList GetTabElementRowList( bool wantColor ,  string strColorLabel ,  bool wantText ,  System.Collections.Generic.IList< API.icw2meta.MM2TypedElement> seqPropHidden )
+		public icw2meta.ARG_TabElementRowList GetTabElementRowList( bool wantColor ,  string strColorLabel ,  bool wantText ,  System.Collections.Generic.IList< icw2meta.MM2TypedElement> seqPropHidden )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabElementRowListImpl( this , wantColor , strColorLabel , wantText , seqPropHidden );
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ARG_TabType> GetTabElementRowTypeList( )
+		public System.Collections.Generic.List< icw2meta.ARG_TabType> GetTabElementRowTypeList( )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabElementRowTypeListImpl( this );
 		}
 
-		public API.icw2meta.ARG_TabRowList GetTabRelshipList( System.Type kVOcl ,  bool isExact ,  API.icw2elem.K_VATTR kVAttr ,  string strType ,  string strAttr ,  API.icw2meta.ADClientAble ohElem ,  bool hasVAttrSecond ,  bool wantColor ,  string strColorLabel ,  bool wantText )
+		public icw2meta.ARG_TabRowList GetTabRelshipList( System.Type kVOcl ,  bool isExact ,  icw2elem.K_VATTR kVAttr ,  string strType ,  string strAttr ,  icw2meta.ADClientAble ohElem ,  bool hasVAttrSecond ,  bool wantColor ,  string strColorLabel ,  bool wantText )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabRelshipListImpl( this , kVOcl , isExact , kVAttr , strType , strAttr , ohElem , hasVAttrSecond , wantColor , strColorLabel , wantText );
 		}
 
-		public API.icw2meta.ARG_TabRowList GetTabRowList( System.Type kVOcl ,  bool isExact ,  API.icw2elem.K_VATTR kVAttr ,  string strType ,  string strAttr ,  API.icw2meta.ADClientAble ohElem ,  bool hasVAttrSecond ,  bool wantColor ,  string strColorLabel ,  bool wantText )
+		public icw2meta.ARG_TabRowList GetTabRowList( System.Type kVOcl ,  bool isExact ,  icw2elem.K_VATTR kVAttr ,  string strType ,  string strAttr ,  icw2meta.ADClientAble ohElem ,  bool hasVAttrSecond ,  bool wantColor ,  string strColorLabel ,  bool wantText )
 		{
 			return ADM2AttrModifyAbleImpl.GetTabRowListImpl( this , kVOcl , isExact , kVAttr , strType , strAttr , ohElem , hasVAttrSecond , wantColor , strColorLabel , wantText );
 		}
 
-		public API.icw2meta.ARG_XTabElementContentOut GetXTabElementContent( bool wantColor ,  string strColorLabel ,  bool wantTemplate ,  System.Collections.Generic.IList< System.Type> seqType )
+		public icw2meta.ARG_XTabElementContentOut GetXTabElementContent( bool wantColor ,  string strColorLabel ,  bool wantTemplate ,  System.Collections.Generic.IList< System.Type> seqType )
 		{
 			return ADM2AttrModifyAbleImpl.GetXTabElementContentImpl( this , wantColor , strColorLabel , wantTemplate , seqType );
 		}
 
-		public void F2ModifyByM2Attr( System.Collections.Generic.IList< API.icw2meta.ARG_VAttrStringValue> seq )
+		public void F2ModifyByM2Attr( System.Collections.Generic.IList< icw2meta.ARG_VAttrStringValue> seq )
 		{
 			ADM2AttrModifyAbleImpl.F2ModifyByM2AttrImpl( this , seq );
 		}
 
-		public void TabCellModify( API.icw2meta.MM2TypedElement ohCell ,  string strValue ,  System.Collections.Generic.IList< API.icw2meta.ADClientAble> seqValue )
+		public void TabCellModify( icw2meta.MM2TypedElement ohCell ,  string strValue ,  System.Collections.Generic.IList< icw2meta.ADClientAble> seqValue )
 		{
 			ADM2AttrModifyAbleImpl.TabCellModifyImpl( this , ohCell , strValue , seqValue );
 		}
 
-		public System.Collections.Generic.List< API.icw2meta.ADClientAble> TabCreateTemplate( API.icw2meta.MMCreateTemplate ohTmpl ,  System.Type kVOcl ,  API.icw2elem.K_VATTR kVAttr ,  System.Collections.Generic.IList< API.icw2meta.ADClientAble> seqElem )
+		public System.Collections.Generic.List< icw2meta.ADClientAble> TabCreateTemplate( icw2meta.MMCreateTemplate ohTmpl ,  System.Type kVOcl ,  icw2elem.K_VATTR kVAttr ,  System.Collections.Generic.IList< icw2meta.ADClientAble> seqElem )
 		{
 			return ADM2AttrModifyAbleImpl.TabCreateTemplateImpl( this , ohTmpl , kVOcl , kVAttr , seqElem );
 		}
 
-		public void TabElementModify( System.Collections.Generic.IList< API.icw2meta.ARG_TabCellModify> seqCell )
+		public void TabElementModify( System.Collections.Generic.IList< icw2meta.ARG_TabCellModify> seqCell )
 		{
 			ADM2AttrModifyAbleImpl.TabElementModifyImpl( this , seqCell );
 		}
@@ -982,7 +981,7 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public API.icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble( )
+		public icw2elem.ARG_HyperlinkReferenceAbleList GetHyperlinkReferenceAble( )
 		{
 			return ELUUIDAbleImpl.GetHyperlinkReferenceAbleImpl( this );
 		}
@@ -995,13 +994,13 @@ namespace RenmeNia.API.impl
 			}
 		}
 
-		public System.Collections.Generic.List<T> GetNotToTranslateAttribute< T >(params API.icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : API.icw2elem.ELM2Attribute
+		public System.Collections.Generic.List<T> GetNotToTranslateAttribute< T >(params icw2elem.K_CONTROL_OPTION[] behaviourFlags  ) where T : icw2elem.ELM2Attribute
 		{
 			return ELUUIDAbleImpl.GetNotToTranslateAttributeImpl< T >( this , behaviourFlags );
 		}
 
 
-		internal API.icw2meta.ARG_MMVerifyClassification GetMMVerifyClassification()
+		internal icw2meta.ARG_MMVerifyClassification GetMMVerifyClassification()
 		{
 			return GetMMVerifyClassificationImpl(this);
 		}
@@ -1010,7 +1009,7 @@ namespace RenmeNia.API.impl
 		/// Loads the modify data for this element in one round trip. Returns null when the reply
 		/// carries no argument header, so callers have to handle a missing result.
 		/// </summary>
-		internal static API.icw2meta.ARG_MMVerifyClassification GetMMVerifyClassificationImpl( API.icw2meta.MMVerifyClassification _this)
+		internal static icw2meta.ARG_MMVerifyClassification GetMMVerifyClassificationImpl( icw2meta.MMVerifyClassification _this)
 		{
 			SrvConnection conn = _this.Context.Connection;
 			SrvMemTelegram tel = new SrvMemTelegram( SrvDataTelegram.DataTelType.SMsg2 ,  SrvDataTelegram.DataTelTab.SrvM2_ );
@@ -1026,12 +1025,12 @@ namespace RenmeNia.API.impl
 			// This request sends no ARG header or body: the element id alone tells the server what
 			// to return.
 			SrvMemTelegram resultTel = (SrvMemTelegram)conn.SendAndReceive( tel );
-			API.icw2meta.ARG_MMVerifyClassification retVal = null;
+			icw2meta.ARG_MMVerifyClassification retVal = null;
 			K_ARGTAG argTag;
 			int ifThen;
 			if (resultTel.GetARGHeader( out argTag , out ifThen ) )
 			{
-				retVal = new API.icw2meta.ARG_MMVerifyClassification();
+				retVal = new icw2meta.ARG_MMVerifyClassification();
 				// The argument is registered under its reply id before unmarshalling, so
 				// references inside the reply that point back to it can be matched.
 				resultTel.RegisterArg( ifThen, retVal );
@@ -1045,37 +1044,37 @@ namespace RenmeNia.API.impl
 
 
 
-		internal API.icw2elem.ARG_Info GetInfo( API.icw2elem.ELElement ohRef ,  API.icw2elem.K_CW2 cWhat ,  string pattern ,  int kind ,  int mode ,  int selLimit ,  int useTranslation )
+		internal icw2elem.ARG_Info GetInfo( icw2elem.ELElement ohRef ,  icw2elem.K_CW2 cWhat ,  string pattern ,  int kind ,  int mode ,  int selLimit ,  int useTranslation )
 		{
 			return ELElementImpl.GetInfoImpl( this , ohRef , cWhat , pattern , kind , mode , selLimit , useTranslation );
 		}
 
-		internal System.Collections.Generic.List< API.icw2elem.ELElement> GetView( API.icw2elem.ELElement ohRef ,  System.Type voclTrg ,  API.icw2elem.K_VW2 vWhat ,  string pattern ,  int kind ,  int mode ,  int selLimit ,  bool isExact ,  bool sortIt ,  int cmp ,  API.icw2elem.ELElement ohStereo ,  bool isExactStereotype )
+		internal System.Collections.Generic.List< icw2elem.ELElement> GetView( icw2elem.ELElement ohRef ,  System.Type voclTrg ,  icw2elem.K_VW2 vWhat ,  string pattern ,  int kind ,  int mode ,  int selLimit ,  bool isExact ,  bool sortIt ,  int cmp ,  icw2elem.ELElement ohStereo ,  bool isExactStereotype )
 		{
 			return ELElementImpl.GetViewImpl( this , ohRef , voclTrg , vWhat , pattern , kind , mode , selLimit , isExact , sortIt , cmp , ohStereo , isExactStereotype );
 		}
 
-		internal int GetVIInfoByM2Attribute( API.icw2elem.ELM2Attribute refObj )
+		internal int GetVIInfoByM2Attribute( icw2elem.ELM2Attribute refObj )
 		{
 			return ELObjectImpl.GetVIInfoByM2AttributeImpl( this , refObj );
 		}
 
-		internal int GetVIInfoByVAttr( API.icw2elem.K_VATTR kind )
+		internal int GetVIInfoByVAttr( icw2elem.K_VATTR kind )
 		{
 			return ELObjectImpl.GetVIInfoByVAttrImpl( this , kind );
 		}
 
-		internal API.icw2elem.ELObject GetViewByM2Attribute( API.icw2elem.ELM2Attribute refObj )
+		internal icw2elem.ELObject GetViewByM2Attribute( icw2elem.ELM2Attribute refObj )
 		{
 			return ELObjectImpl.GetViewByM2AttributeImpl( this , refObj );
 		}
 
-		internal API.icw2meta.ARG_DTreeOut GetDTree( API.icw2elem.ELElement item )
+		internal icw2meta.ARG_DTreeOut GetDTree( icw2elem.ELElement item )
 		{
 			return ADClientAbleImpl.GetDTreeImpl( this , item );
 		}
 
-		internal API.icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate( API.icw2elem.ELM2Class ohFolder ,  API.icw2elem.K_CONTASGN role ,  System.Type kVOcl ,  API.icw2elem.K_VATTR kVAttr )
+		internal icw2meta.ARG_TreeArgNameAbleSelectDlgNode GetDialogFolderCreate( icw2elem.ELM2Class ohFolder ,  icw2elem.K_CONTASGN role ,  System.Type kVOcl ,  icw2elem.K_VATTR kVAttr )
 		{
 			return ADClientAbleImpl.GetDialogFolderCreateImpl( this , ohFolder , role , kVOcl , kVAttr );
 		}
