@@ -101,15 +101,15 @@ namespace RenmeNia.API.icw2bpdia
       srvmemtel.PutSequenceREF<ARG_XImageRep>(SeqImageRep);
       // SeqColorRep, SeqText and SeqContent must be non-null here because Count is read directly.
       // The header carries the count of non-null entries, which are the only ones written.
-      srvmemtel.PutSequenceARGHeader(CountNonNull(SeqColorRep));
+      srvmemtel.PutSequenceARGHeader(SeqColorRep.Count(c => c != null));
       for (int i = 0; i < SeqColorRep.Count; i++)
         if (SeqColorRep[i] != null)
           SeqColorRep[i].Marshal(srvmemtel);
-      srvmemtel.PutSequenceARGHeader(CountNonNull(SeqText));
+      srvmemtel.PutSequenceARGHeader(SeqText.Count(c => c != null));
       for (int i = 0; i < SeqText.Count; i++)
         if (SeqText[i] != null)
           SeqText[i].Marshal(srvmemtel);
-      srvmemtel.PutSequenceARGHeader(CountNonNull(SeqContent));
+      srvmemtel.PutSequenceARGHeader(SeqContent.Count(c => c != null));
       for (int i = 0; i < SeqContent.Count; i++)
         if (SeqContent[i] != null)
           SeqContent[i].Marshal(srvmemtel);
@@ -374,16 +374,6 @@ namespace RenmeNia.API.icw2bpdia
       if (ValEmbeddedClient != null)
         ValEmbeddedClient.ResolveReferences(srvmemtel);
       ValConnected = (ARG_XPresElementRep)srvmemtel.PopReference();
-    }
-
-
-    private static int CountNonNull<T>(List<T> seq)
-    {
-      int cnt = 0;
-      foreach (T item in seq)
-        if (item != null)
-          cnt++;
-      return cnt;
     }
   }
 }

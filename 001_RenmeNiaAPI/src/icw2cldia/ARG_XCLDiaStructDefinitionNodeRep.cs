@@ -32,19 +32,6 @@ namespace RenmeNia.API.icw2cldia
             this.IsReadOnly = isReadOnly;
         }
 
-        private static int CountNonNull<T>(List<T> seq) where T : class
-        {
-            int n = 0;
-            foreach (T item in seq)
-            {
-                if (item != null)
-                {
-                    n++;
-                }
-            }
-            return n;
-        }
-
         /// <summary>
         /// Writes every field in one fixed order that Unmarshal reads back step by step. The stream
         /// holds no field names, so adding, removing or reordering a Put here needs the same change
@@ -81,7 +68,7 @@ namespace RenmeNia.API.icw2cldia
                 // The header carries the count of non-null entries, and the loop below writes one
                 // body per non-null entry. The reader's loop runs count times and expects one tagged
                 // body each time.
-                telegram.PutSequenceARGHeader(CountNonNull(this.SeqColorRep));
+                telegram.PutSequenceARGHeader(this.SeqColorRep.Count(c => c != null));
                 for (int i = 0; i < this.SeqColorRep.Count; i++)
                 {
                     if (this.SeqColorRep[i] != null)
@@ -89,7 +76,7 @@ namespace RenmeNia.API.icw2cldia
                         this.SeqColorRep[i].Marshal(telegram);
                     }
                 }
-                telegram.PutSequenceARGHeader(CountNonNull(this.SeqText));
+                telegram.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
                 for (int j = 0; j < this.SeqText.Count; j++)
                 {
                     if (this.SeqText[j] != null)
@@ -97,7 +84,7 @@ namespace RenmeNia.API.icw2cldia
                         this.SeqText[j].Marshal(telegram);
                     }
                 }
-                telegram.PutSequenceARGHeader(CountNonNull(this.SeqContent));
+                telegram.PutSequenceARGHeader(this.SeqContent.Count(c => c != null));
                 for (int k = 0; k < this.SeqContent.Count; k++)
                 {
                     if (this.SeqContent[k] != null)

@@ -50,11 +50,7 @@ namespace RenmeNia.API.icw2elem {
             tgbuf.PutARGTag(this, K_ARGTAG.DeleteReq);
 
             // SeqInfo
-            int nr_SeqInfo = 0;
-            for (int i = 0; i < SeqInfo.Count; ++i) {
-                if (SeqInfo[i] != null) { ++nr_SeqInfo; }
-            }
-            tgbuf.PutSequenceARGHeader(nr_SeqInfo);
+            tgbuf.PutSequenceARGHeader(SeqInfo.Count(c => c != null));
             // The header carries the count of non-null entries only, and null entries are
             // skipped, so the reader expects exactly the records that were written.
             for (int i = 0; i < SeqInfo.Count; ++i) {

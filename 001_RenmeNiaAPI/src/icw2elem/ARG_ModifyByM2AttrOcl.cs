@@ -53,11 +53,7 @@ namespace RenmeNia.API.icw2elem {
             tgbuf.PutSequenceId<ELElement>(SeqSel);
 
             // SeqAttrVal
-            int nr_SeqAttrVal = 0;
-            for (int i = 0; i < SeqAttrVal.Count; ++i) {
-                if (SeqAttrVal[i] != null) { ++nr_SeqAttrVal; }
-            }
-            tgbuf.PutSequenceARGHeader(nr_SeqAttrVal);
+            tgbuf.PutSequenceARGHeader(SeqAttrVal.Count(c => c != null));
             // The header counts only non-null entries, and null entries are skipped, so the count
             // and the records agree.
             for (int i = 0; i < SeqAttrVal.Count; ++i) {

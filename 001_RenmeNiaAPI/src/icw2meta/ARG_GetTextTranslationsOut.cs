@@ -35,15 +35,6 @@ namespace RenmeNia.API.icw2meta {
         }
         #endregion
 
-        private static int CountNonNull<T>(List<T> list) where T : class {
-            int n = 0;
-            for (int i=0; i<list.Count; i++) {
-                if (list[i] != null)
-                    n++;
-            }
-            return n;
-        }
-
         #region implementation of ISrvMarshalable
         /// <summary>
         /// Writes each sequence as a count header followed by its non-null items. Null items are
@@ -56,17 +47,17 @@ namespace RenmeNia.API.icw2meta {
             tel.PutARGTag(this, K_ARGTAG.GetTextTranslationsOut);
             // The order languages, elements, texts must match Unmarshal. Each header count is read
             // back as the number of items to expect.
-            tel.PutSequenceARGHeader(CountNonNull(this.SeqLang));
+            tel.PutSequenceARGHeader(this.SeqLang.Count(c => c != null));
             for (int i=0; i<this.SeqLang.Count; i++) {
                 if (this.SeqLang[i] != null)
                     this.SeqLang[i].Marshal(tel);
             }
-            tel.PutSequenceARGHeader(CountNonNull(this.SeqElem));
+            tel.PutSequenceARGHeader(this.SeqElem.Count(c => c != null));
             for (int i=0; i<this.SeqElem.Count; i++) {
                 if (this.SeqElem[i] != null)
                     this.SeqElem[i].Marshal(tel);
             }
-            tel.PutSequenceARGHeader(CountNonNull(this.SeqText));
+            tel.PutSequenceARGHeader(this.SeqText.Count(c => c != null));
             for (int i=0; i<this.SeqText.Count; i++) {
                 if (this.SeqText[i] != null)
                     this.SeqText[i].Marshal(tel);
