@@ -143,6 +143,24 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
+        public void ATreeRecordComesBackWithItsChildren()
+        {
+            SrvMarshalAble<ARG_TreeArgNameAbleSelectDlgNode> sent = new ARG_TreeArgNameAbleSelectDlgNode();
+            var root = ((ARG_TreeArgNameAbleSelectDlgNode)sent).Tree;
+            root.Value = new ARG_NameAbleSelectDlgNode { Name = "Shop" };
+            new InoClientTreeNode<ARG_NameAbleSelectDlgNode>(root, new ARG_NameAbleSelectDlgNode { Name = "Domain" });
+            var tel = new SrvMemTelegram();
+            tel.PutARGHeader(sent);
+            sent.Marshal(tel);
+            tel.Flip();
+            var read = (SrvMemTelegram)SrvTelegram.create(tel.ToArrayList());
+            Assert.True(read.GetARGHeader(out _, out _));
+            SrvMarshalAble<ARG_TreeArgNameAbleSelectDlgNode> got = new ARG_TreeArgNameAbleSelectDlgNode();
+            got.Unmarshal(read, null);
+            Assert.Equal("Domain", ((ARG_TreeArgNameAbleSelectDlgNode)got).Tree.Sons.Single().Value.Name);
+        }
+
+        [Fact]
         public void AHistoryRecordKeepsItsTimeThroughAParameterBlock()
         {
             var time = new DateTime(2024, 5, 17, 14, 30, 0, DateTimeKind.Local);

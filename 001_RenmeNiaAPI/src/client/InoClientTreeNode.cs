@@ -198,10 +198,14 @@ namespace RenmeNia.API.client
         {
             SrvMemTelegram st = (SrvMemTelegram)(obj as SrvMemTelegram);
 
-            // Only the value is written here; children are not written by this method.
+            // The value is followed by the child count and each child in the same layout, as
+            // Unmarshal reads them.
             if (!IsEmpty())
             {
                 _val.Marshal(st);
+                st.PutTLong(_down.Count);
+                foreach (InoClientTreeNode<T> ctn in _down)
+                    ctn.Marshal(st);
             }
         }
 

@@ -409,12 +409,12 @@ namespace RenmeNia.API.net
                 Sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveBuffer, ReadMaxSize);
                 ConnectEx(Sock, IpAddress, HostName, Port, timeout);
 
-                if (UseTls && Connected && HostName != null)
+                if (UseTls && Connected)
                 {
-                    // TLS runs only when a host name is known, because the server certificate is
-                    // checked against it. Revocation checking is on.
+                    // The server certificate is checked against the host name, or against the
+                    // address when no host name is known. Revocation checking is on.
                     SslStream = new SslStream(new NetworkStream(Sock), false, null);
-                    SslStream.AuthenticateAsClient(HostName, null, SslProtocols.Tls12 | SslProtocols.Tls13, true);
+                    SslStream.AuthenticateAsClient(HostName ?? IpAddress.ToString(), null, SslProtocols.Tls12 | SslProtocols.Tls13, true);
                     Trace($"{msg}:: To {HostName} with {SslStream.SslProtocol} -> TLS Handshake successful", false);
                 }
                 else if (TraceAll)
