@@ -42,7 +42,7 @@ namespace RenmeNia.API.impl {
 			input.PutSrv2Id(id);
 			input.PutLong(2021); // getMX
 			input.PutLong(1078); // EL_Ex_Prop_Function
-			input.PutLong(403); // getAttribute_bool_void
+			input.PutLong(403); // isOpen_bool_void
 			// args is always null here, so only the false marker is written. It is still needed to
 			// keep the later fields in their places.
 			if (args != null) {
