@@ -1029,7 +1029,7 @@ namespace RenmeNia.API.impl
          // The connection is taken from the edge's own context, so the request goes to the server
          // session that owns this edge.
          SrvConnection srvConnection = id.Context.Connection;
-         SrvMemTelegram reqTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Command, SrvDataTelegram.DataTelTab.ELTAB_MODELEMENTS);
+         SrvMemTelegram reqTelegram = new SrvMemTelegram(SrvDataTelegram.DataTelType.Request, SrvDataTelegram.DataTelTab.ELTAB_MODELEMENTS);
          // The object kind is written before the command so the server can route the command to
          // the right element type.
          reqTelegram.PutEnum(K_VOCL.CLDiaSocketBallEdge);

@@ -828,10 +828,10 @@ namespace RenmeNia.API.impl
 	internal static ARG_MEValSpecExpression GetMEValSpecExpressionImpl (MEValSpecExpression id)
 	{
 	    SrvConnection connection = id.Context.Connection;
-	    // Builds a command telegram for the MEValSpecExpression table. The four values that follow
+	    // Builds a request telegram for the MEValSpecExpression table. The four values that follow
 	    // must be written in this order (class, command, user id, element id), because the
 	    // receiving side reads the telegram back in the order it was written.
-	    SrvMemTelegram telegram = new SrvMemTelegram (SrvDataTelegram.DataTelType.CMD, SrvDataTelegram.DataTelTab.MEValSpecExpression);
+	    SrvMemTelegram telegram = new SrvMemTelegram (SrvDataTelegram.DataTelType.REQ, SrvDataTelegram.DataTelTab.MEValSpecExpression);
 	    telegram.PutEnum (K_VOCL.MEValSpecExpression);
 	    telegram.PutEnum (K_CMD.EntModifyReq);
 	    ADLogin user = null;
