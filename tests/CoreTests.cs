@@ -173,6 +173,30 @@ namespace RenmeNia.Tests
         }
 
         [Fact]
+        public void AFileAboveTheResponseLimitIsReadFromItsStart()
+        {
+            var limit = typeof(SystemUtils).GetField("_maxByteArrayLen", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var content = Enumerable.Range(0, 9000).Select(i => (byte)i).ToArray();
+            limit.SetValue(null, 8 * 1024);
+            try
+            {
+                var tel = new SrvMemTelegram();
+                tel.PutTFile(new MemoryStream(content));
+                tel.Flip();
+                var file = (FileStream)((SrvMemTelegram)SrvTelegram.create(tel.ToArrayList())).GetTFile();
+                var got = new MemoryStream();
+                file.CopyTo(got);
+                file.Dispose();
+                File.Delete(file.Name);
+                Assert.Equal(content, got.ToArray());
+            }
+            finally
+            {
+                limit.SetValue(null, 0);
+            }
+        }
+
+        [Fact]
         public void TheCacheAnswersARequestThatCameInTwoBlocks()
         {
             var bytes = Request(false).ToArray();
